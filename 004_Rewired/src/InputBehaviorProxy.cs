@@ -1,0 +1,105 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+
+public sealed partial class InputActionSourceHost : Il2CppSystem.Object
+{
+public partial class InputTypes : Il2CppSystem.Object
+{
+public partial class InputBehaviorProxy : Il2CppSystem.Object
+{
+
+
+    /// <summary>
+    /// Binds this wrapper to its native nested type and caches every field and method handle once,
+    /// before any member is used. The nested-type lookup must run first because every later lookup
+    /// is made against the class pointer it stores; if the name no longer matches, all later
+    /// handles are resolved against that result.
+    /// </summary>
+    static InputBehaviorProxy() {
+        Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputActionSourceHost.InputTypes>.NativeClassPtr, "XPYVUXpYXYZRvdotGxAClfLsbxM");
+        // Runs the native static initializer before fields are resolved, so native static state
+        // exists before any member is read through these handles.
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr);
+        // Field handles are matched by exact native name, so each string must match the native
+        // type character for character. Only the handle stored from this line is read by a
+        // property here.
+        nativeTimingFieldPtr01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "kRlUxozthEMijoysgddfnILgIkf");
+        nativeTimingFieldPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "hFwrknrdPZTKTDhEHXwaecfdtnA");
+        nativeTimingFieldPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "imtBfjYmpLMXugHoJKwYXlRaGJa");
+        nativeTimingFieldPtr04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "RJmohKgiRvWISbHnEcjjaVbvQbd");
+        nativeTimingFieldPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ZgXZtWjCLdTSIMWPCKUfKFRsanz");
+        nativeTimingFieldPtr06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "QwENtFCRYGWASJQAhxUDFHEQhoh");
+        nativeTimingFieldPtr07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "XjqxBRFeyLtdGQkiiHbQKJpAbPmv");
+        nativeTimingFieldPtr08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "wjPdGTDRIUigffZWggudLPhflFlr");
+        nativeTimingFieldPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "lxtCIJhajCdrRHsMYispMIrhMCwj");
+        nativeTimingFieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "gZekpFKxcZTWwYRviUndKGnmYgQ");
+        nativeTimingFieldPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "gFPWiKyoXvHyllczfaBRfgXeWqG");
+        nativeTimingFieldPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "uOquixmjlBoGadIFRQYlJcqtCng");
+        nativeTimingFieldPtr13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ANTadVUsECktEmnakwfmiLZaSkW");
+        nativeTimingFieldPtr14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "PmKiCUUrmsHNsJOeBDkmNeTPtuZ");
+        nativeTimingFieldPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "HeAESXMlllapEDUOtfXqNQGaDnF");
+        nativeTimingFieldPtr16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "acSGKXOhwxARPHwdsONdhSPYtZKR");
+        nativeTimingFieldPtr17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "agPfaRjpSVEEIdRwYmrjrMvBasLV");
+        nativeTimingFieldPtr18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "sCwAxXSCDJFKepTOCFHMUBgDwbB");
+        nativeTimingFieldPtr19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "GrJJHKCnggGfAGBMWzttCPFTCFG");
+        nativeTimingFieldPtr20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "PVAZFUTHfYUhTBfcOqzcZPJIqMy");
+        nativeTimingFieldPtr21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "cibhHkcAqrwVpfPMCRttaSMQgPTU");
+        nativeTimingFieldPtr22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "yEUqkLOvzqufRrFxwTtxaJztOTY");
+        nativeTimingFieldPtr23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "AWiAhaUMIpcRJcIITaTtdMIiXsYr");
+        nativeTimingFieldPtr24 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "lqZjdUhxAUrxAIeJoETLdPgImHa");
+        // This handle is resolved by name like the timing fields above, but no member shown reads
+        // it.
+        nativeTertiaryTimerFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "BsQLzTpVbUrSgnNamjzrBFgkfgc");
+        // Method handles are looked up by metadata token, not by name. The tokens are consecutive,
+        // so a rebuilt native assembly that shifts them would bind each handle to a different
+        // method without any error.
+        NativeMethodInfoPtr_get_vButtonTimePressed_Internal_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669845);
+        NativeMethodInfoPtr_get_vButtonTimeUnpressed_Internal_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669846);
+        NativeMethodInfoPtr_get_negativeVButtonTimePressed_Internal_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669847);
+        NativeMethodInfoPtr_get_negativeVButtonTimeUnpressed_Internal_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669848);
+        NativeMethodInfoPtr_get_vAxisTimeActive_Internal_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669849);
+        NativeMethodInfoPtr_get_vAxisTimeInactive_Internal_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669850);
+        NativeMethodInfoPtr_get_vAxisRawTimeActive_Internal_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669851);
+        NativeMethodInfoPtr_get_vAxisRawTimeInactive_Internal_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669852);
+        NativeMethodInfoPtr_Method_Internal_Void_InputBehavior_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669853);
+        NativeMethodInfoPtr_Method_Internal_Void_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669854);
+        NativeMethodInfoPtr_Method_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669855);
+        NativeMethodInfoPtr_Method_Internal_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669856);
+        NativeMethodInfoPtr_Method_Internal_Void_Boolean_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669857);
+        NativeMethodInfoPtr_Method_Internal_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669858);
+        NativeMethodInfoPtr_Method_Internal_Void_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669859);
+        NativeMethodInfoPtr_Method_Internal_Void_3 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669860);
+        NativeMethodInfoPtr_Method_Internal_Void_4 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669861);
+    }
+
+    /// <summary>
+    /// Wraps an existing native object; the pointer must refer to an instance of the bound native
+    /// type, because field offsets are applied to it without a type check.
+    /// </summary>
+    public InputBehaviorProxy(IntPtr pointer) : base(pointer) { }
+
+    [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+    public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr));
+
+
+
+    /// <summary>
+    /// Reads and writes the native field directly in object memory: the object's base address plus
+    /// the field offset reported by the runtime. Interpreting those bytes as a double is only
+    /// correct if the native field is eight bytes wide.
+    /// </summary>
+    public unsafe double TimingValue01 {
+        // Converting the wrapper to its pointer throws on a null native object instead of
+        // dereferencing address zero. The offset is queried on every access rather than cached.
+        get => *(double*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeTimingFieldPtr01));
+        // The write goes straight into native memory with no runtime write barrier. That is fine
+        // for a plain double, but a field holding a managed reference would need a different
+        // approach.
+        set => *(double*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeTimingFieldPtr01)) = value;
+    }
+}
+}
+}

@@ -1,0 +1,390 @@
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+
+public partial class PlatformInputBridge : Rewired.PlatformInputManager
+{
+	public partial class ControllerDataEntry : Il2CppSystem.Object
+	{
+		/// <summary>
+		/// Wraps an existing native record at this address without allocating one. Every property
+		/// below reads and writes through that address.
+		/// </summary>
+		public ControllerDataEntry(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr));
+
+		public unsafe int Priority
+		{
+			get
+			{
+				// Field address is the native object's address plus the field offset from the
+				// runtime. The offset is looked up on every access. The NotNull conversion throws
+				// when this wrapper holds no object.
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vbRlXIkseiYsNCKRVOPOBmRDvNB);
+				// Reads the raw 4-byte value in place. Setting it writes straight into the native
+				// record with no conversion or range check.
+				return *(int*)(void*)fieldAddress;
+			}
+			set
+			{
+				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vbRlXIkseiYsNCKRVOPOBmRDvNB)) = value;
+			}
+		}
+
+		public unsafe int DeviceIndex
+		{
+			get
+			{
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(unmappedFieldInfoPtr02);
+				return *(int*)(void*)fieldAddress;
+			}
+			set
+			{
+				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(unmappedFieldInfoPtr02)) = value;
+			}
+		}
+
+		public unsafe int AxisCount
+		{
+			get
+			{
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sXlaBzLbCYFKxINsefoDsTTcBal);
+				return *(int*)(void*)fieldAddress;
+			}
+			set
+			{
+				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sXlaBzLbCYFKxINsefoDsTTcBal)) = value;
+			}
+		}
+
+		public unsafe Il2CppSystem.Guid DeviceGuid
+		{
+			get
+			{
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zIYtmHYhIDFeCjuxROBwCGyjXtPl);
+				// The Guid is copied by value. Changing the returned struct leaves the record
+				// unchanged until it is assigned back.
+				return *(Il2CppSystem.Guid*)(void*)fieldAddress;
+			}
+			set
+			{
+				*(Il2CppSystem.Guid*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zIYtmHYhIDFeCjuxROBwCGyjXtPl)) = value;
+			}
+		}
+
+		public unsafe string DisplayName
+		{
+			get
+			{
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwJhanjjFcgaEssfKSmToVfdVZd);
+				// Returns a managed copy of the native string. Edits to the result never reach the
+				// record.
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
+			}
+			// A new native string is made from the value and its pointer is stored. Later changes
+			// to the managed string are not seen.
+			set
+			{
+				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwJhanjjFcgaEssfKSmToVfdVZd)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			}
+		}
+
+		public unsafe int VendorId
+		{
+			get
+			{
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rccgBicCsozPSYUpZiMoMGCrEDkJ);
+				return *(int*)(void*)fieldAddress;
+			}
+			set
+			{
+				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rccgBicCsozPSYUpZiMoMGCrEDkJ)) = value;
+			}
+		}
+
+		public unsafe string ProductName
+		{
+			get
+			{
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jEiKXjFWaDHXuUywkiedBEeVWUG);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
+			}
+			set
+			{
+				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jEiKXjFWaDHXuUywkiedBEeVWUG)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			}
+		}
+
+		public unsafe string ManufacturerName
+		{
+			get
+			{
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AETqSLKjGYCrsUwONIPivikaKcu);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
+			}
+			set
+			{
+				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AETqSLKjGYCrsUwONIPivikaKcu)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			}
+		}
+
+		public unsafe int TimeoutMs
+		{
+			get
+			{
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dNurhhGwsmGHUASJcrYypiGGFje);
+				return *(int*)(void*)fieldAddress;
+			}
+			set
+			{
+				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dNurhhGwsmGHUASJcrYypiGGFje)) = value;
+			}
+		}
+
+		public unsafe int Flags
+		{
+			get
+			{
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yeBsAXAYxTuUsYdiKBtenLvuIHe);
+				return *(int*)(void*)fieldAddress;
+			}
+			set
+			{
+				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yeBsAXAYxTuUsYdiKBtenLvuIHe)) = value;
+			}
+		}
+
+		public unsafe Il2CppStructArray<float> AxisScales
+		{
+			get
+			{
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lfLPYDTBzcBAFCManuPcFfzSWAHu);
+				IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+				Il2CppStructArray<float> result;
+				// A zero field pointer comes back as null rather than as a wrapper over address
+				// zero.
+				if (pointer == IntPtr.Zero)
+				{
+					result = null;
+				}
+				else
+				{
+					// The wrapper points at the same native array the record holds. Element writes
+					// through it change the record directly, with no need to assign the array
+					// back.
+					result = new Il2CppStructArray<float>(pointer);
+				}
+				return result;
+			}
+			// Stores the array's native pointer, so the record and the caller then share one
+			// array. A null value is stored as a zero pointer, which the getter turns back into
+			// null.
+			set
+			{
+				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lfLPYDTBzcBAFCManuPcFfzSWAHu)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			}
+		}
+
+		public unsafe Il2CppStructArray<bool> ButtonEnabled
+		{
+			get
+			{
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TYnDyxiVEjVMhcxjPYitwZKiZJo);
+				IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+				Il2CppStructArray<bool> result;
+				if (pointer == IntPtr.Zero)
+				{
+					result = null;
+				}
+				else
+				{
+					result = new Il2CppStructArray<bool>(pointer);
+				}
+				return result;
+			}
+			set
+			{
+				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TYnDyxiVEjVMhcxjPYitwZKiZJo)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			}
+		}
+
+		public unsafe Il2CppStructArray<bool> ButtonInverted
+		{
+			get
+			{
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fLWWJJlkcPdUgJKfuKNIbWbBBGg);
+				IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+				Il2CppStructArray<bool> result;
+				if (pointer == IntPtr.Zero)
+				{
+					result = null;
+				}
+				else
+				{
+					result = new Il2CppStructArray<bool>(pointer);
+				}
+				return result;
+			}
+			set
+			{
+				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fLWWJJlkcPdUgJKfuKNIbWbBBGg)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			}
+		}
+
+		public unsafe Il2CppStructArray<float> AxisDeadZones
+		{
+			get
+			{
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_azSaHcYPTzXHMUomMBlvHeWxYmij);
+				IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+				Il2CppStructArray<float> result;
+				if (pointer == IntPtr.Zero)
+				{
+					result = null;
+				}
+				else
+				{
+					result = new Il2CppStructArray<float>(pointer);
+				}
+				return result;
+			}
+			set
+			{
+				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_azSaHcYPTzXHMUomMBlvHeWxYmij)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			}
+		}
+
+		public unsafe Il2CppStructArray<bool> HatEnabled
+		{
+			get
+			{
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(unmappedFieldInfoPtr15);
+				IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+				Il2CppStructArray<bool> result;
+				if (pointer == IntPtr.Zero)
+				{
+					result = null;
+				}
+				else
+				{
+					result = new Il2CppStructArray<bool>(pointer);
+				}
+				return result;
+			}
+			set
+			{
+				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(unmappedFieldInfoPtr15)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			}
+		}
+
+		/// <summary>
+		/// Same null and sharing rules as the array properties. The map object is shared with the
+		/// record, not copied.
+		/// </summary>
+		public unsafe Rewired.HardwareJoystickMap_InputManager HardwareMap
+		{
+			get
+			{
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rWstVrJDuMzGMbAsZOuFZXAdlY);
+				IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+				Rewired.HardwareJoystickMap_InputManager result;
+				if (pointer == IntPtr.Zero)
+				{
+					result = null;
+				}
+				else
+				{
+					result = new Rewired.HardwareJoystickMap_InputManager(pointer);
+				}
+				return result;
+			}
+			set
+			{
+				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rWstVrJDuMzGMbAsZOuFZXAdlY)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			}
+		}
+
+		public unsafe bool IsEnabled
+		{
+			get
+			{
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fIYfSQFiagzwqiJBuFKLMihtTbH);
+				// Read as a single byte at the field address.
+				return *(bool*)(void*)fieldAddress;
+			}
+			set
+			{
+				*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fIYfSQFiagzwqiJBuFKLMihtTbH)) = value;
+			}
+		}
+	}
+
+	public partial class EntryCollection : Il2CppSystem.Object
+	{
+		private static readonly IntPtr NativeFieldInfoPtr_Items;
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Count_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Add_Public_Void_ControllerDataEntry_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Matches_Public_Boolean_ControllerDataEntry_NativeValue_0;
+		private static readonly IntPtr NativeMethodInfoPtr_FindMatches_Public_IEnumerable_1_ItemHandle_ControllerDataEntry_NativeValue_0;
+		private static readonly IntPtr indexOfMethodInfoPtr;
+		private static readonly IntPtr NativeMethodInfoPtr_Swap_Private_Void_Int32_Int32_0;
+
+		/// <summary>
+		/// Allocates a native object first, then runs the native constructor on it. Until that call
+		/// returns, the object is uninitialised.
+		/// </summary>
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 757976, XrefRangeEnd = 757980, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe EntryCollection()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr))
+		{
+			IntPtr zero = IntPtr.Zero;
+			IntPtr* ptr = null;
+			// The constructor takes no arguments, so a null argument array is passed. The
+			// exception slot starts at zero and is set only if the native call throws.
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			// Turns a native exception, if one was recorded, into a managed throw. The object is
+			// then left half-built.
+			Il2CppException.RaiseExceptionIfNecessary(zero);
+		}
+
+		public unsafe int Count
+		{
+			[CallerCount(0)]
+			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 757980, XrefRangeEnd = 757981, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			get
+			{
+				// Checks that this wrapper is non-null before any native call is made.
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr zero = IntPtr.Zero;
+				IntPtr* ptr = null;
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				Il2CppException.RaiseExceptionIfNecessary(zero);
+				// The native getter returns the int boxed. Unboxing gives the address of the
+				// value, which is then read as 4 bytes.
+				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+			}
+		}
+
+		[CallerCount(1)]
+		[CachedScanResults(RefRangeStart = 757994, RefRangeEnd = 757995, XrefRangeStart = 757981, XrefRangeEnd = 757994, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe void Add(ControllerDataEntry entry)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr zero = IntPtr.Zero;
+			// One argument slot on the stack, holding the entry's native pointer.
+			IntPtr* ptr = stackalloc IntPtr[1];
+			// A null entry is passed as a zero pointer. Whether the native Add accepts that is up
+			// to the native side.
+			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(entry);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_ControllerDataEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			Il2CppException.RaiseExceptionIfNecessary(zero);
+		}
+	}
+}

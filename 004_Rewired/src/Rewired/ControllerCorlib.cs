@@ -1,0 +1,5 @@
+using UnhollowerBaseLib;
+
+namespace Rewired
+{
+}

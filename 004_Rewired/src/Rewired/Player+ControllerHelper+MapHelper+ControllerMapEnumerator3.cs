@@ -1,0 +1,170 @@
+namespace Rewired
+{
+    public sealed partial class Player 
+    {
+        public sealed partial class ControllerHelper : Il2CppSystem.Object 
+        {
+            public sealed  partial class MapHelper : Rewired.Utils.Classes.CodeHelper 
+            {
+                public sealed partial class ControllerMapEnumerator3 : Il2CppSystem.Object
+                {
+                    /// <summary>
+                    /// Every accessor in this class reads or writes the native object's memory in
+                    /// place. The address is the native object pointer plus the field offset the
+                    /// runtime reports, so a write reaches native code at once and nothing is
+                    /// cached on the managed side.
+                    /// </summary>
+                    public unsafe System.Int32 Id2
+                    {
+                        get
+                        {
+                            // Throws before any memory is touched if this wrapper has no native
+                            // object. The runtime is asked for the offset on every access.
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_imggLskcDiStnqcGPOvWYzcduRSw));
+                            // This is a raw 4-byte read with no range check, so whatever the
+                            // native side stored comes back unchanged.
+                            return *(System.Int32*)val;
+                        }
+                        set
+                        {
+                            // Uses the same address as the getter. The value is stored as given,
+                            // and negative or large numbers are not rejected here.
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_imggLskcDiStnqcGPOvWYzcduRSw));
+                            *(System.Int32*)val = value;
+                        }
+                    }
+                    public unsafe System.Int32 Priority
+                    {
+                        get
+                        {
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AZNZJPfIGFBksNppXYZLkXbjOas));
+                            return *(System.Int32*)val;
+                        }
+                        set
+                        {
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AZNZJPfIGFBksNppXYZLkXbjOas));
+                            *(System.Int32*)val = value;
+                        }
+                    }
+                    /// <summary>
+                    /// This field holds a pointer to a native object, not the object itself, so
+                    /// reads and writes go through the pointer.
+                    /// </summary>
+                    public unsafe Player.ControllerHelper.ControllerMapHandle Group
+                    {
+                        get
+                        {
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tsfsJIorbnjrzOODmbauGlJAqvmT));
+                            var nativeClass = *(System.IntPtr*)val;
+                            // A zero pointer becomes null. Otherwise each read builds a new
+                            // wrapper, so two reads of an unchanged field give different managed
+                            // objects over one native object. Compare their native pointers, not
+                            // the wrappers.
+                            return nativeClass == default ? null : new Player.ControllerHelper.ControllerMapHandle(nativeClass);
+                        }
+                        set
+                        {
+                            // Assigning null stores a zero pointer and clears the field. Any other
+                            // value stores the pointer of the native object it wraps.
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tsfsJIorbnjrzOODmbauGlJAqvmT));
+                            *(System.IntPtr*)val = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+                        }
+                    }
+                    public unsafe System.Int32 Order
+                    {
+                        get
+                        {
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aFJzfNNAjsClSuSaxATwzGCFJik));
+                            return *(System.Int32*)val;
+                        }
+                        set
+                        {
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aFJzfNNAjsClSuSaxATwzGCFJik));
+                            *(System.Int32*)val = value;
+                        }
+                    }
+                    public unsafe System.Int32 Flags
+                    {
+                        get
+                        {
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UBJbErZBAiDWuvTxpSSdMSnLiLl));
+                            return *(System.Int32*)val;
+                        }
+                        set
+                        {
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UBJbErZBAiDWuvTxpSSdMSnLiLl));
+                            *(System.Int32*)val = value;
+                        }
+                    }
+                    public unsafe Player.ControllerHelper.MapHelper.MapLayout Source
+                    {
+                        get
+                        {
+                            // This field also holds a pointer, read the same way as Group.
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XtAzTxljUYRGDujvCYlgwXpHcFo));
+                            var nativeClass = *(System.IntPtr*)val;
+                            // Follows the same rule as Group: a zero pointer gives null, and any
+                            // other value gives a new wrapper on every read.
+                            return nativeClass == default ? null : new Player.ControllerHelper.MapHelper.MapLayout(nativeClass);
+                        }
+                        set
+                        {
+                            // Assigning null clears the field, as with Group.
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XtAzTxljUYRGDujvCYlgwXpHcFo));
+                            *(System.IntPtr*)val = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+                        }
+                    }
+                    public unsafe System.Int32 Version2
+                    {
+                        get
+                        {
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NKCImmMfXnLeLNCRmIrJLJkvEot));
+                            return *(System.Int32*)val;
+                        }
+                        set
+                        {
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NKCImmMfXnLeLNCRmIrJLJkvEot));
+                            *(System.Int32*)val = value;
+                        }
+                    }
+                    /// <summary>
+                    /// The value is read and written as a plain Int32, and nothing here ties it to
+                    /// how many maps exist, so keep it consistent with the native side yourself.
+                    /// </summary>
+                    public unsafe System.Int32 Length
+                    {
+                        get
+                        {
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HlBBiZMGzyJEOEhAlbKZYfuSaAL));
+                            return *(System.Int32*)val;
+                        }
+                        set
+                        {
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HlBBiZMGzyJEOEhAlbKZYfuSaAL));
+                            *(System.Int32*)val = value;
+                        }
+                    }
+                    public unsafe Rewired.ControllerMap Map2
+                    {
+                        get
+                        {
+                            // This field holds a pointer to the native map object.
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZeTBqWjMmouvpempOBuSgInvBJSz));
+                            var nativeClass = *(System.IntPtr*)val;
+                            // A zero pointer gives null, and each read wraps the map anew, so the
+                            // same map can come back as distinct wrappers.
+                            return nativeClass == default ? null : new Rewired.ControllerMap(nativeClass);
+                        }
+                        set
+                        {
+                            // Assigning null stores zero. Otherwise the wrapped map's native
+                            // pointer is written directly.
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZeTBqWjMmouvpempOBuSgInvBJSz));
+                            *(System.IntPtr*)val = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,365 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace Rewired;
+
+public sealed partial class Player : global::Il2CppSystem.Object
+{
+	public sealed partial class ControllerHelper : global::Il2CppSystem.Object
+	{
+		public sealed partial class ConflictCheckingHelper : global::Rewired.Utils.Classes.CodeHelper
+		{
+			public sealed partial class ConflictInfoEnumerator : global::Il2CppSystem.Object
+			{
+				/// <summary>
+				/// Resolves the native class and caches field and method handles once per type;
+				/// every accessor below depends on these being set before the first instance is
+				/// touched.
+				/// </summary>
+				static ConflictInfoEnumerator()
+				{
+					// The nested type is looked up under its runtime name inside the parent helper
+					// class, so the parent's class pointer must already be registered or this
+					// lookup has nothing to search.
+					Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(
+						Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr,
+						"CBRXVrAoFTOdYDzYBTqVqIaFVXo");
+					// Running the native class initializer here ensures the enumerator's static
+					// state exists before any field offset is read or any method is invoked.
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr);
+					var @class = Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr;
+					// Each handle is fetched by the field's runtime name; the property names on
+					// this wrapper are independent of those names, so renaming a property never
+					// requires touching these strings.
+					currentIndexFieldPtr = IL2CPP.GetIl2CppField(@class,
+						"UBlmqAbkfMzqYqJLtpuPjqQFsSY");
+					stateFieldPtr =
+						IL2CPP.GetIl2CppField(@class, "UXtnBrzoXacacjxPQmqkhJwukwH");
+					versionFieldPtr =
+						IL2CPP.GetIl2CppField(@class, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
+					ownerFieldPtr =
+						IL2CPP.GetIl2CppField(@class, "SRPGvkjxQBowromjdOoCyEYDgko");
+					conflictCheckFieldPtr =
+						IL2CPP.GetIl2CppField(@class, "QSFJOFWSaBNnyEKJRXGafpvoLKg");
+					pendingCheckFieldPtr =
+						IL2CPP.GetIl2CppField(@class, "XtWDdziElmAfblKbZbAyfZlbbvex");
+					hasConflictsFieldPtr =
+						IL2CPP.GetIl2CppField(@class, "WkJjQyRzDtpbJtadoIbghSQoIbCP");
+					conflictFoundFieldPtr =
+						IL2CPP.GetIl2CppField(@class, "VAdcXRntAFvSOVyOlKgoxZnGgcb");
+					isDisposedFieldPtr =
+						IL2CPP.GetIl2CppField(@class, "owNLaUwjsJegzfFEZSKRucameEe");
+					allowDuplicatesFieldPtr =
+						IL2CPP.GetIl2CppField(@class, "HHfptqFceCzuCZQfwwyRdDhVfbP");
+					stateFlagFieldPtr =
+						IL2CPP.GetIl2CppField(@class, "yoMGxhhywspmLedxdwZuqlbtZkHC");
+					controllerFieldPtr =
+						IL2CPP.GetIl2CppField(@class, "ffoAardyksLFlIkpKzEWSiUsAqzJ");
+					elementFieldPtr =
+						IL2CPP.GetIl2CppField(@class, "zUdNALVTgtpBRXoFeuPHKQJWWtV");
+					auxiliaryFieldPtr =
+						IL2CPP.GetIl2CppField(@class, "IcQraPAZPFhyAhvAbEPmJnAIRJL");
+					// Methods are resolved by metadata token rather than by name, so these numbers
+					// must match the loaded assembly exactly.
+					GetGenericEnumeratorMethodPtr =
+						IL2CPP.GetIl2CppMethodByToken(@class, 100671968);
+					GetEnumeratorMethodPtr =
+						IL2CPP.GetIl2CppMethodByToken(@class, 100671969);
+					MoveNextMethodPtr =
+						IL2CPP.GetIl2CppMethodByToken(@class, 100671970);
+					GetCurrentConflictMethodPtr =
+						IL2CPP.GetIl2CppMethodByToken(@class, 100671971);
+					FirstVoidMethodPtr =
+						IL2CPP.GetIl2CppMethodByToken(@class, 100671972);
+					SecondVoidMethodPtr =
+						IL2CPP.GetIl2CppMethodByToken(@class, 100671973);
+					GetCurrentObjectMethodPtr =
+						IL2CPP.GetIl2CppMethodByToken(@class, 100671974);
+					Int32MethodPtr =
+						IL2CPP.GetIl2CppMethodByToken(@class, 100671975);
+					PrivateVoidMethodPtr =
+						IL2CPP.GetIl2CppMethodByToken(@class, 100671976);
+				}
+
+				/// <summary>
+				/// Wraps an existing native object; no native allocation happens, and the pointer
+				/// is expected to refer to an instance of this class.
+				/// </summary>
+				public ConflictInfoEnumerator(IntPtr a) : base(a)
+				{
+				}
+
+				[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+				public static global::Il2CppSystem.Type Il2CppType
+				{
+					get =>
+						global::Il2CppSystem.Type.internal_from_handle(
+							IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ConflictInfoEnumerator>
+								.NativeClassPtr));
+				}
+
+				/// <summary>
+				/// Structs are read and written in place at the field's offset, so the wrapper's
+				/// struct layout must match the native one byte for byte or neighbouring fields get
+				/// overwritten.
+				/// </summary>
+				public unsafe ElementAssignmentConflictInfo
+					CurrentConflict
+				{
+					get
+					{
+						// The offset is looked up on every access rather than cached;
+						// Il2CppObjectBaseToPtrNotNull rejects a wrapper with no native object
+						// before any memory is touched.
+						var num = currentIndexFieldPtr;
+						return *(ElementAssignmentConflictInfo*)
+							(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+							        (int)IL2CPP.il2cpp_field_get_offset(num));
+					}
+					set
+					{
+						var num = currentIndexFieldPtr;
+						*(ElementAssignmentConflictInfo*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                                        (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+					}
+				}
+
+				public unsafe int State
+				{
+					get
+					{
+						var num = stateFieldPtr;
+						return *(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                      (int)IL2CPP.il2cpp_field_get_offset(num));
+					}
+					set
+					{
+						var num = stateFieldPtr;
+						*(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+					}
+				}
+
+				/// <summary>
+				/// This property reads the field cached as versionFieldPtr, so the name Index and
+				/// the handle name do not agree; go by the handle when tracing which native field
+				/// changes.
+				/// </summary>
+				public unsafe int Index
+				{
+					get
+					{
+						var num = versionFieldPtr;
+						return *(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                      (int)IL2CPP.il2cpp_field_get_offset(num));
+					}
+					set
+					{
+						var num = versionFieldPtr;
+						*(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+					}
+				}
+
+				/// <summary>
+				/// A zero pointer maps to null; otherwise a fresh wrapper is built on each read, so
+				/// two reads return distinct managed objects over the same native one.
+				/// </summary>
+				public unsafe Player.ControllerHelper.ConflictCheckingHelper
+					Owner
+				{
+					get
+					{
+						var num = ownerFieldPtr;
+						var value = *(IntPtr*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                              (int)IL2CPP.il2cpp_field_get_offset(num));
+						Player.ControllerHelper.ConflictCheckingHelper conflictCheckingHelper;
+						if (value == IntPtr.Zero) conflictCheckingHelper = null;
+						else conflictCheckingHelper = new Player.ControllerHelper.ConflictCheckingHelper(value);
+						return conflictCheckingHelper;
+					}
+					// Stores the raw pointer directly; assigning null writes zero.
+					set
+					{
+						var num = ownerFieldPtr;
+						*(IntPtr*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                  (int)IL2CPP.il2cpp_field_get_offset(num)) =
+							IL2CPP.Il2CppObjectBaseToPtr(value);
+					}
+				}
+
+				public unsafe ElementAssignmentConflictCheck
+					ConflictCheck
+				{
+					get
+					{
+						var num = conflictCheckFieldPtr;
+						return *(ElementAssignmentConflictCheck*)
+							(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+							        (int)IL2CPP.il2cpp_field_get_offset(num));
+					}
+					set
+					{
+						var num = conflictCheckFieldPtr;
+						*(ElementAssignmentConflictCheck*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                                         (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+					}
+				}
+
+				public unsafe ElementAssignmentConflictCheck
+					PendingCheck
+				{
+					get
+					{
+						var num = pendingCheckFieldPtr;
+						return *(ElementAssignmentConflictCheck*)
+							(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+							        (int)IL2CPP.il2cpp_field_get_offset(num));
+					}
+					set
+					{
+						var num = pendingCheckFieldPtr;
+						*(ElementAssignmentConflictCheck*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                                         (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+					}
+				}
+
+				/// <summary>
+				/// Backed by the field cached as hasConflictsFieldPtr despite the property name.
+				/// </summary>
+				public unsafe bool IsDone
+				{
+					get
+					{
+						var num = hasConflictsFieldPtr;
+						return *(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                       (int)IL2CPP.il2cpp_field_get_offset(num));
+					}
+					set
+					{
+						var num = hasConflictsFieldPtr;
+						*(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+					}
+				}
+
+				public unsafe bool HasConflict
+				{
+					get
+					{
+						var num = conflictFoundFieldPtr;
+						return *(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                       (int)IL2CPP.il2cpp_field_get_offset(num));
+					}
+					set
+					{
+						var num = conflictFoundFieldPtr;
+						*(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+					}
+				}
+
+				public unsafe bool IsDisposed
+				{
+					get
+					{
+						var num = isDisposedFieldPtr;
+						return *(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                       (int)IL2CPP.il2cpp_field_get_offset(num));
+					}
+					set
+					{
+						var num = isDisposedFieldPtr;
+						*(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+					}
+				}
+
+				/// <summary>
+				/// Backed by the field cached as allowDuplicatesFieldPtr despite the property name.
+				/// </summary>
+				public unsafe bool IsStarted
+				{
+					get
+					{
+						var num = allowDuplicatesFieldPtr;
+						return *(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                       (int)IL2CPP.il2cpp_field_get_offset(num));
+					}
+					set
+					{
+						var num = allowDuplicatesFieldPtr;
+						*(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+					}
+				}
+
+				/// <summary>
+				/// Backed by the field cached as stateFlagFieldPtr despite the property name.
+				/// </summary>
+				public unsafe int Count
+				{
+					get
+					{
+						var num = stateFlagFieldPtr;
+						return *(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                      (int)IL2CPP.il2cpp_field_get_offset(num));
+					}
+					set
+					{
+						var num = stateFlagFieldPtr;
+						*(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+					}
+				}
+
+				/// <summary>
+				/// Same null handling as Owner: zero yields null, and every read allocates a new
+				/// wrapper.
+				/// </summary>
+				public unsafe CustomController Controller
+				{
+					get
+					{
+						var num = controllerFieldPtr;
+						var value = *(IntPtr*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                              (int)IL2CPP.il2cpp_field_get_offset(num));
+						CustomController customController;
+						if (value == IntPtr.Zero) customController = null;
+						else customController = new CustomController(value);
+						return customController;
+					}
+					set
+					{
+						var num = controllerFieldPtr;
+						*(IntPtr*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                  (int)IL2CPP.il2cpp_field_get_offset(num)) =
+							IL2CPP.Il2CppObjectBaseToPtr(value);
+					}
+				}
+
+				/// <summary>
+				/// Backed by the field cached as elementFieldPtr; it holds a whole conflict-info
+				/// struct, copied by value on get and set.
+				/// </summary>
+				public unsafe ElementAssignmentConflictInfo
+					LastConflict
+				{
+					get
+					{
+						var num = elementFieldPtr;
+						return *(ElementAssignmentConflictInfo*)
+							(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+							        (int)IL2CPP.il2cpp_field_get_offset(num));
+					}
+					set
+					{
+						var num = elementFieldPtr;
+						*(ElementAssignmentConflictInfo*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						                                        (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+					}
+				}
+			}
+		}
+	}
+}

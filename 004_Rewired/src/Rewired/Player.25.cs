@@ -1,0 +1,363 @@
+using System;
+using Rewired.Config;
+using Rewired.Components;
+using Rewired.Data.Mapping;
+using UnhollowerBaseLib;
+using Rewired.Utils.Classes;
+
+namespace Rewired
+{
+	public sealed partial class Player : Il2CppSystem.Object
+	{
+		public sealed partial class ControllerHelper : Il2CppSystem.Object
+		{
+			public sealed partial class MapHelper : CodeHelper
+			{
+				public sealed partial class ControllerMapEnumerator5 : Il2CppSystem.Object
+				{
+					static ControllerMapEnumerator5()
+					{
+						// The nested native class is found by name under MapHelper's class
+						// pointer. This must run before the field and method lookups below,
+						// because they all read the pointer stored here.
+						Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator5>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "tjYelUtySpKCJqoCWJbQOCtuDDr");
+						// This runs the native class initializer before any field offset or method
+						// handle is used. Without it, static state on the native side may not be
+						// set up when the first accessor runs.
+						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator5>.NativeClassPtr);
+						// Every lookup below goes through this cached pointer. If the nested-type
+						// lookup above fails, all of them receive an invalid class.
+						IntPtr classPtr = Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator5>.NativeClassPtr;
+						// Field handles are resolved by their native names. A name that no longer
+						// matches the loaded assembly yields a handle the accessors cannot use.
+						nativeFieldInfoControllerMap = IL2CPP.GetIl2CppField(classPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
+						NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+						nativeFieldInfoIntValueB = IL2CPP.GetIl2CppField(classPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
+						NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+						NativeFieldInfoPtr_ecaFvbvUxpaOuiSFLTIfNDmhWNJm = IL2CPP.GetIl2CppField(classPtr, "ecaFvbvUxpaOuiSFLTIfNDmhWNJm");
+						NativeFieldInfoPtr_piNuKYlUpJslaBdBMjaMGfOxpXBw = IL2CPP.GetIl2CppField(classPtr, "piNuKYlUpJslaBdBMjaMGfOxpXBw");
+						NativeFieldInfoPtr_ezutLCvIOOPRMpszsbgeIKCyfjPd = IL2CPP.GetIl2CppField(classPtr, "ezutLCvIOOPRMpszsbgeIKCyfjPd");
+						NativeFieldInfoPtr_txMbXTjpiEbUMessAUEQiyOtDGVj = IL2CPP.GetIl2CppField(classPtr, "txMbXTjpiEbUMessAUEQiyOtDGVj");
+						NativeFieldInfoPtr_BSchIDsazJkwXhseioMbNDRajqk = IL2CPP.GetIl2CppField(classPtr, "BSchIDsazJkwXhseioMbNDRajqk");
+						NativeFieldInfoPtr_ohrHAbHMGuIpHgffvHrsZvwJRLb = IL2CPP.GetIl2CppField(classPtr, "ohrHAbHMGuIpHgffvHrsZvwJRLb");
+						NativeFieldInfoPtr_TlQkMxPUchzOJTyRgegMrVmnXob = IL2CPP.GetIl2CppField(classPtr, "TlQkMxPUchzOJTyRgegMrVmnXob");
+						NativeFieldInfoPtr_yOlYgItvCJYxALIAkYkofNhLkEJ = IL2CPP.GetIl2CppField(classPtr, "yOlYgItvCJYxALIAkYkofNhLkEJ");
+						NativeFieldInfoPtr_PZBYqvooEXoHPWoSqPltyMdtcda = IL2CPP.GetIl2CppField(classPtr, "PZBYqvooEXoHPWoSqPltyMdtcda");
+						NativeFieldInfoPtr_SnhRzgJWJggFAEgEdXOlyDFBHcY = IL2CPP.GetIl2CppField(classPtr, "SnhRzgJWJggFAEgEdXOlyDFBHcY");
+						// Method handles are looked up by metadata token rather than by name. They
+						// stay valid only while the tokens match the loaded assembly. No accessor
+						// in this class calls them.
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672482);
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672483);
+						NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672484);
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672485);
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672486);
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672487);
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672488);
+						NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672489);
+					}
+
+					/// <summary>
+					/// This wraps an existing native object and does not allocate one. The pointer
+					/// must refer to an instance of this nested class, or every field offset below
+					/// reads the wrong memory.
+					/// </summary>
+					public ControllerMapEnumerator5(IntPtr aPtr) : base(aPtr)
+					{
+					}
+
+					/// <summary>
+					/// This is kept for older callers. New code should use
+					/// Il2CppType.Of&lt;T&gt;().
+					/// </summary>
+					[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+					public static Il2CppSystem.Type Il2CppType
+					{
+						get
+						{
+							return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator5>.NativeClassPtr));
+						}
+					}
+
+					public unsafe ControllerMap Current
+					{
+						get
+						{
+							// The field offset is fetched on every access rather than cached.
+							// Converting this wrapper to a native pointer throws if the wrapper
+							// holds no object.
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoControllerMap);
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
+							ControllerMap result;
+							// A zero native reference comes back as null rather than as a wrapper
+							// around a zero pointer.
+							if (intPtr2 == IntPtr.Zero)
+							{
+								result = null;
+							}
+							else
+							{
+								// Each read builds a new wrapper around the same native object.
+								// Two reads of Current are therefore different managed objects,
+								// even when they point to one native map.
+								result = new ControllerMap(intPtr2);
+							}
+							return result;
+						}
+						// The setter stores the native pointer of the value directly into the
+						// field. Assigning null stores zero.
+						set
+						{
+							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoControllerMap)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+						}
+					}
+
+					public unsafe int State
+					{
+						get
+						{
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH);
+							// The raw 32-bit value is returned as stored, with no range check.
+							return *(int*)intPtr;
+						}
+						set
+						{
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)) = value;
+						}
+					}
+
+					/// <summary>
+					/// This is a plain int field, read and written in place. Nothing here ties it
+					/// to the map list.
+					/// </summary>
+					public unsafe int Version
+					{
+						get
+						{
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoIntValueB);
+							return *(int*)intPtr;
+						}
+						set
+						{
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoIntValueB)) = value;
+						}
+					}
+
+					/// <summary>
+					/// This is the MapHelper the walker refers to. It follows the same null rule as
+					/// Current: zero maps to null, and null stores zero.
+					/// </summary>
+					public unsafe MapHelper Owner
+					{
+						get
+						{
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko);
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
+							MapHelper result;
+							if (intPtr2 == IntPtr.Zero)
+							{
+								result = null;
+							}
+							else
+							{
+								result = new MapHelper(intPtr2);
+							}
+							return result;
+						}
+						set
+						{
+							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+						}
+					}
+
+					/// <summary>
+					/// The enum is read at the width of ControllerType straight from the field. A
+					/// value outside the defined members is returned unchanged.
+					/// </summary>
+					public unsafe ControllerType ControllerKind
+					{
+						get
+						{
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ecaFvbvUxpaOuiSFLTIfNDmhWNJm);
+							return *(ControllerType*)intPtr;
+						}
+						set
+						{
+							*(ControllerType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ecaFvbvUxpaOuiSFLTIfNDmhWNJm)) = value;
+						}
+					}
+
+					/// <summary>
+					/// This is a separate field from ControllerKind. Writing one does not update
+					/// the other.
+					/// </summary>
+					public unsafe ControllerType ControllerKindArgument
+					{
+						get
+						{
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_piNuKYlUpJslaBdBMjaMGfOxpXBw);
+							return *(ControllerType*)intPtr;
+						}
+						set
+						{
+							*(ControllerType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_piNuKYlUpJslaBdBMjaMGfOxpXBw)) = value;
+						}
+					}
+
+					/// <summary>
+					/// Like the other int accessors, this reads and writes the native field in
+					/// place. No check is made against any list of controllers.
+					/// </summary>
+					public unsafe int ControllerId
+					{
+						get
+						{
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ezutLCvIOOPRMpszsbgeIKCyfjPd);
+							return *(int*)intPtr;
+						}
+						set
+						{
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ezutLCvIOOPRMpszsbgeIKCyfjPd)) = value;
+						}
+					}
+
+					/// <summary>
+					/// This is stored separately from ControllerId. The two can hold different
+					/// values.
+					/// </summary>
+					public unsafe int ControllerIdArgument
+					{
+						get
+						{
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_txMbXTjpiEbUMessAUEQiyOtDGVj);
+							return *(int*)intPtr;
+						}
+						set
+						{
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_txMbXTjpiEbUMessAUEQiyOtDGVj)) = value;
+						}
+					}
+
+					public unsafe int Id
+					{
+						get
+						{
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BSchIDsazJkwXhseioMbNDRajqk);
+							return *(int*)intPtr;
+						}
+						set
+						{
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BSchIDsazJkwXhseioMbNDRajqk)) = value;
+						}
+					}
+
+					/// <summary>
+					/// Setting this count does not resize or check Maps. Any agreement between the
+					/// two is up to the caller.
+					/// </summary>
+					public unsafe int ItemCount
+					{
+						get
+						{
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ohrHAbHMGuIpHgffvHrsZvwJRLb);
+							return *(int*)intPtr;
+						}
+						set
+						{
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ohrHAbHMGuIpHgffvHrsZvwJRLb)) = value;
+						}
+					}
+
+					/// <summary>
+					/// The handle follows the same null rule as Current. Each read creates a fresh
+					/// wrapper.
+					/// </summary>
+					public unsafe ControllerMapHandle MapHandle
+					{
+						get
+						{
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TlQkMxPUchzOJTyRgegMrVmnXob);
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
+							ControllerMapHandle result;
+							if (intPtr2 == IntPtr.Zero)
+							{
+								result = null;
+							}
+							else
+							{
+								result = new ControllerMapHandle(intPtr2);
+							}
+							return result;
+						}
+						set
+						{
+							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TlQkMxPUchzOJTyRgegMrVmnXob)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+						}
+					}
+
+					/// <summary>
+					/// This index is not bounds-checked here against any collection.
+					/// </summary>
+					public unsafe int HandleIndex
+					{
+						get
+						{
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yOlYgItvCJYxALIAkYkofNhLkEJ);
+							return *(int*)intPtr;
+						}
+						set
+						{
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yOlYgItvCJYxALIAkYkofNhLkEJ)) = value;
+						}
+					}
+
+					/// <summary>
+					/// The list is exposed as an interface wrapper over the native object. A zero
+					/// reference returns null.
+					/// </summary>
+					public unsafe Il2CppSystem.Collections.Generic.IList<ControllerMap> Maps
+					{
+						get
+						{
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PZBYqvooEXoHPWoSqPltyMdtcda);
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
+							Il2CppSystem.Collections.Generic.IList<ControllerMap> result;
+							if (intPtr2 == IntPtr.Zero)
+							{
+								result = null;
+							}
+							else
+							{
+								// The wrapper is built over whatever object the field points to.
+								// Calls through it dispatch to that native implementation.
+								result = new Il2CppSystem.Collections.Generic.IList<ControllerMap>(intPtr2);
+							}
+							return result;
+						}
+						set
+						{
+							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PZBYqvooEXoHPWoSqPltyMdtcda)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+						}
+					}
+
+					/// <summary>
+					/// Nothing here keeps this index within the bounds of Maps. A caller indexing
+					/// Maps with it must check Count first.
+					/// </summary>
+					public unsafe int MapIndex
+					{
+						get
+						{
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SnhRzgJWJggFAEgEdXOlyDFBHcY);
+							return *(int*)intPtr;
+						}
+						set
+						{
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SnhRzgJWJggFAEgEdXOlyDFBHcY)) = value;
+						}
+					}
+				}
+			}
+		}
+	}
+}

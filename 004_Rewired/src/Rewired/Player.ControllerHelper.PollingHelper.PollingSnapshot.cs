@@ -1,0 +1,96 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace Rewired
+{
+    public sealed partial class Player
+    {
+        public sealed partial class ControllerHelper : Il2CppSystem.Object
+        {
+            public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper
+            {
+                public sealed partial class PollingSnapshot : Il2CppSystem.Object
+                {
+                    /// <summary>
+                    /// Reads and writes the native int field in place at its runtime offset. The
+                    /// object must not be null, because the pointer lookup is the not-null variant.
+                    /// </summary>
+                    public unsafe int PollIndex
+                    {
+                        get
+                        {
+                            byte* fieldAddress = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aOuLAEJaTbbjydpRoUGXBjTxpIr);
+                            return *(int*) fieldAddress;
+                        }
+                        set
+                        {
+                            *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aOuLAEJaTbbjydpRoUGXBjTxpIr)) = value;
+                        }
+                    }
+
+                    /// <summary>
+                    /// Writes go straight into native memory, with no range check on the value.
+                    /// </summary>
+                    public unsafe int PollCount
+                    {
+                        get
+                        {
+                            byte* fieldAddress = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gZHZQPWqSEgDMorrgjTGVNghaCo);
+                            return *(int*) fieldAddress;
+                        }
+                        set
+                        {
+                            *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gZHZQPWqSEgDMorrgjTGVNghaCo)) = value;
+                        }
+                    }
+
+                    /// <summary>
+                    /// The struct is read from its field address and boxed into a new native
+                    /// object. Changes to the returned value do not write back into this snapshot.
+                    /// </summary>
+                    public unsafe ControllerPollingInfo CurrentPollingInfo
+                    {
+                        get
+                        {
+                            byte* fieldAddress = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LaysQcJTdddmWDCrORkBuCbQrhB);
+                            return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (System.IntPtr) fieldAddress));
+                        }
+                    }
+
+                    /// <summary>
+                    /// Boxes a copy of the field, just like CurrentPollingInfo, so the returned
+                    /// value is detached from this snapshot.
+                    /// </summary>
+                    public unsafe ControllerPollingInfo LastPollingInfo
+                    {
+                        get
+                        {
+                            byte* fieldAddress = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TIIBFqIgEVqTjyqcDajErkuPZBs);
+                            return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (System.IntPtr) fieldAddress));
+                        }
+                    }
+
+                    /// <summary>
+                    /// Stores a reference field. A zero pointer reads back as null.
+                    /// </summary>
+                    public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> PollingInfos
+                    {
+                        get
+                        {
+                            byte* fieldAddress = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrPollingInfos);
+                            System.IntPtr valuePtr = *(System.IntPtr*) fieldAddress;
+                            return valuePtr == System.IntPtr.Zero ? (Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>) null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(valuePtr);
+                        }
+                        // Writes the raw pointer straight into the field. Assigning null stores
+                        // zero, since the pointer lookup here is the plain variant rather than the
+                        // not-null one.
+                        set
+                        {
+                            *(System.IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrPollingInfos)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                        }
+                    }
+                }
+            }
+        }
+    }
+}

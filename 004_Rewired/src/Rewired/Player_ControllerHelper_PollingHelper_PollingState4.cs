@@ -1,0 +1,82 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace Rewired {
+    public sealed partial class Player {
+        public sealed partial class ControllerHelper {
+            public sealed partial class PollingHelper {
+public sealed partial class PollingState4 : Il2CppSystem.Object {
+	/// <summary>
+	/// The field offset is looked up on every access, and the int is read or written in place at
+	/// this object's address plus that offset.
+	/// </summary>
+	public unsafe int PollingIndex {
+		get {
+			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg));
+			return *(int*)num;
+		}
+		set
+		{
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg)) = value;
+		}
+	}
+
+	/// <summary>
+	/// A zero pointer in the field maps to null. Otherwise each read returns a new wrapper around
+	/// the same native object.
+	/// </summary>
+	public unsafe CustomController ActiveController
+	{
+		get
+		{
+			IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SshotoilYGbdDJKVtzMCUvbeMTE));
+			return (val == IntPtr.Zero) ? null : new CustomController(val);
+		}
+		// Assigning null stores a zero pointer, so the getter then returns null.
+		set
+		{
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SshotoilYGbdDJKVtzMCUvbeMTE)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+		}
+	}
+
+	/// <summary>
+	/// Read-only. The wrapper is built by boxing the struct that sits at the field address.
+	/// </summary>
+	public unsafe ControllerPollingInfo CurrentPollingInfo {
+		get {
+			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstPollingInfo));
+			return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, num));
+		}
+	}
+
+	/// <summary>
+	/// Built the same way as CurrentPollingInfo but from a different field. There is no setter, so
+	/// these values are only replaced on the native side.
+	/// </summary>
+	public unsafe ControllerPollingInfo LastPollingInfo {
+		get {
+			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NUisjTRknpOnUkXkBBwWBtkuQaP));
+			return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, num));
+		}
+	}
+
+	/// <summary>
+	/// A zero pointer maps to null, so callers must check before enumerating.
+	/// </summary>
+	public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> PollingEnumerator
+	{
+		get
+		{
+			IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MjEGJAWOmPGfmspvoUKrTOOveawF));
+			return (val == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(val);
+		}
+		set
+		{
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MjEGJAWOmPGfmspvoUKrTOOveawF)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+		}
+	}
+}
+}
+}
+}
+}

@@ -1,0 +1,487 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+
+namespace Rewired.Utils.Classes.Data
+{
+	public partial class ADictionary<TKey, TValue> : Il2CppSystem.Object
+	{
+		/// <summary>
+		/// Every handle here is a static of the generic type. Each closed pairing of TKey and
+		/// TValue therefore keeps its own set; for example, ADictionary&lt;int, string&gt; and
+		/// ADictionary&lt;string, int&gt; never share handles.
+		/// </summary>
+		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrA;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrB;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrC;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrD;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrE;
+		
+		private static readonly IntPtr NativeFieldInfoPtr__entries;
+		
+		private static readonly IntPtr NativeFieldInfoPtr__count;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrF;
+		
+		private static readonly IntPtr OpaqueFieldPtrG;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrH;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrI;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrJ;
+		
+		private static readonly IntPtr OpaqueFieldPtrK;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrL;
+		
+		private static readonly IntPtr OpaqueFieldPtrM;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrN;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrO;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrP;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_get_TotalCount_Public_get_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_get_Keys_Public_get_KeyCollection_TKey_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_get_Values_Public_get_ValueCollection_TKey_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_get_KeyComparer_Public_get_IEqualityComparer_1_TKey_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_set_KeyComparer_Public_set_Void_IEqualityComparer_1_TKey_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_get_ValueComparer_Public_get_IEqualityComparer_1_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_set_ValueComparer_Public_set_Void_IEqualityComparer_1_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_TValue_TKey_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_set_Item_Public_Virtual_Final_New_set_Void_TKey_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_IEqualityComparer_1_TKey_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_IEqualityComparer_1_TKey_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_IDictionary_2_TKey_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_IDictionary_2_TKey_TValue_IEqualityComparer_1_TKey_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_IDictionary_2_TKey_TValue_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_TKey_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_ContainsKey_Public_Virtual_Final_New_Boolean_TKey_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_ContainsValue_Public_Boolean_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Boolean_TKey_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_TryGetValue_Public_Virtual_Final_New_Boolean_TKey_byref_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_GetValueSafe_Public_TValue_TKey_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_get_IndexOfFirst_Public_get_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_get_IndexOfLast_Public_get_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_IndexOfKey_Public_Int32_TKey_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_IndexOfValue_Public_Int32_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_IsValidAt_Public_Boolean_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_GetKeyAt_Public_TKey_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_GetValueAt_Public_TValue_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_GetEntryAt_Public_KeyValuePair_2_TKey_TValue_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_TryGetKeyAt_Public_Boolean_Int32_byref_TKey_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_TryGetValueAt_Public_Boolean_Int32_byref_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_TryGetEntryAt_Public_Boolean_Int32_byref_KeyValuePair_2_TKey_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_GetNextIndex_Public_Boolean_byref_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_GetNextIndex_Public_Int32_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_GetNextKey_Public_Boolean_byref_Int32_byref_TKey_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_GetNextValue_Public_Boolean_byref_Int32_byref_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_GetNextEntry_Public_Boolean_byref_Int32_byref_KeyValuePair_2_TKey_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_GetPreviousIndex_Public_Boolean_byref_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_GetPreviousIndex_Public_Int32_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_GetPreviousKey_Public_Boolean_byref_Int32_byref_TKey_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_GetPreviousValue_Public_Boolean_byref_Int32_byref_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_GetPreviousEntry_Public_Boolean_byref_Int32_byref_KeyValuePair_2_TKey_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveAt_Public_Boolean_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_OpaqueMethodPtrA_Private_Void_ArrayOf_KeyValuePair_2_TKey_TValue_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_OpaqueMethodPtrB_Private_Void_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_OpaqueMethodPtrC_Private_Void_TKey_TValue_Boolean_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_OpaqueMethodPtrD_Private_Void_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_OpaqueMethodPtrD_Private_Void_Int32_Boolean_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TKey_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_1;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_ArrayOf_KeyValuePair_2_TKey_TValue_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_Array_Int32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_2;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_3;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_Object_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_set_Void_Object_Object_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_Object_Object_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_Object_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IDictionaryEnumerator_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_Object_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_OpaqueMethodPtrE_Private_Static_Boolean_Object_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_OpaqueMethodPtrF_Private_Static_Void_Object_String_0;
+
+		public unsafe int Count
+		{
+			[CallerCount(0)]
+			get
+			{
+				// This throws before any native call if the wrapper has no native object behind
+				// it, so the invoke below never receives a zero instance. Its return value is
+				// discarded, and the pointer is fetched again for the invoke.
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exception = IntPtr.Zero;
+				// Count is looked up through the native object's own vtable before it is invoked,
+				// so an override on the native runtime type is the body that runs. Invoking the
+				// method handle directly would run the base body instead.
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ADictionary<TKey, TValue>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				// A native exception comes back through the out pointer, not as a managed throw.
+				// It has to be rethrown here, before the result is read, because a failed call
+				// leaves no usable return value to unbox.
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				// il2cpp_runtime_invoke returns value types boxed. Unboxing yields a pointer to
+				// the payload, which is read here as a 32-bit int.
+				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
+		}
+
+		public unsafe int TotalCount
+		{
+			[CallerCount(0)]
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exception = IntPtr.Zero;
+				// TotalCount is invoked directly on its method handle, with no virtual lookup, so
+				// the base body runs whatever the native runtime type is.
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.NativeMethodInfoPtr_get_TotalCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
+		}
+
+		public unsafe ADictionary<TKey, TValue>.KeyCollection Keys
+		{
+			[CallerCount(0)]
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.NativeMethodInfoPtr_get_Keys_Public_get_KeyCollection_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				IntPtr value = intPtr;
+				ADictionary<TKey, TValue>.KeyCollection result;
+				// A zero pointer means the native getter returned null. Wrapping it would give a
+				// managed object around no native instance, so null is returned instead.
+				if (intPtr == IntPtr.Zero)
+				{
+					result = null;
+				}
+				else
+				{
+					result = new ADictionary<TKey, TValue>.KeyCollection(value);
+				}
+				return result;
+			}
+		}
+
+		public unsafe ADictionary<TKey, TValue>.ValueCollection Values
+		{
+			[CallerCount(0)]
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.NativeMethodInfoPtr_get_Values_Public_get_ValueCollection_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				IntPtr value = intPtr;
+				ADictionary<TKey, TValue>.ValueCollection result;
+				if (intPtr == IntPtr.Zero)
+				{
+					result = null;
+				}
+				else
+				{
+					result = new ADictionary<TKey, TValue>.ValueCollection(value);
+				}
+				return result;
+			}
+		}
+
+		public unsafe Il2CppSystem.Collections.Generic.IEqualityComparer<TKey> KeyComparer
+		{
+			[CallerCount(0)]
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.NativeMethodInfoPtr_get_KeyComparer_Public_get_IEqualityComparer_1_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				IntPtr value = intPtr;
+				Il2CppSystem.Collections.Generic.IEqualityComparer<TKey> result;
+				if (intPtr == IntPtr.Zero)
+				{
+					result = null;
+				}
+				else
+				{
+					// A non-zero pointer is wrapped as the interface type, not as the comparer's
+					// concrete native class. Casting the result to a concrete comparer needs a
+					// native-aware cast.
+					result = new Il2CppSystem.Collections.Generic.IEqualityComparer<TKey>(value);
+				}
+				return result;
+			}
+			[CallerCount(0)]
+			set
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				// The native invoke takes an array of argument pointers, and this one has a single
+				// slot for the comparer. A null value becomes a zero pointer, so assigning null
+				// passes null to the native setter.
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr exception = IntPtr.Zero;
+				// A void native method returns nothing worth reading, so only the exception
+				// pointer is checked after the call.
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.NativeMethodInfoPtr_set_KeyComparer_Public_set_Void_IEqualityComparer_1_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+			}
+		}
+
+		public unsafe Il2CppSystem.Collections.Generic.IEqualityComparer<TValue> ValueComparer
+		{
+			[CallerCount(0)]
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.NativeMethodInfoPtr_get_ValueComparer_Public_get_IEqualityComparer_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				IntPtr value = intPtr;
+				Il2CppSystem.Collections.Generic.IEqualityComparer<TValue> result;
+				if (intPtr == IntPtr.Zero)
+				{
+					result = null;
+				}
+				else
+				{
+					result = new Il2CppSystem.Collections.Generic.IEqualityComparer<TValue>(value);
+				}
+				return result;
+			}
+			[CallerCount(0)]
+			set
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr exception = IntPtr.Zero;
+				// The same rules apply as for the key comparer setter: one argument slot, and null
+				// crosses as a zero pointer.
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.NativeMethodInfoPtr_set_ValueComparer_Public_set_Void_IEqualityComparer_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+			}
+		}
+
+		/// <summary>
+		/// Construction happens in two steps. this(...) allocates a bare native object of the
+		/// closed generic class, then the body runs the native constructor on it. Until that invoke
+		/// returns, the native fields are unset, so nothing may read them in between.
+		/// </summary>
+		[CallerCount(0)]
+		public unsafe ADictionary() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr))
+		{
+			IntPtr exception = IntPtr.Zero;
+			// The parameterless native constructor takes no arguments, so the argument array is
+			// null.
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		[CallerCount(0)]
+		public unsafe ADictionary(Il2CppSystem.Collections.Generic.IEqualityComparer<TKey> keyComparer) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr))
+		{
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(keyComparer);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Public_Void_IEqualityComparer_1_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		[CallerCount(0)]
+		public unsafe ADictionary(Il2CppSystem.Collections.Generic.IEqualityComparer<TKey> keyComparer, Il2CppSystem.Collections.Generic.IEqualityComparer<TValue> valueComparer) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr))
+		{
+			// Argument slots follow the native parameter order: key comparer first, then value
+			// comparer. A null comparer crosses as a zero pointer, and the native constructor
+			// decides what that means.
+			IntPtr* ptr = stackalloc IntPtr[2];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(keyComparer);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(valueComparer);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Public_Void_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		[CallerCount(0)]
+		public unsafe ADictionary(Il2CppSystem.Collections.Generic.IDictionary<TKey, TValue> dictionary) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr))
+		{
+			// The source dictionary is passed as its native pointer, so it must be a wrapper over
+			// a native object. A null dictionary crosses as zero and is handled, or rejected, on
+			// the native side.
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(dictionary);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Public_Void_IDictionary_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		[CallerCount(0)]
+		public unsafe ADictionary(Il2CppSystem.Collections.Generic.IDictionary<TKey, TValue> dictionary, Il2CppSystem.Collections.Generic.IEqualityComparer<TKey> keyComparer) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr))
+		{
+			IntPtr* ptr = stackalloc IntPtr[2];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(dictionary);
+			// The dictionary goes in slot 0 and the key comparer in slot 1, matching the native
+			// parameter order; the value comparer is left to the native constructor's own choice.
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(keyComparer);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Public_Void_IDictionary_2_TKey_TValue_IEqualityComparer_1_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		[CallerCount(0)]
+		public unsafe ADictionary(Il2CppSystem.Collections.Generic.IDictionary<TKey, TValue> dictionary, Il2CppSystem.Collections.Generic.IEqualityComparer<TKey> keyComparer, Il2CppSystem.Collections.Generic.IEqualityComparer<TValue> valueComparer) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr))
+		{
+			// Slots 0 to 2 hold dictionary, key comparer and value comparer, in the native
+			// signature's order. Swapping two of them would pass a comparer where a dictionary is
+			// expected.
+			IntPtr* ptr = stackalloc IntPtr[3];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(dictionary);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(keyComparer);
+			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(valueComparer);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Public_Void_IDictionary_2_TKey_TValue_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		[CallerCount(0)]
+		public unsafe void Clear()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception = IntPtr.Zero;
+			// Clear is dispatched the same way as Count, through the virtual slot of the native
+			// object, so a native override decides what clearing does.
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ADictionary<TKey, TValue>.NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		[CallerCount(0)]
+		public unsafe ADictionary<TKey, TValue>.Enumerator GetEnumerator()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			// The returned pointer is wrapped without a zero check, unlike Keys and Values, so a
+			// caller always receives an Enumerator object.
+			return new ADictionary<TKey, TValue>.Enumerator(intPtr);
+		}
+
+		public unsafe int IndexOfFirst
+		{
+			[CallerCount(0)]
+			get
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exception = IntPtr.Zero;
+				// This is also a direct invoke without vtable lookup. The int is unboxed from the
+				// returned object in the same way as in Count.
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.NativeMethodInfoPtr_get_IndexOfFirst_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
+		}
+	}
+}

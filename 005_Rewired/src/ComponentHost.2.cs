@@ -1,0 +1,237 @@
+using System;
+using UnhollowerBaseLib;
+using UnityEngine;
+
+public partial class ComponentHost : Il2CppSystem.Object {
+    /// <summary>
+    /// Adopts an existing native object pointer. Nothing is allocated or copied here.
+    /// </summary>
+    public ComponentHost(IntPtr a) : base(a) {
+    }
+
+    [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+    public static Il2CppSystem.Type Il2CppType {
+        get { 
+            // Resolves the runtime type from the class pointer that the interop layer stores for
+            // this wrapper.
+            return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr));
+        }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<JoystickProxy2> Entries {
+        get {
+            // The field offset is measured from the start of the native object, so it is added
+            // straight to the object pointer. For example, an object at 0x1000 with a field offset
+            // of 0x18 is read at 0x1018. The offset is looked up again on every access.
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pISRcttEwBAiKAXyMwmEaooqWVUd));
+            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            // A zero field gives null. Otherwise each read builds a new wrapper over the same
+            // native list, so two reads are never the same managed reference, even when the
+            // pointer is unchanged.
+            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<JoystickProxy2>(intPtr2);
+        }
+        // Stores only the pointer of the given wrapper. No elements are copied, and the native
+        // object keeps whatever list it is handed.
+        set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pISRcttEwBAiKAXyMwmEaooqWVUd)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+    }
+    public unsafe Il2CppSystem.Collections.Generic.List<JoystickProxy2> History {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OibHRaZiXpAcfLoVjDrBmzZeCht));
+            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<JoystickProxy2>(intPtr2);
+        }
+        set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OibHRaZiXpAcfLoVjDrBmzZeCht)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+    }
+    /// <summary>
+    /// This is a separate field from Entries. The getter only wraps what is stored and does not
+    /// derive it from the Entries list.
+    /// </summary>
+    public unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<JoystickProxy2> ReadonlyEntries {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KtGHhKZYDoUTEhwdDeStaGwdrTC));
+            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<JoystickProxy2>(intPtr2);
+        }
+        set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KtGHhKZYDoUTEhwdDeStaGwdrTC)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+    }
+    public unsafe ControllerInputAdapter Info {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XdZyVTuUTwuMPqAFHapNcekpyCHH));
+            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            return (intPtr2 == IntPtr.Zero) ? null : new ControllerInputAdapter(intPtr2);
+        }
+        set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XdZyVTuUTwuMPqAFHapNcekpyCHH)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+    }
+    public unsafe ControllerInputProxy State {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wtlpgzIOGGwjnrZqQiXzGjgnddm));
+            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            return (intPtr2 == IntPtr.Zero) ? null : new ControllerInputProxy(intPtr2);
+        }
+        set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wtlpgzIOGGwjnrZqQiXzGjgnddm)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+    }
+    public unsafe Rewired.Data.ConfigVars Config {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bGXQNzSEvioOcmEuFaFDKxcDkiO));
+            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            return (intPtr2 == IntPtr.Zero) ? null : new Rewired.Data.ConfigVars(intPtr2);
+        }
+        set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bGXQNzSEvioOcmEuFaFDKxcDkiO)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+    }
+    public unsafe Rewired.Config.UpdateLoopSetting LoopMode {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hlQcVDDVfzVOiEiUXwWdWBHrxwf));
+            // The read width is taken from the managed enum's underlying type. It must match the
+            // native field, or neighbouring fields will be read or overwritten.
+            return *(Rewired.Config.UpdateLoopSetting*)(void*)intPtr;
+        }
+        set { *(Rewired.Config.UpdateLoopSetting*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hlQcVDDVfzVOiEiUXwWdWBHrxwf)) = value; }
+    }
+    public unsafe bool IsEnabled {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oOjJnUifnbHHVeWzjJBbKjAwIgXf));
+            // Reads one byte, and any nonzero value counts as true. This means a native byte such
+            // as 2 also reads back as true.
+            return *(byte*)(void*)intPtr != 0;
+        }
+        // Writes a one-byte bool, so the setter only ever stores 0 or 1.
+        set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oOjJnUifnbHHVeWzjJBbKjAwIgXf)) = value; }
+    }
+    public unsafe bool IsVisible {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EyLpEbGHXCaKOdVsUPtCALvngwi));
+            return *(byte*)(void*)intPtr != 0;
+        }
+        set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EyLpEbGHXCaKOdVsUPtCALvngwi)) = value; }
+    }
+    public unsafe bool IsLocked {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gJTkaRkiDLvkdIdEkCkyGQWzanp));
+            return *(byte*)(void*)intPtr != 0;
+        }
+        set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gJTkaRkiDLvkdIdEkCkyGQWzanp)) = value; }
+    }
+    public unsafe bool IsReady {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VseSXazkfqABgHyLRRMOCbDHwVW));
+            return *(byte*)(void*)intPtr != 0;
+        }
+        set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VseSXazkfqABgHyLRRMOCbDHwVW)) = value; }
+    }
+    public unsafe bool IsActive {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KMPWONvrTlOYKUKBufKIIeLQHFBI));
+            return *(byte*)(void*)intPtr != 0;
+        }
+        set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KMPWONvrTlOYKUKBufKIIeLQHFBI)) = value; }
+    }
+    public unsafe bool IsDirty {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xjlgeXzUqDBJWlCqoNufWBBtAMI));
+            return *(byte*)(void*)intPtr != 0;
+        }
+        set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xjlgeXzUqDBJWlCqoNufWBBtAMI)) = value; }
+    }
+    public unsafe bool IsHidden {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HLbEMOClEuixQCbPOOTudKgVdGI));
+            return *(byte*)(void*)intPtr != 0;
+        }
+        set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HLbEMOClEuixQCbPOOTudKgVdGI)) = value; }
+    }
+    public unsafe bool IsSelected {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LcUzbUpnNPAvKhQXtHFCFIlEwtt));
+            return *(byte*)(void*)intPtr != 0;
+        }
+        set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LcUzbUpnNPAvKhQXtHFCFIlEwtt)) = value; }
+    }
+    public unsafe int Count {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wbpALohfEtyQXLAlggEpqXQLlXxf));
+            // Reads a raw 32-bit value. Nothing here keeps it in step with the length of Entries
+            // or History.
+            return *(int*)(void*)intPtr;
+        }
+        set { *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wbpALohfEtyQXLAlggEpqXQLlXxf)) = value; }
+    }
+    public unsafe Il2CppSystem.Object Owner {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LeGBvzgepJEIxOKPpmyhgctfWAt));
+            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            // Wrapped as a plain object whatever its native class is. A cast to a more specific
+            // wrapper type is needed before typed members can be used.
+            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
+        }
+        set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LeGBvzgepJEIxOKPpmyhgctfWAt)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+    }
+    public unsafe PackedFlags Flags {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PCbIloVGesjZjnnEfiNvMkKsJbN));
+            // Copied by value with the width of PackedFlags. To change a single flag, read the
+            // value, modify it and write it back.
+            return *(PackedFlags*)(void*)intPtr;
+        }
+        set { *(PackedFlags*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PCbIloVGesjZjnnEfiNvMkKsJbN)) = value; }
+    }
+    public unsafe int Priority {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YvOsphPxOjEHfIEQQiSmRreIRHM));
+            return *(int*)(void*)intPtr;
+        }
+        set { *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YvOsphPxOjEHfIEQQiSmRreIRHM)) = value; }
+    }
+    public unsafe ChildNode Child {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QXIdIAdAxMBbOeKAjhiLhCFMxEPw));
+            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            return (intPtr2 == IntPtr.Zero) ? null : new ChildNode(intPtr2);
+        }
+        set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QXIdIAdAxMBbOeKAjhiLhCFMxEPw)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+    }
+    public unsafe IntPtr Address {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pbuKnradxvCsPDtkeVuboMdvNRD));
+            // Returned as a raw address with no null check and no wrapping. A zero value comes
+            // back as IntPtr.Zero.
+            return *(IntPtr*)(void*)intPtr;
+        }
+        set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pbuKnradxvCsPDtkeVuboMdvNRD)) = value; }
+    }
+    public unsafe IntPtr BaseAddress {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pXdkRQppqIhDMmcRBcPtrNvqKpP));
+            // Like Address, this field is read and written verbatim.
+            return *(IntPtr*)(void*)intPtr;
+        }
+        set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pXdkRQppqIhDMmcRBcPtrNvqKpP)) = value; }
+    }
+    public unsafe Rewired.Utils.Classes.Utility.ValueWatcher<IntPtr> Watcher2 {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nFGXeXBwRADGNtXfCtSQHOKFHa));
+            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            // A watcher over a pointer-sized value. A zero field yields null.
+            return (intPtr2 == IntPtr.Zero) ? null : new Rewired.Utils.Classes.Utility.ValueWatcher<IntPtr>(intPtr2);
+        }
+        set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nFGXeXBwRADGNtXfCtSQHOKFHa)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+    }
+    public unsafe Il2CppReferenceArray<Rewired.Utils.Classes.Utility.ValueWatcher> Watchers {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZGNfalvcVSVkvosPdTdMYfhbJqJ));
+            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            // The array wrapper views the native array in place. Writing to an element changes the
+            // host's array directly, not a copy.
+            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Rewired.Utils.Classes.Utility.ValueWatcher>(intPtr2);
+        }
+        set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZGNfalvcVSVkvosPdTdMYfhbJqJ)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+    }
+    public unsafe double Weight {
+        get {
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TKTEURXVwhZsVCNhyVlijqYaiqD));
+            // An eight-byte double read straight from the field. Both NaN and infinity pass
+            // through unchanged in either direction.
+            return *(double*)(void*)intPtr;
+        }
+        set { *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TKTEURXVwhZsVCNhyVlijqYaiqD)) = value; }
+    }
+}

@@ -1,0 +1,173 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerBaseLib.Runtime;
+using UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo;
+using UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo;
+using UnhollowerBaseLib.Runtime.VersionSpecific.PropertyInfo;
+using UnityEngine;
+using UnityEngine.Rendering;
+using UnityEngine.SceneManagement;
+using Object = UnityEngine.Object;
+using String = System.String;
+
+public partial class PlatformInputBridge : Rewired.PlatformInputManager
+{
+    public partial class InputAxes : Il2CppSystem.Object
+    {
+        public unsafe PlatformInputBridge.InputAxes.AxisValues CurrentReport
+        {
+            get
+            {
+                // The field address is the native object address plus the offset the runtime
+                // reports for this field. The offset is looked up again on every access.
+                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_olqrOOGdijjfuoeufbNEBLLzeGnn));
+                IntPtr intPtr = *(IntPtr*) num;
+                // A zero native pointer reads as null. Otherwise every read wraps the pointer in a
+                // new AxisValues, so two reads of the same native record give distinct managed
+                // objects.
+                return (intPtr == (IntPtr) 0) ? null : (new PlatformInputBridge.InputAxes.AxisValues(intPtr));
+            }
+            set
+            {
+                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_olqrOOGdijjfuoeufbNEBLLzeGnn));
+                *(IntPtr*) num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+            }
+        }
+
+        public unsafe bool IsActive
+        {
+            get
+            {
+                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk));
+                // The native flag occupies one byte, and any nonzero byte reads as true.
+                return *(sbyte*) num != 0;
+            }
+            set
+            {
+                // Stores exactly 1 or 0 in that byte.
+                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk));
+                *(sbyte*) num = (value ? (sbyte) 1 : (sbyte) 0);
+            }
+        }
+
+        public partial class AxisValues : Il2CppSystem.Object
+        {
+            /// <summary>
+            /// Static handles for the native fields and methods of AxisValues. Calls and field
+            /// accesses hand these handles to the runtime.
+            /// </summary>
+            private static readonly IntPtr nativeFieldInfoPtrSlot01;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot02;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot03;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot04;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot05;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot06;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot07;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot08;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot09;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot10;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot11;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot12;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot13;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot14;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot15;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot16;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot17;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot18;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot19;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot20;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot21;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot22;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot23;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot24;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot25;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot26;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot27;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot28;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot29;
+
+            private static readonly IntPtr nativeFieldInfoPtrSlot30;
+
+            private static readonly IntPtr nativeMethodInfoPtrConstructor;
+
+            private static readonly IntPtr nativeMethodInfoPtrProcess;
+
+            private static readonly IntPtr nativeMethodInfoPtrEnqueue;
+
+            private static readonly IntPtr nativeMethodInfoPtrEnqueueEvent;
+
+            private static readonly IntPtr nativeMethodInfoPtrApplyEvent;
+
+            /// <summary>
+            /// The chained constructor allocates the native object first, so the native constructor
+            /// below always runs on an existing instance.
+            /// </summary>
+            [CallerCount(0)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 804602, XrefRangeEnd = 804612, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe AxisValues()
+                : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr))
+            {
+                IntPtr num = default(IntPtr);
+                // A native exception is written into num rather than thrown, and the next line
+                // turns it into a managed one.
+                IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.InputAxes.AxisValues.nativeMethodInfoPtrConstructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+            }
+
+            [CallerCount(1)]
+            [CachedScanResults(RefRangeStart = 804638, RefRangeEnd = 804639, XrefRangeStart = 804612, XrefRangeEnd = 804638, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe void Process()
+            {
+                // The result is discarded. The call only makes a null or released wrapper fail
+                // before the native invoke is attempted.
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr num = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.InputAxes.AxisValues.nativeMethodInfoPtrProcess, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+            }
+
+            [CallerCount(1)]
+            [CachedScanResults(RefRangeStart = 804672, RefRangeEnd = 804673, XrefRangeStart = 804639, XrefRangeEnd = 804672, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe void Enqueue(PlatformInputBridge.InputAxes.AxisValues other)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr num = default(IntPtr);
+                // Argument block for the runtime invoke. Its single slot holds the native pointer
+                // of other, passed by reference rather than copied.
+                IntPtr* ptr = stackalloc IntPtr[1];
+                ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
+                IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.InputAxes.AxisValues.nativeMethodInfoPtrEnqueue, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+            }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+
+namespace Beebyte.Obfuscator
+{
+    /// <summary>
+    /// Wrapper whose instances point at an object on the native IL2CPP heap, so no managed state is
+    /// kept.
+    /// </summary>
+    public class SkipRenameAttribute : Il2CppSystem.Attribute
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        /// <summary>
+        /// Allocates the native object first, then runs the native parameterless constructor on it
+        /// with no arguments.
+        /// </summary>
+        [CallerCount(124)]
+        public unsafe SkipRenameAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkipRenameAttribute>.NativeClassPtr))
+        {
+            IntPtr ex = default;
+            IntPtr* param = null;
+            IL2CPP.il2cpp_runtime_invoke(SkipRenameAttribute.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+            // Rethrows as a managed exception any native exception reported through ex.
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<SkipRenameAttribute>.NativeClassPtr));
+
+        static SkipRenameAttribute()
+        {
+            // Must come first, because allocation, Il2CppType and the method lookup below all read
+            // this class pointer.
+            Il2CppClassPointerStore<SkipRenameAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Beebyte.Obfuscator", "SkipRenameAttribute");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SkipRenameAttribute>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkipRenameAttribute>.NativeClassPtr, 100666052);
+
+        }
+        
+        public SkipRenameAttribute(IntPtr ptr) : base(ptr) { }
+    }
+}
