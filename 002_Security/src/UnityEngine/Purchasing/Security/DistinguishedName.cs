@@ -1,6 +1,4 @@
 using System;
-using Il2CppSystem.Globalization;
-using Il2CppSystem.Runtime;
 using UnityEngine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
