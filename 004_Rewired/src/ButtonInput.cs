@@ -1,7 +1,6 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using static UnhollowerBaseLib.IL2CPP;
 
 public class ButtonInput : Il2CppSystem.Object

@@ -1,8 +1,6 @@
 using System;
-using Il2CppSystem.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;

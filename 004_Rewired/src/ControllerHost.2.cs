@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using Rewired;
 using Rewired.Utils;
 using Rewired.Data;

@@ -1,5 +1,4 @@
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using System;

@@ -3,7 +3,6 @@ using Il2CppSystem.Collections.Generic;
 using Rewired;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 public sealed partial class ControllerHost : Il2CppSystem.Object
 {

@@ -2,14 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using UnityEngine.EventSystems;
-using Object = UnityEngine.Object;
-using Texture = UnityEngine.Texture;
-using Mathf = UnityEngine.Mathf;
-using Component = UnityEngine.Component;
-using Debug = UnityEngine.Debug;
 
 
 /// <summary>

@@ -2,7 +2,6 @@ using System;
 using Rewired.Utils.Classes.Data;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 /// <summary>
 /// This is a managed view of the native listener registry. It holds no state of its own, and every

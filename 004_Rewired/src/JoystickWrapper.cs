@@ -5,9 +5,7 @@ using System.Security;
 using System.Security.Permissions;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 public class JoystickWrapper : Il2CppObjectBase
 {

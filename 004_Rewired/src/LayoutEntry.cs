@@ -2,9 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using IntPtr = System.IntPtr;
 
 /// <summary>

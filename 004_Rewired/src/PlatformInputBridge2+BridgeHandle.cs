@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 using Rewired;
 using Rewired.Utils;
 using Rewired.Utils.Interfaces;

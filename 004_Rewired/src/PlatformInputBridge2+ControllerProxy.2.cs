@@ -1,6 +1,5 @@
 using System;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 using Rewired;
 using Rewired.Utils;
 using Rewired.Utils.Interfaces;

@@ -1,7 +1,6 @@
 using System;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -5,7 +5,6 @@ using Rewired.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 public partial class PlatformInputBridge2 : PlatformInputManager
 {

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 /// <summary>
 /// Every field sits at offset 0, so all twelve share the same bytes and the struct is as wide as

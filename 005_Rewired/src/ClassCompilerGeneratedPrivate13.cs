@@ -1,7 +1,6 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using Object = UnityEngine.Object;
 using Rewired;
 
 [ObfuscatedName("<Module>")]

@@ -2,9 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
-using UnhollowerBaseLib.Runtime.VersionSpecific.Class;
-using UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo;
 
 public partial class ComponentHost : Il2CppSystem.Object
 {

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 /// <summary>
 /// Managed view over a native Rewired_Windows object; fields live in native memory and are reached

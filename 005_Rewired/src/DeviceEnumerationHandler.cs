@@ -1,6 +1,5 @@
 using System;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 
 /// <summary>
 /// Specializes the generic base with the three native types as its arguments.

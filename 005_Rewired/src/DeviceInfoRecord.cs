@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 /// <summary>
 /// Managed view of a native value type; every property reads or writes the boxed native object's

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 /// <summary>
 /// Same in-place access pattern as the instance record, but it carries the product name instead of

@@ -1,7 +1,6 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 /// <summary>
 /// Managed view over a native object of the Rewired_Windows class resolved in the static

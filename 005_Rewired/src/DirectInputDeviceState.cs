@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 /// <summary>
 /// Wraps a native object; every property reads or writes the native memory directly, so values are

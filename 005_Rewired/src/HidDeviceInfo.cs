@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 /// <summary>
 /// Managed proxy over a native object. Every property reads or writes native memory, or calls into

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 /// <summary>
 /// Two 16-bit values share the first 4 bytes. Reserved fills bytes 4 to 7, so Pointer starts at

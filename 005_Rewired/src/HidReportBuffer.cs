@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 /// <summary>
 /// Field offsets are fixed by hand so the managed layout matches the native struct byte for byte.

@@ -1,6 +1,5 @@
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 using System.Security;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 /// <summary>
 /// Managed wrapper over a native controller source object; the instance holds a pointer to the

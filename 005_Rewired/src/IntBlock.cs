@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 
 /// <summary>
 /// Explicit offsets pin six 4-byte integers back to back, 24 bytes in total, so the managed layout

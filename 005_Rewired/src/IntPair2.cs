@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 /// <summary>
 /// Explicit offsets fix a blittable layout of two 4-byte ints: X at byte 0, Y at byte 4, 8 bytes

@@ -1,6 +1,5 @@
 using System;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 /// <summary>
 /// Wraps a generic native class closed over the native types for T and TUpdate.

@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 [DefaultMember("Item")]
 public class NativeDevice : Il2CppSystem.Object

@@ -1,6 +1,5 @@
 using System;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 
 /// <summary>
 /// Static native helpers reached only through the method pointers below; the class declares no

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 
 /// <summary>
 /// Holds only resolved native method pointers for static calls into the backend; instances wrap an

@@ -1,7 +1,6 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using RawAxis = Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Axis_Base;
 using RawButton = Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Button_Base;
 using DriverAxis = Rewired.Data.Mapping.HardwareJoystickMap.Platform_InternalDriver_Base.Axis;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 
 [StructLayout(LayoutKind.Sequential)]
 public sealed partial class DeviceProductRecord : Il2CppSystem.ValueType

@@ -3,7 +3,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 
 public partial class PlatformInputAdapter : PlatformInputManager

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 public partial class PlatformInputBridge : Rewired.PlatformInputManager
 {

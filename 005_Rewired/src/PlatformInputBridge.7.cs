@@ -1,14 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
-using UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo;
-using UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo;
-using UnhollowerBaseLib.Runtime.VersionSpecific.PropertyInfo;
 using UnityEngine;
-using UnityEngine.Rendering;
-using UnityEngine.SceneManagement;
-using Object = UnityEngine.Object;
 using String = System.String;
 
 public partial class PlatformInputBridge : Rewired.PlatformInputManager

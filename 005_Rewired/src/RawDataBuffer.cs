@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 
 /// <summary>

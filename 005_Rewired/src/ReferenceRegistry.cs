@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 #pragma warning disable CS0109
 
 /// <summary>

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Rewired.Libraries.SharpDX;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 using UnityEngine;
 
 /// <summary>

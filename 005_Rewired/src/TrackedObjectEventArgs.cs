@@ -4,7 +4,6 @@ using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 public class TrackedObjectEventArgs : Il2CppSystem.EventArgs
 {

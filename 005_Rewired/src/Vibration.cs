@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 
 /// <summary>
 /// Explicit layout mirrors the native struct so a value can be copied to native memory as is: 4

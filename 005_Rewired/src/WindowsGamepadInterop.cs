@@ -1,7 +1,6 @@
 #pragma warning disable CS0109
 using System;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 
 public class WindowsGamepadInterop : Il2CppSystem.Object
 {

@@ -1,7 +1,5 @@
 using System;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -6,11 +6,8 @@ using UnhollowerBaseLib;
 using System.Runtime.CompilerServices;
 using UnhollowerRuntimeLib;
 using System.Runtime.InteropServices;
-using UnhollowerBaseLib.Runtime;
-using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.SceneManagement;
 using Rewired;
 
 namespace Rewired

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Rewired.Utils.Classes.Data;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 namespace Rewired;
 

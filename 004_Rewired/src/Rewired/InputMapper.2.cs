@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 namespace Rewired
 {

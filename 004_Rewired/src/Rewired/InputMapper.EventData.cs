@@ -1,6 +1,5 @@
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using System;
 using Object = Il2CppSystem.Object;
 using IntPtr = System.IntPtr;

@@ -1,6 +1,5 @@
 using System;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

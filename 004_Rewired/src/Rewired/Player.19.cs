@@ -1,6 +1,5 @@
 using System;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 using Il2CppSystem.Xml;
 
 namespace Rewired

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerBaseLib.Runtime;
 using Rewired;
 namespace Rewired
 {

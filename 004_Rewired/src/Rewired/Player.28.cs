@@ -3,9 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 namespace Rewired
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Rewired.Utils.Classes;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 
 namespace Rewired

@@ -22,7 +22,6 @@ using Rewired.Utils;
 using Rewired.Utils.Classes.Data;
 using Rewired.Utils.Interfaces;
 using UnityEngine;
-using UnityEngine.Rendering;
 using Rewired.Utils.Classes.Utility;
 namespace Rewired
 {

@@ -24,9 +24,7 @@ using Rewired.Utils;
 using Rewired.Utils.Classes.Data;
 using Rewired.Utils.Interfaces;
 using UnityEngine;
-using UnityEngine.Rendering;
 using Rewired.Utils.Classes.Utility;
-using Object = UnityEngine.Object;
 namespace Rewired
 {
     public sealed partial class Player

@@ -1,11 +1,8 @@
 using System;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo;
-using UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo;
 
 namespace Rewired
 {

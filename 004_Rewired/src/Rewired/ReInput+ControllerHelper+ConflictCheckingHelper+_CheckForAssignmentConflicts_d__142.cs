@@ -6,14 +6,10 @@ using System.Reflection;
 using System.Security;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using Rewired.Data.Mapping;
 using Rewired.Utils.Classes;
 using Rewired.Utils.Classes.Data;
-using UnhollowerBaseLib.Runtime.VersionSpecific.Delegate;
-using UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo;
 
 namespace Rewired
 {

@@ -7,7 +7,6 @@ using Rewired.Utils.Classes;
 using Rewired.Utils.Classes.Data;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 namespace Rewired
 {

@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using Rewired.Utils.Classes;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
-using UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo;
-using UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo;
 using UnityEngine;
 using UnityEngine.UI;
 

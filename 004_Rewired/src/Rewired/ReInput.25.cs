@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Runtime.InteropServices;
 using Rewired.ControllerManagement.Devices.Web;
 using Rewired.Data;
 using Rewired.Integration.UnityUI;
@@ -14,7 +13,6 @@ using Rewired.Utils.Classes;
 using Rewired.Utils.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
 

@@ -2,7 +2,6 @@ using Rewired;
 using System;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;

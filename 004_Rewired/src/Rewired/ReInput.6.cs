@@ -2,7 +2,6 @@ using Il2CppSystem;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 namespace Rewired
 {

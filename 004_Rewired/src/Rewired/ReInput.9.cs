@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
 

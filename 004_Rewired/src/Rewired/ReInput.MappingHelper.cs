@@ -3,7 +3,6 @@ using Il2CppSystem.Collections.Generic;
 using Rewired.Utils.Classes;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 namespace Rewired
 {
     public sealed partial class ReInput : Il2CppSystem.Object

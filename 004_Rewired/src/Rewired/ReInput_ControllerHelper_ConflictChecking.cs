@@ -2,7 +2,6 @@ using System;
 using Rewired;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using Rewired.Utils.Classes;
 
 namespace Rewired

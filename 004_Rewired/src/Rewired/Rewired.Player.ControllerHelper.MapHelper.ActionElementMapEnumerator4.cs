@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using Rewired;
 using IEnumerator = System.Collections.IEnumerator;
 using IntPtr = System.IntPtr;

@@ -1,9 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using IL2CPP = UnhollowerBaseLib.IL2CPP;
 
 namespace Discord {

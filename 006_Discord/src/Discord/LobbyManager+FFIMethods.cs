@@ -1,8 +1,6 @@
 using System;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using IL2CPP = UnhollowerBaseLib.IL2CPP;
 
 namespace Discord {

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Scripting;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;

@@ -3,7 +3,6 @@ using System.Security;
 using Steamworks;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 namespace Steamworks
 {

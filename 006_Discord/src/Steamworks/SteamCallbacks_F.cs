@@ -1,7 +1,6 @@
 using System;
 using Steamworks;
 using UnhollowerRuntimeLib;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

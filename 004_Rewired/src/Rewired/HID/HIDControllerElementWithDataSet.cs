@@ -6,7 +6,6 @@ namespace Rewired.HID
 	using System;
 	using System.Runtime.CompilerServices;
 	using UnityEngine;
-	using UnityEngine.iOS;
 	using UnhollowerBaseLib;
 	using UnhollowerBaseLib.Attributes;
 

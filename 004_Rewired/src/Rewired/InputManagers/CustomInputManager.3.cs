@@ -4,7 +4,6 @@ using Rewired.Platforms.Custom;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 namespace Rewired.InputManagers
 {

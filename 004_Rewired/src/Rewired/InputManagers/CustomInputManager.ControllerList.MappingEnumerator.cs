@@ -1,6 +1,5 @@
 using System;
 using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
 namespace Rewired.InputManagers
 {
 	public partial class CustomInputManager : PlatformInputManager

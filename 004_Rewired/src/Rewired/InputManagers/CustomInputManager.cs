@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using Rewired;
 using Rewired.Attributes;
@@ -26,16 +25,9 @@ using Rewired.Utils;
 using Rewired.Utils.Interfaces;
 using Il2CppSystem.Reflection;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Threading;
 using Il2CppSystem.Collections;
-using Il2CppSystem.IO;
 using Il2CppSystem.Text;
-using Il2CppSystem.Collections.Concurrent;
-using Il2CppSystem.Diagnostics;
-using Il2CppSystem.ComponentModel;
-using Il2CppSystem.Xml.Schema;
 using Il2CppSystem.Xml;
-using Il2CppSystem.Runtime.CompilerServices;
 namespace Rewired.InputManagers
 {
     public partial class CustomInputManager : PlatformInputManager

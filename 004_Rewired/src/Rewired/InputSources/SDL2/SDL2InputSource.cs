@@ -1,6 +1,5 @@
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using System;
 

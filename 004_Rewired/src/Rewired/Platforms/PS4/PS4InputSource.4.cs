@@ -4,8 +4,6 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Events;
-using UnityEngine.SceneManagement;
-using UnityEngine.EventSystems;
 using Rewired.HelperClasses;
 using Rewired.Platforms.Custom;
 

@@ -13,9 +13,7 @@ using Rewired.Config;
 using Rewired.Platforms.Custom;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnhollowerRuntimeLib;
-using UnityEngine.Scripting;
 using UnityEngine;
 using Rewired.Platforms.PS4;
 

@@ -3,7 +3,6 @@ using Rewired.Platforms.Custom;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 
 namespace Rewired.Platforms.PS4

@@ -1,11 +1,8 @@
 using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Runtime.Serialization;
-using Il2CppSystem.Security.Permissions;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using IntPtr = System.IntPtr;
 
 namespace Rewired.Utils.Classes.Data

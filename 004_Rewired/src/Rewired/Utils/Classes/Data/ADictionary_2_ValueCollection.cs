@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 namespace Rewired.Utils.Classes.Data;
 

@@ -2,10 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
-using UnhollowerBaseLib.Runtime.VersionSpecific.Class;
-using UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo;
-using UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo;
 
 namespace Rewired.Utils.Classes.Data
 {

@@ -3,7 +3,6 @@ using Il2CppSystem;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using IntPtr = System.IntPtr;

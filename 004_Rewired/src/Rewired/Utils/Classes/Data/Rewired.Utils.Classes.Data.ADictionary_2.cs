@@ -8,10 +8,7 @@ using System.Runtime.Versioning;
 using System.Security;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
-using UnityEngine.SceneManagement;
 
 namespace Rewired.Utils.Classes.Data;
 

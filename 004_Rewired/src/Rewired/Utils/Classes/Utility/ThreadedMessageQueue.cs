@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppSystem.Diagnostics;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 
 namespace Rewired.Utils.Classes.Utility
 {

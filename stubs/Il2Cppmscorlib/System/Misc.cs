@@ -1,0 +1,98 @@
+// Stand-in for Il2Cppmscorlib: proxies of the mscorlib types the parts use.
+using System;
+using UnhollowerBaseLib;
+
+namespace Il2CppSystem
+{
+    public class EventArgs : Object
+    {
+        static EventArgs()
+        {
+            Il2CppClassPointerStore<EventArgs>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "EventArgs");
+        }
+
+        public EventArgs(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Exception : Object
+    {
+        static Exception()
+        {
+            Il2CppClassPointerStore<Exception>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Exception");
+        }
+
+        public Exception(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Attribute : Object
+    {
+        static Attribute()
+        {
+            Il2CppClassPointerStore<Attribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Attribute");
+        }
+
+        public Attribute(IntPtr pointer) : base(pointer) { }
+    }
+
+    public struct Guid
+    {
+        public int _a;
+        public short _b, _c;
+        public byte _d, _e, _f, _g, _h, _i, _j, _k;
+
+        static Guid()
+        {
+            Il2CppClassPointerStore<Guid>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Guid");
+        }
+    }
+
+    public class DateTime : ValueType
+    {
+        static DateTime()
+        {
+            Il2CppClassPointerStore<DateTime>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "DateTime");
+        }
+
+        public DateTime(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Nullable<T> : ValueType
+    {
+        static Nullable()
+        {
+            Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr = Classes.Generic("System", "Nullable`1", Il2CppClassPointerStore<T>.NativeClassPtr);
+        }
+
+        public Nullable(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class WeakReference : Object
+    {
+        static WeakReference()
+        {
+            Il2CppClassPointerStore<WeakReference>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "WeakReference");
+        }
+
+        public WeakReference(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class String : Object
+    {
+        static String()
+        {
+            Il2CppClassPointerStore<String>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "String");
+        }
+
+        public String(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Array : Object
+    {
+        static Array()
+        {
+            Il2CppClassPointerStore<Array>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Array");
+        }
+
+        public Array(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for Il2Cppmscorlib: proxies of the mscorlib types the parts use.
+using System;
+using UnhollowerBaseLib;
+
+namespace Il2CppSystem
+{
+    public class ValueType : Object
+    {
+        static ValueType()
+        {
+            Il2CppClassPointerStore<ValueType>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "ValueType");
+        }
+
+        public ValueType(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Enum : ValueType
+    {
+        static Enum()
+        {
+            Il2CppClassPointerStore<Enum>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Enum");
+        }
+
+        public Enum(IntPtr pointer) : base(pointer) { }
+    }
+}
