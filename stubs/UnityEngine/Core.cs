@@ -5,22 +5,22 @@ using UnhollowerBaseLib;
 
 namespace UnityEngine
 {
-    public struct Vector2
+    public partial struct Vector2
     {
         public float x, y;
     }
 
-    public struct Vector3
+    public partial struct Vector3
     {
         public float x, y, z;
     }
 
-    public struct Rect
+    public partial struct Rect
     {
         public float m_XMin, m_YMin, m_Width, m_Height;
     }
 
-    public class Object : Il2CppSystem.Object
+    public partial class Object : Il2CppSystem.Object
     {
         static Object()
         {
@@ -30,7 +30,7 @@ namespace UnityEngine
         public Object(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Component : Object
+    public partial class Component : Object
     {
         static Component()
         {
@@ -40,7 +40,7 @@ namespace UnityEngine
         public Component(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Transform : Component
+    public partial class Transform : Component
     {
         static Transform()
         {
@@ -50,7 +50,7 @@ namespace UnityEngine
         public Transform(IntPtr pointer) : base(pointer) { }
     }
 
-    public class RectTransform : Transform
+    public partial class RectTransform : Transform
     {
         static RectTransform()
         {
@@ -60,7 +60,7 @@ namespace UnityEngine
         public RectTransform(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Behaviour : Component
+    public partial class Behaviour : Component
     {
         static Behaviour()
         {
@@ -70,7 +70,7 @@ namespace UnityEngine
         public Behaviour(IntPtr pointer) : base(pointer) { }
     }
 
-    public class MonoBehaviour : Behaviour
+    public partial class MonoBehaviour : Behaviour
     {
         static MonoBehaviour()
         {

@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace UnityEngine.Events
 {
-    public class UnityEventBase : Il2CppSystem.Object
+    public partial class UnityEventBase : Il2CppSystem.Object
     {
         static UnityEventBase()
         {
@@ -14,7 +14,7 @@ namespace UnityEngine.Events
         public UnityEventBase(IntPtr pointer) : base(pointer) { }
     }
 
-    public class UnityEvent<T0> : UnityEventBase
+    public partial class UnityEvent<T0> : UnityEventBase
     {
         static UnityEvent()
         {
@@ -25,7 +25,7 @@ namespace UnityEngine.Events
         public UnityEvent(IntPtr pointer) : base(pointer) { }
     }
 
-    public class UnityEvent<T0, T1> : UnityEventBase
+    public partial class UnityEvent<T0, T1> : UnityEventBase
     {
         static UnityEvent()
         {

@@ -17,7 +17,7 @@ namespace UnityEngine.Purchasing
         Unknown
     }
 
-    public class Product : Il2CppSystem.Object
+    public partial class Product : Il2CppSystem.Object
     {
         static Product()
         {
@@ -27,7 +27,7 @@ namespace UnityEngine.Purchasing
         public Product(IntPtr pointer) : base(pointer) { }
     }
 
-    public class PurchaseEventArgs : Il2CppSystem.Object
+    public partial class PurchaseEventArgs : Il2CppSystem.Object
     {
         static PurchaseEventArgs()
         {

@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace UnityEngine.UI
 {
-    public class Text : MonoBehaviour
+    public partial class Text : MonoBehaviour
     {
         static Text()
         {

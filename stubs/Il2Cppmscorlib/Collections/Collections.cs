@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace Il2CppSystem.Collections
 {
-    public class IEnumerator : Il2CppSystem.Object
+    public partial class IEnumerator : Il2CppSystem.Object
     {
         static IEnumerator()
         {
@@ -14,7 +14,7 @@ namespace Il2CppSystem.Collections
         public IEnumerator(IntPtr pointer) : base(pointer) { }
     }
 
-    public class ICollection : Il2CppSystem.Object
+    public partial class ICollection : Il2CppSystem.Object
     {
         static ICollection()
         {
@@ -24,7 +24,7 @@ namespace Il2CppSystem.Collections
         public ICollection(IntPtr pointer) : base(pointer) { }
     }
 
-    public class IDictionaryEnumerator : Il2CppSystem.Object
+    public partial class IDictionaryEnumerator : Il2CppSystem.Object
     {
         static IDictionaryEnumerator()
         {
@@ -34,7 +34,7 @@ namespace Il2CppSystem.Collections
         public IDictionaryEnumerator(IntPtr pointer) : base(pointer) { }
     }
 
-    public class DictionaryEntry : Il2CppSystem.ValueType
+    public partial class DictionaryEntry : Il2CppSystem.ValueType
     {
         static DictionaryEntry()
         {

@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class IEnumerator<T> : Il2CppSystem.Object
+    public partial class IEnumerator<T> : Il2CppSystem.Object
     {
         static IEnumerator()
         {
@@ -14,7 +14,7 @@ namespace Il2CppSystem.Collections.Generic
         public IEnumerator(IntPtr pointer) : base(pointer) { }
     }
 
-    public class IEnumerable<T> : Il2CppSystem.Object
+    public partial class IEnumerable<T> : Il2CppSystem.Object
     {
         static IEnumerable()
         {
@@ -24,7 +24,7 @@ namespace Il2CppSystem.Collections.Generic
         public IEnumerable(IntPtr pointer) : base(pointer) { }
     }
 
-    public class IList<T> : Il2CppSystem.Object
+    public partial class IList<T> : Il2CppSystem.Object
     {
         static IList()
         {
@@ -34,7 +34,7 @@ namespace Il2CppSystem.Collections.Generic
         public IList(IntPtr pointer) : base(pointer) { }
     }
 
-    public class List<T> : Il2CppSystem.Object
+    public partial class List<T> : Il2CppSystem.Object
     {
         static List()
         {
@@ -44,7 +44,7 @@ namespace Il2CppSystem.Collections.Generic
         public List(IntPtr pointer) : base(pointer) { }
     }
 
-    public class IDictionary<TKey, TValue> : Il2CppSystem.Object
+    public partial class IDictionary<TKey, TValue> : Il2CppSystem.Object
     {
         static IDictionary()
         {
@@ -54,7 +54,7 @@ namespace Il2CppSystem.Collections.Generic
         public IDictionary(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Dictionary<TKey, TValue> : Il2CppSystem.Object
+    public partial class Dictionary<TKey, TValue> : Il2CppSystem.Object
     {
         static Dictionary()
         {
@@ -64,7 +64,7 @@ namespace Il2CppSystem.Collections.Generic
         public Dictionary(IntPtr pointer) : base(pointer) { }
     }
 
-    public class KeyValuePair<TKey, TValue> : Il2CppSystem.ValueType
+    public partial class KeyValuePair<TKey, TValue> : Il2CppSystem.ValueType
     {
         static KeyValuePair()
         {
@@ -74,7 +74,7 @@ namespace Il2CppSystem.Collections.Generic
         public KeyValuePair(IntPtr pointer) : base(pointer) { }
     }
 
-    public class IEqualityComparer<T> : Il2CppSystem.Object
+    public partial class IEqualityComparer<T> : Il2CppSystem.Object
     {
         static IEqualityComparer()
         {
@@ -84,7 +84,7 @@ namespace Il2CppSystem.Collections.Generic
         public IEqualityComparer(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Queue<T> : Il2CppSystem.Object
+    public partial class Queue<T> : Il2CppSystem.Object
     {
         static Queue()
         {
@@ -97,7 +97,7 @@ namespace Il2CppSystem.Collections.Generic
 
 namespace Il2CppSystem.Collections.ObjectModel
 {
-    public class ReadOnlyCollection<T> : Il2CppSystem.Object
+    public partial class ReadOnlyCollection<T> : Il2CppSystem.Object
     {
         static ReadOnlyCollection()
         {

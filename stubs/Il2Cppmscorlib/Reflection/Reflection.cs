@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace Il2CppSystem.Reflection
 {
-    public class MethodInfo : Il2CppSystem.Object
+    public partial class MethodInfo : Il2CppSystem.Object
     {
         static MethodInfo()
         {
@@ -14,7 +14,7 @@ namespace Il2CppSystem.Reflection
         public MethodInfo(IntPtr pointer) : base(pointer) { }
     }
 
-    public class FieldInfo : Il2CppSystem.Object
+    public partial class FieldInfo : Il2CppSystem.Object
     {
         static FieldInfo()
         {
@@ -24,7 +24,7 @@ namespace Il2CppSystem.Reflection
         public FieldInfo(IntPtr pointer) : base(pointer) { }
     }
 
-    public class PropertyInfo : Il2CppSystem.Object
+    public partial class PropertyInfo : Il2CppSystem.Object
     {
         static PropertyInfo()
         {

@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
-    public class Action : MulticastDelegate
+    public partial class Action : MulticastDelegate
     {
         static Action()
         {
@@ -14,7 +14,7 @@ namespace Il2CppSystem
         public Action(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Action<T> : MulticastDelegate
+    public partial class Action<T> : MulticastDelegate
     {
         static Action()
         {
@@ -24,7 +24,7 @@ namespace Il2CppSystem
         public Action(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Action<T1, T2> : MulticastDelegate
+    public partial class Action<T1, T2> : MulticastDelegate
     {
         static Action()
         {
@@ -34,7 +34,7 @@ namespace Il2CppSystem
         public Action(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Action<T1, T2, T3> : MulticastDelegate
+    public partial class Action<T1, T2, T3> : MulticastDelegate
     {
         static Action()
         {
@@ -44,7 +44,7 @@ namespace Il2CppSystem
         public Action(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Action<T1, T2, T3, T4> : MulticastDelegate
+    public partial class Action<T1, T2, T3, T4> : MulticastDelegate
     {
         static Action()
         {

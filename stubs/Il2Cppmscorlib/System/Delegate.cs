@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
-    public class Delegate : Object
+    public partial class Delegate : Object
     {
         static Delegate()
         {
@@ -14,7 +14,7 @@ namespace Il2CppSystem
         public Delegate(IntPtr pointer) : base(pointer) { }
     }
 
-    public class MulticastDelegate : Delegate
+    public partial class MulticastDelegate : Delegate
     {
         static MulticastDelegate()
         {
@@ -24,7 +24,7 @@ namespace Il2CppSystem
         public MulticastDelegate(IntPtr pointer) : base(pointer) { }
     }
 
-    public class IAsyncResult : Object
+    public partial class IAsyncResult : Object
     {
         static IAsyncResult()
         {
@@ -34,7 +34,7 @@ namespace Il2CppSystem
         public IAsyncResult(IntPtr pointer) : base(pointer) { }
     }
 
-    public class AsyncCallback : MulticastDelegate
+    public partial class AsyncCallback : MulticastDelegate
     {
         static AsyncCallback()
         {

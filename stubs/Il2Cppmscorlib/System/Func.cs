@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
-    public class Func<TResult> : MulticastDelegate
+    public partial class Func<TResult> : MulticastDelegate
     {
         static Func()
         {
@@ -14,7 +14,7 @@ namespace Il2CppSystem
         public Func(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Func<T, TResult> : MulticastDelegate
+    public partial class Func<T, TResult> : MulticastDelegate
     {
         static Func()
         {
@@ -24,7 +24,7 @@ namespace Il2CppSystem
         public Func(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Func<T1, T2, TResult> : MulticastDelegate
+    public partial class Func<T1, T2, TResult> : MulticastDelegate
     {
         static Func()
         {
@@ -34,7 +34,7 @@ namespace Il2CppSystem
         public Func(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Func<T1, T2, T3, TResult> : MulticastDelegate
+    public partial class Func<T1, T2, T3, TResult> : MulticastDelegate
     {
         static Func()
         {
@@ -44,7 +44,7 @@ namespace Il2CppSystem
         public Func(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Predicate<T> : MulticastDelegate
+    public partial class Predicate<T> : MulticastDelegate
     {
         static Predicate()
         {
@@ -54,7 +54,7 @@ namespace Il2CppSystem
         public Predicate(IntPtr pointer) : base(pointer) { }
     }
 
-    public class EventHandler<TEventArgs> : MulticastDelegate
+    public partial class EventHandler<TEventArgs> : MulticastDelegate
     {
         static EventHandler()
         {

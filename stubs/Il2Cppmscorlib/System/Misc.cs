@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
-    public class EventArgs : Object
+    public partial class EventArgs : Object
     {
         static EventArgs()
         {
@@ -14,7 +14,7 @@ namespace Il2CppSystem
         public EventArgs(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Exception : Object
+    public partial class Exception : Object
     {
         static Exception()
         {
@@ -24,7 +24,7 @@ namespace Il2CppSystem
         public Exception(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Attribute : Object
+    public partial class Attribute : Object
     {
         static Attribute()
         {
@@ -34,7 +34,7 @@ namespace Il2CppSystem
         public Attribute(IntPtr pointer) : base(pointer) { }
     }
 
-    public struct Guid
+    public partial struct Guid
     {
         public int _a;
         public short _b, _c;
@@ -46,7 +46,7 @@ namespace Il2CppSystem
         }
     }
 
-    public class DateTime : ValueType
+    public partial class DateTime : ValueType
     {
         static DateTime()
         {
@@ -56,7 +56,7 @@ namespace Il2CppSystem
         public DateTime(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Nullable<T> : ValueType
+    public partial class Nullable<T> : ValueType
     {
         static Nullable()
         {
@@ -66,7 +66,7 @@ namespace Il2CppSystem
         public Nullable(IntPtr pointer) : base(pointer) { }
     }
 
-    public class WeakReference : Object
+    public partial class WeakReference : Object
     {
         static WeakReference()
         {
@@ -76,7 +76,7 @@ namespace Il2CppSystem
         public WeakReference(IntPtr pointer) : base(pointer) { }
     }
 
-    public class String : Object
+    public partial class String : Object
     {
         static String()
         {
@@ -86,7 +86,7 @@ namespace Il2CppSystem
         public String(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Array : Object
+    public partial class Array : Object
     {
         static Array()
         {

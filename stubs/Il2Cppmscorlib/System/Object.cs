@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
-    public class Object : Il2CppObjectBase
+    public partial class Object : Il2CppObjectBase
     {
         static Object()
         {

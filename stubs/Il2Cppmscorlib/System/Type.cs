@@ -5,12 +5,12 @@ using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
-    public struct RuntimeTypeHandle
+    public partial struct RuntimeTypeHandle
     {
         public IntPtr value;
     }
 
-    public unsafe class Type : Object
+    public unsafe partial class Type : Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_internal_from_handle_Internal_Static_Type_IntPtr_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_TypeHandle_Public_Virtual_get_RuntimeTypeHandle_0;

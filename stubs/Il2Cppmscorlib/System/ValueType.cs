@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
-    public class ValueType : Object
+    public partial class ValueType : Object
     {
         static ValueType()
         {
@@ -14,7 +14,7 @@ namespace Il2CppSystem
         public ValueType(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Enum : ValueType
+    public partial class Enum : ValueType
     {
         static Enum()
         {

@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace Il2CppSystem.Text
 {
-    public class StringBuilder : Il2CppSystem.Object
+    public partial class StringBuilder : Il2CppSystem.Object
     {
         static StringBuilder()
         {

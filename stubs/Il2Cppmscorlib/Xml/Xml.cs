@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace Il2CppSystem.Xml
 {
-    public class XmlWriter : Il2CppSystem.Object
+    public partial class XmlWriter : Il2CppSystem.Object
     {
         static XmlWriter()
         {
@@ -14,7 +14,7 @@ namespace Il2CppSystem.Xml
         public XmlWriter(IntPtr pointer) : base(pointer) { }
     }
 
-    public class XmlReader : Il2CppSystem.Object
+    public partial class XmlReader : Il2CppSystem.Object
     {
         static XmlReader()
         {
