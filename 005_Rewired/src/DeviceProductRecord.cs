@@ -8,7 +8,7 @@ using UnhollowerBaseLib.Attributes;
 /// instance identity.
 /// </summary>
 [StructLayout(LayoutKind.Sequential)]
-public sealed class DeviceProductRecord : Il2CppSystem.ValueType
+public sealed partial class DeviceProductRecord : Il2CppSystem.ValueType
 {
     public unsafe NativeInputState Descriptor
     {

@@ -7,7 +7,7 @@ using UnhollowerBaseLib.Attributes;
 /// Wraps a native object; every property reads or writes the native memory directly, so values are
 /// never cached on the managed side and changes are seen by native code at once.
 /// </summary>
-public class DirectInputDeviceState : Il2CppSystem.Object
+public partial class DirectInputDeviceState : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Allocates a fresh native object through the pointer constructor, then runs the native

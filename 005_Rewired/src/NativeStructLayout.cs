@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 
-[StructLayout(LayoutKind.Sequential)]
 public sealed partial class DeviceProductRecord : Il2CppSystem.ValueType
 {
     [StructLayout(LayoutKind.Explicit, CharSet = CharSet.Unicode)]
