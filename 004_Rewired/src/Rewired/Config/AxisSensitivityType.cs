@@ -1,0 +1,6 @@
+namespace Rewired.Config
+{
+    public enum AxisSensitivityType
+    {
+    }
+}

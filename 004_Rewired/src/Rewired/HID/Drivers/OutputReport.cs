@@ -1,0 +1,6 @@
+namespace Rewired.HID.Drivers
+{
+    public struct OutputReport
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Rewired.InputManagers
+{
+    public struct MappingEntryValue
+    {
+    }
+}
