@@ -17,7 +17,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 				{
 					// The field offset is looked up again on every access and added to this
 					// object's native base address.
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FWHGneCngCRTlCwZsDuampiJjcOH));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr6));
 					IntPtr value = *(IntPtr*)fieldAddress.ToPointer();
 					// A zero native pointer comes back as null rather than as a wrapper around
 					// nothing.
@@ -32,7 +32,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 				}
 				set
 				{
-					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FWHGneCngCRTlCwZsDuampiJjcOH)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr6)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -55,12 +55,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sHNAGHFkycEIJXkZFAVwDOQGeZh));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr8));
 					return *(NativeFieldValue*)fieldAddress.ToPointer();
 				}
 				set
 				{
-					*(NativeFieldValue*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sHNAGHFkycEIJXkZFAVwDOQGeZh)) = value;
+					*(NativeFieldValue*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr8)) = value;
 				}
 			}
 
@@ -82,12 +82,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoxAABuSUOpICyLhRNjDcbyGgmj));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr10));
 					return *(int*)fieldAddress.ToPointer();
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoxAABuSUOpICyLhRNjDcbyGgmj)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr10)) = value;
 				}
 			}
 		}

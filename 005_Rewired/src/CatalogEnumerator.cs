@@ -93,6 +93,25 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 			}
 
+			private static readonly IntPtr cachedFieldPtr1;
+			private static readonly IntPtr cachedFieldPtr2;
+			private static readonly IntPtr cachedFieldPtr3;
+			private static readonly IntPtr cachedFieldPtr4;
+			private static readonly IntPtr cachedFieldPtr5;
+			private static readonly IntPtr cachedFieldPtr6;
+			private static readonly IntPtr cachedFieldPtr7;
+			private static readonly IntPtr cachedFieldPtr8;
+			private static readonly IntPtr cachedFieldPtr9;
+			private static readonly IntPtr cachedFieldPtr10;
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_CatalogEntry_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_CatalogEntry_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+
 			static CatalogEnumerator()
 			{
 				// The static constructor must resolve the native class before any field or method

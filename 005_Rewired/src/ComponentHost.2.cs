@@ -87,7 +87,7 @@ public partial class ComponentHost : Il2CppSystem.Object {
         }
         set { *(Rewired.Config.UpdateLoopSetting*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hlQcVDDVfzVOiEiUXwWdWBHrxwf)) = value; }
     }
-    public unsafe bool IsEnabled {
+    public unsafe bool IsEnabledRaw {
         get {
             IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oOjJnUifnbHHVeWzjJBbKjAwIgXf));
             // Reads one byte, and any nonzero value counts as true. This means a native byte such
@@ -111,14 +111,14 @@ public partial class ComponentHost : Il2CppSystem.Object {
         }
         set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gJTkaRkiDLvkdIdEkCkyGQWzanp)) = value; }
     }
-    public unsafe bool IsReady {
+    public unsafe bool IsReadyRaw {
         get {
             IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VseSXazkfqABgHyLRRMOCbDHwVW));
             return *(byte*)(void*)intPtr != 0;
         }
         set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VseSXazkfqABgHyLRRMOCbDHwVW)) = value; }
     }
-    public unsafe bool IsActive {
+    public unsafe bool IsActiveRaw {
         get {
             IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KMPWONvrTlOYKUKBufKIIeLQHFBI));
             return *(byte*)(void*)intPtr != 0;

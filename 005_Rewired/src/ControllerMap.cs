@@ -15,7 +15,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mUdsUbMbivVvkguWYOUaVQyzPJT_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -41,7 +41,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			// throwing.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(left);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zuBfrRgAZugtDTBXzwGhSKwpneYa_Public_Static_Int32_JqjVsyqcnvfrFmtiuqIkcwOWOFj_JqjVsyqcnvfrFmtiuqIkcwOWOFj_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareById_Public_Static_Int32_ControllerMap_ControllerMap_0, IntPtr.Zero, (void**)args, ref exc);
 			// Must precede the unbox: a failed call leaves no boxed value in result.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The invoke returns the Int32 boxed.
@@ -55,7 +55,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(left);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fMxwJnpSTUTTnIEvwQdXqQfmVyz_Public_Static_Int32_JqjVsyqcnvfrFmtiuqIkcwOWOFj_JqjVsyqcnvfrFmtiuqIkcwOWOFj_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareByIndex_Public_Static_Int32_ControllerMap_ControllerMap_0, IntPtr.Zero, (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}

@@ -1,5 +1,6 @@
 using Rewired;
 using Rewired.HID;
+using HID = Rewired.HID;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

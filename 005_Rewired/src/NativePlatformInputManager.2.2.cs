@@ -100,6 +100,17 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             private static readonly IntPtr NativeMethodInfoPtr_ToString;
             private static readonly IntPtr NativeMethodInfoPtr_Ctor;
 
+            static CatalogEntry()
+            {
+                Il2CppClassPointerStore<CatalogEntry>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputDeviceCollection>.NativeClassPtr, "CatalogEntry");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CatalogEntry>.NativeClassPtr);
+                NativeMethodInfoPtr_ToString = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CatalogEntry>.NativeClassPtr, false, "ToString", "System.String");
+            }
+
+            public CatalogEntry(IntPtr pointer) : base(pointer)
+            {
+            }
+
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 806282, XrefRangeEnd = 806372, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe override string ToString()

@@ -8,6 +8,61 @@ public unsafe partial class NativePlatformInputManager : Rewired.PlatformInputMa
     /// </summary>
     public NativePlatformInputManager(nint a):base(a){}
 
+    private static readonly nint NativeFieldInfoPtr_ejHThQwkzLsEeSdYMfNWCrwohNH;
+    private static readonly nint NativeFieldInfoPtr_BPRXrmaIquvQPbYfYnZGTSVBHjU;
+    private static readonly nint NativeFieldInfoPtr_WRPMfQvSuzFUZnQqTJFhBMhNDveb;
+    private static readonly nint NativeFieldInfoPtr_LzKAFGreRcEkvvKHAuXhTVDvBXn;
+    private static readonly nint NativeFieldInfoPtr_KRCTSZbJkVAAXevWRcAYGDdRNWX;
+    private static readonly nint NativeFieldInfoPtr_KJbZVGsCMLeIaegnTSGNeKiMnFJ;
+    private static readonly nint NativeFieldInfoPtr_bGXQNzSEvioOcmEuFaFDKxcDkiO;
+    private static readonly nint NativeFieldInfoPtr_XWrmkWPYaFaDkOoFGVtvLSQEXMU;
+    private static readonly nint NativeFieldInfoPtr_xqjXuXVhJkLUouNQaGCTXXYRotq;
+    private static readonly nint NativeFieldInfoPtr_jKZtvewMrKuXItolWSVrlKaayVd;
+    private static readonly nint NativeFieldInfoPtr_ntKtqySFEVXWNGKjPxKJlzkXfSj;
+    private static readonly nint NativeFieldInfoPtr_sdvOijfMvRwyVXowkuPAztmaKfy;
+    private static readonly nint NativeFieldInfoPtr_EyLpEbGHXCaKOdVsUPtCALvngwi;
+    private static readonly nint NativeFieldInfoPtr_gJTkaRkiDLvkdIdEkCkyGQWzanp;
+    private static readonly nint NativeFieldInfoPtr_VseSXazkfqABgHyLRRMOCbDHwVW;
+    private static readonly nint NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf;
+    private static readonly nint NativeFieldInfoPtr_RYEANWYyeJPMudUbLdcIhcjcjxVF;
+    private static readonly nint NativeMethodInfoPtr_set_useXInput_Public_Virtual_Final_New_set_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_Method_Public_Void_ConfigVars_Boolean_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Boolean_Boolean_Boolean_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0;
+    private static readonly nint NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0;
+    private static readonly nint NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0;
+    private static readonly nint NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Update_Public_Virtual_Void_UpdateLoopType_0;
+    private static readonly nint NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0;
+    private static readonly nint NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0;
+    private static readonly nint NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0;
+    private static readonly nint NativeMethodInfoPtr_aBuVLOBQjHWOIUfRmEfplYpIlfS_Public_Void_lyuPzeapWIKBZMVJezoPAJxzZZz_kKBFytHhEZOGtcIGGZjEVQaFJfbH_0;
+    private static readonly nint NativeMethodInfoPtr_LBeYgdodBHDUXfUFsiCDvkYazvRd_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ngRgMSYHXUTmmQVGiIwNVWzynhJ_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ngRgMSYHXUTmmQVGiIwNVWzynhJ_Private_Void_IList_1_dlDxPCnJMRDjAaJOYdGecipMIvW_0;
+    private static readonly nint NativeMethodInfoPtr_OwkcQJdLChAJIqWSvYRXhRDEQnKR_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_mqHFTVFTcjoJfwVtiIwGUqXxQbd_Private_IList_1_dlDxPCnJMRDjAaJOYdGecipMIvW_0;
+    private static readonly nint NativeMethodInfoPtr_hhQEKEGyMwjideXgUpGHrRaskct_Private_Void_Int32_Int32_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_0;
+    private static readonly nint NativeMethodInfoPtr_WAWAHHiZgfNIXFitNheQcNLUFHzU_Private_Boolean_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_QmciMAKiIXNSWoYCKFbCwQePJvb_Private_Int32_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_0;
+    private static readonly nint NativeMethodInfoPtr_IDRsSdUTcCwUKKRGYwOQDPQUQvM_Private_Boolean_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_zVGnnThzpgbXBPdtDXDxWNZgdpJI_Private_Void_Int32_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_Int32_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_QKNLNRUBwIMUSUXfOKeBHFEoihJJ_0;
+    private static readonly nint NativeMethodInfoPtr_hlKFcwJgKJFWEbtPqUVpoADbcsA_Private_Void_Int32_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_QKNLNRUBwIMUSUXfOKeBHFEoihJJ_0;
+    private static readonly nint NativeMethodInfoPtr_GiPombaCOGtmaFXWuGhDMcIXhsv_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_EFQUWvDlEzyxKASehoGoVxIRuwL_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_xrXZADIdRNaPghFKRJhbQLXRqjnh_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_IMWgOyguGDGUjnSLZAbwfdxQdwAa_Private_Boolean_IList_1_dlDxPCnJMRDjAaJOYdGecipMIvW_0;
+    private static readonly nint NativeMethodInfoPtr_XwllWzGVPxbMLrIQAZcodkkfusz_Private_Boolean_Guid_0;
+    private static readonly nint NativeMethodInfoPtr_snfDGMGOtNgefXXrzClCopGRjsAn_Private_Boolean_IList_1_dlDxPCnJMRDjAaJOYdGecipMIvW_Guid_0;
+    private static readonly nint NativeMethodInfoPtr_wOPedTtmQUBnVQnAwMhbyOzktTM_Private_Void_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_EDpmYdjcEKbpAdhFNWugOzWHokA_Private_Void_JqjVsyqcnvfrFmtiuqIkcwOWOFj_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_VrgBrcCQSFbQYWtMAJslUeqrnDxT_Private_Void_JqjVsyqcnvfrFmtiuqIkcwOWOFj_0;
+
     static NativePlatformInputManager(){
         // The class is found by assembly name, empty namespace and its type name; every field and
         // method lookup below depends on this pointer, so this line must run first.

@@ -49,7 +49,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             // Unlike Update, FillData and the To... methods, this call passes the method pointer
             // straight to the runtime without a virtual lookup, so an override in a derived native
             // class is not reached here.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_laiLULvUlgSbelblZIkIFeGxofi_Public_Int32_JqjVsyqcnvfrFmtiuqIkcwOWOFj_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareTo_Public_Int32_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime hands back value-type results boxed, so the int is read through the
             // unboxed pointer. This line is only reached after the exception check, when ret is a
@@ -61,7 +61,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             IntPtr* __args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qgFzozvANWjfGKqktshaSvvBtBDR_Private_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateHardwareInfo_Private_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr result = ret;
             // A zero pointer from native code becomes null instead of a wrapper around nothing, so
@@ -97,7 +97,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             // passes each array where the other element type is expected.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(flags);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(values);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_neJNAMXdWkMlDNSRZwXuxWosTZI_Private_Void_ArrayOf_Boolean_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAxes_Private_Void_ArrayOf_Boolean_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         public unsafe void SyncMappingFlags(Il2CppStructArray<bool> flags, Il2CppStructArray<int> values)
@@ -107,7 +107,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(flags);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(values);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YlhXAFiLgabpmIKRzuFVlsMhMRJe_Private_Void_ArrayOf_Boolean_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateButtons_Private_Void_ArrayOf_Boolean_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         public unsafe float GetRawAxisValue(RawAxis axis, Il2CppStructArray<bool> flags, Il2CppStructArray<int> values)
@@ -120,7 +120,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(axis);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(flags);
             __args[2] = IL2CPP.Il2CppObjectBaseToPtr(values);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dEUXVAxuUFgEWWVnStfymeyeNtB_Private_Single_Axis_Base_ArrayOf_Boolean_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_Base_ArrayOf_Boolean_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed-result rule from CompareTo applies here too, with the result read as a
             // 32-bit float.
@@ -134,7 +134,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(button);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(flags);
             __args[2] = IL2CPP.Il2CppObjectBaseToPtr(values);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VELvadZGOsOAWUdgceDvFSgIdtE_Private_Single_Button_Base_ArrayOf_Boolean_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonValue_Private_Single_Button_Base_ArrayOf_Boolean_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -146,7 +146,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(axis);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(flags);
             __args[2] = IL2CPP.Il2CppObjectBaseToPtr(values);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VraGYLQhdAWLLTIwXZMmfsfqAoC_Private_Single_Axis_ArrayOf_Boolean_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeviceAxisValue_Private_Single_Axis_ArrayOf_Boolean_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -158,7 +158,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(button);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(flags);
             __args[2] = IL2CPP.Il2CppObjectBaseToPtr(values);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tNPNWkHTfQoSFEryNgFFMsqAABa_Private_Single_Button_ArrayOf_Boolean_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeviceButtonValue_Private_Single_Button_ArrayOf_Boolean_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -167,7 +167,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             IntPtr* __args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ixCjmuMwXooSfgOvXayUeWDgoUvG_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         public unsafe string GetDeviceName()
@@ -175,7 +175,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             IntPtr* __args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aQHKfdhFQvArieiKLVemgoKJnde_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildName_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The conversion happens only after the exception check, so a failed native call
             // throws rather than returning a string.
@@ -190,7 +190,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             // This method and ApplyBridgedController call natives that share one name and differ
             // only by parameter type. The suffix of each method pointer picks the overload, so
             // keep each pointer paired with its argument type.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PfjFgsjZgjhgZNXSJdkOgvFhonO_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         public unsafe void ApplyBridgedController(Rewired.BridgedController controller)
@@ -199,7 +199,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             IntPtr exc = default;
             var __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PfjFgsjZgjhgZNXSJdkOgvFhonO_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         public unsafe Il2CppReferenceArray<Rewired.UnknownControllerHat> GetUnknownHats()
@@ -207,7 +207,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             IntPtr* __args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aeNgENFrbpuIOicwCaYxfqrxoMcf_Private_ArrayOf_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateHats_Private_ArrayOf_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr result = ret;
             // The result is null when native code returns no array, which is a different result

@@ -80,13 +80,13 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				// Each read converts the native string again, so two reads give separate managed
 				// strings.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)GetFieldAddress(LabelFieldPtr));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_oBWRGPgCGpPkbbxzAKVtEVpnDoq));
 			}
 			// Each set creates a new native string and stores its pointer. Other code holding the
 			// old pointer keeps the old text.
 			set
 			{
-				*(IntPtr*)GetFieldAddress(LabelFieldPtr) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_oBWRGPgCGpPkbbxzAKVtEVpnDoq) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -94,7 +94,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr ownerPointer = *(IntPtr*)GetFieldAddress(OwnerFieldPtr);
+				IntPtr ownerPointer = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_gPNeDXDDljEHzhGJsKZwrMWDPRB);
 				// A zero pointer means there is no owner. Each call builds a fresh wrapper, so
 				// compare owners by pointer, not by reference.
 				return ownerPointer == IntPtr.Zero ? null : new JoystickProxy2(ownerPointer);
@@ -102,7 +102,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			// Assigning null stores a zero pointer, which the getter maps back to null.
 			set
 			{
-				*(IntPtr*)GetFieldAddress(OwnerFieldPtr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_gPNeDXDDljEHzhGJsKZwrMWDPRB) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -124,11 +124,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)GetFieldAddress(PathFieldPtr));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_XmkvyvToZyRYlYyECxHwBKRwLVJ));
 			}
 			set
 			{
-				*(IntPtr*)GetFieldAddress(PathFieldPtr) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_XmkvyvToZyRYlYyECxHwBKRwLVJ) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -148,11 +148,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)GetFieldAddress(TitleFieldPtr));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_kbdemRJXslkPVWSZKEFHfhFHkIZo));
 			}
 			set
 			{
-				*(IntPtr*)GetFieldAddress(TitleFieldPtr) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_kbdemRJXslkPVWSZKEFHfhFHkIZo) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -196,11 +196,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(Il2CppSystem.Guid*)GetFieldAddress(ProductGuidFieldPtr);
+				return *(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_XqpJGzVtOoajUqoFrHqvwZZngBE);
 			}
 			set
 			{
-				*(Il2CppSystem.Guid*)GetFieldAddress(ProductGuidFieldPtr) = value;
+				*(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_XqpJGzVtOoajUqoFrHqvwZZngBE) = value;
 			}
 		}
 

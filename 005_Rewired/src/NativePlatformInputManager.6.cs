@@ -101,19 +101,19 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 
         /// <summary>
         /// This delegate maps hardware info to a joystick map. Its field handle is
-        /// ControllerHandle30, not a NativeFieldInfoPtr_ handle like its neighbours.
+        /// NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf, not a NativeFieldInfoPtr_ handle like its neighbours.
         /// </summary>
         public unsafe Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager> MapFactory
         {
             get
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHandle30);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf);
                 IntPtr pointer = *(IntPtr*)fieldAddress;
                 return pointer == IntPtr.Zero ? null : new Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager>(pointer);
             }
             set
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHandle30);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf);
                 *(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -137,18 +137,18 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
         }
 
         /// <summary>
-        /// Same inline bool access as IsConnected, through the ControllerHandle32 field handle.
+        /// Same inline bool access as IsConnected, through the NativeFieldInfoPtr_ojOmlIpLUZyNZqsQwlqOhPYvWWj field handle.
         /// </summary>
         public unsafe bool IsEnabled2
         {
             get
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHandle32);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ojOmlIpLUZyNZqsQwlqOhPYvWWj);
                 return *(bool*)fieldAddress;
             }
             set
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHandle32);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ojOmlIpLUZyNZqsQwlqOhPYvWWj);
                 *(bool*)fieldAddress = value;
             }
         }

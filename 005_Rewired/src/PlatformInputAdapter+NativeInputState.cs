@@ -6,6 +6,50 @@ public partial class PlatformInputAdapter : PlatformInputManager
 {
     public partial class NativeInputState : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_Source;
+        private static readonly IntPtr NativeFieldInfoPtr_EventData;
+        private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+        private static readonly IntPtr NativeFieldInfoPtr_Field4;
+        private static readonly IntPtr NativeFieldInfoPtr_Field5;
+        private static readonly IntPtr NativeFieldInfoPtr_Field6;
+        private static readonly IntPtr NativeFieldInfoPtr_Field7;
+        private static readonly IntPtr NativeFieldInfoPtr_Field8;
+        private static readonly IntPtr NativeFieldInfoPtr_Field9;
+        private static readonly IntPtr NativeFieldInfoPtr_Field10;
+        private static readonly IntPtr NativeFieldInfoPtr_Field11;
+        private static readonly IntPtr NativeFieldInfoPtr_Field12;
+        private static readonly IntPtr NativeFieldInfoPtr_Field13;
+        private static readonly IntPtr NativeFieldInfoPtr_Field14;
+        private static readonly IntPtr NativeFieldInfoPtr_Field15;
+        private static readonly IntPtr NativeMethodInfoPtr_get_CurrentButtonValues_Public_get_ArrayOf_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_UpdateLoopSetting_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method3_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method4_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method5_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method6_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method7_Public_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method8_Public_Void_Single_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method9_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method10_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method11_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method12_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method13_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method14_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method15_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method16_Private_Static_Void_RingBuffer_1_InputSource2_byref_Double_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method17_Private_Static_Void_InputSource2_byref_Double_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method18_Private_Void_byref_RewiredNativeProxySevenFields_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method19_Private_Void_byref_RewiredNativeProxySevenFields_Double_LowLevelInputEvent_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method20_Private_Void_byref_RewiredNativeProxySevenFields_byref_LowLevelInputEvent_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method21_Private_Static_Boolean_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method22_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method26_Public_Static_Single_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method27_Public_Static_Single_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method28_Private_Static_Boolean_RewiredNativeProxySevenFields_RewiredNativeProxySevenFields_0;
+
         static NativeInputState()
         {
             // The nested class must be resolved through the outer type's class pointer, so

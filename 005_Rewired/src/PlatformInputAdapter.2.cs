@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Rewired;
+using Config = Rewired.Config;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
@@ -104,12 +105,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			// The enum is read as raw memory, so its managed underlying size must equal the native
 			// field's. An enum with a different backing type would read or overwrite neighbouring
 			// bytes.
-			return *(Config.UpdateLoopSetting*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.cachedFieldPtr10));
+			return *(Config.UpdateLoopSetting*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_hlQcVDDVfzVOiEiUXwWdWBHrxwf));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			*(Config.UpdateLoopSetting*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.cachedFieldPtr10)) = value;
+			*(Config.UpdateLoopSetting*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_hlQcVDDVfzVOiEiUXwWdWBHrxwf)) = value;
 		}
 	}
 
@@ -121,12 +122,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 	{
 		get
 		{
-			return *(UpdateLoopType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.cachedFieldPtr11));
+			return *(UpdateLoopType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_EZTuhRxzpUlIUQVHrlMlCgFOJiA));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			*(UpdateLoopType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.cachedFieldPtr11)) = value;
+			*(UpdateLoopType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_EZTuhRxzpUlIUQVHrlMlCgFOJiA)) = value;
 		}
 	}
 
@@ -134,12 +135,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 	{
 		get
 		{
-			return *(UpdateLoopType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.cachedFieldPtr12));
+			return *(UpdateLoopType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_cqtQSlvKOjFnEstqgLcVVOuwHKt));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			*(UpdateLoopType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.cachedFieldPtr12)) = value;
+			*(UpdateLoopType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_cqtQSlvKOjFnEstqgLcVVOuwHKt)) = value;
 		}
 	}
 
@@ -151,7 +152,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.cachedFieldPtr13));
+			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_xqjXuXVhJkLUouNQaGCTXXYRotq));
 			Il2CppSystem.Action<int, ControllerDataUpdater> result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -166,7 +167,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.cachedFieldPtr13)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_xqjXuXVhJkLUouNQaGCTXXYRotq)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -191,7 +192,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.cachedFieldPtr15));
+			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf));
 			Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager> result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -206,7 +207,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.cachedFieldPtr15)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -277,7 +278,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		get
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.cachedFieldPtr18, (void*)(&intPtr));
+			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_xoYCHKKYbsxyyEYnwRLZKCzSmCZ, (void*)(&intPtr));
 			IntPtr intPtr2 = intPtr;
 			Il2CppStringArray result;
 			if (intPtr2 == (IntPtr)0)
@@ -293,7 +294,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(PlatformInputAdapter.cachedFieldPtr18, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(PlatformInputAdapter.NativeFieldInfoPtr_xoYCHKKYbsxyyEYnwRLZKCzSmCZ, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -302,7 +303,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		get
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.cachedFieldPtr19, (void*)(&intPtr));
+			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_vhWrGdBHcjjknIvoEqlnwqUoLCp, (void*)(&intPtr));
 			IntPtr intPtr2 = intPtr;
 			Il2CppStringArray result;
 			if (intPtr2 == (IntPtr)0)
@@ -318,7 +319,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(PlatformInputAdapter.cachedFieldPtr19, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(PlatformInputAdapter.NativeFieldInfoPtr_vhWrGdBHcjjknIvoEqlnwqUoLCp, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -377,6 +378,80 @@ public partial class PlatformInputAdapter : PlatformInputManager
 				// on the line above, so the unbox is never reached after a failed call.
 				return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(ptr) != 0;
 			}
+		}
+
+		static ControllerWrapper()
+		{
+			Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "CvSMRIiFJiJoVYjbiXRThmJkHUE");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr);
+			NativeFieldInfoPtr_NAvSFrQqmRVqqOJNWNtCHSIQdOXC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "NAvSFrQqmRVqqOJNWNtCHSIQdOXC");
+			NativeFieldInfoPtr_wBDXdQEwMVwewUaOHjvViStZEsp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "wBDXdQEwMVwewUaOHjvViStZEsp");
+			NativeFieldInfoPtr_exzkGtWrNOsFLrflKPENaJqNGYi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "exzkGtWrNOsFLrflKPENaJqNGYi");
+			NativeFieldInfoPtr_iDKewPiIgsGVfcfcRaEljhYxFsn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "iDKewPiIgsGVfcfcRaEljhYxFsn");
+			NativeFieldInfoPtr_oBWRGPgCGpPkbbxzAKVtEVpnDoq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "oBWRGPgCGpPkbbxzAKVtEVpnDoq");
+			NativeFieldInfoPtr_TSjThJVZzybVfxqEQRUeVmTDGaM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "TSjThJVZzybVfxqEQRUeVmTDGaM");
+			NativeFieldInfoPtr_fkVgdiGBjLFkebvpbIrcPwGBSFkq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "fkVgdiGBjLFkebvpbIrcPwGBSFkq");
+			NativeFieldInfoPtr_LXUdSBCXrxMckjyInAaPbvwhIdmN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "LXUdSBCXrxMckjyInAaPbvwhIdmN");
+			NativeFieldInfoPtr_RkpMTgCUaalcADlbrjXTCNOgfAh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "RkpMTgCUaalcADlbrjXTCNOgfAh");
+			NativeFieldInfoPtr_GmdgsDoZUQbdwTNGYGQheFzZjSc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "GmdgsDoZUQbdwTNGYGQheFzZjSc");
+			NativeFieldInfoPtr_NIIjBxZwsTEEqkAuAPqPPIroJEm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "NIIjBxZwsTEEqkAuAPqPPIroJEm");
+			NativeFieldInfoPtr_fvyPtlmXlCvHLhGydemlPvUoOCA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "fvyPtlmXlCvHLhGydemlPvUoOCA");
+			NativeFieldInfoPtr_wHifvfejWJhllScQsdhlQzqQmYW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "wHifvfejWJhllScQsdhlQzqQmYW");
+			NativeFieldInfoPtr_jzFEGNkGXcKwZSSdUEaxUpRoSOE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "jzFEGNkGXcKwZSSdUEaxUpRoSOE");
+			NativeFieldInfoPtr_YCYLULcqwDyzSdQjRIBOKjPlLtW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "YCYLULcqwDyzSdQjRIBOKjPlLtW");
+			NativeFieldInfoPtr_HmdSBvwLatzpRBxOBQkUsMjtYDC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "HmdSBvwLatzpRBxOBQkUsMjtYDC");
+			NativeFieldInfoPtr_wzZKqBlTnDaGcQhnvobhEIFYFjh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "wzZKqBlTnDaGcQhnvobhEIFYFjh");
+			NativeFieldInfoPtr_YebILkSlzUAxzqHcDYzdBNniaIx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "YebILkSlzUAxzqHcDYzdBNniaIx");
+			NativeFieldInfoPtr_ifOegHDRpFSyvWUBaiityglAUiy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "ifOegHDRpFSyvWUBaiityglAUiy");
+			NativeFieldInfoPtr_ZwJgURTpaQRDwaHutyqJSMFmyyR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "ZwJgURTpaQRDwaHutyqJSMFmyyR");
+			NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "AOzKrvqEznLktkUFWLssDNKvFOhf");
+			NativeFieldInfoPtr_MymghnYppgIHpHFLdGnsZMIQrIa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "MymghnYppgIHpHFLdGnsZMIQrIa");
+			NativeFieldInfoPtr_KKLdtOjbvSsKRcQpWerzocYTYUt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "KKLdtOjbvSsKRcQpWerzocYTYUt");
+			isActiveFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "isActive");
+			NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "ULtNbAdQKDSpgmHwHCAaqIfKrUk");
+			NativeMethodInfoPtr_get_instanceName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "get_instanceName", "System.String");
+			NativeMethodInfoPtr_get_productName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "get_productName", "System.String");
+			NativeMethodInfoPtr_get_isConnected_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "get_isConnected", "System.Boolean");
+			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "get_rewiredId", "System.Int32");
+			NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "set_rewiredId", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "get_inputManagerId", "System.Int32");
+			NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "get_name", "System.String");
+			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "get_systemId", "System.Nullable<System.Int64>");
+			NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "get_unityId", "System.Int32");
+			NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "get_extension", "Extension");
+			NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "get_instanceGuid", "System.Guid");
+			NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "get_persistentGuid", "System.Guid");
+			NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "SetVibration", "System.Void", "System.Single", "System.Int32");
+			NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "StopVibration", "System.Void");
+			NativeMethodInfoPtr_Method_Public_Void_Int32_Boolean_bKgCOxpWSWtmcsohYAmepNXVrTi_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32", "System.Boolean", "bKgCOxpWSWtmcsohYAmepNXVrTi", "System.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>", "System.Action");
+			NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "Update", "System.Void");
+			NativeMethodInfoPtr_oJJCvcFglvIVDCNEehtcQTVAWFcp_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "oJJCvcFglvIVDCNEehtcQTVAWFcp", "System.Void", "System.Boolean");
+			NativeMethodInfoPtr_vTnFLfWQgkauoyLBYIKZnUOQqO_Public_Boolean_SKIUpmrBczSLonKEMzYtivxIcxn_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "vTnFLfWQgkauoyLBYIKZnUOQqO", "System.Boolean", "SKIUpmrBczSLonKEMzYtivxIcxn");
+			NativeMethodInfoPtr_iLIRwMkegDXaMjwXooSpTaWvqFh_Public_Boolean_SKIUpmrBczSLonKEMzYtivxIcxn_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "iLIRwMkegDXaMjwXooSpTaWvqFh", "System.Boolean", "SKIUpmrBczSLonKEMzYtivxIcxn");
+			NativeMethodInfoPtr_lMxsvdPmsDwonuPWLVRoBvaeScx_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "lMxsvdPmsDwonuPWLVRoBvaeScx", "System.Void", "System.Boolean");
+			NativeMethodInfoPtr_NVFxudJBLkEKijGQsJyJuujDqDR_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "NVFxudJBLkEKijGQsJyJuujDqDR", "System.Void");
+			NativeMethodInfoPtr_qEyxcmZBbVNhlMPzfMcEWVCUVtS_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "qEyxcmZBbVNhlMPzfMcEWVCUVtS", "System.Void");
+			NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "FillData", "System.Void", "ControllerDataUpdater");
+			NativeMethodInfoPtr_qgFzozvANWjfGKqktshaSvvBtBDR_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "qgFzozvANWjfGKqktshaSvvBtBDR", "BridgedControllerHWInfo");
+			NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "ToBridgedController", "BridgedController");
+			NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "ControllerDisconnectedEventArgs");
+			NativeMethodInfoPtr_yPZahssBBlazpIbJqLvgpjyTxov_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "yPZahssBBlazpIbJqLvgpjyTxov", "System.Void");
+			NativeMethodInfoPtr_IasoginHWQXOTQEZzaEaFBcNEBb_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "IasoginHWQXOTQEZzaEaFBcNEBb", "System.Boolean");
+			NativeMethodInfoPtr_oyyVUZIvOGhadqIIZJNNPydOctz_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "oyyVUZIvOGhadqIIZJNNPydOctz", "System.Void");
+			NativeMethodInfoPtr_VpAhuQuIIVWTBOMmmeNTDxiqWbVf_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "VpAhuQuIIVWTBOMmmeNTDxiqWbVf", "System.Void");
+			NativeMethodInfoPtr_neJNAMXdWkMlDNSRZwXuxWosTZI_Private_Void_ArrayOf_Boolean_byref_LCZImrJLyYKWgqloapTdToAdNzV_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "neJNAMXdWkMlDNSRZwXuxWosTZI", "System.Void", "System.Boolean[]", "LCZImrJLyYKWgqloapTdToAdNzV&");
+			NativeMethodInfoPtr_YlhXAFiLgabpmIKRzuFVlsMhMRJe_Private_Void_ArrayOf_Boolean_byref_LCZImrJLyYKWgqloapTdToAdNzV_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "YlhXAFiLgabpmIKRzuFVlsMhMRJe", "System.Void", "System.Boolean[]", "LCZImrJLyYKWgqloapTdToAdNzV&");
+			NativeMethodInfoPtr_dEUXVAxuUFgEWWVnStfymeyeNtB_Private_Single_Axis_ArrayOf_Boolean_byref_LCZImrJLyYKWgqloapTdToAdNzV_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "dEUXVAxuUFgEWWVnStfymeyeNtB", "System.Single", "Axis", "System.Boolean[]", "LCZImrJLyYKWgqloapTdToAdNzV&");
+			NativeMethodInfoPtr_dEUXVAxuUFgEWWVnStfymeyeNtB_Private_Single_XInputAxis_byref_LCZImrJLyYKWgqloapTdToAdNzV_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "dEUXVAxuUFgEWWVnStfymeyeNtB", "System.Single", "XInputAxis", "LCZImrJLyYKWgqloapTdToAdNzV&");
+			NativeMethodInfoPtr_VELvadZGOsOAWUdgceDvFSgIdtE_Private_Boolean_Button_ArrayOf_Boolean_byref_LCZImrJLyYKWgqloapTdToAdNzV_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "VELvadZGOsOAWUdgceDvFSgIdtE", "System.Boolean", "Button", "System.Boolean[]", "LCZImrJLyYKWgqloapTdToAdNzV&");
+			NativeMethodInfoPtr_VELvadZGOsOAWUdgceDvFSgIdtE_Private_Boolean_XInputButton_ArrayOf_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "VELvadZGOsOAWUdgceDvFSgIdtE", "System.Boolean", "XInputButton", "System.Boolean[]");
+			NativeMethodInfoPtr_ixCjmuMwXooSfgOvXayUeWDgoUvG_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "ixCjmuMwXooSfgOvXayUeWDgoUvG", "System.Void");
+			NativeMethodInfoPtr_aQHKfdhFQvArieiKLVemgoKJnde_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "aQHKfdhFQvArieiKLVemgoKJnde", "System.String");
+			NativeMethodInfoPtr_PfjFgsjZgjhgZNXSJdkOgvFhonO_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "PfjFgsjZgjhgZNXSJdkOgvFhonO", "System.Void", "BridgedControllerHWInfo");
+			NativeMethodInfoPtr_PfjFgsjZgjhgZNXSJdkOgvFhonO_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "PfjFgsjZgjhgZNXSJdkOgvFhonO", "System.Void", "BridgedController");
+			NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "Dispose", "System.Void");
+			NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "Finalize", "System.Void");
+			NativeMethodInfoPtr_mUdsUbMbivVvkguWYOUaVQyzPJT_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "mUdsUbMbivVvkguWYOUaVQyzPJT", "System.Void", "System.Boolean");
 		}
 
 		/// <summary>

@@ -34,7 +34,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 				// runtime on each call and added to the object's base address. For example, base
 				// 0x2000 with offset 0x14 gives 0x2014. This call throws when the wrapper holds no
 				// native object, so no access goes through a zero base.
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsActive2);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_NAvSFrQqmRVqqOJNWNtCHSIQdOXC);
 				// The pointer type must match the native field's size exactly (bool is 1 byte, int
 				// 4, Guid 16), or neighbouring fields are read or overwritten.
 				return *(bool*)((void*)pointer);
@@ -43,7 +43,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			{
 				// Writes land straight in native memory with no validation and no change
 				// notification; OnChanged and IsDirty are not touched here.
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsActive2);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_NAvSFrQqmRVqqOJNWNtCHSIQdOXC);
 				*(bool*)((void*)pointer) = value;
 			}
 		}
@@ -52,12 +52,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ProductId);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_wBDXdQEwMVwewUaOHjvViStZEsp);
 				return *(int*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ProductId);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_wBDXdQEwMVwewUaOHjvViStZEsp);
 				*(int*)((void*)pointer) = value;
 			}
 		}
@@ -66,12 +66,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_VendorId);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_exzkGtWrNOsFLrflKPENaJqNGYi);
 				return *(int*)((void*)pointer);
 			}
 			set
 			{
-			    IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_VendorId);
+			    IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_exzkGtWrNOsFLrflKPENaJqNGYi);
 				*(int*)((void*)pointer) = value;
 			}
 		}
@@ -80,14 +80,14 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_InstanceGuid);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_iDKewPiIgsGVfcfcRaEljhYxFsn);
 				// The Guid is copied out by value, so changing the returned struct does not update
 				// the controller.
 				return *(Il2CppSystem.Guid*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_InstanceGuid);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_iDKewPiIgsGVfcfcRaEljhYxFsn);
 				*(Il2CppSystem.Guid*)((void*)pointer) = value;
 			}
 		}
@@ -96,7 +96,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_DeviceName);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_oBWRGPgCGpPkbbxzAKVtEVpnDoq);
 				// The field holds a pointer to a native string, not the characters themselves.
 				IntPtr v = *(IntPtr*)((void*)pointer);
 				// Converts to a new managed string on every read, so cache the result where it is
@@ -105,7 +105,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_DeviceName);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_oBWRGPgCGpPkbbxzAKVtEVpnDoq);
 				// Allocates a new native string on each assignment and stores only its pointer;
 				// the previous string is not reused.
 				IntPtr v = IL2CPP.ManagedStringToIl2Cpp(value);
@@ -117,12 +117,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ProductGuid);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_TSjThJVZzybVfxqEQRUeVmTDGaM);
 				return *(Il2CppSystem.Guid*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ProductGuid);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_TSjThJVZzybVfxqEQRUeVmTDGaM);
 				*(Il2CppSystem.Guid*)((void*)pointer) = value;
 			}
 		}
@@ -131,14 +131,14 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_HardwareType);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_fkVgdiGBjLFkebvpbIrcPwGBSFkq);
 				// Enum fields are copied as raw values, so the managed enum's underlying type must
 				// match the native field's width.
 				return *(Rewired.Libraries.SharpDX.XInput.DeviceType*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_HardwareType);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_fkVgdiGBjLFkebvpbIrcPwGBSFkq);
 				*(Rewired.Libraries.SharpDX.XInput.DeviceType*)((void*)pointer) = value;
 			}
 		}
@@ -147,12 +147,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_SubType);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_LXUdSBCXrxMckjyInAaPbvwhIdmN);
 				return *(Rewired.Platforms.XInputDeviceSubType*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_SubType);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_LXUdSBCXrxMckjyInAaPbvwhIdmN);
 				*(Rewired.Platforms.XInputDeviceSubType*)((void*)pointer) = value;
 			}
 		}
@@ -161,12 +161,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsXInput);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_RkpMTgCUaalcADlbrjXTCNOgfAh);
 				return *(bool*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsXInput);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_RkpMTgCUaalcADlbrjXTCNOgfAh);
 				*(bool*)((void*)pointer) = value;
 			}
 		}
@@ -175,12 +175,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsSupported);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_GmdgsDoZUQbdwTNGYGQheFzZjSc);
 				return *(bool*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsSupported);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_GmdgsDoZUQbdwTNGYGQheFzZjSc);
 				*(bool*)((void*)pointer) = value;
 			}
 		}
@@ -189,12 +189,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_HasRumble);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_NIIjBxZwsTEEqkAuAPqPPIroJEm);
 				return *(bool*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_HasRumble);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_NIIjBxZwsTEEqkAuAPqPPIroJEm);
 				*(bool*)((void*)pointer) = value;
 			}
 		}
@@ -203,12 +203,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsBridged);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_fvyPtlmXlCvHLhGydemlPvUoOCA);
 				return *(bool*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsBridged);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_fvyPtlmXlCvHLhGydemlPvUoOCA);
 				*(bool*)((void*)pointer) = value;
 			}
 		}
@@ -217,12 +217,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Index);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_wHifvfejWJhllScQsdhlQzqQmYW);
 				return *(int*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Index);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_wHifvfejWJhllScQsdhlQzqQmYW);
 				*(int*)((void*)pointer) = value;
 			}
 		}
@@ -234,12 +234,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Flags);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_jzFEGNkGXcKwZSSdUEaxUpRoSOE);
 				return *(int*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Flags);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_jzFEGNkGXcKwZSSdUEaxUpRoSOE);
 				*(int*)((void*)pointer) = value;
 			}
 		}
@@ -248,12 +248,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Capabilities);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_YCYLULcqwDyzSdQjRIBOKjPlLtW);
 				return *(int*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Capabilities);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_YCYLULcqwDyzSdQjRIBOKjPlLtW);
 				*(int*)((void*)pointer) = value;
 			}
 		}
@@ -262,12 +262,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Revision);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_HmdSBvwLatzpRBxOBQkUsMjtYDC);
 				return *(int*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Revision);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_HmdSBvwLatzpRBxOBQkUsMjtYDC);
 				*(int*)((void*)pointer) = value;
 			}
 		}
@@ -276,7 +276,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_AxisValues);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_wzZKqBlTnDaGcQhnvobhEIFYFjh);
 				IntPtr intPtr = *(IntPtr*)((void*)pointer);
 				// A zero pointer maps to null, so callers must check for null before indexing. A
 				// non-zero pointer gets a new wrapper on every read, so two reads are equal in
@@ -287,7 +287,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			{
 				// Uses the conversion that accepts null, so assigning null stores a zero pointer
 				// and clears the array.
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_AxisValues);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_wzZKqBlTnDaGcQhnvobhEIFYFjh);
 				*(IntPtr*)((void*)pointer) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -296,7 +296,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ButtonStates);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_YebILkSlzUAxzqHcDYzdBNniaIx);
 				IntPtr intPtr = *(IntPtr*)((void*)pointer);
 				// Same rule as AxisValues: zero gives null, otherwise a new wrapper over the same
 				// native array, and element writes through it change the live button state.
@@ -304,7 +304,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ButtonStates);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_YebILkSlzUAxzqHcDYzdBNniaIx);
 				*(IntPtr*)((void*)pointer) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -313,7 +313,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_HardwareMap);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ifOegHDRpFSyvWUBaiityglAUiy);
 				IntPtr intPtr = *(IntPtr*)((void*)pointer);
 				// Returns null when no hardware map has been assigned; callers that need a map may
 				// have to get one through MapResolver.
@@ -321,7 +321,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			}
 			set
 			{
-			    IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_HardwareMap);
+			    IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ifOegHDRpFSyvWUBaiityglAUiy);
 				*(IntPtr*)((void*)pointer) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -330,7 +330,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Mapping);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ZwJgURTpaQRDwaHutyqJSMFmyyR);
 				IntPtr intPtr = *(IntPtr*)((void*)pointer);
 				// A new wrapper is made around the same native object on every read, so state set
 				// on one returned wrapper is visible through the next.
@@ -338,7 +338,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Mapping);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ZwJgURTpaQRDwaHutyqJSMFmyyR);
 				*(IntPtr*)((void*)pointer) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -347,7 +347,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_MapResolver);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf);
 				IntPtr intPtr = *(IntPtr*)((void*)pointer);
 				// An unset callback reads as null; check for null before Invoke, or the call
 				// throws.
@@ -361,7 +361,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_MapResolver);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf);
 				*(IntPtr*)((void*)pointer) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -370,7 +370,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_OnChanged);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_MymghnYppgIHpHFLdGnsZMIQrIa);
 				IntPtr intPtr = *(IntPtr*)((void*)pointer);
 				if (intPtr == IntPtr.Zero)
 				{
@@ -381,7 +381,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_OnChanged);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_MymghnYppgIHpHFLdGnsZMIQrIa);
 				*(IntPtr*)((void*)pointer) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -394,12 +394,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsDirty);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_KKLdtOjbvSsKRcQpWerzocYTYUt);
 				return *(bool*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsDirty);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_KKLdtOjbvSsKRcQpWerzocYTYUt);
 				*(bool*)((void*)pointer) = value;
 			}
 		}

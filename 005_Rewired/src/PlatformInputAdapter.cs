@@ -29,6 +29,53 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_MbWgUnEuKiTUEJEmMUvMiwpvUQiI;
+	private static readonly IntPtr NativeFieldInfoPtr_rdiIqNTTzTKfKQLUXxZdBjzFgYd;
+	private static readonly IntPtr NativeFieldInfoPtr_RIGYrcSdmxNlhxNbCUpGImLFVNe;
+	private static readonly IntPtr NativeFieldInfoPtr_BqidRgkyUYEucnFCsZUbBXxVnaV;
+	private static readonly IntPtr NativeFieldInfoPtr_HBoWtzDTmSVObzQPmNGcSLIYmBw;
+	private static readonly IntPtr NativeFieldInfoPtr_DoEIEkTwVAKAtOeDXcuoorpDGSX;
+	private static readonly IntPtr NativeFieldInfoPtr_qGiEoqIOFfgMgEcmffppgfvrgeSK;
+	private static readonly IntPtr NativeFieldInfoPtr_NAvSFrQqmRVqqOJNWNtCHSIQdOXC;
+	private static readonly IntPtr NativeFieldInfoPtr_dmbgBmFRAxjEXdvZSjOGZEHEFWwj;
+	private static readonly IntPtr NativeFieldInfoPtr_hlQcVDDVfzVOiEiUXwWdWBHrxwf;
+	private static readonly IntPtr NativeFieldInfoPtr_EZTuhRxzpUlIUQVHrlMlCgFOJiA;
+	private static readonly IntPtr NativeFieldInfoPtr_cqtQSlvKOjFnEstqgLcVVOuwHKt;
+	private static readonly IntPtr NativeFieldInfoPtr_xqjXuXVhJkLUouNQaGCTXXYRotq;
+	private static readonly IntPtr NativeFieldInfoPtr_myfarBdgviLkJwFEHwtblYTubkw;
+	private static readonly IntPtr NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf;
+	private static readonly IntPtr NativeFieldInfoPtr_RYEANWYyeJPMudUbLdcIhcjcjxVF;
+	private static readonly IntPtr NativeFieldInfoPtr_POCvJLkdEmiCfxgqHmWcoxXYgRp;
+	private static readonly IntPtr NativeFieldInfoPtr_xoYCHKKYbsxyyEYnwRLZKCzSmCZ;
+	private static readonly IntPtr NativeFieldInfoPtr_vhWrGdBHcjjknIvoEqlnwqUoLCp;
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Boolean_UpdateLoopSetting_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Void_UpdateLoopType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0;
+	private static readonly IntPtr NativeMethodInfoPtr_xmRyRwVfuCTDNzMfCSzTRZKasUQ_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ZyKdnWFKOcPEtjlXcwSiTUNVLAwc_Private_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RogAobfgvvkqsbPEcEFoAOAeyURu_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IcPasjJRZNlwvXcUWqwtgGGDVTeO_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ABVjrjjPlIunkITsLQOgiisRcJy_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_gSzDElvaoCAAVhWpEyvCzmUglUc_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_xrXZADIdRNaPghFKRJhbQLXRqjnh_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_NFscDOSTkDyNrBnaaAlWuOlEJJR_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_VJrmNuBrSZOcfRQWatbivlAnRgo_Private_ArrayOf_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_vdklnSikRtKDjwPCjIzluhNNGbZj_Private_Void_ArrayOf_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EDpmYdjcEKbpAdhFNWugOzWHokA_Private_Boolean_CvSMRIiFJiJoVYjbiXRThmJkHUE_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_aEXHbTzrRUygRksikvkVBXFjAqY_Public_Static_Boolean_String_String_String_Guid_0;
+
 	static PlatformInputAdapter()
 	{
 		// The class pointer has to be resolved first, because every field and method lookup below
@@ -202,16 +249,16 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		}
 	}
 
-	public unsafe ValueHolder<bool> FlagHolder
+	public unsafe Rewired.Utils.Classes.Utility.ValueWatcher<bool> FlagHolder
 	{
 		get
 		{
 			// A zero field yields null, so callers must check the result before using the holder.
 			IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_HBoWtzDTmSVObzQPmNGcSLIYmBw));
-			ValueHolder<bool> holder;
+			Rewired.Utils.Classes.Utility.ValueWatcher<bool> holder;
 			if (num != IntPtr.Zero)
 			{
-				holder = new ValueHolder<bool>(num);
+				holder = new Rewired.Utils.Classes.Utility.ValueWatcher<bool>(num);
 			}
 			else
 			{

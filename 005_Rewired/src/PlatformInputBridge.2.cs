@@ -15,7 +15,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         // Parameterless native methods are invoked with a null argument array rather than an empty
         // one.
         IntPtr* __args = (IntPtr*) null;
-        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OIkBdOejIBXhQURRxHwCBVvNyiHt_Private_IList_1_GKqweNRAafaDJeXbMFxNzPFlvhpl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception_ptr);
+        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInputMappings_Private_IList_1_NativeInputMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception_ptr);
         // Any exception thrown on the native side comes back through the out pointer and is
         // rethrown here as a managed exception. This must happen before the return value is read,
         // because that value means nothing after a failed call.
@@ -34,7 +34,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ___exception_ptr = default(IntPtr);
         IntPtr* __args = (IntPtr*)null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IcPasjJRZNlwvXcUWqwtgGGDVTeO_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
         Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
     }
     
@@ -48,7 +48,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         // Unlike the check on this, a null list is not rejected here. It is passed on as a zero
         // pointer, and the native method decides what happens.
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(controllers);
-        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QmciMAKiIXNSWoYCKFbCwQePJvb_Private_Int32_List_1_wfevWbbvRBzcrfgrWAMmcPgYUHo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
+        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountDevices_Private_Int32_List_1_DeviceHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
         Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         // The runtime returns the integer boxed, so it is unboxed and read through a pointer. This
         // relies on the native method never returning null.
@@ -62,7 +62,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ___exception_ptr = default(IntPtr);
         IntPtr* __args = (IntPtr*)null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ABVjrjjPlIunkITsLQOgiisRcJy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
         Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
     }
     
@@ -73,7 +73,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ___exception_ptr = default(IntPtr);
         IntPtr* __args = (IntPtr*)null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gSzDElvaoCAAVhWpEyvCzmUglUc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
         Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
     }
     
@@ -85,7 +85,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         IntPtr ___exception_ptr = default(IntPtr);
         IntPtr* __args = stackalloc IntPtr[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(elements);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xrXZADIdRNaPghFKRJhbQLXRqjnh_Private_Void_List_1_adaOoSwEJPUrTKMVnhVQmmyJAfu_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyElements_Private_Void_List_1_ElementRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
         Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
     }
     
@@ -99,7 +99,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         // A null list is passed on as a zero pointer. The answer is read from the boxed native
         // result in the same way as in CountControllers.
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(mappings);
-        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IMWgOyguGDGUjnSLZAbwfdxQdwAa_Private_Boolean_IList_1_GKqweNRAafaDJeXbMFxNzPFlvhpl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
+        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasMappings_Private_Boolean_IList_1_NativeInputMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
         Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         return *(bool*) IL2CPP.il2cpp_object_unbox(__ret);
     }
@@ -111,7 +111,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ___exception_ptr = default(IntPtr);
         IntPtr* __args = (IntPtr*)null;
-        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yYoodCMiNRPVdrsZlRysHKuABTd_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
+        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReady_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
         Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         return *(bool*) IL2CPP.il2cpp_object_unbox(__ret);
     }
@@ -127,7 +127,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         IntPtr* __args = stackalloc IntPtr[2];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(controllers);
         __args[1] = IL2CPP.Il2CppObjectBaseToPtr(otherControllers);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ulUNRpOUDxLcyrOjmynAHSJpGrF_Private_Void_List_1_wfevWbbvRBzcrfgrWAMmcPgYUHo_List_1_wfevWbbvRBzcrfgrWAMmcPgYUHo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SyncDevices_Private_Void_List_1_DeviceHandle_List_1_DeviceHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
         Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
     }
     
@@ -138,7 +138,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ___exception_ptr = default(IntPtr);
         IntPtr* __args = (IntPtr*)null;
-        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WZyIKmXbTTwkfFYDVtzHUFwIgacj_Private_List_1_adaOoSwEJPUrTKMVnhVQmmyJAfu_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
+        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildElementList_Private_List_1_ElementRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
         Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
         IntPtr __result = __ret;
         // Follows the same null mapping as GetMappings. Changes made to the returned wrapper act

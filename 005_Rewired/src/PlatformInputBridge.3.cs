@@ -40,23 +40,23 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		// here breaks the offset lookups in the property accessors.
 		NativeFieldInfoPtr_NativeHandle = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "NidrLANCNgdEMAnNKVJxLtneqYPU");
 		NativeFieldInfoPtr_DirectInputInstance = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "APWlcpRaXJJdmlytzMzcRnqxCCL");
-		NativeFieldInfoPtr_Field03 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "pISRcttEwBAiKAXyMwmEaooqWVUd");
-		NativeFieldInfoPtr_Field04 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "EoLauytHiwzinKqpwOwHgOPtnBx");
-		NativeFieldInfoPtr_Field05 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "ejHThQwkzLsEeSdYMfNWCrwohNH");
-		NativeFieldInfoPtr_Field06 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "oeTYtbmsSspzOxdlMbcgBGisnJOR");
-		NativeFieldInfoPtr_Field07 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "XWrmkWPYaFaDkOoFGVtvLSQEXMU");
-		NativeFieldInfoPtr_Field08 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "sjxcgDNoFZIlymWJCCjBJUCYbwLt");
-		NativeFieldInfoPtr_Field09 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "xqjXuXVhJkLUouNQaGCTXXYRotq");
-		NativeFieldInfoPtr_Field10 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "jKZtvewMrKuXItolWSVrlKaayVd");
-		NativeFieldInfoPtr_Field11 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "oaUGSSpqvTUmbCRLsGDvgUGBjoni");
-		NativeFieldInfoPtr_Field12 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "elCmEOAYlVvBcRbLwwChEGScjAe");
-		NativeFieldInfoPtr_Field13 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "fWxkuhJhbCVkYoXaBcMGlCfjWAB");
-		NativeFieldInfoPtr_Field14 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "hhpoYysWHYQaBywobFDCnTqgmBc");
-		NativeFieldInfoPtr_Field15 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "HBoWtzDTmSVObzQPmNGcSLIYmBw");
-		NativeFieldInfoPtr_Field16 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "RCfVEBCEbWcmucDzEPajTQGEHBqZ");
-		NativeFieldInfoPtr_Field17 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "bQxRUFiBbNbnAbdHcODGMBVEshN");
-		NativeFieldInfoPtr_Field18 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "AOzKrvqEznLktkUFWLssDNKvFOhf");
-		NativeFieldInfoPtr_Field19 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "RYEANWYyeJPMudUbLdcIhcjcjxVF");
+		NativeFieldInfoPtr_pISRcttEwBAiKAXyMwmEaooqWVUd = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "pISRcttEwBAiKAXyMwmEaooqWVUd");
+		NativeFieldInfoPtr_EoLauytHiwzinKqpwOwHgOPtnBx = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "EoLauytHiwzinKqpwOwHgOPtnBx");
+		NativeFieldInfoPtr_ejHThQwkzLsEeSdYMfNWCrwohNH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "ejHThQwkzLsEeSdYMfNWCrwohNH");
+		NativeFieldInfoPtr_oeTYtbmsSspzOxdlMbcgBGisnJOR = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "oeTYtbmsSspzOxdlMbcgBGisnJOR");
+		NativeFieldInfoPtr_XWrmkWPYaFaDkOoFGVtvLSQEXMU = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "XWrmkWPYaFaDkOoFGVtvLSQEXMU");
+		NativeFieldInfoPtr_sjxcgDNoFZIlymWJCCjBJUCYbwLt = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "sjxcgDNoFZIlymWJCCjBJUCYbwLt");
+		controllerDataChangedFieldInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "xqjXuXVhJkLUouNQaGCTXXYRotq");
+		NativeFieldInfoPtr_jKZtvewMrKuXItolWSVrlKaayVd = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "jKZtvewMrKuXItolWSVrlKaayVd");
+		NativeFieldInfoPtr_oaUGSSpqvTUmbCRLsGDvgUGBjoni = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "oaUGSSpqvTUmbCRLsGDvgUGBjoni");
+		NativeFieldInfoPtr_elCmEOAYlVvBcRbLwwChEGScjAe = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "elCmEOAYlVvBcRbLwwChEGScjAe");
+		timeoutFieldInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "fWxkuhJhbCVkYoXaBcMGlCfjWAB");
+		NativeFieldInfoPtr_hhpoYysWHYQaBywobFDCnTqgmBc = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "hhpoYysWHYQaBywobFDCnTqgmBc");
+		NativeFieldInfoPtr_HBoWtzDTmSVObzQPmNGcSLIYmBw = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "HBoWtzDTmSVObzQPmNGcSLIYmBw");
+		NativeFieldInfoPtr_RCfVEBCEbWcmucDzEPajTQGEHBqZ = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "RCfVEBCEbWcmucDzEPajTQGEHBqZ");
+		NativeFieldInfoPtr_bQxRUFiBbNbnAbdHcODGMBVEshN = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "bQxRUFiBbNbnAbdHcODGMBVEshN");
+		joystickMapResolverFieldInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "AOzKrvqEznLktkUFWLssDNKvFOhf");
+		NativeFieldInfoPtr_RYEANWYyeJPMudUbLdcIhcjcjxVF = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "RYEANWYyeJPMudUbLdcIhcjcjxVF");
 
 		// Methods are resolved by metadata token rather than by name, so these numbers are only
 		// valid for the exact native assembly they were taken from; a rebuilt assembly can shift
@@ -78,31 +78,31 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663372);
 		NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663373);
 		NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663374);
-		NativeMethodInfoPtr_InitializeInternal_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663375);
-		NativeMethodInfoPtr_GetDeviceList_Private_List_1_DeviceEntry_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663376);
-		NativeMethodInfoPtr_RefreshDevices_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663377);
-		NativeMethodInfoPtr_ProcessDeviceList_Private_Void_List_1_DeviceEntry_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663378);
-		NativeMethodInfoPtr_GetDeviceName_Private_Void_DeviceHandle_DeviceData_byref_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663379);
-		NativeMethodInfoPtr_UpdateDevices_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663380);
-		NativeMethodInfoPtr_GetAttachedDevices_Private_IList_1_DeviceInstance_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663381);
-		NativeMethodInfoPtr_ClearDevices_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663382);
-		NativeMethodInfoPtr_MergeDevices_Private_Void_Int32_Int32_List_1_DeviceHandle_List_1_DeviceHandle_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663383);
+		NativeMethodInfoPtr_PollDevices_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663375);
+		NativeMethodInfoPtr_GetConnectedJoysticks_Private_List_1_ElementRecord_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663376);
+		NativeMethodInfoPtr_ResetJoystickState_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663377);
+		NativeMethodInfoPtr_ApplyJoysticks_Private_Void_List_1_ElementRecord_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663378);
+		NativeMethodInfoPtr_DescribeDevice_Private_Void_DeviceHandle_DeviceDescriptor_byref_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663379);
+		NativeMethodInfoPtr_ReloadControllers_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663380);
+		NativeMethodInfoPtr_GetInputMappings_Private_IList_1_NativeInputMapping_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663381);
+		NativeMethodInfoPtr_RefreshDevices_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663382);
+		NativeMethodInfoPtr_MatchDevices_Private_Void_Int32_Int32_List_1_DeviceHandle_List_1_DeviceHandle_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663383);
 		NativeMethodInfoPtr_ContainsDevice_Private_Boolean_List_1_DeviceHandle_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663384);
 		NativeMethodInfoPtr_CountDevices_Private_Int32_List_1_DeviceHandle_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663385);
 		NativeMethodInfoPtr_HasDeviceId_Private_Boolean_List_1_DeviceHandle_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663386);
-		NativeMethodInfoPtr_MoveDevice_Private_Void_Int32_List_1_DeviceHandle_Int32_List_1_DeviceHandle_ActionBinding_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663387);
-		NativeMethodInfoPtr_AddDevice_Private_Void_Int32_List_1_DeviceHandle_ActionBinding_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663388);
-		NativeMethodInfoPtr_ReleaseDevices_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663389);
-		NativeMethodInfoPtr_ResetState_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663390);
-		NativeMethodInfoPtr_RemoveDeviceList_Private_Void_List_1_DeviceEntry_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663391);
-		NativeMethodInfoPtr_HasDeviceChanges_Private_Boolean_IList_1_DeviceInstance_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663392);
-		NativeMethodInfoPtr_IsKnownDevice_Private_Boolean_Guid_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663393);
-		NativeMethodInfoPtr_ContainsGuid_Private_Boolean_IList_1_DeviceInstance_Guid_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663394);
-		NativeMethodInfoPtr_SyncDevices_Private_Void_List_1_DeviceHandle_List_1_DeviceHandle_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663395);
-		NativeMethodInfoPtr_SetDeviceConnected_Private_Void_DeviceHandle_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663396);
+		NativeMethodInfoPtr_TransferDevice_Private_Void_Int32_List_1_DeviceHandle_Int32_List_1_DeviceHandle_ActionBinding_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663387);
+		NativeMethodInfoPtr_ProcessDevices_Private_Void_Int32_List_1_DeviceHandle_ActionBinding_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663388);
+		NativeMethodInfoPtr_ClearDevices_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663389);
+		NativeMethodInfoPtr_ReleaseDevices_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663390);
+		NativeMethodInfoPtr_ApplyElements_Private_Void_List_1_ElementRecord_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663391);
+		NativeMethodInfoPtr_HasMappings_Private_Boolean_IList_1_NativeInputMapping_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663392);
+		NativeMethodInfoPtr_IsKnownGuid_Private_Boolean_Guid_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663393);
+		NativeMethodInfoPtr_ContainsGuid_Private_Boolean_IList_1_NativeInputMapping_Guid_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663394);
+		NativeMethodInfoPtr_MergeDevices_Private_Void_List_1_DeviceHandle_List_1_DeviceHandle_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663395);
+		NativeMethodInfoPtr_SetDeviceActive_Private_Void_DeviceHandle_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663396);
 		NativeMethodInfoPtr_IsReady_Private_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663397);
-		NativeMethodInfoPtr_CopyDevices_Private_Void_List_1_DeviceHandle_List_1_DeviceHandle_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663398);
-		NativeMethodInfoPtr_CreateDeviceList_Private_List_1_DeviceEntry_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663399);
+		NativeMethodInfoPtr_SyncDevices_Private_Void_List_1_DeviceHandle_List_1_DeviceHandle_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663398);
+		NativeMethodInfoPtr_BuildElementList_Private_List_1_ElementRecord_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663399);
 	}
 
 	/// <summary>

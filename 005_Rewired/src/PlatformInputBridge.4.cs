@@ -4,13 +4,10 @@ using UnhollowerRuntimeLib;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using Rewired;
-using Rewired.Customization;
-using Rewired.CustomExtensions;
 using Rewired.Data;
 using Rewired.Utils;
 using Rewired.Utils.Classes.Utility;
 using Rewired.Utils.Interfaces;
-using Rewired.Utils.Platforms.Windows;
 using Rewired.Interfaces;
 using UnityEngine;
 
@@ -151,7 +148,7 @@ public unsafe partial class PlatformInputBridge : Rewired.PlatformInputManager
             *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_oaUGSSpqvTUmbCRLsGDvgUGBjoni)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
-    public ValueHolder<bool> PendingFlag
+    public ValueWatcher<bool> PendingFlag
     {
         get
         {
@@ -159,7 +156,7 @@ public unsafe partial class PlatformInputBridge : Rewired.PlatformInputManager
             System.IntPtr objectPtr = *(System.IntPtr*)fieldPtr;
             // The getter returns the holder, not the bool inside it. Null means the holder field
             // itself is unset, which is distinct from a held false.
-            return objectPtr == System.IntPtr.Zero ? null : new ValueHolder<bool>(objectPtr);
+            return objectPtr == System.IntPtr.Zero ? null : new ValueWatcher<bool>(objectPtr);
         }
         set
         {
@@ -190,7 +187,7 @@ public unsafe partial class PlatformInputBridge : Rewired.PlatformInputManager
             *(int*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_hhpoYysWHYQaBywobFDCnTqgmBc)) = value;
         }
     }
-    public ValueHolder<Il2CppSystem.Collections.Generic.List<PlatformInputBridge.ElementRecord>> PendingBatches
+    public ValueWatcher<Il2CppSystem.Collections.Generic.List<PlatformInputBridge.ElementRecord>> PendingBatches
     {
         get
         {
@@ -199,7 +196,7 @@ public unsafe partial class PlatformInputBridge : Rewired.PlatformInputManager
             // As with the other reference fields, the holder and the list it carries are native
             // objects. Changes made through the returned wrappers land in native memory, not in a
             // copy.
-            return objectPtr == System.IntPtr.Zero ? null : new ValueHolder<Il2CppSystem.Collections.Generic.List<PlatformInputBridge.ElementRecord>>(objectPtr);
+            return objectPtr == System.IntPtr.Zero ? null : new ValueWatcher<Il2CppSystem.Collections.Generic.List<PlatformInputBridge.ElementRecord>>(objectPtr);
         }
         set
         {

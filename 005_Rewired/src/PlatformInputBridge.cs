@@ -4,25 +4,25 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
     /// of the method handles to the runtime, so a call reaches the native implementation rather
     /// than any managed body.
     /// </summary>
-    private static readonly nint NativeFieldInfoPtr_internalState1;
-    private static readonly nint NativeFieldInfoPtr_internalState2;
-    private static readonly nint NativeFieldInfoPtr_internalState3;
-    private static readonly nint NativeFieldInfoPtr_internalState4;
-    private static readonly nint NativeFieldInfoPtr_internalState5;
-    private static readonly nint NativeFieldInfoPtr_internalState6;
-    private static readonly nint NativeFieldInfoPtr_internalState7;
-    private static readonly nint NativeFieldInfoPtr_internalState8;
+    private static readonly nint NativeFieldInfoPtr_NativeHandle;
+    private static readonly nint NativeFieldInfoPtr_DirectInputInstance;
+    private static readonly nint NativeFieldInfoPtr_pISRcttEwBAiKAXyMwmEaooqWVUd;
+    private static readonly nint NativeFieldInfoPtr_EoLauytHiwzinKqpwOwHgOPtnBx;
+    private static readonly nint NativeFieldInfoPtr_ejHThQwkzLsEeSdYMfNWCrwohNH;
+    private static readonly nint NativeFieldInfoPtr_oeTYtbmsSspzOxdlMbcgBGisnJOR;
+    private static readonly nint NativeFieldInfoPtr_XWrmkWPYaFaDkOoFGVtvLSQEXMU;
+    private static readonly nint NativeFieldInfoPtr_sjxcgDNoFZIlymWJCCjBJUCYbwLt;
     private static readonly nint controllerDataChangedFieldInfo;
-    private static readonly nint NativeFieldInfoPtr_internalState9;
-    private static readonly nint NativeFieldInfoPtr_internalState10;
-    private static readonly nint NativeFieldInfoPtr_internalState11;
+    private static readonly nint NativeFieldInfoPtr_jKZtvewMrKuXItolWSVrlKaayVd;
+    private static readonly nint NativeFieldInfoPtr_oaUGSSpqvTUmbCRLsGDvgUGBjoni;
+    private static readonly nint NativeFieldInfoPtr_elCmEOAYlVvBcRbLwwChEGScjAe;
     private static readonly nint timeoutFieldInfo;
-    private static readonly nint NativeFieldInfoPtr_internalState12;
-    private static readonly nint NativeFieldInfoPtr_internalState13;
-    private static readonly nint NativeFieldInfoPtr_internalState14;
-    private static readonly nint NativeFieldInfoPtr_internalState15;
+    private static readonly nint NativeFieldInfoPtr_hhpoYysWHYQaBywobFDCnTqgmBc;
+    private static readonly nint NativeFieldInfoPtr_HBoWtzDTmSVObzQPmNGcSLIYmBw;
+    private static readonly nint NativeFieldInfoPtr_RCfVEBCEbWcmucDzEPajTQGEHBqZ;
+    private static readonly nint NativeFieldInfoPtr_bQxRUFiBbNbnAbdHcODGMBVEshN;
     private static readonly nint joystickMapResolverFieldInfo;
-    private static readonly nint NativeFieldInfoPtr_internalState16;
+    private static readonly nint NativeFieldInfoPtr_RYEANWYyeJPMudUbLdcIhcjcjxVF;
     /// <summary>
     /// Method handles. Names encode visibility, return type and parameter types, so overloads
     /// resolve to distinct entries.

@@ -1,0 +1,6 @@
+public partial class DeviceCapabilities
+{
+	public struct DeviceIdentity
+	{
+	}
+}

@@ -1,0 +1,9 @@
+public partial class PlatformInputBridge
+{
+	public partial class DeviceRegistry
+	{
+		public struct ActionBinding
+		{
+		}
+	}
+}

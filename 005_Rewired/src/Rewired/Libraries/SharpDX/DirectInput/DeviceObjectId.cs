@@ -1,0 +1,6 @@
+namespace Rewired.Libraries.SharpDX.DirectInput
+{
+	public struct DeviceObjectId
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Rewired.Libraries.SharpDX.RawInput
+{
+	public enum KeyState
+	{
+	}
+}

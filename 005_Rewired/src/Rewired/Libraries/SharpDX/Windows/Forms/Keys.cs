@@ -1,0 +1,6 @@
+namespace Rewired.Libraries.SharpDX.Windows.Forms
+{
+	public enum Keys
+	{
+	}
+}

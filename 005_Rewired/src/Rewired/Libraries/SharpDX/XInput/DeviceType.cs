@@ -1,0 +1,6 @@
+namespace Rewired.Libraries.SharpDX.XInput
+{
+	public enum DeviceType
+	{
+	}
+}

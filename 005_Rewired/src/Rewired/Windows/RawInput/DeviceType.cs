@@ -1,0 +1,6 @@
+namespace Rewired.Windows.RawInput
+{
+	public enum DeviceType
+	{
+	}
+}
