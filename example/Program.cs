@@ -10,6 +10,10 @@ namespace Example
         {
             Modules.Run();
             SecurityGame.Run();
+            FirstpassGame.Run();
+            StoreGame.Run();
+            DiscordGame.Run();
+            SteamGame.Run();
         }
 
         internal static void Print(string job, string line) => Console.WriteLine($"[{job}] {line}");
