@@ -2,6 +2,7 @@ using UnhollowerRuntimeLib;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using System;
+using Rewired;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -264,13 +265,13 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 	/// This returns a wrapper around the holder object, not the delegate itself. Adding or removing
 	/// a handler goes through the holder's own members.
 	/// </summary>
-	public unsafe DLwEQtJVCRYqgMOMMeemxejHUCE<Rewired.ActiveControllerChangedDelegate> ActiveControllerChangedHandler
+	public unsafe ControllerItemTracker<Rewired.ActiveControllerChangedDelegate> ActiveControllerChangedHandler
 	{
 		get
 		{
 			var ptr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iYaUjvxBrGFqeKapomDeaNzwjrMF)); 
 			var ret = *(IntPtr*) ptr; 
-			return ret == IntPtr.Zero ? null : new DLwEQtJVCRYqgMOMMeemxejHUCE<Rewired.ActiveControllerChangedDelegate>(ret); 
+			return ret == IntPtr.Zero ? null : new ControllerItemTracker<Rewired.ActiveControllerChangedDelegate>(ret); 
 		}
 		set
 		{
@@ -278,13 +279,13 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 		}
 	}
 	
-	public unsafe DLwEQtJVCRYqgMOMMeemxejHUCE<Rewired.PlayerActiveControllerChangedDelegate> PlayerActiveControllerChangedHandler
+	public unsafe ControllerItemTracker<Rewired.PlayerActiveControllerChangedDelegate> PlayerActiveControllerChangedHandler
 	{
 		get
 		{
 			var ptr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wKTSsyUEOCwlScmQgmkrzFxFlqu)); 
 			var ret = *(IntPtr*) ptr; 
-			return ret == IntPtr.Zero ? null : new DLwEQtJVCRYqgMOMMeemxejHUCE<Rewired.PlayerActiveControllerChangedDelegate>(ret); 
+			return ret == IntPtr.Zero ? null : new ControllerItemTracker<Rewired.PlayerActiveControllerChangedDelegate>(ret); 
 		}
 		set
 		{
@@ -296,13 +297,13 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 	/// This array can have zero entries as well as entries that are null; check both before calling
 	/// into an element.
 	/// </summary>
-	public unsafe Il2CppReferenceArray<DLwEQtJVCRYqgMOMMeemxejHUCE<Rewired.PlayerActiveControllerChangedDelegate>> PlayerControllerChangedHandlers
+	public unsafe Il2CppReferenceArray<ControllerItemTracker<Rewired.PlayerActiveControllerChangedDelegate>> PlayerControllerChangedHandlers
 	{
 		get
 		{
 			var ptr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mgddSWuKuLrpqpWUiiLWJhSYBCae)); 
 			var ret = *(IntPtr*) ptr; 
-			return ret == IntPtr.Zero ? null : new Il2CppReferenceArray<DLwEQtJVCRYqgMOMMeemxejHUCE<Rewired.PlayerActiveControllerChangedDelegate>>(ret); 
+			return ret == IntPtr.Zero ? null : new Il2CppReferenceArray<ControllerItemTracker<Rewired.PlayerActiveControllerChangedDelegate>>(ret); 
 		}
 		set
 		{

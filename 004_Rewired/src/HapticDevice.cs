@@ -3,6 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
+using UpdateHandler = PooledUpdateLoop.UpdateHandler;
 
 
 /// <summary>
@@ -492,13 +493,13 @@ public class HapticDevice : Il2CppSystem.Object
         get
         {
             long num = (long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HapticDevice.NativeFieldInfoPtr_UpdateCallback));
-            // The field is read as an UpdateHandler value in place. This relies on the managed
-            // type having the same size and layout as the native field.
-            return *(UpdateHandler*)num;
+            // The field holds a reference to the native handler object.
+            IntPtr value = *(IntPtr*)num;
+            return value == IntPtr.Zero ? null : new UpdateHandler(value);
         }
         set
         {
-            *(UpdateHandler*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HapticDevice.NativeFieldInfoPtr_UpdateCallback))) = value;
+            *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(HapticDevice.NativeFieldInfoPtr_UpdateCallback))) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 

@@ -49,7 +49,7 @@ namespace Rewired
                         set { *(bool*)GetFieldAddress(isConflictDialogOpenFieldPtr) = value; }
                     }
 
-                    public ConflictInfoList<T> ConflictInfos
+                    public ControllerMapCollection<T> ConflictInfos
                     {
                         get
                         {
@@ -57,17 +57,17 @@ namespace Rewired
                             // two reads give distinct managed objects for one native list; compare
                             // the native pointers, not the wrappers, when identity matters.
                             IntPtr pointer = GetObjectPointer(conflictInfosFieldPtr);
-                            return pointer == IntPtr.Zero ? null : new ConflictInfoList<T>(pointer);
+                            return pointer == IntPtr.Zero ? null : new ControllerMapCollection<T>(pointer);
                         }
                         set { SetObjectPointer(conflictInfosFieldPtr, value); }
                     }
 
-                    public ConflictInfoList<T> PendingConflicts
+                    public ControllerMapCollection<T> PendingConflicts
                     {
                         get
                         {
                             IntPtr pointer = GetObjectPointer(NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg);
-                            return pointer == IntPtr.Zero ? null : new ConflictInfoList<T>(pointer);
+                            return pointer == IntPtr.Zero ? null : new ControllerMapCollection<T>(pointer);
                         }
                         set { SetObjectPointer(NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg, value); }
                     }

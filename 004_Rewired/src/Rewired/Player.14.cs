@@ -94,26 +94,26 @@ namespace Rewired
                         set { *(bool*)GetConflictDataFieldAddress(isConflictDialogOpenFieldPtr) = value; }
                     }
 
-                    public unsafe ConflictInfoList<T> PrimaryRecord
+                    public unsafe ControllerMapCollection<T> PrimaryRecord
                     {
                         get
                         {
                             // Same pattern as the other reference fields: zero maps to null, and
                             // any other value is wrapped as the declared list type.
                             nint pointer = *(nint*)GetConflictDataFieldAddress(conflictInfosFieldPtr);
-                            return pointer == 0 ? null : new ConflictInfoList<T>(pointer);
+                            return pointer == 0 ? null : new ControllerMapCollection<T>(pointer);
                         }
                         // Stores the pointer of the given list, so the native object and the
                         // caller share that list afterwards.
                         set { *(nint*)GetConflictDataFieldAddress(conflictInfosFieldPtr) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
-                    public unsafe ConflictInfoList<T> SecondaryRecord
+                    public unsafe ControllerMapCollection<T> SecondaryRecord
                     {
                         get
                         {
                             nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg);
-                            return pointer == 0 ? null : new ConflictInfoList<T>(pointer);
+                            return pointer == 0 ? null : new ControllerMapCollection<T>(pointer);
                         }
                         set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }

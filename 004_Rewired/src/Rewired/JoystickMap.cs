@@ -1,0 +1,18 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace Rewired
+{
+    public partial class JoystickMap : ControllerMap
+    {
+        static JoystickMap()
+        {
+            Il2CppClassPointerStore<JoystickMap>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "JoystickMap");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JoystickMap>.NativeClassPtr);
+        }
+
+        public JoystickMap(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

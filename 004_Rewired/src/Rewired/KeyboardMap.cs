@@ -1,0 +1,18 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace Rewired
+{
+    public partial class KeyboardMap : ControllerMap
+    {
+        static KeyboardMap()
+        {
+            Il2CppClassPointerStore<KeyboardMap>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "KeyboardMap");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<KeyboardMap>.NativeClassPtr);
+        }
+
+        public KeyboardMap(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
