@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using Rewired.Utils;
 using Rewired.Utils.Interfaces;
 using Rewired.Utils.Classes.Data;
-using Rewired.Internal;
 
 namespace Rewired {
     public partial class ControllerTemplate {

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using Rewired.Utils;
 using Rewired.Utils.Interfaces;
 using Rewired.Utils.Classes;
-using Rewired.Utils.Platforms;
-using Rewired.Utils.Libraries;
 using System.Security;
 using System.Collections;
 using Rewired.Data;

@@ -4,7 +4,6 @@ using Rewired.Config;
 using Rewired.Data.Mapping;
 using Rewired.Platforms;
 using Rewired.Utils.Classes;
-using Rewired.Utils.Classes.Collections;
 using System;
 using UnityEngine;
 using UnhollowerBaseLib;

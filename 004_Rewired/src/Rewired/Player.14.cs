@@ -6,10 +6,8 @@ using Rewired.Data.Mapping;
 using Rewired.Data;
 using Rewired.Utils;
 using Rewired.Utils.Interfaces;
-using Rewired.ControllerExtensions;
 using UnityEngine;
 using Rewired.Dev;
-using Rewired.Data.Mapping.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

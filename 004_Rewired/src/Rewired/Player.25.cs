@@ -1,6 +1,5 @@
 using System;
 using Rewired.Config;
-using Rewired.Components;
 using Rewired.Data.Mapping;
 using UnhollowerBaseLib;
 using Rewired.Utils.Classes;

@@ -5,7 +5,6 @@ using Rewired;
 using Rewired.Config;
 using Rewired.Data;
 using Rewired.Data.Mapping;
-using Rewired.Internal;
 using Rewired.Utils;
 using Rewired.Utils.Classes.Data;
 using Rewired.Utils.Classes.Utility;

@@ -8,7 +8,6 @@ using Rewired.Utils.Classes.Data;
 using Rewired.Interfaces;
 using Rewired.Data.Mapping;
 using Rewired.Utils.Classes.Utility;
-using Rewired.Controllers;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib;
 using Rewired;

@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using Rewired.Config;
 using Rewired.Utils.Classes;
-using Rewired.Components;
 using UnhollowerBaseLib.Attributes;
 
 namespace Rewired

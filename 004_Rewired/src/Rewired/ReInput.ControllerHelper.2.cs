@@ -3,13 +3,10 @@ using UnityEngine;
 using UnhollowerBaseLib;
 using Rewired;
 using Rewired.Interfaces;
-using Rewired.Internal;
 using Rewired.Config;
 using Rewired.Utils;
 using Rewired.Utils.Classes;
 using Rewired.Platforms;
-using Rewired.ComponentControls;
-using Rewired.ComponentControls.Effects;
 
 namespace Rewired {
     public sealed partial class ReInput : Il2CppSystem.Object {

@@ -10,19 +10,9 @@ using Rewired.Interfaces;
 using Rewired.Utils;
 using Rewired.Utils.Classes.Data;
 using Rewired.Utils.Classes.Utility;
-using Rewired.Utils.Libraries.TinyJson;
-using Rewired.Compatibility;
-using Rewired.ComponentControls.Effects;
-using Rewired.ComponentControls.Data;
-using Rewired.Demos;
 using Rewired.Data;
-using Rewired.Integration.UnityUI;
 using Rewired.Platforms;
-using Rewired.UI;
-using Rewired.UI.ControlMapper;
-using Rewired.Internal;
 using UnityEngine.Events;
-using Rewired.Components;
 using Rewired.Dev;
 namespace Rewired
 {

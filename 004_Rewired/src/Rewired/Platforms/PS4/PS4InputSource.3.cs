@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using Rewired.Platforms.PS4.Internal;
 using Rewired.Platforms.PS4;
 
 namespace Rewired.Platforms.PS4

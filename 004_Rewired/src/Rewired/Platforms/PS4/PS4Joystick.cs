@@ -1,7 +1,6 @@
 using System;
 using Rewired;
 using Rewired.Platforms.Custom;
-using Rewired.Platforms.PS4.Internal;
 using UnityEngine;
 using UnhollowerBaseLib;
 
