@@ -9,6 +9,59 @@ public partial class ComponentHost : Il2CppSystem.Object {
     public ComponentHost(IntPtr a) : base(a) {
     }
 
+    static ComponentHost()
+    {
+        Il2CppClassPointerStore<ComponentHost>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "ComponentHost");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr);
+        NativeFieldInfoPtr_pISRcttEwBAiKAXyMwmEaooqWVUd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "pISRcttEwBAiKAXyMwmEaooqWVUd");
+        NativeFieldInfoPtr_OibHRaZiXpAcfLoVjDrBmzZeCht = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "OibHRaZiXpAcfLoVjDrBmzZeCht");
+        NativeFieldInfoPtr_KtGHhKZYDoUTEhwdDeStaGwdrTC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "KtGHhKZYDoUTEhwdDeStaGwdrTC");
+        NativeFieldInfoPtr_XdZyVTuUTwuMPqAFHapNcekpyCHH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "XdZyVTuUTwuMPqAFHapNcekpyCHH");
+        NativeFieldInfoPtr_wtlpgzIOGGwjnrZqQiXzGjgnddm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "wtlpgzIOGGwjnrZqQiXzGjgnddm");
+        NativeFieldInfoPtr_bGXQNzSEvioOcmEuFaFDKxcDkiO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "bGXQNzSEvioOcmEuFaFDKxcDkiO");
+        NativeFieldInfoPtr_hlQcVDDVfzVOiEiUXwWdWBHrxwf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "hlQcVDDVfzVOiEiUXwWdWBHrxwf");
+        NativeFieldInfoPtr_oOjJnUifnbHHVeWzjJBbKjAwIgXf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "oOjJnUifnbHHVeWzjJBbKjAwIgXf");
+        NativeFieldInfoPtr_EyLpEbGHXCaKOdVsUPtCALvngwi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "EyLpEbGHXCaKOdVsUPtCALvngwi");
+        NativeFieldInfoPtr_gJTkaRkiDLvkdIdEkCkyGQWzanp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "gJTkaRkiDLvkdIdEkCkyGQWzanp");
+        NativeFieldInfoPtr_VseSXazkfqABgHyLRRMOCbDHwVW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "VseSXazkfqABgHyLRRMOCbDHwVW");
+        NativeFieldInfoPtr_KMPWONvrTlOYKUKBufKIIeLQHFBI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "KMPWONvrTlOYKUKBufKIIeLQHFBI");
+        NativeFieldInfoPtr_xjlgeXzUqDBJWlCqoNufWBBtAMI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "xjlgeXzUqDBJWlCqoNufWBBtAMI");
+        NativeFieldInfoPtr_HLbEMOClEuixQCbPOOTudKgVdGI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "HLbEMOClEuixQCbPOOTudKgVdGI");
+        NativeFieldInfoPtr_LcUzbUpnNPAvKhQXtHFCFIlEwtt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "LcUzbUpnNPAvKhQXtHFCFIlEwtt");
+        NativeFieldInfoPtr_wbpALohfEtyQXLAlggEpqXQLlXxf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "wbpALohfEtyQXLAlggEpqXQLlXxf");
+        NativeFieldInfoPtr_LeGBvzgepJEIxOKPpmyhgctfWAt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "LeGBvzgepJEIxOKPpmyhgctfWAt");
+        NativeFieldInfoPtr_PCbIloVGesjZjnnEfiNvMkKsJbN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "PCbIloVGesjZjnnEfiNvMkKsJbN");
+        NativeFieldInfoPtr_YvOsphPxOjEHfIEQQiSmRreIRHM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "YvOsphPxOjEHfIEQQiSmRreIRHM");
+        NativeFieldInfoPtr_QXIdIAdAxMBbOeKAjhiLhCFMxEPw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "QXIdIAdAxMBbOeKAjhiLhCFMxEPw");
+        NativeFieldInfoPtr_pbuKnradxvCsPDtkeVuboMdvNRD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "pbuKnradxvCsPDtkeVuboMdvNRD");
+        NativeFieldInfoPtr_pXdkRQppqIhDMmcRBcPtrNvqKpP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "pXdkRQppqIhDMmcRBcPtrNvqKpP");
+        NativeFieldInfoPtr_nFGXeXBwRADGNtXfCtSQHOKFHa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "nFGXeXBwRADGNtXfCtSQHOKFHa");
+        NativeFieldInfoPtr_ZGNfalvcVSVkvosPdTdMYfhbJqJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "ZGNfalvcVSVkvosPdTdMYfhbJqJ");
+        NativeFieldInfoPtr_TKTEURXVwhZsVCNhyVlijqYaiqD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "TKTEURXVwhZsVCNhyVlijqYaiqD");
+        NativeFieldInfoPtr_hPsEsdYcrbKQHNBLigQiCsPXgmPd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "hPsEsdYcrbKQHNBLigQiCsPXgmPd");
+        NativeFieldInfoPtr_rstznUjovUjMnlhaAzWtCVjmkhH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "rstznUjovUjMnlhaAzWtCVjmkhH");
+        NativeFieldInfoPtr_PPmarhdMDTvEACQKMxwcgYJqgqhA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "PPmarhdMDTvEACQKMxwcgYJqgqhA");
+        NativeFieldInfoPtr_lUnHaTVwhVyrBszoPIDDJjMDXNl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "lUnHaTVwhVyrBszoPIDDJjMDXNl");
+        NativeFieldInfoPtr_IgnnCQEEjpHleCwVUhKPmadRwbps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "IgnnCQEEjpHleCwVUhKPmadRwbps");
+        NativeFieldInfoPtr_ELUEfMTXGbdkiCrnzYhBqXoIfLy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "ELUEfMTXGbdkiCrnzYhBqXoIfLy");
+        NativeFieldInfoPtr_LdWHKiGiWmFgLklfOAUZoMSpExhD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "LdWHKiGiWmFgLklfOAUZoMSpExhD");
+        NativeFieldInfoPtr_AbhjJOfaHhNhtSRvkJWWxRrPjlv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "AbhjJOfaHhNhtSRvkJWWxRrPjlv");
+        NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "ULtNbAdQKDSpgmHwHCAaqIfKrUk");
+        NativeFieldInfoPtr_rSSTkyZGtPShCGGKAGLWlsYsAJE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "rSSTkyZGtPShCGGKAGLWlsYsAJE");
+        NativeMethodInfoPtr_Tick_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, false, "Tick", "System.Void");
+        NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, false, "Refresh", "System.Void");
+        NativeMethodInfoPtr_IsEnabled_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, false, "IsEnabled", "System.Boolean");
+        NativeMethodInfoPtr_IsReady_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, false, "IsReady", "System.Boolean");
+        NativeMethodInfoPtr_IsActive_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, false, "IsActive", "System.Boolean");
+        NativeMethodInfoPtr_add_DeviceChangedEvent_Public_Virtual_Final_New_add_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, false, "add_DeviceChangedEvent", "System.Void", "System.Action");
+        NativeMethodInfoPtr_remove_DeviceChangedEvent_Public_Virtual_Final_New_rem_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, false, "remove_DeviceChangedEvent", "System.Void", "System.Action");
+        NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, false, "SystemDeviceDisconnected", "System.Void");
+        NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, false, "SystemDeviceConnected", "System.Void");
+        NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, false, "Update", "System.Void");
+        NativeMethodInfoPtr_UpdateFinished_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, false, "UpdateFinished", "System.Void");
+        NativeMethodInfoPtr_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, true, "GetJoysticks", "System.Collections.Generic.IList<T>");
+    }
+
     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
     public static Il2CppSystem.Type Il2CppType {
         get { 

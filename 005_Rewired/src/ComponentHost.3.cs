@@ -349,6 +349,34 @@ public partial class ComponentHost : Il2CppSystem.Object
 
 		private static readonly IntPtr NativeMethodInfoPtr_WriteOutputReportRaw_Public_Virtual_Final_New_Boolean_OutputReport_0;
 
+		static HidDevice()
+		{
+			Il2CppClassPointerStore<HidDevice>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "HidDevice");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HidDevice>.NativeClassPtr);
+			NativeMethodInfoPtr_get_Handle_Public_Virtual_Final_New_get_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_Handle", "System.IntPtr");
+			NativeMethodInfoPtr_get_IsOpen_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_IsOpen", "System.Boolean");
+			NativeMethodInfoPtr_get_Capabilities_Public_Virtual_Final_New_get_HidCapabilities_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_Capabilities", "HidCapabilities");
+			NativeMethodInfoPtr_get_Attributes_Public_Virtual_Final_New_get_HidDeviceIdentity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_Attributes", "HidDeviceIdentity");
+			NativeMethodInfoPtr_get_DevicePath_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_DevicePath", "System.String");
+			NativeMethodInfoPtr_OpenDevice_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "OpenDevice", "System.Void");
+			NativeMethodInfoPtr_CloseDevice_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "CloseDevice", "System.Void");
+			NativeMethodInfoPtr_ReadProductName_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "ReadProductName", "System.String");
+			NativeMethodInfoPtr_ReadSerialNumber_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "ReadSerialNumber", "System.String");
+			NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_get_ArrayOf_ABSrROWnTXlGRILcoVfpoBZyDdv_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_ButtonCapabilities", "ABSrROWnTXlGRILcoVfpoBZyDdv[]");
+			NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_get_ArrayOf_ljUaLjicXOikUVIFMGKkasEXceA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_ValueCapabilities", "ljUaLjicXOikUVIFMGKkasEXceA[]");
+			NativeMethodInfoPtr_get_InstanceId_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_InstanceId", "System.String");
+			NativeMethodInfoPtr_get_HubId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_HubId", "System.Int32");
+			NativeMethodInfoPtr_get_PortId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_PortId", "System.Int32");
+			NativeMethodInfoPtr_get_IsBluetoothDevice_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_IsBluetoothDevice", "System.Boolean");
+			NativeMethodInfoPtr_get_BluetoothDeviceName_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_BluetoothDeviceName", "System.String");
+			NativeMethodInfoPtr_get_HasLocationInfo_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_HasLocationInfo", "System.Boolean");
+			NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "Dispose", "System.Void");
+		}
+
+		public HidDevice(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public unsafe IntPtr Handle
 		{
 			[CallerCount(64)]

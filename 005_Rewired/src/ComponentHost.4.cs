@@ -6,6 +6,12 @@ public partial class ComponentHost : Il2CppSystem.Object
 {
 	public sealed partial class ReferenceSlot : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_dqfBRuXIyUsfNGgTJyFriUokegW;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_XQYeBnHBCrNyCPcIGjgRQDVYVGSV_Public_Boolean_dlDxPCnJMRDjAaJOYdGecipMIvW_0;
+
 		static ReferenceSlot()
 		{
 			// The nested type is looked up by its native name under ComponentHost's class pointer,
@@ -298,6 +304,18 @@ public partial class ComponentHost : Il2CppSystem.Object
 		private static readonly IntPtr constructorMethodInfo;
 
 		private static readonly IntPtr flushMethodInfo;
+
+		static Collector()
+		{
+			Il2CppClassPointerStore<ComponentHost.Collector>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "Collector");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ComponentHost.Collector>.NativeClassPtr);
+			constructorMethodInfo = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.Collector>.NativeClassPtr, false, ".ctor", "System.Void");
+			flushMethodInfo = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.Collector>.NativeClassPtr, false, "Flush", "System.Void");
+		}
+
+		public Collector(IntPtr pointer) : base(pointer)
+		{
+		}
 
 		[CallerCount(2555)]
 		public unsafe Collector() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ComponentHost.Collector>.NativeClassPtr))

@@ -5,6 +5,22 @@ public partial class ComponentHost : Il2CppSystem.Object
 {
     public sealed partial class Controller2 : Il2CppSystem.Object
     {
+        private static readonly IntPtr parentFieldInfo;
+
+        private static readonly IntPtr NativeFieldInfoPtr_SfzgzsxANAESSEFPwedZekQFmJTy;
+
+        static Controller2()
+        {
+            Il2CppClassPointerStore<ComponentHost.Controller2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "Controller2");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ComponentHost.Controller2>.NativeClassPtr);
+            parentFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.Controller2>.NativeClassPtr, "parent");
+            NativeFieldInfoPtr_SfzgzsxANAESSEFPwedZekQFmJTy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.Controller2>.NativeClassPtr, "SfzgzsxANAESSEFPwedZekQFmJTy");
+        }
+
+        public Controller2(IntPtr pointer) : base(pointer)
+        {
+        }
+
         #region FieldStuff
         public unsafe ComponentHost Parent
         {

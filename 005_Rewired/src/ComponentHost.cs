@@ -9,75 +9,75 @@ public partial class ComponentHost : Il2CppSystem.Object
 	/// These are handles to native field metadata. Because they are static readonly, they can only
 	/// be assigned during type initialization, which completes before any wrapper method here runs.
 	/// </summary>
-	private static readonly IntPtr NativeFieldInfoPtr_Field01;
+	private static readonly IntPtr NativeFieldInfoPtr_pISRcttEwBAiKAXyMwmEaooqWVUd;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field02;
+	private static readonly IntPtr NativeFieldInfoPtr_OibHRaZiXpAcfLoVjDrBmzZeCht;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field03;
+	private static readonly IntPtr NativeFieldInfoPtr_KtGHhKZYDoUTEhwdDeStaGwdrTC;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field04;
+	private static readonly IntPtr NativeFieldInfoPtr_XdZyVTuUTwuMPqAFHapNcekpyCHH;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field05;
+	private static readonly IntPtr NativeFieldInfoPtr_wtlpgzIOGGwjnrZqQiXzGjgnddm;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field06;
+	private static readonly IntPtr NativeFieldInfoPtr_bGXQNzSEvioOcmEuFaFDKxcDkiO;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field07;
+	private static readonly IntPtr NativeFieldInfoPtr_hlQcVDDVfzVOiEiUXwWdWBHrxwf;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field08;
+	private static readonly IntPtr NativeFieldInfoPtr_oOjJnUifnbHHVeWzjJBbKjAwIgXf;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field09;
+	private static readonly IntPtr NativeFieldInfoPtr_EyLpEbGHXCaKOdVsUPtCALvngwi;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field10;
+	private static readonly IntPtr NativeFieldInfoPtr_gJTkaRkiDLvkdIdEkCkyGQWzanp;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field11;
+	private static readonly IntPtr NativeFieldInfoPtr_VseSXazkfqABgHyLRRMOCbDHwVW;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field12;
+	private static readonly IntPtr NativeFieldInfoPtr_KMPWONvrTlOYKUKBufKIIeLQHFBI;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field13;
+	private static readonly IntPtr NativeFieldInfoPtr_xjlgeXzUqDBJWlCqoNufWBBtAMI;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field14;
+	private static readonly IntPtr NativeFieldInfoPtr_HLbEMOClEuixQCbPOOTudKgVdGI;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field15;
+	private static readonly IntPtr NativeFieldInfoPtr_LcUzbUpnNPAvKhQXtHFCFIlEwtt;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field16;
+	private static readonly IntPtr NativeFieldInfoPtr_wbpALohfEtyQXLAlggEpqXQLlXxf;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field17;
+	private static readonly IntPtr NativeFieldInfoPtr_LeGBvzgepJEIxOKPpmyhgctfWAt;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field18;
+	private static readonly IntPtr NativeFieldInfoPtr_PCbIloVGesjZjnnEfiNvMkKsJbN;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field19;
+	private static readonly IntPtr NativeFieldInfoPtr_YvOsphPxOjEHfIEQQiSmRreIRHM;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field20;
+	private static readonly IntPtr NativeFieldInfoPtr_QXIdIAdAxMBbOeKAjhiLhCFMxEPw;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field21;
+	private static readonly IntPtr NativeFieldInfoPtr_pbuKnradxvCsPDtkeVuboMdvNRD;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field22;
+	private static readonly IntPtr NativeFieldInfoPtr_pXdkRQppqIhDMmcRBcPtrNvqKpP;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field23;
+	private static readonly IntPtr NativeFieldInfoPtr_nFGXeXBwRADGNtXfCtSQHOKFHa;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field24;
+	private static readonly IntPtr NativeFieldInfoPtr_ZGNfalvcVSVkvosPdTdMYfhbJqJ;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field25;
+	private static readonly IntPtr NativeFieldInfoPtr_TKTEURXVwhZsVCNhyVlijqYaiqD;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field26;
+	private static readonly IntPtr NativeFieldInfoPtr_hPsEsdYcrbKQHNBLigQiCsPXgmPd;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field27;
+	private static readonly IntPtr NativeFieldInfoPtr_rstznUjovUjMnlhaAzWtCVjmkhH;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field28;
+	private static readonly IntPtr NativeFieldInfoPtr_PPmarhdMDTvEACQKMxwcgYJqgqhA;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field29;
+	private static readonly IntPtr NativeFieldInfoPtr_lUnHaTVwhVyrBszoPIDDJjMDXNl;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field30;
+	private static readonly IntPtr NativeFieldInfoPtr_IgnnCQEEjpHleCwVUhKPmadRwbps;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field31;
+	private static readonly IntPtr NativeFieldInfoPtr_ELUEfMTXGbdkiCrnzYhBqXoIfLy;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field32;
+	private static readonly IntPtr NativeFieldInfoPtr_LdWHKiGiWmFgLklfOAUZoMSpExhD;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field33;
+	private static readonly IntPtr NativeFieldInfoPtr_AbhjJOfaHhNhtSRvkJWWxRrPjlv;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field34;
+	private static readonly IntPtr NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk;
 
-	private static readonly IntPtr NativeFieldInfoPtr_Field35;
+	private static readonly IntPtr NativeFieldInfoPtr_rSSTkyZGtPShCGGKAGLWlsYsAJE;
 
 	/// <summary>
 	/// These are handles to native method metadata, one per wrapped method. The suffix on each name
@@ -366,9 +366,9 @@ public partial class ComponentHost : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
 		IntPtr* ptr2 = null;
-		// The result is resolved virtually like the other Final methods. T only selects the
-		// managed wrapper type built around the returned pointer.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		// The result is resolved virtually like the other Final methods, on the native method
+		// closed over T.
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.Generic.IList<T> result;

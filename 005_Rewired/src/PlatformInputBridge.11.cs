@@ -8,6 +8,35 @@ public partial class PlatformInputBridge : PlatformInputManager {
 
 	public partial class DeviceRegistry : Il2CppSystem.Object {
 		public sealed partial class ItemEnumerator : Il2CppSystem.Object {
+			private static readonly IntPtr NativeFieldInfoPtr_PwxagYTTHjETdeUJrPkGSsPNRZa;
+			private static readonly IntPtr CapacityFieldPtr;
+			private static readonly IntPtr VersionFieldPtr;
+			private static readonly IntPtr SourceFieldPtr;
+			private static readonly IntPtr NativeFieldInfoPtr_rMZAEdELaRyteNicBEWKGdHAJnZB;
+			private static readonly IntPtr NativeFieldInfoPtr_FWHGneCngCRTlCwZsDuampiJjcOH;
+			private static readonly IntPtr PrimaryFieldPtr;
+			private static readonly IntPtr NativeFieldInfoPtr_sHNAGHFkycEIJXkZFAVwDOQGeZh;
+			private static readonly IntPtr NativeFieldInfoPtr_NbaARAHfgdnUYTFULbAbLVhgIuec;
+			private static readonly IntPtr NativeFieldInfoPtr_qZUFVSynFLVlkqrjrfJBmeAuIByJ;
+
+			static ItemEnumerator() {
+				Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge.DeviceRegistry>.NativeClassPtr, "ItemEnumerator");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr);
+				NativeFieldInfoPtr_PwxagYTTHjETdeUJrPkGSsPNRZa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "PwxagYTTHjETdeUJrPkGSsPNRZa");
+				CapacityFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "Capacity");
+				VersionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "Version");
+				SourceFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "Source");
+				NativeFieldInfoPtr_rMZAEdELaRyteNicBEWKGdHAJnZB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "rMZAEdELaRyteNicBEWKGdHAJnZB");
+				NativeFieldInfoPtr_FWHGneCngCRTlCwZsDuampiJjcOH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "FWHGneCngCRTlCwZsDuampiJjcOH");
+				PrimaryFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "Primary");
+				NativeFieldInfoPtr_sHNAGHFkycEIJXkZFAVwDOQGeZh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "sHNAGHFkycEIJXkZFAVwDOQGeZh");
+				NativeFieldInfoPtr_NbaARAHfgdnUYTFULbAbLVhgIuec = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "NbaARAHfgdnUYTFULbAbLVhgIuec");
+				NativeFieldInfoPtr_qZUFVSynFLVlkqrjrfJBmeAuIByJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "qZUFVSynFLVlkqrjrfJBmeAuIByJ");
+			}
+
+			public ItemEnumerator(IntPtr pointer) : base(pointer) {
+			}
+
 			
 			/// <summary>
 			/// Each getter reads the raw object pointer stored at the field's offset. Zero maps to

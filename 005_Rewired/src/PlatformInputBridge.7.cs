@@ -8,6 +8,22 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 {
     public partial class InputAxes : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_olqrOOGdijjfuoeufbNEBLLzeGnn;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk;
+
+        static InputAxes()
+        {
+            Il2CppClassPointerStore<PlatformInputBridge.InputAxes>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "InputAxes");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlatformInputBridge.InputAxes>.NativeClassPtr);
+            NativeFieldInfoPtr_olqrOOGdijjfuoeufbNEBLLzeGnn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes>.NativeClassPtr, "olqrOOGdijjfuoeufbNEBLLzeGnn");
+            NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes>.NativeClassPtr, "ULtNbAdQKDSpgmHwHCAaqIfKrUk");
+        }
+
+        public InputAxes(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public unsafe PlatformInputBridge.InputAxes.AxisValues CurrentReport
         {
             get
@@ -119,6 +135,41 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             private static readonly IntPtr nativeMethodInfoPtrEnqueueEvent;
 
             private static readonly IntPtr nativeMethodInfoPtrApplyEvent;
+
+            static AxisValues()
+            {
+                Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge.InputAxes>.NativeClassPtr, "AxisValues");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr);
+                nativeFieldInfoPtrSlot04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot04");
+                nativeFieldInfoPtrSlot05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot05");
+                nativeFieldInfoPtrSlot06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot06");
+                nativeFieldInfoPtrSlot07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot07");
+                nativeFieldInfoPtrSlot08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot08");
+                nativeFieldInfoPtrSlot09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot09");
+                nativeFieldInfoPtrSlot10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot10");
+                nativeFieldInfoPtrSlot11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot11");
+                nativeFieldInfoPtrSlot12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot12");
+                nativeFieldInfoPtrSlot13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot13");
+                nativeFieldInfoPtrSlot14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot14");
+                nativeFieldInfoPtrSlot15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot15");
+                nativeFieldInfoPtrSlot16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot16");
+                nativeFieldInfoPtrSlot17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot17");
+                nativeFieldInfoPtrSlot18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot18");
+                nativeFieldInfoPtrSlot19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot19");
+                nativeFieldInfoPtrSlot20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot20");
+                nativeFieldInfoPtrSlot21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot21");
+                nativeFieldInfoPtrSlot22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot22");
+                nativeFieldInfoPtrSlot23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot23");
+                nativeFieldInfoPtrSlot24 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot24");
+                nativeFieldInfoPtrSlot25 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, "Slot25");
+                nativeMethodInfoPtrConstructor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, false, ".ctor", "System.Void");
+                nativeMethodInfoPtrProcess = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, false, "Process", "System.Void");
+                nativeMethodInfoPtrEnqueue = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.InputAxes.AxisValues>.NativeClassPtr, false, "Enqueue", "System.Void", "AxisValues");
+            }
+
+            public AxisValues(IntPtr pointer) : base(pointer)
+            {
+            }
 
             /// <summary>
             /// The chained constructor allocates the native object first, so the native constructor

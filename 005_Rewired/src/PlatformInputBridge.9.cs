@@ -7,6 +7,19 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 {
     public partial class ControllerBuffer : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_iZljPIceDOtWbcoNJcUFdxTNZqY;
+
+        static ControllerBuffer()
+        {
+            Il2CppClassPointerStore<ControllerBuffer>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "ControllerBuffer");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerBuffer>.NativeClassPtr);
+            NativeFieldInfoPtr_iZljPIceDOtWbcoNJcUFdxTNZqY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBuffer>.NativeClassPtr, "iZljPIceDOtWbcoNJcUFdxTNZqY");
+        }
+
+        public ControllerBuffer(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public unsafe float Delay
         {
             get
@@ -369,14 +382,14 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         /// </summary>
         private static readonly IntPtr devicesFieldPtr;
 
-        private static readonly IntPtr constructorMethodPtr;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
-        private static readonly IntPtr addDeviceMethodPtr;
+        private static readonly IntPtr NativeMethodInfoPtr_IXrqPMzdSfYRmoFnbOKQFvrprDm_Public_Void_wfevWbbvRBzcrfgrWAMmcPgYUHo_0;
 
-        private static readonly IntPtr getDeviceInfosMethodPtr;
+        private static readonly IntPtr NativeMethodInfoPtr_BPtrALYSqSSrBPbhyNnYmaHicXoG_Public_IEnumerable_1_sVBFEZIhpUxmKhkxKtmrdnvGSLDo_wfevWbbvRBzcrfgrWAMmcPgYUHo_RjycsaejkQdBTiMhKwUREqPiDKnJ_0;
 
-        private static readonly IntPtr updateDeviceMethodPtr;
+        private static readonly IntPtr NativeMethodInfoPtr_ozhkAzZYLYOIpcSYaDQnJFpTpzO_Private_Void_Int32_Guid_Int32_0;
 
-        private static readonly IntPtr toStringMethodPtr;
+        private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
     }
 }

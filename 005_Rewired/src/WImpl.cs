@@ -7,11 +7,85 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class PlatformInputBridge : Rewired.PlatformInputManager {
 public partial class DeviceHandle : global::Il2CppSystem.Object {
+		static DeviceHandle()
+		{
+			Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "wfevWbbvRBzcrfgrWAMmcPgYUHo");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr);
+			NativeFieldInfoPtr_wBDXdQEwMVwewUaOHjvViStZEsp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "wBDXdQEwMVwewUaOHjvViStZEsp");
+			NativeFieldInfoPtr_zPeWMiyXoQSDqwIUsGBrbcNFioF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "zPeWMiyXoQSDqwIUsGBrbcNFioF");
+			NativeFieldInfoPtr_iDKewPiIgsGVfcfcRaEljhYxFsn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "iDKewPiIgsGVfcfcRaEljhYxFsn");
+			displayNameFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "displayName");
+			NativeFieldInfoPtr_ZwJgURTpaQRDwaHutyqJSMFmyyR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "ZwJgURTpaQRDwaHutyqJSMFmyyR");
+			NativeFieldInfoPtr_BASdMHPdGUxAJCBjXUneuWFDlSu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "BASdMHPdGUxAJCBjXUneuWFDlSu");
+			NativeFieldInfoPtr_XpuKKNhemthWezoTFQmOCNDfGCk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "XpuKKNhemthWezoTFQmOCNDfGCk");
+			nameFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "name");
+			NativeFieldInfoPtr_xurdEZJxmytLFJOBfbLteaZsRGoV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "xurdEZJxmytLFJOBfbLteaZsRGoV");
+			NativeFieldInfoPtr_MJUxrtHjbJMIZCHfdbgGhDNtLbyU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "MJUxrtHjbJMIZCHfdbgGhDNtLbyU");
+			NativeFieldInfoPtr_TSjThJVZzybVfxqEQRUeVmTDGaM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "TSjThJVZzybVfxqEQRUeVmTDGaM");
+			productGuidFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "productGuid");
+			NativeFieldInfoPtr_fEmUMlfgSUbycQwZGDyiqpWrKGz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "fEmUMlfgSUbycQwZGDyiqpWrKGz");
+			NativeFieldInfoPtr_VYZXZurvTjKeiglioBmnRifFHGlA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "VYZXZurvTjKeiglioBmnRifFHGlA");
+			NativeFieldInfoPtr_yrFMvEoFsptLLsIcElCGwWqdnUM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "yrFMvEoFsptLLsIcElCGwWqdnUM");
+			descriptionFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "description");
+			NativeFieldInfoPtr_LdJXBCbiKYCdpZxswNhKHNMZiCF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "LdJXBCbiKYCdpZxswNhKHNMZiCF");
+			NativeFieldInfoPtr_LyfepmDhMnGcscsXiECZUxtRlLrW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "LyfepmDhMnGcscsXiECZUxtRlLrW");
+			NativeFieldInfoPtr_YnwASSuJnOfudXgUBCXRnPCOJNe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "YnwASSuJnOfudXgUBCXRnPCOJNe");
+			NativeFieldInfoPtr_YCYLULcqwDyzSdQjRIBOKjPlLtW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "YCYLULcqwDyzSdQjRIBOKjPlLtW");
+			NativeFieldInfoPtr_HmdSBvwLatzpRBxOBQkUsMjtYDC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "HmdSBvwLatzpRBxOBQkUsMjtYDC");
+			NativeFieldInfoPtr_wLzuIybiURkhqQrjpfedbDigNwt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "wLzuIybiURkhqQrjpfedbDigNwt");
+			NativeFieldInfoPtr_nSMkKIefEuZGHZMmdLNCdbKtuWz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "nSMkKIefEuZGHZMmdLNCdbKtuWz");
+			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "get_rewiredId", "System.Int32");
+			NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "set_rewiredId", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "get_inputManagerId", "System.Int32");
+			NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "set_inputManagerId", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "get_name", "System.String");
+			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "get_systemId", "System.Nullable<System.Int64>");
+			NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "get_unityId", "System.Int32");
+			NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "get_extension", "Extension");
+			NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "get_instanceGuid", "System.Guid");
+			NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "get_persistentGuid", "System.Guid");
+			NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "SetVibration", "System.Void", "System.Single", "System.Int32");
+			NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "StopVibration", "System.Void");
+			NativeMethodInfoPtr_Method_Public_Void_InputAxes_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, ".ctor", "System.Void", "InputAxes", "System.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>");
+			NativeMethodInfoPtr_Poll_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "Poll", "System.Void");
+			NativeMethodInfoPtr_AttachController_Public_Void_DeviceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "AttachController", "System.Void", "DeviceHandle");
+			NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "Update", "System.Void");
+			NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "FillData", "System.Void", "ControllerDataUpdater");
+			NativeMethodInfoPtr_CompareTo_Public_Int32_DeviceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "CompareTo", "System.Int32", "DeviceHandle");
+			NativeMethodInfoPtr_CreateHardwareInfo_Private_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "CreateHardwareInfo", "BridgedControllerHWInfo");
+			NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "ToBridgedController", "BridgedController");
+			NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "ControllerDisconnectedEventArgs");
+			NativeMethodInfoPtr_Check_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "Check", "System.Boolean");
+			NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "Refresh", "System.Void");
+			NativeMethodInfoPtr_UpdateAxes_Private_Void_ArrayOf_Boolean_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "UpdateAxes", "System.Void", "System.Boolean[]", "System.Int32[]");
+			NativeMethodInfoPtr_UpdateButtons_Private_Void_ArrayOf_Boolean_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "UpdateButtons", "System.Void", "System.Boolean[]", "System.Int32[]");
+			NativeMethodInfoPtr_UpdateAxis_Private_Void_Axis_Base_Int32_ArrayOf_Boolean_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "UpdateAxis", "System.Void", "Axis_Base", "System.Int32", "System.Boolean[]", "System.Int32[]");
+			NativeMethodInfoPtr_UpdateButton_Private_Void_Button_Base_Int32_ArrayOf_Boolean_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "UpdateButton", "System.Void", "Button_Base", "System.Int32", "System.Boolean[]", "System.Int32[]");
+			NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_Base_ArrayOf_Boolean_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "GetAxisValue", "System.Single", "Axis_Base", "System.Boolean[]", "System.Int32[]");
+			NativeMethodInfoPtr_GetAxisValue_Private_Single_DirectInputAxis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "GetAxisValue", "System.Single", "DirectInputAxis");
+			NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_Base_ArrayOf_Boolean_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "GetButtonValue", "System.Boolean", "Button_Base", "System.Boolean[]", "System.Int32[]");
+			NativeMethodInfoPtr_GetHatValue_Private_Boolean_Int32_Int32_HatType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "GetHatValue", "System.Boolean", "System.Int32", "System.Int32", "HatType");
+			NativeMethodInfoPtr_GetAxisDirectionValue_Private_Single_Int32_AxisDirection_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "GetAxisDirectionValue", "System.Single", "System.Int32", "AxisDirection");
+			NativeMethodInfoPtr_TryGetCustomButton_Private_Boolean_CustomCalculationSourceData_ArrayOf_Boolean_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "TryGetCustomButton", "System.Boolean", "CustomCalculationSourceData", "System.Boolean[]", "System.Boolean&");
+			NativeMethodInfoPtr_TryGetCustomAxis_Private_Boolean_CustomCalculationSourceData_byref_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "TryGetCustomAxis", "System.Boolean", "CustomCalculationSourceData", "System.Single&");
+			NativeMethodInfoPtr_GetDeviceType_Private_ControlDeviceType_NativeInputKind_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "GetDeviceType", "ControlDeviceType", "NativeInputKind");
+			NativeMethodInfoPtr_Initialize_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "Initialize", "System.Void");
+			NativeMethodInfoPtr_BuildName_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "BuildName", "System.String");
+			NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "ApplyHardwareInfo", "System.Void", "BridgedControllerHWInfo");
+			NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "ApplyHardwareInfo", "System.Void", "BridgedController");
+			NativeMethodInfoPtr_CreateHats_Private_ArrayOf_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "CreateHats", "UnknownControllerHat[]");
+			NativeMethodInfoPtr_Dispose_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "Dispose", "System.Void");
+			NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "Finalize", "System.Void");
+			NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "Dispose", "System.Void", "System.Boolean");
+			NativeMethodInfoPtr_isiDtWYngBuYPOsMMTZdZlNqAlZ_Public_Static_Int32_wfevWbbvRBzcrfgrWAMmcPgYUHo_wfevWbbvRBzcrfgrWAMmcPgYUHo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "isiDtWYngBuYPOsMMTZdZlNqAlZ", "System.Int32", "wfevWbbvRBzcrfgrWAMmcPgYUHo", "wfevWbbvRBzcrfgrWAMmcPgYUHo");
+			NativeMethodInfoPtr_Compare_Public_Static_Int32_DeviceHandle_DeviceHandle_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "Compare", "System.Int32", "DeviceHandle", "DeviceHandle");
+		}
+
 		/// <summary>
 		/// Field handles for the native object. They are read-only after type initialization, like
 		/// the method handles below.
 		/// </summary>
-		private static readonly global::System.IntPtr fieldInfo01;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_wBDXdQEwMVwewUaOHjvViStZEsp;
 
 		public unsafe  int rewiredId
 		{
@@ -40,9 +114,9 @@ public partial class DeviceHandle : global::Il2CppSystem.Object {
 			}
 		}
 
-		private static readonly global::System.IntPtr fieldInfo02;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_zPeWMiyXoQSDqwIUsGBrbcNFioF;
 
-		private static readonly global::System.IntPtr fieldInfo03;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_iDKewPiIgsGVfcfcRaEljhYxFsn;
 
 		private static readonly global::System.IntPtr displayNameFieldInfo;
 
@@ -60,43 +134,43 @@ public partial class DeviceHandle : global::Il2CppSystem.Object {
 			}
 		}
 
-		private static readonly global::System.IntPtr fieldInfo04;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_ZwJgURTpaQRDwaHutyqJSMFmyyR;
 
-		private static readonly global::System.IntPtr fieldInfo05;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_BASdMHPdGUxAJCBjXUneuWFDlSu;
 
-		private static readonly global::System.IntPtr fieldInfo06;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_XpuKKNhemthWezoTFQmOCNDfGCk;
 
 		private static readonly global::System.IntPtr nameFieldInfo;
 
-		private static readonly global::System.IntPtr fieldInfo07;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_xurdEZJxmytLFJOBfbLteaZsRGoV;
 
-		private static readonly global::System.IntPtr fieldInfo08;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_MJUxrtHjbJMIZCHfdbgGhDNtLbyU;
 
-		private static readonly global::System.IntPtr fieldInfo09;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_TSjThJVZzybVfxqEQRUeVmTDGaM;
 
 		private static readonly global::System.IntPtr productGuidFieldInfo;
 
-		private static readonly global::System.IntPtr fieldInfo10;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_fEmUMlfgSUbycQwZGDyiqpWrKGz;
 
-		private static readonly global::System.IntPtr fieldInfo11;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_VYZXZurvTjKeiglioBmnRifFHGlA;
 
-		private static readonly global::System.IntPtr fieldInfo12;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_yrFMvEoFsptLLsIcElCGwWqdnUM;
 
 		private static readonly global::System.IntPtr descriptionFieldInfo;
 
-		private static readonly global::System.IntPtr fieldInfo13;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_LdJXBCbiKYCdpZxswNhKHNMZiCF;
 
-		private static readonly global::System.IntPtr fieldInfo14;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_LyfepmDhMnGcscsXiECZUxtRlLrW;
 
-		private static readonly global::System.IntPtr fieldInfo15;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_YnwASSuJnOfudXgUBCXRnPCOJNe;
 
-		private static readonly global::System.IntPtr fieldInfo16;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_YCYLULcqwDyzSdQjRIBOKjPlLtW;
 
-		private static readonly global::System.IntPtr fieldInfo17;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_HmdSBvwLatzpRBxOBQkUsMjtYDC;
 
-		private static readonly global::System.IntPtr fieldInfo18;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_wLzuIybiURkhqQrjpfedbDigNwt;
 
-		private static readonly global::System.IntPtr fieldInfo19;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_nSMkKIefEuZGHZMmdLNCdbKtuWz;
 
 		private static readonly global::System.IntPtr fieldInfo20;
 
@@ -383,7 +457,7 @@ public partial class DeviceHandle : global::Il2CppSystem.Object {
 
 		private static readonly global::System.IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
 
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_Compare_Public_Static_Int32_DeviceHandle_DeviceHandle_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_isiDtWYngBuYPOsMMTZdZlNqAlZ_Public_Static_Int32_wfevWbbvRBzcrfgrWAMmcPgYUHo_wfevWbbvRBzcrfgrWAMmcPgYUHo_0;
 
 		private static readonly global::System.IntPtr NativeMethodInfoPtr_Compare_Public_Static_Int32_DeviceHandle_DeviceHandle_1;
 

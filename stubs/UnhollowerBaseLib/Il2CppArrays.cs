@@ -23,6 +23,15 @@ namespace UnhollowerBaseLib
 
         public abstract T this[int index] { get; set; }
 
+        /// <summary>The array proxy of T's kind over a native array; null for no array.</summary>
+        public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+        {
+            if (pointer == IntPtr.Zero) return null;
+            if (typeof(T) == typeof(string)) return (Il2CppArrayBase<T>)(object)new Il2CppStringArray(pointer);
+            Type array = typeof(T).IsValueType ? typeof(Il2CppStructArray<>) : typeof(Il2CppReferenceArray<>);
+            return (Il2CppArrayBase<T>)Activator.CreateInstance(array.MakeGenericType(typeof(T)), pointer);
+        }
+
         public IEnumerator<T> GetEnumerator()
         {
             for (int i = 0; i < Length; i++) yield return this[i];
