@@ -10,6 +10,7 @@ namespace Example
         {
             Modules.Run();
             SecurityGame.Run();
+            WindowsGame.Run();
             FirstpassGame.Run();
             StoreGame.Run();
             DiscordGame.Run();
