@@ -14,6 +14,7 @@ namespace Example
             StoreGame.Run();
             DiscordGame.Run();
             SteamGame.Run();
+            RewiredGame.Run();
         }
 
         internal static void Print(string job, string line) => Console.WriteLine($"[{job}] {line}");
