@@ -18,6 +18,7 @@ namespace UnhollowerBaseLib
         public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName) => Runtime.GetField(clazz, fieldName);
 
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => Runtime.GetMethodByToken(clazz, token);
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => Runtime.GetMethodByToken(clazz, (int)token);
 
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
             Runtime.GetMethod(clazz, methodName, returnTypeName, argTypes);
@@ -26,10 +27,10 @@ namespace UnhollowerBaseLib
 
         public static string Il2CppStringToManaged(IntPtr il2CppString) => Runtime.ReadString(il2CppString);
 
-        public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
+        public static IntPtr Il2CppObjectBaseToPtr(this Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
         /// <summary>The object's pointer; a missing wrapper, or one over no object, throws here, before any native call.</summary>
-        public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
+        public static IntPtr Il2CppObjectBaseToPtrNotNull(this Il2CppObjectBase obj)
         {
             IntPtr pointer = obj?.Pointer ?? IntPtr.Zero;
             return pointer != IntPtr.Zero ? pointer : throw new NullReferenceException("the proxy wraps no native object");
