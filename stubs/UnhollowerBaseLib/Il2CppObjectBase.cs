@@ -13,3 +13,13 @@ namespace UnhollowerBaseLib
         }
     }
 }
+
+namespace UnhollowerBaseLib
+{
+    /// <summary>The pointer conversions, for callers that write them as calls on the object.</summary>
+    public static class Il2CppObjectBaseExtensions
+    {
+        public static IntPtr Il2CppObjectBaseToPtr(this Il2CppObjectBase obj) => IL2CPP.Il2CppObjectBaseToPtr(obj);
+        public static IntPtr Il2CppObjectBaseToPtrNotNull(this Il2CppObjectBase obj) => IL2CPP.Il2CppObjectBaseToPtrNotNull(obj);
+    }
+}
