@@ -10,12 +10,12 @@ namespace Example
         {
             Modules.Run();
             SecurityGame.Run();
-            WindowsGame.Run();
             FirstpassGame.Run();
             StoreGame.Run();
             DiscordGame.Run();
             SteamGame.Run();
             RewiredGame.Run();
+            WindowsGame.Run();
         }
 
         internal static void Print(string job, string line) => Console.WriteLine($"[{job}] {line}");

@@ -9,14 +9,36 @@ using UnhollowerBaseLib;
 
 namespace Example
 {
+    using DeviceCapabilities = Windows::DeviceCapabilities;
+    using DeviceEnumerationHandler = Windows::DeviceEnumerationHandler;
+    using DeviceInstance = Windows::DeviceInstance;
+    using DirectInputDeviceState = Windows::DirectInputDeviceState;
+    using JoystickMap = Windows::ControllerMap<Windows::MotionState, Windows::NativeStateRecord, Windows::EnumeratorResult>;
+    using EnumeratorResult = Windows::EnumeratorResult;
+    using HidDevice2 = Windows::HidDevice2;
+    using HidDeviceIdentity = Windows::HidDeviceIdentity;
     using InputDevice = Windows::InputDevice;
+    using InputEventBridge = Windows::InputEventBridge;
+    using JoystickInfo = Windows::JoystickInfo;
+    using MotionState = Windows::MotionState;
+    using NativeBridgeObject = Windows::NativeBridgeObject;
+    using NativeBuffer3 = Windows::NativeBuffer3;
+    using NativeStateRecord = Windows::NativeStateRecord;
+    using RawDataBuffer = Windows::RawDataBuffer;
+    using RefCountedObject = Windows::RefCountedObject;
+    using ReferenceRegistry = Windows::ReferenceRegistry;
+    using ResultException = Windows::ResultException;
+    using RewiredNativeRecordSeven = Windows::RewiredNativeRecordSeven;
+    using SessionHost = Windows::SessionHost;
+    using TrackedRecord = Windows::TrackedRecord;
+    using WindowsGamepadInterop = Windows::WindowsGamepadInterop;
 
     public static class WindowsGame
     {
         public static readonly IntPtr DeviceClass = Il2CppClassPointerStore<InputDevice>.NativeClassPtr;
         public static readonly IntPtr JoystickClass = Il2CppClassPointerStore<DeviceEnumerationHandler>.NativeClassPtr;
         public static readonly IntPtr StateClass = Il2CppClassPointerStore<MotionState>.NativeClassPtr;
-        private static readonly IntPtr MapClass = Il2CppClassPointerStore<ControllerMap<MotionState, NativeStateRecord, EnumeratorResult>>.NativeClassPtr;
+        private static readonly IntPtr MapClass = Il2CppClassPointerStore<JoystickMap>.NativeClassPtr;
         private static readonly IntPtr InfoClass = Il2CppClassPointerStore<JoystickInfo>.NativeClassPtr;
         private static readonly IntPtr CapsClass = Il2CppClassPointerStore<DeviceCapabilities>.NativeClassPtr;
         private static readonly IntPtr InstanceClass = Il2CppClassPointerStore<DeviceInstance>.NativeClassPtr;
@@ -27,6 +49,18 @@ namespace Example
         private static readonly IntPtr MessageField = Host.Field(Host.Class("mscorlib.dll", "System", "Exception"), "_message");
         private static readonly IntPtr RecordClass = Il2CppClassPointerStore<TrackedRecord>.NativeClassPtr;
         private static readonly IntPtr LabelField = Host.Field(RecordClass, "HMuwsfVlSXEVcrrijJaoFYUqiMR");
+        public static readonly IntPtr HidClass = Il2CppClassPointerStore<HidDevice2>.NativeClassPtr;
+        private static readonly IntPtr IdentityClass = Il2CppClassPointerStore<HidDeviceIdentity>.NativeClassPtr;
+        private static readonly IntPtr PathField = Host.Field(HidClass, "path"), HandleField = Host.Field(HidClass, "handle");
+        public static readonly IntPtr ReaderClass = Il2CppClassPointerStore<NativeBridgeObject>.NativeClassPtr;
+        private static readonly IntPtr CallbackField = Host.Field(ReaderClass, "czWfeTyruBrFByOiFhgObEWDcfyZ"), PayloadField = Host.Field(ReaderClass, "glBnAYaOHTLhGPXUYHPQKogIfDN");
+        private static readonly IntPtr ReportIdField = Host.Field(ReaderClass, "pYHzemOcwLCqaIsaJMkxVbLnIzT"), DeviceField = Host.Field(ReaderClass, "device");
+        public static readonly IntPtr BridgeClass = Il2CppClassPointerStore<InputEventBridge>.NativeClassPtr;
+        private static readonly IntPtr SessionField = Host.Field(Il2CppClassPointerStore<SessionHost>.NativeClassPtr, "XTAakbJwQMXbNdzycPmaDgepwKpg");
+        private static readonly IntPtr GamepadClass = Il2CppClassPointerStore<WindowsGamepadInterop>.NativeClassPtr;
+        private static readonly IntPtr EnabledField = Host.Field(GamepadClass, "QMZfzZHzRDejWETiAhTdTRdhgFRT"), DllPathField = Host.Field(GamepadClass, "pbXTkMukNVUhxOpExFeYDlhgQZD");
+        /// <summary>The subscribers of InputEventBridge's keyboard and raw input events, in order.</summary>
+        public static readonly List<IntPtr> KeyboardSubscribers = new(), RawSubscribers = new();
         /// <summary>The game's reference counts and tracked owners, by object.</summary>
         public static readonly Dictionary<IntPtr, int> References = new();
         public static readonly Dictionary<IntPtr, IntPtr> Tracked = new();
@@ -92,6 +126,104 @@ namespace Example
             Host.Implement(registry, 100664792, c => Tracked.TryGetValue(c.Object(0), out IntPtr record) ? record : IntPtr.Zero);
             Host.Implement(registry, 100664793, c => { Tracked.Remove(c.Object(0)); return IntPtr.Zero; });
             Host.Implement(registry, 100664795, c => Host.String($"{Tracked.Count} tracked object(s)"));
+            ImplementHid();
+            ImplementRawInput();
+            ImplementXInput();
+        }
+
+        /// <summary>HID devices: opened by path; identity, names and reports are read only while open.</summary>
+        private static void ImplementHid()
+        {
+            Host.Implement(HidClass, 100664060, c => Host.Box(Host.Get<IntPtr>(c.This, HandleField)));
+            Host.Implement(HidClass, 100664061, c => Host.Box(Host.Get<IntPtr>(c.This, HandleField) != IntPtr.Zero));
+            Host.Implement(HidClass, 100664064, c => Host.Get<IntPtr>(c.This, PathField));
+            Host.Implement(HidClass, 100664065, c => { Host.Set(c.This, HandleField, (IntPtr)0x1F0); return IntPtr.Zero; });
+            Host.Implement(HidClass, 100664066, c => { Host.Set(c.This, HandleField, IntPtr.Zero); return IntPtr.Zero; });
+            Host.Implement(HidClass, 100664067, c => Host.String(Open(c.This) ? "Wheel Base" : null));
+            Host.Implement(HidClass, 100664068, c => Host.String(Open(c.This) ? "SN-" + Host.Get<IntPtr>(c.This, HandleField).ToString("X") : null));
+            Host.Implement(HidClass, 100664063, c =>
+            {
+                Open(c.This);
+                IntPtr identity = Host.New(IdentityClass);
+                Host.Set(identity, Host.Field(IdentityClass, "vid"), 0x046D);
+                Host.Set(identity, Host.Field(IdentityClass, "pid"), 0xC24F);
+                return identity;
+            });
+            Host.Implement(IdentityClass, 100664284, c => Host.Box(Host.Get<int>(c.This, Host.Field(IdentityClass, "vid"))));
+            Host.Implement(IdentityClass, 100664286, c => Host.Box(Host.Get<int>(c.This, Host.Field(IdentityClass, "pid"))));
+            Host.Implement(IdentityClass, 100664290, c => Host.String(Host.Get<int>(c.This, Host.Field(IdentityClass, "vid")).ToString("X4")));
+            // The report reader: Refresh reads one report of its device and hands it to the callback.
+            Host.Implement(ReaderClass, 100664456, c =>
+            {
+                IntPtr device = Host.Get<IntPtr>(c.This, DeviceField);
+                Open(device);
+                byte id = (byte)Host.Get<int>(c.This, ReportIdField);
+                Host.Set(c.This, PayloadField, Bytes(id, 0x7F, 0x80));
+                IntPtr callback = Host.Get<IntPtr>(c.This, CallbackField);
+                if (callback != IntPtr.Zero)
+                    Host.InvokeDelegate(callback, Host.Value(Host.Get<IntPtr>(device, HandleField)), Host.Value((int)id), Host.Value(3), Host.Value(0.008));
+                return IntPtr.Zero;
+            });
+            Host.Implement(ReaderClass, 100664458, c => { Host.Set(c.This, PayloadField, IntPtr.Zero); return IntPtr.Zero; });
+            Host.Implement(ReaderClass, 100664459, c => Host.Box(c.Object(0) != IntPtr.Zero
+                && new Il2CppStructArray<byte>(c.Object(0)).Length > 0 && new Il2CppStructArray<byte>(c.Object(0))[0] == Host.Get<int>(c.This, ReportIdField)));
+            Host.Implement(ReaderClass, 100664460, c => Host.Box(Host.Get<IntPtr>(c.This, PayloadField) != IntPtr.Zero));
+        }
+
+        private static bool Open(IntPtr device) =>
+            Host.Get<IntPtr>(device, HandleField) != IntPtr.Zero ? true : throw Host.Exception("IOException: the HID device is not open");
+
+        private static IntPtr Bytes(params byte[] bytes) => new Il2CppStructArray<byte>(bytes).Pointer;
+
+        /// <summary>Raw input: a session, keyboard records and raw buffers raised to the subscribers.</summary>
+        private static void ImplementRawInput()
+        {
+            IntPtr session = Il2CppClassPointerStore<SessionHost>.NativeClassPtr;
+            Host.Implement(session, 100664802, c => { Host.SetStatic(SessionField, Host.New(Il2CppClassPointerStore<NativeBuffer3>.NativeClassPtr)); return IntPtr.Zero; });
+            Host.Implement(session, 100664803, c => { Host.SetStatic(SessionField, IntPtr.Zero); return IntPtr.Zero; });
+            Subscription(100664812, KeyboardSubscribers, "gnaRviHJpMwxZacviaWFzILCKJC");
+            Subscription(100664816, RawSubscribers, "LSwMsavEJWDjhzDIkYHtWoAifKr");
+            Host.Implement(BridgeClass, 100664825, c => { KeyboardSubscribers.Clear(); RawSubscribers.Clear(); return IntPtr.Zero; });
+        }
+
+        /// <summary>An event's add and remove (the next token): the field holds the first subscriber.</summary>
+        private static void Subscription(int addToken, List<IntPtr> subscribers, string field)
+        {
+            IntPtr handler = Host.Field(BridgeClass, field);
+            Host.Implement(BridgeClass, addToken, c => { subscribers.Add(c.Object(0)); Host.SetStatic(handler, subscribers[0]); return IntPtr.Zero; });
+            Host.Implement(BridgeClass, addToken + 1, c =>
+            {
+                subscribers.RemoveAll(s => s == c.Object(0));
+                Host.SetStatic(handler, subscribers.Count > 0 ? subscribers[0] : IntPtr.Zero);
+                return IntPtr.Zero;
+            });
+        }
+
+        /// <summary>The game raising one raw input event to every subscriber.</summary>
+        public static void Raise(List<IntPtr> subscribers, IntPtr argument)
+        {
+            foreach (IntPtr subscriber in subscribers.ToArray()) Host.InvokeDelegate(subscriber, argument);
+        }
+
+        /// <summary>XInput: InitializeNative loads the library named in DllPath; the probes answer from it.</summary>
+        private static void ImplementXInput()
+        {
+            Host.Implement(GamepadClass, 100664940, c =>
+            {
+                if (Static<IntPtr>(DllPathField) == IntPtr.Zero) throw Host.Exception("DllNotFoundException: no XInput library named");
+                Host.SetStatic(EnabledField, true);
+                return IntPtr.Zero;
+            });
+            Host.Implement(GamepadClass, 100664929, c => Host.Box(Static<bool>(EnabledField) && Host.ReadString(Static<IntPtr>(DllPathField)).Contains("1_4")));
+            Host.Implement(GamepadClass, 100664933, c => Host.Box(Static<bool>(EnabledField)));
+            Host.Implement(GamepadClass, 100664938, c => Host.Box(Static<bool>(EnabledField)));
+        }
+
+        private static unsafe T Static<T>(IntPtr field) where T : unmanaged
+        {
+            T value = default;
+            IL2CPP.il2cpp_field_static_get_value(field, &value);
+            return value;
         }
 
         private static IntPtr Describe(IntPtr device)
@@ -111,7 +243,7 @@ namespace Example
         /// <summary>A native ResultException carrying the game's descriptor of what failed.</summary>
         public static NativeException Failure(IntPtr device, string what)
         {
-            IntPtr descriptor = Host.New(Il2CppClassPointerStore<Rewired.Libraries.SharpDX.ResultDescriptor>.NativeClassPtr);
+            IntPtr descriptor = Host.New(Il2CppClassPointerStore<Windows::Rewired.Libraries.SharpDX.ResultDescriptor>.NativeClassPtr);
             IntPtr e = Host.New(ExceptionClass);
             Host.Set(e, DescriptorField, descriptor);
             Host.Set(e, MessageField, Host.String($"ResultException: {what} (device 0x{device:x})"));
@@ -126,10 +258,30 @@ namespace Example
             return new DeviceEnumerationHandler(device);
         }
 
+        /// <summary>A HID device the game found at a path, not yet opened.</summary>
+        public static HidDevice2 HidDeviceAt(string path)
+        {
+            IntPtr device = Host.New(HidClass);
+            Host.Set(device, PathField, Host.String(path));
+            return new HidDevice2(device);
+        }
+
+        /// <summary>The game's report reader of a device, for reports with this id.</summary>
+        public static NativeBridgeObject ReportReader(HidDevice2 device, int reportId)
+        {
+            IntPtr reader = Host.New(ReaderClass);
+            Host.Set(reader, DeviceField, device.Pointer);
+            Host.Set(reader, ReportIdField, reportId);
+            return new NativeBridgeObject(reader);
+        }
+
         public static void Run()
         {
             RunDirectInput();
             RunComPlumbing();
+            RunHid();
+            RunRawInput();
+            RunXInput();
         }
 
         private static void RunDirectInput()
@@ -164,6 +316,64 @@ namespace Example
             Program.Print("windows com", $"tracked: {ReferenceRegistry.GetDescription()}, record '{ReferenceRegistry.GetReference(joystick).Label}'");
             ReferenceRegistry.RemoveOwner(joystick);
             Program.Print("windows com", $"after RemoveOwner: {ReferenceRegistry.GetDescription()}, record {(ReferenceRegistry.GetReference(joystick) == null ? "gone" : "kept")}");
+        }
+
+        private static void RunHid()
+        {
+            HidDevice2 hid = HidDeviceAt(@"\\?\hid#vid_046d&pid_c24f#1");
+            Program.Print("windows hid", $"{hid.DevicePath}: open {hid.IsOpen}");
+            hid.OpenDevice();
+            Program.Print("windows hid", $"opened, handle 0x{hid.Handle:x}: '{hid.ReadProductName()}' serial {hid.ReadSerialNumber()}, vendor {hid.Attributes.VendorHexId} product 0x{hid.Attributes.ProductId:X4}");
+            NativeBridgeObject reader = ReportReader(hid, 1);
+            reader.Callback = (Action<IntPtr, int, int, double>)((handle, id, length, seconds) =>
+                Program.Print("windows hid", $"report callback: device 0x{handle:x}, report {id}, {length} bytes after {seconds * 1000} ms"));
+            reader.Refresh();
+            Program.Print("windows hid", $"report ready {reader.IsReady()}, payload [{string.Join(", ", reader.Payload)}], valid {reader.Validate(reader.Payload)}, report 2 valid {reader.Validate(new byte[] { 2 })}");
+            reader.ClearCache();
+            hid.CloseDevice();
+            try
+            {
+                hid.ReadProductName();
+            }
+            catch (Il2CppException e)
+            {
+                Program.Print("windows hid", $"after close: ready {reader.IsReady()}, reading the name fails: {e.Message}");
+            }
+        }
+
+        private static void RunRawInput()
+        {
+            SessionHost.Initialize();
+            Program.Print("windows raw input", $"session {(SessionHost.CurrentSession != null ? "started" : "missing")}");
+            var keyboard = UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<RewiredNativeRecordSeven>>((Action<RewiredNativeRecordSeven>)(record =>
+                Program.Print("windows raw input", $"keyboard subscriber got record 0x{record.Pointer:x}")));
+            var raw = UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<RawDataBuffer>>((Action<RawDataBuffer>)(buffer =>
+                Program.Print("windows raw input", $"raw subscriber got a buffer of {buffer.DataSize} bytes at offset {buffer.Offset}")));
+            InputEventBridge.add_KeyboardInput(keyboard);
+            InputEventBridge.add_RawInput(raw);
+            Program.Print("windows raw input", $"keyboard handler held: {InputEventBridge.KeyboardInputCallback?.Pointer == keyboard.Pointer}");
+            Raise(KeyboardSubscribers, Host.New(Il2CppClassPointerStore<RewiredNativeRecordSeven>.NativeClassPtr));
+            Raise(RawSubscribers, Host.Value(new RawDataBuffer { DataSize = 24, Offset = 8 }));
+            InputEventBridge.remove_KeyboardInput(keyboard);
+            Raise(KeyboardSubscribers, Host.New(Il2CppClassPointerStore<RewiredNativeRecordSeven>.NativeClassPtr));
+            InputEventBridge.ResetInputState();
+            SessionHost.Reset();
+            Program.Print("windows raw input", $"after removal, reset: keyboard handler {(InputEventBridge.KeyboardInputCallback == null ? "none" : "held")}, raw subscribers {RawSubscribers.Count}, session {(SessionHost.CurrentSession == null ? "ended" : "kept")}");
+        }
+
+        private static void RunXInput()
+        {
+            try
+            {
+                WindowsGamepadInterop.InitializeNative();
+            }
+            catch (Il2CppException e)
+            {
+                Program.Print("windows xinput", $"InitializeNative with no library: {e.Message}");
+            }
+            WindowsGamepadInterop.DllPath = "xinput1_4.dll";
+            WindowsGamepadInterop.InitializeNative();
+            Program.Print("windows xinput", $"{WindowsGamepadInterop.DllPath} loaded: enabled {WindowsGamepadInterop.IsEnabled}, GetStateEx {WindowsGamepadInterop.SupportsGetStateEx}, connected {WindowsGamepadInterop.IsXInputConnected()}, vibration {WindowsGamepadInterop.HasVibration()}");
         }
     }
 }

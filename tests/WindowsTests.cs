@@ -1,3 +1,4 @@
+extern alias Windows;
 using System;
 using Example;
 using UnhollowerBaseLib;
@@ -5,8 +6,22 @@ using Xunit;
 
 namespace Tests
 {
+    using DeviceEnumerationHandler = Windows::DeviceEnumerationHandler;
+    using InputEventBridge = Windows::InputEventBridge;
+    using RawDataBuffer = Windows::RawDataBuffer;
+    using RewiredNativeRecordSeven = Windows::RewiredNativeRecordSeven;
+    using SessionHost = Windows::SessionHost;
+    using WindowsGamepadInterop = Windows::WindowsGamepadInterop;
+    using MotionState = Windows::MotionState;
+    using RefCountedObject = Windows::RefCountedObject;
+    using ReferenceRegistry = Windows::ReferenceRegistry;
+    using ResultException = Windows::ResultException;
+
     public class WindowsTests
     {
+        // The game's side gives the native methods their bodies before any test calls one.
+        static WindowsTests() => System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(WindowsGame).TypeHandle);
+
         [Fact]
         public void DirectInputJoystickDescribesItselfAndReadsItsStateAsMotionState()
         {
@@ -55,6 +70,61 @@ namespace Tests
         {
             Assert.Contains("ArgumentNullException", Assert.Throws<Il2CppException>(() => new MotionState().CopyFrom(null)).Message);
             Assert.Throws<NullReferenceException>(() => new DeviceEnumerationHandler(IntPtr.Zero).Update());
+        }
+
+        [Fact]
+        public void HidDeviceOpensReadsItsNamesAndHandsReportsToTheReadersCallback()
+        {
+            var hid = WindowsGame.HidDeviceAt("hid#1");
+            Assert.False(hid.IsOpen);
+            Assert.Contains("not open", Assert.Throws<Il2CppException>(() => hid.ReadProductName()).Message);
+            hid.OpenDevice();
+            Assert.Equal(("Wheel Base", "SN-1F0", "046D", 0xC24F), (hid.ReadProductName(), hid.ReadSerialNumber(), hid.Attributes.VendorHexId, hid.Attributes.ProductId));
+            var reader = WindowsGame.ReportReader(hid, 1);
+            (IntPtr, int, int, double) got = default;
+            reader.Callback = (Action<IntPtr, int, int, double>)((handle, id, length, seconds) => got = (handle, id, length, seconds));
+            reader.Refresh();
+            Assert.Equal(((IntPtr)0x1F0, 1, 3, 0.008), got);
+            Assert.True(reader.IsReady() && reader.Validate(reader.Payload));
+            Assert.False(reader.Validate(new byte[] { 2 }));
+            reader.ClearCache();
+            Assert.False(reader.IsReady());
+        }
+
+        [Fact]
+        public void RawInputEventsReachTheirSubscribersUntilRemovedOrReset()
+        {
+            SessionHost.Initialize();
+            Assert.NotNull(SessionHost.CurrentSession);
+            int keys = 0, rawBytes = 0;
+            var keyboard = UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<RewiredNativeRecordSeven>>((Action<RewiredNativeRecordSeven>)(record => keys++));
+            var raw = UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<RawDataBuffer>>((Action<RawDataBuffer>)(buffer => rawBytes += buffer.DataSize));
+            InputEventBridge.add_KeyboardInput(keyboard);
+            InputEventBridge.add_RawInput(raw);
+            Assert.Equal(keyboard.Pointer, InputEventBridge.KeyboardInputCallback.Pointer);
+            WindowsGame.Raise(WindowsGame.KeyboardSubscribers, GameAssembly.Host.New(Il2CppClassPointerStore<RewiredNativeRecordSeven>.NativeClassPtr));
+            WindowsGame.Raise(WindowsGame.RawSubscribers, GameAssembly.Host.Value(new RawDataBuffer { DataSize = 24 }));
+            InputEventBridge.remove_KeyboardInput(keyboard);
+            WindowsGame.Raise(WindowsGame.KeyboardSubscribers, GameAssembly.Host.New(Il2CppClassPointerStore<RewiredNativeRecordSeven>.NativeClassPtr));
+            Assert.Equal((1, 24), (keys, rawBytes));
+            Assert.Null(InputEventBridge.KeyboardInputCallback);
+            InputEventBridge.ResetInputState();
+            SessionHost.Reset();
+            Assert.Empty(WindowsGame.RawSubscribers);
+            Assert.Null(SessionHost.CurrentSession);
+        }
+
+        [Fact]
+        public void XInputLoadsTheLibraryNamedInDllPathAndAnswersItsProbes()
+        {
+            WindowsGamepadInterop.DllPath = null;
+            Assert.Contains("DllNotFoundException", Assert.Throws<Il2CppException>(() => WindowsGamepadInterop.InitializeNative()).Message);
+            WindowsGamepadInterop.DllPath = "xinput9_1_0.dll";
+            WindowsGamepadInterop.InitializeNative();
+            Assert.True(WindowsGamepadInterop.IsEnabled && WindowsGamepadInterop.IsXInputConnected() && WindowsGamepadInterop.HasVibration());
+            Assert.False(WindowsGamepadInterop.SupportsGetStateEx);
+            WindowsGamepadInterop.DllPath = "xinput1_4.dll";
+            Assert.True(WindowsGamepadInterop.SupportsGetStateEx);
         }
     }
 }
