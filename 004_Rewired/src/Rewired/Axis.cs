@@ -14,7 +14,7 @@ namespace Rewired
 				{
 					// The field address is the object base plus the offset reported by the
 					// runtime. For example, a base of 0x1000 with an offset of 0x20 gives 0x1020.
-					IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TLecMBCYJFCArBRwfmDHquBvpCc));
+					IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareAxis));
 					IntPtr objectPointer = *(IntPtr*)fieldAddress;
 					// A zero pointer means the native field is unset, so the getter returns null
 					// instead of wrapping an address of zero.
@@ -22,7 +22,7 @@ namespace Rewired
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TLecMBCYJFCArBRwfmDHquBvpCc)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareAxis)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -254,26 +254,6 @@ namespace Rewired
 					private static readonly IntPtr NativeMethodInfoPtr_get_timeInactive_Public_get_Double_0;
 
 					private static readonly IntPtr NativeMethodInfoPtr_get_timeInactiveRaw_Public_get_Double_0;
-
-					private static readonly IntPtr nativeSingleOnePtr;
-
-					private static readonly IntPtr nativeSingleTwoPtr;
-
-					private static readonly IntPtr nativeSingleThreePtr;
-
-					private static readonly IntPtr nativeSingleFourPtr;
-
-					private static readonly IntPtr nativeDoubleOnePtr;
-
-					private static readonly IntPtr nativeDoubleTwoPtr;
-
-					private static readonly IntPtr nativeDoubleThreePtr;
-
-					private static readonly IntPtr nativeDoubleFourPtr;
-
-					private static readonly IntPtr nativeDoubleFivePtr;
-
-					private static readonly IntPtr nativeDoubleSixPtr;
 
 					private static readonly IntPtr nativeBooleanMethodPtr;
 

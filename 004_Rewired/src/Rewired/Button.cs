@@ -10,8 +10,30 @@ namespace Rewired
         {
             public partial class ButtonElement : Element.ElementBase
             {
+                public ButtonElement(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 public partial class ButtonResetHandler : Element.ElementBase.ButtonStateBase
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_fChMZLwmntsFqljXOeotGKBhCeE;
+                    private static readonly IntPtr NativeFieldInfoPtr_xbrwBWhwrtWLDweIMDUDhCZSXEn;
+                    private static readonly IntPtr NativeFieldInfoPtr_wchkJEjrxesooFVFsRRUZbsSHMv;
+
+                    static ButtonResetHandler()
+                    {
+                        Il2CppClassPointerStore<ButtonResetHandler>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ButtonElement>.NativeClassPtr, "ButtonResetHandler");
+                        IntPtr classPtr = Il2CppClassPointerStore<ButtonResetHandler>.NativeClassPtr;
+                        IL2CPP.il2cpp_runtime_class_init(classPtr);
+                        NativeFieldInfoPtr_fChMZLwmntsFqljXOeotGKBhCeE = IL2CPP.GetIl2CppField(classPtr, "fChMZLwmntsFqljXOeotGKBhCeE");
+                        NativeFieldInfoPtr_xbrwBWhwrtWLDweIMDUDhCZSXEn = IL2CPP.GetIl2CppField(classPtr, "xbrwBWhwrtWLDweIMDUDhCZSXEn");
+                        NativeFieldInfoPtr_wchkJEjrxesooFVFsRRUZbsSHMv = IL2CPP.GetIl2CppField(classPtr, "wchkJEjrxesooFVFsRRUZbsSHMv");
+                    }
+
+                    public ButtonResetHandler(IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     public unsafe bool IsRecording
                     {
                         get
@@ -320,7 +342,7 @@ namespace Rewired
                 *(IntPtr*) exceptionStorePtr = IL2CPP.Il2CppObjectBaseToPtr(element);
                 // The argument array must outlive the call, which the stack allocation guarantees
                 // within this method.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_ContainsElement_Internal_Boolean_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), exceptionStorePtr, ref exceptionStore);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_kcFWDRFwAuFzwvdQOCcDcqmqgSv_Internal_Boolean_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), exceptionStorePtr, ref exceptionStore);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -334,7 +356,7 @@ namespace Rewired
                 void** voidPtrPtr = null;
                 // Runs the native refresh. Values read earlier through the other getters may be
                 // stale until it runs.
-                IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_Refresh_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
+                IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_sAKIwUIswAEVVTHvYWavzWMLpCV_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
             }
 
@@ -348,7 +370,7 @@ namespace Rewired
                 // with the native parameter count.
                 void** exceptionStorePtr = stackalloc void*[(int) 1 * sizeof(void*)];
                 *(IntPtr*) exceptionStorePtr = IL2CPP.Il2CppObjectBaseToPtr(element);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_IndexOfElement_Private_Int32_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), exceptionStorePtr, ref exceptionStore);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_hoFfikGpTKipXMANBjOwMZNxBjv_Private_Int32_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), exceptionStorePtr, ref exceptionStore);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                 // Returns the native index as is. Any not-found sentinel comes from the native
                 // method unchanged.
@@ -412,6 +434,40 @@ namespace Rewired
             private static readonly IntPtr NativeMethodInfoPtr_IsValidIndex_Private_Boolean_Int32_0;
 
             private static readonly IntPtr NativeMethodInfoPtr_GetFreeIndex_Private_Int32_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_OBVAFWUUSQAUtNijyonslpZGibb;
+
+            private static readonly IntPtr NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX;
+
+            private static readonly IntPtr NativeFieldInfoPtr_YKOOrfwOemVCNKJFDRTHAijBcCk;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ooMBYwHPaHxBSwTnRiUHRuATQQJj;
+
+            private static readonly IntPtr NativeFieldInfoPtr_dPcGurBTikZdctBVUCoYeHAHYlGS;
+
+            private static readonly IntPtr NativeFieldInfoPtr_bQmECbExqkWcPyXwRSsbzJGegfC;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug;
+
+            private static readonly IntPtr NativeMethodInfoPtr_iPxSNQfFnqEekbijDkMsNUQHoZSK_Internal_Element_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_iPxSNQfFnqEekbijDkMsNUQHoZSK_Internal_T_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_eQjQlvcBXeSlyrnbOXULdFWWPQB_Internal_T_Int32_byref_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_UYVlbdounxEHhfqgvjnQaZSwyWW_Internal_Boolean_Element_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_kcFWDRFwAuFzwvdQOCcDcqmqgSv_Internal_Boolean_Element_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_sAKIwUIswAEVVTHvYWavzWMLpCV_Internal_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_hoFfikGpTKipXMANBjOwMZNxBjv_Private_Int32_Element_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_pXeBYrfjZvRYrqDhHSlAMyxcmsV_Private_Boolean_Element_Int32_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_OKUwKkCvzNjPMZitpUdkYqHLUvt_Private_Boolean_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_BgHdbwgxGbuNKlrtdmWeMwXuHHI_Private_Int32_0;
         }
 
     }

@@ -31,7 +31,7 @@ namespace Rewired
                 {
                     get
                     {
-                        IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeFieldInfoPtr_mTtEykuBGsWUXNjmjlSujzSJKlT));
+                        IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeIndicesFieldPtr));
 						IntPtr intPtr = *(IntPtr*)(void*)ptr;
                         Il2CppStructArray<int> result;
 						// A native null field maps to a managed null instead of a wrapper around
@@ -49,7 +49,7 @@ namespace Rewired
                     }
                     set
                     {
-                        *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeFieldInfoPtr_mTtEykuBGsWUXNjmjlSujzSJKlT)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeIndicesFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
 				}
 
@@ -87,7 +87,7 @@ namespace Rewired
                 {
                     get
                     {
-                        IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeFieldInfoPtr_JtgcuXUfQFoYKICmoIgahnugLVqZ));
+                        IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeCurrentItemFieldPtr));
 						IntPtr intPtr = *(IntPtr*)(void*)ptr;
                         ElementBase.ButtonStateBase result;
 						if (intPtr == (IntPtr)0)
@@ -105,7 +105,7 @@ namespace Rewired
                     }
                     set
                     {
-                        *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeFieldInfoPtr_JtgcuXUfQFoYKICmoIgahnugLVqZ)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeCurrentItemFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
 
@@ -117,12 +117,12 @@ namespace Rewired
 				{
 					get
 					{
-						IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeFieldInfoPtr_ryrrauwjypsrrNpXjHBtujJHCoE));
+						IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeStartIndexFieldPtr));
 						return *(int*)(void*)ptr;
 					}
 					set
 					{
-                        *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeFieldInfoPtr_ryrrauwjypsrrNpXjHBtujJHCoE)) = value;
+                        *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeStartIndexFieldPtr)) = value;
 					}
 				}
 
@@ -130,12 +130,12 @@ namespace Rewired
 				{
 					get
 					{
-						IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeFieldInfoPtr_juKysBMVzaSCoNoKCLgHbfdXKwD));
+						IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeEndIndexFieldPtr));
 						return *(int*)(void*)ptr;
 					}
 					set
 					{
-                        *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeFieldInfoPtr_juKysBMVzaSCoNoKCLgHbfdXKwD)) = value;
+                        *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeEndIndexFieldPtr)) = value;
 					}
 				}
 
@@ -143,7 +143,7 @@ namespace Rewired
 				{
                     get
 					{
-						IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeFieldInfoPtr_koOLLjsJlpelDFZSDVqaIlOdaQaZ));
+						IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeChildrenFieldPtr));
 						IntPtr intPtr = *(IntPtr*)(void*)ptr;
                         Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<ElementBase.ButtonStateBase> result;
 						if (intPtr == (IntPtr)0)
@@ -160,7 +160,7 @@ namespace Rewired
 					}
 					set
 					{
-                        *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeFieldInfoPtr_koOLLjsJlpelDFZSDVqaIlOdaQaZ)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeChildrenFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
                     
                 }
@@ -297,6 +297,22 @@ namespace Rewired
 			private static readonly IntPtr NativeMethodInfoPtr_ResetState_Internal_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_ApplyValue_Internal_Void_Single_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_axisRange;
+
+			private static readonly IntPtr NativeFieldInfoPtr_HardwareAxis;
+
+			private static readonly IntPtr NativeMethodInfoPtr_UpdateForLoop_Internal_Void_UpdateLoopType_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_ApplyCalibration_Internal_Void_AxisCalibration_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_ClearCalibration_Internal_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Refresh2_Internal_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_SetRawValue_Internal_Void_Single_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_GetCalibratedValue_Internal_Single_UpdateLoopType_AxisCalibration_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_CalculateValue_Internal_Single_UpdateLoopType_AxisCalibration_0;
 

@@ -50,12 +50,12 @@ namespace Rewired
                 {
                     // A stored zero means no owner and maps to null; any other value gets a new
                     // wrapper each read, so two reads are not reference-equal.
-                    nint pointer = *FieldAddress(NativeFieldInfoPtr_bQmECbExqkWcPyXwRSsbzJGegfC);
+                    nint pointer = *FieldAddress(NativeFieldInfoPtr_controller);
                     return pointer == 0 ? null : new Controller(pointer);
                 }
                 set
                 {
-                    *FieldAddress(NativeFieldInfoPtr_bQmECbExqkWcPyXwRSsbzJGegfC) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *FieldAddress(NativeFieldInfoPtr_controller) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -63,12 +63,12 @@ namespace Rewired
             {
                 get
                 {
-                    nint pointer = *FieldAddress(NativeFieldInfoPtr_zYHgHDcAaFGdGQtpzuOoxnMeQdp);
+                    nint pointer = *FieldAddress(NativeFieldInfoPtr_source);
                     return pointer == 0 ? null : new IControllerExtensionSource(pointer);
                 }
                 set
                 {
-                    *FieldAddress(NativeFieldInfoPtr_zYHgHDcAaFGdGQtpzuOoxnMeQdp) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                    *FieldAddress(NativeFieldInfoPtr_source) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
                 }
             }
 
@@ -117,7 +117,7 @@ namespace Rewired
 
             public void AssignSource(IControllerExtensionSource source)
             {
-                InvokeWith(NativeMethodInfoPtr_DHdOTFpUVgUVvcbGQezORUpBgII_Private_Void_IControllerExtensionSource_0, (Il2CppObjectBase)source);
+                InvokeWith(NativeMethodInfoPtr_ApplySource_Private_Void_IControllerExtensionSource_0, (Il2CppObjectBase)source);
             }
 
             public void Clear()
@@ -146,8 +146,8 @@ namespace Rewired
                 nint classPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Extension");
                 Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr = classPtr;
                 IL2CPP.il2cpp_runtime_class_init(classPtr);
-                NativeFieldInfoPtr_bQmECbExqkWcPyXwRSsbzJGegfC = IL2CPP.GetIl2CppField(classPtr, "bQmECbExqkWcPyXwRSsbzJGegfC");
-                NativeFieldInfoPtr_zYHgHDcAaFGdGQtpzuOoxnMeQdp = IL2CPP.GetIl2CppField(classPtr, "zYHgHDcAaFGdGQtpzuOoxnMeQdp");
+                NativeFieldInfoPtr_controller = IL2CPP.GetIl2CppField(classPtr, "bQmECbExqkWcPyXwRSsbzJGegfC");
+                NativeFieldInfoPtr_source = IL2CPP.GetIl2CppField(classPtr, "zYHgHDcAaFGdGQtpzuOoxnMeQdp");
                 NativeFieldInfoPtr__reInputId = IL2CPP.GetIl2CppField(classPtr, "_reInputId");
                 // Methods are bound by metadata token, so these numbers must match the native
                 // assembly exactly; a mismatch binds the wrong method with no error here.
@@ -160,7 +160,7 @@ namespace Rewired
                 NativeMethodInfoPtr_SetController_Internal_Void_Controller_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665363);
                 NativeMethodInfoPtr_GetSource_Internal_IControllerExtensionSource_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665364);
                 NativeMethodInfoPtr_SetSource_Internal_Void_Extension_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665365);
-                NativeMethodInfoPtr_DHdOTFpUVgUVvcbGQezORUpBgII_Private_Void_IControllerExtensionSource_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665366);
+                NativeMethodInfoPtr_ApplySource_Private_Void_IControllerExtensionSource_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665366);
                 NativeMethodInfoPtr_Clear_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665367);
                 NativeMethodInfoPtr_SourceUpdated_Internal_Abstract_Virtual_New_Void_IControllerExtensionSource_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665368);
                 NativeMethodInfoPtr_UpdateData_Internal_Abstract_Virtual_New_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665369);
@@ -243,6 +243,21 @@ namespace Rewired
             private static readonly nint resetMethodPtr;
             private static readonly nint getCurrentObjectMethodPtr;
             private static readonly nint initializeMethodPtr;
+
+            static PollingInfoEnumerator()
+            {
+                nint classPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller>.NativeClassPtr, "PollingInfoEnumerator");
+                Il2CppClassPointerStore<Controller.PollingInfoEnumerator>.NativeClassPtr = classPtr;
+                IL2CPP.il2cpp_runtime_class_init(classPtr);
+                getPollingInfoEnumeratorMethodPtr = IL2CPP.GetIl2CppMethod(classPtr, false, "GetPollingInfoEnumerator", "System.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>");
+                getEnumeratorMethodPtr = IL2CPP.GetIl2CppMethod(classPtr, false, "GetEnumerator", "System.Collections.IEnumerator");
+                moveNextMethodPtr = IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean");
+                getCurrentPollingInfoMethodPtr = IL2CPP.GetIl2CppMethod(classPtr, false, "get_CurrentPollingInfo", "Rewired.ControllerPollingInfo");
+            }
+
+            public PollingInfoEnumerator(nint pointer) : base(pointer)
+            {
+            }
 
             public Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> GetPollingInfoEnumerator()
             {

@@ -306,15 +306,7 @@ namespace Rewired
 
 			private static readonly IntPtr nativeFieldPtr6;
 
-			private static readonly IntPtr nativeFieldPtr7;
-
 			private static readonly IntPtr nativeFieldPtr8;
-
-			private static readonly IntPtr NativeFieldInfoPtr_BaseElementId;
-
-			private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_IControllerTemplate_Int32_String_ArrayOf_TemplateElement_0;
-
-			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IControllerTemplate_Int32_String_ControllerTemplateElementProxy_ControllerTemplateElementProxy_ControllerTemplateElementProxy_ControllerTemplateElementProxy_ControllerTemplateElementProxy_ControllerTemplateElementProxy_ControllerTemplateElementProxy_ControllerTemplateElementProxy_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0;
 

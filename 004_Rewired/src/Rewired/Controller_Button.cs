@@ -50,6 +50,30 @@ namespace Rewired
             private static readonly IntPtr NativeMethodInfoPtr_ClearValue_Internal_Void_UpdateLoopType_0;
             private static readonly IntPtr NativeMethodInfoPtr_Reset_Internal_Void_0;
 
+			static Button()
+			{
+				Il2CppClassPointerStore<Controller.Button>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Button");
+				IntPtr classPtr = Il2CppClassPointerStore<Controller.Button>.NativeClassPtr;
+				IL2CPP.il2cpp_runtime_class_init(classPtr);
+				NativeMethodInfoPtr_get_valuePrev_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_valuePrev", "System.Boolean");
+				NativeMethodInfoPtr_get_value_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_value", "System.Boolean");
+				NativeMethodInfoPtr_get_pressure_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_pressure", "System.Single");
+				NativeMethodInfoPtr_get_pressurePrev_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_pressurePrev", "System.Single");
+				NativeMethodInfoPtr_get_isPressureSensitive_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_isPressureSensitive", "System.Boolean");
+				NativeMethodInfoPtr_get_justPressed_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_justPressed", "System.Boolean");
+				NativeMethodInfoPtr_get_justReleased_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_justReleased", "System.Boolean");
+				NativeMethodInfoPtr_get_justChangedState_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_justChangedState", "System.Boolean");
+				NativeMethodInfoPtr_get_doublePressedAndHeld_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_doublePressedAndHeld", "System.Boolean");
+				NativeMethodInfoPtr_get_justDoublePressed_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_justDoublePressed", "System.Boolean");
+				NativeMethodInfoPtr_get_timePressed_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_timePressed", "System.Double");
+				NativeMethodInfoPtr_get_timeUnpressed_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_timeUnpressed", "System.Double");
+				NativeMethodInfoPtr_get_lastTimePressed_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_lastTimePressed", "System.Double");
+			}
+
+            public Button(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// The getter pattern is identical throughout: check for null, invoke with no
             /// arguments, rethrow any native exception as a managed one, then unbox the returned

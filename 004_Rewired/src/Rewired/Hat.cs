@@ -124,9 +124,9 @@ namespace Rewired
 				Hat.NativeMethodInfoPtr_get_buttonDownLeft_Public_get_Button_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665351);
 				Hat.NativeMethodInfoPtr_get_buttonUpLeft_Public_get_Button_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665352);
 				Hat.NativeMethodInfoPtr_Method_Internal_Void_Controller_Int32_String_ArrayOf_Button_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665353);
-				Hat.NativeMethodInfoPtr_UpdateButtons_Internal_Void_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665354);
-				Hat.NativeMethodInfoPtr_UpdateCombinedButton_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665355);
-				Hat.NativeMethodInfoPtr_UpdateSingleButton_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665356);
+				Hat.NativeMethodInfoPtr_UpdateState_Internal_Void_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665354);
+				Hat.NativeMethodInfoPtr_UpdateButtonFromDirections_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665355);
+				Hat.NativeMethodInfoPtr_UpdateButtonFromDirection_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665356);
 			}
 
 			/// <summary>

@@ -8,6 +8,10 @@ namespace Rewired
 	{
 		public partial class MappingSession : Il2CppSystem.Object
 		{
+			public enum PollingState
+			{
+			}
+
 			/// <summary>
 			/// Resolves a native field to its address in this object: the object's base pointer
 			/// plus the offset IL2CPP reports for the field. It throws rather than returning a bad
@@ -42,10 +46,10 @@ namespace Rewired
 				set => *(IntPtr*)FieldAddress(NativeFieldInfoPtr_CurrentBinding) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 
-			public unsafe Il2CppSystem.Collections.Generic.Dictionary<Rewired.InputMapper.DelegateKey, Rewired.Utils.SafeDelegate> HandlersByKey {
+			public unsafe Il2CppSystem.Collections.Generic.Dictionary<Rewired.InputMapper.EventType, Rewired.Utils.SafeDelegate> HandlersByKey {
 				get {
 					IntPtr ptr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_HandlersByKey);
-					return ptr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<Rewired.InputMapper.DelegateKey, Rewired.Utils.SafeDelegate>(ptr);
+					return ptr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<Rewired.InputMapper.EventType, Rewired.Utils.SafeDelegate>(ptr);
 				}
 				set => *(IntPtr*)FieldAddress(NativeFieldInfoPtr_HandlersByKey) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}

@@ -415,6 +415,30 @@ namespace Rewired {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void **) null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
+
+            public class ElementRecord : Object {
+                static ElementRecord() {
+                    Il2CppClassPointerStore<PlayerController.Element.ElementRecord>.NativeClassPtr =
+                        IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerController.Element>.NativeClassPtr,
+                            nameof(ElementRecord));
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerController.Element.ElementRecord>.NativeClassPtr);
+                }
+
+                public ElementRecord(IntPtr a) : base(a) {
+                }
+            }
+        }
+
+        public sealed class Button : ElementWithSource {
+            static Button() {
+                Il2CppClassPointerStore<PlayerController.Button>.NativeClassPtr =
+                    IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerController>.NativeClassPtr,
+                        nameof(Button));
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerController.Button>.NativeClassPtr);
+            }
+
+            public Button(IntPtr a) : base(a) {
+            }
         }
     }
 }

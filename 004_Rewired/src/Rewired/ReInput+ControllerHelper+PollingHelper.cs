@@ -194,7 +194,7 @@ namespace Rewired
 				/// </summary>
 				public unsafe static ReInput.ControllerHelper.PollingHelper Instance
 				{
-					[Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779649, RefRangeEnd = 779651, XrefRangeStart = 779646, XrefRangeEnd = 779649)]
+					[UnhollowerBaseLib.Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779649, RefRangeEnd = 779651, XrefRangeStart = 779646, XrefRangeEnd = 779649)]
 					get
 					{
 						// The exception slot starts at zero so that the check below sees no
@@ -230,7 +230,7 @@ namespace Rewired
 				/// Skipping the second step leaves an allocated object that this method never ran
 				/// on.
 				/// </summary>
-				[Attributes.CallerCount(124)]
+				[UnhollowerBaseLib.Attributes.CallerCount(124)]
 				public unsafe PollingHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr))
 				{
 					var intPtr = default(System.IntPtr);
@@ -242,7 +242,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779651, XrefRangeEnd = 779658)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779651, XrefRangeEnd = 779658)]
 				public unsafe ControllerPollingInfo PollAllControllersForFirstElement()
 				{
 					// The result is discarded. The call only makes sure this wrapper still refers
@@ -262,7 +262,7 @@ namespace Rewired
 				/// Same call pattern as PollAllControllersForFirstElement: receiver check, invoke,
 				/// exception check, then wrap the result.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779658, XrefRangeEnd = 779671)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779658, XrefRangeEnd = 779671)]
 				public unsafe ControllerPollingInfo PollAllControllersForFirstElementDown()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -276,7 +276,7 @@ namespace Rewired
 				/// Same call pattern as PollAllControllersForFirstElement, invoking the native
 				/// button variant.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779671, XrefRangeEnd = 779679)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779671, XrefRangeEnd = 779679)]
 				public unsafe ControllerPollingInfo PollAllControllersForFirstButton()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -290,7 +290,7 @@ namespace Rewired
 				/// Same call pattern as PollAllControllersForFirstElement, invoking the native
 				/// button-down variant.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779679, XrefRangeEnd = 779691)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779679, XrefRangeEnd = 779691)]
 				public unsafe ControllerPollingInfo PollAllControllersForFirstButtonDown()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -304,7 +304,7 @@ namespace Rewired
 				/// Same call pattern as PollAllControllersForFirstElement, invoking the native axis
 				/// variant.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779691, XrefRangeEnd = 779698)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779691, XrefRangeEnd = 779698)]
 				public unsafe ControllerPollingInfo PollAllControllersForFirstAxis()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -318,7 +318,7 @@ namespace Rewired
 				/// Unlike the single-result methods, this one can return null. Callers must check
 				/// for null before enumerating.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779823, XrefRangeEnd = 779826)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779823, XrefRangeEnd = 779826)]
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> PollAllControllersForAllElements()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -347,7 +347,7 @@ namespace Rewired
 				/// <summary>
 				/// Same null-or-wrapper handling as PollAllControllersForAllElements.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779826, XrefRangeEnd = 779832)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779826, XrefRangeEnd = 779832)]
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> PollAllControllersForAllElementsDown()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -370,7 +370,7 @@ namespace Rewired
 				/// <summary>
 				/// Same null-or-wrapper handling as PollAllControllersForAllElements.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779832, XrefRangeEnd = 779837)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779832, XrefRangeEnd = 779837)]
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> PollAllControllersForAllButtons()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -393,7 +393,7 @@ namespace Rewired
 				/// <summary>
 				/// Same null-or-wrapper handling as PollAllControllersForAllElements.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779837, XrefRangeEnd = 779843)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779837, XrefRangeEnd = 779843)]
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> PollAllControllersForAllButtonsDown()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -416,7 +416,7 @@ namespace Rewired
 				/// <summary>
 				/// Same null-or-wrapper handling as PollAllControllersForAllElements.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779843, XrefRangeEnd = 779846)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779843, XrefRangeEnd = 779846)]
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> PollAllControllersForAllAxes()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -440,7 +440,7 @@ namespace Rewired
 				/// Invokes a private native method and wraps its result without a zero check, in
 				/// the same way as the public First methods above.
 				/// </summary>
-				[Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779908, RefRangeEnd = 779910, XrefRangeStart = 779899, XrefRangeEnd = 779908)]
+				[UnhollowerBaseLib.Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779908, RefRangeEnd = 779910, XrefRangeStart = 779899, XrefRangeEnd = 779908)]
 				public unsafe ControllerPollingInfo GetFirstPollingInfo()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -456,7 +456,7 @@ namespace Rewired
 				/// Same pattern as GetFirstPollingInfo, but it invokes a different private native
 				/// method.
 				/// </summary>
-				[Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779916, RefRangeEnd = 779918, XrefRangeStart = 779910, XrefRangeEnd = 779916)]
+				[UnhollowerBaseLib.Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779916, RefRangeEnd = 779918, XrefRangeStart = 779910, XrefRangeEnd = 779916)]
 				public unsafe ControllerPollingInfo GetSecondPollingInfo()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -11,12 +11,6 @@ namespace Rewired
     {
         public sealed partial class ConfigHelper : CodeHelper
         {
-            /// <summary>
-            /// Handle of the native getter that every instance passes to il2cpp_runtime_invoke.
-            /// Being static readonly, it is shared by all ConfigHelper wrappers and cannot be
-            /// reassigned once the type is initialized.
-            /// </summary>
-            private static readonly IntPtr NativeMethodInfoPtr_get_joystickRefreshRate_Public_get_Int32_0;
 
             /// <summary>
             /// Each read makes a fresh call into the native runtime, and nothing is cached on the
@@ -53,12 +47,6 @@ namespace Rewired
                 }
             }
 
-            /// <summary>
-            /// Same invoke, check and unbox sequence as joystickRefreshRate. Only the handle and
-            /// the unboxed type differ.
-            /// </summary>
-            private static readonly IntPtr NativeMethodInfoPtr_get_ignoreInputWhenAppNotInFocus_Public_get_Boolean_0;
-
             public unsafe bool ignoreInputWhenAppNotInFocus
             {
                 [CallerCount(1)]
@@ -75,8 +63,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_android_supportUnknownGamepads_Public_get_Boolean_0;
-
             public unsafe bool android_supportUnknownGamepads
             {
                 [CallerCount(0)]
@@ -91,8 +77,6 @@ namespace Rewired
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_defaultJoystickAxis2DDeadZoneType_Public_get_DeadZone2DType_0;
 
             public unsafe DeadZone2DType defaultJoystickAxis2DDeadZoneType
             {
@@ -112,8 +96,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_defaultJoystickAxis2DSensitivityType_Public_get_AxisSensitivity2DType_0;
-
             public unsafe AxisSensitivity2DType defaultJoystickAxis2DSensitivityType
             {
                 [CallerCount(0)]
@@ -130,8 +112,6 @@ namespace Rewired
                     return *(AxisSensitivity2DType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_defaultAxisSensitivityType_Public_get_AxisSensitivityType_0;
 
             public unsafe AxisSensitivityType defaultAxisSensitivityType
             {
@@ -150,8 +130,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_force4WayHats_Public_get_Boolean_0;
-
             public unsafe bool force4WayHats
             {
                 [CallerCount(0)]
@@ -166,8 +144,6 @@ namespace Rewired
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_defaultAbsoluteAxisPollingDeadZone_Public_get_Single_0;
 
             public unsafe float defaultAbsoluteAxisPollingDeadZone
             {
@@ -187,8 +163,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_defaultRelativeAxisPollingDeadZone_Public_get_Single_0;
-
             public unsafe float defaultRelativeAxisPollingDeadZone
             {
                 [CallerCount(1)]
@@ -205,8 +179,6 @@ namespace Rewired
                     return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_activateActionButtonsOnNegativeValue_Public_get_Boolean_0;
 
             /// <summary>
             /// Same call sequence as the other Boolean settings. The value is read fresh on every
@@ -227,8 +199,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_throttleCalibrationMode_Public_get_ThrottleCalibrationMode_0;
-
             public unsafe ThrottleCalibrationMode throttleCalibrationMode
             {
                 [CallerCount(0)]
@@ -246,8 +216,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_deferControllerConnectedEventsOnStart_Public_get_Boolean_0;
-
             public unsafe bool deferControllerConnectedEventsOnStart
             {
                 [CallerCount(0)]
@@ -262,8 +230,6 @@ namespace Rewired
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_autoAssignJoysticks_Public_get_Boolean_0;
 
             /// <summary>
             /// Reads the current native setting on each call, so a change made natively is visible
@@ -284,8 +250,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_maxJoysticksPerPlayer_Public_get_Int32_0;
-
             public unsafe int maxJoysticksPerPlayer
             {
                 [CallerCount(0)]
@@ -303,8 +267,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_distributeJoysticksEvenly_Public_get_Boolean_0;
-
             public unsafe bool distributeJoysticksEvenly
             {
                 [CallerCount(0)]
@@ -319,8 +281,6 @@ namespace Rewired
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_assignJoysticksToPlayingPlayersOnly_Public_get_Boolean_0;
 
             public unsafe bool assignJoysticksToPlayingPlayersOnly
             {
@@ -337,8 +297,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_reassignJoystickToPreviousOwnerOnReconnect_Public_get_Boolean_0;
-
             public unsafe bool reassignJoystickToPreviousOwnerOnReconnect
             {
                 [CallerCount(0)]
@@ -353,8 +311,6 @@ namespace Rewired
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_logLevel_Public_get_LogLevelFlags_0;
 
             public unsafe LogLevelFlags logLevel
             {

@@ -523,51 +523,6 @@ namespace Rewired
                     return result;
                 }
             }
-
-            /// <summary>
-            /// These are the method pointers passed to the invoke by the wrappers above. Each one
-            /// must stay paired with the wrapper whose argument array matches that native method's
-            /// parameters. They are readonly, so they cannot change after the type is initialized.
-            /// </summary>
-            private static readonly IntPtr NativeMethodInfoPtr_GetMapCategoryId_Public_Int32_String_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_MapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_UserAssignableMapCategories_Public_get_IEnumerable_1_InputMapCategory_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_UserAssignableMapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_GetActionCategory_Public_InputCategory_String_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_GetActionCategoryId_Public_Int32_String_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_ActionCategories_Public_get_IList_1_InputCategory_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_ActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_UserAssignableActionCategories_Public_get_IEnumerable_1_InputCategory_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_UserAssignableActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_GetJoystickLayout_Public_InputLayout_String_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_GetJoystickLayoutId_Public_Int32_String_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_GetKeyboardLayout_Public_InputLayout_String_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_GetKeyboardLayoutId_Public_Int32_String_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_GetMouseLayout_Public_InputLayout_String_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_GetMouseLayoutId_Public_Int32_String_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_GetCustomControllerLayout_Public_InputLayout_String_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_GetCustomControllerLayoutId_Public_Int32_String_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_JoystickLayouts_Public_get_IList_1_InputLayout_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_KeyboardLayouts_Public_get_IList_1_InputLayout_0;
         }
     }
 }

@@ -469,5 +469,13 @@ namespace Rewired
 		private static readonly IntPtr NativeMethodInfoPtr_QDSSYfsYJunKnzfeJHxVBPvUcmgA_Private_Static_Void_Exception_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_MHgJQwKIDPlSYpjuiZMqbJaSPJM_Private_Static_Void_Exception_0;
+
+		public enum Status
+		{
+		}
+
+		public enum EventType
+		{
+		}
 	}
 }
