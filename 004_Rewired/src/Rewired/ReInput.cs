@@ -93,77 +93,77 @@ namespace Rewired
 
 		private static readonly IntPtr NativeFieldInfoPtr_majorBranch;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField01;
+		private static readonly IntPtr NativeFieldInfoPtr_ActiveInputManager;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField02;
+		private static readonly IntPtr NativeFieldInfoPtr_PlatformInput;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField03;
+		private static readonly IntPtr NativeFieldInfoPtr_ControllerConfig;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField04;
+		private static readonly IntPtr NativeFieldInfoPtr_CurrentInputSource;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField05;
+		private static readonly IntPtr NativeFieldInfoPtr_DeviceList;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField06;
+		private static readonly IntPtr NativeFieldInfoPtr_ControllerDataFiles;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField07;
+		private static readonly IntPtr NativeFieldInfoPtr_CurrentUserData;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField08;
+		private static readonly IntPtr NativeFieldInfoPtr_IsInitialized;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField09;
+		private static readonly IntPtr NativeFieldInfoPtr_ConfigValues;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField10;
+		private static readonly IntPtr NativeFieldInfoPtr_UpdateLoopMode;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField11;
+		private static readonly IntPtr NativeFieldInfoPtr_IsSupported;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField12;
+		private static readonly IntPtr NativeFieldInfoPtr_CurrentPlatform;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField13;
+		private static readonly IntPtr NativeFieldInfoPtr_WebPlatform;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField14;
+		private static readonly IntPtr NativeFieldInfoPtr_EditorPlatformHandle;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField15;
+		private static readonly IntPtr NativeFieldInfoPtr_IsPlatformReady;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField16;
+		private static readonly IntPtr NativeFieldInfoPtr_UpdateTimer;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField17;
+		private static readonly IntPtr NativeFieldInfoPtr_InputState;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField18;
+		private static readonly IntPtr NativeFieldInfoPtr_ProductName;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField19;
+		private static readonly IntPtr NativeFieldInfoPtr_IsConfigured;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField20;
+		private static readonly IntPtr NativeFieldInfoPtr_IsCustomized;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField21;
+		private static readonly IntPtr NativeFieldInfoPtr_IsDebugMode;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField22;
+		private static readonly IntPtr NativeFieldInfoPtr_SaveVersion;
 
 		private static readonly IntPtr NativeFieldInfoPtr__id;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField23;
+		private static readonly IntPtr NativeFieldInfoPtr_RevisionNumber;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField24;
+		private static readonly IntPtr NativeFieldInfoPtr_ControllerCount;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField25;
+		private static readonly IntPtr NativeFieldInfoPtr_IsMultiplayer;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField26;
+		private static readonly IntPtr NativeFieldInfoPtr_TouchInput;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField27;
+		private static readonly IntPtr NativeFieldInfoPtr_Players;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField28;
+		private static readonly IntPtr NativeFieldInfoPtr_Controllers;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField29;
+		private static readonly IntPtr NativeFieldInfoPtr_Mappings;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField30;
+		private static readonly IntPtr NativeFieldInfoPtr_GameTime;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField31;
+		private static readonly IntPtr NativeFieldInfoPtr_Configuration;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField32;
+		private static readonly IntPtr NativeFieldInfoPtr_Recorder;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField33;
+		private static readonly IntPtr NativeFieldInfoPtr_SavedUserData;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField34;
+		private static readonly IntPtr NativeFieldInfoPtr_ControllerAssignment;
 
-		private static readonly IntPtr NativeFieldInfoPtr_stateField35;
+		private static readonly IntPtr NativeFieldInfoPtr_Joysticks;
 
 		private static readonly IntPtr NativeFieldInfoPtr__ControllerConnectedEvent;
 
@@ -202,6 +202,14 @@ namespace Rewired
 		private static readonly IntPtr NativeFieldInfoPtr__ApplicationFullScreenModeChangedEvent;
 
 		private static readonly IntPtr NativeFieldInfoPtr__SceneLoadedEvent;
+
+		private static readonly IntPtr NativeFieldInfoPtr_OnControllerConnected;
+
+		private static readonly IntPtr NativeFieldInfoPtr_OnControllerDisconnected;
+
+		private static readonly IntPtr NativeFieldInfoPtr_OnControllerStatusChanged;
+
+		private static readonly IntPtr NativeFieldInfoPtr_OnInitialized;
 
 		private static readonly IntPtr connectivityChangedFieldPtr;
 
@@ -422,29 +430,29 @@ namespace Rewired
 
 		private static readonly IntPtr NativeMethodInfoPtr_get_timeScalePauseChangedCount_Internal_Static_get_Int32_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_Initialize_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_0;
+		private static readonly IntPtr NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_InternalStep01_Internal_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_jNjPjsQhshwJfhOYIZwIDgnDSTs_Internal_Static_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_UpdateLoop01_Internal_Static_Void_UpdateLoopType_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_UpdateLoop02_Private_Static_Void_UpdateLoopType_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_PrivateStep01_Private_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_EUdcWWwSLBclOdfmayYijLQuJIsv_Private_Static_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_UpdateLoop03_Internal_Static_Void_UpdateLoopType_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_InternalStep02_Internal_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_InitializeNativeServices_Internal_Static_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_EditorUpdate_Internal_Static_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_InternalStep03_Internal_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ShutdownNativeServices_Internal_Static_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_InternalStep04_Internal_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ResetInputState_Internal_Static_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_InternalToggle01_Internal_Static_Void_Boolean_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_InternalStep05_Internal_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ClearJoystickState_Internal_Static_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_GetHardwareJoystickMap_InputManager_Internal_Static_HardwareJoystickMap_InputManager_BridgedControllerHWInfo_0;
 
@@ -464,37 +472,37 @@ namespace Rewired
 
 		private static readonly IntPtr NativeMethodInfoPtr_HandleExternalInterfaceException_Internal_Static_Void_String_Exception_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_InternalStep06_Internal_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ReleaseUnusedResources_Internal_Static_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_CheckRewiredVersionCompatibility_Internal_Static_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_GetTimeValue_Internal_Static_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetTimeScale_Internal_Static_Single_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_CheckInitialized_Internal_Static_Boolean_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_CheckInitialized_Internal_Static_Boolean_Int32_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_PrivateStep02_Private_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ReleaseInputDevices_Private_Static_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_PrivateStep03_Private_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DisposeControllerMaps_Private_Static_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_HandleMessage_Private_Static_Void_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_LogNativeMessage_Private_Static_Void_String_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_PrivateStep04_Private_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RefreshControllerList_Private_Static_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_PrivateStep05_Private_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_StopNativeThreads_Private_Static_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_HandleBridgedController_Private_Static_Void_BridgedController_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveBridgedController_Private_Static_Void_BridgedController_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_HandleControllerDisconnected_Private_Static_Void_ControllerDisconnectedEventArgs_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnControllerDisconnected2_Private_Static_Void_ControllerDisconnectedEventArgs_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_HandleControllerStatusChanged01_Private_Static_Void_ControllerStatusChangedEventArgs_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnControllerStatusChanged2_Private_Static_Void_ControllerStatusChangedEventArgs_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_HandleControllerStatusChanged02_Private_Static_Void_ControllerStatusChangedEventArgs_0;
+		private static readonly IntPtr NativeMethodInfoPtr_NotifyControllerStatusListeners_Private_Static_Void_ControllerStatusChangedEventArgs_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_HandleControllerStatusChanged03_Private_Static_Void_ControllerStatusChangedEventArgs_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ProcessControllerStatusUpdate_Private_Static_Void_ControllerStatusChangedEventArgs_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_HandleUpdateControllerInfo_Private_Static_Void_UpdateControllerInfoEventArgs_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnControllerInfoUpdated_Private_Static_Void_UpdateControllerInfoEventArgs_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_HandleBooleanChanged01_Private_Static_Void_Boolean_0;
 
@@ -506,36 +514,36 @@ namespace Rewired
 
 		private static readonly IntPtr NativeMethodInfoPtr_HandleBooleanChanged04_Private_Static_Void_Boolean_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_PrivateStep06_Private_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ResetControllerAssignments_Private_Static_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_PrivateStep07_Private_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_FlushPendingControllerEvents_Private_Static_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_HandleBooleanChanged05_Private_Static_Void_Boolean_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_HandleConfigVarsFunc_Private_Static_Void_Func_2_ConfigVars_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RegisterConfigVarsProvider_Private_Static_Void_Func_2_ConfigVars_Object_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_PrivateStep08_Private_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PersistControllerMaps_Private_Static_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_PrivateStep09_Private_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ApplyDefaultControllerMaps_Private_Static_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_HandleException01_Private_Static_Void_Exception_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HandleInitializationException_Private_Static_Void_Exception_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_HandleException02_Private_Static_Void_Exception_0;
+		private static readonly IntPtr NativeMethodInfoPtr_THtKefNiCTePDBURBagtYEjLtpml_Private_Static_Void_Exception_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_HandleException03_Private_Static_Void_Exception_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ufvKJrwnlMOEIDfgVgjToCPJgvb_Private_Static_Void_Exception_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_HandleException04_Private_Static_Void_Exception_0;
+		private static readonly IntPtr NativeMethodInfoPtr_VApWKpwGLKcSDRdwXVItLIjuPOJ_Private_Static_Void_Exception_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_HandleException05_Private_Static_Void_Exception_0;
+		private static readonly IntPtr NativeMethodInfoPtr_lKFDoGUsANdbcjZDUAGolAvxXEas_Private_Static_Void_Exception_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_HandleException06_Private_Static_Void_Exception_0;
+		private static readonly IntPtr NativeMethodInfoPtr_otTWsNDeMRAgIjlumdEwngelWybA_Private_Static_Void_Exception_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_HandleException07_Private_Static_Void_Exception_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ygAQIOiEBdGTBTpCIBhFZVDVVsb_Private_Static_Void_Exception_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_HandleException08_Private_Static_Void_Exception_0;
+		private static readonly IntPtr NativeMethodInfoPtr_qBMSvhyclpdfcNArSWGDkcKCKlE_Private_Static_Void_Exception_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_HandleException09_Private_Static_Void_Exception_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ktoJPfpxOXvIIuBnarlPoFzKXgi_Private_Static_Void_Exception_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_CheckCondition_Private_Static_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_UdZTisKqZVHOvQJnFGUenlePOwN_Private_Static_Boolean_0;
 	}
 }
