@@ -5,6 +5,18 @@ namespace Rewired
 {
     public partial class ControllerMapWithAxes : ControllerMap
     {
+        private static readonly IntPtr AxisMapListFieldPtr;
+        private static readonly IntPtr ReadOnlyActionElementMapsFieldPtr;
+        private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CopyFrom_Public_Void_ControllerMapWithAxes_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisMapIndex_Internal_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsAxisElementType_Private_Boolean_ControllerElementType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateAxisMap_Private_Void_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddAxisMap_Private_Void_ActionElementMap_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflictsInternal_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerMap_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflictsInternal_Private_IEnumerable_1_ElementAssignmentConflictInfo_ActionElementMap_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ElementAssignmentConflictsInternal_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_0;
+
         static ControllerMapWithAxes() {
             UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ControllerMapWithAxes");
             UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr);

@@ -21,7 +21,7 @@ namespace Rewired
                 // The field offset comes from the runtime on every access and is added to this
                 // object's native base address. The NotNull conversion throws if this wrapper has
                 // no native object behind it.
-                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.NativeFieldInfoPtr_SuypYATEMPBEeGOmLunjiQnAnjOO));
+                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.AxisMapListFieldPtr));
                 var pointer = *((IntPtr*)(fieldAddress));
                 // A zero pointer in the field becomes null rather than a wrapper around address
                 // zero.
@@ -31,7 +31,7 @@ namespace Rewired
             // A null value is written as a zero pointer, which clears the native field.
             set
             {
-                var fieldAddress = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.NativeFieldInfoPtr_SuypYATEMPBEeGOmLunjiQnAnjOO));
+                var fieldAddress = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.AxisMapListFieldPtr));
                 (*fieldAddress) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -44,14 +44,14 @@ namespace Rewired
         {
             get
             {
-                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.NativeFieldInfoPtr_vzzCkLjxtOwbZwLhpoMrIPEgBJv));
+                var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ReadOnlyActionElementMapsFieldPtr));
                 var pointer = *((IntPtr*)(fieldAddress));
                 return (pointer == IntPtr.Zero) ? null : new Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<ActionElementMap>(pointer);
             }
 
             set
             {
-                var fieldAddress = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.NativeFieldInfoPtr_vzzCkLjxtOwbZwLhpoMrIPEgBJv));
+                var fieldAddress = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ReadOnlyActionElementMapsFieldPtr));
                 (*fieldAddress) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }

@@ -7,6 +7,15 @@ namespace Rewired
 	{
 		public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+			private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+			private static readonly IntPtr NativeFieldInfoPtr_QSFJOFWSaBNnyEKJRXGafpvoLKg;
+			private static readonly IntPtr NativeFieldInfoPtr_XtWDdziElmAfblKbZbAyfZlbbvex;
+			private static readonly IntPtr NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb;
+			private static readonly IntPtr NativeFieldInfoPtr_DIZAapHAtKljciCfeHSrFCDRNeWa;
+
+			private static readonly IntPtr NativeMethodInfoPtr_rVmtkiciZotIwCegEQDCqIbOIdf_Private_Void_0;
+
 			/// <summary>
 			/// Runs once before any member is used. The class pointer must be stored before the
 			/// field and method lookups below, since they all resolve against it.

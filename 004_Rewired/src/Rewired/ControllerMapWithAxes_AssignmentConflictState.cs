@@ -7,6 +7,34 @@ namespace Rewired
     {
         public sealed partial class AssignmentConflictState : Il2CppSystem.Object
         {
+        private static readonly IntPtr ConflictInfoFieldPtr;
+        private static readonly IntPtr IndexFieldPtr;
+        private static readonly IntPtr CountFieldPtr;
+        private static readonly IntPtr OwnerFieldPtr;
+        private static readonly IntPtr SourceMapFieldPtr;
+        private static readonly IntPtr TargetMapFieldPtr;
+        private static readonly IntPtr IsActiveFieldPtr;
+        private static readonly IntPtr IsConflictFieldPtr;
+        private static readonly IntPtr PreviousConflictInfoFieldPtr;
+        private static readonly IntPtr ParentFieldPtr;
+        private static readonly IntPtr ElementMapsFieldPtr;
+        private static readonly IntPtr PriorityFieldPtr;
+        private static readonly IntPtr VersionFieldPtr;
+        private static readonly IntPtr ElementFieldPtr;
+
+        private static readonly IntPtr ElementIndexFieldPtr;
+        private static readonly IntPtr ActionMapFieldPtr;
+        private static readonly IntPtr ConflictEnumeratorFieldPtr;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Private_Void_0;
+
         /// <summary>
         /// Resolves the native class, its field handles and its method handles once per AppDomain.
         /// Every property below depends on these static pointers, so this must finish before any

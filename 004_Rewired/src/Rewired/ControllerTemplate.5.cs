@@ -36,6 +36,13 @@ namespace Rewired
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_ElementType3;
+            private static readonly IntPtr NativeFieldInfoPtr_Name;
+            private static readonly IntPtr NativeFieldInfoPtr_Description;
+            private static readonly IntPtr NativeMethodInfoPtr_IsSameTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Void_IControllerTemplate_Int32_String_String_String_ControllerTemplateElementType_TemplateElementType_IList_1_ControllerElementBinding_0;
+
             /// <summary>
             /// Resolves the native class by its nested name first, then initialises it, and only
             /// then looks up fields and methods; every later pointer depends on NativeClassPtr

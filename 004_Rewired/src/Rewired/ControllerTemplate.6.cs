@@ -129,6 +129,13 @@ namespace Rewired
                 }
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_CatecbdwOdlKwNaEWnmHZFnyuekl;
+            private static readonly IntPtr NativeFieldInfoPtr_zngwbYfKOERNhYRWTdDjrejCTdW;
+            private static readonly IntPtr NativeFieldInfoPtr_xlPqFyXSerJXSTtUCoiizGMZaZQ;
+            private static readonly IntPtr NativeFieldInfoPtr_OyBmfCXMweeArrMgLAUMyDSVbvr;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_ArrayOf_kwLkmnhMownmqdbzCUNZfgEAvJm_0;
+
             /// <summary>
             /// Resolves the native class, field and method handles once, before any member of this
             /// type is used. Every getter depends on these handles, so this has to finish first.

@@ -141,6 +141,10 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			return (ptr == 0) ? null : new ControllerElementBinding(ptr);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_NSqBrhIkoQHJXhtrpusNcdFCStuJ;
+		private static readonly IntPtr NativeFieldInfoPtr_TAZXRbCjowfrRGpyhKNCBNvToev;
+		private static readonly IntPtr NativeMethodInfoPtr_qDndSJCMHljLZyUHhLHlXYhsvOU_Public_Static_FORWCXQwBcryoRsSyhSxZpEEfvh_0;
+
 		static ControllerElementBinding()
 		{
 			// The native class is found by its nested-type name under ControllerTemplate. That

@@ -37,6 +37,13 @@ namespace Rewired
 				}
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr_pHeezhkEYpxxNqwbgFrrKMFUYRq;
+			private static readonly IntPtr NativeFieldInfoPtr_ydNASgiprnkYbSHtSqaiWzCHAqg;
+			private static readonly IntPtr NativeFieldInfoPtr_OyBmfCXMweeArrMgLAUMyDSVbvr;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_IControllerTemplate_Int32_String_ArrayOf_kwLkmnhMownmqdbzCUNZfgEAvJm_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IControllerTemplate_Int32_String_kAQfjsyaxLBqwFPmmaGWeRwuTyFz_kAQfjsyaxLBqwFPmmaGWeRwuTyFz_0;
+
 			/// <summary>
 			/// Resolves the native class, its static fields and its methods once, before first use.
 			/// The class is found by its nested name inside ControllerTemplate, and the methods by

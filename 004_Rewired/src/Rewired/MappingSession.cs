@@ -71,6 +71,20 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				return *(ElementAssignment*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr_KjtwTFqiNxduLtyRCWVAHiYPJab;
+			private static readonly IntPtr NativeFieldInfoPtr_UWdFevASkBZaHrGbZxQUXGXUhHC;
+			private static readonly IntPtr NativeFieldInfoPtr_VZmeINFcHmCgugYACrcQAVcSjNAW;
+			private static readonly IntPtr NativeFieldInfoPtr_NKFTbTuzrDNbJBJQxUQZJwtuxja;
+			private static readonly IntPtr NativeFieldInfoPtr_RMXGWUASVskLMgGzqIvGrYWvNMz;
+			private static readonly IntPtr NativeFieldInfoPtr_FJgJYUajyPKbOiohyOoGGSmPhVk;
+			private static readonly IntPtr NativeFieldInfoPtr_yLAqKKnSxLjYDjZdKitGhcbbBoq;
+			private static readonly IntPtr NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Public_Void_Player_Context_0;
+			private static readonly IntPtr NativeMethodInfoPtr_NAvyKNVvJLRmUbmUYzBShacSDXb_Public_Void_1;
+			private static readonly IntPtr NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_ControllerPollingInfo_0;
+			private static readonly IntPtr NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_ControllerPollingInfo_ModifierKeyFlags_0;
+
 			static ActionBinding()
 			{
 				// The nested type is looked up by its native name under the MappingSession class,

@@ -208,6 +208,19 @@ namespace Rewired
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_ActiveIndex;
+		private static readonly IntPtr NativeFieldInfoPtr_IsActive;
+		private static readonly IntPtr NativeFieldInfoPtr_SlotCount;
+		private static readonly IntPtr NativeFieldInfoPtr_ButtonBuffer;
+		private static readonly IntPtr NativeMethodInfoPtr_ProcessElement_Internal_Void_Element_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ProcessElementLists_Private_Void_Element_List_1_Element_List_1_Element_List_1_Button_List_1_Axis_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_Buttons;
+		private static readonly IntPtr NativeFieldInfoPtr_ElementRecords;
+		private static readonly IntPtr NativeFieldInfoPtr_EnabledChanged;
+		private static readonly IntPtr NativeFieldInfoPtr_AxisChanged;
+		private static readonly IntPtr NativeMethodInfoPtr_UpdateLoop_Private_Void_UpdateLoopType_0;
+
 		/// <summary>
 		/// Resolves the native class and every field and method handle once, before any member
 		/// runs; the property and method bodies depend on these handles being set, so this order

@@ -28,7 +28,7 @@ namespace Rewired {
 
         public unsafe ReadOnlyCollection<PlayerController.Button> Buttons {
             get {
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_sPLfdYaSHjizEGfSbTdFLvLNGZrt);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_Buttons);
                 IntPtr valuePtr = *(IntPtr *) fieldPtr;
                 return valuePtr == IntPtr.Zero ? null : new ReadOnlyCollection<PlayerController.Button>(valuePtr);
             }
@@ -36,7 +36,7 @@ namespace Rewired {
                 *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)
                                   this) +
                            (int)
-                           IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_sPLfdYaSHjizEGfSbTdFLvLNGZrt)) =
+                           IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_Buttons)) =
                     IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
 
@@ -58,7 +58,7 @@ namespace Rewired {
             get {
                 // This is a mutable native List, unlike the read-only collections above, so
                 // changes through it reach the native object directly.
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_WGZWVBRJoRdQIGQNOtagcbbhoMur);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ElementRecords);
                 IntPtr valuePtr = *(IntPtr *) fieldPtr;
                 return valuePtr == IntPtr.Zero ? null : new List<PlayerController.Element.ElementRecord>(valuePtr);
             }
@@ -67,12 +67,12 @@ namespace Rewired {
                                this) +
                            (int)
                            IL2CPP.il2cpp_field_get_offset(PlayerController
-                               .NativeFieldInfoPtr_WGZWVBRJoRdQIGQNOtagcbbhoMur)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                               .NativeFieldInfoPtr_ElementRecords)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
 
         public unsafe Action<int, bool> EnabledChanged {
             get {
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_mZpEUcJYAedxaGogIBvQuXtVkJJ);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_EnabledChanged);
                 IntPtr valuePtr = *(IntPtr *) fieldPtr;
                 // The native delegate is wrapped per read; assigning replaces the whole native
                 // delegate in the field rather than adding a handler to it.
@@ -83,13 +83,13 @@ namespace Rewired {
                                this) +
                            (int)
                            IL2CPP.il2cpp_field_get_offset(PlayerController
-                               .NativeFieldInfoPtr_mZpEUcJYAedxaGogIBvQuXtVkJJ)) =
+                               .NativeFieldInfoPtr_EnabledChanged)) =
                     IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
 
         public unsafe Action<int, float> AxisChanged {
             get {
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_DLAhThIPfKKlqCABhnTeyUXaxsiG);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_AxisChanged);
                 IntPtr valuePtr = *(IntPtr *) fieldPtr;
                 return valuePtr == IntPtr.Zero ? null : new Action<int, float>(valuePtr);
             }
@@ -98,7 +98,7 @@ namespace Rewired {
                                this) +
                            (int)
                            IL2CPP.il2cpp_field_get_offset(PlayerController
-                               .NativeFieldInfoPtr_DLAhThIPfKKlqCABhnTeyUXaxsiG)) =
+                               .NativeFieldInfoPtr_AxisChanged)) =
                     IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
 

@@ -122,6 +122,9 @@ namespace Rewired
 				}
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr_HBEDTOEPAQJWQGThfaYrOqCCpwVx;
+			private static readonly IntPtr NativeFieldInfoPtr_HfhStOHlBvtcWZvDlUfWXCEWhRn;
+
 			/// <summary>
 			/// Order matters: the class pointer must be found and the native class initialised
 			/// before fields and methods can be looked up on it. Every member of this type depends

@@ -11,6 +11,9 @@ namespace Rewired
 	{
 		public sealed partial class MouseWheel : PlayerController.Axis2D
 		{
+			private static readonly IntPtr NativeMethodInfoPtr_get_xAxis_Public_get_MouseWheelAxis_0;
+			private static readonly IntPtr NativeMethodInfoPtr_get_yAxis_Public_get_MouseWheelAxis_0;
+
 			static MouseWheel()
 			{
 				// The nested class is looked up through the parent's native class pointer, so the

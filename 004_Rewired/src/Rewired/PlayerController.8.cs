@@ -105,11 +105,11 @@ namespace Rewired {
 					// Instance fields are reached by adding the field's native offset to the
 					// object pointer. The NotNull variant raises for a collected or empty wrapper
 					// rather than writing through a null base.
-					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZdTgQJAalaknJFOSpCSHFDJTonk);
+					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(nativeSensitivityPtr);
 					return *(float*)field;
 				}
 				set {
-					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZdTgQJAalaknJFOSpCSHFDJTonk);
+					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(nativeSensitivityPtr);
 					*(float*)field = value;
 				}
 			}

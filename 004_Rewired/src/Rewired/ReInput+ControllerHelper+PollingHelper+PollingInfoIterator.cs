@@ -13,6 +13,24 @@ namespace Rewired
 			{
 				public sealed partial class PollingInfoIterator : Il2CppSystem.Object
 				{
+					private static readonly IntPtr NativeFieldInfoPtr_CurrentInfo;
+					private static readonly IntPtr NativeFieldInfoPtr_State;
+					private static readonly IntPtr NativeFieldInfoPtr_ThreadId;
+					private static readonly IntPtr NativeFieldInfoPtr_Owner;
+					private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
+					private static readonly IntPtr NativeFieldInfoPtr_PreviousInfo;
+					private static readonly IntPtr NativeFieldInfoPtr_NextInfo;
+					private static readonly IntPtr NativeFieldInfoPtr_LastInfo;
+					private static readonly IntPtr NativeFieldInfoPtr_Enumerator;
+					private static readonly IntPtr NativeFieldInfoPtr_InfoEnumerator;
+					private static readonly IntPtr NativeFieldInfoPtr_SourceEnumerator;
+					private static readonly IntPtr NativeFieldInfoPtr_ResultEnumerator;
+
+					private static readonly IntPtr NativeMethodInfoPtr_Helper1_Private_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Helper2_Private_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Helper3_Private_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Helper4_Private_Void_0;
+
 					/// <summary>
 					/// Resolves the native class and every field and method handle once, before any
 					/// member of this wrapper is used. The nested type is looked up under the

@@ -18,7 +18,7 @@ using UnityEngine.UI;
 namespace Rewired {
 public sealed partial class ReInput : Il2CppSystem.Object {
 public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper {
-			private static readonly IntPtr NativeFieldInfoPtr_owner;
+			private static readonly IntPtr NativeFieldInfoPtr_ActiveControllerHelper;
 			private static readonly IntPtr NativeFieldInfoPtr_polling;
 			private static readonly IntPtr NativeFieldInfoPtr_conflictChecking;
 			private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_ControllerHelper_0;

@@ -12,6 +12,22 @@ namespace Rewired {
 
                 public sealed partial class ControllerPollingIterator : Il2CppSystem.Object {
 
+                    private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                    private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+                    private static readonly IntPtr NativeFieldInfoPtr_UjyZNFgSpuGriioaIDSYYqJaahMj;
+                    private static readonly IntPtr NativeFieldInfoPtr_hkkKmsCROiBkFaAofzDgwLrJwTt;
+                    private static readonly IntPtr NativeFieldInfoPtr_wntHNYHnVxdodByebjdDRTUyasv;
+                    private static readonly IntPtr NativeFieldInfoPtr_GLEcKyUztmRkkQdpgVThdtJtOzx;
+                    private static readonly IntPtr NativeFieldInfoPtr_PjreKyjJnNdSrxAjIlcqwaRBsAZk;
+                    private static readonly IntPtr NativeFieldInfoPtr_SRBWbNleZMFPlsfPLKRLseXcwvL;
+                    private static readonly IntPtr NativeFieldInfoPtr_qiCxMhPHTSuNoGwPXUwPnNsRrbb;
+                    private static readonly IntPtr NativeFieldInfoPtr_JNEWaJSDzVTzVaDOsCGFaaidWcnR;
+
+                    private static readonly IntPtr NativeMethodInfoPtr_DnYnCYZRQwzxIVXozfOqzpIIFHh_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_qmKTtbAmtXsJbbtjcUqSsaTdyYP_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_kjstNQbSyhbUVMTVkSsfFxloEWQ_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_GOVmZlbsqImVCqMbCbUhWDQTbWW_Private_Void_0;
+
                     static ControllerPollingIterator() {
                         // The native nested type is looked up by its exact runtime name under
                         // PollingHelper, so PollingHelper's class pointer must already be

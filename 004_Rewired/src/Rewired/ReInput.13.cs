@@ -10,6 +10,32 @@ namespace Rewired {
                 public PollingIterator(IntPtr a) : base(a) {}
                 [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
                 public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr));
+                private static readonly IntPtr FirstPollingInfoFieldPtr;
+                private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                private static readonly IntPtr SecondIntFieldPtr;
+                private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+                private static readonly IntPtr NativeFieldInfoPtr_oLZAweEDDTfSarQCKsxXCsIUXtY;
+                private static readonly IntPtr NativeFieldInfoPtr_BbbkaMMYnWsDCwwGCqAvMOSABnAb;
+                private static readonly IntPtr NativeFieldInfoPtr_hPFkqCEFivjuZUUCIvCjWdBHLkb;
+                private static readonly IntPtr NativeFieldInfoPtr_mFgfCZmjalxmoHYnYHtwRLlnfFu;
+                private static readonly IntPtr NativeFieldInfoPtr_pXMrXrJxAVESehlkabBvKsifAqJe;
+                private static readonly IntPtr NativeFieldInfoPtr_IcQraPAZPFhyAhvAbEPmJnAIRJL;
+                private static readonly IntPtr ThirdEnumeratorFieldPtr;
+                private static readonly IntPtr NativeFieldInfoPtr_hYdaAvqWQGCegrHllTlmRGluZjM;
+
+                private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
+                private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+                private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_zfZqbXHLrIUAYYkwzuqbudddRzu_Private_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_yikQMaPelKHYMcaaIXQSTnWEyzM_Private_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_cpKMRbiyWKChIhgDlznxcWsFSDx_Private_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_TqInKjACYcSyRNAZTflRBdsfYlLO_Private_Void_0;
+
                 static PollingIterator() {
                    // The nested class pointer has to be resolved first, because class init and
                    // every field and method lookup below take it as input. It is found by name

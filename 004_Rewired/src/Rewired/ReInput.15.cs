@@ -171,6 +171,25 @@ public sealed partial class ReInput : Il2CppSystem.Object
 
 			public sealed partial class PollingData2 : Il2CppSystem.Object
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
+				private static readonly IntPtr NativeFieldInfoPtr_ButtonCount;
+				private static readonly IntPtr NativeFieldInfoPtr_AxisCount;
+				private static readonly IntPtr NativeFieldInfoPtr_Controllers5;
+				private static readonly IntPtr NativeFieldInfoPtr_Index;
+				private static readonly IntPtr NativeFieldInfoPtr_LastPollingInfo;
+				private static readonly IntPtr NativeFieldInfoPtr_Helper;
+				private static readonly IntPtr NativeFieldInfoPtr_InfoEnumerator;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+				private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
+				private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+				private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
+				private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+				private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+				private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+				private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+				private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+
 				static PollingData2()
 				{
 					// The nested type and its fields are looked up by their runtime names, so

@@ -8,6 +8,13 @@ namespace Rewired
 			{
 				public sealed partial class PollingEnumerator : Il2CppSystem.Object
 				{
+					private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+					private static readonly System.IntPtr NativeFieldInfoPtr_PspbyvqkaPAiAUgvJGhXAGVkqbi;
+					private static readonly System.IntPtr NativeFieldInfoPtr_QauQDROgXcgriCpsrfkJSFXrDvO;
+					private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+					private static readonly System.IntPtr NativeFieldInfoPtr_WfVHOMftTWSTKYCdcjprYtfavyi;
+					private static readonly System.IntPtr NativeMethodInfoPtr_iLDgOfKvzYzjAbhBthhcVfnjCcbt_Private_Void_0;
+
 					/// <summary>
 					/// Resolves the native class, its fields and its methods once, before any
 					/// member here is used; every accessor below depends on these pointers being

@@ -56,6 +56,18 @@ namespace Rewired
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 					}
 
+					private static readonly IntPtr NativeFieldInfoPtr_ConflictInfo;
+					private static readonly IntPtr NativeFieldInfoPtr_Index;
+					private static readonly IntPtr NativeFieldInfoPtr_Cursor;
+					private static readonly IntPtr NativeFieldInfoPtr_Check;
+					private static readonly IntPtr NativeFieldInfoPtr_PendingCheck;
+					private static readonly IntPtr NativeMethodInfoPtr_Reset2_Private_Void_0;
+
+					private static readonly IntPtr NativeFieldInfoPtr_Players5;
+					private static readonly IntPtr NativeFieldInfoPtr_ConflictCount;
+					private static readonly IntPtr NativeFieldInfoPtr_Conflict;
+					private static readonly IntPtr NativeFieldInfoPtr_ConflictEnumerator;
+
 					/// <summary>
 					/// Runs once, before any member of this wrapper is used. It resolves the native
 					/// class first, then the field and method handles looked up on that class. The

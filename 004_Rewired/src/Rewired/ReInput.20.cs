@@ -51,7 +51,7 @@ namespace Rewired
 						get
 						{
 							var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ktDejOFRgbuFNfPYXIBfZyrZVHa);
+							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Players5);
 							ptr = *(IntPtr*) ptr;
 							if (ptr == IntPtr.Zero)
 								return null;
@@ -61,7 +61,7 @@ namespace Rewired
 						set
 						{
 							var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ktDejOFRgbuFNfPYXIBfZyrZVHa);
+							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Players5);
 							*(IntPtr*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -71,14 +71,14 @@ namespace Rewired
 						get
 						{
 							var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CcuDfDXjzRMTtZfddomrTJpAuiL);
+							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount);
 							return *(int*)ptr;
 						}
 
 						set
 						{
 							var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CcuDfDXjzRMTtZfddomrTJpAuiL);
+							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount);
 							*(int*)ptr = value;
 						}
 					}
@@ -93,14 +93,14 @@ namespace Rewired
 						get
 						{
 							var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qldEWMeHVmXbiNLbHhyMGSuIQqOQ);
+							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conflict);
 							return *(ElementAssignmentConflictInfo*)ptr;
 						}
 
 						set
 						{
 							var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qldEWMeHVmXbiNLbHhyMGSuIQqOQ);
+							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conflict);
 							*(ElementAssignmentConflictInfo*)ptr = value;
 						}
 					}
@@ -134,7 +134,7 @@ namespace Rewired
 						get
 						{
 							var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XnMeNeLoQHcCRLIyxDWFZjZpLc);
+							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator);
 							ptr = *(IntPtr*) ptr;
 							if (ptr == IntPtr.Zero)
 								return null;
@@ -144,7 +144,7 @@ namespace Rewired
 						set
 						{
 							var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XnMeNeLoQHcCRLIyxDWFZjZpLc);
+							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator);
 							*(IntPtr*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}

@@ -10,6 +10,8 @@ namespace Rewired {
             public sealed partial class ConflictCheckingHelper : Rewired.Utils.Classes.CodeHelper {
                 public sealed partial class ConflictInfoEnumerator : Il2CppSystem.Object {
 
+                    private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+
                     static ConflictInfoEnumerator() {
                         // The native type is looked up as a nested type of ConflictCheckingHelper,
                         // so that class's pointer must already be resolved when this static

@@ -11,6 +11,24 @@ namespace Rewired
             {
                 public sealed partial class ConflictCheckState : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictInfo2;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictTotal;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictCheck;
+                    private static readonly IntPtr NativeFieldInfoPtr_PendingCheck;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsResolved;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsAssigned;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsRequired;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsChecked;
+                    private static readonly IntPtr NativeFieldInfoPtr_HasConflict;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsPending;
+                    private static readonly IntPtr NativeFieldInfoPtr_Players3;
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementIndex;
+
+                    private static readonly IntPtr NativeFieldInfoPtr_Helper;
+                    private static readonly IntPtr NativeFieldInfoPtr_Conflicts;
+                    private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+
                     static ConflictCheckState()
                     {
                         // The native type is looked up by its nested name inside

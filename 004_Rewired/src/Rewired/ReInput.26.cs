@@ -247,13 +247,13 @@ namespace Rewired {
             public static unsafe ReInput.TimeHelper ActiveTimeHelper {
                 get {
                     nint pointer;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR, &pointer);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ActiveTimeHelper, &pointer);
                     return pointer == 0 ? null : new ReInput.TimeHelper(pointer);
                 }
                 set {
                     // The static field is set through the runtime rather than by direct memory
                     // write, since static fields have no per-object base address to offset from.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ActiveTimeHelper, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

@@ -16,7 +16,7 @@ namespace Rewired
 					// The field address is the object's base pointer plus the field offset taken
 					// from native metadata; the pointer-to-object conversion throws when this
 					// wrapper has no native object.
-					IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aGsfRMIofKvWawqbcGoNZZISwaC);
+					IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sources);
 					IntPtr pointer = *(IntPtr*)address.ToPointer();
 					// A zero reference in native memory means no dictionary, so null is returned
 					// instead of wrapping an empty pointer.
@@ -28,7 +28,7 @@ namespace Rewired
 				}
 				set
 				{
-					IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aGsfRMIofKvWawqbcGoNZZISwaC);
+					IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sources);
 					*(IntPtr*)address.ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
@@ -37,14 +37,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XVTuFMRvlZEhoUZkCwsEgzLtIEe);
+					IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FrameCount);
 					// Reads the raw native field directly; no native getter runs, so nothing on
 					// the native side observes the read.
 					return *(uint*)address.ToPointer();
 				}
 				set
 				{
-					IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XVTuFMRvlZEhoUZkCwsEgzLtIEe);
+					IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FrameCount);
 					*(uint*)address.ToPointer() = value;
 				}
 			}

@@ -25,13 +25,13 @@ namespace Rewired
                 {
                     get
                     {
-                        return *(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UdckmtjWtGpfsdMPltPXKEHpfiG));
+                        return *(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedTime));
                     }
                     // The write goes straight into the native object's memory, so native code
                     // reading this field sees the new value at once. No managed copy is kept.
                     set
                     {
-                        *(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UdckmtjWtGpfsdMPltPXKEHpfiG)) = value;
+                        *(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedTime)) = value;
                     }
                 }
 
@@ -43,11 +43,11 @@ namespace Rewired
                 {
                     get
                     {
-                        return *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QxrUwVYXXBdeixjRltPpLsmUdhb));
+                        return *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedFrame));
                     }
                     set
                     {
-                        *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QxrUwVYXXBdeixjRltPpLsmUdhb)) = value;
+                        *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedFrame)) = value;
                     }
                 }
 
@@ -60,11 +60,11 @@ namespace Rewired
                 {
                     get
                     {
-                        return *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZKSdtPlGymWBmkFiOCLqDmpicsQA));
+                        return *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedFramePrev));
                     }
                     set
                     {
-                        *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZKSdtPlGymWBmkFiOCLqDmpicsQA)) = value;
+                        *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedFramePrev)) = value;
                     }
                 }
 
@@ -93,11 +93,11 @@ namespace Rewired
                 {
                     get
                     {
-                        return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FChWacthuRFxJtBGTeHxhqWsYtFT));
+                        return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedUnityUnscaledDeltaTimePrev));
                     }
                     set
                     {
-                        *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FChWacthuRFxJtBGTeHxhqWsYtFT)) = value;
+                        *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CachedUnityUnscaledDeltaTimePrev)) = value;
                     }
                 }
             }
@@ -477,55 +477,55 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr nativeFieldPtr01;
+            private static readonly IntPtr NativeFieldInfoPtr_EnabledWatcher;
 
-            private static readonly IntPtr nativeFieldPtr02;
+            private static readonly IntPtr NativeFieldInfoPtr_FocusWatcher;
 
             private static readonly IntPtr nativeFieldPtr03;
 
-            private static readonly IntPtr nativeFieldPtr04;
+            private static readonly IntPtr NativeFieldInfoPtr_CountWatcher;
 
-            private static readonly IntPtr nativeFieldPtr05;
+            private static readonly IntPtr NativeFieldInfoPtr_ScaleWatcher;
 
             private static readonly IntPtr nativeFieldPtr06;
 
-            private static readonly IntPtr nativeFieldPtr07;
+            private static readonly IntPtr NativeFieldInfoPtr_BoolWatcher;
 
-            private static readonly IntPtr nativeFieldPtr08;
+            private static readonly IntPtr NativeFieldInfoPtr_WatchIndex;
 
-            private static readonly IntPtr nativeFieldPtr09;
+            private static readonly IntPtr NativeFieldInfoPtr_Watchers;
 
-            private static readonly IntPtr nativeFieldPtr10;
+            private static readonly IntPtr NativeFieldInfoPtr_IsEnabledFunc;
 
-            private static readonly IntPtr nativeFieldPtr11;
+            private static readonly IntPtr NativeFieldInfoPtr_IsActiveFunc;
 
-            private static readonly IntPtr nativeFieldPtr12;
+            private static readonly IntPtr NativeFieldInfoPtr_CountFunc;
 
-            private static readonly IntPtr nativeFieldPtr13;
+            private static readonly IntPtr NativeFieldInfoPtr_ScaleFunc;
 
             private static readonly IntPtr nativeFieldPtr14;
 
-            private static readonly IntPtr nativeFieldPtr15;
+            private static readonly IntPtr NativeFieldInfoPtr_NameFunc;
 
             private static readonly IntPtr NativeMethodInfoPtr_get_currentFrame_Public_get_Int32_0;
 
             private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
-            private static readonly IntPtr nativeMethodPtr03;
+            private static readonly IntPtr NativeMethodInfoPtr_Tick_Public_Void_1;
 
-            private static readonly IntPtr nativeMethodPtr04;
+            private static readonly IntPtr NativeMethodInfoPtr_Reset3_Public_Void_1;
 
-            private static readonly IntPtr nativeMethodPtr05;
+            private static readonly IntPtr NativeMethodInfoPtr_IsEnabled_Private_Static_Boolean_0;
 
-            private static readonly IntPtr nativeMethodPtr06;
+            private static readonly IntPtr NativeMethodInfoPtr_IsReady_Private_Static_Boolean_0;
 
-            private static readonly IntPtr nativeMethodPtr07;
+            private static readonly IntPtr NativeMethodInfoPtr_GetPollCount_Private_Static_Int32_0;
 
-            private static readonly IntPtr nativeMethodPtr08;
+            private static readonly IntPtr NativeMethodInfoPtr_GetDeltaScale_Private_Static_Single_0;
 
-            private static readonly IntPtr nativeMethodPtr09;
+            private static readonly IntPtr NativeMethodInfoPtr_IsPaused_Private_Static_Boolean_0;
 
-            private static readonly IntPtr nativeMethodPtr10;
+            private static readonly IntPtr NativeMethodInfoPtr_GetLayoutName_Private_Static_String_0;
         }
     }
 }

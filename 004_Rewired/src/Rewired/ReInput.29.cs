@@ -52,11 +52,11 @@ namespace Rewired {
 
             public unsafe ValueWatcher<bool> BoolWatcher {
                 get {
-                    nint ptr = *(nint*)FieldAddress(NativeFieldInfoPtr_pivZpUcAIBJjWuSwryDRRlfxiGz);
+                    nint ptr = *(nint*)FieldAddress(NativeFieldInfoPtr_BoolWatcher);
                     return ptr == 0 ? null : new ValueWatcher<bool>(ptr);
                 }
                 set {
-                    *(nint*)FieldAddress(NativeFieldInfoPtr_pivZpUcAIBJjWuSwryDRRlfxiGz) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(nint*)FieldAddress(NativeFieldInfoPtr_BoolWatcher) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -66,10 +66,10 @@ namespace Rewired {
             /// </summary>
             public unsafe int WatchIndex {
                 get {
-                    return *(int*)FieldAddress(NativeFieldInfoPtr_AdJFQOpjhOmWzQOLAvcAkoKIdyab);
+                    return *(int*)FieldAddress(NativeFieldInfoPtr_WatchIndex);
                 }
                 set {
-                    *(int*)FieldAddress(NativeFieldInfoPtr_AdJFQOpjhOmWzQOLAvcAkoKIdyab) = value;
+                    *(int*)FieldAddress(NativeFieldInfoPtr_WatchIndex) = value;
                 }
             }
 
@@ -79,11 +79,11 @@ namespace Rewired {
             /// </summary>
             public unsafe Il2CppReferenceArray<ValueWatcher> Watchers {
                 get {
-                    nint ptr = *(nint*)FieldAddress(NativeFieldInfoPtr_NqlMYXeJQNAZypwwNIfJBhbNhnGD);
+                    nint ptr = *(nint*)FieldAddress(NativeFieldInfoPtr_Watchers);
                     return ptr == 0 ? null : new Il2CppReferenceArray<ValueWatcher>(ptr);
                 }
                 set {
-                    *(nint*)FieldAddress(NativeFieldInfoPtr_NqlMYXeJQNAZypwwNIfJBhbNhnGD) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(nint*)FieldAddress(NativeFieldInfoPtr_Watchers) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -93,41 +93,41 @@ namespace Rewired {
             /// </summary>
             public static Il2CppSystem.Func<bool> IsEnabledFunc {
                 get {
-                    nint ptr = GetStaticPointer(NativeFieldInfoPtr_OOUwAFkrvpRnmEoUWqmyTHqyKLE);
+                    nint ptr = GetStaticPointer(NativeFieldInfoPtr_IsEnabledFunc);
                     return ptr == 0 ? null : new Il2CppSystem.Func<bool>(ptr);
                 }
                 set {
-                    SetStaticPointer(NativeFieldInfoPtr_OOUwAFkrvpRnmEoUWqmyTHqyKLE, value);
+                    SetStaticPointer(NativeFieldInfoPtr_IsEnabledFunc, value);
                 }
             }
 
             public static Il2CppSystem.Func<bool> IsActiveFunc {
                 get {
-                    nint ptr = GetStaticPointer(NativeFieldInfoPtr_JdkDDjaCRSOnGAtWIfDjfBJMFax);
+                    nint ptr = GetStaticPointer(NativeFieldInfoPtr_IsActiveFunc);
                     return ptr == 0 ? null : new Il2CppSystem.Func<bool>(ptr);
                 }
                 set {
-                    SetStaticPointer(NativeFieldInfoPtr_JdkDDjaCRSOnGAtWIfDjfBJMFax, value);
+                    SetStaticPointer(NativeFieldInfoPtr_IsActiveFunc, value);
                 }
             }
 
             public static Il2CppSystem.Func<int> CountFunc {
                 get {
-                    nint ptr = GetStaticPointer(NativeFieldInfoPtr_vFxeOuwhhLJTsLOuUFMVkbHuujK);
+                    nint ptr = GetStaticPointer(NativeFieldInfoPtr_CountFunc);
                     return ptr == 0 ? null : new Il2CppSystem.Func<int>(ptr);
                 }
                 set {
-                    SetStaticPointer(NativeFieldInfoPtr_vFxeOuwhhLJTsLOuUFMVkbHuujK, value);
+                    SetStaticPointer(NativeFieldInfoPtr_CountFunc, value);
                 }
             }
 
             public static Il2CppSystem.Func<float> ScaleFunc {
                 get {
-                    nint ptr = GetStaticPointer(NativeFieldInfoPtr_mgiMAuPtZNLSfgmdpKmdVqGLbDJ);
+                    nint ptr = GetStaticPointer(NativeFieldInfoPtr_ScaleFunc);
                     return ptr == 0 ? null : new Il2CppSystem.Func<float>(ptr);
                 }
                 set {
-                    SetStaticPointer(NativeFieldInfoPtr_mgiMAuPtZNLSfgmdpKmdVqGLbDJ, value);
+                    SetStaticPointer(NativeFieldInfoPtr_ScaleFunc, value);
                 }
             }
 
@@ -143,11 +143,11 @@ namespace Rewired {
 
             public static Il2CppSystem.Func<string> NameFunc {
                 get {
-                    nint ptr = GetStaticPointer(NativeFieldInfoPtr_LVjcfinePbayATdmDtFyGIwDYRq);
+                    nint ptr = GetStaticPointer(NativeFieldInfoPtr_NameFunc);
                     return ptr == 0 ? null : new Il2CppSystem.Func<string>(ptr);
                 }
                 set {
-                    SetStaticPointer(NativeFieldInfoPtr_LVjcfinePbayATdmDtFyGIwDYRq, value);
+                    SetStaticPointer(NativeFieldInfoPtr_NameFunc, value);
                 }
             }
         }

@@ -107,7 +107,7 @@ namespace Rewired
 				// native build exactly; a mismatch binds a different method or none at all, with
 				// no error reported here.
 				ReInput.ConfigHelper.NativeMethodInfoPtr_get_Instance_Internal_Static_get_ConfigHelper_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ConfigHelper>.NativeClassPtr, 100673198);
-				ReInput.ConfigHelper.NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ConfigHelper>.NativeClassPtr, 100673199);
+				ReInput.ConfigHelper.NativeMethodInfoPtr_Ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ConfigHelper>.NativeClassPtr, 100673199);
 				// Getter and setter tokens come in consecutive pairs, with the getter first:
 				// 100673200 is the getter and 100673201 the setter for this setting. The same
 				// pattern continues down to the logging pair.

@@ -21,6 +21,17 @@ namespace Rewired
                     {
                     }
                     
+                    private static readonly IntPtr NativeMethodInfoPtr_RunFirstNativeStep_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_RunSecondNativeStep_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_RunThirdNativeStep_Private_Void_0;
+
+                    private static readonly IntPtr capturedField1Ptr;
+                    private static readonly IntPtr capturedField2Ptr;
+                    private static readonly IntPtr capturedField3Ptr;
+                    private static readonly IntPtr capturedField4Ptr;
+                    private static readonly IntPtr capturedField5Ptr;
+                    private static readonly IntPtr capturedField6Ptr;
+
                     /// <summary>
                     /// Static setup order matters: the class pointer must be set and initialized
                     /// before any field or method handle can be resolved from it.

@@ -11,6 +11,33 @@ namespace Rewired
 			{
 				public sealed partial class ConflictCheckState2 : Il2CppSystem.Object
 				{
+					private static readonly IntPtr NativeFieldInfoPtr_ConflictInfo;
+					private static readonly IntPtr NativeFieldInfoPtr_ConflictIndex;
+					private static readonly IntPtr NativeFieldInfoPtr_ElementCount;
+					private static readonly IntPtr NativeFieldInfoPtr_PrimaryCheck;
+					private static readonly IntPtr NativeFieldInfoPtr_SecondaryCheck;
+					private static readonly IntPtr NativeFieldInfoPtr_IsResolved;
+					private static readonly IntPtr NativeFieldInfoPtr_IsPending;
+					private static readonly IntPtr NativeFieldInfoPtr_IsSwapped;
+					private static readonly IntPtr NativeFieldInfoPtr_IsLocked;
+					private static readonly IntPtr NativeFieldInfoPtr_IsValid;
+					private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+					private static readonly IntPtr NativeFieldInfoPtr_Players6;
+
+					private static readonly IntPtr NativeFieldInfoPtr_ConflictCount;
+					private static readonly IntPtr NativeFieldInfoPtr_ConflictInfo2;
+					private static readonly IntPtr NativeFieldInfoPtr_ParentHelper;
+					private static readonly IntPtr conflictEnumeratorFieldPtr;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
+					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+
 					/// <summary>
 					/// Runs once, before first use of the type: resolves the native class, then
 					/// every field and method handle that the members below read. Each accessor

@@ -33,6 +33,38 @@ namespace Rewired
 						}
 					}
 
+					private static readonly IntPtr NativeFieldInfoPtr_ConflictInfo;
+					private static readonly IntPtr NativeFieldInfoPtr_State;
+					private static readonly IntPtr NativeFieldInfoPtr_ControllerId;
+					private static readonly IntPtr NativeFieldInfoPtr_ActionId;
+					private static readonly IntPtr NativeFieldInfoPtr_ElementId;
+					private static readonly IntPtr NativeFieldInfoPtr_CategoryId;
+					private static readonly IntPtr NativeFieldInfoPtr_PlayerId;
+					private static readonly IntPtr NativeFieldInfoPtr_PrimaryJoystickMap;
+					private static readonly IntPtr NativeFieldInfoPtr_SecondaryJoystickMap;
+
+					private static readonly IntPtr NativeFieldInfoPtr_FirstElementMap;
+					private static readonly IntPtr NativeFieldInfoPtr_SecondElementMap;
+					private static readonly IntPtr NativeFieldInfoPtr_IsReplaceable;
+					private static readonly IntPtr NativeFieldInfoPtr_IsRemovable;
+					private static readonly IntPtr NativeFieldInfoPtr_IsAssignable;
+					private static readonly IntPtr NativeFieldInfoPtr_IsConflicting;
+					private static readonly IntPtr NativeFieldInfoPtr_IsDefault;
+					private static readonly IntPtr NativeFieldInfoPtr_IsModified;
+					private static readonly IntPtr NativeFieldInfoPtr_Players2;
+					private static readonly IntPtr NativeFieldInfoPtr_ConflictCount;
+					private static readonly IntPtr NativeFieldInfoPtr_ConflictInfoSource;
+					private static readonly IntPtr NativeFieldInfoPtr_HelperReference;
+					private static readonly IntPtr NativeFieldInfoPtr_ConflictInfoCursor;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+
 					/// <summary>
 					/// Runs once before first use of the type and fills in every native field and
 					/// method handle; accessors rely on these handles being set.

@@ -74,6 +74,25 @@ namespace Rewired
 						Il2CppException.RaiseExceptionIfNecessary(zero);
 					}
 
+					private static readonly IntPtr currentPollingInfoPtr;
+					private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+					private static readonly IntPtr nativeFieldCursor;
+					private static readonly IntPtr NativeFieldInfoPtr_XNeFkEdfwRpMXCvqeaNAPvXDqrYn;
+					private static readonly IntPtr nativeFieldSlotB;
+					private static readonly IntPtr NativeFieldInfoPtr_wEfyIOspQxYeuCdupucgJABygYme;
+					private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+					private static readonly IntPtr nativeFieldHelperRef;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+					private static readonly IntPtr NativeMethodInfoPtr_HcbtjoPsXelVhjwaVwVhKVkgGtI_Private_Void_0;
+
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
+					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+
 					static PollingEnumerator2()
 					{
 						// Resolves the native class by its nested-type name inside PollingHelper;

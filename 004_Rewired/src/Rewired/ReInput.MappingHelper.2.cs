@@ -22,7 +22,7 @@ namespace Rewired
 				// The field is found by its native name, not by the managed name of the field
 				// pointer. Renaming the managed side changes nothing, but this string must match
 				// the runtime field exactly, character for character.
-				NativeFieldInfoPtr_ActiveMappingHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, "WeYdaVMtTfVYuuwRGhAPUxIdjqR");
+				NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, "WeYdaVMtTfVYuuwRGhAPUxIdjqR");
 				// From here on, methods are bound by metadata token, not by name. Overloads that
 				// share a name can only be told apart this way. The tokens run one apart in the
 				// same order as these lines, 100673711 through 100673815, which is 105 methods and
@@ -31,7 +31,7 @@ namespace Rewired
 				NativeMethodInfoPtr_get_Instance_Internal_Static_get_MappingHelper_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673711);
 				// Private native methods are bound the same way as public ones. The token alone
 				// decides which method is reached, whatever its visibility.
-				NativeMethodInfoPtr_Initialize_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673712);
+				NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673712);
 				NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673713);
 				// Two overloads of the same name follow, one taking an Int32 id and one taking a
 				// String name. Each token must stay with its own signature. If they were swapped,
@@ -110,8 +110,8 @@ namespace Rewired
 				// Internal-visibility native methods are bound like the public ones. They are
 				// reachable through these pointers even though they are not public on the runtime
 				// side.
-				NativeMethodInfoPtr_GetInputBehaviorInternal_Internal_InputBehavior_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673770);
-				NativeMethodInfoPtr_GetInputBehaviorInternal_Internal_InputBehavior_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673771);
+				NativeMethodInfoPtr_fCGqZQEqGKtwxMGhAIvvLiSpkEX_Internal_InputBehavior_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673770);
+				NativeMethodInfoPtr_fCGqZQEqGKtwxMGhAIvvLiSpkEX_Internal_InputBehavior_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673771);
 				NativeMethodInfoPtr_GetControllerMap_Public_ControllerMap_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673772);
 				NativeMethodInfoPtr_GetActionElementMap_Public_ActionElementMap_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673773);
 				// The controller-map overloads come in two argument shapes: a pair of Int32 ids,
@@ -163,7 +163,7 @@ namespace Rewired
 				// This private template lookup takes a Guid where the public joystick version
 				// above takes a Joystick. Both resolve a first template element identifier, but
 				// they bind to different native methods.
-				NativeMethodInfoPtr_GetFirstTemplateElementIdentifier_Private_ControllerElementIdentifier_Guid_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673809);
+				NativeMethodInfoPtr_FxcaGebHjdhNwRLcJBXdEFXMxFs_Private_ControllerElementIdentifier_Guid_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673809);
 				NativeMethodInfoPtr_GetControllerTemplateMapInstance_Public_ControllerTemplateMap_Guid_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673810);
 				NativeMethodInfoPtr_GetControllerTemplateMapInstance_Public_ControllerTemplateMap_Guid_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673811);
 				// The last four bindings cover two rule-set kinds, each looked up by Int32 id or
