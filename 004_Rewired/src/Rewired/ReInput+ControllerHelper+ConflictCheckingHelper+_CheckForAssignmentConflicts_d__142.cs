@@ -32,11 +32,11 @@ namespace Rewired
                         {
                             // Il2CppObjectBaseToPtrNotNull throws if this wrapper holds no native
                             // object, so the pointer arithmetic never starts from address zero.
-                            return *(bool*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_FBwuleOHrdBAqbouaRLXwjAHwRb));
+                            return *(bool*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_HasConflict));
                         }
                         set
                         {
-                            *(bool*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_FBwuleOHrdBAqbouaRLXwjAHwRb)) = value;
+                            *(bool*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_HasConflict)) = value;
                         }
                     }
                     /// <summary>
@@ -50,7 +50,7 @@ namespace Rewired
                             // The field offset is looked up at run time, not hard-coded, so this
                             // stays correct as long as the field info pointer matches the loaded
                             // native class.
-                            global::System.IntPtr* intPtr = (global::System.IntPtr*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_AnHNiNnreNiGJbyImuDgkpeOPLS));
+                            global::System.IntPtr* intPtr = (global::System.IntPtr*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictState));
                             global::System.IntPtr intPtr2 = *(nint*)intPtr;
                             global::Il2CppSystem.Collections.Generic.IList<Player> result;
                             // A zero pointer in the slot means the native field is null. Null is
@@ -73,7 +73,7 @@ namespace Rewired
                         // variant that accepts null, unlike the NotNull call used for this.
                         set
                         {
-                            *(nint*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_AnHNiNnreNiGJbyImuDgkpeOPLS)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(nint*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictState)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     /// <summary>
@@ -84,11 +84,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_FUISdSIRMZZTfOAPgcOdZTNTiol));
+                            return *(int*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictCount));
                         }
                         set
                         {
-                            *(int*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_FUISdSIRMZZTfOAPgcOdZTNTiol)) = value;
+                            *(int*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictCount)) = value;
                         }
                     }
                     /// <summary>
@@ -103,11 +103,11 @@ namespace Rewired
                             // The struct is dereferenced straight from the field address, so its
                             // managed layout must match the native layout byte for byte, or the
                             // read returns mixed-up fields.
-                            return *(ElementAssignmentConflictInfo*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_FDWXsrKDBEzqWEhEcAKYolKnWrH));
+                            return *(ElementAssignmentConflictInfo*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_FirstConflict));
                         }
                         set
                         {
-                            *(ElementAssignmentConflictInfo*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_FDWXsrKDBEzqWEhEcAKYolKnWrH)) = value;
+                            *(ElementAssignmentConflictInfo*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_FirstConflict)) = value;
                         }
                     }
                     /// <summary>
@@ -118,7 +118,7 @@ namespace Rewired
                     {
                         get
                         {
-                            global::System.IntPtr* intPtr = (global::System.IntPtr*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+                            global::System.IntPtr* intPtr = (global::System.IntPtr*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_NextChecker));
                             global::System.IntPtr intPtr2 = *(nint*)intPtr;
                             ReInput.ControllerHelper.ConflictCheckingHelper result;
                             if (intPtr2 == global::System.IntPtr.Zero)
@@ -135,7 +135,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(nint*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(nint*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_NextChecker)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     /// <summary>
@@ -147,7 +147,7 @@ namespace Rewired
                     {
                         get
                         {
-                            global::System.IntPtr* intPtr = (global::System.IntPtr*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_NTWpRmMnnCUZWjgPTqUvJQOUJvy));
+                            global::System.IntPtr* intPtr = (global::System.IntPtr*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictEnumerator));
                             global::System.IntPtr intPtr2 = *(nint*)intPtr;
                             global::Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
                             if (intPtr2 == global::System.IntPtr.Zero)
@@ -164,7 +164,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(nint*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_NTWpRmMnnCUZWjgPTqUvJQOUJvy)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(nint*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictEnumerator)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                 }

@@ -29,7 +29,6 @@ namespace Rewired
 					private static readonly IntPtr NativeMethodInfoPtr_Helper1_Private_Void_0;
 					private static readonly IntPtr NativeMethodInfoPtr_Helper2_Private_Void_0;
 					private static readonly IntPtr NativeMethodInfoPtr_Helper3_Private_Void_0;
-					private static readonly IntPtr NativeMethodInfoPtr_Helper4_Private_Void_0;
 
 					/// <summary>
 					/// Resolves the native class and every field and method handle once, before any
@@ -66,10 +65,10 @@ namespace Rewired
 						PollingInfoIterator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, 100673461);
 						PollingInfoIterator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, 100673462);
 						PollingInfoIterator.NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, 100673463);
-						PollingInfoIterator.NativeMethodInfoPtr_Helper1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, 100673464);
-						PollingInfoIterator.NativeMethodInfoPtr_Helper2_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, 100673465);
-						PollingInfoIterator.NativeMethodInfoPtr_Helper3_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, 100673466);
-						PollingInfoIterator.NativeMethodInfoPtr_Helper4_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, 100673467);
+						PollingInfoIterator.NativeMethodInfoPtr_ResetNative_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, 100673464);
+						PollingInfoIterator.NativeMethodInfoPtr_DisposeNative_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, 100673465);
+						PollingInfoIterator.NativeMethodInfoPtr_InitializeNative_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, 100673466);
+						PollingInfoIterator.NativeMethodInfoPtr_FinalizeNative_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoIterator>.NativeClassPtr, 100673467);
 					}
 
 					/// <summary>

@@ -14,6 +14,60 @@ namespace Rewired
 		{
 			public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper
 			{
+				static PollingHelper()
+				{
+					Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, "PollingHelper");
+					IntPtr classPtr = Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr;
+					IL2CPP.il2cpp_runtime_class_init(classPtr);
+					NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR = IL2CPP.GetIl2CppField(classPtr, "WeYdaVMtTfVYuuwRGhAPUxIdjqR");
+					NativeMethodInfoPtr_hXiizFNKuJkgFxVWqTnGOEmFIds_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "hXiizFNKuJkgFxVWqTnGOEmFIds", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_YYUHglxAnOcpbkWHxskxgzlorNAV_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "YYUHglxAnOcpbkWHxskxgzlorNAV", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_DcJXWFVvpCqjJiUlgJebqpzvZku_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DcJXWFVvpCqjJiUlgJebqpzvZku", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_WsGERNFQLAKKCjnLhmaFJekFkMJn_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WsGERNFQLAKKCjnLhmaFJekFkMJn", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_CkkOOsulUeWWATdEptjSLCSFAqWH_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CkkOOsulUeWWATdEptjSLCSFAqWH", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_euupDVRGkfmMuwHBpPGpmXMhVHP_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "euupDVRGkfmMuwHBpPGpmXMhVHP", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_IiCAkbGeFzzLmrSVXPKCAAyeQdbm_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IiCAkbGeFzzLmrSVXPKCAAyeQdbm", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_EfDMUBgijLlPcCMZofjniiuQBQpy_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EfDMUBgijLlPcCMZofjniiuQBQpy", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_vfmZftyPXXGsNbpIqiihJDVWuazM_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vfmZftyPXXGsNbpIqiihJDVWuazM", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_VHretlfDDPYupJnSOdCLxhYNVCZ_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "VHretlfDDPYupJnSOdCLxhYNVCZ", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_vftfBFfQMOTVGkRAsivDyZYVbQa_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vftfBFfQMOTVGkRAsivDyZYVbQa", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_WmpzSBuXEXvwPRalWBRgsxMyslz_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WmpzSBuXEXvwPRalWBRgsxMyslz", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_eXnVCQtIlzJzOgwKfhoIexEaDwu_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "eXnVCQtIlzJzOgwKfhoIexEaDwu", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_XZWrhtmnzshIyZkVRIZmZFlGNUo_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "XZWrhtmnzshIyZkVRIZmZFlGNUo", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_xDQtNrsUCQWdkhblvHCVivBjYgh_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "xDQtNrsUCQWdkhblvHCVivBjYgh", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_SfQgxHpZFANUUqZhXOdNiBydkpk_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SfQgxHpZFANUUqZhXOdNiBydkpk", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_iVsUWOZihGEJVwmCCfJVBUfaBlu_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "iVsUWOZihGEJVwmCCfJVBUfaBlu", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_KxoAKarXsXrSBMvbGLcFAaFylP_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "KxoAKarXsXrSBMvbGLcFAaFylP", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_oFpzQlbbofiFZsQrFnUSYfLLUrI_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "oFpzQlbbofiFZsQrFnUSYfLLUrI", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_nCuCxlBuECUcohgFFsngHxokyZC_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "nCuCxlBuECUcohgFFsngHxokyZC", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_zJmqZBUBfTqDeVomEeTdwLxnrHj_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "zJmqZBUBfTqDeVomEeTdwLxnrHj", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_QQLSvqOxWFVagXutkXWRknaCVlx_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "QQLSvqOxWFVagXutkXWRknaCVlx", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_eIRgILgJOAMjLSoamacoAJXDIrSN_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "eIRgILgJOAMjLSoamacoAJXDIrSN", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_kkCemdtanbPNVxKgSHGURIbRcfd_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "kkCemdtanbPNVxKgSHGURIbRcfd", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_JCXMyHXIwjdoZznLucSHYqmSaUcH_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "JCXMyHXIwjdoZznLucSHYqmSaUcH", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_hYyXUEkpjPfNscvSPKRCDnNlSsFE_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "hYyXUEkpjPfNscvSPKRCDnNlSsFE", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_mKCETFAIsxGaaowjoFonMEfdsvo_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "mKCETFAIsxGaaowjoFonMEfdsvo", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_WGONnyzHAsGwWDQfmmIsBnUDzKc_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WGONnyzHAsGwWDQfmmIsBnUDzKc", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_AjNXDSTKMzgPOCfMZiKUbURtfvze_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AjNXDSTKMzgPOCfMZiKUbURtfvze", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_get_Instance_Internal_Static_get_PollingHelper_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Instance", "Rewired.PollingHelper");
+					NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void");
+					NativeMethodInfoPtr_PollAllControllersForFirstElement_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForFirstElement", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_PollAllControllersForFirstElementDown_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForFirstElementDown", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_PollAllControllersForFirstButton_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForFirstButton", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_PollAllControllersForFirstButtonDown_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForFirstButtonDown", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_PollAllControllersForFirstAxis_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForFirstAxis", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_PollAllControllersForAllElements_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForAllElements", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_PollAllControllersForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForAllElementsDown", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_PollAllControllersForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForAllButtons", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_PollAllControllersForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForAllButtonsDown", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_PollAllControllersForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForAllAxes", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_DjAeYVGYnieriUsduavnUWQxJgq_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DjAeYVGYnieriUsduavnUWQxJgq", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_PkQxPkQKyWUphNnrarooybWPGExk_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PkQxPkQKyWUphNnrarooybWPGExk", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_fzrSjxLtobATwfwyoIVfJzfPmjd_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "fzrSjxLtobATwfwyoIVfJzfPmjd", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_fpaGrUcPOYRFoeZgJFAEjinsrndj_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "fpaGrUcPOYRFoeZgJFAEjinsrndj", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_wyTmdlkAcXBiUjbjPnVHbEAFdtoc_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "wyTmdlkAcXBiUjbjPnVHbEAFdtoc", "Rewired.ControllerPollingInfo");
+				}
+
 				/// <summary>
 				/// Handle for a native field of this class. Reading or writing it would go through
 				/// the native field API rather than an ordinary managed field.

@@ -23,10 +23,6 @@ namespace Rewired {
                     private static readonly IntPtr NativeFieldInfoPtr_qiCxMhPHTSuNoGwPXUwPnNsRrbb;
                     private static readonly IntPtr NativeFieldInfoPtr_JNEWaJSDzVTzVaDOsCGFaaidWcnR;
 
-                    private static readonly IntPtr NativeMethodInfoPtr_DnYnCYZRQwzxIVXozfOqzpIIFHh_Private_Void_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_qmKTtbAmtXsJbbtjcUqSsaTdyYP_Private_Void_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_kjstNQbSyhbUVMTVkSsfFxloEWQ_Private_Void_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_GOVmZlbsqImVCqMbCbUhWDQTbWW_Private_Void_0;
 
                     static ControllerPollingIterator() {
                         // The native nested type is looked up by its exact runtime name under
@@ -65,10 +61,10 @@ namespace Rewired {
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673425);
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673426);
                         NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673427);
-                        NativeMethodInfoPtr_DnYnCYZRQwzxIVXozfOqzpIIFHh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673428);
-                        NativeMethodInfoPtr_qmKTtbAmtXsJbbtjcUqSsaTdyYP_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673429);
-                        NativeMethodInfoPtr_kjstNQbSyhbUVMTVkSsfFxloEWQ_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673430);
-                        NativeMethodInfoPtr_GOVmZlbsqImVCqMbCbUhWDQTbWW_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673431);
+                        NativeMethodInfoPtr_AdvanceState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673428);
+                        NativeMethodInfoPtr_ReleaseState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673429);
+                        NativeMethodInfoPtr_InitializeState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673430);
+                        NativeMethodInfoPtr_FinishState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673431);
                     }
 
                     /// <summary>

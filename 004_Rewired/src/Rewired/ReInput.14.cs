@@ -211,6 +211,26 @@ namespace Rewired
 
                 public sealed partial class PollingHelperState : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr nativeFieldInfoIndex;
+                    private static readonly IntPtr nativeFieldInfoCachedPollingInfo;
+                    private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+                    private static readonly IntPtr NativeFieldInfoPtr_CTYidbtwuJoXhclYBMdRhFlHbhNF;
+
+                    static PollingHelperState()
+                    {
+                        Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingHelperState");
+                        IntPtr nativeClass = Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr;
+                        IL2CPP.il2cpp_runtime_class_init(nativeClass);
+                        nativeFieldInfoIndex = IL2CPP.GetIl2CppField(nativeClass, "Index");
+                        nativeFieldInfoCachedPollingInfo = IL2CPP.GetIl2CppField(nativeClass, "CachedPollingInfo");
+                        NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(nativeClass, "SRPGvkjxQBowromjdOoCyEYDgko");
+                        NativeFieldInfoPtr_CTYidbtwuJoXhclYBMdRhFlHbhNF = IL2CPP.GetIl2CppField(nativeClass, "CTYidbtwuJoXhclYBMdRhFlHbhNF");
+                    }
+
+                    public PollingHelperState(IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     public unsafe int Index
                     {
                         get

@@ -51,6 +51,12 @@ namespace Rewired {
                         }
                     }
 
+                    private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_dReZZoENILaVxIZBpVISRxfncTD;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ViExItaEqguhYDXEIJhFuQrLyLk;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_MfDIGrPWXWWWrTuBsFDALpNHryU_Private_Void_0;
+
                     /// <summary>
                     /// The class pointer must be set and the class initialised before any field or
                     /// method lookup, because every later GetIl2CppField and GetIl2CppMethodByToken

@@ -29,14 +29,14 @@ namespace Rewired
 							// The offset comes from the runtime field info on each call, so this
 							// stays correct as long as that static pointer refers to a field of
 							// this native class.
-							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FBwuleOHrdBAqbouaRLXwjAHwRb);
+							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflictCheckingEnabled);
 							return *(bool*)ptr;
 						}
 
 						set
 						{
 							var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FBwuleOHrdBAqbouaRLXwjAHwRb);
+							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflictCheckingEnabled);
 							*(bool*)ptr = value;
 						}
 					}
@@ -114,7 +114,7 @@ namespace Rewired
 						get
 						{
 							var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko);
+							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictChecker);
 							ptr = *(IntPtr*) ptr;
 							if (ptr == IntPtr.Zero)
 								return null;
@@ -124,7 +124,7 @@ namespace Rewired
 						set
 						{
 							var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko);
+							ptr += (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictChecker);
 							*(IntPtr*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}

@@ -57,7 +57,7 @@ namespace Rewired {
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100673662);
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100673663);
                         NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100673664);
-                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100673665);
+                        NativeMethodInfoPtr_ReleaseIterator_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100673665);
                     }
 
                     /// <summary>

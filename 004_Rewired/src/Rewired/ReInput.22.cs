@@ -23,14 +23,14 @@ namespace Rewired
 							// offset the runtime reports for this field. The bool is read in
 							// place, so every read sees the current native value and nothing is
 							// cached on the managed side.
-							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe);
+							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_IsInputConflicting);
 							return *(bool*)(void*)fieldPtr;
 						}
 						// Writes go straight into native memory, and the native code sees the new
 						// value on its next read of this field.
 						set
 						{
-							*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe)) = value;
+							*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_IsInputConflicting)) = value;
 						}
 					}
 
@@ -51,12 +51,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_CQnITCntcTsRlAHhpItIyoBNtrM);
+							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_IsButtonConflicting);
 							return *(bool*)(void*)fieldPtr;
 						}
 						set
 						{
-							*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_CQnITCntcTsRlAHhpItIyoBNtrM)) = value;
+							*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_IsButtonConflicting)) = value;
 						}
 					}
 
@@ -64,12 +64,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_FBwuleOHrdBAqbouaRLXwjAHwRb);
+							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_IsMapConflicting);
 							return *(bool*)(void*)fieldPtr;
 						}
 						set
 						{
-							*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_FBwuleOHrdBAqbouaRLXwjAHwRb)) = value;
+							*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_IsMapConflicting)) = value;
 						}
 					}
 
@@ -81,7 +81,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_YxnCRKMgIbzRzWovpWpKjcorpEI);
+							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_Players4);
 							IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
 							// A zero pointer maps to null. Any other pointer gets a new wrapper on
 							// each read, so two reads can return different managed objects for the
@@ -93,7 +93,7 @@ namespace Rewired
 						// null stores zero, which clears the field.
 						set
 						{
-							*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_YxnCRKMgIbzRzWovpWpKjcorpEI)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_Players4)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -105,12 +105,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_qShnofeGSAGQxVMZrcqPbybyxGf);
+							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_ConflictCount);
 							return *(int*)(void*)fieldPtr;
 						}
 						set
 						{
-							*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_qShnofeGSAGQxVMZrcqPbybyxGf)) = value;
+							*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_ConflictCount)) = value;
 						}
 					}
 
@@ -143,13 +143,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko);
+							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_Helper);
 							IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
 							return (valuePtr == IntPtr.Zero) ? null : new ReInput.ControllerHelper.ConflictCheckingHelper(valuePtr);
 						}
 						set
 						{
-							*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_Helper)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -162,13 +162,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_pjLdcSEqdxsIKbBRDjicmJiWxiTw);
+							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_ConflictEnumerator);
 							IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
 							return (valuePtr == IntPtr.Zero) ? null : new IEnumerator<ElementAssignmentConflictInfo>(valuePtr);
 						}
 						set
 						{
-							*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_pjLdcSEqdxsIKbBRDjicmJiWxiTw)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_ConflictEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 				}

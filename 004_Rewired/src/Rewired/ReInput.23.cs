@@ -73,7 +73,7 @@ namespace Rewired
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673689);
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673690);
                         NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673691);
-                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673692);
+                        NativeMethodInfoPtr_ClearEnumeratorState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673692);
                     }
 
                     /// <summary>

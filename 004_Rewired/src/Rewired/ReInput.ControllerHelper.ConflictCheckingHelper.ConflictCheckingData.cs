@@ -104,15 +104,15 @@ namespace Rewired
 						NativeFieldInfoPtr_ConflictInfoCursor = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, "rgIYgEIXiFfzluFwDTqtgVquWRD");
 						// Methods are resolved by metadata token rather than by name; the tokens
 						// are tied to the same build as the field names above.
-						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, 100673639);
-						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, 100673640);
+						NativeMethodInfoPtr_GetTypedEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, 100673639);
+						NativeMethodInfoPtr_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, 100673640);
 						NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, 100673641);
-						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, 100673642);
-						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, 100673643);
-						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, 100673644);
-						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, 100673645);
-						NativeMethodInfoPtr_Method_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, 100673646);
-						NativeMethodInfoPtr_Cleanup_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, 100673647);
+						NativeMethodInfoPtr_get_Current_Private_Virtual_Final_New_ElementAssignmentConflictInfo_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, 100673642);
+						NativeMethodInfoPtr_Reset_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, 100673643);
+						NativeMethodInfoPtr_Dispose_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, 100673644);
+						NativeMethodInfoPtr_get_BoxedCurrent_Private_Virtual_Final_New_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, 100673645);
+						NativeMethodInfoPtr_Initialize_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, 100673646);
+						NativeMethodInfoPtr_Release_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictCheckingData>.NativeClassPtr, 100673647);
 					}
 
 					public unsafe ElementAssignmentConflictInfo CurrentConflictInfo

@@ -133,8 +133,8 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
 			// A generic return cannot use the zero check and constructor of the non-generic
 			// overload, so PointerToValueGeneric turns the pointer into a T; the flags say the
-			// pointer is a strong reference and that a value-type T would arrive boxed.
-			return IL2CPP.PointerToValueGeneric<T>(intPtr, isWeakRef: false, valueTypeWouldBeBoxed: true);
+			// pointer is the object itself, not a field's storage, and that a value-type T would arrive boxed.
+			return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 		}
 
 		[CallerCount(0)]
