@@ -6,6 +6,20 @@ namespace Rewired
 	{
 		public partial class Options : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeMethodInfoPtr_JkwWkpkgNdQoSgWNjKfVnsgraJT_Internal_T_String_0;
+
+			static Options()
+			{
+				UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.InputMapper.Options>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.InputMapper>.NativeClassPtr, "Options");
+				IntPtr classPtr = UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.InputMapper.Options>.NativeClassPtr;
+				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(classPtr);
+				NativeMethodInfoPtr_JkwWkpkgNdQoSgWNjKfVnsgraJT_Internal_T_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, true, "JkwWkpkgNdQoSgWNjKfVnsgraJT", "T", "System.String");
+			}
+
+			public Options(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			/// <summary>
 			/// Each closed T gets its own static Pointer, so the native method is specialised once
 			/// per type and reused afterwards.

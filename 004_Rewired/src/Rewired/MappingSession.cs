@@ -111,7 +111,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				NativeMethodInfoPtr_get_modifierKeyFlags_Public_get_ModifierKeyFlags_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671454);
 				NativeMethodInfoPtr_get_axisRange_Public_get_AxisRange_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671455);
 				NativeMethodInfoPtr_get_elementName_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671456);
-				NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671457);
+				NativeMethodInfoPtr_Constructor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671457);
 				NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Public_Void_Player_Context_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671458);
 				NativeMethodInfoPtr_NAvyKNVvJLRmUbmUYzBShacSDXb_Public_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671459);
 				NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671460);

@@ -7,6 +7,56 @@ namespace Rewired
 {
 	public sealed partial class InputMapper : Il2CppSystem.Object
 	{
+		static InputMapper()
+		{
+			Il2CppClassPointerStore<InputMapper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "InputMapper");
+			IntPtr classPtr = Il2CppClassPointerStore<InputMapper>.NativeClassPtr;
+			IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr_uFnswqXvGrSnZLRkoaadKElzKGt = IL2CPP.GetIl2CppField(classPtr, "uFnswqXvGrSnZLRkoaadKElzKGt");
+			NativeMethodInfoPtr_get_Default_Public_Static_get_InputMapper_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Default", "Rewired.InputMapper");
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void");
+			NativeMethodInfoPtr_ULmHyhNLqQBrmssawaiiScrfUmY_Private_Static_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ULmHyhNLqQBrmssawaiiScrfUmY", "System.Int32");
+			NativeMethodInfoPtr_get_options_Public_get_Options_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_options", "Rewired.Options");
+			NativeMethodInfoPtr_set_options_Public_set_Void_Options_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_options", "System.Void", "Rewired.Options");
+			NativeMethodInfoPtr_get_mappingContext_Public_get_Context_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_mappingContext", "Rewired.Context");
+			NativeMethodInfoPtr_get_status_Public_get_Status_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_status", "Rewired.Status");
+			NativeMethodInfoPtr_get_timeRemaining_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_timeRemaining", "System.Single");
+			NativeMethodInfoPtr_get_id_Internal_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_id", "System.Int32");
+			NativeMethodInfoPtr_add_InputMappedEvent_Public_add_Void_Action_1_InputMappedEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "add_InputMappedEvent", "System.Void", "System.Action<Rewired.InputMappedEventData>");
+			NativeMethodInfoPtr_remove_InputMappedEvent_Public_rem_Void_Action_1_InputMappedEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_InputMappedEvent", "System.Void", "System.Action<Rewired.InputMappedEventData>");
+			NativeMethodInfoPtr_add_ErrorEvent_Public_add_Void_Action_1_ErrorEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "add_ErrorEvent", "System.Void", "System.Action<Rewired.ErrorEventData>");
+			NativeMethodInfoPtr_remove_ErrorEvent_Public_rem_Void_Action_1_ErrorEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_ErrorEvent", "System.Void", "System.Action<Rewired.ErrorEventData>");
+			NativeMethodInfoPtr_add_CanceledEvent_Public_add_Void_Action_1_CanceledEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "add_CanceledEvent", "System.Void", "System.Action<Rewired.CanceledEventData>");
+			NativeMethodInfoPtr_remove_CanceledEvent_Public_rem_Void_Action_1_CanceledEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_CanceledEvent", "System.Void", "System.Action<Rewired.CanceledEventData>");
+			NativeMethodInfoPtr_add_TimedOutEvent_Public_add_Void_Action_1_TimedOutEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "add_TimedOutEvent", "System.Void", "System.Action<Rewired.TimedOutEventData>");
+			NativeMethodInfoPtr_remove_TimedOutEvent_Public_rem_Void_Action_1_TimedOutEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_TimedOutEvent", "System.Void", "System.Action<Rewired.TimedOutEventData>");
+			NativeMethodInfoPtr_add_StartedEvent_Public_add_Void_Action_1_StartedEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "add_StartedEvent", "System.Void", "System.Action<Rewired.StartedEventData>");
+			NativeMethodInfoPtr_remove_StartedEvent_Public_rem_Void_Action_1_StartedEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_StartedEvent", "System.Void", "System.Action<Rewired.StartedEventData>");
+			NativeMethodInfoPtr_add_StoppedEvent_Public_add_Void_Action_1_StoppedEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "add_StoppedEvent", "System.Void", "System.Action<Rewired.StoppedEventData>");
+			NativeMethodInfoPtr_remove_StoppedEvent_Public_rem_Void_Action_1_StoppedEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_StoppedEvent", "System.Void", "System.Action<Rewired.StoppedEventData>");
+			NativeMethodInfoPtr_add_ConflictFoundEvent_Public_add_Void_Action_1_ConflictFoundEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "add_ConflictFoundEvent", "System.Void", "System.Action<Rewired.ConflictFoundEventData>");
+			NativeMethodInfoPtr_remove_ConflictFoundEvent_Public_rem_Void_Action_1_ConflictFoundEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_ConflictFoundEvent", "System.Void", "System.Action<Rewired.ConflictFoundEventData>");
+			NativeMethodInfoPtr_RemoveEventListeners_Public_Void_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveEventListeners", "System.Void", "System.Object");
+			NativeMethodInfoPtr_RemoveAllEventListeners_Public_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveAllEventListeners", "System.Void");
+			NativeMethodInfoPtr_BfZCpUuqHPoppvGVojlpzgjDqhK_Internal_Void_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BfZCpUuqHPoppvGVojlpzgjDqhK", "System.Void", "System.Object");
+			NativeMethodInfoPtr_pswDQdAmnpswGGXBBPipNxdRrvT_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "pswDQdAmnpswGGXBBPipNxdRrvT", "System.Void");
+			NativeMethodInfoPtr_Start_Public_Boolean_Context_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Start", "System.Boolean", "Rewired.Context");
+			NativeMethodInfoPtr_Stop_Public_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "Stop", "System.Void");
+			NativeMethodInfoPtr_Clear_Public_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "Clear", "System.Void");
+			NativeMethodInfoPtr_jNjPjsQhshwJfhOYIZwIDgnDSTs_Private_Boolean_Context_Options_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "jNjPjsQhshwJfhOYIZwIDgnDSTs", "System.Boolean", "Rewired.Context", "Rewired.Options");
+			NativeMethodInfoPtr_BVBifaCMdhgaNaqvaGLeRANYQCbK_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BVBifaCMdhgaNaqvaGLeRANYQCbK", "System.Void", "System.Exception");
+			NativeMethodInfoPtr_skrxiXVqsJoRGJwYwaOdhbycNem_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "skrxiXVqsJoRGJwYwaOdhbycNem", "System.Void", "System.Exception");
+			NativeMethodInfoPtr_HdVFKcXXPUCzWBfaydWRFrYSBbSf_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "HdVFKcXXPUCzWBfaydWRFrYSBbSf", "System.Void", "System.Exception");
+			NativeMethodInfoPtr_cLIcWmRLFqFKDaYbnQdcSLnUwEc_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "cLIcWmRLFqFKDaYbnQdcSLnUwEc", "System.Void", "System.Exception");
+			NativeMethodInfoPtr_SbofbThjdTpcdejAdpqVcocaJgIW_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SbofbThjdTpcdejAdpqVcocaJgIW", "System.Void", "System.Exception");
+			NativeMethodInfoPtr_QDSSYfsYJunKnzfeJHxVBPvUcmgA_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "QDSSYfsYJunKnzfeJHxVBPvUcmgA", "System.Void", "System.Exception");
+			NativeMethodInfoPtr_MHgJQwKIDPlSYpjuiZMqbJaSPJM_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MHgJQwKIDPlSYpjuiZMqbJaSPJM", "System.Void", "System.Exception");
+		}
+
+		public InputMapper(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Shared instance held on the native side; this getter reads it on each access and never
 		/// caches it here.
