@@ -359,6 +359,10 @@ namespace Rewired
 					private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
 
 					private static readonly IntPtr NativeMethodInfoPtr_DisposeCurrent_Private_Void_0;
+
+					public PollingEnumeratorState(IntPtr pointer) : base(pointer)
+					{
+					}
 				}
 			}
 		}

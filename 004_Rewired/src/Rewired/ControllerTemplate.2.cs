@@ -35,19 +35,19 @@ namespace Rewired {
             /// These properties only read backing fields and have no setters, so a value changes
             /// only when the element's own field is assigned.
             /// </summary>
-            public int Id2 { get { return id; } }
+            public int Id2 { get { return Id; } }
 
-            public string DescriptiveName { get { return descriptiveName; } }
+            public string DescriptiveName { get { return DescriptiveName2; } }
 
-            public ControllerTemplateElementType ElementType2 { get { return type; } }
+            public ControllerTemplateElementType ElementType2 { get { return ElementType; } }
 
             /// <summary>
             /// Parent is typed as IControllerTemplate, so it may hold any implementation, not only
             /// ControllerTemplate.
             /// </summary>
-            public IControllerTemplate Parent { get { return parent; } }
+            public IControllerTemplate Parent { get { return Parent2; } }
 
-            public int ElementCount { get { return elementCount; } }
+            public int ElementCount { get { return ElementCount2; } }
         }
     }
 }

@@ -9,6 +9,22 @@ namespace Rewired
     {
         public partial class TemplateElement : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_zSvggQjOidFBYeQlsiisyKkPrnjo;
+            private static readonly IntPtr NativeFieldInfoPtr_PYlkVOlnmpLqQGqGnMxApkYWdwN;
+            private static readonly IntPtr NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX;
+            private static readonly IntPtr NativeFieldInfoPtr_YKOOrfwOemVCNKJFDRTHAijBcCk;
+            private static readonly IntPtr NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_descriptiveName_Public_Virtual_Final_New_get_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_type_Public_Virtual_Final_New_get_ControllerTemplateElementType_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_parent_Public_Virtual_Final_New_get_IControllerTemplate_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_elementCount_Public_Abstract_Virtual_New_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetElement_Public_Abstract_Virtual_New_IControllerTemplateElement_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetElementTargets_Public_Abstract_Virtual_New_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_source_Public_Abstract_Virtual_New_get_IControllerTemplateElementSource_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_exists_Public_Abstract_Virtual_New_get_Boolean_0;
+
             public unsafe IControllerTemplate Parent2
             {
                 get
@@ -218,34 +234,34 @@ namespace Rewired
                 // must match the native assembly exactly.
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_Method_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                            100665775U);
+                            100665775);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_Int32_0 =
                     IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                        100665776U);
+                        100665776);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_descriptiveName_Public_Virtual_Final_New_get_String_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                            100665777U);
+                            100665777);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_type_Public_Virtual_Final_New_get_ControllerTemplateElementType_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                            100665778U);
+                            100665778);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_parent_Public_Virtual_Final_New_get_IControllerTemplate_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                            100665779U);
+                            100665779);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_elementCount_Public_Abstract_Virtual_New_get_Int32_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                            100665780U);
+                            100665780);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_GetElement_Public_Abstract_Virtual_New_IControllerTemplateElement_Int32_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                            100665781U);
+                            100665781);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_GetElementTargets_Public_Abstract_Virtual_New_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                            100665782U);
+                            100665782);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_source_Public_Abstract_Virtual_New_get_IControllerTemplateElementSource_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                            100665783U);
+                            100665783);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_exists_Public_Abstract_Virtual_New_get_Boolean_0 =
                     IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                        100665784U);
+                        100665784);
             }
 
             /// <summary>
@@ -383,10 +399,10 @@ namespace Rewired
                 ControllerTemplate.ControllerTemplateElement
                         .NativeMethodInfoPtr_Method_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_IList_1_ControllerElementBinding_0 =
                     IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateElement>.NativeClassPtr,
-                        100665785U);
+                        100665785);
                 ControllerTemplate.ControllerTemplateElement.NativeMethodInfoPtr_get_exists_Public_Virtual_get_Boolean_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateElement>.NativeClassPtr,
-                            100665786U);
+                            100665786);
             }
 
             public ControllerTemplateElement(IntPtr pointer) : base(pointer)

@@ -233,6 +233,25 @@ namespace Rewired
 
         public partial class AxisMotionState : ControllerTemplate.ControllerElement
         {
+            static AxisMotionState()
+            {
+                Il2CppClassPointerStore<ControllerTemplate.AxisMotionState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "AxisMotionState");
+                IntPtr classPtr = Il2CppClassPointerStore<ControllerTemplate.AxisMotionState>.NativeClassPtr;
+                IL2CPP.il2cpp_runtime_class_init(classPtr);
+                NativeMethodInfoPtr_get_position_Public_Virtual_Final_New_get_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_position", "UnityEngine.Vector3");
+                NativeMethodInfoPtr_get_positionPrev_Public_Virtual_Final_New_get_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_positionPrev", "UnityEngine.Vector3");
+                NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_rotation", "UnityEngine.Vector3");
+                NativeMethodInfoPtr_get_rotationPrev_Public_Virtual_Final_New_get_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_rotationPrev", "UnityEngine.Vector3");
+                NativeMethodInfoPtr_get_positionX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_positionX", "Rewired.IControllerTemplateAxis");
+                NativeMethodInfoPtr_get_positionY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_positionY", "Rewired.IControllerTemplateAxis");
+                NativeMethodInfoPtr_get_positionZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_positionZ", "Rewired.IControllerTemplateAxis");
+                NativeMethodInfoPtr_get_rotationX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_rotationX", "Rewired.IControllerTemplateAxis");
+            }
+
+            public AxisMotionState(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Holds native field handles for this element, set during type initialization.
             /// </summary>

@@ -14,6 +14,30 @@ namespace Rewired
 {
     public partial class ControllerTemplate : Il2CppSystem.Object
     {
+        static ControllerTemplate()
+        {
+            Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ControllerTemplate");
+            IntPtr classPtr = Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_Method_Protected_Void_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void", "System.Object");
+            NativeMethodInfoPtr_Method_Private_Void_ControllerTemplateMapBinding_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void", "Rewired.ControllerTemplateMapBinding");
+            NativeMethodInfoPtr_GetElement_Protected_T_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetElement", "T", "System.Int32");
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Controller_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "Rewired.Controller");
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.String");
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Guid");
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IList_1_IControllerTemplateElement_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Collections.Generic.IList<Rewired.IControllerTemplateElement>");
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Int32");
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_T_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "Method", "T", "System.Int32");
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Int32_ControllerElementTarget_IList_1_ControllerTemplateElementTarget_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Int32", "Rewired.ControllerElementTarget", "System.Collections.Generic.IList<Rewired.ControllerTemplateElementTarget>");
+            NativeMethodInfoPtr_GetElements_Private_Static_IList_1_ControllerElementBinding_Controller_IControllerTemplateAxisSource_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetElements", "System.Collections.Generic.IList<Rewired.ControllerElementBinding>", "Rewired.Controller", "Rewired.IControllerTemplateAxisSource");
+            NativeMethodInfoPtr_GetElements_Private_Static_IList_1_ControllerElementBinding_Controller_IControllerTemplateButtonSource_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetElements", "System.Collections.Generic.IList<Rewired.ControllerElementBinding>", "Rewired.Controller", "Rewired.IControllerTemplateButtonSource");
+            NativeMethodInfoPtr_GetElements_Private_Static_IList_1_ControllerElementBinding_Controller_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetElements", "System.Collections.Generic.IList<Rewired.ControllerElementBinding>", "Rewired.Controller", "Rewired.IControllerElementTarget");
+        }
+
+        public ControllerTemplate(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// These field pointers are kept but read by none of the members in this class.
         /// </summary>
