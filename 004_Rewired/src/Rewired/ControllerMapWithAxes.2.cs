@@ -7,8 +7,6 @@ namespace Rewired
     {
         private static readonly IntPtr AxisMapListFieldPtr;
         private static readonly IntPtr ReadOnlyActionElementMapsFieldPtr;
-        private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_CopyFrom_Public_Void_ControllerMapWithAxes_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetAxisMapIndex_Internal_Int32_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_IsAxisElementType_Private_Boolean_ControllerElementType_0;
         private static readonly IntPtr NativeMethodInfoPtr_UpdateAxisMap_Private_Void_Int32_Int32_0;
@@ -24,8 +22,8 @@ namespace Rewired
             ControllerMapWithAxes.ReadOnlyActionElementMapsFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, "vzzCkLjxtOwbZwLhpoMrIPEgBJv");
             ControllerMapWithAxes.NativeMethodInfoPtr_get_axisMapCount_Public_get_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, 100670958);
             ControllerMapWithAxes.NativeMethodInfoPtr_get_AxisMaps_Public_get_IList_1_ActionElementMap_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, 100670959);
-            ControllerMapWithAxes.NativeMethodInfoPtr_Initialize_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, 100670960);
-            ControllerMapWithAxes.NativeMethodInfoPtr_CopyFrom_Public_Void_ControllerMapWithAxes_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, 100670961);
+            ControllerMapWithAxes.NativeMethodInfoPtr_Method_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, 100670960);
+            ControllerMapWithAxes.NativeMethodInfoPtr_Method_Public_Void_ControllerMapWithAxes_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, 100670961);
             ControllerMapWithAxes.NativeMethodInfoPtr_ContainsAction_Public_Virtual_Boolean_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, 100670962);
             ControllerMapWithAxes.NativeMethodInfoPtr_CreateElementMap_Public_Virtual_Boolean_Int32_Pole_Int32_ControllerElementType_AxisRange_Boolean_byref_ActionElementMap_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, 100670963);
             ControllerMapWithAxes.NativeMethodInfoPtr_ReplaceElementMap_Public_Virtual_Boolean_Int32_Int32_Pole_Int32_ControllerElementType_AxisRange_Boolean_byref_ActionElementMap_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, 100670964);

@@ -10,6 +10,40 @@ namespace Rewired
     {
 		public sealed partial class ConflictInfoEnumerator : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+			private static readonly IntPtr nativeSecondIntFieldInfo;
+			private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+			private static readonly IntPtr nativeCurrentMapPtr;
+			private static readonly IntPtr NativeFieldInfoPtr_kBfUIiYdDOjRkUrpmLWkcbxsCUA;
+			private static readonly IntPtr nativeIsConflictingPtr;
+			private static readonly IntPtr NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb;
+			private static readonly IntPtr NativeFieldInfoPtr_ZWjNScVMYkjtONECsFLGKNgvamlg;
+			private static readonly IntPtr NativeFieldInfoPtr_QIcBjDTAQtXWsRSkOkcLHYErhHN;
+			private static readonly IntPtr NativeFieldInfoPtr_PiPUkADbtkczDjTyOCUGZVEZSin;
+			private static readonly IntPtr NativeFieldInfoPtr_fLoQNoXpveMbgATdthnmIxxpULi;
+
+			static ConflictInfoEnumerator()
+			{
+				Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, "ConflictInfoEnumerator");
+				IntPtr classPtr = Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr;
+				IL2CPP.il2cpp_runtime_class_init(classPtr);
+				NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+				nativeSecondIntFieldInfo = IL2CPP.GetIl2CppField(classPtr, "SecondInt");
+				NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+				nativeCurrentMapPtr = IL2CPP.GetIl2CppField(classPtr, "CurrentMap");
+				NativeFieldInfoPtr_kBfUIiYdDOjRkUrpmLWkcbxsCUA = IL2CPP.GetIl2CppField(classPtr, "kBfUIiYdDOjRkUrpmLWkcbxsCUA");
+				nativeIsConflictingPtr = IL2CPP.GetIl2CppField(classPtr, "IsConflicting");
+				NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb = IL2CPP.GetIl2CppField(classPtr, "VAdcXRntAFvSOVyOlKgoxZnGgcb");
+				NativeFieldInfoPtr_ZWjNScVMYkjtONECsFLGKNgvamlg = IL2CPP.GetIl2CppField(classPtr, "ZWjNScVMYkjtONECsFLGKNgvamlg");
+				NativeFieldInfoPtr_QIcBjDTAQtXWsRSkOkcLHYErhHN = IL2CPP.GetIl2CppField(classPtr, "QIcBjDTAQtXWsRSkOkcLHYErhHN");
+				NativeFieldInfoPtr_PiPUkADbtkczDjTyOCUGZVEZSin = IL2CPP.GetIl2CppField(classPtr, "PiPUkADbtkczDjTyOCUGZVEZSin");
+				NativeFieldInfoPtr_fLoQNoXpveMbgATdthnmIxxpULi = IL2CPP.GetIl2CppField(classPtr, "fLoQNoXpveMbgATdthnmIxxpULi");
+			}
+
+			public ConflictInfoEnumerator(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			/// <summary>
 			/// Reads and writes go straight to the native object's memory with no locking;
 			/// concurrent use from several threads is not coordinated here.

@@ -14,7 +14,6 @@ namespace Rewired
 			private static readonly IntPtr NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb;
 			private static readonly IntPtr NativeFieldInfoPtr_DIZAapHAtKljciCfeHSrFCDRNeWa;
 
-			private static readonly IntPtr NativeMethodInfoPtr_rVmtkiciZotIwCegEQDCqIbOIdf_Private_Void_0;
 
 			/// <summary>
 			/// Runs once before any member is used. The class pointer must be stored before the
@@ -54,7 +53,7 @@ namespace Rewired
 				NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671070);
 				NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671071);
 				NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671072);
-				NativeMethodInfoPtr_rVmtkiciZotIwCegEQDCqIbOIdf_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671073);
+				NativeMethodInfoPtr_Dispose_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671073);
 			}
 
 			/// <summary>

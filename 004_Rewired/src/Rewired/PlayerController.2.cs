@@ -215,6 +215,7 @@ namespace Rewired
 		private static readonly IntPtr NativeMethodInfoPtr_ProcessElement_Internal_Void_Element_0;
 		private static readonly IntPtr NativeMethodInfoPtr_ProcessElementLists_Private_Void_Element_List_1_Element_List_1_Element_List_1_Button_List_1_Axis_0;
 
+		private static readonly IntPtr NativeFieldInfoPtr_Elements;
 		private static readonly IntPtr NativeFieldInfoPtr_Buttons;
 		private static readonly IntPtr NativeFieldInfoPtr_ElementRecords;
 		private static readonly IntPtr NativeFieldInfoPtr_EnabledChanged;

@@ -12,7 +12,7 @@ namespace Rewired {
                 // Each property reads or writes the native object's field in place: the object's
                 // base pointer plus the field offset the runtime reports. A zero pointer in the
                 // field becomes null instead of an empty wrapper.
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_EPHbYhOOokLFnMiaUySGCJtviNH);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_Elements);
                 IntPtr valuePtr = *(IntPtr *) fieldPtr;
                 // The wrapper is built around the native pointer each time it is read, so two
                 // reads give distinct managed objects over the same native collection.
@@ -22,7 +22,7 @@ namespace Rewired {
                 *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)
                                this) +
                            (int)
-                           IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_EPHbYhOOokLFnMiaUySGCJtviNH)) =
+                           IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_Elements)) =
                     IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
 

@@ -417,6 +417,19 @@ namespace Rewired
 
 		public sealed partial class MouseAxis2D : PlayerController.Axis2D
 		{
+			static MouseAxis2D()
+			{
+				Il2CppClassPointerStore<PlayerController.MouseAxis2D>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "MouseAxis2D");
+				IntPtr classPtr = Il2CppClassPointerStore<PlayerController.MouseAxis2D>.NativeClassPtr;
+				IL2CPP.il2cpp_runtime_class_init(classPtr);
+				NativeMethodInfoPtr_Method_Internal_Void_PlayerController_Definition_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void", "Rewired.PlayerController", "Rewired.Definition");
+				NativeMethodInfoPtr_get_xAxis_Public_get_MouseAxis_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_xAxis", "Rewired.MouseAxis");
+			}
+
+			public MouseAxis2D(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			/// <summary>
 			/// Builds the mouse variant the same way as Axis2D, but with the mouse class and its
 			/// own native constructor.

@@ -11,6 +11,7 @@ namespace Rewired
 	{
 		public sealed partial class MouseWheel : PlayerController.Axis2D
 		{
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PlayerController_Definition_0;
 			private static readonly IntPtr NativeMethodInfoPtr_get_xAxis_Public_get_MouseWheelAxis_0;
 			private static readonly IntPtr NativeMethodInfoPtr_get_yAxis_Public_get_MouseWheelAxis_0;
 

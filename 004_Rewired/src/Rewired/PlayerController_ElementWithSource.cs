@@ -19,12 +19,12 @@ namespace Rewired
                     byte* instance = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer();
                     // The offset is looked up on every access. The static field handle it uses is
                     // declared in another part of this partial class.
-                    return *(int*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UWdFevASkBZaHrGbZxQUXGXUhHC));
+                    return *(int*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceIndex));
                 }
                 set
                 {
                     byte* instance = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer();
-                    *(int*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UWdFevASkBZaHrGbZxQUXGXUhHC)) = value;
+                    *(int*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceIndex)) = value;
                 }
             }
 
