@@ -26,10 +26,10 @@ namespace UnhollowerBaseLib
 
         public static string Il2CppStringToManaged(IntPtr il2CppString) => Runtime.ReadString(il2CppString);
 
-        public static IntPtr Il2CppObjectBaseToPtr(this Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
+        public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
         /// <summary>The object's pointer; a missing wrapper, or one over no object, throws here, before any native call.</summary>
-        public static IntPtr Il2CppObjectBaseToPtrNotNull(this Il2CppObjectBase obj)
+        public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
         {
             IntPtr pointer = obj?.Pointer ?? IntPtr.Zero;
             return pointer != IntPtr.Zero ? pointer : throw new NullReferenceException("the proxy wraps no native object");
