@@ -1,14 +1,9 @@
 using System;
 using Rewired;
 using System.Collections.Generic;
-using Rewired.Utils;
-using Rewired.Utils.Interfaces;
 using Rewired.Utils.Classes;
-using Rewired.Utils.Platforms;
-using Rewired.Utils.Libraries;
 using System.Security;
 using System.Collections;
-using Rewired.Data;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -1,10 +1,6 @@
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Rewired.Config;
-using Rewired.Data.Mapping;
-using Rewired.Platforms;
 using Rewired.Utils.Classes;
-using Rewired.Utils.Classes.Collections;
 using System;
 using UnityEngine;
 using UnhollowerBaseLib;
@@ -49,7 +45,7 @@ namespace Rewired
                         set { *(bool*)GetFieldAddress(isConflictDialogOpenFieldPtr) = value; }
                     }
 
-                    public ConflictInfoList<T> ConflictInfos
+                    public ControllerMapCollection<T> ConflictInfos
                     {
                         get
                         {
@@ -57,17 +53,17 @@ namespace Rewired
                             // two reads give distinct managed objects for one native list; compare
                             // the native pointers, not the wrappers, when identity matters.
                             IntPtr pointer = GetObjectPointer(conflictInfosFieldPtr);
-                            return pointer == IntPtr.Zero ? null : new ConflictInfoList<T>(pointer);
+                            return pointer == IntPtr.Zero ? null : new ControllerMapCollection<T>(pointer);
                         }
                         set { SetObjectPointer(conflictInfosFieldPtr, value); }
                     }
 
-                    public ConflictInfoList<T> PendingConflicts
+                    public ControllerMapCollection<T> PendingConflicts
                     {
                         get
                         {
                             IntPtr pointer = GetObjectPointer(NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg);
-                            return pointer == IntPtr.Zero ? null : new ConflictInfoList<T>(pointer);
+                            return pointer == IntPtr.Zero ? null : new ControllerMapCollection<T>(pointer);
                         }
                         set { SetObjectPointer(NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg, value); }
                     }

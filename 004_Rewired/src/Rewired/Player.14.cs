@@ -2,14 +2,7 @@ using Rewired.Utils.Classes;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Rewired.Data.Mapping;
-using Rewired.Data;
-using Rewired.Utils;
-using Rewired.Utils.Interfaces;
-using Rewired.ControllerExtensions;
 using UnityEngine;
-using Rewired.Dev;
-using Rewired.Data.Mapping.Interfaces;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
@@ -94,26 +87,26 @@ namespace Rewired
                         set { *(bool*)GetConflictDataFieldAddress(isConflictDialogOpenFieldPtr) = value; }
                     }
 
-                    public unsafe ConflictInfoList<T> PrimaryRecord
+                    public unsafe ControllerMapCollection<T> PrimaryRecord
                     {
                         get
                         {
                             // Same pattern as the other reference fields: zero maps to null, and
                             // any other value is wrapped as the declared list type.
                             nint pointer = *(nint*)GetConflictDataFieldAddress(conflictInfosFieldPtr);
-                            return pointer == 0 ? null : new ConflictInfoList<T>(pointer);
+                            return pointer == 0 ? null : new ControllerMapCollection<T>(pointer);
                         }
                         // Stores the pointer of the given list, so the native object and the
                         // caller share that list afterwards.
                         set { *(nint*)GetConflictDataFieldAddress(conflictInfosFieldPtr) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
-                    public unsafe ConflictInfoList<T> SecondaryRecord
+                    public unsafe ControllerMapCollection<T> SecondaryRecord
                     {
                         get
                         {
                             nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg);
-                            return pointer == 0 ? null : new ConflictInfoList<T>(pointer);
+                            return pointer == 0 ? null : new ControllerMapCollection<T>(pointer);
                         }
                         set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }

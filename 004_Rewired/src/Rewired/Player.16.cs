@@ -67,10 +67,10 @@ namespace Rewired
                     }
                     /// <summary>
                     /// Reference fields hold a native pointer, not the object itself; the getter
-                    /// wraps that pointer in a fresh managed ConflictInfoList each call, so two
+                    /// wraps that pointer in a fresh managed ControllerMapCollection each call, so two
                     /// reads give equal pointers but different wrapper instances.
                     /// </summary>
-                    public unsafe ConflictInfoList<T> PrimaryHandle
+                    public unsafe ControllerMapCollection<T> PrimaryHandle
                     {
                         get
                         {
@@ -81,8 +81,8 @@ namespace Rewired
                             if ((long)num == 0L)
                                 il2CppObjectBase = (Il2CppObjectBase)null;
                             else
-                                il2CppObjectBase = new ConflictInfoList<T>(num);
-                            return (ConflictInfoList<T>)il2CppObjectBase;
+                                il2CppObjectBase = new ControllerMapCollection<T>(num);
+                            return (ControllerMapCollection<T>)il2CppObjectBase;
                         }
                         // Assigning null stores a zero pointer, because Il2CppObjectBaseToPtr,
                         // unlike the NotNull variant, accepts null.
@@ -95,7 +95,7 @@ namespace Rewired
                     /// Same pointer-wrapping pattern as PrimaryHandle against a separate field;
                     /// null in and out behave the same way.
                     /// </summary>
-                    public unsafe ConflictInfoList<T> SecondaryHandle
+                    public unsafe ControllerMapCollection<T> SecondaryHandle
                     {
                         get
                         {
@@ -104,8 +104,8 @@ namespace Rewired
                             if ((long)num == 0L)
                                 il2CppObjectBase = (Il2CppObjectBase)null;
                             else
-                                il2CppObjectBase = new ConflictInfoList<T>(num);
-                            return (ConflictInfoList<T>)il2CppObjectBase;
+                                il2CppObjectBase = new ControllerMapCollection<T>(num);
+                            return (ControllerMapCollection<T>)il2CppObjectBase;
                         }
                         set
                         {

@@ -32,7 +32,7 @@ namespace Rewired
                 /// Each reference property below reads and writes the native field directly, with
                 /// no native getter or setter method called.
                 /// </summary>
-                public unsafe ControllerMapInfo MapSettings
+                public unsafe ControllerMapSettings MapSettings
                 {
                     get
                     {
@@ -43,7 +43,7 @@ namespace Rewired
                         // A zero slot maps to null; otherwise a new wrapper is made over the same
                         // native object on every read, so two reads give distinct wrappers for one
                         // object.
-                        return valuePointer == 0 ? null : new ControllerMapInfo(valuePointer);
+                        return valuePointer == 0 ? null : new ControllerMapSettings(valuePointer);
                     }
                     // Writes the raw native pointer of value into the slot; a null value stores
                     // zero.

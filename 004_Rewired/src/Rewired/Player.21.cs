@@ -309,29 +309,6 @@ namespace Rewired
 						}
 					}
 
-					public unsafe int State
-					{
-						get
-						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
-								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_KQTNzBVRQbwPaoDLySgRoKdEFLsf));
-							// Integer fields are read in place with no boxing. The value is
-							// whatever the native side last stored, and no range is enforced here.
-							return *(int*)(void*)ptr;
-						}
-						set
-						{
-							// Writing an int stores it directly into native memory. Any value,
-							// including a negative one or one outside what the native code
-							// expects, is accepted without a check.
-							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
-								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_KQTNzBVRQbwPaoDLySgRoKdEFLsf));
-							*(int*)(void*)num = value;
-						}
-					}
-
 					public unsafe int Index
 					{
 						get
@@ -383,24 +360,6 @@ namespace Rewired
 							// Later changes made through either side are visible to both.
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 							*(IntPtr*)(void*)intPtr = value2;
-						}
-					}
-
-					public unsafe int Count
-					{
-						get
-						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
-								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_UQYComEoBanXyEdTLMVwJnPIFPs));
-							return *(int*)(void*)ptr;
-						}
-						set
-						{
-							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
-								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_UQYComEoBanXyEdTLMVwJnPIFPs));
-							*(int*)(void*)num = value;
 						}
 					}
 

@@ -1,13 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Rewired;
-using Rewired.Data;
-using Rewired.Data.Mapping;
-using Rewired.Interfaces;
-using Rewired.Utils;
-using Rewired.Utils.Classes.Data;
-using Rewired.Utils.Classes.Utility;
-using Rewired.Utils.Interfaces;
 using UnityEngine;
 
 namespace Rewired {

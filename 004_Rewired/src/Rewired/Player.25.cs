@@ -1,7 +1,4 @@
 using System;
-using Rewired.Config;
-using Rewired.Components;
-using Rewired.Data.Mapping;
 using UnhollowerBaseLib;
 using Rewired.Utils.Classes;
 
@@ -76,39 +73,6 @@ namespace Rewired
 						get
 						{
 							return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<MapHelper.ControllerMapEnumerator5>.NativeClassPtr));
-						}
-					}
-
-					public unsafe ControllerMap Current
-					{
-						get
-						{
-							// The field offset is fetched on every access rather than cached.
-							// Converting this wrapper to a native pointer throws if the wrapper
-							// holds no object.
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoControllerMap);
-							IntPtr intPtr2 = *(IntPtr*)intPtr;
-							ControllerMap result;
-							// A zero native reference comes back as null rather than as a wrapper
-							// around a zero pointer.
-							if (intPtr2 == IntPtr.Zero)
-							{
-								result = null;
-							}
-							else
-							{
-								// Each read builds a new wrapper around the same native object.
-								// Two reads of Current are therefore different managed objects,
-								// even when they point to one native map.
-								result = new ControllerMap(intPtr2);
-							}
-							return result;
-						}
-						// The setter stores the native pointer of the value directly into the
-						// field. Assigning null stores zero.
-						set
-						{
-							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoControllerMap)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 						}
 					}
 

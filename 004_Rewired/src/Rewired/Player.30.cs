@@ -1,5 +1,4 @@
 using Il2CppSystem.Collections.Generic;
-using Rewired.Utils;
 using Rewired.Utils.Classes;
 using Rewired.Utils.TempListPool;
 using System;

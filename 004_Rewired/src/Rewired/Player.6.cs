@@ -1,16 +1,8 @@
 using System;
-using Rewired.Data;
 using Rewired.Utils;
-using Rewired.Data.Mapping;
-using Rewired.Interfaces;
-using Rewired.Internal;
-using Rewired.ControllerExtensions;
-using Rewired.Dev;
 using UnityEngine;
 
 namespace Rewired {
-    using Rewired.Internal;
-    using Rewired.UI;
 
     public sealed partial class Player {
         #region ControllerHelper Class

@@ -87,26 +87,6 @@ public sealed partial class Player : Il2CppSystem.Object
                 }
 
                 /// <summary>
-                /// Read-only: the wrapper offers no way to set the current map. Each get reads the
-                /// field again at its runtime offset, so it always shows the latest value the
-                /// native iterator wrote.
-                /// </summary>
-                public unsafe T Current
-                {
-                    get
-                    {
-                        // Every accessor works out the field address from the object base plus the
-                        // field's offset in the runtime class. The not-null conversion means that
-                        // using a wrapper whose native object is gone fails here and does not read
-                        // stray memory.
-                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_UBlmqAbkfMzqYqJLtpuPjqQFsSY));
-                        // Generic read, because T may be any ControllerMap subtype. The value is
-                        // rebuilt from the pointer stored in the field at the moment of reading.
-                        return UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<T>(num, true, false);
-                    }
-                }
-
-                /// <summary>
                 /// The iterator's state counter. Writing it changes where the native iteration
                 /// resumes, so set it only in step with MoveNext's own rules.
                 /// </summary>

@@ -18,7 +18,7 @@ namespace Rewired
                 /// </summary>
                 [CachedScanResults(RefRangeStart = 768475, RefRangeEnd = 768476, XrefRangeStart = 768463, XrefRangeEnd = 768475, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 [CallerCount(1)]
-                public unsafe MapHelper(global::Rewired.Player player, global::Rewired.Player.ControllerHelper parent, global::Rewired.Player.ControllerHelper.ControllerMapInfo startingControllerMapInfo, global::Rewired.ControllerMapLayoutManager.StartingSettings controllerMapLayoutManagerSettings, global::Rewired.ControllerMapEnabler.EnablerSettings controllerMapEnablerSettings) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr))
+                public unsafe MapHelper(global::Rewired.Player player, global::Rewired.Player.ControllerHelper parent, global::ControllerMapSettings startingControllerMapInfo, global::Rewired.ControllerMapLayoutManager.StartingSettings controllerMapLayoutManagerSettings, global::Rewired.ControllerMapEnabler.EnablerSettings controllerMapEnablerSettings) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr))
                 {
                     IntPtr intPtr = default(IntPtr);
                     // One pointer slot per argument. A null managed argument becomes a zero

@@ -219,13 +219,6 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
-				/// <summary>
-				/// This wraps an existing native object pointer and creates no new native instance.
-				/// </summary>
-				public ControllerMapHandle(IntPtr A_1) : base(A_1)
-				{
-				}
-
 				private static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_Abstract_Virtual_New_get_PaaFmnkcNbXwDCDJThhXwSDhXOg_Int32_0;
 
 				/// <summary>
