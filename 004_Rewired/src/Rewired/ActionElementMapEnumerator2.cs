@@ -3,6 +3,32 @@ namespace Rewired {
         public sealed partial class ControllerHelper : Il2CppSystem.Object {
             public sealed partial class MapHelper : Rewired.Utils.Classes.CodeHelper {
                 public sealed partial class ActionElementMapEnumerator2 : Il2CppSystem.Object {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Slot1;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Slot2;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Slot3;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Slot4;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Slot5;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Slot6;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Slot7;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Slot8;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Slot9;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Slot10;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Slot11;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Slot12;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Slot13;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Slot14;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Slot15;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Slot16;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ActionElementMap_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+
                     static ActionElementMapEnumerator2() {
                         // The nested type is found by its native name inside the MapHelper class.
                         // MapHelper's own static setup must already have filled its class pointer,

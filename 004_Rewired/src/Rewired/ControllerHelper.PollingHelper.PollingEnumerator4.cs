@@ -8,6 +8,8 @@ namespace Rewired
             {
                 public sealed partial class PollingEnumerator4 : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+
                     static PollingEnumerator4()
                     {
                         // The nested type is looked up by its native name under PollingHelper's

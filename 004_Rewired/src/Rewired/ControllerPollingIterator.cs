@@ -128,6 +128,14 @@ namespace Rewired
 
                     // Static constructor
 
+                    private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_sbZyTyzakwliCmhnnYvRSHPCzD;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_WPvPSArCetaezgiMCBYQugzyCut;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_lroJomaiqUmtczaONIUgerPDDNYM;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_bKWufYZAzAfVXGsEKqVwInKrUVq;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_hPvYXxIyaapYNpZMNiFkLleDtVe_Private_Void_0;
+
                     static ControllerPollingIterator()
                     {
                         // The native class is found by its nested name inside PollingHelper, so

@@ -12,6 +12,23 @@ namespace Rewired
                 public sealed partial class ConflictCheckData<T> : global::Il2CppSystem.Object where T : global::Rewired.ControllerMap
                 {
                     // Static constructor
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SourceKind;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_TargetKind;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Version;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Element;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SecondaryActionElement;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsAssigned;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsReplacing;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SecondaryRecord;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Category;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ElementIndex;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Map;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Extra;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Conflicts;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Finally_Private_Void_0;
+
                     static ConflictCheckData()
                     {
                         // The native class is found by name as a nested type of

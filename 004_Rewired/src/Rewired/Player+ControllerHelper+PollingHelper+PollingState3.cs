@@ -113,6 +113,26 @@ namespace Rewired
                         set => *(IntPtr*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
                             (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_adSBvARJIdEMuejVfFpVLHdOOPSW))) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
+                    private static readonly System.IntPtr NativeFieldInfoPtr_UBlmqAbkfMzqYqJLtpuPjqQFsSY;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_vZcaQvEqpGGaXunmdXlVpEyYDgqa;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ajiUsjoJdhcMISvZBpGnMktgPmC;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_sbZyTyzakwliCmhnnYvRSHPCzD;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_pvlCBYrpbrkfGClCNsAidQsdRNx;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_GmFgjSeZurfoFsQUpxoQpcYGpEu;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_BMxsykqewlirLZMyWpHndjJEdjn;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_adSBvARJIdEMuejVfFpVLHdOOPSW;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_uvKeufXOwpOxZdXcxjygKYMwBGI_Private_Void_0;
+
                     static PollingState3()
                     {
                         // The native class is located by its nested-type name under

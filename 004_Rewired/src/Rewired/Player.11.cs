@@ -11,6 +11,24 @@ public sealed partial class Player : global::Il2CppSystem.Object
 		{
 			public sealed partial class ConflictInfoEnumerator : global::Il2CppSystem.Object
 			{
+				private static readonly System.IntPtr stateFieldPtr;
+				private static readonly System.IntPtr ownerFieldPtr;
+				private static readonly System.IntPtr conflictCheckFieldPtr;
+				private static readonly System.IntPtr pendingCheckFieldPtr;
+				private static readonly System.IntPtr conflictFoundFieldPtr;
+				private static readonly System.IntPtr isDisposedFieldPtr;
+				private static readonly System.IntPtr controllerFieldPtr;
+				private static readonly System.IntPtr auxiliaryFieldPtr;
+				private static readonly System.IntPtr GetGenericEnumeratorMethodPtr;
+				private static readonly System.IntPtr GetEnumeratorMethodPtr;
+				private static readonly System.IntPtr MoveNextMethodPtr;
+				private static readonly System.IntPtr GetCurrentConflictMethodPtr;
+				private static readonly System.IntPtr FirstVoidMethodPtr;
+				private static readonly System.IntPtr SecondVoidMethodPtr;
+				private static readonly System.IntPtr GetCurrentObjectMethodPtr;
+				private static readonly System.IntPtr Int32MethodPtr;
+				private static readonly System.IntPtr PrivateVoidMethodPtr;
+
 				/// <summary>
 				/// Resolves the native class and caches field and method handles once per type;
 				/// every accessor below depends on these being set before the first instance is

@@ -217,6 +217,29 @@ namespace Rewired
 						}
 					}
 
+					private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Helper;
+					private static readonly System.IntPtr NativeFieldInfoPtr_CurrentCheck;
+					private static readonly System.IntPtr NativeFieldInfoPtr_LastCheck;
+					private static readonly System.IntPtr NativeFieldInfoPtr_IsAssignmentAllowed;
+					private static readonly System.IntPtr NativeFieldInfoPtr_IsReplacementAllowed;
+					private static readonly System.IntPtr NativeFieldInfoPtr_SecondaryHandle;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ConflictingPlayer;
+					private static readonly System.IntPtr NativeFieldInfoPtr_InputCategory;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ConflictCount;
+					private static readonly System.IntPtr NativeFieldInfoPtr_TargetControllerMap;
+					private static readonly System.IntPtr NativeFieldInfoPtr_FirstConflictInfo;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ConflictEnumerator;
+					private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+					private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Private_Void_0;
+
 					/// <summary>
 					/// Runs once per closed T, before any member of this wrapper is used. Every
 					/// accessor below depends on the class, field and method pointers stored here.

@@ -138,6 +138,25 @@ namespace Rewired
                 /// Wraps an existing native object pointer; it does not create a native collection.
                 /// </summary>
                 public ControllerCollection(nint a) : base(a) { }
+                private static readonly System.IntPtr NativeFieldInfoPtr_dPcGurBTikZdctBVUCoYeHAHYlGS;
+                private static readonly System.IntPtr NativeFieldInfoPtr_vfDAqSeEZfBgyNvYtvWPOKIMSGG;
+                private static readonly System.IntPtr NativeMethodInfoPtr_get_Item_Public_get_yqNiqfSPzafnzOfGebLGvDzeiCt_TController_TMap_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_QNMpvBaFsTMcBVnyrNaxnGQqBlp_Public_Void_yqNiqfSPzafnzOfGebLGvDzeiCt_TController_TMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_vAPKGYOPYXSqEMGKcFrTIMVcmNAH_Public_Void_TController_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_BYHekfIySoWwgNxkFSarUaMzFTSu_Public_TController_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_qmVfTukySlMovqgBpOSCJsFcYLL_Public_Boolean_TController_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_kGtNhTaxEwkotgplzjuDFsFjFJq_Public_Int32_TController_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_PaaFmnkcNbXwDCDJThhXwSDhXOg_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_PaaFmnkcNbXwDCDJThhXwSDhXOg_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_PaaFmnkcNbXwDCDJThhXwSDhXOg_Controller_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_PaaFmnkcNbXwDCDJThhXwSDhXOg_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_Controller_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Controller_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_Controller_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Int32_Controller_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Controller_String_0;
+
                 static ControllerCollection()
                 {
                     // The native class is found by nested-type name and closed over TController

@@ -7,6 +7,8 @@ namespace Rewired {
         public sealed partial class ControllerHelper : Il2CppSystem.Object {
             public sealed partial class MapHelper : CodeHelper {
                 public sealed partial class ActionElementMapEnumerator : Il2CppSystem.Object {
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Helper_Private_Void_0;
+
                     static ActionElementMapEnumerator() {
                         // The nested type is resolved by its runtime name under MapHelper, so
                         // MapHelper's class pointer must already be stored before this runs; if

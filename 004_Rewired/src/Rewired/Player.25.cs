@@ -12,6 +12,19 @@ namespace Rewired
 			{
 				public sealed partial class ControllerMapEnumerator5 : Il2CppSystem.Object
 				{
+					private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+					private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ecaFvbvUxpaOuiSFLTIfNDmhWNJm;
+					private static readonly System.IntPtr NativeFieldInfoPtr_piNuKYlUpJslaBdBMjaMGfOxpXBw;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ezutLCvIOOPRMpszsbgeIKCyfjPd;
+					private static readonly System.IntPtr NativeFieldInfoPtr_txMbXTjpiEbUMessAUEQiyOtDGVj;
+					private static readonly System.IntPtr NativeFieldInfoPtr_BSchIDsazJkwXhseioMbNDRajqk;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ohrHAbHMGuIpHgffvHrsZvwJRLb;
+					private static readonly System.IntPtr NativeFieldInfoPtr_TlQkMxPUchzOJTyRgegMrVmnXob;
+					private static readonly System.IntPtr NativeFieldInfoPtr_yOlYgItvCJYxALIAkYkofNhLkEJ;
+					private static readonly System.IntPtr NativeFieldInfoPtr_PZBYqvooEXoHPWoSqPltyMdtcda;
+					private static readonly System.IntPtr NativeFieldInfoPtr_SnhRzgJWJggFAEgEdXOlyDFBHcY;
+
 					static ControllerMapEnumerator5()
 					{
 						// The nested native class is found by name under MapHelper's class

@@ -13,6 +13,17 @@ namespace Rewired
             {
                 public sealed partial class ActionElementMapEnumerator4 : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ControllerKind;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_TargetControllerKind;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Counter;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsComplete;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_State;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Maps;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Elements;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Finally_Private_Void_0;
+
                     /// <summary>
                     /// Resolves the native class, runs its static initializer, then caches field
                     /// and method handles once per process. The class pointer must be set first

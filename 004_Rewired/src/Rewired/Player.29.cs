@@ -24,6 +24,34 @@ public sealed partial class Player : Il2CppSystem.Object
                 [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
                 public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr));
 
+                private static readonly System.IntPtr nativeFieldInfoPtrActionMap;
+                private static readonly System.IntPtr nativeFieldInfoPtrElementCount2;
+                private static readonly System.IntPtr nativeFieldInfoPtrElementCount;
+                private static readonly System.IntPtr nativeFieldInfoPtrSelectedIndex;
+                private static readonly System.IntPtr nativeFieldInfoPtrParentHelper;
+                private static readonly System.IntPtr nativeFieldInfoPtrControllerKind;
+                private static readonly System.IntPtr nativeFieldInfoPtrControllerTypeFilter;
+                private static readonly System.IntPtr nativeFieldInfoPtrElementIndex;
+                private static readonly System.IntPtr nativeFieldInfoPtrActionId;
+                private static readonly System.IntPtr nativeFieldInfoPtrCategoryId;
+                private static readonly System.IntPtr nativeFieldInfoPtrMapIndex;
+                private static readonly System.IntPtr nativeFieldInfoPtrIsAssigned;
+                private static readonly System.IntPtr nativeFieldInfoPtrIsEnabled;
+                private static readonly System.IntPtr nativeFieldInfoPtrControllerMap;
+                private static readonly System.IntPtr nativeFieldInfoPtrSortOrder;
+                private static readonly System.IntPtr nativeFieldInfoPtrControllerMaps;
+                private static readonly System.IntPtr nativeFieldInfoPtrActionElement;
+                private static readonly System.IntPtr nativeFieldInfoPtrActionElementEnumerator;
+                private static readonly System.IntPtr nativeMethodInfoPtrGetGenericEnumerator;
+                private static readonly System.IntPtr nativeMethodInfoPtrGetEnumerator;
+                private static readonly System.IntPtr nativeMethodInfoPtrMoveNext;
+                private static readonly System.IntPtr nativeMethodInfoPtrGetCurrent;
+                private static readonly System.IntPtr nativeMethodInfoPtrReset;
+                private static readonly System.IntPtr nativeMethodInfoPtrDispose;
+                private static readonly System.IntPtr nativeMethodInfoPtrGetCurrentObject;
+                private static readonly System.IntPtr nativeMethodInfoPtrInitialize;
+                private static readonly System.IntPtr nativeMethodInfoPtrFinally;
+
                 static ActionElementMapEnumerator3()
                 {
                     // The runtime looks this nested type up under its own native name, so the

@@ -100,6 +100,15 @@ namespace Rewired
 
 				public sealed partial class PollingState2 : Il2CppSystem.Object
 				{
+					private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+					private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+					private static readonly System.IntPtr NativeFieldInfoPtr_raYHjOBgwtQQMFVoBuxsevWXJnwB;
+					private static readonly System.IntPtr NativeFieldInfoPtr_bybDxFXAoGFGNpgUtGlVjMMScLv;
+					private static readonly System.IntPtr NativeFieldInfoPtr_SvfaPTfdVOBOaMOicyzRFOZlSnyG;
+					private static readonly System.IntPtr NativeFieldInfoPtr_BItYgEMPltceepWIgYaIKhpGyhc;
+					private static readonly System.IntPtr NativeFieldInfoPtr_sAZvfBpIpsICwsasZvmtjUuLUyC;
+					private static readonly System.IntPtr NativeMethodInfoPtr_iXVORgWkNBDVwaUmwBdIluuSzaV_Private_Void_0;
+
 					/// <summary>
 					/// Resolves the nested class and every field and method handle once, before any
 					/// member runs. The accessors below depend on these handles being set.

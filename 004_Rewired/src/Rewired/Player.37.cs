@@ -10,6 +10,26 @@ namespace Rewired
             {
                 public sealed partial class sybuPupLLIEaBUQfiAkgjSdiMVlF : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_LastInfo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Attempts;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_mUReMaiGwHOJiCSaBYwUGEjsEtQo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_JoystickIndex;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_RetryCount;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_dLssfUyXLfKpUeIODjhbNmdDmyG;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ResultInfo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_UtRJngUMWYzryKehwwSkBGaEENoj;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_WWzsobczBvfgBCqhTQyhltggsHG_Private_Void_0;
+
                     static sybuPupLLIEaBUQfiAkgjSdiMVlF()
                     {
                         // The class pointer is found as a nested type of PollingHelper, so

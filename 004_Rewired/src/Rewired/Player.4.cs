@@ -19,9 +19,9 @@ namespace Rewired
       // Holds one pointer per parameter in the native signature's order, so actionName goes first
       // and controller second.
       void** ptr = stackalloc void*[2];
-      *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
+      *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(actionName);
       // Uses the non-throwing conversion, so a null controller is passed on as a null pointer.
-      ptr[(int)((UIntPtr)1)] = IL2CPP.Il2CppObjectBaseToPtr(controller);
+      ptr[(int)((UIntPtr)1)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(controller);
       IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_IsCurrentInputSource_Public_Boolean_String_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
       // Must run before unboxing, because after a native exception the result pointer does not
       // hold a boxed bool.
@@ -37,7 +37,7 @@ namespace Rewired
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr intPtr = (IntPtr)0;
       void** ptr = stackalloc void*[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
       IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Action_1_InputActionEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
       Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -49,10 +49,10 @@ namespace Rewired
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr intPtr = (IntPtr)0;
       void** ptr = stackalloc void*[2];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
+      *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
       // The callback comes first and actionName second; swapping them would bind the arguments to
       // the wrong native parameters.
-      ptr[(int)((UIntPtr)1)] = IL2CPP.ManagedStringToIl2Cpp(actionName);
+      ptr[(int)((UIntPtr)1)] = (void*)IL2CPP.ManagedStringToIl2Cpp(actionName);
       IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Action_1_InputActionEventData_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
       Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

@@ -10,6 +10,35 @@ namespace Rewired
             {
                 public sealed partial class ActionElementMapEnumerator5 : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_FWBcrkEibDtCydhJXQKQUDorzvrI;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_cDotwkgzotweUMtRIBjMvDtZDBz;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_egVAXsomYbdUMHertmEvSyPtTXi;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_WswSiZJihrFBQIyNedwoNqQRZTGg;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SLFfpkmOaGQlioPlwbCBLdZNAbg;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_zOPPFWnDmfSMqFuvsJzeqMilsne;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_FoKndDVzzhaLgqqGouBlspIhWdR;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_QqFbwOgjHnVyZcgYccRIaNJArizf;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_MfuZzIftUbhaVZieYmtbjadBtxX;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_KtlcWnHBUNWmckqrzAeWHTioKCU;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_zQfXGrpEeDSCDEgrzLDNZbosIwe;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_zwLdxhVmCjdlLryPOhaNCHOKCFD;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_YGUkcRApTAGuoIMDjUdtERjDknc;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_TbcKLBOHsLbWLJzHUMAsGzkwBVe;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_gLQaxlBzMsimTWBriDBAAGxAppn;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_GXZkNHbtvwFDIEZnHMlVmvmuERC;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ActionElementMap_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_ShRKzBTPplqEvLAWtqLyvuwKevk_Private_Void_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_DRMOxDSJiziCqcKbNeWIMEunEge_Private_Void_0;
+
                     /// <summary>
                     /// Runs once, before the first use of this type, and binds the wrapper to its
                     /// native class. Every property below reads a field handle set here, so all

@@ -8,6 +8,30 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             public sealed partial class MapRecord<T> : Il2CppSystem.Object where T : ControllerMap
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_UBlmqAbkfMzqYqJLtpuPjqQFsSY;
+                private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                private static readonly System.IntPtr NativeFieldInfoPtr_vZcaQvEqpGGaXunmdXlVpEyYDgqa;
+                private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+                private static readonly System.IntPtr NativeFieldInfoPtr_BSchIDsazJkwXhseioMbNDRajqk;
+                private static readonly System.IntPtr NativeFieldInfoPtr_ohrHAbHMGuIpHgffvHrsZvwJRLb;
+                private static readonly System.IntPtr NativeFieldInfoPtr_cXURjvOYThCqiXOldKhuQPfKWRW;
+                private static readonly System.IntPtr NativeFieldInfoPtr_NwpFFfBlvpeBDfvGDLqSFLBAUqS;
+                private static readonly System.IntPtr NativeFieldInfoPtr_DZdgFuzYixEOMSUdYCLrqgCFkyD;
+                private static readonly System.IntPtr NativeFieldInfoPtr_CtcboicHHULfUOmBdVBTlHlpiKZ;
+                private static readonly System.IntPtr NativeFieldInfoPtr_gfKdpAKBKFEBZCUxRsPffbujGlqY;
+                private static readonly System.IntPtr NativeFieldInfoPtr_KQTNzBVRQbwPaoDLySgRoKdEFLsf;
+                private static readonly System.IntPtr NativeFieldInfoPtr_FnxmYfcortbgRGCBIjEmLMMeEby;
+                private static readonly System.IntPtr NativeFieldInfoPtr_FRrDhfuoFqgPBNbeMPfrNTEZkNp;
+                private static readonly System.IntPtr NativeFieldInfoPtr_UQYComEoBanXyEdTLMVwJnPIFPs;
+                private static readonly System.IntPtr NativeFieldInfoPtr_AZgCSESrbXduTYUAxHhCBeFxiMK;
+                private static readonly System.IntPtr NativeFieldInfoPtr_UUTJfGKHwRsLZToHMgvPxtPMiJxA;
+                private static readonly System.IntPtr NativeFieldInfoPtr_lmwlAVAmoJdTQcYpBZOwJsNqVBi;
+                private static readonly System.IntPtr NativeFieldInfoPtr_IlfPvBMROfxtSCIGnkCRarCGNDt;
+                private static readonly System.IntPtr NativeFieldInfoPtr_mBANEMdzBwbVOGbtdLITIRJSLmu;
+                private static readonly System.IntPtr NativeFieldInfoPtr_kRUSsNieSTfGIcpGRWxkakpdaRdu;
+                private static readonly System.IntPtr NativeFieldInfoPtr_yaXkcpkaumWFZpbtlHfUNhpQRY;
+                private static readonly System.IntPtr NativeFieldInfoPtr_BoHljDYImxgTvqBbERLyubDVigr;
+
                 /// <summary>
                 /// Binds this wrapper to its native generic class once per closed T. Every accessor
                 /// below reads a field pointer cached here, so nothing on an instance works until

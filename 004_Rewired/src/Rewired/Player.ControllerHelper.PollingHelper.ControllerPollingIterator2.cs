@@ -104,6 +104,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
+				private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+				private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+				private static readonly System.IntPtr NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg;
+				private static readonly System.IntPtr NativeFieldInfoPtr_HwTGgShwhuFsEqcNvkeBQFXoDtUm;
+				private static readonly System.IntPtr NativeMethodInfoPtr_NRFffYelAcGgizIZGDLQKcoCEbp_Private_Void_0;
+
 				/// <summary>
 				/// Order matters: the class pointer must be resolved and the class initialised
 				/// before any field or method handle is looked up, since every lookup below uses

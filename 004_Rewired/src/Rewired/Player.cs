@@ -14,15 +14,15 @@ namespace Rewired
     /// the wrong native member, so keep each handle paired with the wrapper that spells out the
     /// same name.
     /// </summary>
-    private static readonly IntPtr NativeFieldInfoPtr_Field1;
-    private static readonly IntPtr NativeFieldInfoPtr_Field2;
-    private static readonly IntPtr NativeFieldInfoPtr_Field3;
-    private static readonly IntPtr NativeFieldInfoPtr_Field4;
-    private static readonly IntPtr NativeFieldInfoPtr_Field5;
-    private static readonly IntPtr NativeFieldInfoPtr_Field6;
-    private static readonly IntPtr NativeFieldInfoPtr_Field7;
+    private static readonly IntPtr NativeFieldInfoPtr_aiETLBGoERgBPivXCghTNHqCaqn;
+    private static readonly IntPtr NativeFieldInfoPtr_SBqdpLarIzkkVQGQmEylQJCubMJ;
+    private static readonly IntPtr NativeFieldInfoPtr_PYlkVOlnmpLqQGqGnMxApkYWdwN;
+    private static readonly IntPtr NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX;
+    private static readonly IntPtr NativeFieldInfoPtr_LfCJraOdQjkNPuuEkpCaPFpROHv;
+    private static readonly IntPtr NativeFieldInfoPtr_pOvXltJWdHcOvlnjwtwdILzOfsD;
+    private static readonly IntPtr NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug;
     /// <summary>
-    /// This handle sits beside the numbered field handles and is matched to the native field by the
+    /// This handle sits beside the field handles above and is matched to the native field by the
     /// name it carries, not by its position in this list.
     /// </summary>
     private static readonly IntPtr NativeFieldInfoPtr_controllers;
@@ -266,8 +266,82 @@ namespace Rewired
     private static readonly IntPtr NativeMethodInfoPtr_SetVibration_Public_Void_Int32_Single_Single_Boolean_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetVibration_Public_Single_Int32_0;
     private static readonly IntPtr NativeMethodInfoPtr_StopVibration_Public_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Internal1_Internal_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Private1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_eBFfFrPRQXkWGrkzPoKQTlGPlvw_Internal_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Private_Void_0;
+
+    /// <summary>
+    /// Finds the native Player class, its fields by native name and, for the wrappers that exist, its
+    /// methods by the name and signature each handle's name spells.
+    /// </summary>
+    static Player()
+    {
+      Il2CppClassPointerStore<Player>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "Player");
+      IntPtr classPtr = Il2CppClassPointerStore<Player>.NativeClassPtr;
+      IL2CPP.il2cpp_runtime_class_init(classPtr);
+      NativeFieldInfoPtr_aiETLBGoERgBPivXCghTNHqCaqn = IL2CPP.GetIl2CppField(classPtr, "aiETLBGoERgBPivXCghTNHqCaqn");
+      NativeFieldInfoPtr_SBqdpLarIzkkVQGQmEylQJCubMJ = IL2CPP.GetIl2CppField(classPtr, "SBqdpLarIzkkVQGQmEylQJCubMJ");
+      NativeFieldInfoPtr_PYlkVOlnmpLqQGqGnMxApkYWdwN = IL2CPP.GetIl2CppField(classPtr, "PYlkVOlnmpLqQGqGnMxApkYWdwN");
+      NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX = IL2CPP.GetIl2CppField(classPtr, "krsgklDFTLlRlaOovZqbuIzHlmX");
+      NativeFieldInfoPtr_LfCJraOdQjkNPuuEkpCaPFpROHv = IL2CPP.GetIl2CppField(classPtr, "LfCJraOdQjkNPuuEkpCaPFpROHv");
+      NativeFieldInfoPtr_pOvXltJWdHcOvlnjwtwdILzOfsD = IL2CPP.GetIl2CppField(classPtr, "pOvXltJWdHcOvlnjwtwdILzOfsD");
+      NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug = IL2CPP.GetIl2CppField(classPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
+      NativeFieldInfoPtr_controllers = IL2CPP.GetIl2CppField(classPtr, "controllers");
+      NativeMethodInfoPtr_get_id_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_id", "System.Int32");
+      NativeMethodInfoPtr_get_name_Public_get_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_name", "System.String");
+      NativeMethodInfoPtr_set_name_Internal_set_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_name", "System.Void", "System.String");
+      NativeMethodInfoPtr_get_descriptiveName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_descriptiveName", "System.String");
+      NativeMethodInfoPtr_set_descriptiveName_Internal_set_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_descriptiveName", "System.Void", "System.String");
+      NativeMethodInfoPtr_GetButtonTimeUnpressed_Public_Double_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetButtonTimeUnpressed", "System.Double", "System.String");
+      NativeMethodInfoPtr_GetNegativeButton_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButton", "System.Boolean", "System.String");
+      NativeMethodInfoPtr_GetNegativeButtonDown_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonDown", "System.Boolean", "System.String");
+      NativeMethodInfoPtr_GetNegativeButtonUp_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonUp", "System.Boolean", "System.String");
+      NativeMethodInfoPtr_GetNegativeButtonPrev_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonPrev", "System.Boolean", "System.String");
+      NativeMethodInfoPtr_GetNegativeButtonSinglePressHold_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonSinglePressHold", "System.Boolean", "System.String");
+      NativeMethodInfoPtr_GetNegativeButtonSinglePressDown_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonSinglePressDown", "System.Boolean", "System.String");
+      NativeMethodInfoPtr_GetNegativeButtonSinglePressUp_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonSinglePressUp", "System.Boolean", "System.String");
+      NativeMethodInfoPtr_GetNegativeButtonDoublePressHold_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonDoublePressHold", "System.Boolean", "System.String");
+      NativeMethodInfoPtr_GetNegativeButtonDoublePressDown_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonDoublePressDown", "System.Boolean", "System.String");
+      NativeMethodInfoPtr_GetNegativeButtonDoublePressUp_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonDoublePressUp", "System.Boolean", "System.String");
+      NativeMethodInfoPtr_GetNegativeButtonShortPress_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonShortPress", "System.Boolean", "System.String");
+      NativeMethodInfoPtr_GetNegativeButtonShortPressDown_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonShortPressDown", "System.Boolean", "System.String");
+      NativeMethodInfoPtr_GetNegativeButtonShortPressUp_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonShortPressUp", "System.Boolean", "System.String");
+      NativeMethodInfoPtr_GetNegativeButtonLongPress_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonLongPress", "System.Boolean", "System.String");
+      NativeMethodInfoPtr_GetNegativeButtonLongPressDown_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonLongPressDown", "System.Boolean", "System.String");
+      NativeMethodInfoPtr_GetNegativeButtonLongPressUp_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonLongPressUp", "System.Boolean", "System.String");
+      NativeMethodInfoPtr_GetNegativeButtonRepeating_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonRepeating", "System.Boolean", "System.String");
+      NativeMethodInfoPtr_GetAnyNegativeButton_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAnyNegativeButton", "System.Boolean");
+      NativeMethodInfoPtr_GetAnyNegativeButtonDown_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAnyNegativeButtonDown", "System.Boolean");
+      NativeMethodInfoPtr_GetAnyNegativeButtonUp_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAnyNegativeButtonUp", "System.Boolean");
+      NativeMethodInfoPtr_GetAnyNegativeButtonPrev_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAnyNegativeButtonPrev", "System.Boolean");
+      NativeMethodInfoPtr_GetNegativeButtonTimePressed_Public_Double_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonTimePressed", "System.Double", "System.String");
+      NativeMethodInfoPtr_GetNegativeButtonTimeUnpressed_Public_Double_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetNegativeButtonTimeUnpressed", "System.Double", "System.String");
+      NativeMethodInfoPtr_GetAxis_Public_Single_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxis", "System.Single", "System.String");
+      NativeMethodInfoPtr_GetAxisRaw_Public_Single_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxisRaw", "System.Single", "System.String");
+      NativeMethodInfoPtr_GetAxisPrev_Public_Single_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxisPrev", "System.Single", "System.String");
+      NativeMethodInfoPtr_GetAxisRawPrev_Public_Single_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxisRawPrev", "System.Single", "System.String");
+      NativeMethodInfoPtr_GetAxisDelta_Public_Single_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxisDelta", "System.Single", "System.String");
+      NativeMethodInfoPtr_GetAxisRawDelta_Public_Single_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxisRawDelta", "System.Single", "System.String");
+      NativeMethodInfoPtr_GetAxis2D_Public_Vector2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxis2D", "UnityEngine.Vector2", "System.String", "System.String");
+      NativeMethodInfoPtr_GetAxis2DPrev_Public_Vector2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxis2DPrev", "UnityEngine.Vector2", "System.String", "System.String");
+      NativeMethodInfoPtr_GetAxis2DRaw_Public_Vector2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxis2DRaw", "UnityEngine.Vector2", "System.String", "System.String");
+      NativeMethodInfoPtr_GetAxis2DRawPrev_Public_Vector2_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxis2DRawPrev", "UnityEngine.Vector2", "System.String", "System.String");
+      NativeMethodInfoPtr_GetAxisTimeActive_Public_Double_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxisTimeActive", "System.Double", "System.String");
+      NativeMethodInfoPtr_GetAxisTimeInactive_Public_Double_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxisTimeInactive", "System.Double", "System.String");
+      NativeMethodInfoPtr_GetAxisRawTimeActive_Public_Double_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxisRawTimeActive", "System.Double", "System.String");
+      NativeMethodInfoPtr_GetAxisRawTimeInactive_Public_Double_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxisRawTimeInactive", "System.Double", "System.String");
+      NativeMethodInfoPtr_GetAxisCoordinateMode_Public_AxisCoordinateMode_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxisCoordinateMode", "Rewired.AxisCoordinateMode", "System.String");
+      NativeMethodInfoPtr_GetAxisRawCoordinateMode_Public_AxisCoordinateMode_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxisRawCoordinateMode", "Rewired.AxisCoordinateMode", "System.String");
+      NativeMethodInfoPtr_GetAxisCoordinateModePrev_Public_AxisCoordinateMode_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxisCoordinateModePrev", "Rewired.AxisCoordinateMode", "System.String");
+      NativeMethodInfoPtr_GetAxisRawCoordinateModePrev_Public_AxisCoordinateMode_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAxisRawCoordinateModePrev", "Rewired.AxisCoordinateMode", "System.String");
+      NativeMethodInfoPtr_GetCurrentInputSources_Public_IList_1_InputActionSourceData_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetCurrentInputSources", "System.Collections.Generic.IList<Rewired.InputActionSourceData>", "System.String");
+      NativeMethodInfoPtr_IsCurrentInputSource_Public_Boolean_String_Controller_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsCurrentInputSource", "System.Boolean", "System.String", "Rewired.Controller");
+      NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Action_1_InputActionEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveInputEventDelegate", "System.Void", "System.Action<Rewired.InputActionEventData>");
+      NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Action_1_InputActionEventData_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveInputEventDelegate", "System.Void", "System.Action<Rewired.InputActionEventData>", "System.String");
+      NativeMethodInfoPtr_ClearInputEventDelegates_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClearInputEventDelegates", "System.Void");
+      NativeMethodInfoPtr_StopVibration_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "StopVibration", "System.Void");
+      NativeMethodInfoPtr_eBFfFrPRQXkWGrkzPoKQTlGPlvw_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "eBFfFrPRQXkWGrkzPoKQTlGPlvw", "System.Void");
+      NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "oDzKEHmAxKnIDHxXsKPwGTbwRms", "System.Void");
+    }
 
     /// <summary>
     /// Every read of Id is a native invocation, and nothing is cached on the managed side. Repeated

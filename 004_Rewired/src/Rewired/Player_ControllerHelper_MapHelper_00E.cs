@@ -221,6 +221,16 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 				}
 
+				private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+				private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+				private static readonly System.IntPtr NativeFieldInfoPtr_ltDvOAydiSzDdGUAZsZzGkPAsOO;
+				private static readonly System.IntPtr NativeFieldInfoPtr_aSKFCVzRQpBoBMHVabRMjLrMZQUN;
+				private static readonly System.IntPtr NativeFieldInfoPtr_tcADYXyXiABAgHxGOnbIiqjwZDw;
+				private static readonly System.IntPtr NativeFieldInfoPtr_AxAhcuhiQorpBBgNjgIhrfhgKZEG;
+				private static readonly System.IntPtr NativeFieldInfoPtr_miTJVOpkoiBpHWpQUYovfgOkpzu;
+				private static readonly System.IntPtr NativeFieldInfoPtr_DTxzKxnGDIzzKcyJrfSLThICaSG;
+				private static readonly System.IntPtr NativeFieldInfoPtr_XGWInoEtJfciMdoaYAkKaalCwvfP;
+
 				/// <summary>
 				/// Order matters: the nested class pointer must be stored before any field or
 				/// method lookup, because every lookup below is made against that class pointer.

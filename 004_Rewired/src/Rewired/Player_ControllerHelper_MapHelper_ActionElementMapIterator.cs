@@ -5,6 +5,34 @@ namespace Rewired {
         public sealed partial class ControllerHelper : Il2CppSystem.Object {
             public sealed partial class MapHelper : Rewired.Utils.Classes.CodeHelper {
                 public sealed partial class ActionElementMapIterator : Il2CppSystem.Object {
+                    private static readonly System.IntPtr FieldPointer1;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ElementIndex;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Element;
+                    private static readonly System.IntPtr FieldPointer3;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ControllerKind;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_TargetControllerType;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ElementCount;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ProcessedCount;
+                    private static readonly System.IntPtr FieldPointer9;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_MapIndex;
+                    private static readonly System.IntPtr FieldPointer11;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsDone;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Context;
+                    private static readonly System.IntPtr FieldPointer14;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Maps;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Version;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Elements;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ActionElementMap_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Finally_Private_Void_0;
+
                     static ActionElementMapIterator() {
                         // The nested class is looked up under the parent's class pointer, so
                         // MapHelper's static setup must have run first; the lookup is by its

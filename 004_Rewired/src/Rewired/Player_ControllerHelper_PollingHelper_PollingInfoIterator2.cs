@@ -14,6 +14,8 @@ namespace Rewired
 			{
 				public sealed partial class PollingInfoIterator2 : Il2CppSystem.Object
 				{
+					private static readonly System.IntPtr NativeMethodInfoPtr_BXKZtEaHsdLMqtHwIucecHomMPF_Private_Void_0;
+
 					static PollingInfoIterator2()
 					{
 						// The nested type is looked up by its native name inside PollingHelper, so

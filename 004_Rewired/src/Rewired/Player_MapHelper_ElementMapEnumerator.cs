@@ -16,6 +16,17 @@ namespace Rewired
 			{
 				public sealed partial class ElementMapEnumerator : Il2CppSystem.Object
 				{
+					private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+					private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ecaFvbvUxpaOuiSFLTIfNDmhWNJm;
+					private static readonly System.IntPtr NativeFieldInfoPtr_piNuKYlUpJslaBdBMjaMGfOxpXBw;
+					private static readonly System.IntPtr NativeFieldInfoPtr_egVAXsomYbdUMHertmEvSyPtTXi;
+					private static readonly System.IntPtr NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb;
+					private static readonly System.IntPtr NativeFieldInfoPtr_NYaCFKRakiCbhNHYTKWUMDnlFdl;
+					private static readonly System.IntPtr NativeFieldInfoPtr_BEiPAfUoSbDTmXcstvriJpQDJtK;
+					private static readonly System.IntPtr NativeFieldInfoPtr_rDhKdEPazcIrICGUnUxzgOLSnji;
+					private static readonly System.IntPtr NativeMethodInfoPtr_yzrGooIexeLPJWlRkaLSlmuDaQJ_Private_Void_0;
+
 					static ElementMapEnumerator()
 					{
 						// The nested type is looked up by its runtime name under the MapHelper
