@@ -16,9 +16,9 @@ namespace Rewired
                 /// trailing index, so every overload gets its own handle. Changing a managed
                 /// signature means using the handle whose name matches the new parameter list.
                 /// </summary>
-                private static readonly System.IntPtr NativeFieldInfoPtr_Field1;
-                private static readonly System.IntPtr NativeFieldInfoPtr_Field2;
-                private static readonly System.IntPtr NativeFieldInfoPtr_Field3;
+                private static readonly System.IntPtr NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl;
+                private static readonly System.IntPtr NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG;
+                private static readonly System.IntPtr NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug;
                 private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_Player_ControllerHelper_0;
                 /// <summary>
                 /// The public overloads come in three input forms (ControllerType, controller id
@@ -137,6 +137,35 @@ namespace Rewired
                 private static readonly System.IntPtr NativeMethodInfoPtr_DisableMapConflicts_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_ConflictInfoList_T_List_1_ActionElementMap_0;
                 private static readonly System.IntPtr NativeMethodInfoPtr_DisableMapConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_ConflictInfoList_T_List_1_ActionElementMap_0;
                 private static readonly System.IntPtr NativeMethodInfoPtr_HasCategoryConflict_Private_Boolean_InputMapCategory_ControllerMap_0;
+
+                /// <summary>
+                /// Finds the native class nested in ControllerHelper, its fields by native name and,
+                /// for the wrappers that exist, its methods by the name and signature each handle's
+                /// name spells.
+                /// </summary>
+                static ConflictCheckingHelper()
+                {
+                    Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "ConflictCheckingHelper");
+                    System.IntPtr classPtr = Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr;
+                    IL2CPP.il2cpp_runtime_class_init(classPtr);
+                    NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl = IL2CPP.GetIl2CppField(classPtr, "KzEpGDbSRozvJeacSfiJfFMOgfOl");
+                    NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG = IL2CPP.GetIl2CppField(classPtr, "iNsBtMdebHSrNGIHDuNDGSxBNebG");
+                    NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug = IL2CPP.GetIl2CppField(classPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
+                    NativeMethodInfoPtr_Method_Internal_Void_Player_ControllerHelper_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void", "Rewired.Player", "Rewired.Player.ControllerHelper");
+                    NativeMethodInfoPtr_HasCategoryConflict_Private_Boolean_InputMapCategory_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "HasCategoryConflict", "System.Boolean", "Rewired.InputMapCategory", "Rewired.ControllerMap");
+                    NativeMethodInfoPtr_DoesMapConflict_Private_Boolean_ControllerType_Int32_T_Boolean_Boolean_ConflictInfoList_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "DoesMapConflict", "System.Boolean", "Rewired.ControllerType", "System.Int32", "T", "System.Boolean", "System.Boolean", "ControllerMapCollection<T>");
+                    NativeMethodInfoPtr_DoesMapConflict_Private_Boolean_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_ConflictInfoList_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "DoesMapConflict", "System.Boolean", "Rewired.ControllerType", "System.Int32", "T", "Rewired.ActionElementMap", "System.Boolean", "System.Boolean", "ControllerMapCollection<T>");
+                    NativeMethodInfoPtr_DoesMapConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_ConflictInfoList_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "DoesMapConflict", "System.Boolean", "Rewired.ElementAssignmentConflictCheck", "System.Boolean", "System.Boolean", "ControllerMapCollection<T>");
+                    NativeMethodInfoPtr_MapConflictInfos_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_Boolean_Boolean_ConflictInfoList_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "MapConflictInfos", "System.Collections.Generic.IEnumerable<Rewired.ElementAssignmentConflictInfo>", "Rewired.ControllerType", "System.Int32", "T", "System.Boolean", "System.Boolean", "ControllerMapCollection<T>");
+                    NativeMethodInfoPtr_MapConflictInfos_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_ConflictInfoList_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "MapConflictInfos", "System.Collections.Generic.IEnumerable<Rewired.ElementAssignmentConflictInfo>", "Rewired.ControllerType", "System.Int32", "T", "Rewired.ActionElementMap", "System.Boolean", "System.Boolean", "ControllerMapCollection<T>");
+                    NativeMethodInfoPtr_MapConflictInfos_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_ConflictInfoList_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "MapConflictInfos", "System.Collections.Generic.IEnumerable<Rewired.ElementAssignmentConflictInfo>", "Rewired.ElementAssignmentConflictCheck", "System.Boolean", "System.Boolean", "ControllerMapCollection<T>");
+                    NativeMethodInfoPtr_RemoveMapConflicts_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_ConflictInfoList_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RemoveMapConflicts", "System.Int32", "Rewired.ControllerType", "System.Int32", "T", "System.Boolean", "System.Boolean", "ControllerMapCollection<T>");
+                    NativeMethodInfoPtr_RemoveMapConflicts_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_ConflictInfoList_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RemoveMapConflicts", "System.Int32", "Rewired.ControllerType", "System.Int32", "T", "Rewired.ActionElementMap", "System.Boolean", "System.Boolean", "ControllerMapCollection<T>");
+                    NativeMethodInfoPtr_RemoveMapConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_ConflictInfoList_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RemoveMapConflicts", "System.Int32", "Rewired.ElementAssignmentConflictCheck", "System.Boolean", "System.Boolean", "ControllerMapCollection<T>");
+                    NativeMethodInfoPtr_DisableMapConflicts_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_ConflictInfoList_T_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "DisableMapConflicts", "System.Int32", "Rewired.ControllerType", "System.Int32", "T", "System.Boolean", "System.Boolean", "ControllerMapCollection<T>", "System.Collections.Generic.List<Rewired.ActionElementMap>");
+                    NativeMethodInfoPtr_DisableMapConflicts_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_ConflictInfoList_T_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "DisableMapConflicts", "System.Int32", "Rewired.ControllerType", "System.Int32", "T", "Rewired.ActionElementMap", "System.Boolean", "System.Boolean", "ControllerMapCollection<T>", "System.Collections.Generic.List<Rewired.ActionElementMap>");
+                    NativeMethodInfoPtr_DisableMapConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_ConflictInfoList_T_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "DisableMapConflicts", "System.Int32", "Rewired.ElementAssignmentConflictCheck", "System.Boolean", "System.Boolean", "ControllerMapCollection<T>", "System.Collections.Generic.List<Rewired.ActionElementMap>");
+                }
 
                 [CallerCount(0)][CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 767006, XrefRangeEnd = 767012, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 public unsafe ConflictCheckingHelper(Player player, Player.ControllerHelper parent) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr))

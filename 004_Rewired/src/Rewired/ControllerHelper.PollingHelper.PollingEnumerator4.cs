@@ -241,6 +241,10 @@ namespace Rewired
                 
                 public sealed partial class PollingEnumeratorProxy : Il2CppSystem.Object
                 {
+                    public PollingEnumeratorProxy(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     /// <summary>
                     /// These pointers are the native field and method handles for this proxy type.
                     /// They are read-only after static setup, and every call below depends on them

@@ -14,6 +14,10 @@ namespace Rewired
       {
         public new sealed partial class ActionMapIterator : Il2CppSystem.Object
         {
+            public ActionMapIterator(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
           public unsafe Int32 SlotIndex
           {
             get

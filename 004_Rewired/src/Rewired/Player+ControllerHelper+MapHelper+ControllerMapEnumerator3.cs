@@ -8,6 +8,10 @@ namespace Rewired
             {
                 public sealed partial class ControllerMapEnumerator3 : Il2CppSystem.Object
                 {
+                    public ControllerMapEnumerator3(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     /// <summary>
                     /// Every accessor in this class reads or writes the native object's memory in
                     /// place. The address is the native object pointer plus the field offset the

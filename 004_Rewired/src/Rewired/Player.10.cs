@@ -23,6 +23,10 @@ namespace Rewired
             {
                 public sealed partial class ConflictCheckState3 : Il2CppSystem.Object
                 {
+                    public ConflictCheckState3(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     private unsafe byte* GetFieldAddress(nint fieldInfo)
                     {
                         // Field addresses are the native object base plus the runtime-reported

@@ -36,6 +36,10 @@ namespace Rewired
                 }
                 public sealed partial class ConflictCheckingState<T> : Il2CppSystem.Object where T : ControllerMap
                 {
+                    public ConflictCheckingState(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     [CallerCount(0)]
                     public Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0()
                     {

@@ -12,6 +12,10 @@ namespace Rewired
         {
             public partial class BindingTable : Il2CppSystem.Object
             {
+                public BindingTable(System.IntPtr pointer) : base(pointer)
+                {
+                }
+
                 public unsafe Il2CppStructArray<ControllerType> ControllerTypes
                 {
                     get

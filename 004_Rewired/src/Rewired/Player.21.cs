@@ -15,6 +15,10 @@ namespace Rewired
 					ControllerMapEnumerator2 :
 					Il2CppSystem.Object
 				{
+					public ControllerMapEnumerator2(System.IntPtr pointer) : base(pointer)
+					{
+					}
+
 					/// <summary>
 					/// This enumerator walks a player's controller maps one at a time. Every member
 					/// forwards to the native enumerator through a cached method pointer, and no

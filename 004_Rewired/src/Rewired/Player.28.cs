@@ -138,6 +138,10 @@ namespace Rewired
 
 				public sealed partial class ActionElementMapEnumerator6 : Il2CppSystem.Object
 				{
+					public ActionElementMapEnumerator6(System.IntPtr pointer) : base(pointer)
+					{
+					}
+
 					private static readonly IntPtr nativeFieldInfoPtrSlot01;
 
 					private static readonly IntPtr nativeFieldInfoPtrSlot02;

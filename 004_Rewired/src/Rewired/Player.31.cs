@@ -40,6 +40,16 @@ public sealed partial class Player : Il2CppSystem.Object
             /// native overload. The class names carry the full signature so that overloads which
             /// share a method name still get separate caches.
             /// </summary>
+            private sealed class MethodInfoStoreGeneric_FJMyRHPMUTNXMqskNsNyNoBbbsw_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0<T>
+            {
+                internal static IntPtr Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_FJMyRHPMUTNXMqskNsNyNoBbbsw_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0);
+            }
+
+            private sealed class MethodInfoStoreGeneric_GjHrsNMGdvssbzcCfgmwflGKHpRd_Private_IList_1_T_Controller_0<T>
+            {
+                internal static IntPtr Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_GjHrsNMGdvssbzcCfgmwflGKHpRd_Private_IList_1_T_Controller_0);
+            }
+
             private sealed class MethodInfoStoreGeneric_GetAllMaps_Public_Int32_List_1_T_0<T> 
             {
                 /// <summary>

@@ -13,6 +13,10 @@ namespace Rewired
 			{
 				public sealed partial class JoystickPollingIterator : Il2CppSystem.Object
 				{
+					public JoystickPollingIterator(System.IntPtr pointer) : base(pointer)
+					{
+					}
+
 					[CallerCount(0)]
 					[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 771874, XrefRangeEnd = 771883, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 					public unsafe IEnumerator<ControllerPollingInfo> Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0()

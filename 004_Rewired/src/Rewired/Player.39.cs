@@ -14,6 +14,10 @@ namespace Rewired {
             {
                 public sealed partial class PollingEnumerator3 : Il2CppSystem.Object
                 {
+                    public PollingEnumerator3(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     #region "Properties"
 
                     public unsafe int Position

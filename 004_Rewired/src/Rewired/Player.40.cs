@@ -212,6 +212,10 @@ namespace Rewired
 
                 public sealed partial class PollingIterator : Il2CppSystem.Object
                 {
+                    public PollingIterator(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
 
                     #region Field Offsets
 

@@ -446,5 +446,10 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             internal static IntPtr Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_GetFirstControllerWithTemplate_Public_Controller_0);
         }
+
+        private sealed class MethodInfoStoreGeneric_GetControllerTemplates_Public_IList_1_TInterface_0<T>
+        {
+            internal static IntPtr Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_GetControllerTemplates_Public_IList_1_TInterface_0);
+        }
     }
 }

@@ -245,6 +245,72 @@ namespace Rewired {
             private static readonly nint NativeMethodInfoPtr_LogWarningException_Private_Static_Void_Exception_0;
 
             /// <summary>
+            /// Wraps an existing native ControllerHelper at the given address.
+            /// </summary>
+            public ControllerHelper(nint pointer) : base(pointer) {
+            }
+
+            /// <summary>
+            /// Finds the native class nested in Player, its map, conflict-checking and polling fields
+            /// by native name and, for the wrappers that exist, its methods by the name and signature
+            /// each handle's name spells.
+            /// </summary>
+            static ControllerHelper() {
+                Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player>.NativeClassPtr, "ControllerHelper");
+                nint classPtr = Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr;
+                IL2CPP.il2cpp_runtime_class_init(classPtr);
+                NativeFieldInfoPtr_maps = IL2CPP.GetIl2CppField(classPtr, "maps");
+                NativeFieldInfoPtr_conflictChecking = IL2CPP.GetIl2CppField(classPtr, "conflictChecking");
+                NativeFieldInfoPtr_polling = IL2CPP.GetIl2CppField(classPtr, "polling");
+                NativeMethodInfoPtr_get_joystickSet_Private_get_ControllerCollection_Joystick_JoystickMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_joystickSet", "Rewired.Player.ControllerHelper.ControllerCollection<Rewired.Joystick, Rewired.JoystickMap>");
+                NativeMethodInfoPtr_get_keyboardMapSet_Private_get_ControllerMapCollection_KeyboardMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_keyboardMapSet", "ControllerMapCollection<Rewired.KeyboardMap>");
+                NativeMethodInfoPtr_get_mouseMapSet_Private_get_ControllerMapCollection_MouseMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_mouseMapSet", "ControllerMapCollection<Rewired.MouseMap>");
+                NativeMethodInfoPtr_get_customControllerSet_Private_get_ControllerCollection_CustomController_CustomControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_customControllerSet", "Rewired.Player.ControllerHelper.ControllerCollection<Rewired.CustomController, Rewired.CustomControllerMap>");
+                NativeMethodInfoPtr_Method_Internal_Void_Player_ControllerMapSettings_StartingSettings_EnablerSettings_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void", "Rewired.Player", "ControllerMapSettings", "Rewired.ControllerMapLayoutManager.StartingSettings", "Rewired.ControllerMapEnabler.EnablerSettings");
+                NativeMethodInfoPtr_add_ControllerAddedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "add_ControllerAddedEvent", "System.Void", "System.Action<Rewired.ControllerAssignmentChangedEventArgs>");
+                NativeMethodInfoPtr_remove_ControllerAddedEvent_Public_rem_Void_Action_1_ControllerAssignmentChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_ControllerAddedEvent", "System.Void", "System.Action<Rewired.ControllerAssignmentChangedEventArgs>");
+                NativeMethodInfoPtr_add_ControllerRemovedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "add_ControllerRemovedEvent", "System.Void", "System.Action<Rewired.ControllerAssignmentChangedEventArgs>");
+                NativeMethodInfoPtr_remove_ControllerRemovedEvent_Public_rem_Void_Action_1_ControllerAssignmentChangedEventArgs_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_ControllerRemovedEvent", "System.Void", "System.Action<Rewired.ControllerAssignmentChangedEventArgs>");
+                NativeMethodInfoPtr_get_hasMouse_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_hasMouse", "System.Boolean");
+                NativeMethodInfoPtr_get_hasKeyboard_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_hasKeyboard", "System.Boolean");
+                NativeMethodInfoPtr_get_excludeFromControllerAutoAssignment_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_excludeFromControllerAutoAssignment", "System.Boolean");
+                NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Keyboard", "Rewired.Keyboard");
+                NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Mouse", "Rewired.Mouse");
+                NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_joystickCount", "System.Int32");
+                NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Joysticks", "System.Collections.Generic.IList<Rewired.Joystick>");
+                NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_customControllerCount", "System.Int32");
+                NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_CustomControllers", "System.Collections.Generic.IList<Rewired.CustomController>");
+                NativeMethodInfoPtr_get_Controllers_Public_get_IEnumerable_1_Controller_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Controllers", "System.Collections.Generic.IEnumerable<Rewired.Controller>");
+                NativeMethodInfoPtr_GetController_Public_T_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetController", "T", "System.Int32");
+                NativeMethodInfoPtr_GetControllerWithTag_Public_T_String_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetControllerWithTag", "T", "System.String");
+                NativeMethodInfoPtr_AddController_Public_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddController", "System.Void", "System.Int32", "System.Boolean");
+                NativeMethodInfoPtr_RemoveController_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveController", "System.Void", "System.Int32");
+                NativeMethodInfoPtr_RemoveController_Public_Void_Controller_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveController", "System.Void", "Rewired.Controller");
+                NativeMethodInfoPtr_ContainsController_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ContainsController", "System.Boolean", "System.Int32");
+                NativeMethodInfoPtr_ContainsController_Public_Boolean_Controller_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ContainsController", "System.Boolean", "Rewired.Controller");
+                NativeMethodInfoPtr_ClearControllersOfType_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClearControllersOfType", "System.Void");
+                NativeMethodInfoPtr_ClearAllControllers_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClearAllControllers", "System.Void");
+                NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetLastActiveController", "Rewired.Controller");
+                NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddLastActiveControllerChangedDelegate", "System.Void", "Rewired.PlayerActiveControllerChangedDelegate");
+                NativeMethodInfoPtr_RemoveLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveLastActiveControllerChangedDelegate", "System.Void", "Rewired.PlayerActiveControllerChangedDelegate");
+                NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClearLastActiveControllerChangedDelegates", "System.Void");
+                NativeMethodInfoPtr_GetFirstControllerWithTemplate_Public_Controller_Type_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetFirstControllerWithTemplate", "Rewired.Controller", "System.Type");
+                NativeMethodInfoPtr_GetFirstControllerWithTemplate_Public_Controller_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetFirstControllerWithTemplate", "Rewired.Controller");
+                NativeMethodInfoPtr_GetControllerTemplates_Public_IList_1_TInterface_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetControllerTemplates", "System.Collections.Generic.IList<TInterface>");
+                NativeMethodInfoPtr_Initialize_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Initialize", "System.Void");
+                NativeMethodInfoPtr_RemoveJoystick_Internal_Void_Joystick_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveJoystick", "System.Void", "Rewired.Joystick");
+                NativeMethodInfoPtr_ClearJoysticks_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClearJoysticks", "System.Void");
+                NativeMethodInfoPtr_RemoveCustomController_Internal_Void_CustomController_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveCustomController", "System.Void", "Rewired.CustomController");
+                NativeMethodInfoPtr_ClearCustomControllers_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClearCustomControllers", "System.Void");
+                NativeMethodInfoPtr_UpdateJoysticks_Internal_Void_Action_3_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UpdateJoysticks", "System.Void", "System.Action<System.Boolean, System.Int32, System.Int32>");
+                NativeMethodInfoPtr_UpdateKeyboard_Internal_Void_Keyboard_KeyboardData_Action_3_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UpdateKeyboard", "System.Void", "Rewired.Keyboard", "Rewired.KeyboardData", "System.Action<System.Boolean, System.Int32, System.Int32>");
+                NativeMethodInfoPtr_UpdateMouse_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UpdateMouse", "System.Void", "Rewired.Mouse", "System.Action<System.Boolean, System.Int32, System.Int32>");
+                NativeMethodInfoPtr_UpdateCustomControllers_Internal_Void_Action_3_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UpdateCustomControllers", "System.Void", "System.Action<System.Boolean, System.Int32, System.Int32>");
+                NativeMethodInfoPtr_LogException_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LogException", "System.Void", "System.Exception");
+                NativeMethodInfoPtr_LogWarningException_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LogWarningException", "System.Void", "System.Exception");
+            }
+
+            /// <summary>
             /// Each call runs the native private getter, so the collection may differ between
             /// calls; keep the result if it is used several times in a row.
             /// </summary>

@@ -1,5 +1,6 @@
 using System;
 using Rewired.Utils;
+using UnhollowerBaseLib;
 using UnityEngine;
 
 namespace Rewired {
@@ -48,9 +49,18 @@ namespace Rewired {
             /// Index is stored without any range check.
             /// </summary>
             public int Index { get { return _index; } set { _index = value; } }
-            public MapHelper maps { get { return _maps; } set { _maps = value; } }
-            public ConflictCheckingHelper conflictChecking { get { return _conflictChecking; } set { _conflictChecking = value; } }
-            public PollingHelper polling { get { return _polling; } set { _polling = value; } }
+            public unsafe MapHelper maps {
+                get { nint p = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maps)); return p == 0 ? null : new MapHelper(p); }
+                set { *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maps)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+            }
+            public unsafe ConflictCheckingHelper conflictChecking {
+                get { nint p = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conflictChecking)); return p == 0 ? null : new ConflictCheckingHelper(p); }
+                set { *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conflictChecking)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+            }
+            public unsafe PollingHelper polling {
+                get { nint p = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_polling)); return p == 0 ? null : new PollingHelper(p); }
+                set { *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_polling)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+            }
             /// <summary>
             /// Static, so one callback is shared by every ControllerHelper of every Player.
             /// Assigning it through any instance replaces it for all of them.
@@ -78,9 +88,6 @@ namespace Rewired {
             private Player _owner;
             private RuntimeSettings _source;
             private int _index;
-            private MapHelper _maps;
-            private ConflictCheckingHelper _conflictChecking;
-            private PollingHelper _polling;
             private static Action<Exception> _errorCallback;
             private static Action<Exception> _exceptionLogger;
 

@@ -116,6 +116,10 @@ namespace Rewired
 
                 public sealed partial class ConflictCheckIterator : Il2CppSystem.Object
                 {
+                    public ConflictCheckIterator(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     /// <summary>
                     /// Handles to native fields and methods. The members below pass them directly
                     /// to il2cpp calls, so each must be set before any of those members runs.

@@ -78,6 +78,10 @@ public sealed partial class Player : Il2CppSystem.Object
 
 			public sealed partial class ConflictCheckState2 : Il2CppSystem.Object
 			{
+				public ConflictCheckState2(System.IntPtr pointer) : base(pointer)
+				{
+				}
+
 				private static readonly IntPtr nativeFieldPtr01;
 
 				private static readonly IntPtr nativeFieldPtr02;

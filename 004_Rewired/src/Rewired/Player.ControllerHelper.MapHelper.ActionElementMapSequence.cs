@@ -14,6 +14,10 @@ namespace Rewired
             {
                 public sealed partial class ActionElementMapSequence : Il2CppSystem.Object
                 {
+                    public ActionElementMapSequence(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     private static readonly IntPtr nativeCursorFieldPtr01;
 
                     private static readonly IntPtr nativeCursorFieldPtr02;

@@ -10,6 +10,156 @@ namespace Rewired
         {
             public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
             {
+                private static readonly IntPtr NativeFieldInfoPtr_ANTJwoACDeblgtLfTxpuafucXfH;
+                private static readonly IntPtr NativeFieldInfoPtr_AQYaORppmgiAxMBvzYcPdPtrgkMk;
+                private static readonly IntPtr NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl;
+                private static readonly IntPtr NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG;
+                private static readonly IntPtr NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug;
+                private static readonly IntPtr nativeFieldInfoPtrLayoutManager;
+                private static readonly IntPtr NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_Int32_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_String_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_AddMapFromJson_Public_Boolean_Int32_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_AddMapFromXml_Public_Boolean_Int32_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_AddMap_Public_Void_Int32_ControllerMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_AddMap_Public_Void_Int32_ControllerMap_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_AddMapsFromJson_Public_Int32_Int32_List_1_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_AddMapsFromXml_Public_Int32_Int32_List_1_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ClearMaps_Public_Void_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DkkubVcsoxHZAoQWCqPXXQVbaC_Private_Int32_Controller_String_List_1_ControllerMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_FJMyRHPMUTNXMqskNsNyNoBbbsw_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_Int32_List_1_T_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_ControllerMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_T_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_T_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_ControllerMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_T_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetFirstMapInCategory_Public_T_Int32_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetFirstMapInCategory_Public_T_Int32_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetMap_Public_T_Int32_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetMap_Public_T_Int32_Int32_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetMap_Public_T_Int32_String_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_T_Int32_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_T_Int32_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Controller_String_List_1_ControllerMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Int32_Int32_List_1_T_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Int32_String_List_1_T_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_Controller_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetMaps_Public_IList_1_T_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GjHrsNMGdvssbzcCfgmwflGKHpRd_Private_IList_1_ControllerMap_Controller_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GjHrsNMGdvssbzcCfgmwflGKHpRd_Private_IList_1_T_Controller_0;
+                private static readonly IntPtr NativeMethodInfoPtr_JDLujhOotnPknvlUxIMgOfqsDBg_Private_Void_Int32_Int32_Int32_BoolOption_0;
+                private static readonly IntPtr NativeMethodInfoPtr_JDLujhOotnPknvlUxIMgOfqsDBg_Private_Void_Int32_String_String_BoolOption_0;
+                private static readonly IntPtr NativeMethodInfoPtr_LdWHbfbSGTbJMwvSCKlhEYUQwpTb_Private_ControllerMap_Controller_String_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Player_ControllerHelper_xdVYMgLlyCkqWNDdulGCznPhwTl_StartingSettings_vrGnYZEorpCYRrAlyIThsXEkhaLc_0;
+                private static readonly IntPtr NativeMethodInfoPtr_MgVYdbUfxfjGAucBoqKDzghbwMY_Private_Void_Controller_String_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_String_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_UevMHMwaBMxJUreHlcqXqcgNJNM_Private_ControllerMap_Controller_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_YQBqVfvYbapPMZcNgEkOAvPPzxoe_Private_Void_Controller_ControllerMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_YQBqVfvYbapPMZcNgEkOAvPPzxoe_Private_Void_Controller_String_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0;
+                private static readonly IntPtr NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0;
+                private static readonly IntPtr NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0;
+                private static readonly IntPtr NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Internal_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_odhXcglfrlJeAItTWFtkMmzVorS_Internal_Void_Controller_ControllerMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_sQCwWtbQeyfpICCKVIvgfLnPYgw_Private_Void_Controller_String_String_0;
+
+                /// <summary>
+                /// Finds the native class nested in ControllerHelper, its fields by native name and, for the
+                /// wrappers that exist, its methods by the name and signature each handle's name spells.
+                /// </summary>
+                static MapHelper()
+                {
+                    Il2CppClassPointerStore<MapHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "MapHelper");
+                    IntPtr classPtr = Il2CppClassPointerStore<MapHelper>.NativeClassPtr;
+                    IL2CPP.il2cpp_runtime_class_init(classPtr);
+                    NativeFieldInfoPtr_ANTJwoACDeblgtLfTxpuafucXfH = IL2CPP.GetIl2CppField(classPtr, "ANTJwoACDeblgtLfTxpuafucXfH");
+                    NativeFieldInfoPtr_AQYaORppmgiAxMBvzYcPdPtrgkMk = IL2CPP.GetIl2CppField(classPtr, "AQYaORppmgiAxMBvzYcPdPtrgkMk");
+                    NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl = IL2CPP.GetIl2CppField(classPtr, "KzEpGDbSRozvJeacSfiJfFMOgfOl");
+                    NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG = IL2CPP.GetIl2CppField(classPtr, "iNsBtMdebHSrNGIHDuNDGSxBNebG");
+                    NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug = IL2CPP.GetIl2CppField(classPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
+                    nativeFieldInfoPtrLayoutManager = IL2CPP.GetIl2CppField(classPtr, "LayoutManager");
+                    NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddEmptyMap", "System.Void", "System.Int32", "System.Int32", "System.Int32");
+                    NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddEmptyMap", "System.Void", "System.Int32", "System.String", "System.String");
+                    NativeMethodInfoPtr_AddMapFromJson_Public_Boolean_Int32_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddMapFromJson", "System.Boolean", "System.Int32", "System.String");
+                    NativeMethodInfoPtr_AddMapFromXml_Public_Boolean_Int32_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddMapFromXml", "System.Boolean", "System.Int32", "System.String");
+                    NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddMap", "System.Void", "Rewired.Controller", "Rewired.ControllerMap");
+                    NativeMethodInfoPtr_AddMap_Public_Void_Int32_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddMap", "System.Void", "System.Int32", "Rewired.ControllerMap");
+                    NativeMethodInfoPtr_AddMap_Public_Void_Int32_ControllerMap_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddMap", "System.Void", "System.Int32", "Rewired.ControllerMap", "System.Boolean");
+                    NativeMethodInfoPtr_AddMapsFromJson_Public_Int32_Int32_List_1_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddMapsFromJson", "System.Int32", "System.Int32", "System.Collections.Generic.List<System.String>");
+                    NativeMethodInfoPtr_AddMapsFromXml_Public_Int32_Int32_List_1_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddMapsFromXml", "System.Int32", "System.Int32", "System.Collections.Generic.List<System.String>");
+                    NativeMethodInfoPtr_ClearMaps_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClearMaps", "System.Void", "System.Boolean");
+                    NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ContainsMapInCategory", "System.Boolean", "Rewired.InputMapCategory");
+                    NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ContainsMapInCategory", "System.Boolean", "System.String");
+                    NativeMethodInfoPtr_DkkubVcsoxHZAoQWCqPXXQVbaC_Private_Int32_Controller_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DkkubVcsoxHZAoQWCqPXXQVbaC", "System.Int32", "Rewired.Controller", "System.String", "System.Collections.Generic.List<Rewired.ControllerMap>");
+                    NativeMethodInfoPtr_FJMyRHPMUTNXMqskNsNyNoBbbsw_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FJMyRHPMUTNXMqskNsNyNoBbbsw", "Rewired.Player.ControllerHelper.ControllerMapHandle");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAllMapsInCategory", "System.Collections.Generic.IEnumerable<Rewired.ControllerMap>", "System.String");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetAllMapsInCategory", "System.Collections.Generic.IEnumerable<T>", "System.Int32");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetAllMapsInCategory", "System.Collections.Generic.IEnumerable<T>", "System.String");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_Int32_List_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetAllMapsInCategory", "System.Int32", "System.Int32", "System.Collections.Generic.List<T>");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAllMapsInCategory", "System.Int32", "System.String", "System.Collections.Generic.List<Rewired.ControllerMap>");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetAllMapsInCategory", "System.Int32", "System.String", "System.Collections.Generic.List<T>");
+                    NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAllMaps", "System.Collections.Generic.IEnumerable<Rewired.ControllerMap>");
+                    NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetAllMaps", "System.Collections.Generic.IEnumerable<T>");
+                    NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAllMaps", "System.Int32", "System.Collections.Generic.List<Rewired.ControllerMap>");
+                    NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetAllMaps", "System.Int32", "System.Collections.Generic.List<T>");
+                    NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetFirstMapInCategory", "Rewired.ControllerMap", "Rewired.Controller", "System.String");
+                    NativeMethodInfoPtr_GetFirstMapInCategory_Public_T_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetFirstMapInCategory", "T", "System.Int32", "System.Int32");
+                    NativeMethodInfoPtr_GetFirstMapInCategory_Public_T_Int32_String_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetFirstMapInCategory", "T", "System.Int32", "System.String");
+                    NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetInputBehavior", "Rewired.InputBehavior", "System.String");
+                    NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetMap", "Rewired.ControllerMap", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_GetMap_Public_T_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetMap", "T", "System.Int32", "System.Int32");
+                    NativeMethodInfoPtr_GetMap_Public_T_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetMap", "T", "System.Int32", "System.Int32", "System.Int32");
+                    NativeMethodInfoPtr_GetMap_Public_T_Int32_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetMap", "T", "System.Int32", "System.String", "System.String");
+                    NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetMapsInCategory", "System.Collections.Generic.IEnumerable<Rewired.ControllerMap>", "Rewired.Controller", "System.String");
+                    NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_T_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetMapsInCategory", "System.Collections.Generic.IEnumerable<T>", "System.Int32", "System.Int32");
+                    NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_T_Int32_String_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetMapsInCategory", "System.Collections.Generic.IEnumerable<T>", "System.Int32", "System.String");
+                    NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Controller_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetMapsInCategory", "System.Int32", "Rewired.Controller", "System.String", "System.Collections.Generic.List<Rewired.ControllerMap>");
+                    NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Int32_Int32_List_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetMapsInCategory", "System.Int32", "System.Int32", "System.Int32", "System.Collections.Generic.List<T>");
+                    NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Int32_String_List_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetMapsInCategory", "System.Int32", "System.Int32", "System.String", "System.Collections.Generic.List<T>");
+                    NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_Controller_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetMaps", "System.Collections.Generic.IList<Rewired.ControllerMap>", "Rewired.Controller");
+                    NativeMethodInfoPtr_GetMaps_Public_IList_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetMaps", "System.Collections.Generic.IList<T>", "System.Int32");
+                    NativeMethodInfoPtr_GjHrsNMGdvssbzcCfgmwflGKHpRd_Private_IList_1_ControllerMap_Controller_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GjHrsNMGdvssbzcCfgmwflGKHpRd", "System.Collections.Generic.IList<Rewired.ControllerMap>", "Rewired.Controller");
+                    NativeMethodInfoPtr_GjHrsNMGdvssbzcCfgmwflGKHpRd_Private_IList_1_T_Controller_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GjHrsNMGdvssbzcCfgmwflGKHpRd", "System.Collections.Generic.IList<T>", "Rewired.Controller");
+                    NativeMethodInfoPtr_JDLujhOotnPknvlUxIMgOfqsDBg_Private_Void_Int32_Int32_Int32_BoolOption_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "JDLujhOotnPknvlUxIMgOfqsDBg", "System.Void", "System.Int32", "System.Int32", "System.Int32", "Rewired.BoolOption");
+                    NativeMethodInfoPtr_JDLujhOotnPknvlUxIMgOfqsDBg_Private_Void_Int32_String_String_BoolOption_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "JDLujhOotnPknvlUxIMgOfqsDBg", "System.Void", "System.Int32", "System.String", "System.String", "Rewired.BoolOption");
+                    NativeMethodInfoPtr_LdWHbfbSGTbJMwvSCKlhEYUQwpTb_Private_ControllerMap_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LdWHbfbSGTbJMwvSCKlhEYUQwpTb", "Rewired.ControllerMap", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LoadMap", "System.Void", "System.Int32", "System.Int32", "System.Int32");
+                    NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LoadMap", "System.Void", "System.Int32", "System.Int32", "System.Int32", "System.Boolean");
+                    NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LoadMap", "System.Void", "System.Int32", "System.String", "System.String");
+                    NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LoadMap", "System.Void", "System.Int32", "System.String", "System.String", "System.Boolean");
+                    NativeMethodInfoPtr_Method_Internal_Void_Player_ControllerHelper_xdVYMgLlyCkqWNDdulGCznPhwTl_StartingSettings_vrGnYZEorpCYRrAlyIThsXEkhaLc_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void", "Rewired.Player", "Rewired.Player.ControllerHelper", "ControllerMapSettings", "Rewired.ControllerMapLayoutManager.StartingSettings", "Rewired.vrGnYZEorpCYRrAlyIThsXEkhaLc");
+                    NativeMethodInfoPtr_MgVYdbUfxfjGAucBoqKDzghbwMY_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MgVYdbUfxfjGAucBoqKDzghbwMY", "System.Void", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveMap", "System.Void", "System.Int32", "System.Int32");
+                    NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveMap", "System.Void", "System.Int32", "System.Int32", "System.Int32");
+                    NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveMap", "System.Void", "System.Int32", "System.String", "System.String");
+                    NativeMethodInfoPtr_UevMHMwaBMxJUreHlcqXqcgNJNM_Private_ControllerMap_Controller_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UevMHMwaBMxJUreHlcqXqcgNJNM", "Rewired.ControllerMap", "Rewired.Controller", "System.String");
+                    NativeMethodInfoPtr_YQBqVfvYbapPMZcNgEkOAvPPzxoe_Private_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "YQBqVfvYbapPMZcNgEkOAvPPzxoe", "System.Void", "Rewired.Controller", "Rewired.ControllerMap");
+                    NativeMethodInfoPtr_YQBqVfvYbapPMZcNgEkOAvPPzxoe_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "YQBqVfvYbapPMZcNgEkOAvPPzxoe", "System.Void", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_InputBehaviors", "System.Collections.Generic.IList<Rewired.InputBehavior>");
+                    NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_layoutManager", "Rewired.ControllerMapLayoutManager");
+                    NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_mapEnabler", "Rewired.ControllerMapEnabler");
+                    NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "oDzKEHmAxKnIDHxXsKPwGTbwRms", "System.Void");
+                    NativeMethodInfoPtr_odhXcglfrlJeAItTWFtkMmzVorS_Internal_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "odhXcglfrlJeAItTWFtkMmzVorS", "System.Void", "Rewired.Controller", "Rewired.ControllerMap");
+                    NativeMethodInfoPtr_sQCwWtbQeyfpICCKVIvgfLnPYgw_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "sQCwWtbQeyfpICCKVIvgfLnPYgw", "System.Void", "Rewired.Controller", "System.String", "System.String");
+                }
+
                 /// <summary>
                 /// Creates the native object first, then runs its constructor through the runtime,
                 /// so the managed wrapper is bound to a native instance before any argument is

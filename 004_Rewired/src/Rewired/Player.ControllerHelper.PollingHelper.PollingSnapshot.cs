@@ -11,6 +11,10 @@ namespace Rewired
             {
                 public sealed partial class PollingSnapshot : Il2CppSystem.Object
                 {
+                    public PollingSnapshot(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     /// <summary>
                     /// Reads and writes the native int field in place at its runtime offset. The
                     /// object must not be null, because the pointer lookup is the not-null variant.

@@ -23,7 +23,7 @@ namespace Rewired
 					/// Il2CppClassPointerStore, or the NotNull conversion throws while the static
 					/// field is being set.
 					/// </summary>
-					internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_yWYoKtRyTmaBRDbZuLYKGFdqhhw_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_0, Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+					internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RemoveMapConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_ConflictInfoList_T_0, Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 					{
 						Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 					}))));
@@ -31,7 +31,7 @@ namespace Rewired
 
 				private sealed class MethodInfoStoreGeneric_cBeSuirTHDItpAHfbupWFNHNzek_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_List_1_ActionElementMap_0<T>
 				{
-					internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_cBeSuirTHDItpAHfbupWFNHNzek_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_List_1_ActionElementMap_0, Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+					internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_DisableMapConflicts_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_ConflictInfoList_T_List_1_ActionElementMap_0, Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 					{
 						Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 					}))));
@@ -39,7 +39,7 @@ namespace Rewired
 
 				private sealed class MethodInfoStoreGeneric_cBeSuirTHDItpAHfbupWFNHNzek_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_List_1_ActionElementMap_0<T>
 				{
-					internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_cBeSuirTHDItpAHfbupWFNHNzek_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_List_1_ActionElementMap_0, Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+					internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_DisableMapConflicts_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_ConflictInfoList_T_List_1_ActionElementMap_0, Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 					{
 						Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 					}))));
@@ -47,7 +47,7 @@ namespace Rewired
 
 				private sealed class MethodInfoStoreGeneric_cBeSuirTHDItpAHfbupWFNHNzek_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_List_1_ActionElementMap_0<T>
 				{
-					internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_cBeSuirTHDItpAHfbupWFNHNzek_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_List_1_ActionElementMap_0, Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+					internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_DisableMapConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_ConflictInfoList_T_List_1_ActionElementMap_0, Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 					{
 						Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 					}))));

@@ -14,6 +14,10 @@ namespace Rewired
 
                 public sealed partial class ControllerMapEnumerator<T> : Il2CppSystem.Object where T : ControllerMap
                 {
+                    public ControllerMapEnumerator(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
 
                     /// <summary>
                     /// Adds the field's offset inside the native object to the object's base

@@ -6,6 +6,10 @@ namespace Rewired {
         public sealed partial class ControllerHelper {
             public sealed partial class PollingHelper {
 public sealed partial class PollingState4 : Il2CppSystem.Object {
+    public PollingState4(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
 	/// <summary>
 	/// The field offset is looked up on every access, and the int is read or written in place at
 	/// this object's address plus that offset.

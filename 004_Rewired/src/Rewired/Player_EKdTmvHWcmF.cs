@@ -74,7 +74,7 @@ namespace Rewired
 				IntPtr exc = IntPtr.Zero;
 				// No arguments are passed, so the argument array is null. Every method in this
 				// helper follows the same invoke-then-check pattern.
-				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_Initialize_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				if (exc != (IntPtr)0L)
 				{
 					throw new Il2CppException(exc);
@@ -90,7 +90,7 @@ namespace Rewired
 				IntPtr* value = stackalloc IntPtr[1];
 				value[0] = IL2CPP.Il2CppObjectBaseToPtr(joystick);
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_NJgehSIyaSfLIOvKSooeQjzJnpCP_Internal_Void_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_RemoveJoystick_Internal_Void_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
 				if (exc != (IntPtr)0L)
 				{
 					throw new Il2CppException(exc);
@@ -102,7 +102,7 @@ namespace Rewired
 			public unsafe void Reset()
 			{
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_nEqdVKvPnhahRdPETLIrhdxEHhRG_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_ClearJoysticks_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				if (exc != (IntPtr)0L)
 				{
 					throw new Il2CppException(exc);
@@ -116,7 +116,7 @@ namespace Rewired
 				IntPtr* value = stackalloc IntPtr[1];
 				value[0] = IL2CPP.Il2CppObjectBaseToPtr(customController);
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_xwDRyGgDXRKcNwMcSCngTIjOlpk_Internal_Void_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_RemoveCustomController_Internal_Void_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
 				if (exc != (IntPtr)0L)
 				{
 					throw new Il2CppException(exc);
@@ -128,7 +128,7 @@ namespace Rewired
 			public unsafe void PollInput()
 			{
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_UUfQBygRYxEmBjiFWawneReEFRHd_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_ClearCustomControllers_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				if (exc != (IntPtr)0L)
 				{
 					throw new Il2CppException(exc);
@@ -142,7 +142,7 @@ namespace Rewired
 				IntPtr* value = stackalloc IntPtr[1];
 				value[0] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_ZJHiwWaxTHavZkHSFTrOoZZTQau_Internal_Void_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_UpdateJoysticks_Internal_Void_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
 				if (exc != (IntPtr)0L)
 				{
 					throw new Il2CppException(exc);
@@ -161,7 +161,7 @@ namespace Rewired
 				value[1] = IL2CPP.Il2CppObjectBaseToPtr(settings);
 				value[2] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_avmxMieYrySUmlGqtkCrDbauLiM_Internal_Void_Keyboard_FEpaYheTvBJJwGeuqLZIwklwcqC_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_UpdateKeyboard_Internal_Void_Keyboard_KeyboardData_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
 				if (exc != (IntPtr)0L)
 				{
 					throw new Il2CppException(exc);
@@ -177,7 +177,7 @@ namespace Rewired
 				value[0] = IL2CPP.Il2CppObjectBaseToPtr(mouse);
 				value[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_nDGYtvyRJWFKAGdqKnQlSGKoerQK_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_UpdateMouse_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
 				if (exc != (IntPtr)0L)
 				{
 					throw new Il2CppException(exc);
@@ -191,7 +191,7 @@ namespace Rewired
 				IntPtr* value = stackalloc IntPtr[1];
 				value[0] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_XMGDhuAgEcMCTotzfGkOHtHPRqNH_Internal_Void_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_UpdateCustomControllers_Internal_Void_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
 				if (exc != (IntPtr)0L)
 				{
 					throw new Il2CppException(exc);
@@ -206,7 +206,7 @@ namespace Rewired
 				IntPtr* value = stackalloc IntPtr[1];
 				value[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_VzsKBwfjdsGuKFILFYdUlWuEflY_Private_Static_Void_Exception_0, IntPtr.Zero, (void**)value, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_LogException_Private_Static_Void_Exception_0, IntPtr.Zero, (void**)value, ref exc);
 				if (exc != (IntPtr)0L)
 				{
 					// A failure inside the logging call itself is rethrown. Calling this from a
@@ -224,7 +224,7 @@ namespace Rewired
 				IntPtr exc = IntPtr.Zero;
 				// As in LogException, there is no instance; a failure while reporting is rethrown
 				// like any other.
-				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_BVBifaCMdhgaNaqvaGLeRANYQCbK_Private_Static_Void_Exception_0, IntPtr.Zero, (void**)value, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_LogWarningException_Private_Static_Void_Exception_0, IntPtr.Zero, (void**)value, ref exc);
 				if (exc != (IntPtr)0L)
 				{
 					throw new Il2CppException(exc);
