@@ -14,6 +14,14 @@ namespace Rewired
       {
         public new sealed partial class ActionMapIterator : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr fieldPtr13;
+            private static readonly System.IntPtr NativeFieldInfoPtr_CGcLPnsewZhpIzGZseQwdQjUyaW;
+            private static readonly System.IntPtr NativeFieldInfoPtr_sMLJzZXoXrHPoYxXARYWkEzkPhN;
+            private static readonly System.IntPtr NativeFieldInfoPtr_wWiFlOaOWfBbPpqVxikwmAsMDRa;
+            private static readonly System.IntPtr NativeFieldInfoPtr_DrpTzNrfPraLYYpjlyCEazgTnct;
+            private static readonly System.IntPtr NativeFieldInfoPtr_sPxxwguWcvoLyJdPYyTXpNCyGvt;
+            private static readonly System.IntPtr NativeFieldInfoPtr_PkAeQmWVNcEnuKOyxlOrFhCvnEI;
+
             public ActionMapIterator(System.IntPtr pointer) : base(pointer)
             {
             }

@@ -8,6 +8,16 @@ namespace Rewired
             {
                 public sealed partial class ControllerMapEnumerator3 : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_imggLskcDiStnqcGPOvWYzcduRSw;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_AZNZJPfIGFBksNppXYZLkXbjOas;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_tsfsJIorbnjrzOODmbauGlJAqvmT;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_aFJzfNNAjsClSuSaxATwzGCFJik;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_UBJbErZBAiDWuvTxpSSdMSnLiLl;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_XtAzTxljUYRGDujvCYlgwXpHcFo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_NKCImmMfXnLeLNCRmIrJLJkvEot;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_HlBBiZMGzyJEOEhAlbKZYfuSaAL;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ZeTBqWjMmouvpempOBuSgInvBJSz;
+
                     public ControllerMapEnumerator3(System.IntPtr pointer) : base(pointer)
                     {
                     }

@@ -20,11 +20,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_sbZyTyzakwliCmhnnYvRSHPCzD));
+                            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_PollingIndex));
                         }
                         set
                         {
-                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_sbZyTyzakwliCmhnnYvRSHPCzD)) = value;
+                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_PollingIndex)) = value;
                         }
                     }
 
@@ -34,14 +34,14 @@ namespace Rewired
                         {
                             // A zero pointer means the native field holds null; it maps to a
                             // managed null rather than a wrapper around address zero.
-                            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_DctfIpKBzKCnLiGFUHSyhTueQGmt));
+                            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_ActiveJoystick));
                             return (intPtr != IntPtr.Zero) ? new Joystick(intPtr) : null;
                         }
                         // Stores only the native pointer of the given wrapper, so a null value
                         // writes zero into the field.
                         set
                         {
-                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_DctfIpKBzKCnLiGFUHSyhTueQGmt)) =
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_ActiveJoystick)) =
                                 IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
@@ -56,7 +56,7 @@ namespace Rewired
                         {
                             return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(
                                 Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)(void*)
-                                ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_qUXsQeYDmAFFfiZaknSSWNqtQbi))
+                                ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_PrimaryPollingInfo))
                             ));
                         }
                     }
@@ -71,7 +71,7 @@ namespace Rewired
                         {
                             return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(
                                 Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)(void*)
-                                ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_JsshbeIPdqsMHitXyoExNvKufUy))
+                                ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_SecondaryPollingInfo))
                             ));
                         }
                     }
@@ -84,12 +84,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_BjpxKQsgoniPEcUTqEySpVWQoeqf));
+                            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_PollingInfoEnumerator));
                             return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr) : null;
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_BjpxKQsgoniPEcUTqEySpVWQoeqf)) =
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_PollingInfoEnumerator)) =
                                 IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }

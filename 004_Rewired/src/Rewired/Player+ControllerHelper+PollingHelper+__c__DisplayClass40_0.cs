@@ -54,13 +54,13 @@ public sealed partial class Player : Il2CppSystem.Object
 					[CallerCount(0)]
 					get
 					{
-						IntPtr intPtr = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_WqeIQEbjjdMMRsQXeDfxBHmeZyC)));
+						IntPtr intPtr = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_PollCount2)));
 						return *(int*)(void*)intPtr;
 					}
 					[CallerCount(0)]
 					set
 					{
-						*(int*)(void*)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_WqeIQEbjjdMMRsQXeDfxBHmeZyC))) = value;
+						*(int*)(void*)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_PollCount2))) = value;
 					}
 				}
 
@@ -69,13 +69,13 @@ public sealed partial class Player : Il2CppSystem.Object
 					[CallerCount(0)]
 					get
 					{
-						IntPtr intPtr = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_CXLmaMZFACOuoHRPDOFfWMiJNNy)));
+						IntPtr intPtr = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_PollCount)));
 						return *(int*)(void*)intPtr;
 					}
 					[CallerCount(0)]
 					set
 					{
-						*(int*)(void*)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_CXLmaMZFACOuoHRPDOFfWMiJNNy))) = value;
+						*(int*)(void*)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_PollCount))) = value;
 					}
 				}
 
@@ -88,7 +88,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					[CallerCount(0)]
 					get
 					{
-						IntPtr intPtr = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_JbmPfniQLUHuFrSVkjhheKQweKA)));
+						IntPtr intPtr = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_CurrentInfo)));
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
 					}
 				}
@@ -102,7 +102,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					[CallerCount(0)]
 					get
 					{
-						IntPtr intPtr = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_NQHGGfFLWYHuzsVdUtRtMYdBpyGb)));
+						IntPtr intPtr = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_LastInfo)));
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
 					}
 				}

@@ -23,6 +23,13 @@ namespace Rewired
             {
                 public sealed partial class ConflictCheckState3 : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_eFiBfhJhxlVCmfbmdqEBLaUdEUZp;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_RrUNUWKEnQbxQuYTehWpRlVTUT;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_XmwQVbadjRSMSvKgLTMAzQXYUzU;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_HxPYZFDXAkkLZmXZALAiDknIvWS;
+
                     public ConflictCheckState3(System.IntPtr pointer) : base(pointer)
                     {
                     }

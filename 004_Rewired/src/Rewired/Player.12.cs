@@ -19,7 +19,7 @@ namespace Rewired
                             // The field lives at the object's native address plus the offset the
                             // runtime reports for this field. It is read as a raw pointer, not
                             // through a managed reference.
-                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IcQraPAZPFhyAhvAbEPmJnAIRJL);
+                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(auxiliaryFieldPtr);
                             IntPtr stored = *(IntPtr*)fieldAddress.ToPointer();
                             // A zero pointer is returned as null rather than as a wrapper around a
                             // zero address.
@@ -29,7 +29,7 @@ namespace Rewired
                         {
                             // Writes the native pointer of the new value straight into the same
                             // field slot the getter reads.
-                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IcQraPAZPFhyAhvAbEPmJnAIRJL);
+                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(auxiliaryFieldPtr);
                             *(IntPtr*)fieldAddress.ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }

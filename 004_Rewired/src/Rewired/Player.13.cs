@@ -16,6 +16,15 @@ namespace Rewired
             {
                 public sealed partial class ConflictCheckingState<T> : Il2CppSystem.Object where T : ControllerMap
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IKPwDdVpAvHvvEZjDvOfptrxTjf;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IyPqBcnUJzUckoAzaxpManAdGQz;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_NTmmHLwaGMjhSSKJrfIJomBWZol;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_rZDtwfistFdLvEJUfoyuCkVgolx;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IBOFIEikdBZNlYCTjZZvqFMuMYW;
+
                     /// <summary>
                     /// Value-typed fields are read and written in place through raw pointers, so
                     /// each setter changes the native state at once with no copy to push back. The

@@ -56,10 +56,10 @@ namespace Rewired
                     {
                         get
                         {
-                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_hxfxnSHJHuFCFyceniKZGHqNFQxU);
+                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_SecondaryActionElement);
                             return pointer == 0 ? null : new ActionElementMap(pointer);
                         }
-                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_hxfxnSHJHuFCFyceniKZGHqNFQxU) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_SecondaryActionElement) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe bool IsEnabled
@@ -71,14 +71,14 @@ namespace Rewired
 
                     public unsafe bool IsAssigned
                     {
-                        get { return *(bool*)GetConflictDataFieldAddress(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb); }
-                        set { *(bool*)GetConflictDataFieldAddress(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb) = value; }
+                        get { return *(bool*)GetConflictDataFieldAddress(NativeFieldInfoPtr_IsAssigned); }
+                        set { *(bool*)GetConflictDataFieldAddress(NativeFieldInfoPtr_IsAssigned) = value; }
                     }
 
                     public unsafe bool IsReplacing
                     {
-                        get { return *(bool*)GetConflictDataFieldAddress(NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe); }
-                        set { *(bool*)GetConflictDataFieldAddress(NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe) = value; }
+                        get { return *(bool*)GetConflictDataFieldAddress(NativeFieldInfoPtr_IsReplacing); }
+                        set { *(bool*)GetConflictDataFieldAddress(NativeFieldInfoPtr_IsReplacing) = value; }
                     }
 
                     public unsafe bool IsFinished
@@ -105,37 +105,37 @@ namespace Rewired
                     {
                         get
                         {
-                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg);
+                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_SecondaryRecord);
                             return pointer == 0 ? null : new ControllerMapCollection<T>(pointer);
                         }
-                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_SecondaryRecord) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe InputMapCategory Category
                     {
                         get
                         {
-                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_OQKwkdqDdsUwHiYhiOyxnetAUEK);
+                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_Category);
                             return pointer == 0 ? null : new InputMapCategory(pointer);
                         }
-                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_OQKwkdqDdsUwHiYhiOyxnetAUEK) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_Category) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe int ElementIndex
                     {
                         // The element index is stored directly. No range is checked here.
-                        get { return *(int*)GetConflictDataFieldAddress(NativeFieldInfoPtr_jDWxiMEpKccQxjKEEprMBulDhsra); }
-                        set { *(int*)GetConflictDataFieldAddress(NativeFieldInfoPtr_jDWxiMEpKccQxjKEEprMBulDhsra) = value; }
+                        get { return *(int*)GetConflictDataFieldAddress(NativeFieldInfoPtr_ElementIndex); }
+                        set { *(int*)GetConflictDataFieldAddress(NativeFieldInfoPtr_ElementIndex) = value; }
                     }
 
                     public unsafe ControllerMap Map
                     {
                         get
                         {
-                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_bnRWzirJsxGRvSeXoWXlrbMAKku);
+                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_Map);
                             return pointer == 0 ? null : new ControllerMap(pointer);
                         }
-                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_bnRWzirJsxGRvSeXoWXlrbMAKku) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_Map) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe ElementAssignmentConflictInfo ConflictInfo
@@ -148,8 +148,8 @@ namespace Rewired
 
                     public unsafe ElementAssignmentConflictInfo SecondaryConflictInfo
                     {
-                        get { return *(ElementAssignmentConflictInfo*)GetConflictDataFieldAddress(NativeFieldInfoPtr_YsdeatkmeoOPrgLYlOllqEfQftyI); }
-                        set { *(ElementAssignmentConflictInfo*)GetConflictDataFieldAddress(NativeFieldInfoPtr_YsdeatkmeoOPrgLYlOllqEfQftyI) = value; }
+                        get { return *(ElementAssignmentConflictInfo*)GetConflictDataFieldAddress(NativeFieldInfoPtr_Extra); }
+                        set { *(ElementAssignmentConflictInfo*)GetConflictDataFieldAddress(NativeFieldInfoPtr_Extra) = value; }
                     }
 
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> Conflicts
@@ -159,10 +159,10 @@ namespace Rewired
                             // Holds a live enumerator object. Reading it wraps the same native
                             // enumerator, so stepping through the wrapper advances the stored
                             // state.
-                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_gYseceKXjJwAQqMrEHWnracoBmEc);
+                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_Conflicts);
                             return pointer == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(pointer);
                         }
-                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_gYseceKXjJwAQqMrEHWnracoBmEc) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_Conflicts) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
                 }
 

@@ -24,12 +24,12 @@ namespace Rewired
                         {
                             // The getter and setter both throw if this wrapper's native pointer is
                             // null, because Il2CppObjectBaseToPtrNotNull refuses a zero pointer.
-                            System.IntPtr num = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb));
+                            System.IntPtr num = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssignmentAllowed));
                             return *(bool*)(void*)num;
                         }
                         set
                         {
-                            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb)) = value;
+                            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssignmentAllowed)) = value;
                         }
                     }
                     /// <summary>
@@ -41,12 +41,12 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe));
+                            System.IntPtr num = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacementAllowed));
                             return *(bool*)(void*)num;
                         }
                         set
                         {
-                            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe)) = value;
+                            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacementAllowed)) = value;
                         }
                     }
                     /// <summary>
@@ -99,7 +99,7 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg));
+                            System.IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryHandle));
                             Il2CppObjectBase il2CppObjectBase;
                             if ((long)num == 0L)
                                 il2CppObjectBase = (Il2CppObjectBase)null;
@@ -109,7 +109,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryHandle)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
                         }
                     }
                     /// <summary>
@@ -120,7 +120,7 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pgAHPLGuwGKHAhSWKkseAboHpss));
+                            System.IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictingPlayer));
                             Il2CppObjectBase il2CppObjectBase;
                             if ((long)num == 0L)
                                 il2CppObjectBase = (Il2CppObjectBase)null;
@@ -130,7 +130,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pgAHPLGuwGKHAhSWKkseAboHpss)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictingPlayer)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
                         }
                     }
                     /// <summary>
@@ -163,7 +163,7 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HhGzaQjsTMDICsLgHLHjPBGySYD));
+                            System.IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputCategory));
                             Il2CppObjectBase il2CppObjectBase;
                             if ((long)num == 0L)
                                 il2CppObjectBase = (Il2CppObjectBase)null;
@@ -173,7 +173,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HhGzaQjsTMDICsLgHLHjPBGySYD)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputCategory)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
                         }
                     }
                     /// <summary>
@@ -184,12 +184,12 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pwezLnrBilvVyzMfLSigwPPTbpEg));
+                            System.IntPtr num = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
                             return *(int*)(void*)num;
                         }
                         set
                         {
-                            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pwezLnrBilvVyzMfLSigwPPTbpEg)) = value;
+                            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
                         }
                     }
                     /// <summary>
@@ -200,7 +200,7 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fVAenlpFKyOPCLIyeRSuMJOzEYH));
+                            System.IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetControllerMap));
                             Il2CppObjectBase il2CppObjectBase;
                             if ((long)num == 0L)
                                 il2CppObjectBase = (Il2CppObjectBase)null;
@@ -210,7 +210,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fVAenlpFKyOPCLIyeRSuMJOzEYH)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetControllerMap)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
                         }
                     }
                     /// <summary>
@@ -222,12 +222,12 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ussReDObLifeFnjfzoQaMwsYEnh));
+                            System.IntPtr num = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstConflictInfo));
                             return *(ElementAssignmentConflictInfo*)(void*)num;
                         }
                         set
                         {
-                            *(ElementAssignmentConflictInfo*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ussReDObLifeFnjfzoQaMwsYEnh)) = value;
+                            *(ElementAssignmentConflictInfo*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstConflictInfo)) = value;
                         }
                     }
                     /// <summary>
@@ -254,7 +254,7 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fAWPcwHujovtGfyhAoJAaiDDGpAF));
+                            System.IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator));
                             Il2CppObjectBase il2CppObjectBase;
                             if ((long)num == 0L)
                                 il2CppObjectBase = (Il2CppObjectBase)null;
@@ -264,7 +264,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fAWPcwHujovtGfyhAoJAaiDDGpAF)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
                         }
                     }
                 }

@@ -12,6 +12,9 @@ namespace Rewired
         {
             public partial class BindingTable : Il2CppSystem.Object
             {
+                private static readonly System.IntPtr controllerTypesFieldInfoPtr;
+                private static readonly System.IntPtr elementsFieldInfoPtr;
+
                 public BindingTable(System.IntPtr pointer) : base(pointer)
                 {
                 }

@@ -41,7 +41,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BYxeJpztLIMAzqmgOHgeLOuvBJs));
+							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maps));
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 							Il2CppSystem.Collections.Generic.IList<ControllerMap> result;
 							// A zero pointer means the native field holds null, and it maps to a
@@ -60,7 +60,7 @@ namespace Rewired
 						{
 							// Uses the nullable pointer conversion, so assigning null stores zero
 							// into the native field instead of throwing.
-							IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BYxeJpztLIMAzqmgOHgeLOuvBJs));
+							IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maps));
 							*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -73,12 +73,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NsWDljFUfcJWTeQhCMoUvwPrRCR));
+							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
-							int* ptr = (int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NsWDljFUfcJWTeQhCMoUvwPrRCR));
+							int* ptr = (int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
 							*ptr = value;
 						}
 					}
@@ -89,7 +89,7 @@ namespace Rewired
 						{
 							// The object base must be non-null here, so reading from a wrapper
 							// whose native object is gone throws before any pointer arithmetic.
-							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JAehppDZBkQJudCejJltYojyInCG));
+							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Element));
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 							ActionElementMap result;
 							if (intPtr2 == IntPtr.Zero)
@@ -104,7 +104,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JAehppDZBkQJudCejJltYojyInCG));
+							IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Element));
 							*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -115,7 +115,7 @@ namespace Rewired
 						{
 							// Holds a native enumerator reference; a zero pointer comes back as
 							// null, so callers must check before advancing it.
-							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TnUnevgAPyWbgaXNWwLbiSZkOJu));
+							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements));
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 							Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
 							if (intPtr2 == IntPtr.Zero)
@@ -130,7 +130,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TnUnevgAPyWbgaXNWwLbiSZkOJu));
+							IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements));
 							*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}

@@ -14,6 +14,16 @@ namespace Rewired {
             {
                 public sealed partial class PollingEnumerator3 : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                    private static readonly System.IntPtr nativeTotalFieldPtr;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+                    private static readonly System.IntPtr nativeStepFieldPtr;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_JpeBYYcQJRsxafSOYpZyhXoneey;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_VdiNcDbmOglGNZryBrzLMeGoKHS;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_cQIYqzHmJkUZFFTVfASAbQCwbLh;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_kYPYgeYTqeaRLmxMdfQpynIyhpS;
+
                     public PollingEnumerator3(System.IntPtr pointer) : base(pointer)
                     {
                     }

@@ -28,7 +28,7 @@ namespace Rewired
                             // runtime-reported offset. Il2CppObjectBaseToPtrNotNull throws if this
                             // wrapper no longer points at a live native object, so nothing is read
                             // through a zero base.
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.pollingInfoFieldPtr));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_UBlmqAbkfMzqYqJLtpuPjqQFsSY));
                             // The class pointer passed to il2cpp_value_box must be the
                             // ControllerPollingInfo class. With any other class the bytes at
                             // intPtr would be read with the wrong layout.
@@ -64,12 +64,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.pollingDelayFieldPtr));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_vZcaQvEqpGGaXunmdXlVpEyYDgqa));
                             return *(int*)(void*)intPtr;
                         }
                         set
                         {
-                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.pollingDelayFieldPtr)) = value;
+                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_vZcaQvEqpGGaXunmdXlVpEyYDgqa)) = value;
                         }
                     }
 
@@ -183,7 +183,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.previousPollingInfoFieldPtr));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_YkglhMtBiZCkzakZtLJYqzTIqDah));
                             return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
                         }
                     }

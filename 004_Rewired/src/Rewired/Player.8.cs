@@ -21,11 +21,11 @@ namespace Rewired
                             // The bool is then read straight from the native object's memory.
                             // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native
                             // object behind it.
-                            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb));
+                            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved1));
                         }
                         set
                         {
-                            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb)) = value;
+                            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved1)) = value;
                         }
                     }
 
@@ -33,11 +33,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe));
+                            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved2));
                         }
                         set
                         {
-                            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe)) = value;
+                            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved2)) = value;
                         }
                     }
 
@@ -45,11 +45,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSlot14));
+                            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved3));
                         }
                         set
                         {
-                            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSlot14)) = value;
+                            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved3)) = value;
                         }
                     }
 
@@ -59,11 +59,11 @@ namespace Rewired
                         {
                             // Raw int read at the native field offset. The wrapper puts no range
                             // check on the value, in either the getter or the setter.
-                            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QIcBjDTAQtXWsRSkOkcLHYErhHN));
+                            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved4));
                         }
                         set
                         {
-                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QIcBjDTAQtXWsRSkOkcLHYErhHN)) = value;
+                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved4)) = value;
                         }
                     }
 
@@ -71,7 +71,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr valuePtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSlot16));
+                            IntPtr valuePtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved5));
                             // A zero pointer maps to null. Otherwise a new wrapper is built on
                             // every read, so two reads give distinct managed objects over the same
                             // native object.
@@ -79,7 +79,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSlot16)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved5)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
 
@@ -90,11 +90,11 @@ namespace Rewired
                             // This returns a copy of the struct stored in the native object.
                             // Changing a field on the copy leaves the native field as it was;
                             // assign the whole struct through the setter to change it.
-                            return *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xDlSsxSKQqPpbmdIeJgLfxVYnNR));
+                            return *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved6));
                         }
                         set
                         {
-                            *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xDlSsxSKQqPpbmdIeJgLfxVYnNR)) = value;
+                            *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved6)) = value;
                         }
                     }
 
@@ -102,14 +102,14 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr valuePtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PjreKyjJnNdSrxAjIlcqwaRBsAZk));
+                            IntPtr valuePtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved7));
                             // Same mapping as ActiveJoystick: zero becomes null, and anything else
                             // gets a new wrapper on each read.
                             return (valuePtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(valuePtr);
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PjreKyjJnNdSrxAjIlcqwaRBsAZk)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved7)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                 }

@@ -50,12 +50,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr02));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)) = value;
+						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr02)) = value;
 					}
 				}
 
@@ -82,7 +82,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr04));
 						Player.ControllerHelper.ConflictCheckingHelper result;
 						if (!(intPtr == IntPtr.Zero))
 						{
@@ -94,7 +94,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr04)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -115,12 +115,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg));
+						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr06));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg)) = value;
+						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr06)) = value;
 					}
 				}
 
@@ -156,7 +156,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_eFiBfhJhxlVCmfbmdqEBLaUdEUZp));
+						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr08));
 						CustomControllerMap result;
 						if (!(intPtr == IntPtr.Zero))
 						{
@@ -168,7 +168,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_eFiBfhJhxlVCmfbmdqEBLaUdEUZp)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr08)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -192,12 +192,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb));
+						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr10));
 						return *(bool*)value;
 					}
 					set
 					{
-						*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb)) = value;
+						*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr10)) = value;
 					}
 				}
 
@@ -205,12 +205,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe));
+						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr11));
 						return *(bool*)value;
 					}
 					set
 					{
-						*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe)) = value;
+						*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr11)) = value;
 					}
 				}
 
@@ -231,12 +231,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_sblOoDbhPUIcnHVdpMSAHmfDKOWi));
+						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr13));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_sblOoDbhPUIcnHVdpMSAHmfDKOWi)) = value;
+						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr13)) = value;
 					}
 				}
 
@@ -247,7 +247,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_HyiyvcisHHUlaLoYzhVhExhJEwO));
+						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr14));
 						CustomController result;
 						if (!(intPtr == IntPtr.Zero))
 						{
@@ -259,7 +259,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_HyiyvcisHHUlaLoYzhVhExhJEwO)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr14)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -271,12 +271,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_VeDHzpCGvqtGXqcIHKDhatilPWib));
+						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr15));
 						return *(ElementAssignmentConflictInfo*)value;
 					}
 					set
 					{
-						*(ElementAssignmentConflictInfo*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_VeDHzpCGvqtGXqcIHKDhatilPWib)) = value;
+						*(ElementAssignmentConflictInfo*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr15)) = value;
 					}
 				}
 
@@ -288,7 +288,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_DKtuRKxANQNmBzvEGrjhQOChPIZ));
+						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr16));
 						Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
 						if (!(intPtr == IntPtr.Zero))
 						{
@@ -300,7 +300,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_DKtuRKxANQNmBzvEGrjhQOChPIZ)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr16)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 			}

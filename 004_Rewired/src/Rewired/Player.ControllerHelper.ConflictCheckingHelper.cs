@@ -16,6 +16,8 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ConflictCheckIterator : Il2CppSystem.Object
 			{
+				private static readonly System.IntPtr NativeFieldInfoPtr_vmmHxdetdcnnmasYSvaBLjyqFkY;
+
 				public unsafe IEnumerator<ElementAssignmentConflictInfo> ConflictEnumerator
 				{
 					get

@@ -26,12 +26,12 @@ namespace Rewired
                             // The offset is looked up through the runtime on each access rather
                             // than cached, so a layout the runtime reports differently is still
                             // followed.
-                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_FmAdDvLlhhqaPIzphIdMNZkLKAh);
+                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr13);
                             return *(int*)((void*)intPtr);
                         }
                         set
                         {
-                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_FmAdDvLlhhqaPIzphIdMNZkLKAh);
+                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr13);
                             *(int*)((void*)intPtr) = value;
                         }
                     }
@@ -44,7 +44,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_oJFpTWrSNBhnylockKNRwpfwQcT);
+                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr14);
                             IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                             MapLayout result;
                             // A zero pointer must become null here, since wrapping IntPtr.Zero
@@ -64,7 +64,7 @@ namespace Rewired
                             // Stores only the native pointer of value, so the managed wrapper
                             // passed in is not kept; a null value is stored as a zero pointer
                             // through Il2CppObjectBaseToPtr.
-                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_oJFpTWrSNBhnylockKNRwpfwQcT);
+                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr14);
                             *(IntPtr*)((void*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
@@ -76,12 +76,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_rwloeloSMUIntFKDCDokdZZauAdc);
+                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr15);
                             return *(int*)((void*)intPtr);
                         }
                         set
                         {
-                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_rwloeloSMUIntFKDCDokdZZauAdc);
+                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr15);
                             *(int*)((void*)intPtr) = value;
                         }
                     }
@@ -89,12 +89,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_ZyXpexlINZTBYmRIsjnQsAbxNGm);
+                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr16);
                             return *(int*)((void*)intPtr);
                         }
                         set
                         {
-                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_ZyXpexlINZTBYmRIsjnQsAbxNGm);
+                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr16);
                             *(int*)((void*)intPtr) = value;
                         }
                     }
@@ -160,7 +160,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_oVDrMacdQWBVrgTTXKWTdByAuPws);
+                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr19);
                             IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                             Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
                             if (intPtr2 == IntPtr.Zero)
@@ -175,7 +175,7 @@ namespace Rewired
                         }
                         set
                         {
-                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeFieldInfoPtr_oVDrMacdQWBVrgTTXKWTdByAuPws);
+                            IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr19);
                             *(IntPtr*)((void*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }

@@ -11,6 +11,12 @@ namespace Rewired
             {
                 public sealed partial class PollingSnapshot : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_aOuLAEJaTbbjydpRoUGXBjTxpIr;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_gZHZQPWqSEgDMorrgjTGVNghaCo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_LaysQcJTdddmWDCrORkBuCbQrhB;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_TIIBFqIgEVqTjyqcDajErkuPZBs;
+                    private static readonly System.IntPtr nativeFieldInfoPtrPollingInfos;
+
                     public PollingSnapshot(System.IntPtr pointer) : base(pointer)
                     {
                     }

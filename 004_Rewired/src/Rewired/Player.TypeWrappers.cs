@@ -177,14 +177,14 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         // This reads a raw 32-bit int at the field offset, with no range check.
                         // Any value the native side stored comes back unchanged.
-                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeStateFieldPtr));
                         return *(int*)(void*)ptr;
                     }
                     set
                     {
                         // The write goes straight into native memory. The native code sees the new
                         // value on its next read.
-                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeStateFieldPtr));
                         *(int*)(void*)ptr = value;
                     }
                 }
@@ -207,7 +207,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOwnerFieldPtr));
                         // A reference field holds a native object pointer. Zero means the field is
                         // empty.
                         IntPtr intPtr = *(IntPtr*)(void*)ptr;
@@ -219,7 +219,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // getter turns back into null.
                     set
                     {
-                        *(IntPtr*)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                        *(IntPtr*)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOwnerFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
                     }
                 }
 
@@ -241,12 +241,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.NativeFieldInfoPtr_sbZyTyzakwliCmhnnYvRSHPCzD));
+                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeCounterFieldPtr));
                         return *(int*)(void*)ptr;
                     }
                     set
                     {
-                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.NativeFieldInfoPtr_sbZyTyzakwliCmhnnYvRSHPCzD));
+                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeCounterFieldPtr));
                         *(int*)(void*)ptr = value;
                     }
                 }
@@ -255,7 +255,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.NativeFieldInfoPtr_CIcfVXEIrUGWexbPxOzTFUjnlIIp));
+                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAuxFieldPtr1));
                         IntPtr intPtr = *(IntPtr*)(void*)ptr;
                         return (!(intPtr == IntPtr.Zero)) ? new Joystick(intPtr) : null;
                     }
@@ -263,7 +263,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // read of ActiveJoystick gives null.
                     set
                     {
-                        *(IntPtr*)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.NativeFieldInfoPtr_CIcfVXEIrUGWexbPxOzTFUjnlIIp)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                        *(IntPtr*)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAuxFieldPtr1)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
                     }
                 }
 
@@ -274,7 +274,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         // This is a copy like PollingInfo, taken from its own inline field.
                         // Reading it twice can give different values if the native side changes
                         // the field in between.
-                        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.NativeFieldInfoPtr_jBZOTtkiuYSPNCiAWrIjzOcsDJv));
+                        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAuxFieldPtr2));
                         return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, value));
                     }
                 }

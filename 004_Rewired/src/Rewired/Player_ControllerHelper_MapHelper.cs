@@ -14,6 +14,20 @@ namespace Rewired
 
                 public sealed partial class ControllerMapEnumerator<T> : Il2CppSystem.Object where T : ControllerMap
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_pptPymAOwZuWMAJaWGogasqxRNr;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_EbQeqsJTqZAOiPSAdEtuthzTXKC;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_CKmzdYWTzurtrtbbZOpNVlDmEloG;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SpkoEsAtxWpwIOfECQwEtUQbaeH;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_xHjpSZpMGsNbIbBoFihjKfYsODj;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_FwsHYtcBnSPJrVyjDvqeXNyteBK;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_AfQrotAaIsewYQoKcfWbufwmmPp;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ZYCZFfYxRJtAywIrrcNxcSusnFJ;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_bQHKdarKaEOocxAIAaprmwzSQAg;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_VDzDFeUTOzyUAmNWATQeAeNDEeok;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_CTCeADmXRpQdxpaVtwGuIhJVwIt;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_sahIssGrHfwsMGcUfXghJnVtNLWr;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_pPdkDjmOCPBtTvSGLoCkCyTBmae;
+
                     public ControllerMapEnumerator(System.IntPtr pointer) : base(pointer)
                     {
                     }

@@ -6,6 +6,12 @@ namespace Rewired {
         public sealed partial class ControllerHelper {
             public sealed partial class PollingHelper {
 public sealed partial class PollingState4 : Il2CppSystem.Object {
+    private static readonly System.IntPtr NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg;
+    private static readonly System.IntPtr NativeFieldInfoPtr_SshotoilYGbdDJKVtzMCUvbeMTE;
+    private static readonly System.IntPtr NativeFieldInfoPtr_FirstPollingInfo;
+    private static readonly System.IntPtr NativeFieldInfoPtr_NUisjTRknpOnUkXkBBwWBtkuQaP;
+    private static readonly System.IntPtr NativeFieldInfoPtr_MjEGJAWOmPGfmspvoUKrTOOveawF;
+
     public PollingState4(System.IntPtr pointer) : base(pointer)
     {
     }

@@ -31,7 +31,7 @@ namespace Rewired
                     /// time, so this stays correct only while the field pointer matches the native
                     /// layout of this class.
                     /// </summary>
-                    public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap> Elements { get { IntPtr il2CppObject = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IhnAbyBDEdYUqBypsvFWcSnAEsXg)); return il2CppObject == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap>(il2CppObject); } set { *(System.IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IhnAbyBDEdYUqBypsvFWcSnAEsXg)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
+                    public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap> Elements { get { IntPtr il2CppObject = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements)); return il2CppObject == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap>(il2CppObject); } set { *(System.IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
                 }
             }
         }

@@ -20,11 +20,11 @@ namespace Rewired
 							// object's base address plus the field offset that the runtime reports
 							// for this field. Il2CppObjectBaseToPtrNotNull throws on a wrapper
 							// with no native object, so no read happens through a null pointer.
-							return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.NativeFieldInfoPtr_AqhQFobVbuehpaTygMXpQVgBEeF));
+							return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrSortOrder));
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.NativeFieldInfoPtr_AqhQFobVbuehpaTygMXpQVgBEeF)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrSortOrder)) = value;
 						}
 					}
 
@@ -34,7 +34,7 @@ namespace Rewired
 						{
 							// The field holds a raw native reference. A zero pointer maps to null
 							// instead of to a wrapper around nothing.
-							IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.NativeFieldInfoPtr_cuSlIXHvoYLktNtNyOnGfJHrEDU));
+							IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrControllerMaps));
 							Il2CppSystem.Collections.Generic.IList<ControllerMap> result;
 							if (value == IntPtr.Zero)
 							{
@@ -53,7 +53,7 @@ namespace Rewired
 						// null stores a zero pointer and clears the native field.
 						set
 						{
-							*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.NativeFieldInfoPtr_cuSlIXHvoYLktNtNyOnGfJHrEDU)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrControllerMaps)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -78,7 +78,7 @@ namespace Rewired
 						{
 							// A zero pointer gives null, so callers must check the result before
 							// use.
-							IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.NativeFieldInfoPtr_atNHSVzCKLIMggbeTJXWfGrCHyeW));
+							IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrActionElement));
 							ActionElementMap result;
 							if (value == IntPtr.Zero)
 							{
@@ -92,7 +92,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.NativeFieldInfoPtr_atNHSVzCKLIMggbeTJXWfGrCHyeW)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrActionElement)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
