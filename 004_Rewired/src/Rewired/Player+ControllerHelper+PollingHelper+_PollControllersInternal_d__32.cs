@@ -53,7 +53,6 @@ public sealed partial class Player : Il2CppSystem.Object
 
 				private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
 
-				private static readonly IntPtr NativeMethodInfoPtr_ReleaseState_Private_Void_0;
 
 				/// <summary>
 				/// Starts the native generic enumeration; a zero native result comes back as null
@@ -184,7 +183,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					void** intPtr = null;
-					IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_ReleaseState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 			}

@@ -76,7 +76,7 @@ namespace Rewired
                     const int offset = 0;
                     IntPtr* param = stackalloc IntPtr[offset];
                     IntPtr exc = IntPtr.Zero;
-                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -93,7 +93,7 @@ namespace Rewired
                     IntPtr exc = IntPtr.Zero;
                     // Called without a virtual lookup, so the method at this exact pointer always
                     // runs.
-                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMapEntry_Public_Void_ControllerBinding_TController_TMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QNMpvBaFsTMcBVnyrNaxnGQqBlp_Public_Void_yqNiqfSPzafnzOfGebLGvDzeiCt_TController_TMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -157,13 +157,11 @@ namespace Rewired
                 /// <summary>
                 /// Needed by the parameterless constructor after allocation.
                 /// </summary>
-                private static readonly IntPtr NativeMethodInfoPtr_ctor_Public_Void_0;
 
                 private static readonly IntPtr SetPairAtInfo;
 
                 private static readonly IntPtr SetPairForControllerInfo;
 
-                private static readonly IntPtr NativeMethodInfoPtr_AddMapEntry_Public_Void_ControllerBinding_TController_TMap_0;
 
                 private static readonly IntPtr NativeMethodInfoPtr_RemoveController_Public_Virtual_Final_New_Void_Int32_0;
 

@@ -19,15 +19,6 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				private static readonly System.IntPtr isDisposedFieldPtr;
 				private static readonly System.IntPtr controllerFieldPtr;
 				private static readonly System.IntPtr auxiliaryFieldPtr;
-				private static readonly System.IntPtr GetGenericEnumeratorMethodPtr;
-				private static readonly System.IntPtr GetEnumeratorMethodPtr;
-				private static readonly System.IntPtr MoveNextMethodPtr;
-				private static readonly System.IntPtr GetCurrentConflictMethodPtr;
-				private static readonly System.IntPtr FirstVoidMethodPtr;
-				private static readonly System.IntPtr SecondVoidMethodPtr;
-				private static readonly System.IntPtr GetCurrentObjectMethodPtr;
-				private static readonly System.IntPtr Int32MethodPtr;
-				private static readonly System.IntPtr PrivateVoidMethodPtr;
 
 				/// <summary>
 				/// Resolves the native class and caches field and method handles once per type;
@@ -79,23 +70,23 @@ public sealed partial class Player : global::Il2CppSystem.Object
 						IL2CPP.GetIl2CppField(@class, "IcQraPAZPFhyAhvAbEPmJnAIRJL");
 					// Methods are resolved by metadata token rather than by name, so these numbers
 					// must match the loaded assembly exactly.
-					GetGenericEnumeratorMethodPtr =
+					NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 =
 						IL2CPP.GetIl2CppMethodByToken(@class, 100671968);
-					GetEnumeratorMethodPtr =
+					NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0 =
 						IL2CPP.GetIl2CppMethodByToken(@class, 100671969);
-					MoveNextMethodPtr =
+					NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 =
 						IL2CPP.GetIl2CppMethodByToken(@class, 100671970);
-					GetCurrentConflictMethodPtr =
+					NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 =
 						IL2CPP.GetIl2CppMethodByToken(@class, 100671971);
-					FirstVoidMethodPtr =
+					NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 =
 						IL2CPP.GetIl2CppMethodByToken(@class, 100671972);
-					SecondVoidMethodPtr =
+					NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 =
 						IL2CPP.GetIl2CppMethodByToken(@class, 100671973);
-					GetCurrentObjectMethodPtr =
+					NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 =
 						IL2CPP.GetIl2CppMethodByToken(@class, 100671974);
-					Int32MethodPtr =
+					NativeMethodInfoPtr_Method_Public_Void_Int32_0 =
 						IL2CPP.GetIl2CppMethodByToken(@class, 100671975);
-					PrivateVoidMethodPtr =
+					NativeMethodInfoPtr_ReleaseNativeHandle_Private_Void_0 =
 						IL2CPP.GetIl2CppMethodByToken(@class, 100671976);
 				}
 

@@ -200,7 +200,6 @@ namespace Rewired
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_ReleaseHandle_Private_Void_0;
 
                     public unsafe ElementAssignmentConflictInfo CurrentConflictInfo
                     {
@@ -279,7 +278,7 @@ namespace Rewired
                         // through the vtable, unlike the other members. Any managed exception
                         // raised natively is stored in the out value and rethrown on the next
                         // line.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseHandle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finally_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 

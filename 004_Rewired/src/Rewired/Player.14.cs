@@ -192,15 +192,6 @@ namespace Rewired
                     private static readonly nint field18InfoPtr;
                     private static readonly nint countFieldInfoPtr;
                     private static readonly nint field20InfoPtr;
-                    private static readonly nint conflictEnumeratorMethodInfoPtr;
-                    private static readonly nint enumeratorMethodInfoPtr;
-                    private static readonly nint moveNextMethodInfoPtr;
-                    private static readonly nint currentMethodInfoPtr;
-                    private static readonly nint resetMethodInfoPtr;
-                    private static readonly nint secondVoidMethodInfoPtr;
-                    private static readonly nint currentObjectMethodInfoPtr;
-                    private static readonly nint int32MethodInfoPtr;
-                    private static readonly nint privateVoidMethodInfoPtr;
 
                     /// <summary>
                     /// Calls a parameterless native method on this instance. The method is first
@@ -225,7 +216,7 @@ namespace Rewired
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> GetConflictEnumerator()
                     {
                         // Zero from the native call becomes null rather than an empty wrapper.
-                        nint result = InvokeStateMethod(conflictEnumeratorMethodInfoPtr);
+                        nint result = InvokeStateMethod(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0);
                         return result == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(result);
                     }
 
@@ -234,7 +225,7 @@ namespace Rewired
                     {
                         // This is the non-generic enumerator view. It is wrapped the same way as
                         // the generic one.
-                        nint result = InvokeStateMethod(enumeratorMethodInfoPtr);
+                        nint result = InvokeStateMethod(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0);
                         return result == 0 ? null : new Il2CppSystem.Collections.IEnumerator(result);
                     }
 
@@ -243,7 +234,7 @@ namespace Rewired
                     {
                         // The bool comes back boxed. The runtime always boxes a non-null value
                         // here, so it is unboxed without a zero check.
-                        nint result = InvokeStateMethod(moveNextMethodInfoPtr);
+                        nint result = InvokeStateMethod(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0);
                         // Reads one byte from the unboxed payload. True means a current conflict
                         // is available.
                         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -256,7 +247,7 @@ namespace Rewired
                         {
                             // Only meaningful after MoveNext has returned true. Before that, the
                             // value comes from whatever state the native side holds.
-                            nint result = InvokeStateMethod(currentMethodInfoPtr);
+                            nint result = InvokeStateMethod(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0);
                             // Copies the struct out of the box, so the caller gets a snapshot of
                             // the current conflict.
                             return *(ElementAssignmentConflictInfo*)IL2CPP.il2cpp_object_unbox(result);
@@ -268,7 +259,7 @@ namespace Rewired
                     {
                         // Has no return value to use. Any native exception still surfaces through
                         // InvokeStateMethod.
-                        InvokeStateMethod(resetMethodInfoPtr);
+                        InvokeStateMethod(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0);
                     }
                 }
             }

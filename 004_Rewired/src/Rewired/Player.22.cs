@@ -148,7 +148,7 @@ namespace Rewired
                         // ClearNative is the one call here that uses its method pointer directly
                         // instead of looking up the virtual override on this object, so it always
                         // runs the method that pointer names.
-                        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearNative_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Helper_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -183,7 +183,6 @@ namespace Rewired
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_ClearNative_Private_Void_0;
                 }
             }
         }

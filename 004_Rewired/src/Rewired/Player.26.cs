@@ -117,7 +117,6 @@ namespace Rewired
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_Initialize_Private_Void_0;
                     [CallerCount(0)]
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 768207, XrefRangeEnd = 768217, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap> Method_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0()
@@ -278,7 +277,7 @@ namespace Rewired
                         void** ptr = (void**)IntPtr.Zero.ToPointer();
                         // Initialization must run before enumerating through the forwarded calls
                         // above; this wrapper does not enforce that order.
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finally_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
                         // A failure during native initialization surfaces here as a managed
                         // exception, and the object may be left partly set up.
                         Il2CppException.RaiseExceptionIfNecessary(zero);

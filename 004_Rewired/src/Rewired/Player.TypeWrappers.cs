@@ -38,7 +38,6 @@ public sealed partial class Player : Il2CppSystem.Object
                 private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
                 private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
                 private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
-                private static readonly IntPtr NativeMethodInfoPtr_ReleaseEnumerator_Private_Void_0;
 
                 [CallerCount(0)]
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 771820, XrefRangeEnd = 771827, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -149,7 +148,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // This call passes the method pointer as it is, with no
                     // il2cpp_object_get_virtual_method lookup, so it always runs the method that
                     // pointer names and never an override on the runtime class.
-                    IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_ReleaseEnumerator_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ptr);
+                    IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_iXVORgWkNBDVwaUmwBdIluuSzaV_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                 }
             }

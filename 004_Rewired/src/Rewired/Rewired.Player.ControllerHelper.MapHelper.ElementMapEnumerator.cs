@@ -42,7 +42,6 @@ namespace Rewired
                     private unsafe static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
                     private unsafe static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
                     private unsafe static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
-                    private unsafe static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Private_Void_0;
 
                     // Methods
 
@@ -184,7 +183,7 @@ namespace Rewired
                         IntPtr exc = default;
                         // Passing the method pointer straight in means a native subclass cannot
                         // override this step.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yzrGooIexeLPJWlRkaLSlmuDaQJ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
                 }

@@ -184,25 +184,7 @@ namespace Rewired
 					/// il2cpp_object_get_virtual_method, so an override in the runtime type is the
 					/// one that runs.
 					/// </summary>
-					private static readonly IntPtr NativeMethodInfoPtr_GetTypedEnumerator;
-
-					private static readonly IntPtr NativeMethodInfoPtr_GetUntypedEnumerator;
-
 					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-					private static readonly IntPtr NativeMethodInfoPtr_get_CurrentActionElement;
-
-					private static readonly IntPtr NativeMethodInfoPtr_Dispose;
-
-					private static readonly IntPtr NativeMethodInfoPtr_Reset;
-
-					private static readonly IntPtr NativeMethodInfoPtr_get_Current;
-
-					private static readonly IntPtr NativeMethodInfoPtr_Initialize;
-
-					private static readonly IntPtr NativeMethodInfoPtr_ReleaseResources_Private_Void_0;
-
-					private static readonly IntPtr NativeMethodInfoPtr_ReleaseHandles_Private_Void_0;
 
 					[CallerCount(0)]
 					[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 768418, XrefRangeEnd = 768430, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -215,7 +197,7 @@ namespace Rewired
 						// The native method takes no arguments, so the argument array is null. Any
 						// managed exception it raises is written to intPtr and not thrown across
 						// the native boundary.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_GetTypedEnumerator), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 						// Must run before the return value is used. On failure intPtr2 is not a
 						// valid result, and this turns the recorded native exception into a
 						// managed one.
@@ -238,7 +220,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_GetUntypedEnumerator), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr value = intPtr2;
 						Il2CppSystem.Collections.IEnumerator result;
@@ -280,7 +262,7 @@ namespace Rewired
 							// Each read crosses into the runtime and builds a fresh wrapper. In a
 							// loop, keep the result in a local rather than reading the property
 							// again.
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_get_CurrentActionElement), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							IntPtr value = intPtr2;
 							ActionElementMap result;
@@ -306,7 +288,7 @@ namespace Rewired
 						IntPtr intPtr = default(IntPtr);
 						// The return value is ignored because the native method is void. Only the
 						// exception slot is checked.
-						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_Dispose), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -318,7 +300,7 @@ namespace Rewired
 						IntPtr intPtr = default(IntPtr);
 						// Reset goes through the same virtual dispatch, so whether repeated passes
 						// are supported depends on the native override.
-						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_Reset), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -329,7 +311,7 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = default(IntPtr);
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_get_Current), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							IntPtr value = intPtr2;
 							Il2CppSystem.Object result;
@@ -356,7 +338,7 @@ namespace Rewired
 						// Unlike the members above, this invokes the method handle directly with
 						// no virtual lookup, so exactly this class's implementation runs whatever
 						// the runtime type is.
-						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_ShRKzBTPplqEvLAWtqLyvuwKevk_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -369,7 +351,7 @@ namespace Rewired
 						// Also called without virtual dispatch. ReleaseResources and
 						// ReleaseHandles are separate calls, and nothing shown here orders them or
 						// runs one from the other.
-						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_ReleaseHandles_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_DRMOxDSJiziCqcKbNeWIMEunEge_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 				}
