@@ -14,6 +14,25 @@ namespace Rewired
       {
         public new sealed partial class ActionMapIterator : Il2CppSystem.Object
         {
+            /// <summary>
+            /// Finds the native class nested in MapHelper under its managed name (the first commit gives
+            /// no native one), the fields its wrappers read by native name, and its methods by the name
+            /// and signature each handle's name spells.
+            /// </summary>
+            static ActionMapIterator()
+            {
+                Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ActionMapIterator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "ActionMapIterator");
+                System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ActionMapIterator>.NativeClassPtr;
+                IL2CPP.il2cpp_runtime_class_init(classPtr);
+                fieldPtr13 = IL2CPP.GetIl2CppField(classPtr, "field13");
+                NativeFieldInfoPtr_CGcLPnsewZhpIzGZseQwdQjUyaW = IL2CPP.GetIl2CppField(classPtr, "CGcLPnsewZhpIzGZseQwdQjUyaW");
+                NativeFieldInfoPtr_DrpTzNrfPraLYYpjlyCEazgTnct = IL2CPP.GetIl2CppField(classPtr, "DrpTzNrfPraLYYpjlyCEazgTnct");
+                NativeFieldInfoPtr_PkAeQmWVNcEnuKOyxlOrFhCvnEI = IL2CPP.GetIl2CppField(classPtr, "PkAeQmWVNcEnuKOyxlOrFhCvnEI");
+                NativeFieldInfoPtr_sMLJzZXoXrHPoYxXARYWkEzkPhN = IL2CPP.GetIl2CppField(classPtr, "sMLJzZXoXrHPoYxXARYWkEzkPhN");
+                NativeFieldInfoPtr_sPxxwguWcvoLyJdPYyTXpNCyGvt = IL2CPP.GetIl2CppField(classPtr, "sPxxwguWcvoLyJdPYyTXpNCyGvt");
+                NativeFieldInfoPtr_wWiFlOaOWfBbPpqVxikwmAsMDRa = IL2CPP.GetIl2CppField(classPtr, "wWiFlOaOWfBbPpqVxikwmAsMDRa");
+            }
+
             private static readonly System.IntPtr fieldPtr13;
             private static readonly System.IntPtr NativeFieldInfoPtr_CGcLPnsewZhpIzGZseQwdQjUyaW;
             private static readonly System.IntPtr NativeFieldInfoPtr_sMLJzZXoXrHPoYxXARYWkEzkPhN;

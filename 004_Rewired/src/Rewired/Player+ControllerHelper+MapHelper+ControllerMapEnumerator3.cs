@@ -1,3 +1,5 @@
+using UnhollowerBaseLib;
+
 namespace Rewired
 {
     public sealed partial class Player 
@@ -8,6 +10,27 @@ namespace Rewired
             {
                 public sealed partial class ControllerMapEnumerator3 : Il2CppSystem.Object
                 {
+                    /// <summary>
+                    /// Finds the native class nested in MapHelper under its managed name (the first commit gives
+                    /// no native one), the fields its wrappers read by native name, and its methods by the name
+                    /// and signature each handle's name spells.
+                    /// </summary>
+                    static ControllerMapEnumerator3()
+                    {
+                        Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ControllerMapEnumerator3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "ControllerMapEnumerator3");
+                        System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ControllerMapEnumerator3>.NativeClassPtr;
+                        IL2CPP.il2cpp_runtime_class_init(classPtr);
+                        NativeFieldInfoPtr_aFJzfNNAjsClSuSaxATwzGCFJik = IL2CPP.GetIl2CppField(classPtr, "aFJzfNNAjsClSuSaxATwzGCFJik");
+                        NativeFieldInfoPtr_AZNZJPfIGFBksNppXYZLkXbjOas = IL2CPP.GetIl2CppField(classPtr, "AZNZJPfIGFBksNppXYZLkXbjOas");
+                        NativeFieldInfoPtr_HlBBiZMGzyJEOEhAlbKZYfuSaAL = IL2CPP.GetIl2CppField(classPtr, "HlBBiZMGzyJEOEhAlbKZYfuSaAL");
+                        NativeFieldInfoPtr_imggLskcDiStnqcGPOvWYzcduRSw = IL2CPP.GetIl2CppField(classPtr, "imggLskcDiStnqcGPOvWYzcduRSw");
+                        NativeFieldInfoPtr_NKCImmMfXnLeLNCRmIrJLJkvEot = IL2CPP.GetIl2CppField(classPtr, "NKCImmMfXnLeLNCRmIrJLJkvEot");
+                        NativeFieldInfoPtr_tsfsJIorbnjrzOODmbauGlJAqvmT = IL2CPP.GetIl2CppField(classPtr, "tsfsJIorbnjrzOODmbauGlJAqvmT");
+                        NativeFieldInfoPtr_UBJbErZBAiDWuvTxpSSdMSnLiLl = IL2CPP.GetIl2CppField(classPtr, "UBJbErZBAiDWuvTxpSSdMSnLiLl");
+                        NativeFieldInfoPtr_XtAzTxljUYRGDujvCYlgwXpHcFo = IL2CPP.GetIl2CppField(classPtr, "XtAzTxljUYRGDujvCYlgwXpHcFo");
+                        NativeFieldInfoPtr_ZeTBqWjMmouvpempOBuSgInvBJSz = IL2CPP.GetIl2CppField(classPtr, "ZeTBqWjMmouvpempOBuSgInvBJSz");
+                    }
+
                     private static readonly System.IntPtr NativeFieldInfoPtr_imggLskcDiStnqcGPOvWYzcduRSw;
                     private static readonly System.IntPtr NativeFieldInfoPtr_AZNZJPfIGFBksNppXYZLkXbjOas;
                     private static readonly System.IntPtr NativeFieldInfoPtr_tsfsJIorbnjrzOODmbauGlJAqvmT;

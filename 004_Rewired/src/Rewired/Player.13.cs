@@ -16,6 +16,38 @@ namespace Rewired
             {
                 public sealed partial class ConflictCheckingState<T> : Il2CppSystem.Object where T : ControllerMap
                 {
+                    /// <summary>
+                    /// Finds the native class nested in ConflictCheckingHelper under its managed name (the first commit gives
+                    /// no native one), the fields its wrappers read by native name, and its methods by the name
+                    /// and signature each handle's name spells.
+                    /// </summary>
+                    static ConflictCheckingState()
+                    {
+                        Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckingState"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                        System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState<T>>.NativeClassPtr;
+                        IL2CPP.il2cpp_runtime_class_init(classPtr);
+                        conflictCountFieldPtr = IL2CPP.GetIl2CppField(classPtr, "conflictCount");
+                        conflictInfosFieldPtr = IL2CPP.GetIl2CppField(classPtr, "conflictInfos");
+                        isConflictCheckingEnabledFieldPtr = IL2CPP.GetIl2CppField(classPtr, "isConflictCheckingEnabled");
+                        isConflictDialogOpenFieldPtr = IL2CPP.GetIl2CppField(classPtr, "isConflictDialogOpen");
+                        NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg = IL2CPP.GetIl2CppField(classPtr, "hsoBKcXdReVAXyimdGEahMXXMcXg");
+                        NativeFieldInfoPtr_IBOFIEikdBZNlYCTjZZvqFMuMYW = IL2CPP.GetIl2CppField(classPtr, "IBOFIEikdBZNlYCTjZZvqFMuMYW");
+                        NativeFieldInfoPtr_IKPwDdVpAvHvvEZjDvOfptrxTjf = IL2CPP.GetIl2CppField(classPtr, "IKPwDdVpAvHvvEZjDvOfptrxTjf");
+                        NativeFieldInfoPtr_IyPqBcnUJzUckoAzaxpManAdGQz = IL2CPP.GetIl2CppField(classPtr, "IyPqBcnUJzUckoAzaxpManAdGQz");
+                        NativeFieldInfoPtr_NTmmHLwaGMjhSSKJrfIJomBWZol = IL2CPP.GetIl2CppField(classPtr, "NTmmHLwaGMjhSSKJrfIJomBWZol");
+                        NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe = IL2CPP.GetIl2CppField(classPtr, "owNLaUwjsJegzfFEZSKRucameEe");
+                        NativeFieldInfoPtr_rZDtwfistFdLvEJUfoyuCkVgolx = IL2CPP.GetIl2CppField(classPtr, "rZDtwfistFdLvEJUfoyuCkVgolx");
+                        NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb = IL2CPP.GetIl2CppField(classPtr, "VAdcXRntAFvSOVyOlKgoxZnGgcb");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "Rewired.ElementAssignmentConflictInfo");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Object");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Collections.IEnumerator");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo>");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void");
+                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean");
+                        NativeMethodInfoPtr_RefreshConflicts_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RefreshConflicts", "System.Void");
+                    }
+
                     private static readonly System.IntPtr NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb;
                     private static readonly System.IntPtr NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe;
                     private static readonly System.IntPtr NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg;

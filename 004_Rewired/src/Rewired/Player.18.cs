@@ -12,6 +12,20 @@ namespace Rewired
         {
             public partial class BindingTable : Il2CppSystem.Object
             {
+                /// <summary>
+                /// Finds the native class nested in ControllerHelper under its managed name (the first commit gives
+                /// no native one), the fields its wrappers read by native name, and its methods by the name
+                /// and signature each handle's name spells.
+                /// </summary>
+                static BindingTable()
+                {
+                    Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.BindingTable>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper>.NativeClassPtr, "BindingTable");
+                    System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.BindingTable>.NativeClassPtr;
+                    IL2CPP.il2cpp_runtime_class_init(classPtr);
+                    controllerTypesFieldInfoPtr = IL2CPP.GetIl2CppField(classPtr, "controllerTypes");
+                    elementsFieldInfoPtr = IL2CPP.GetIl2CppField(classPtr, "elements");
+                }
+
                 private static readonly System.IntPtr controllerTypesFieldInfoPtr;
                 private static readonly System.IntPtr elementsFieldInfoPtr;
 

@@ -13,6 +13,26 @@ namespace Rewired
                 public sealed partial class ControllerMapEnumerator2 : Il2CppSystem.Object
                 {
                     /// <summary>
+                    /// Finds the native class nested in MapHelper under its managed name (the first commit gives
+                    /// no native one), the fields its wrappers read by native name, and its methods by the name
+                    /// and signature each handle's name spells.
+                    /// </summary>
+                    static ControllerMapEnumerator2()
+                    {
+                        Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "ControllerMapEnumerator2");
+                        System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr;
+                        IL2CPP.il2cpp_runtime_class_init(classPtr);
+                        NativeFieldInfoPtr_TKONZgJoBtQBNnJAqlmdifonzTw = IL2CPP.GetIl2CppField(classPtr, "TKONZgJoBtQBNnJAqlmdifonzTw");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "Rewired.ControllerMap");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Object");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Collections.IEnumerator");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Collections.Generic.IEnumerator<Rewired.ControllerMap>");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void");
+                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean");
+                    }
+
+                    /// <summary>
                     /// Wraps the controller map held in a native field of this enumerator; reading
                     /// and writing go straight to the native object's memory.
                     /// </summary>

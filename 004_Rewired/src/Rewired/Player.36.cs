@@ -13,6 +13,21 @@ namespace Rewired
 			{
 				public sealed partial class JoystickPollingIterator : Il2CppSystem.Object
 				{
+					/// <summary>
+					/// Finds the native class nested in PollingHelper under its managed name (the first commit gives
+					/// no native one), the fields its wrappers read by native name, and its methods by the name
+					/// and signature each handle's name spells.
+					/// </summary>
+					static JoystickPollingIterator()
+					{
+						Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.JoystickPollingIterator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr, "JoystickPollingIterator");
+						System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.JoystickPollingIterator>.NativeClassPtr;
+						IL2CPP.il2cpp_runtime_class_init(classPtr);
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Collections.IEnumerator");
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>");
+						NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean");
+					}
+
 					public JoystickPollingIterator(System.IntPtr pointer) : base(pointer)
 					{
 					}

@@ -14,6 +14,27 @@ namespace Rewired {
             {
                 public sealed partial class PollingEnumerator3 : Il2CppSystem.Object
                 {
+                    /// <summary>
+                    /// Finds the native class nested in PollingHelper under its managed name (the first commit gives
+                    /// no native one), the fields its wrappers read by native name, and its methods by the name
+                    /// and signature each handle's name spells.
+                    /// </summary>
+                    static PollingEnumerator3()
+                    {
+                        Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr, "PollingEnumerator3");
+                        System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator3>.NativeClassPtr;
+                        IL2CPP.il2cpp_runtime_class_init(classPtr);
+                        NativeFieldInfoPtr_cQIYqzHmJkUZFFTVfASAbQCwbLh = IL2CPP.GetIl2CppField(classPtr, "cQIYqzHmJkUZFFTVfASAbQCwbLh");
+                        NativeFieldInfoPtr_JpeBYYcQJRsxafSOYpZyhXoneey = IL2CPP.GetIl2CppField(classPtr, "JpeBYYcQJRsxafSOYpZyhXoneey");
+                        NativeFieldInfoPtr_kYPYgeYTqeaRLmxMdfQpynIyhpS = IL2CPP.GetIl2CppField(classPtr, "kYPYgeYTqeaRLmxMdfQpynIyhpS");
+                        NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg = IL2CPP.GetIl2CppField(classPtr, "pooGhgcMvhAXLjGewBOfXTfHRXgg");
+                        NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+                        NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+                        NativeFieldInfoPtr_VdiNcDbmOglGNZryBrzLMeGoKHS = IL2CPP.GetIl2CppField(classPtr, "VdiNcDbmOglGNZryBrzLMeGoKHS");
+                        nativeStepFieldPtr = IL2CPP.GetIl2CppField(classPtr, "Step");
+                        nativeTotalFieldPtr = IL2CPP.GetIl2CppField(classPtr, "Total");
+                    }
+
                     private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
                     private static readonly System.IntPtr nativeTotalFieldPtr;
                     private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;

@@ -308,6 +308,33 @@ public sealed partial class Player : Il2CppSystem.Object
 			public sealed partial class ConflictCheckState3 : Il2CppSystem.Object
 			{
 				/// <summary>
+				/// Finds the native class nested in ConflictCheckingHelper under its managed name (the first commit gives
+				/// no native one), the fields its wrappers read by native name, and its methods by the name
+				/// and signature each handle's name spells.
+				/// </summary>
+				static ConflictCheckState3()
+				{
+					Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckState3");
+					System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState3>.NativeClassPtr;
+					IL2CPP.il2cpp_runtime_class_init(classPtr);
+					allowDuplicatesFieldPtr = IL2CPP.GetIl2CppField(classPtr, "allowDuplicates");
+					conflictCountFieldPtr = IL2CPP.GetIl2CppField(classPtr, "conflictCount");
+					controllerFieldPtr = IL2CPP.GetIl2CppField(classPtr, "controller");
+					elementMapFieldPtr = IL2CPP.GetIl2CppField(classPtr, "elementMap");
+					hasConflictsFieldPtr = IL2CPP.GetIl2CppField(classPtr, "hasConflicts");
+					NativeFieldInfoPtr_eFiBfhJhxlVCmfbmdqEBLaUdEUZp = IL2CPP.GetIl2CppField(classPtr, "eFiBfhJhxlVCmfbmdqEBLaUdEUZp");
+					NativeFieldInfoPtr_HxPYZFDXAkkLZmXZALAiDknIvWS = IL2CPP.GetIl2CppField(classPtr, "HxPYZFDXAkkLZmXZALAiDknIvWS");
+					NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe = IL2CPP.GetIl2CppField(classPtr, "owNLaUwjsJegzfFEZSKRucameEe");
+					NativeFieldInfoPtr_RrUNUWKEnQbxQuYTehWpRlVTUT = IL2CPP.GetIl2CppField(classPtr, "RrUNUWKEnQbxQuYTehWpRlVTUT");
+					NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb = IL2CPP.GetIl2CppField(classPtr, "VAdcXRntAFvSOVyOlKgoxZnGgcb");
+					NativeFieldInfoPtr_XmwQVbadjRSMSvKgLTMAzQXYUzU = IL2CPP.GetIl2CppField(classPtr, "XmwQVbadjRSMSvKgLTMAzQXYUzU");
+					NativeMethodInfoPtr_GetConflictEnumerator = IL2CPP.GetIl2CppMethod(classPtr, false, "GetConflictEnumerator", "System.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo>");
+					NativeMethodInfoPtr_GetEnumerator = IL2CPP.GetIl2CppMethod(classPtr, false, "GetEnumerator", "System.Collections.IEnumerator");
+					NativeMethodInfoPtr_MoveNext = IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean");
+					NativeMethodInfoPtr_get_Current = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Current", "Rewired.ElementAssignmentConflictInfo");
+				}
+
+				/// <summary>
 				/// Handles for the native fields and methods of this class. Each method below looks
 				/// up its target through one of these handles at every call.
 				/// </summary>

@@ -11,6 +11,23 @@ namespace Rewired
             {
                 public sealed partial class PollingSnapshot : Il2CppSystem.Object
                 {
+                    /// <summary>
+                    /// Finds the native class nested in PollingHelper under its managed name (the first commit gives
+                    /// no native one), the fields its wrappers read by native name, and its methods by the name
+                    /// and signature each handle's name spells.
+                    /// </summary>
+                    static PollingSnapshot()
+                    {
+                        Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingSnapshot>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr, "PollingSnapshot");
+                        System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingSnapshot>.NativeClassPtr;
+                        IL2CPP.il2cpp_runtime_class_init(classPtr);
+                        NativeFieldInfoPtr_aOuLAEJaTbbjydpRoUGXBjTxpIr = IL2CPP.GetIl2CppField(classPtr, "aOuLAEJaTbbjydpRoUGXBjTxpIr");
+                        NativeFieldInfoPtr_gZHZQPWqSEgDMorrgjTGVNghaCo = IL2CPP.GetIl2CppField(classPtr, "gZHZQPWqSEgDMorrgjTGVNghaCo");
+                        NativeFieldInfoPtr_LaysQcJTdddmWDCrORkBuCbQrhB = IL2CPP.GetIl2CppField(classPtr, "LaysQcJTdddmWDCrORkBuCbQrhB");
+                        NativeFieldInfoPtr_TIIBFqIgEVqTjyqcDajErkuPZBs = IL2CPP.GetIl2CppField(classPtr, "TIIBFqIgEVqTjyqcDajErkuPZBs");
+                        nativeFieldInfoPtrPollingInfos = IL2CPP.GetIl2CppField(classPtr, "PollingInfos");
+                    }
+
                     private static readonly System.IntPtr NativeFieldInfoPtr_aOuLAEJaTbbjydpRoUGXBjTxpIr;
                     private static readonly System.IntPtr NativeFieldInfoPtr_gZHZQPWqSEgDMorrgjTGVNghaCo;
                     private static readonly System.IntPtr NativeFieldInfoPtr_LaysQcJTdddmWDCrORkBuCbQrhB;

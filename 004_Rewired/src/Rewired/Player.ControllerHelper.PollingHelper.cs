@@ -15,6 +15,55 @@ public sealed partial class Player : Il2CppSystem.Object
         public sealed partial class PollingHelper : Utils.Classes.CodeHelper
         {
 			/// <summary>
+			/// Finds the native class nested in ControllerHelper, the fields its wrappers read by native
+			/// name, and its methods by the name and signature each handle's name spells.
+			/// </summary>
+			static PollingHelper()
+			{
+				Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper>.NativeClassPtr, "PollingHelper");
+				System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr;
+				IL2CPP.il2cpp_runtime_class_init(classPtr);
+				NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG = IL2CPP.GetIl2CppField(classPtr, "iNsBtMdebHSrNGIHDuNDGSxBNebG");
+				NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl = IL2CPP.GetIl2CppField(classPtr, "KzEpGDbSRozvJeacSfiJfFMOgfOl");
+				NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug = IL2CPP.GetIl2CppField(classPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
+				NativeMethodInfoPtr_AjNXDSTKMzgPOCfMZiKUbURtfvze_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AjNXDSTKMzgPOCfMZiKUbURtfvze", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+				NativeMethodInfoPtr_CkkOOsulUeWWATdEptjSLCSFAqWH_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CkkOOsulUeWWATdEptjSLCSFAqWH", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_DcJXWFVvpCqjJiUlgJebqpzvZku_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DcJXWFVvpCqjJiUlgJebqpzvZku", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_DjAeYVGYnieriUsduavnUWQxJgq_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DjAeYVGYnieriUsduavnUWQxJgq", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_EfDMUBgijLlPcCMZofjniiuQBQpy_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EfDMUBgijLlPcCMZofjniiuQBQpy", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_eIRgILgJOAMjLSoamacoAJXDIrSN_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "eIRgILgJOAMjLSoamacoAJXDIrSN", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+				NativeMethodInfoPtr_euupDVRGkfmMuwHBpPGpmXMhVHP_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "euupDVRGkfmMuwHBpPGpmXMhVHP", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_eXnVCQtIlzJzOgwKfhoIexEaDwu_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "eXnVCQtIlzJzOgwKfhoIexEaDwu", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+				NativeMethodInfoPtr_fpaGrUcPOYRFoeZgJFAEjinsrndj_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "fpaGrUcPOYRFoeZgJFAEjinsrndj", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_fzrSjxLtobATwfwyoIVfJzfPmjd_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "fzrSjxLtobATwfwyoIVfJzfPmjd", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_hXiizFNKuJkgFxVWqTnGOEmFIds_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "hXiizFNKuJkgFxVWqTnGOEmFIds", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_hYyXUEkpjPfNscvSPKRCDnNlSsFE_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "hYyXUEkpjPfNscvSPKRCDnNlSsFE", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+				NativeMethodInfoPtr_IiCAkbGeFzzLmrSVXPKCAAyeQdbm_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IiCAkbGeFzzLmrSVXPKCAAyeQdbm", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_iVsUWOZihGEJVwmCCfJVBUfaBlu_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "iVsUWOZihGEJVwmCCfJVBUfaBlu", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+				NativeMethodInfoPtr_JCXMyHXIwjdoZznLucSHYqmSaUcH_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "JCXMyHXIwjdoZznLucSHYqmSaUcH", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+				NativeMethodInfoPtr_kkCemdtanbPNVxKgSHGURIbRcfd_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "kkCemdtanbPNVxKgSHGURIbRcfd", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+				NativeMethodInfoPtr_KxoAKarXsXrSBMvbGLcFAaFylP_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "KxoAKarXsXrSBMvbGLcFAaFylP", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+				NativeMethodInfoPtr_Method_Internal_Void_Player_ControllerHelper_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void", "Rewired.Player", "Rewired.Player.ControllerHelper");
+				NativeMethodInfoPtr_mKCETFAIsxGaaowjoFonMEfdsvo_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "mKCETFAIsxGaaowjoFonMEfdsvo", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+				NativeMethodInfoPtr_nCuCxlBuECUcohgFFsngHxokyZC_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "nCuCxlBuECUcohgFFsngHxokyZC", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+				NativeMethodInfoPtr_oFpzQlbbofiFZsQrFnUSYfLLUrI_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "oFpzQlbbofiFZsQrFnUSYfLLUrI", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+				NativeMethodInfoPtr_PkQxPkQKyWUphNnrarooybWPGExk_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PkQxPkQKyWUphNnrarooybWPGExk", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_QQLSvqOxWFVagXutkXWRknaCVlx_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "QQLSvqOxWFVagXutkXWRknaCVlx", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+				NativeMethodInfoPtr_SfQgxHpZFANUUqZhXOdNiBydkpk_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SfQgxHpZFANUUqZhXOdNiBydkpk", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+				NativeMethodInfoPtr_vfmZftyPXXGsNbpIqiihJDVWuazM_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vfmZftyPXXGsNbpIqiihJDVWuazM", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_vftfBFfQMOTVGkRAsivDyZYVbQa_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vftfBFfQMOTVGkRAsivDyZYVbQa", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_VHretlfDDPYupJnSOdCLxhYNVCZ_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "VHretlfDDPYupJnSOdCLxhYNVCZ", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_WGONnyzHAsGwWDQfmmIsBnUDzKc_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WGONnyzHAsGwWDQfmmIsBnUDzKc", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+				NativeMethodInfoPtr_WmpzSBuXEXvwPRalWBRgsxMyslz_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WmpzSBuXEXvwPRalWBRgsxMyslz", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_WsGERNFQLAKKCjnLhmaFJekFkMJn_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WsGERNFQLAKKCjnLhmaFJekFkMJn", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_wyTmdlkAcXBiUjbjPnVHbEAFdtoc_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "wyTmdlkAcXBiUjbjPnVHbEAFdtoc", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_xDQtNrsUCQWdkhblvHCVivBjYgh_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "xDQtNrsUCQWdkhblvHCVivBjYgh", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+				NativeMethodInfoPtr_XZWrhtmnzshIyZkVRIZmZFlGNUo_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "XZWrhtmnzshIyZkVRIZmZFlGNUo", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+				NativeMethodInfoPtr_YYUHglxAnOcpbkWHxskxgzlorNAV_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "YYUHglxAnOcpbkWHxskxgzlorNAV", "Rewired.ControllerPollingInfo");
+				NativeMethodInfoPtr_zJmqZBUBfTqDeVomEeTdwLxnrHj_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "zJmqZBUBfTqDeVomEeTdwLxnrHj", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+			}
+
+			/// <summary>
 			/// Native field handles. Being static readonly, these and every method handle below can
 			/// only be assigned during type initialization, so all of them are fixed before any
 			/// wrapper here runs.

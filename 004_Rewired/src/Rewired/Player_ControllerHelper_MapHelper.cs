@@ -14,6 +14,34 @@ namespace Rewired
 
                 public sealed partial class ControllerMapEnumerator<T> : Il2CppSystem.Object where T : ControllerMap
                 {
+                    /// <summary>
+                    /// Finds the native class nested in MapHelper under its managed name (the first commit gives
+                    /// no native one), the fields its wrappers read by native name, and its methods by the name
+                    /// and signature each handle's name spells.
+                    /// </summary>
+                    static ControllerMapEnumerator()
+                    {
+                        Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "ControllerMapEnumerator"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                        System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ControllerMapEnumerator<T>>.NativeClassPtr;
+                        IL2CPP.il2cpp_runtime_class_init(classPtr);
+                        GenericFieldPtr06 = IL2CPP.GetIl2CppField(classPtr, "Generic06");
+                        GenericFieldPtr15 = IL2CPP.GetIl2CppField(classPtr, "Generic15");
+                        GenericFieldPtr19 = IL2CPP.GetIl2CppField(classPtr, "Generic19");
+                        NativeFieldInfoPtr_AfQrotAaIsewYQoKcfWbufwmmPp = IL2CPP.GetIl2CppField(classPtr, "AfQrotAaIsewYQoKcfWbufwmmPp");
+                        NativeFieldInfoPtr_bQHKdarKaEOocxAIAaprmwzSQAg = IL2CPP.GetIl2CppField(classPtr, "bQHKdarKaEOocxAIAaprmwzSQAg");
+                        NativeFieldInfoPtr_CKmzdYWTzurtrtbbZOpNVlDmEloG = IL2CPP.GetIl2CppField(classPtr, "CKmzdYWTzurtrtbbZOpNVlDmEloG");
+                        NativeFieldInfoPtr_CTCeADmXRpQdxpaVtwGuIhJVwIt = IL2CPP.GetIl2CppField(classPtr, "CTCeADmXRpQdxpaVtwGuIhJVwIt");
+                        NativeFieldInfoPtr_EbQeqsJTqZAOiPSAdEtuthzTXKC = IL2CPP.GetIl2CppField(classPtr, "EbQeqsJTqZAOiPSAdEtuthzTXKC");
+                        NativeFieldInfoPtr_FwsHYtcBnSPJrVyjDvqeXNyteBK = IL2CPP.GetIl2CppField(classPtr, "FwsHYtcBnSPJrVyjDvqeXNyteBK");
+                        NativeFieldInfoPtr_pPdkDjmOCPBtTvSGLoCkCyTBmae = IL2CPP.GetIl2CppField(classPtr, "pPdkDjmOCPBtTvSGLoCkCyTBmae");
+                        NativeFieldInfoPtr_pptPymAOwZuWMAJaWGogasqxRNr = IL2CPP.GetIl2CppField(classPtr, "pptPymAOwZuWMAJaWGogasqxRNr");
+                        NativeFieldInfoPtr_sahIssGrHfwsMGcUfXghJnVtNLWr = IL2CPP.GetIl2CppField(classPtr, "sahIssGrHfwsMGcUfXghJnVtNLWr");
+                        NativeFieldInfoPtr_SpkoEsAtxWpwIOfECQwEtUQbaeH = IL2CPP.GetIl2CppField(classPtr, "SpkoEsAtxWpwIOfECQwEtUQbaeH");
+                        NativeFieldInfoPtr_VDzDFeUTOzyUAmNWATQeAeNDEeok = IL2CPP.GetIl2CppField(classPtr, "VDzDFeUTOzyUAmNWATQeAeNDEeok");
+                        NativeFieldInfoPtr_xHjpSZpMGsNbIbBoFihjKfYsODj = IL2CPP.GetIl2CppField(classPtr, "xHjpSZpMGsNbIbBoFihjKfYsODj");
+                        NativeFieldInfoPtr_ZYCZFfYxRJtAywIrrcNxcSusnFJ = IL2CPP.GetIl2CppField(classPtr, "ZYCZFfYxRJtAywIrrcNxcSusnFJ");
+                    }
+
                     private static readonly System.IntPtr NativeFieldInfoPtr_pptPymAOwZuWMAJaWGogasqxRNr;
                     private static readonly System.IntPtr NativeFieldInfoPtr_EbQeqsJTqZAOiPSAdEtuthzTXKC;
                     private static readonly System.IntPtr NativeFieldInfoPtr_CKmzdYWTzurtrtbbZOpNVlDmEloG;

@@ -6,6 +6,23 @@ namespace Rewired {
         public sealed partial class ControllerHelper {
             public sealed partial class PollingHelper {
 public sealed partial class PollingState4 : Il2CppSystem.Object {
+    /// <summary>
+    /// Finds the native class nested in PollingHelper under its managed name (the first commit gives
+    /// no native one), the fields its wrappers read by native name, and its methods by the name
+    /// and signature each handle's name spells.
+    /// </summary>
+    static PollingState4()
+    {
+        Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingState4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr, "PollingState4");
+        System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingState4>.NativeClassPtr;
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeFieldInfoPtr_FirstPollingInfo = IL2CPP.GetIl2CppField(classPtr, "FirstPollingInfo");
+        NativeFieldInfoPtr_MjEGJAWOmPGfmspvoUKrTOOveawF = IL2CPP.GetIl2CppField(classPtr, "MjEGJAWOmPGfmspvoUKrTOOveawF");
+        NativeFieldInfoPtr_NUisjTRknpOnUkXkBBwWBtkuQaP = IL2CPP.GetIl2CppField(classPtr, "NUisjTRknpOnUkXkBBwWBtkuQaP");
+        NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg = IL2CPP.GetIl2CppField(classPtr, "pooGhgcMvhAXLjGewBOfXTfHRXgg");
+        NativeFieldInfoPtr_SshotoilYGbdDJKVtzMCUvbeMTE = IL2CPP.GetIl2CppField(classPtr, "SshotoilYGbdDJKVtzMCUvbeMTE");
+    }
+
     private static readonly System.IntPtr NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg;
     private static readonly System.IntPtr NativeFieldInfoPtr_SshotoilYGbdDJKVtzMCUvbeMTE;
     private static readonly System.IntPtr NativeFieldInfoPtr_FirstPollingInfo;
