@@ -1,5 +1,4 @@
-// Stand-in for Il2Cppmscorlib: MethodInfo.MakeGenericMethod, which 004_Rewired's Player helpers
-// call to close their generic native methods over a type argument.
+// Stand-in for Il2Cppmscorlib: the members of mscorlib's reflection types that Rewired_Core calls.
 using System;
 using UnhollowerBaseLib;
 
@@ -7,7 +6,7 @@ namespace Il2CppSystem.Reflection
 {
     public partial class MethodInfo
     {
-        public unsafe MethodInfo MakeGenericMethod(Il2CppReferenceArray<Type> typeArguments)
+        public unsafe MethodInfo MakeGenericMethod(Il2CppReferenceArray<Il2CppSystem.Type> typeArguments)
         {
             IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MethodInfo>.NativeClassPtr, false, "MakeGenericMethod", "System.Reflection.MethodInfo", "System.Type[]");
             IntPtr exc = IntPtr.Zero;
