@@ -18,7 +18,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(left);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
 			// Static method, so no instance pointer is passed.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_MGofnBvQFAFZiXwHQesxdpUXDAkw_Public_Static_Int32_YnhcFIsgYpBPTsTcYhQIfJSwSQC_YnhcFIsgYpBPTsTcYhQIfJSwSQC_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_CompareByRewiredId_Public_Static_Int32_ControllerDataEntry_ControllerDataEntry_0, IntPtr.Zero, (void**)ptr, ref exc);
 			// Checked before unboxing, because a call that reports an exception gives no usable
 			// result.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -33,7 +33,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_wTZyvlxFghvQKmhcNDcrRGtRlgd_Private_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_CleanName_Private_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
 			// Raised before converting, so a failed call yields no string.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);

@@ -24,7 +24,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             var il2cppException = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[0];
-            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_Initialize_Public_Void_1, this.Pointer, (void**) param, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_Reset_Public_Void_1, this.Pointer, (void**) param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -44,7 +44,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             // One slot for the other entry, passed as its native object pointer.
             IntPtr* param = stackalloc IntPtr[1];
             *(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(other);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_CompareWith_Public_Int32_ControllerDataEntry_0, this.Pointer, (void**) param, ref il2cppException);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_CompareTo_Public_Int32_ControllerDataEntry_0, this.Pointer, (void**) param, ref il2cppException);
             // The native exception is rethrown here, before the result is unboxed; a failed call
             // returns no usable object to unbox.
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -57,7 +57,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             var il2cppException = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[1];
             *(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(hardwareInfo);
-            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0, this.Pointer, (void**) param, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_CopyFrom_Private_Void_BridgedControllerHWInfo_0, this.Pointer, (void**) param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -66,7 +66,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             var il2cppException = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[1];
             *(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(controller);
-            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_ApplyBridgedController_Private_Void_BridgedController_0, this.Pointer, (void**) param, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_CopyFrom_Private_Void_BridgedController_0, this.Pointer, (void**) param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -85,7 +85,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             var il2cppException = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[0];
-            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_Poll_Public_Void_1, this.Pointer, (void**) param, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_Release_Public_Void_1, this.Pointer, (void**) param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -93,7 +93,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             var il2cppException = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[0];
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0, this.Pointer, (void**) param, ref il2cppException);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_ToBridgedControllerHWInfo_Public_BridgedControllerHWInfo_0, this.Pointer, (void**) param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             IntPtr ptr2 = ptr;
             BridgedControllerHWInfo h;
@@ -156,7 +156,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             var il2cppException = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[0];
-            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_ResetState_Private_Void_0, this.Pointer, (void**) param, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_UpdateButtons_Private_Void_0, this.Pointer, (void**) param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -164,7 +164,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             var il2cppException = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[0];
-            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_Shutdown_Private_Void_0, this.Pointer, (void**) param, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_UpdateAxes_Private_Void_0, this.Pointer, (void**) param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -172,7 +172,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             var il2cppException = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[0];
-            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_ProcessInput_Private_Void_0, this.Pointer, (void**) param, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_UpdateCalculatedElements_Private_Void_0, this.Pointer, (void**) param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -181,7 +181,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             var il2cppException = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[1];
             *(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(button);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_IsButtonPressed_Private_Boolean_Button_0, this.Pointer, (void**) param, ref il2cppException);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0, this.Pointer, (void**) param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             // The bool result is boxed by the runtime and read through the unboxed pointer;
             // raising the exception first keeps a failed call from reaching the read.
@@ -203,7 +203,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             var il2cppException = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[0];
-            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_ClearBindings_Private_Void_0, this.Pointer, (void**) param, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_ClearButtons_Private_Void_0, this.Pointer, (void**) param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -211,7 +211,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             var il2cppException = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[0];
-            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_Detach_Private_Void_0, this.Pointer, (void**) param, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_ClearAxes_Private_Void_0, this.Pointer, (void**) param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -219,7 +219,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             var il2cppException = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[0];
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_GetDeviceName_Private_String_0, this.Pointer, (void**) param, ref il2cppException);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_BuildName_Private_String_0, this.Pointer, (void**) param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             // The native string is converted to a managed string.
             return IL2CPP.Il2CppStringToManaged(ptr);
@@ -246,7 +246,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             *(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(right);
             // Static method: the instance argument is IntPtr.Zero, and both entries go in the
             // argument array in left, right order.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_Compare_Public_Static_Int32_ControllerDataEntry_ControllerDataEntry_0, IntPtr.Zero, (void**) param, ref il2cppException);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.ControllerDataEntry.NativeMethodInfoPtr_CompareByUnityId_Public_Static_Int32_ControllerDataEntry_ControllerDataEntry_0, IntPtr.Zero, (void**) param, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
         }

@@ -122,25 +122,25 @@ public partial class PlatformInputBridge : PlatformInputManager
         NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670125);
         NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670126);
         NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670127);
-        NativeMethodInfoPtr_qwqDnoBZTaSUjHsBBGVsDjmuEhTg_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670128);
+        NativeMethodInfoPtr_RefreshControllerState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670128);
         NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670129);
         NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670130);
         NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670131);
-        NativeMethodInfoPtr_yaFQCMenSxUPTGROoBAToVBocdb_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670132);
-        NativeMethodInfoPtr_yaFQCMenSxUPTGROoBAToVBocdb_Private_Void_ArrayOf_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670133);
-        NativeMethodInfoPtr_RQuKUHvxeInArMBXneGUcCvGFgk_Private_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670134);
-        NativeMethodInfoPtr_iHGaEIFycPXXAcmzQIQAMeIiQnX_Private_Void_Int32_Int32_List_1_YnhcFIsgYpBPTsTcYhQIfJSwSQC_List_1_YnhcFIsgYpBPTsTcYhQIfJSwSQC_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670135);
-        NativeMethodInfoPtr_HAvicnINKQWWKTYgahdsQvtPlOJD_Private_Void_List_1_YnhcFIsgYpBPTsTcYhQIfJSwSQC_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670136);
-        NativeMethodInfoPtr_NaKROFnyGIidikgcVDBZwpzSTOX_Private_Boolean_List_1_YnhcFIsgYpBPTsTcYhQIfJSwSQC_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670137);
-        NativeMethodInfoPtr_HLkQKMmapmevYiFDAEBiXICNGIT_Private_Int32_List_1_YnhcFIsgYpBPTsTcYhQIfJSwSQC_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670138);
-        NativeMethodInfoPtr_DeFyglqzOhoAnQeZKJLZwhcAJRyE_Private_Boolean_List_1_YnhcFIsgYpBPTsTcYhQIfJSwSQC_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670139);
-        NativeMethodInfoPtr_kqEvTLPDTXppsBwhDcZqzbJuuSf_Private_Void_Int32_List_1_YnhcFIsgYpBPTsTcYhQIfJSwSQC_Int32_List_1_YnhcFIsgYpBPTsTcYhQIfJSwSQC_AOwQFoSgoFyaoDIgORhKzVPJuco_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670140);
-        NativeMethodInfoPtr_uQANFapkiwBbbbtKsxvyNHtfjtw_Private_Void_Int32_List_1_YnhcFIsgYpBPTsTcYhQIfJSwSQC_AOwQFoSgoFyaoDIgORhKzVPJuco_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670141);
-        NativeMethodInfoPtr_imcQUpPEKEPDLgxlNtUaVAcPhJmi_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670142);
-        NativeMethodInfoPtr_ZLQdYkSZawOaUvWQRaQfKFTMSnq_Private_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670143);
-        NativeMethodInfoPtr_nJrtFkHqjNNesEVgzIepVLwHQqQ_Private_Void_List_1_YnhcFIsgYpBPTsTcYhQIfJSwSQC_List_1_YnhcFIsgYpBPTsTcYhQIfJSwSQC_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670144);
-        NativeMethodInfoPtr_HedOyjJhYzNBvbxkLsrnhKHZadqe_Private_Void_YnhcFIsgYpBPTsTcYhQIfJSwSQC_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670145);
-        NativeMethodInfoPtr_uLDHwmnMSddUspwUOGXSusbijoc_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670146);
+        NativeMethodInfoPtr_ReloadControllerMaps_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670132);
+        NativeMethodInfoPtr_ReloadControllerMaps_Private_Void_ArrayOf_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670133);
+        NativeMethodInfoPtr_UpdateInternal_Private_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670134);
+        NativeMethodInfoPtr_MergeEntries_Private_Void_Int32_Int32_List_1_ControllerDataEntry_List_1_ControllerDataEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670135);
+        NativeMethodInfoPtr_AssignEntries_Private_Void_List_1_ControllerDataEntry_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670136);
+        NativeMethodInfoPtr_ContainsEntry_Private_Boolean_List_1_ControllerDataEntry_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670137);
+        NativeMethodInfoPtr_CountControllers_Private_Int32_List_1_ControllerDataEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670138);
+        NativeMethodInfoPtr_HasEntry_Private_Boolean_List_1_ControllerDataEntry_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670139);
+        NativeMethodInfoPtr_TransferEntry_Private_Void_Int32_List_1_ControllerDataEntry_Int32_List_1_ControllerDataEntry_Callback_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670140);
+        NativeMethodInfoPtr_UpdateEntries_Private_Void_Int32_List_1_ControllerDataEntry_Callback_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670141);
+        NativeMethodInfoPtr_ResetInputState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670142);
+        NativeMethodInfoPtr_ValidateDeviceNames_Private_Boolean_ArrayOf_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670143);
+        NativeMethodInfoPtr_SyncEntries_Private_Void_List_1_ControllerDataEntry_List_1_ControllerDataEntry_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670144);
+        NativeMethodInfoPtr_SetEntryConnected_Private_Void_ControllerDataEntry_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670145);
+        NativeMethodInfoPtr_ClearCachedControllers_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, 100670146);
     }
     #endregion
 }

@@ -15,6 +15,74 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 		}
 
+		static ControllerDataEntry()
+		{
+			Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "YnhcFIsgYpBPTsTcYhQIfJSwSQC");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr);
+			NativeFieldInfoPtr_vbRlXIkseiYsNCKRVOPOBmRDvNB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "vbRlXIkseiYsNCKRVOPOBmRDvNB");
+			unmappedFieldInfoPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "DeviceIndex");
+			NativeFieldInfoPtr_sXlaBzLbCYFKxINsefoDsTTcBal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "sXlaBzLbCYFKxINsefoDsTTcBal");
+			NativeFieldInfoPtr_zIYtmHYhIDFeCjuxROBwCGyjXtPl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "zIYtmHYhIDFeCjuxROBwCGyjXtPl");
+			NativeFieldInfoPtr_OwJhanjjFcgaEssfKSmToVfdVZd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "OwJhanjjFcgaEssfKSmToVfdVZd");
+			NativeFieldInfoPtr_rccgBicCsozPSYUpZiMoMGCrEDkJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "rccgBicCsozPSYUpZiMoMGCrEDkJ");
+			NativeFieldInfoPtr_jEiKXjFWaDHXuUywkiedBEeVWUG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "jEiKXjFWaDHXuUywkiedBEeVWUG");
+			NativeFieldInfoPtr_AETqSLKjGYCrsUwONIPivikaKcu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "AETqSLKjGYCrsUwONIPivikaKcu");
+			NativeFieldInfoPtr_dNurhhGwsmGHUASJcrYypiGGFje = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "dNurhhGwsmGHUASJcrYypiGGFje");
+			NativeFieldInfoPtr_yeBsAXAYxTuUsYdiKBtenLvuIHe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "yeBsAXAYxTuUsYdiKBtenLvuIHe");
+			NativeFieldInfoPtr_lfLPYDTBzcBAFCManuPcFfzSWAHu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "lfLPYDTBzcBAFCManuPcFfzSWAHu");
+			NativeFieldInfoPtr_TYnDyxiVEjVMhcxjPYitwZKiZJo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "TYnDyxiVEjVMhcxjPYitwZKiZJo");
+			NativeFieldInfoPtr_fLWWJJlkcPdUgJKfuKNIbWbBBGg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "fLWWJJlkcPdUgJKfuKNIbWbBBGg");
+			NativeFieldInfoPtr_azSaHcYPTzXHMUomMBlvHeWxYmij = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "azSaHcYPTzXHMUomMBlvHeWxYmij");
+			unmappedFieldInfoPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "HatEnabled");
+			NativeFieldInfoPtr_rWstVrJDuMzGMbAsZOuFZXAdlY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "rWstVrJDuMzGMbAsZOuFZXAdlY");
+			NativeFieldInfoPtr_fIYfSQFiagzwqiJBuFKLMihtTbH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "fIYfSQFiagzwqiJBuFKLMihtTbH");
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "get_rewiredId", "System.Int32");
+			NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "set_rewiredId", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "get_inputManagerId", "System.Int32");
+			NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "set_inputManagerId", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "get_name", "System.String");
+			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "get_systemId", "System.Nullable<System.Int64>");
+			NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "get_unityId", "System.Int32");
+			NativeMethodInfoPtr_set_unityId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "set_unityId", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "get_instanceGuid", "System.Guid");
+			NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "get_persistentGuid", "System.Guid");
+			NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "get_extension", "Extension");
+			NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "SetVibration", "System.Void", "System.Single", "System.Int32");
+			NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "StopVibration", "System.Void");
+			NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "Clear", "System.Void");
+			NativeMethodInfoPtr_Reset_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "Reset", "System.Void");
+			NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "Update", "System.Void");
+			NativeMethodInfoPtr_CompareTo_Public_Int32_ControllerDataEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "CompareTo", "System.Int32", "ControllerDataEntry");
+			NativeMethodInfoPtr_CopyFrom_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "CopyFrom", "System.Void", "BridgedControllerHWInfo");
+			NativeMethodInfoPtr_CopyFrom_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "CopyFrom", "System.Void", "BridgedController");
+			NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "FillData", "System.Void", "ControllerDataUpdater");
+			NativeMethodInfoPtr_SetIndex_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "SetIndex", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_Release_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "Release", "System.Void");
+			NativeMethodInfoPtr_ToBridgedControllerHWInfo_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "ToBridgedControllerHWInfo", "BridgedControllerHWInfo");
+			NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "ToBridgedController", "BridgedController");
+			NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "ControllerDisconnectedEventArgs");
+			NativeMethodInfoPtr_UpdateButtons_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "UpdateButtons", "System.Void");
+			NativeMethodInfoPtr_UpdateAxes_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "UpdateAxes", "System.Void");
+			NativeMethodInfoPtr_UpdateCalculatedElements_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "UpdateCalculatedElements", "System.Void");
+			NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "GetButtonValue", "System.Boolean", "Button");
+			NativeMethodInfoPtr_ExceedsThreshold_Private_Boolean_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "ExceedsThreshold", "System.Boolean", "System.Single", "System.Single");
+			NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "GetAxisValue", "System.Single", "Axis");
+			NativeMethodInfoPtr_GetAxisValue_Private_Single_UnityAxis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "GetAxisValue", "System.Single", "UnityAxis");
+			NativeMethodInfoPtr_GetButtonValue_Private_Boolean_UnityButton_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "GetButtonValue", "System.Boolean", "UnityButton");
+			NativeMethodInfoPtr_TryGetCustomButton_Private_Boolean_CustomCalculationSourceData_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "TryGetCustomButton", "System.Boolean", "CustomCalculationSourceData", "System.Boolean&");
+			NativeMethodInfoPtr_TryGetCustomButtonPrevious_Private_Boolean_CustomCalculationSourceData_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "TryGetCustomButtonPrevious", "System.Boolean", "CustomCalculationSourceData", "System.Boolean&");
+			NativeMethodInfoPtr_TryGetCustomAxis_Private_Boolean_CustomCalculationSourceData_byref_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "TryGetCustomAxis", "System.Boolean", "CustomCalculationSourceData", "System.Single&");
+			NativeMethodInfoPtr_IsAxisActive_Private_Boolean_UnityAxis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "IsAxisActive", "System.Boolean", "UnityAxis");
+			NativeMethodInfoPtr_ClearButtons_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "ClearButtons", "System.Void");
+			NativeMethodInfoPtr_ClearAxes_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "ClearAxes", "System.Void");
+			NativeMethodInfoPtr_BuildName_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "BuildName", "System.String");
+			NativeMethodInfoPtr_GetInputSource_Private_InputSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "GetInputSource", "InputSource");
+			NativeMethodInfoPtr_CompareByUnityId_Public_Static_Int32_ControllerDataEntry_ControllerDataEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "CompareByUnityId", "System.Int32", "ControllerDataEntry", "ControllerDataEntry");
+			NativeMethodInfoPtr_CompareByRewiredId_Public_Static_Int32_ControllerDataEntry_ControllerDataEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "CompareByRewiredId", "System.Int32", "ControllerDataEntry", "ControllerDataEntry");
+			NativeMethodInfoPtr_CleanName_Private_Static_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "CleanName", "System.String", "System.String");
+		}
+
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr));
 
@@ -334,6 +402,24 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		private static readonly IntPtr NativeMethodInfoPtr_FindMatches_Public_IEnumerable_1_ItemHandle_ControllerDataEntry_NativeValue_0;
 		private static readonly IntPtr indexOfMethodInfoPtr;
 		private static readonly IntPtr NativeMethodInfoPtr_Swap_Private_Void_Int32_Int32_0;
+
+		static EntryCollection()
+		{
+			Il2CppClassPointerStore<EntryCollection>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "EntryCollection");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr);
+			NativeFieldInfoPtr_Items = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr, "Items");
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr_get_Count_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr, false, "get_Count", "System.Int32");
+			NativeMethodInfoPtr_Add_Public_Void_ControllerDataEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr, false, "Add", "System.Void", "ControllerDataEntry");
+			NativeMethodInfoPtr_Matches_Public_Boolean_ControllerDataEntry_NativeValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr, false, "Matches", "System.Boolean", "ControllerDataEntry", "NativeValue");
+			NativeMethodInfoPtr_FindMatches_Public_IEnumerable_1_ItemHandle_ControllerDataEntry_NativeValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr, false, "FindMatches", "System.Collections.Generic.IEnumerable<ItemHandle>", "ControllerDataEntry", "NativeValue");
+			indexOfMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr, false, "IndexOf", "System.Int32", "ControllerDataEntry");
+			NativeMethodInfoPtr_Swap_Private_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr, false, "Swap", "System.Void", "System.Int32", "System.Int32");
+		}
+
+		public EntryCollection(IntPtr pointer) : base(pointer)
+		{
+		}
 
 		/// <summary>
 		/// Allocates a native object first, then runs the native constructor on it. Until that call

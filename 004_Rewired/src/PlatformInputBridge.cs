@@ -5,20 +5,20 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class PlatformInputBridge : global::Rewired.PlatformInputManager
 {
-	private static readonly IntPtr field1InfoPtr;
-	private static readonly IntPtr field2InfoPtr;
-	private static readonly IntPtr field3InfoPtr;
-	private static readonly IntPtr field4InfoPtr;
-	private static readonly IntPtr field5InfoPtr;
-	private static readonly IntPtr field6InfoPtr;
-	private static readonly IntPtr field7InfoPtr;
+	private static readonly IntPtr NativeFieldInfoPtr_ydEuOxZGOqQivVRbCXVFRiGqESa;
+	private static readonly IntPtr NativeFieldInfoPtr_LTNgmiPdlDZPXIWjyTvxJtcdJcf;
+	private static readonly IntPtr NativeFieldInfoPtr_zdVfEOYwToqcHOqHQgyNAwSsKQt;
+	private static readonly IntPtr NativeFieldInfoPtr_xdHpfnUXyRJpvdqsMZpdnAIqGas;
+	private static readonly IntPtr NativeFieldInfoPtr_dgGXRjWMkCaPEyMtbyKlzdmvSV;
+	private static readonly IntPtr NativeFieldInfoPtr_HaXciTiNPtsNxSECjnYeZxlARfoF;
+	private static readonly IntPtr NativeFieldInfoPtr_fQfrWlFlaYFdjaVruaoEyxYoSQD;
 	private static readonly IntPtr timerFieldInfoPtr;
-	private static readonly IntPtr field8InfoPtr;
+	private static readonly IntPtr NativeFieldInfoPtr_mVlnTLnmTHdpHwjSmcnSFqjFUfCH;
 	private static readonly IntPtr fallbackInputManagerFieldInfoPtr;
-	private static readonly IntPtr field9InfoPtr;
-	private static readonly IntPtr field10InfoPtr;
-	private static readonly IntPtr field11InfoPtr;
-	private static readonly IntPtr field12InfoPtr;
+	private static readonly IntPtr NativeFieldInfoPtr_amQWbHqScraatbgpoWeZwPxlaum;
+	private static readonly IntPtr NativeFieldInfoPtr_AaMdzWVzFnWbAZIaUnfuXDjuAieD;
+	private static readonly IntPtr NativeFieldInfoPtr_UlIsRCrYGLOlzLHlizKrWnEtXif;
+	private static readonly IntPtr NativeFieldInfoPtr_aUmIGhXoAIleiDMEirorqFbRRhj;
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_UpdateLoopSetting_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0;

@@ -125,23 +125,24 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         /// <summary>
         /// These field-info handles are declared but are read by none of the members shown here.
         /// </summary>
-        private static readonly nint unmappedFieldInfoPtr01;
+        private static readonly nint NativeMethodInfoPtr_Method_Public_Void_0;
+        private static readonly nint NativeFieldInfoPtr_vbRlXIkseiYsNCKRVOPOBmRDvNB;
         private static readonly nint unmappedFieldInfoPtr02;
-        private static readonly nint unmappedFieldInfoPtr03;
-        private static readonly nint unmappedFieldInfoPtr04;
-        private static readonly nint unmappedFieldInfoPtr05;
-        private static readonly nint unmappedFieldInfoPtr06;
-        private static readonly nint unmappedFieldInfoPtr07;
-        private static readonly nint unmappedFieldInfoPtr08;
-        private static readonly nint unmappedFieldInfoPtr09;
-        private static readonly nint unmappedFieldInfoPtr10;
-        private static readonly nint unmappedFieldInfoPtr11;
-        private static readonly nint unmappedFieldInfoPtr12;
-        private static readonly nint unmappedFieldInfoPtr13;
-        private static readonly nint unmappedFieldInfoPtr14;
+        private static readonly nint NativeFieldInfoPtr_sXlaBzLbCYFKxINsefoDsTTcBal;
+        private static readonly nint NativeFieldInfoPtr_zIYtmHYhIDFeCjuxROBwCGyjXtPl;
+        private static readonly nint NativeFieldInfoPtr_OwJhanjjFcgaEssfKSmToVfdVZd;
+        private static readonly nint NativeFieldInfoPtr_rccgBicCsozPSYUpZiMoMGCrEDkJ;
+        private static readonly nint NativeFieldInfoPtr_jEiKXjFWaDHXuUywkiedBEeVWUG;
+        private static readonly nint NativeFieldInfoPtr_AETqSLKjGYCrsUwONIPivikaKcu;
+        private static readonly nint NativeFieldInfoPtr_dNurhhGwsmGHUASJcrYypiGGFje;
+        private static readonly nint NativeFieldInfoPtr_yeBsAXAYxTuUsYdiKBtenLvuIHe;
+        private static readonly nint NativeFieldInfoPtr_lfLPYDTBzcBAFCManuPcFfzSWAHu;
+        private static readonly nint NativeFieldInfoPtr_TYnDyxiVEjVMhcxjPYitwZKiZJo;
+        private static readonly nint NativeFieldInfoPtr_fLWWJJlkcPdUgJKfuKNIbWbBBGg;
+        private static readonly nint NativeFieldInfoPtr_azSaHcYPTzXHMUomMBlvHeWxYmij;
         private static readonly nint unmappedFieldInfoPtr15;
-        private static readonly nint unmappedFieldInfoPtr16;
-        private static readonly nint unmappedFieldInfoPtr17;
+        private static readonly nint NativeFieldInfoPtr_rWstVrJDuMzGMbAsZOuFZXAdlY;
+        private static readonly nint NativeFieldInfoPtr_fIYfSQFiagzwqiJBuFKLMihtTbH;
 
         /// <summary>
         /// Method-info handles used for virtual dispatch; each one must be set before its matching
