@@ -13,7 +13,7 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** args = null;
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge2.ControllerProxy.NativeMethodInfoPtr_rdLAZArDVCyvAmjcExsXHFBdHgG_Private_ArrayOf_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge2.ControllerProxy.NativeMethodInfoPtr_CreateHats_Private_ArrayOf_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             // Raise any native exception before touching resultPtr, since after a failed call the
             // pointer is not a valid result.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -38,7 +38,7 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
             args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
             args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(b);
             // The comparison is static, so no instance pointer is passed.
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge2.ControllerProxy.NativeMethodInfoPtr_ipPcxBsTfPITeBcWxzzwxgUbqno_Public_Static_Int32_gYCzVPEakotzdBwTnxcuDnaCuhD_gYCzVPEakotzdBwTnxcuDnaCuhD_0, IntPtr.Zero, args, ref exc);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge2.ControllerProxy.NativeMethodInfoPtr_CompareByRewiredId_Public_Static_Int32_ControllerProxy_ControllerProxy_0, IntPtr.Zero, args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the int boxed, so it is unboxed and read in place.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
@@ -51,7 +51,7 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
             void** args = stackalloc void*[2];
             args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
             args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(b);
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge2.ControllerProxy.NativeMethodInfoPtr_ghhJSnXszpnRMUDmqGHSXEPaivH_Public_Static_Int32_gYCzVPEakotzdBwTnxcuDnaCuhD_gYCzVPEakotzdBwTnxcuDnaCuhD_0, IntPtr.Zero, args, ref exc);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge2.ControllerProxy.NativeMethodInfoPtr_CompareByUnityId_Public_Static_Int32_ControllerProxy_ControllerProxy_0, IntPtr.Zero, args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
         }

@@ -144,63 +144,63 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         /// These field and method info handles are static and shared by every instance. They must
         /// be filled in before any member that uses them is called.
         /// </summary>
-        private static readonly IntPtr NativeFieldInfoPtr_Field01;
+        private static readonly IntPtr NativeFieldInfoPtr_Index;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field02;
+        private static readonly IntPtr NativeFieldInfoPtr_Priority;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field03;
+        private static readonly IntPtr NativeFieldInfoPtr_InstanceGuid;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field04;
+        private static readonly IntPtr NativeFieldInfoPtr_DisplayName;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field05;
+        private static readonly IntPtr NativeFieldInfoPtr_Owner;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field06;
+        private static readonly IntPtr NativeFieldInfoPtr_ValueBlock;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field07;
+        private static readonly IntPtr NativeFieldInfoPtr_Label;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field08;
+        private static readonly IntPtr NativeFieldInfoPtr_Path;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field09;
+        private static readonly IntPtr NativeFieldInfoPtr_Capacity;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field10;
+        private static readonly IntPtr NativeFieldInfoPtr_Version;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field11;
+        private static readonly IntPtr NativeFieldInfoPtr_SessionGuid;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field12;
+        private static readonly IntPtr NativeFieldInfoPtr_ProductIdentity;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field13;
+        private static readonly IntPtr NativeFieldInfoPtr_ContainerGuid;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field14;
+        private static readonly IntPtr NativeFieldInfoPtr_Offset;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field15;
+        private static readonly IntPtr NativeFieldInfoPtr_Length;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field16;
+        private static readonly IntPtr NativeFieldInfoPtr_Stride;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field17;
+        private static readonly IntPtr NativeFieldInfoPtr_Mode;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field18;
+        private static readonly IntPtr NativeFieldInfoPtr_Level;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field19;
+        private static readonly IntPtr NativeFieldInfoPtr_Weight;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field20;
+        private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field21;
+        private static readonly IntPtr NativeFieldInfoPtr_IsVisible;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field22;
+        private static readonly IntPtr NativeFieldInfoPtr_Timeout;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field23;
+        private static readonly IntPtr NativeFieldInfoPtr_Samples;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field24;
+        private static readonly IntPtr NativeFieldInfoPtr_Flags;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field25;
+        private static readonly IntPtr NativeFieldInfoPtr_rWstVrJDuMzGMbAsZOuFZXAdlY;
         
         private static readonly IntPtr NativeFieldInfoPtr_JoystickMapSelector;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field27;
+        private static readonly IntPtr NativeFieldInfoPtr_SvCuVyQkdxMusNnVNoMsteYvvBI;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field28;
+        private static readonly IntPtr NativeFieldInfoPtr_fIYfSQFiagzwqiJBuFKLMihtTbH;
         
-        private static readonly IntPtr NativeFieldInfoPtr_Field29;
+        private static readonly IntPtr NativeFieldInfoPtr_kayCgiMhNqSqVLpnDgFlDfaRFdOB;
         
         /// <summary>
         /// Getters are stored under their virtual-call names and are dispatched through the
@@ -283,6 +283,80 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         private static readonly IntPtr NativeMethodInfoPtr_CompareByRewiredId_Public_Static_Int32_ControllerProxy_ControllerProxy_0;
         
         private static readonly IntPtr NativeMethodInfoPtr_CompareByUnityId_Public_Static_Int32_ControllerProxy_ControllerProxy_0;
+
+        static ControllerProxy()
+        {
+            Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "gYCzVPEakotzdBwTnxcuDnaCuhD");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr);
+            NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Index");
+            NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Priority");
+            NativeFieldInfoPtr_InstanceGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "InstanceGuid");
+            NativeFieldInfoPtr_DisplayName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "DisplayName");
+            NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Owner");
+            NativeFieldInfoPtr_ValueBlock = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ValueBlock");
+            NativeFieldInfoPtr_Label = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Label");
+            NativeFieldInfoPtr_Path = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Path");
+            NativeFieldInfoPtr_Capacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Capacity");
+            NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Version");
+            NativeFieldInfoPtr_SessionGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "SessionGuid");
+            NativeFieldInfoPtr_ProductIdentity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ProductIdentity");
+            NativeFieldInfoPtr_ContainerGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ContainerGuid");
+            NativeFieldInfoPtr_Offset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Offset");
+            NativeFieldInfoPtr_Length = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Length");
+            NativeFieldInfoPtr_Stride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Stride");
+            NativeFieldInfoPtr_Mode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Mode");
+            NativeFieldInfoPtr_Level = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Level");
+            NativeFieldInfoPtr_Weight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Weight");
+            NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IsEnabled");
+            NativeFieldInfoPtr_IsVisible = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IsVisible");
+            NativeFieldInfoPtr_Timeout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Timeout");
+            NativeFieldInfoPtr_Samples = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Samples");
+            NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Flags");
+            NativeFieldInfoPtr_rWstVrJDuMzGMbAsZOuFZXAdlY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "rWstVrJDuMzGMbAsZOuFZXAdlY");
+            NativeFieldInfoPtr_JoystickMapSelector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "JoystickMapSelector");
+            NativeFieldInfoPtr_SvCuVyQkdxMusNnVNoMsteYvvBI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "SvCuVyQkdxMusNnVNoMsteYvvBI");
+            NativeFieldInfoPtr_fIYfSQFiagzwqiJBuFKLMihtTbH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "fIYfSQFiagzwqiJBuFKLMihtTbH");
+            NativeFieldInfoPtr_kayCgiMhNqSqVLpnDgFlDfaRFdOB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "kayCgiMhNqSqVLpnDgFlDfaRFdOB");
+            NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_rewiredId", "System.Int32");
+            NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "set_rewiredId", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_inputManagerId", "System.Int32");
+            NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "set_inputManagerId", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_name", "System.String");
+            NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_systemId", "System.Nullable<System.Int64>");
+            NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_unityId", "System.Int32");
+            NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_instanceGuid", "System.Guid");
+            NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_persistentGuid", "System.Guid");
+            NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_extension", "Extension");
+            NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "set_extension", "System.Void", "Extension");
+            NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "SetVibration", "System.Void", "System.Single", "System.Int32");
+            NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "StopVibration", "System.Void");
+            NativeMethodInfoPtr_SetJoystickMapSelector_Public_Void_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "SetJoystickMapSelector", "System.Void", "System.Func<BridgedControllerHWInfo,HardwareJoystickMap>", "InputManager");
+            NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "Refresh", "System.Void");
+            NativeMethodInfoPtr_CopyFrom_Public_Void_ControllerProxy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "CopyFrom", "System.Void", "ControllerProxy");
+            NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "Update", "System.Void");
+            NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "FillData", "System.Void", "ControllerDataUpdater");
+            NativeMethodInfoPtr_CompareTo_Public_Int32_ControllerProxy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "CompareTo", "System.Int32", "ControllerProxy");
+            NativeMethodInfoPtr_CreateHardwareInfo_Private_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "CreateHardwareInfo", "BridgedControllerHWInfo");
+            NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "ToBridgedController", "BridgedController");
+            NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "ControllerDisconnectedEventArgs");
+            NativeMethodInfoPtr_UpdateElements_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "UpdateElements", "System.Void");
+            NativeMethodInfoPtr_ResetValues_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "ResetValues", "System.Void");
+            NativeMethodInfoPtr_UpdateAxis_Private_Void_Axis_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "UpdateAxis", "System.Void", "Axis", "System.Int32");
+            NativeMethodInfoPtr_UpdateButton_Private_Void_Button_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "UpdateButton", "System.Void", "Button", "System.Int32");
+            NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "GetAxisValue", "System.Single", "Axis");
+            NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "GetButtonValue", "System.Boolean", "Button");
+            NativeMethodInfoPtr_GetHatButtonValue_Private_Boolean_Int32_Int32_HatType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "GetHatButtonValue", "System.Boolean", "System.Int32", "System.Int32", "HatType");
+            NativeMethodInfoPtr_GetDirectionalAxisValue_Private_Single_Int32_AxisDirection_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "GetDirectionalAxisValue", "System.Single", "System.Int32", "AxisDirection");
+            NativeMethodInfoPtr_GetDeviceType_Private_ControlDeviceType_DeviceKind_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "GetDeviceType", "ControlDeviceType", "DeviceKind");
+            NativeMethodInfoPtr_BuildElements_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "BuildElements", "System.Void");
+            NativeMethodInfoPtr_GetDisplayName_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "GetDisplayName", "System.String");
+            NativeMethodInfoPtr_ApplyInfo_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "ApplyInfo", "System.Void", "BridgedControllerHWInfo");
+            NativeMethodInfoPtr_ApplyInfo_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "ApplyInfo", "System.Void", "BridgedController");
+            NativeMethodInfoPtr_ClearElements_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "ClearElements", "System.Void");
+            NativeMethodInfoPtr_CreateHats_Private_ArrayOf_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "CreateHats", "UnknownControllerHat[]");
+            NativeMethodInfoPtr_CompareByRewiredId_Public_Static_Int32_ControllerProxy_ControllerProxy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "CompareByRewiredId", "System.Int32", "ControllerProxy", "ControllerProxy");
+            NativeMethodInfoPtr_CompareByUnityId_Public_Static_Int32_ControllerProxy_ControllerProxy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "CompareByUnityId", "System.Int32", "ControllerProxy", "ControllerProxy");
+        }
         
         public unsafe int rewiredId
         {

@@ -146,6 +146,24 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 
 			private static readonly IntPtr NativeMethodInfoPtr_Initialize;
 
+			static DeviceEnumerator()
+			{
+				Il2CppClassPointerStore<DeviceEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BridgeHandle>.NativeClassPtr, "DeviceEnumerator");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DeviceEnumerator>.NativeClassPtr);
+				NativeMethodInfoPtr_GetControllerEnumerator = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceEnumerator>.NativeClassPtr, false, "GetControllerEnumerator", "System.Collections.Generic.IEnumerator<PlatformInputBridge2.BridgeHandle.BridgedControllerInfo>");
+				NativeMethodInfoPtr_GetEnumerator = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceEnumerator>.NativeClassPtr, false, "GetEnumerator", "System.Collections.IEnumerator");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceEnumerator>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+				NativeMethodInfoPtr_get_CurrentDescriptor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceEnumerator>.NativeClassPtr, false, "get_CurrentDescriptor", "PlatformInputBridge2.BridgeHandle.BridgedControllerInfo");
+				NativeMethodInfoPtr_Reset = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceEnumerator>.NativeClassPtr, false, "Reset", "System.Void");
+				NativeMethodInfoPtr_Dispose = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceEnumerator>.NativeClassPtr, false, "Dispose", "System.Void");
+				NativeMethodInfoPtr_get_CurrentBoxed = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceEnumerator>.NativeClassPtr, false, "get_CurrentBoxed", "System.Object");
+				NativeMethodInfoPtr_Initialize = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceEnumerator>.NativeClassPtr, false, "Initialize", "System.Void");
+			}
+
+			public DeviceEnumerator(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			/// <returns>A new Il2CppSystem.Collections.Generic.IEnumerator<PlatformInputBridge2.BridgeHandle.BridgedControllerInfo> that has wrapped the underlying object.</returns>
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 788579, XrefRangeEnd = 788592, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -53,6 +53,100 @@ public partial class PlatformInputBridge2 : PlatformInputManager
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_IsAvailable;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SourceInstance;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Controllers;
+
+	private static readonly IntPtr NativeFieldInfoPtr_LastDeviceCount;
+
+	private static readonly IntPtr NativeFieldInfoPtr_zdVfEOYwToqcHOqHQgyNAwSsKQt;
+
+	private static readonly IntPtr autoUpdateFieldPtr;
+
+	private static readonly IntPtr NativeFieldInfoPtr_mVlnTLnmTHdpHwjSmcnSFqjFUfCH;
+
+	private static readonly IntPtr fallbackManagerFieldPtr;
+
+	private static readonly IntPtr NativeFieldInfoPtr_LDPrjfeLpvaSpkhvAmaZEvRFrlUM;
+
+	private static readonly IntPtr NativeFieldInfoPtr_npZNqLOTlyKDOMkVwmXphpenuVP;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AywiQVBcORSqVRLtLImFbJVHyji;
+
+	private static readonly IntPtr hardwareMapFactoryFieldPtr;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SzGDJMBuSyMkVatmGLBFoGJGeseb;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Boolean_Boolean_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Void_UpdateLoopType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RefreshControllers_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RefreshControllers_Private_Void_IList_1_JoystickWrapper_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ClearControllers_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsDeviceSupported_Private_Boolean_DeviceInfo_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetJoysticks_Private_IList_1_JoystickWrapper_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SyncControllers_Private_Void_Int32_Int32_List_1_ControllerProxy_List_1_ControllerProxy_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveControllers_Private_Void_List_1_ControllerProxy_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ContainsController_Private_Boolean_List_1_ControllerProxy_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetNextControllerId_Private_Int32_List_1_ControllerProxy_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HasController_Private_Boolean_List_1_ControllerProxy_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CopyControllerState_Private_Void_Int32_List_1_ControllerProxy_Int32_List_1_ControllerProxy_SnapshotState_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyControllerState_Private_Void_Int32_List_1_ControllerProxy_SnapshotState_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ProcessDeviceChanges_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HasJoystickListChanged_Private_Boolean_IList_1_JoystickWrapper_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsDeviceConnected_Private_Boolean_Guid_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ContainsDevice_Private_Boolean_IList_1_JoystickWrapper_Guid_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TransferControllers_Private_Void_List_1_ControllerProxy_List_1_ControllerProxy_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetControllerConnected_Private_Void_ControllerProxy_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ResetState_Private_Void_0;
+
 	static PlatformInputBridge2()
 	{
 		// The native class must be resolved and its static constructor run before any field or
@@ -67,15 +161,15 @@ public partial class PlatformInputBridge2 : PlatformInputManager
 		PlatformInputBridge2.NativeFieldInfoPtr_SourceInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "nnxjquCzqhsIccGczMDPpSLPkuM");
 		PlatformInputBridge2.NativeFieldInfoPtr_Controllers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "ydEuOxZGOqQivVRbCXVFRiGqESa");
 		PlatformInputBridge2.NativeFieldInfoPtr_LastDeviceCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "LTNgmiPdlDZPXIWjyTvxJtcdJcf");
-		PlatformInputBridge2.NativeFieldInfoPtr_CurrentBridge = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "zdVfEOYwToqcHOqHQgyNAwSsKQt");
+		PlatformInputBridge2.NativeFieldInfoPtr_zdVfEOYwToqcHOqHQgyNAwSsKQt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "zdVfEOYwToqcHOqHQgyNAwSsKQt");
 		PlatformInputBridge2.autoUpdateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "xdHpfnUXyRJpvdqsMZpdnAIqGas");
-		PlatformInputBridge2.NativeFieldInfoPtr_ControllerDataChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "mVlnTLnmTHdpHwjSmcnSFqjFUfCH");
+		PlatformInputBridge2.NativeFieldInfoPtr_mVlnTLnmTHdpHwjSmcnSFqjFUfCH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "mVlnTLnmTHdpHwjSmcnSFqjFUfCH");
 		PlatformInputBridge2.fallbackManagerFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "yJLpWwKfXztPxbGwQyYgYNYaAvH");
-		PlatformInputBridge2.NativeFieldInfoPtr_IsPolling = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "LDPrjfeLpvaSpkhvAmaZEvRFrlUM");
-		PlatformInputBridge2.NativeFieldInfoPtr_SupportsVibration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "npZNqLOTlyKDOMkVwmXphpenuVP");
-		PlatformInputBridge2.NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "AywiQVBcORSqVRLtLImFbJVHyji");
+		PlatformInputBridge2.NativeFieldInfoPtr_LDPrjfeLpvaSpkhvAmaZEvRFrlUM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "LDPrjfeLpvaSpkhvAmaZEvRFrlUM");
+		PlatformInputBridge2.NativeFieldInfoPtr_npZNqLOTlyKDOMkVwmXphpenuVP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "npZNqLOTlyKDOMkVwmXphpenuVP");
+		PlatformInputBridge2.NativeFieldInfoPtr_AywiQVBcORSqVRLtLImFbJVHyji = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "AywiQVBcORSqVRLtLImFbJVHyji");
 		PlatformInputBridge2.hardwareMapFactoryFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "RNjdplKPvAUCYyGdQFdnkqMtFLP");
-		PlatformInputBridge2.NativeFieldInfoPtr_ControllerCountProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "SzGDJMBuSyMkVatmGLBFoGJGeseb");
+		PlatformInputBridge2.NativeFieldInfoPtr_SzGDJMBuSyMkVatmGLBFoGJGeseb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "SzGDJMBuSyMkVatmGLBFoGJGeseb");
 		// Each method handle is bound once here and reused by every wrapper call, so no call pays
 		// for a lookup.
 		PlatformInputBridge2.NativeMethodInfoPtr_Method_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, 100674171);
