@@ -5,6 +5,61 @@ using Rewired.Platforms.Custom;
 namespace Rewired.InputManagers {
     public partial class CustomInputManager {
         public partial class ControllerAxisMap : Il2CppSystem.Object {
+            private static readonly IntPtr NativeFieldInfoPtr_SourceKind;
+            private static readonly IntPtr NativeFieldInfoPtr_CustomSource;
+            private static readonly IntPtr NativeFieldInfoPtr_ControllerExtension;
+            private static readonly IntPtr NativeFieldInfoPtr_SlotIndex;
+            private static readonly IntPtr nativeFieldPtr5;
+            private static readonly IntPtr NativeFieldInfoPtr_Timestamp;
+            private static readonly IntPtr NativeFieldInfoPtr_Flags;
+            private static readonly IntPtr NativeFieldInfoPtr_DeviceGuid;
+            private static readonly IntPtr NativeFieldInfoPtr_DeviceName;
+            private static readonly IntPtr NativeFieldInfoPtr_DisplayName;
+            private static readonly IntPtr NativeFieldInfoPtr_Priority;
+            private static readonly IntPtr NativeFieldInfoPtr_Revision;
+            private static readonly IntPtr NativeFieldInfoPtr_AxisValues;
+            private static readonly IntPtr NativeFieldInfoPtr_ButtonStates;
+            private static readonly IntPtr NativeFieldInfoPtr_HardwareMap;
+            private static readonly IntPtr NativeFieldInfoPtr_ActiveJoystick;
+            private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+            private static readonly IntPtr nativeFieldPtr18;
+            private static readonly IntPtr NativeMethodInfoPtr_get_hardwareButtonCount_Public_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_hardwareAxisCount_Public_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0;
+            private static readonly IntPtr NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Initialize;
+            private static readonly IntPtr NativeMethodInfoPtr_Clear;
+            private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
+            private static readonly IntPtr nativeCompareToPtr;
+            private static readonly IntPtr NativeMethodInfoPtr_ApplyHardwareInfo;
+            private static readonly IntPtr NativeMethodInfoPtr_ApplyBridgedController;
+            private static readonly IntPtr NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
+            private static readonly IntPtr NativeMethodInfoPtr_lAHeadBexjXNxmdblDYdKjTDnOv_Public_BridgedControllerHWInfo_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
+            private static readonly IntPtr NativeMethodInfoPtr_udDIBArwUTXFiXiQBopfYOGsGfs_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_BgvMxZUrETPeLMZWrgkYDykvUfl_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_KkBNpnzxcPpwvAqbwKoeytYGcek_Private_Boolean_Button_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ValuesDiffer;
+            private static readonly IntPtr NativeMethodInfoPtr_oYUPHKVlymcNbAoUKKAxZHOqmbz_Private_Single_Axis_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetAxisValueByIndex;
+            private static readonly IntPtr NativeMethodInfoPtr_GetButtonValueByIndex;
+            private static readonly IntPtr NativeMethodInfoPtr_lRWqBqwzQVmnQyuKDJrBjfouXnD_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ZuFgGQEzBkgozIvrtfzztUEYoagr_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_zVJPUvJAyQgwZipXJZmrDAoBrqA_Private_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GbwxpCMAhJgsGRTaVneVFKqYgYj_Public_Static_Int32_XNWPBfNSGkVWNVmPvLhIVjsaxuH_XNWPBfNSGkVWNVmPvLhIVjsaxuH_0;
+            private static readonly IntPtr NativeMethodInfoPtr_hoXOGnEKzpVPZsdFwjChtzkjYJJ_Public_Static_Int32_XNWPBfNSGkVWNVmPvLhIVjsaxuH_XNWPBfNSGkVWNVmPvLhIVjsaxuH_0;
+
             /// <summary>
             /// The static constructor resolves the native class and caches every field and method
             /// handle once, before any instance member can run; an accessor used before this would
@@ -63,21 +118,21 @@ namespace Rewired.InputManagers {
                 NativeMethodInfoPtr_ApplyHardwareInfo = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670081);
                 NativeMethodInfoPtr_ApplyBridgedController = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670082);
                 NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670083);
-                NativeMethodInfoPtr_GetHardwareInfo = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670084);
+                NativeMethodInfoPtr_lAHeadBexjXNxmdblDYdKjTDnOv_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670084);
                 NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670085);
                 NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670086);
-                NativeMethodInfoPtr_ClearValues = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670087);
-                NativeMethodInfoPtr_ResetState = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670088);
-                NativeMethodInfoPtr_GetButtonValueByElement = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670089);
+                NativeMethodInfoPtr_udDIBArwUTXFiXiQBopfYOGsGfs_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670087);
+                NativeMethodInfoPtr_BgvMxZUrETPeLMZWrgkYDykvUfl_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670088);
+                NativeMethodInfoPtr_KkBNpnzxcPpwvAqbwKoeytYGcek_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670089);
                 NativeMethodInfoPtr_ValuesDiffer = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670090);
-                NativeMethodInfoPtr_GetAxisValueByElement = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670091);
+                NativeMethodInfoPtr_oYUPHKVlymcNbAoUKKAxZHOqmbz_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670091);
                 NativeMethodInfoPtr_GetAxisValueByIndex = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670092);
                 NativeMethodInfoPtr_GetButtonValueByIndex = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670093);
-                NativeMethodInfoPtr_UpdateButtonStates = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670094);
-                NativeMethodInfoPtr_UpdateAxisValues = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670095);
-                NativeMethodInfoPtr_BuildDisplayName = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670096);
-                NativeMethodInfoPtr_CompareByPriority = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670097);
-                NativeMethodInfoPtr_CompareBySlot = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670098);
+                NativeMethodInfoPtr_lRWqBqwzQVmnQyuKDJrBjfouXnD_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670094);
+                NativeMethodInfoPtr_ZuFgGQEzBkgozIvrtfzztUEYoagr_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670095);
+                NativeMethodInfoPtr_zVJPUvJAyQgwZipXJZmrDAoBrqA_Private_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670096);
+                NativeMethodInfoPtr_GbwxpCMAhJgsGRTaVneVFKqYgYj_Public_Static_Int32_XNWPBfNSGkVWNVmPvLhIVjsaxuH_XNWPBfNSGkVWNVmPvLhIVjsaxuH_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670097);
+                NativeMethodInfoPtr_hoXOGnEKzpVPZsdFwjChtzkjYJJ_Public_Static_Int32_XNWPBfNSGkVWNVmPvLhIVjsaxuH_XNWPBfNSGkVWNVmPvLhIVjsaxuH_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670098);
             }
 
             /// <summary>

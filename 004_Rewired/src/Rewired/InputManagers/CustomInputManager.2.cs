@@ -46,20 +46,20 @@ namespace Rewired.InputManagers
 			CustomInputManager.NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670046);
 			CustomInputManager.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670047);
 			CustomInputManager.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670048);
-			CustomInputManager.NativeMethodInfoPtr_UpdateJoysticks = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670049);
-			CustomInputManager.NativeMethodInfoPtr_RefreshControllers = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670050);
-			CustomInputManager.NativeMethodInfoPtr_MergeControllerLists = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670051);
-			CustomInputManager.NativeMethodInfoPtr_AddControllers = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670052);
-			CustomInputManager.NativeMethodInfoPtr_ContainsController = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670053);
-			CustomInputManager.NativeMethodInfoPtr_CountActiveControllers = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670054);
-			CustomInputManager.NativeMethodInfoPtr_HasControllerId = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670055);
-			CustomInputManager.NativeMethodInfoPtr_CopyMapping = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670056);
-			CustomInputManager.NativeMethodInfoPtr_ApplyMapping = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670057);
-			CustomInputManager.NativeMethodInfoPtr_ClearControllers = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670058);
-			CustomInputManager.NativeMethodInfoPtr_JoysticksChanged = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670059);
-			CustomInputManager.NativeMethodInfoPtr_SyncControllerLists = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670060);
-			CustomInputManager.NativeMethodInfoPtr_SetControllerActive = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670061);
-			CustomInputManager.NativeMethodInfoPtr_SetControllerEnabled = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670062);
+			CustomInputManager.NativeMethodInfoPtr_SetJoysticks_Private_Void_ArrayOf_Joystick_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670049);
+			CustomInputManager.NativeMethodInfoPtr_RefreshDeviceList_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670050);
+			CustomInputManager.NativeMethodInfoPtr_SyncControllerLists_Private_Void_Int32_Int32_List_1_ControllerAxisMap_List_1_ControllerAxisMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670051);
+			CustomInputManager.NativeMethodInfoPtr_AddControllers_Private_Void_List_1_ControllerAxisMap_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670052);
+			CustomInputManager.NativeMethodInfoPtr_ContainsController_Private_Boolean_List_1_ControllerAxisMap_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670053);
+			CustomInputManager.NativeMethodInfoPtr_CountControllers_Private_Int32_List_1_ControllerAxisMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670054);
+			CustomInputManager.NativeMethodInfoPtr_HasController_Private_Boolean_List_1_ControllerAxisMap_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670055);
+			CustomInputManager.NativeMethodInfoPtr_CopyMappingEntry_Private_Void_Int32_List_1_ControllerAxisMap_Int32_List_1_ControllerAxisMap_MappingEntryValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670056);
+			CustomInputManager.NativeMethodInfoPtr_SetMappingEntry_Private_Void_Int32_List_1_ControllerAxisMap_MappingEntryValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670057);
+			CustomInputManager.NativeMethodInfoPtr_ResetInputState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670058);
+			CustomInputManager.NativeMethodInfoPtr_AnyJoystickConnected_Private_Boolean_ArrayOf_Joystick_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670059);
+			CustomInputManager.NativeMethodInfoPtr_ApplyControllerLists_Private_Void_List_1_ControllerAxisMap_List_1_ControllerAxisMap_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670060);
+			CustomInputManager.updateEntryMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670061);
+			CustomInputManager.releaseEntryMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670062);
 		}
 
 		/// <summary>

@@ -26,14 +26,14 @@ namespace Rewired.InputManagers
                     // The Records field holds a native object reference, so it is read as a
                     // pointer at the runtime-reported field offset. A zero pointer maps to null
                     // rather than to a wrapper around address zero.
-                    IntPtr intPtr = *(IntPtr*)(void*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PzlRYGsfeiCrlkNnEJPpIefDojhg));
+                    IntPtr intPtr = *(IntPtr*)(void*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Records));
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<ControllerEntry>(intPtr);
                 }
                 // Only the reference is written, so after this the native object and the caller
                 // share the same list. Assigning null stores a zero pointer.
                 set
                 {
-                    *(IntPtr*)(void*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PzlRYGsfeiCrlkNnEJPpIefDojhg)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)(void*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Records)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -195,23 +195,23 @@ namespace Rewired.InputManagers
             {
                 private static readonly IntPtr nativeFieldInfoPtrMappings;
 
-                private static readonly IntPtr nativeFieldInfoPtrState;
+                private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
 
                 private static readonly IntPtr nativeFieldInfoPtrPriority;
 
-                private static readonly IntPtr nativeFieldInfoPtrCurrentEntry;
+                private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
 
                 private static readonly IntPtr nativeFieldInfoPtrAxisMap;
 
                 private static readonly IntPtr nativeFieldInfoPtrButtonMap;
 
-                private static readonly IntPtr nativeFieldInfoPtrThreadId;
+                private static readonly IntPtr NativeFieldInfoPtr_DDIfNwXcQgWWULmpVjgReaDsYJx;
 
-                private static readonly IntPtr nativeFieldInfoPtrOwner;
+                private static readonly IntPtr NativeFieldInfoPtr_viPOWHvLQRJuuPoWHqhhwaeEvfL;
 
-                private static readonly IntPtr nativeFieldInfoPtrIndex;
+                private static readonly IntPtr NativeFieldInfoPtr_MayHOzjKvyfUgWoNhgGyYFormrd;
 
-                private static readonly IntPtr nativeFieldInfoPtrSource;
+                private static readonly IntPtr NativeFieldInfoPtr_cvqeTVbhYojeFHZonUEqeyEufca;
 
                 private static readonly IntPtr NativeMethodInfoPtr_GetGenericEnumerator;
 

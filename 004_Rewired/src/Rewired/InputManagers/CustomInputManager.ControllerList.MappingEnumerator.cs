@@ -254,14 +254,14 @@ namespace Rewired.InputManagers
 					NativeFieldInfoPtr_cvqeTVbhYojeFHZonUEqeyEufca = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "cvqeTVbhYojeFHZonUEqeyEufca");
 					// Methods are resolved by metadata token rather than by name; the tokens only
 					// hold for the exact native assembly these bindings were produced from.
-					NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ToKRKobagAUyCKYlxNZLNVcqGUT_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, 100670108);
-					NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, 100670109);
-					NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, 100670110);
-					NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ToKRKobagAUyCKYlxNZLNVcqGUT_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, 100670111);
-					NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, 100670112);
-					NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, 100670113);
-					NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, 100670114);
-					NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, 100670115);
+					NativeMethodInfoPtr_GetGenericEnumerator = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, 100670108);
+					NativeMethodInfoPtr_GetEnumerator = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, 100670109);
+					NativeMethodInfoPtr_MoveNext = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, 100670110);
+					NativeMethodInfoPtr_get_Current2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, 100670111);
+					NativeMethodInfoPtr_Reset = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, 100670112);
+					NativeMethodInfoPtr_Dispose = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, 100670113);
+					NativeMethodInfoPtr_get_Current = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, 100670114);
+					NativeMethodInfoPtr_Constructor = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, 100670115);
 				}
 			}
 		}

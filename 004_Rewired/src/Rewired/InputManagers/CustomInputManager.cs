@@ -36,25 +36,25 @@ namespace Rewired.InputManagers
         /// Native field and method handles are resolved once per type and kept for the life of the
         /// process; every call below depends on them being set before first use.
         /// </summary>
-        private static readonly IntPtr mouseSourceFieldPtr;
+        private static readonly IntPtr NativeFieldInfoPtr_ControllerRecords;
 
-        private static readonly IntPtr keyboardSourceFieldPtr;
+        private static readonly IntPtr NativeFieldInfoPtr_ActiveJoystickCount;
 
-        private static readonly IntPtr field3Ptr;
+        private static readonly IntPtr NativeFieldInfoPtr_PrimarySource;
 
-        private static readonly IntPtr field4Ptr;
+        private static readonly IntPtr NativeFieldInfoPtr_UpdateLoop;
 
-        private static readonly IntPtr field5Ptr;
+        private static readonly IntPtr NativeFieldInfoPtr_DataUpdateCallback;
 
-        private static readonly IntPtr deviceListFieldPtr;
+        private static readonly IntPtr NativeFieldInfoPtr_BaseInputManager;
 
-        private static readonly IntPtr field7Ptr;
+        private static readonly IntPtr NativeFieldInfoPtr_CustomSource;
 
-        private static readonly IntPtr unityIdFieldPtr;
+        private static readonly IntPtr NativeFieldInfoPtr_IsLoopEnabled;
 
-        private static readonly IntPtr joystickStateFieldPtr;
+        private static readonly IntPtr NativeFieldInfoPtr_JoystickMapFactory;
 
-        private static readonly IntPtr field10Ptr;
+        private static readonly IntPtr NativeFieldInfoPtr_DeviceCountProvider;
 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_CustomInputSource_UpdateLoopSetting_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_0;
 
