@@ -12,6 +12,250 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 	/// must stay valid for as long as this wrapper is used.
 	/// </summary>
 	public ControllerHost(IntPtr a) : base(a) {}
+	private static readonly IntPtr NativeFieldInfoPtr_TWDBZNhsPKsaPgfJoemhxBpAatN;
+	private static readonly IntPtr NativeFieldInfoPtr_iUtEZmludoeREQjxFKNiqvdVMjY;
+	private static readonly IntPtr NativeFieldInfoPtr_mfmPGieWzRGFMNnxRdUKaMvsptyL;
+	private static readonly IntPtr NativeFieldInfoPtr_yKFFLOIdOYlrqdcljQcfjTiKVVaP;
+	private static readonly IntPtr NativeFieldInfoPtr_izFNNJRoyuEhtikhBppJaHktqqPE;
+	private static readonly IntPtr NativeFieldInfoPtr_HDVUrzKgBIgLVtXJawPxYGpWNH;
+	private static readonly IntPtr NativeFieldInfoPtr_mRBLWxlnTIdMqCgfDEQZHrzXFUnK;
+	private static readonly IntPtr NativeFieldInfoPtr_yLZlCtcEgJfUPekRFWHSJfZZglmT;
+	private static readonly IntPtr NativeFieldInfoPtr_hnlpBDMIhLIpVdYlgLNANkKsBpgw;
+	private static readonly IntPtr NativeFieldInfoPtr_ussDyKdqWioLJRqJSjcrvyBxQVMs;
+	private static readonly IntPtr NativeFieldInfoPtr_LbRkTsXHoBLCrBxhihYTLidppP;
+	private static readonly IntPtr NativeFieldInfoPtr_yRjAHqReeczBlRqgfprrhvKUFgB;
+	private static readonly IntPtr NativeFieldInfoPtr_FibdyrGVuTDjSbTvmdqkomGWPoh;
+	private static readonly IntPtr NativeFieldInfoPtr_OtlhBsmJDYLFQOeASlFSijEWRVw;
+	private static readonly IntPtr NativeFieldInfoPtr_iYaUjvxBrGFqeKapomDeaNzwjrMF;
+	private static readonly IntPtr NativeFieldInfoPtr_wKTSsyUEOCwlScmQgmkrzFxFlqu;
+	private static readonly IntPtr NativeFieldInfoPtr_mgddSWuKuLrpqpWUiiLWJhSYBCae;
+	private static readonly IntPtr NativeFieldInfoPtr_gMTCaMHVbhBBTscbqLBUetFfWQfx;
+	private static readonly IntPtr NativeFieldInfoPtr_taBaRvrXMfXpmzwUTjjrpUkIyWy;
+	private static readonly IntPtr NativeFieldInfoPtr_JnFTxEkKnUemHdbzIhwJrwyYroE;
+	private static readonly IntPtr NativeFieldInfoPtr_VRXeOEaweEDYZJjnpdmuYLaPUAiR;
+	private static readonly IntPtr NativeFieldInfoPtr_iHbdDcfYiaeLPOeukzWPJHypLwrO;
+	private static readonly IntPtr NativeFieldInfoPtr_txiPPYIucEwpZGsKNieGwMTDIpX;
+	private static readonly IntPtr NativeFieldInfoPtr_ybExDZPWfszPUJeDRAXVDngSjQV;
+	private static readonly IntPtr NativeFieldInfoPtr_uzQtAcRSoGNHYdAhbNdPETdiWhw;
+	private static readonly IntPtr NativeFieldInfoPtr_eDQEuXBzaDkitbFcVAiTGhkICFye;
+	private static readonly IntPtr NativeFieldInfoPtr_LtdwCbURJZTQteJJOnEqMkvqiFE;
+	private static readonly IntPtr NativeFieldInfoPtr_VAXVeDsYPtkdQOmXbOVCPHMUbCyE;
+	private static readonly IntPtr NativeFieldInfoPtr_ZNONtIYVOHFiFPCJyBcNxrNvqkD;
+	private static readonly IntPtr NativeFieldInfoPtr_unnTBYCNJGMPUhbnsSTiSYsPhPO;
+	private static readonly IntPtr NativeFieldInfoPtr_DcfEpBILELjoehvfJcPuiBCylnf;
+	private static readonly IntPtr NativeFieldInfoPtr_hAmKcbpiNMTyKdNRZPQKsdMyKBe;
+	private static readonly IntPtr NativeFieldInfoPtr_oOtNnKUhRfPZCUaPFpcMpjeqRsr;
+	private static readonly IntPtr NativeFieldInfoPtr_sbKCKRhzoktEfjtBmggXPGDAWWC;
+	private static readonly IntPtr NativeFieldInfoPtr_rIefFolbQcWhuQtZQVAzHYJmuYI;
+	private static readonly IntPtr NativeFieldInfoPtr_aLOqJtrnkyHlGGsYKUSqNGnJTqnN;
+	private static readonly IntPtr NativeFieldInfoPtr_TrhUTUFZceMeTwphTmhjByPGBZC;
+	private static readonly IntPtr NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AgbueSMtUyzmJbWbayqjSnalHxN_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IuCYHryOLNmPcveCcyogMzWWZM_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_oEjabVOqtuCPUyXzSMiPHdSzBREj_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_bxzeHODVrHdJIRZPSQqiLPEfPyM_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_wqxcaGZtliCbkmkULgxNfAycpkX_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AgbueSMtUyzmJbWbayqjSnalHxN_Private_Boolean_Controller_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IuCYHryOLNmPcveCcyogMzWWZM_Private_Boolean_Controller_0;
+	private static readonly IntPtr NativeMethodInfoPtr_oEjabVOqtuCPUyXzSMiPHdSzBREj_Private_Boolean_Controller_0;
+	private static readonly IntPtr NativeMethodInfoPtr_bxzeHODVrHdJIRZPSQqiLPEfPyM_Private_Boolean_Controller_0;
+	private static readonly IntPtr NativeMethodInfoPtr_wqxcaGZtliCbkmkULgxNfAycpkX_Private_Boolean_Controller_0;
+	private static readonly IntPtr NativeMethodInfoPtr_uTDoVIdVwrUVRzFMOyBWmxkKiIV_Public_Controller_0;
+	private static readonly IntPtr NativeMethodInfoPtr_sBglwjTpFhYXzvDAOxRxCBuicej_Public_ControllerType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_iPUvZxSSxToWSlXVOgmLyGFIoiL_Public_Void_ActiveControllerChangedDelegate_0;
+	private static readonly IntPtr NativeMethodInfoPtr_oUrUpoaNlHcTjIhQYgsKkwnfawap_Public_Void_ActiveControllerChangedDelegate_0;
+	private static readonly IntPtr NativeMethodInfoPtr_VplfireuMalRGXHgOlSafYwEWZXt_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_JsJCIIhpaWtJduRTXUqXTZNIHxoQ_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_nextCustomControllerId_Private_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Private_Void_List_1_InputBehavior_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OzFCdLBPZCkalMmMrJtKdiyFOgdH_Private_Void_BridgedController_0;
+	private static readonly IntPtr NativeMethodInfoPtr_uKYULuRjSUPFrUlkYyVmnivliTY_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_hoFEcwEPOHICbAovMQyLYcOKFkIe_Private_Boolean_CustomController_0;
+	private static readonly IntPtr NativeMethodInfoPtr_xwDRyGgDXRKcNwMcSCngTIjOlpk_Private_Boolean_CustomController_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_remove_JustBeforeControllerFullyDisconnectedEvent_Public_rem_Void_Action_2_ControllerType_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ConfigVars_PlatformInputManager_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Joysticks_readOnly_Public_get_IList_1_Joystick_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Joysticks_orig_Public_get_List_1_Joystick_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_CustomControllers_readOnly_Public_get_IList_1_CustomController_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_CustomControllers_orig_Public_get_List_1_CustomController_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Public_Void_Action_2_Int32_ControllerDataUpdater_List_1_InputBehavior_0;
+	private static readonly IntPtr NativeMethodInfoPtr_qrIvqmkVOAbKXdIsdJZtAvHdAgM_Public_Void_UpdateControllerInfoEventArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_akXdfBdFhahbLdNUeiUaVGioxNDv_Public_Void_BridgedController_0;
+	private static readonly IntPtr NativeMethodInfoPtr_uqaNkwylzHfvpizEygAFveVuXle_Public_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_QNFCZeldXndsYBJXeQXdunmZxzwG_Public_ArrayOf_Joystick_0;
+	private static readonly IntPtr NativeMethodInfoPtr_tEgGGNSqfyDzJeCSQKRjPdWNgsLl_Public_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_eDJWuipLKHwUsNkpHaUxhFpjVOb_Public_ArrayOf_CustomController_0;
+	private static readonly IntPtr NativeMethodInfoPtr_mdBBBhVnojRvnYcFLKAOVfIJHsw_Public_ArrayOf_0;
+	private static readonly IntPtr NativeMethodInfoPtr_kRiwwkSyCnCInLfzfwcDsPFtshj_Public_Boolean_CustomController_0;
+	private static readonly IntPtr NativeMethodInfoPtr_kreBBAvaGjHtPhjnQZCSTGeZJCh_Public_CustomController_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_JnBbnMzWRweMykBpKTKxWGtKmOs_Public_IEnumerable_1_CustomController_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Controllers_Public_get_IList_1_Controller_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AgbueSMtUyzmJbWbayqjSnalHxN_Private_Boolean_IList_1_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IuCYHryOLNmPcveCcyogMzWWZM_Private_Boolean_IList_1_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr_oEjabVOqtuCPUyXzSMiPHdSzBREj_Private_Boolean_IList_1_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr_bxzeHODVrHdJIRZPSQqiLPEfPyM_Private_Boolean_IList_1_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr_wqxcaGZtliCbkmkULgxNfAycpkX_Private_Boolean_IList_1_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr_uTDoVIdVwrUVRzFMOyBWmxkKiIV_Public_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr_zFFdrpnbCdVxGGcPnjEfGJCuFXY_Public_IList_1_T_0;
+
+	static ControllerHost()
+	{
+		Il2CppClassPointerStore<ControllerHost>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "ControllerHost");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr);
+		NativeFieldInfoPtr_TWDBZNhsPKsaPgfJoemhxBpAatN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "TWDBZNhsPKsaPgfJoemhxBpAatN");
+		NativeFieldInfoPtr_iUtEZmludoeREQjxFKNiqvdVMjY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "iUtEZmludoeREQjxFKNiqvdVMjY");
+		NativeFieldInfoPtr_mfmPGieWzRGFMNnxRdUKaMvsptyL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "mfmPGieWzRGFMNnxRdUKaMvsptyL");
+		NativeFieldInfoPtr_yKFFLOIdOYlrqdcljQcfjTiKVVaP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "yKFFLOIdOYlrqdcljQcfjTiKVVaP");
+		NativeFieldInfoPtr_izFNNJRoyuEhtikhBppJaHktqqPE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "izFNNJRoyuEhtikhBppJaHktqqPE");
+		NativeFieldInfoPtr_HDVUrzKgBIgLVtXJawPxYGpWNH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "HDVUrzKgBIgLVtXJawPxYGpWNH");
+		NativeFieldInfoPtr_mRBLWxlnTIdMqCgfDEQZHrzXFUnK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "mRBLWxlnTIdMqCgfDEQZHrzXFUnK");
+		NativeFieldInfoPtr_yLZlCtcEgJfUPekRFWHSJfZZglmT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "yLZlCtcEgJfUPekRFWHSJfZZglmT");
+		NativeFieldInfoPtr_hnlpBDMIhLIpVdYlgLNANkKsBpgw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "hnlpBDMIhLIpVdYlgLNANkKsBpgw");
+		NativeFieldInfoPtr_ussDyKdqWioLJRqJSjcrvyBxQVMs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "ussDyKdqWioLJRqJSjcrvyBxQVMs");
+		NativeFieldInfoPtr_LbRkTsXHoBLCrBxhihYTLidppP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "LbRkTsXHoBLCrBxhihYTLidppP");
+		NativeFieldInfoPtr_yRjAHqReeczBlRqgfprrhvKUFgB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "yRjAHqReeczBlRqgfprrhvKUFgB");
+		NativeFieldInfoPtr_FibdyrGVuTDjSbTvmdqkomGWPoh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "FibdyrGVuTDjSbTvmdqkomGWPoh");
+		NativeFieldInfoPtr_OtlhBsmJDYLFQOeASlFSijEWRVw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "OtlhBsmJDYLFQOeASlFSijEWRVw");
+		NativeFieldInfoPtr_iYaUjvxBrGFqeKapomDeaNzwjrMF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "iYaUjvxBrGFqeKapomDeaNzwjrMF");
+		NativeFieldInfoPtr_wKTSsyUEOCwlScmQgmkrzFxFlqu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "wKTSsyUEOCwlScmQgmkrzFxFlqu");
+		NativeFieldInfoPtr_mgddSWuKuLrpqpWUiiLWJhSYBCae = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "mgddSWuKuLrpqpWUiiLWJhSYBCae");
+		NativeFieldInfoPtr_gMTCaMHVbhBBTscbqLBUetFfWQfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "gMTCaMHVbhBBTscbqLBUetFfWQfx");
+		NativeFieldInfoPtr_taBaRvrXMfXpmzwUTjjrpUkIyWy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "taBaRvrXMfXpmzwUTjjrpUkIyWy");
+		NativeFieldInfoPtr_JnFTxEkKnUemHdbzIhwJrwyYroE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "JnFTxEkKnUemHdbzIhwJrwyYroE");
+		NativeFieldInfoPtr_VRXeOEaweEDYZJjnpdmuYLaPUAiR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "VRXeOEaweEDYZJjnpdmuYLaPUAiR");
+		NativeFieldInfoPtr_iHbdDcfYiaeLPOeukzWPJHypLwrO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "iHbdDcfYiaeLPOeukzWPJHypLwrO");
+		NativeFieldInfoPtr_txiPPYIucEwpZGsKNieGwMTDIpX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "txiPPYIucEwpZGsKNieGwMTDIpX");
+		NativeFieldInfoPtr_ybExDZPWfszPUJeDRAXVDngSjQV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "ybExDZPWfszPUJeDRAXVDngSjQV");
+		NativeFieldInfoPtr_uzQtAcRSoGNHYdAhbNdPETdiWhw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "uzQtAcRSoGNHYdAhbNdPETdiWhw");
+		NativeFieldInfoPtr_eDQEuXBzaDkitbFcVAiTGhkICFye = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "eDQEuXBzaDkitbFcVAiTGhkICFye");
+		NativeFieldInfoPtr_LtdwCbURJZTQteJJOnEqMkvqiFE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "LtdwCbURJZTQteJJOnEqMkvqiFE");
+		NativeFieldInfoPtr_VAXVeDsYPtkdQOmXbOVCPHMUbCyE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "VAXVeDsYPtkdQOmXbOVCPHMUbCyE");
+		NativeFieldInfoPtr_ZNONtIYVOHFiFPCJyBcNxrNvqkD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "ZNONtIYVOHFiFPCJyBcNxrNvqkD");
+		NativeFieldInfoPtr_unnTBYCNJGMPUhbnsSTiSYsPhPO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "unnTBYCNJGMPUhbnsSTiSYsPhPO");
+		NativeFieldInfoPtr_DcfEpBILELjoehvfJcPuiBCylnf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "DcfEpBILELjoehvfJcPuiBCylnf");
+		NativeFieldInfoPtr_hAmKcbpiNMTyKdNRZPQKsdMyKBe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "hAmKcbpiNMTyKdNRZPQKsdMyKBe");
+		NativeFieldInfoPtr_oOtNnKUhRfPZCUaPFpcMpjeqRsr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "oOtNnKUhRfPZCUaPFpcMpjeqRsr");
+		NativeFieldInfoPtr_sbKCKRhzoktEfjtBmggXPGDAWWC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "sbKCKRhzoktEfjtBmggXPGDAWWC");
+		NativeFieldInfoPtr_rIefFolbQcWhuQtZQVAzHYJmuYI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "rIefFolbQcWhuQtZQVAzHYJmuYI");
+		NativeFieldInfoPtr_aLOqJtrnkyHlGGsYKUSqNGnJTqnN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "aLOqJtrnkyHlGGsYKUSqNGnJTqnN");
+		NativeFieldInfoPtr_TrhUTUFZceMeTwphTmhjByPGBZC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "TrhUTUFZceMeTwphTmhjByPGBZC");
+		NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "get_controllerCount", "System.Int32");
+		NativeMethodInfoPtr_AgbueSMtUyzmJbWbayqjSnalHxN_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "AgbueSMtUyzmJbWbayqjSnalHxN", "System.Boolean");
+		NativeMethodInfoPtr_IuCYHryOLNmPcveCcyogMzWWZM_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "IuCYHryOLNmPcveCcyogMzWWZM", "System.Boolean");
+		NativeMethodInfoPtr_oEjabVOqtuCPUyXzSMiPHdSzBREj_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "oEjabVOqtuCPUyXzSMiPHdSzBREj", "System.Boolean");
+		NativeMethodInfoPtr_bxzeHODVrHdJIRZPSQqiLPEfPyM_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "bxzeHODVrHdJIRZPSQqiLPEfPyM", "System.Boolean");
+		NativeMethodInfoPtr_wqxcaGZtliCbkmkULgxNfAycpkX_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "wqxcaGZtliCbkmkULgxNfAycpkX", "System.Boolean");
+		NativeMethodInfoPtr_AgbueSMtUyzmJbWbayqjSnalHxN_Private_Boolean_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "AgbueSMtUyzmJbWbayqjSnalHxN", "System.Boolean", "Controller");
+		NativeMethodInfoPtr_IuCYHryOLNmPcveCcyogMzWWZM_Private_Boolean_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "IuCYHryOLNmPcveCcyogMzWWZM", "System.Boolean", "Controller");
+		NativeMethodInfoPtr_oEjabVOqtuCPUyXzSMiPHdSzBREj_Private_Boolean_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "oEjabVOqtuCPUyXzSMiPHdSzBREj", "System.Boolean", "Controller");
+		NativeMethodInfoPtr_bxzeHODVrHdJIRZPSQqiLPEfPyM_Private_Boolean_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "bxzeHODVrHdJIRZPSQqiLPEfPyM", "System.Boolean", "Controller");
+		NativeMethodInfoPtr_wqxcaGZtliCbkmkULgxNfAycpkX_Private_Boolean_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "wqxcaGZtliCbkmkULgxNfAycpkX", "System.Boolean", "Controller");
+		NativeMethodInfoPtr_uTDoVIdVwrUVRzFMOyBWmxkKiIV_Public_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "uTDoVIdVwrUVRzFMOyBWmxkKiIV", "Controller");
+		NativeMethodInfoPtr_sBglwjTpFhYXzvDAOxRxCBuicej_Public_ControllerType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "sBglwjTpFhYXzvDAOxRxCBuicej", "ControllerType");
+		NativeMethodInfoPtr_iPUvZxSSxToWSlXVOgmLyGFIoiL_Public_Void_ActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "iPUvZxSSxToWSlXVOgmLyGFIoiL", "System.Void", "ActiveControllerChangedDelegate");
+		NativeMethodInfoPtr_oUrUpoaNlHcTjIhQYgsKkwnfawap_Public_Void_ActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "oUrUpoaNlHcTjIhQYgsKkwnfawap", "System.Void", "ActiveControllerChangedDelegate");
+		NativeMethodInfoPtr_VplfireuMalRGXHgOlSafYwEWZXt_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "VplfireuMalRGXHgOlSafYwEWZXt", "System.Void");
+		NativeMethodInfoPtr_JsJCIIhpaWtJduRTXUqXTZNIHxoQ_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "JsJCIIhpaWtJduRTXUqXTZNIHxoQ", "System.Void");
+		NativeMethodInfoPtr_get_nextCustomControllerId_Private_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "get_nextCustomControllerId", "System.Int32");
+		NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Private_Void_List_1_InputBehavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "oDzKEHmAxKnIDHxXsKPwGTbwRms", "System.Void", "System.Collections.Generic.List<InputBehavior>");
+		NativeMethodInfoPtr_OzFCdLBPZCkalMmMrJtKdiyFOgdH_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "OzFCdLBPZCkalMmMrJtKdiyFOgdH", "System.Void", "BridgedController");
+		NativeMethodInfoPtr_uKYULuRjSUPFrUlkYyVmnivliTY_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "uKYULuRjSUPFrUlkYyVmnivliTY", "System.Void");
+		NativeMethodInfoPtr_hoFEcwEPOHICbAovMQyLYcOKFkIe_Private_Boolean_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "hoFEcwEPOHICbAovMQyLYcOKFkIe", "System.Boolean", "CustomController");
+		NativeMethodInfoPtr_xwDRyGgDXRKcNwMcSCngTIjOlpk_Private_Boolean_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "xwDRyGgDXRKcNwMcSCngTIjOlpk", "System.Boolean", "CustomController");
+		NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "Dispose", "System.Void");
+		NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "Finalize", "System.Void");
+		NativeMethodInfoPtr_remove_JustBeforeControllerFullyDisconnectedEvent_Public_rem_Void_Action_2_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "remove_JustBeforeControllerFullyDisconnectedEvent", "System.Void", "System.Action<ControllerType,System.Int32>");
+		NativeMethodInfoPtr_Method_Public_Void_ConfigVars_PlatformInputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, ".ctor", "System.Void", "Rewired.Data.ConfigVars", "Rewired.PlatformInputManager");
+		NativeMethodInfoPtr_get_Joysticks_readOnly_Public_get_IList_1_Joystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "get_Joysticks_readOnly", "System.Collections.Generic.IList<Joystick>");
+		NativeMethodInfoPtr_get_Joysticks_orig_Public_get_List_1_Joystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "get_Joysticks_orig", "System.Collections.Generic.List<Joystick>");
+		NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "get_joystickCount", "System.Int32");
+		NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "get_Mouse", "Mouse");
+		NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "get_Keyboard", "Keyboard");
+		NativeMethodInfoPtr_get_CustomControllers_readOnly_Public_get_IList_1_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "get_CustomControllers_readOnly", "System.Collections.Generic.IList<CustomController>");
+		NativeMethodInfoPtr_get_CustomControllers_orig_Public_get_List_1_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "get_CustomControllers_orig", "System.Collections.Generic.List<CustomController>");
+		NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "get_customControllerCount", "System.Int32");
+		NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Public_Void_Action_2_Int32_ControllerDataUpdater_List_1_InputBehavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "oDzKEHmAxKnIDHxXsKPwGTbwRms", "System.Void", "System.Action<System.Int32,ControllerDataUpdater>", "System.Collections.Generic.List<InputBehavior>");
+		NativeMethodInfoPtr_qrIvqmkVOAbKXdIsdJZtAvHdAgM_Public_Void_UpdateControllerInfoEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "qrIvqmkVOAbKXdIsdJZtAvHdAgM", "System.Void", "UpdateControllerInfoEventArgs");
+		NativeMethodInfoPtr_akXdfBdFhahbLdNUeiUaVGioxNDv_Public_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "akXdfBdFhahbLdNUeiUaVGioxNDv", "System.Void", "BridgedController");
+		NativeMethodInfoPtr_uqaNkwylzHfvpizEygAFveVuXle_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "uqaNkwylzHfvpizEygAFveVuXle", "System.Int32");
+		NativeMethodInfoPtr_QNFCZeldXndsYBJXeQXdunmZxzwG_Public_ArrayOf_Joystick_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "QNFCZeldXndsYBJXeQXdunmZxzwG", "Joystick[]");
+		NativeMethodInfoPtr_tEgGGNSqfyDzJeCSQKRjPdWNgsLl_Public_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "tEgGGNSqfyDzJeCSQKRjPdWNgsLl", "System.Array");
+		NativeMethodInfoPtr_eDJWuipLKHwUsNkpHaUxhFpjVOb_Public_ArrayOf_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "eDJWuipLKHwUsNkpHaUxhFpjVOb", "CustomController[]");
+		NativeMethodInfoPtr_mdBBBhVnojRvnYcFLKAOVfIJHsw_Public_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "mdBBBhVnojRvnYcFLKAOVfIJHsw", "System.Array");
+		NativeMethodInfoPtr_kRiwwkSyCnCInLfzfwcDsPFtshj_Public_Boolean_CustomController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "kRiwwkSyCnCInLfzfwcDsPFtshj", "System.Boolean", "CustomController");
+		NativeMethodInfoPtr_kreBBAvaGjHtPhjnQZCSTGeZJCh_Public_CustomController_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "kreBBAvaGjHtPhjnQZCSTGeZJCh", "CustomController", "System.String");
+		NativeMethodInfoPtr_JnBbnMzWRweMykBpKTKxWGtKmOs_Public_IEnumerable_1_CustomController_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "JnBbnMzWRweMykBpKTKxWGtKmOs", "System.Collections.Generic.IEnumerable<CustomController>", "System.String");
+		NativeMethodInfoPtr_get_Controllers_Public_get_IList_1_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, false, "get_Controllers", "System.Collections.Generic.IList<Controller>");
+		NativeMethodInfoPtr_AgbueSMtUyzmJbWbayqjSnalHxN_Private_Boolean_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, true, "AgbueSMtUyzmJbWbayqjSnalHxN", "System.Boolean", "System.Collections.Generic.IList<T>");
+		NativeMethodInfoPtr_IuCYHryOLNmPcveCcyogMzWWZM_Private_Boolean_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, true, "IuCYHryOLNmPcveCcyogMzWWZM", "System.Boolean", "System.Collections.Generic.IList<T>");
+		NativeMethodInfoPtr_oEjabVOqtuCPUyXzSMiPHdSzBREj_Private_Boolean_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, true, "oEjabVOqtuCPUyXzSMiPHdSzBREj", "System.Boolean", "System.Collections.Generic.IList<T>");
+		NativeMethodInfoPtr_bxzeHODVrHdJIRZPSQqiLPEfPyM_Private_Boolean_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, true, "bxzeHODVrHdJIRZPSQqiLPEfPyM", "System.Boolean", "System.Collections.Generic.IList<T>");
+		NativeMethodInfoPtr_wqxcaGZtliCbkmkULgxNfAycpkX_Private_Boolean_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, true, "wqxcaGZtliCbkmkULgxNfAycpkX", "System.Boolean", "System.Collections.Generic.IList<T>");
+		NativeMethodInfoPtr_uTDoVIdVwrUVRzFMOyBWmxkKiIV_Public_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, true, "uTDoVIdVwrUVRzFMOyBWmxkKiIV", "T");
+		NativeMethodInfoPtr_zFFdrpnbCdVxGGcPnjEfGJCuFXY_Public_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, true, "zFFdrpnbCdVxGGcPnjEfGJCuFXY", "System.Collections.Generic.IList<T>");
+	}
+
+	private sealed class MethodInfoStoreGeneric_AgbueSMtUyzmJbWbayqjSnalHxN_Private_Boolean_IList_1_T_0<T>
+	{
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AgbueSMtUyzmJbWbayqjSnalHxN_Private_Boolean_IList_1_T_0, Il2CppClassPointerStore<ControllerHost>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+		})).Pointer);
+	}
+
+	private sealed class MethodInfoStoreGeneric_IuCYHryOLNmPcveCcyogMzWWZM_Private_Boolean_IList_1_T_0<T>
+	{
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_IuCYHryOLNmPcveCcyogMzWWZM_Private_Boolean_IList_1_T_0, Il2CppClassPointerStore<ControllerHost>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+		})).Pointer);
+	}
+
+	private sealed class MethodInfoStoreGeneric_oEjabVOqtuCPUyXzSMiPHdSzBREj_Private_Boolean_IList_1_T_0<T>
+	{
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_oEjabVOqtuCPUyXzSMiPHdSzBREj_Private_Boolean_IList_1_T_0, Il2CppClassPointerStore<ControllerHost>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+		})).Pointer);
+	}
+
+	private sealed class MethodInfoStoreGeneric_bxzeHODVrHdJIRZPSQqiLPEfPyM_Private_Boolean_IList_1_T_0<T>
+	{
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_bxzeHODVrHdJIRZPSQqiLPEfPyM_Private_Boolean_IList_1_T_0, Il2CppClassPointerStore<ControllerHost>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+		})).Pointer);
+	}
+
+	private sealed class MethodInfoStoreGeneric_wqxcaGZtliCbkmkULgxNfAycpkX_Private_Boolean_IList_1_T_0<T>
+	{
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_wqxcaGZtliCbkmkULgxNfAycpkX_Private_Boolean_IList_1_T_0, Il2CppClassPointerStore<ControllerHost>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+		})).Pointer);
+	}
+
+	private sealed class MethodInfoStoreGeneric_uTDoVIdVwrUVRzFMOyBWmxkKiIV_Public_T_0<T>
+	{
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_uTDoVIdVwrUVRzFMOyBWmxkKiIV_Public_T_0, Il2CppClassPointerStore<ControllerHost>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+		})).Pointer);
+	}
+
+	private sealed class MethodInfoStoreGeneric_zFFdrpnbCdVxGGcPnjEfGJCuFXY_Public_IList_1_T_0<T>
+	{
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_zFFdrpnbCdVxGGcPnjEfGJCuFXY_Public_IList_1_T_0, Il2CppClassPointerStore<ControllerHost>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+		})).Pointer);
+	}
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 	public static Il2CppSystem.Type Il2CppType
 	{

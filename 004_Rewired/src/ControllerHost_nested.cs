@@ -6,6 +6,25 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 {
 	public sealed partial class ControllerStats : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_cDknHPSIBYdSDHPhPgMpIHsHoBUZ;
+
+		private static readonly IntPtr nativeFieldPtrSecondaryIndex;
+
+		private static readonly IntPtr NativeFieldInfoPtr_sHrzNxYKbXCiDIyaxyaoJGPCIssC;
+
+		static ControllerStats()
+		{
+			Il2CppClassPointerStore<ControllerStats>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "ControllerStats");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerStats>.NativeClassPtr);
+			NativeFieldInfoPtr_cDknHPSIBYdSDHPhPgMpIHsHoBUZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStats>.NativeClassPtr, "cDknHPSIBYdSDHPhPgMpIHsHoBUZ");
+			nativeFieldPtrSecondaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStats>.NativeClassPtr, "SecondaryIndex");
+			NativeFieldInfoPtr_sHrzNxYKbXCiDIyaxyaoJGPCIssC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStats>.NativeClassPtr, "sHrzNxYKbXCiDIyaxyaoJGPCIssC");
+		}
+
+		public ControllerStats(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public unsafe int PrimaryIndex
 		{
 			get

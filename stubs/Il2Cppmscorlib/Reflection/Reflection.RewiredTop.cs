@@ -1,0 +1,21 @@
+// Stand-in for Il2Cppmscorlib: MethodInfo.MakeGenericMethod, which Rewired_Core's generic method
+// stores call (the runtime carries it out).
+using System;
+using UnhollowerBaseLib;
+
+namespace Il2CppSystem.Reflection
+{
+    public partial class MethodInfo
+    {
+        public unsafe MethodInfo MakeGenericMethod(Il2CppReferenceArray<Il2CppSystem.Type> typeArguments)
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MethodInfo>.NativeClassPtr, false, "MakeGenericMethod", "System.Reflection.MethodInfo", "System.Type[]");
+            IntPtr exc = IntPtr.Zero;
+            void** args = stackalloc void*[1];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(typeArguments);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return ret == IntPtr.Zero ? null : new MethodInfo(ret);
+        }
+    }
+}
