@@ -17,45 +17,45 @@ namespace Rewired.Platforms.PS4
             /// below passes one of them to the IL2CPP runtime, so each must be set before any
             /// member of this class is used.
             /// </summary>
-            private static readonly nint fieldPtr01;
+            private static readonly nint nextSystemIdFieldPtr;
 
-            private static readonly nint fieldPtr02;
+            private static readonly nint playerIdFieldPtr;
 
-            private static readonly nint CachedFieldPtr03;
+            private static readonly nint handleFieldPtr;
 
-            private static readonly nint fieldPtr04;
+            private static readonly nint NativeFieldInfoPtr_lDAhJVGtxIcAhUlNiLWNuGOrxGxD;
 
-            private static readonly nint fieldPtr05;
+            private static readonly nint NativeFieldInfoPtr_uWetiCMfDSdTNxKldfqawBEYyHn;
 
             private static readonly nint touchCountFieldPtr;
 
-            private static readonly nint fieldPtr07;
+            private static readonly nint NativeFieldInfoPtr_KejaeePgNLZDysJfLXmGcaPeoeg;
 
-            private static readonly nint fieldPtr08;
+            private static readonly nint NativeFieldInfoPtr_rmZfshPJaZDZtGgNiNqYbIeoQprD;
 
-            private static readonly nint fieldPtr09;
+            private static readonly nint NativeFieldInfoPtr_YKOOrfwOemVCNKJFDRTHAijBcCk;
 
-            private static readonly nint fieldPtr10;
+            private static readonly nint NativeFieldInfoPtr_kgLhPyKTLbLSJkfFXgeojyUzoHaM;
 
-            private static readonly nint fieldPtr11;
+            private static readonly nint NativeFieldInfoPtr_JPxyvciAkDNHrDkqpUzJaKNxswg;
 
             private static readonly nint touchChangedFieldPtr;
 
-            private static readonly nint fieldPtr13;
+            private static readonly nint NativeFieldInfoPtr_MaFomXjuNjGsqqaLnfyqzzlgcDq;
 
-            private static readonly nint fieldPtr14;
+            private static readonly nint NativeFieldInfoPtr_fmXDvFEaBZTASlaaCdUdxJuCZx;
 
-            private static readonly nint fieldPtr15;
+            private static readonly nint NativeFieldInfoPtr_xCdCOuhHIwTJerWuexPYeujTQlQ;
 
-            private static readonly nint fieldPtr16;
+            private static readonly nint NativeFieldInfoPtr_VRwKsNUFgIwKayEwhPOUwYWBrpU;
 
             private static readonly nint connectionFieldPtr;
 
             private static readonly nint accelerometerFieldPtr;
 
-            private static readonly nint fieldPtr19;
+            private static readonly nint NativeFieldInfoPtr_ghClMhEtKjwKGWPwAfRKgecoMHpB;
 
-            private static readonly nint fieldPtr20;
+            private static readonly nint NativeFieldInfoPtr_UWDlnyhmPSgAWSPaXtFhzNkERWn;
 
             /// <summary>
             /// Method info pointers, one per native member. The suffix in each name records

@@ -125,7 +125,7 @@ namespace Rewired.Platforms.PS4
                 void* array = null;
                 // Unlike the other wrappers, this passes its stored method info straight to the
                 // runtime with no virtual lookup.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PS4Joystick.NativeMethodInfoPtr_mXuGWNkfwvQyeDUTpocEycAzPdm_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PS4Joystick.NativeMethodInfoPtr_Refresh_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }

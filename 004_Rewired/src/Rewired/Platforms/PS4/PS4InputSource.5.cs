@@ -7,6 +7,7 @@ namespace Rewired.Platforms.PS4
     {
         public partial class PS4Joystick : Rewired.Platforms.Custom.CustomInputSource.Joystick
         {
+
             /// <summary>
             /// Runs once, before any member of the wrapper is used. Every pointer below is cached
             /// here, so the native lookups happen only at type initialisation and never per access.
@@ -29,23 +30,23 @@ namespace Rewired.Platforms.PS4
                 playerIdFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "OnvHkzXTHEDKufztyeWqLnflvCO");
                 // Used by Handle, in the same way as the player id handle.
                 handleFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "saICgtCEHSRMivkwFZYtQHSkzCv");
-                baseKindFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "lDAhJVGtxIcAhUlNiLWNuGOrxGxD");
-                touchStateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "uWetiCMfDSdTNxKldfqawBEYyHn");
+                NativeFieldInfoPtr_lDAhJVGtxIcAhUlNiLWNuGOrxGxD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "lDAhJVGtxIcAhUlNiLWNuGOrxGxD");
+                NativeFieldInfoPtr_uWetiCMfDSdTNxKldfqawBEYyHn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "uWetiCMfDSdTNxKldfqawBEYyHn");
                 touchCountFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "rJdMPDDZQJiaSDMQvgweEFryYQwg");
-                axisValuesFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "KejaeePgNLZDysJfLXmGcaPeoeg");
-                userSessionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "rmZfshPJaZDZtGgNiNqYbIeoQprD");
-                controllerKindFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "YKOOrfwOemVCNKJFDRTHAijBcCk");
-                buttonFilterFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "kgLhPyKTLbLSJkfFXgeojyUzoHaM");
-                axisChangedFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "JPxyvciAkDNHrDkqpUzJaKNxswg");
+                NativeFieldInfoPtr_KejaeePgNLZDysJfLXmGcaPeoeg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "KejaeePgNLZDysJfLXmGcaPeoeg");
+                NativeFieldInfoPtr_rmZfshPJaZDZtGgNiNqYbIeoQprD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "rmZfshPJaZDZtGgNiNqYbIeoQprD");
+                NativeFieldInfoPtr_YKOOrfwOemVCNKJFDRTHAijBcCk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "YKOOrfwOemVCNKJFDRTHAijBcCk");
+                NativeFieldInfoPtr_kgLhPyKTLbLSJkfFXgeojyUzoHaM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "kgLhPyKTLbLSJkfFXgeojyUzoHaM");
+                NativeFieldInfoPtr_JPxyvciAkDNHrDkqpUzJaKNxswg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "JPxyvciAkDNHrDkqpUzJaKNxswg");
                 touchChangedFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "CnFIBqjYllLmwqKdmIJRZKfLZMl");
-                buttonPressedFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "MaFomXjuNjGsqqaLnfyqzzlgcDq");
-                buttonStateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "fmXDvFEaBZTASlaaCdUdxJuCZx");
-                stickStateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "xCdCOuhHIwTJerWuexPYeujTQlQ");
-                triggerStateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "VRwKsNUFgIwKayEwhPOUwYWBrpU");
+                NativeFieldInfoPtr_MaFomXjuNjGsqqaLnfyqzzlgcDq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "MaFomXjuNjGsqqaLnfyqzzlgcDq");
+                NativeFieldInfoPtr_fmXDvFEaBZTASlaaCdUdxJuCZx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "fmXDvFEaBZTASlaaCdUdxJuCZx");
+                NativeFieldInfoPtr_xCdCOuhHIwTJerWuexPYeujTQlQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "xCdCOuhHIwTJerWuexPYeujTQlQ");
+                NativeFieldInfoPtr_VRwKsNUFgIwKayEwhPOUwYWBrpU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "VRwKsNUFgIwKayEwhPOUwYWBrpU");
                 connectionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "ELwRkPLBNRBxrGOCWlsKLhHGaJlq");
                 accelerometerFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "eGPXXDXvRHEXHXqHnWderBZQIJx");
-                gyroFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "ghClMhEtKjwKGWPwAfRKgecoMHpB");
-                orientationFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "UWDlnyhmPSgAWSPaXtFhzNkERWn");
+                NativeFieldInfoPtr_ghClMhEtKjwKGWPwAfRKgecoMHpB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "ghClMhEtKjwKGWPwAfRKgecoMHpB");
+                NativeFieldInfoPtr_UWDlnyhmPSgAWSPaXtFhzNkERWn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "UWDlnyhmPSgAWSPaXtFhzNkERWn");
                 // Methods are resolved by metadata token, not by name. The tokens run in a
                 // consecutive block, one per method in declaration order. A token that no longer
                 // matches the native assembly binds the wrong method or none.
@@ -82,10 +83,10 @@ namespace Rewired.Platforms.PS4
                 PS4Joystick.NativeMethodInfoPtr_SetLightColor_Public_Virtual_Final_New_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, 100673011);
                 PS4Joystick.NativeMethodInfoPtr_ResetLight_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, 100673012);
                 PS4Joystick.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, 100673013);
-                PS4Joystick.NativeMethodInfoPtr_RefreshState_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, 100673014);
-                PS4Joystick.NativeMethodInfoPtr_ToInt_Public_Static_Int32_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, 100673015);
-                PS4Joystick.NativeMethodInfoPtr_ConvertVector_Public_Static_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, 100673016);
-                PS4Joystick.NativeMethodInfoPtr_ConvertVectorRaw_Public_Static_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, 100673017);
+                PS4Joystick.NativeMethodInfoPtr_Refresh_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, 100673014);
+                PS4Joystick.NativeMethodInfoPtr_ConvertSingle_Public_Static_Int32_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, 100673015);
+                PS4Joystick.NativeMethodInfoPtr_AdjustVectorA_Public_Static_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, 100673016);
+                PS4Joystick.NativeMethodInfoPtr_AdjustVectorB_Public_Static_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, 100673017);
                 PS4Joystick.NativeMethodInfoPtr_TryGetControllerType_Public_Static_Boolean_Int32_byref_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, 100673018);
             }
 

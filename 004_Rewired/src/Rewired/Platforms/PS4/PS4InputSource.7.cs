@@ -33,6 +33,42 @@ namespace Rewired.Platforms.PS4
             {
             }
             
+            private static readonly IntPtr NativeFieldInfoPtr_COwYacpRQjYEAyIiVhiXDyJBOOy;
+            private static readonly IntPtr NativeFieldInfoPtr_OalfPnqQwEHjokdavCfwjGnWNYsK;
+            private static readonly IntPtr NativeFieldInfoPtr_UJvcHOZeFXywraUqjSgWYZMKSMQ;
+            private static readonly IntPtr NativeFieldInfoPtr_YEOAamihgAllVyoIEKMCPrxefuO;
+            private static readonly IntPtr NativeFieldInfoPtr_wmumYwSbYMvpMaELKMWLqddzbcf;
+            private static readonly IntPtr NativeFieldInfoPtr_oAmHkTjMvIlafhqLcgtXhTUrNpFZ;
+            private static readonly IntPtr NativeFieldInfoPtr_DMRJQCEMxmakeqsKBxzUPKOzeXl;
+            private static readonly IntPtr NativeFieldInfoPtr_pkbptvBfsVfMfAqyBfuuVAWDHlt;
+            private static readonly IntPtr NativeFieldInfoPtr_ATrUvoIkYwNcvFGcrWKpYqdAqKK;
+            private static readonly IntPtr NativeFieldInfoPtr_tttDwJHKoSemvOtJvHLlWXeNBuuB;
+            private static readonly IntPtr NativeFieldInfoPtr_idxWMYegufdlFJkGfOiTmuNmOEM;
+            private static readonly IntPtr NativeFieldInfoPtr_KhcfuSivTHKJcEaVIHFAHqsMbane;
+            private static readonly IntPtr NativeFieldInfoPtr_YloakOciAhEjLThuCnbuHqWawTsG;
+            private static readonly IntPtr NativeFieldInfoPtr_EdaMOZrbmbrNeBLTIXZawWCnWVr;
+            private static readonly IntPtr NativeFieldInfoPtr_vExwtUUrMnFRyfbLQmJbjwyqbwN;
+            private static readonly IntPtr NativeFieldInfoPtr_xvNuvfFOfCLUDdbBQDBlkrAMJpgW;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_Int32_Int32_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetConnectionType_Public_Virtual_Final_New_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetAnalogDeadZoneLeft_Public_Virtual_Final_New_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetAnalogDeadZoneRight_Public_Virtual_Final_New_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_maxTouches_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetTouchPixelDensity_Public_Virtual_Final_New_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetTouchpadResolutionX_Public_Virtual_Final_New_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetTouchpadResolutionY_Public_Virtual_Final_New_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetTouchCount_Public_Virtual_Final_New_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetTouchId_Public_Virtual_Final_New_Int32_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetTouchPositionAbsByIndex_Public_Virtual_Final_New_Boolean_Int32_byref_Vector2_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetTouchPositionAbsByTouchId_Public_Virtual_Final_New_Boolean_Int32_byref_Vector2_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetTouchPositionByIndex_Public_Virtual_Final_New_Boolean_Int32_byref_Vector2_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetTouchPositionByTouchId_Public_Virtual_Final_New_Boolean_Int32_byref_Vector2_0;
+            private static readonly IntPtr NativeMethodInfoPtr_IsTouchingByIndex_Public_Virtual_Final_New_Boolean_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_IsTouchingByTouchId_Public_Virtual_Final_New_Boolean_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_XhsEKpdcsbbYhjGgJXkJZGGLUpL_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ibNjUNPTKNUuMrPjSdMYjQTwehK_Private_Int32_Int32_0;
+
             static AnalogState()
             {
                 // The nested class is found under the outer PS4InputSource class pointer, so that

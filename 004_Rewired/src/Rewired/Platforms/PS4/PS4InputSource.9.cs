@@ -74,6 +74,11 @@ namespace Rewired.Platforms.PS4
 				}
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr_COwYacpRQjYEAyIiVhiXDyJBOOy;
+			private static readonly IntPtr NativeFieldInfoPtr_OalfPnqQwEHjokdavCfwjGnWNYsK;
+			private static readonly IntPtr NativeFieldInfoPtr_UJvcHOZeFXywraUqjSgWYZMKSMQ;
+			private static readonly IntPtr NativeFieldInfoPtr_YEOAamihgAllVyoIEKMCPrxefuO;
+
 			static PS4ElementValues()
 			{
 				// The nested native class is found by name under PS4InputSource's class pointer,

@@ -11,7 +11,7 @@ public sealed partial class PS4InputSource {
 			get {
 				// Field offsets are read from the runtime on each access, not cached, so reads and
 				// writes always follow the native class layout.
-				IntPtr ptr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YkEYDrXyLrrlRvlBkaniknSzhAzn));
+				IntPtr ptr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerInfos));
 				IntPtr ptr2 = *(IntPtr*)ptr;
 				Il2CppSystem.Collections.Generic.List<ControllerConnectedArgs> result;
 				// A zero field value means the native list was never assigned; it is returned as
@@ -26,13 +26,13 @@ public sealed partial class PS4InputSource {
 				return result;
 			}
 			set {
-				*(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YkEYDrXyLrrlRvlBkaniknSzhAzn)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerInfos)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 		
 		public unsafe Il2CppSystem.Collections.Generic.List<CallbackRegistry.ControllerDisconnectedArgs> InputEvents {
 			get {
-				IntPtr ptr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lCTumimsIjxzvnhlUrjSOFzcsJy));
+				IntPtr ptr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputEvents));
 				IntPtr ptr2 = *(IntPtr*)ptr;
 				Il2CppSystem.Collections.Generic.List<ControllerDisconnectedArgs> result;
 				if (ptr2 == IntPtr.Zero) {
@@ -43,13 +43,13 @@ public sealed partial class PS4InputSource {
 				return result;
 			}
 			set {
-				*(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lCTumimsIjxzvnhlUrjSOFzcsJy)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputEvents)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 		
 		public unsafe Il2CppSystem.Action<CallbackRegistry.ControllerConnectedArgs> ControllerInfoAdded {
 			get {
-				IntPtr ptr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MXGJHlnHpEiiyRTaDCKelLcOPFB));
+				IntPtr ptr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerInfoAdded));
 				IntPtr ptr2 = *(IntPtr*)ptr;
 				Il2CppSystem.Action<ControllerConnectedArgs> result;
 				if (ptr2 == IntPtr.Zero) {
@@ -60,7 +60,7 @@ public sealed partial class PS4InputSource {
 				return result;
 			}
 			set {
-				*(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MXGJHlnHpEiiyRTaDCKelLcOPFB)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerInfoAdded)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 		
@@ -93,7 +93,7 @@ public sealed partial class PS4InputSource {
 				IntPtr ptr;
 				// Static fields live in class storage, not in the instance, so they are read
 				// through the runtime rather than by an offset from this object.
-				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_opsTnZPIOsRuQlZMintqqGMkdmgK, (void*)(&ptr));
+				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OnConnected, (void*)(&ptr));
 				IntPtr ptr2 = ptr;
 				Il2CppSystem.Func<ControllerState> result;
 				if (ptr2 == IntPtr.Zero) {
@@ -104,7 +104,7 @@ public sealed partial class PS4InputSource {
 				return result;
 			}
 			set {
-				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_opsTnZPIOsRuQlZMintqqGMkdmgK, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OnConnected, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -114,7 +114,7 @@ public sealed partial class PS4InputSource {
 		public static unsafe Il2CppSystem.Func<CallbackRegistry.ControllerState> DefaultStateFactory {
 			get {
 				IntPtr ptr;
-				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PrYoRNGRdxHcZPgBmyPhWsLqkdx, (void*)(&ptr));
+				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultStateFactory, (void*)(&ptr));
 				IntPtr ptr2 = ptr;
 				Il2CppSystem.Func<ControllerState> result;
 				if (ptr2 == IntPtr.Zero) {
@@ -125,7 +125,7 @@ public sealed partial class PS4InputSource {
 				return result;
 			}
 			set {
-				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PrYoRNGRdxHcZPgBmyPhWsLqkdx, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DefaultStateFactory, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -135,7 +135,7 @@ public sealed partial class PS4InputSource {
 		public static unsafe Il2CppSystem.Func<CallbackRegistry.ControllerState> CustomStateFactory {
 			get {
 				IntPtr ptr;
-				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_jJBadcpaJcuIHCsYKAivCeUQlex, (void*)(&ptr));
+				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CustomStateFactory, (void*)(&ptr));
 				IntPtr ptr2 = ptr;
 				Il2CppSystem.Func<ControllerState> result;
 				if (ptr2 == IntPtr.Zero) {
@@ -146,10 +146,30 @@ public sealed partial class PS4InputSource {
 				return result;
 			}
 			set {
-				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_jJBadcpaJcuIHCsYKAivCeUQlex, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CustomStateFactory, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
+		public class ControllerConnectedArgs : Il2CppSystem.Object {
+			static ControllerConnectedArgs() {
+				UnhollowerBaseLib.Il2CppClassPointerStore<PS4InputSource.CallbackRegistry.ControllerConnectedArgs>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<PS4InputSource.CallbackRegistry>.NativeClassPtr, "ControllerConnectedArgs");
+				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<PS4InputSource.CallbackRegistry.ControllerConnectedArgs>.NativeClassPtr);
+			}
+
+			public ControllerConnectedArgs(System.IntPtr pointer) : base(pointer) {
+			}
+		}
+
+		public class ControllerDisconnectedArgs : Il2CppSystem.Object {
+			static ControllerDisconnectedArgs() {
+				UnhollowerBaseLib.Il2CppClassPointerStore<PS4InputSource.CallbackRegistry.ControllerDisconnectedArgs>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<PS4InputSource.CallbackRegistry>.NativeClassPtr, "ControllerDisconnectedArgs");
+				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<PS4InputSource.CallbackRegistry.ControllerDisconnectedArgs>.NativeClassPtr);
+			}
+
+			public ControllerDisconnectedArgs(System.IntPtr pointer) : base(pointer) {
+			}
+		}
+
 		/// <summary>
 		/// Managed view of a native controller state; every property reads or writes the native
 		/// object's memory directly, so changes are seen at once by native code.

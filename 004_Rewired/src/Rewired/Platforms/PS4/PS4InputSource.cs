@@ -254,7 +254,7 @@ namespace Rewired.Platforms.PS4
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Subscription is stored in the native registry; the managed delegate must stay
 				// reachable on the native side for as long as it is subscribed.
-				IL2CPP.il2cpp_runtime_invoke(CallbackRegistry.NativeMethodInfoPtr_add_ControllerConnectedEvent_Public_add_Void_Action_1_ControllerConnectedArgs_0, self, (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(CallbackRegistry.NativeMethodInfoPtr_AddControllerConnectedEvent, self, (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -268,7 +268,7 @@ namespace Rewired.Platforms.PS4
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Removal matches on the native delegate pointer, so the same wrapped delegate
 				// that was added must be passed to unsubscribe.
-				IL2CPP.il2cpp_runtime_invoke(CallbackRegistry.NativeMethodInfoPtr_remove_ControllerConnectedEvent_Public_rem_Void_Action_1_ControllerConnectedArgs_0, self, (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(CallbackRegistry.NativeMethodInfoPtr_RemoveControllerConnectedEvent, self, (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -280,7 +280,7 @@ namespace Rewired.Platforms.PS4
 				IntPtr exception = IntPtr.Zero;
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(CallbackRegistry.NativeMethodInfoPtr_add_ControllerDisconnectedEvent_Public_add_Void_Action_1_ControllerDisconnectedArgs_0, self, (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(CallbackRegistry.NativeMethodInfoPtr_AddControllerDisconnectedEvent, self, (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -293,7 +293,7 @@ namespace Rewired.Platforms.PS4
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Mirrors the add call above with the same single-argument layout.
-				IL2CPP.il2cpp_runtime_invoke(CallbackRegistry.NativeMethodInfoPtr_remove_ControllerDisconnectedEvent_Public_rem_Void_Action_1_ControllerDisconnectedArgs_0, self, (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(CallbackRegistry.NativeMethodInfoPtr_RemoveControllerDisconnectedEvent, self, (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -304,15 +304,11 @@ namespace Rewired.Platforms.PS4
 				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
 				// Takes no arguments; all work happens in the native registry.
-				IL2CPP.il2cpp_runtime_invoke(CallbackRegistry.NativeMethodInfoPtr_Refresh_Public_Void_0, self, null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(CallbackRegistry.NativeMethodInfoPtr_Refresh, self, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			private static readonly IntPtr nativeFieldPtr01;
-
-			private static readonly IntPtr nativeFieldPtr02;
-
-			private static readonly IntPtr nativeFieldPtr03;
 
 			private static readonly IntPtr nativeFieldPtr04;
 
@@ -334,8 +330,6 @@ namespace Rewired.Platforms.PS4
 			/// Holds a native field handle like the numbered ones around it; it is filled only by
 			/// class setup code not shown in this file.
 			/// </summary>
-			private static readonly IntPtr InputEventRaisedFieldInfo;
-
 			private static readonly IntPtr nativeFieldPtr13;
 
 			private static readonly IntPtr nativeFieldPtr14;

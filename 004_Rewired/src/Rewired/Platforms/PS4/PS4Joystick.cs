@@ -279,6 +279,23 @@ namespace Rewired.Platforms.PS4
 				}
 			}
 
+			public enum BaseControllerType
+			{
+			}
+
+			public struct TouchData3
+			{
+				public int FingerId;
+
+				public int TouchId;
+
+				public float Pressure;
+
+				public int PositionX;
+
+				public int PositionY;
+			}
+
 			public partial class TouchData2 : Il2CppSystem.Object
 			{
 				/// <summary>
