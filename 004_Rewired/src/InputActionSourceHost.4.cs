@@ -2,6 +2,16 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 {
     public partial class InputTypes : Il2CppSystem.Object
     {
+        static InputTypes()
+        {
+            UnhollowerBaseLib.Il2CppClassPointerStore<InputTypes>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<InputActionSourceHost>.NativeClassPtr, "InputTypes");
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<InputTypes>.NativeClassPtr);
+        }
+
+        public InputTypes(nint pointer) : base(pointer)
+        {
+        }
+
 
         public partial class InputBehaviorProxy : Il2CppSystem.Object
         {

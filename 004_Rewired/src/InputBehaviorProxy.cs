@@ -18,6 +18,49 @@ public partial class InputBehaviorProxy : Il2CppSystem.Object
     /// is made against the class pointer it stores; if the name no longer matches, all later
     /// handles are resolved against that result.
     /// </summary>
+    private static readonly IntPtr nativeTimingFieldPtr01;
+    private static readonly IntPtr nativeTimingFieldPtr02;
+    private static readonly IntPtr NativeFieldInfoPtr_imtBfjYmpLMXugHoJKwYXlRaGJa;
+    private static readonly IntPtr NativeFieldInfoPtr_RJmohKgiRvWISbHnEcjjaVbvQbd;
+    private static readonly IntPtr NativeFieldInfoPtr_ZgXZtWjCLdTSIMWPCKUfKFRsanz;
+    private static readonly IntPtr NativeFieldInfoPtr_QwENtFCRYGWASJQAhxUDFHEQhoh;
+    private static readonly IntPtr nativeTimingFieldPtr07;
+    private static readonly IntPtr NativeFieldInfoPtr_wjPdGTDRIUigffZWggudLPhflFlr;
+    private static readonly IntPtr NativeFieldInfoPtr_lxtCIJhajCdrRHsMYispMIrhMCwj;
+    private static readonly IntPtr nativeTimingFieldPtr10;
+    private static readonly IntPtr NativeFieldInfoPtr_gFPWiKyoXvHyllczfaBRfgXeWqG;
+    private static readonly IntPtr NativeFieldInfoPtr_uOquixmjlBoGadIFRQYlJcqtCng;
+    private static readonly IntPtr NativeFieldInfoPtr_ANTadVUsECktEmnakwfmiLZaSkW;
+    private static readonly IntPtr NativeFieldInfoPtr_PmKiCUUrmsHNsJOeBDkmNeTPtuZ;
+    private static readonly IntPtr NativeFieldInfoPtr_HeAESXMlllapEDUOtfXqNQGaDnF;
+    private static readonly IntPtr NativeFieldInfoPtr_acSGKXOhwxARPHwdsONdhSPYtZKR;
+    private static readonly IntPtr NativeFieldInfoPtr_agPfaRjpSVEEIdRwYmrjrMvBasLV;
+    private static readonly IntPtr NativeFieldInfoPtr_sCwAxXSCDJFKepTOCFHMUBgDwbB;
+    private static readonly IntPtr nativeTimingFieldPtr19;
+    private static readonly IntPtr NativeFieldInfoPtr_PVAZFUTHfYUhTBfcOqzcZPJIqMy;
+    private static readonly IntPtr NativeFieldInfoPtr_cibhHkcAqrwVpfPMCRttaSMQgPTU;
+    private static readonly IntPtr NativeFieldInfoPtr_yEUqkLOvzqufRrFxwTtxaJztOTY;
+    private static readonly IntPtr NativeFieldInfoPtr_AWiAhaUMIpcRJcIITaTtdMIiXsYr;
+    private static readonly IntPtr NativeFieldInfoPtr_lqZjdUhxAUrxAIeJoETLdPgImHa;
+    private static readonly IntPtr nativeTertiaryTimerFieldInfoPtr;
+    private static readonly IntPtr NativeMethodInfoPtr_get_vButtonTimePressed_Internal_get_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_vButtonTimeUnpressed_Internal_get_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_negativeVButtonTimePressed_Internal_get_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_negativeVButtonTimeUnpressed_Internal_get_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_vAxisTimeActive_Internal_get_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_vAxisTimeInactive_Internal_get_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_vAxisRawTimeActive_Internal_get_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_vAxisRawTimeInactive_Internal_get_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_InputBehavior_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ADyYXnlGcfVuKCmBTcevHBYMmgQ_Internal_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RUocHAccEHvmmLDYQEXFYyJhxIoT_Internal_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Boolean_Boolean_Boolean_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_epVTDFJqwONlEOvCckwnDfLeWeV_Internal_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_uWVELTAucDdRKeelfrupeaWjjcwN_Internal_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_qNiCplSxpuiZBCIeIClIbkiiuHMs_Internal_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_nouakyFpKrxhGKAZzTRbSYgRvBNP_Internal_Void_0;
+
     static InputBehaviorProxy() {
         Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputActionSourceHost.InputTypes>.NativeClassPtr, "XPYVUXpYXYZRvdotGxAClfLsbxM");
         // Runs the native static initializer before fields are resolved, so native static state
@@ -28,28 +71,28 @@ public partial class InputBehaviorProxy : Il2CppSystem.Object
         // property here.
         nativeTimingFieldPtr01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "kRlUxozthEMijoysgddfnILgIkf");
         nativeTimingFieldPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "hFwrknrdPZTKTDhEHXwaecfdtnA");
-        nativeTimingFieldPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "imtBfjYmpLMXugHoJKwYXlRaGJa");
-        nativeTimingFieldPtr04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "RJmohKgiRvWISbHnEcjjaVbvQbd");
-        nativeTimingFieldPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ZgXZtWjCLdTSIMWPCKUfKFRsanz");
-        nativeTimingFieldPtr06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "QwENtFCRYGWASJQAhxUDFHEQhoh");
+        NativeFieldInfoPtr_imtBfjYmpLMXugHoJKwYXlRaGJa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "imtBfjYmpLMXugHoJKwYXlRaGJa");
+        NativeFieldInfoPtr_RJmohKgiRvWISbHnEcjjaVbvQbd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "RJmohKgiRvWISbHnEcjjaVbvQbd");
+        NativeFieldInfoPtr_ZgXZtWjCLdTSIMWPCKUfKFRsanz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ZgXZtWjCLdTSIMWPCKUfKFRsanz");
+        NativeFieldInfoPtr_QwENtFCRYGWASJQAhxUDFHEQhoh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "QwENtFCRYGWASJQAhxUDFHEQhoh");
         nativeTimingFieldPtr07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "XjqxBRFeyLtdGQkiiHbQKJpAbPmv");
-        nativeTimingFieldPtr08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "wjPdGTDRIUigffZWggudLPhflFlr");
-        nativeTimingFieldPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "lxtCIJhajCdrRHsMYispMIrhMCwj");
+        NativeFieldInfoPtr_wjPdGTDRIUigffZWggudLPhflFlr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "wjPdGTDRIUigffZWggudLPhflFlr");
+        NativeFieldInfoPtr_lxtCIJhajCdrRHsMYispMIrhMCwj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "lxtCIJhajCdrRHsMYispMIrhMCwj");
         nativeTimingFieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "gZekpFKxcZTWwYRviUndKGnmYgQ");
-        nativeTimingFieldPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "gFPWiKyoXvHyllczfaBRfgXeWqG");
-        nativeTimingFieldPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "uOquixmjlBoGadIFRQYlJcqtCng");
-        nativeTimingFieldPtr13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ANTadVUsECktEmnakwfmiLZaSkW");
-        nativeTimingFieldPtr14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "PmKiCUUrmsHNsJOeBDkmNeTPtuZ");
-        nativeTimingFieldPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "HeAESXMlllapEDUOtfXqNQGaDnF");
-        nativeTimingFieldPtr16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "acSGKXOhwxARPHwdsONdhSPYtZKR");
-        nativeTimingFieldPtr17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "agPfaRjpSVEEIdRwYmrjrMvBasLV");
-        nativeTimingFieldPtr18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "sCwAxXSCDJFKepTOCFHMUBgDwbB");
+        NativeFieldInfoPtr_gFPWiKyoXvHyllczfaBRfgXeWqG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "gFPWiKyoXvHyllczfaBRfgXeWqG");
+        NativeFieldInfoPtr_uOquixmjlBoGadIFRQYlJcqtCng = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "uOquixmjlBoGadIFRQYlJcqtCng");
+        NativeFieldInfoPtr_ANTadVUsECktEmnakwfmiLZaSkW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ANTadVUsECktEmnakwfmiLZaSkW");
+        NativeFieldInfoPtr_PmKiCUUrmsHNsJOeBDkmNeTPtuZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "PmKiCUUrmsHNsJOeBDkmNeTPtuZ");
+        NativeFieldInfoPtr_HeAESXMlllapEDUOtfXqNQGaDnF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "HeAESXMlllapEDUOtfXqNQGaDnF");
+        NativeFieldInfoPtr_acSGKXOhwxARPHwdsONdhSPYtZKR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "acSGKXOhwxARPHwdsONdhSPYtZKR");
+        NativeFieldInfoPtr_agPfaRjpSVEEIdRwYmrjrMvBasLV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "agPfaRjpSVEEIdRwYmrjrMvBasLV");
+        NativeFieldInfoPtr_sCwAxXSCDJFKepTOCFHMUBgDwbB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "sCwAxXSCDJFKepTOCFHMUBgDwbB");
         nativeTimingFieldPtr19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "GrJJHKCnggGfAGBMWzttCPFTCFG");
-        nativeTimingFieldPtr20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "PVAZFUTHfYUhTBfcOqzcZPJIqMy");
-        nativeTimingFieldPtr21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "cibhHkcAqrwVpfPMCRttaSMQgPTU");
-        nativeTimingFieldPtr22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "yEUqkLOvzqufRrFxwTtxaJztOTY");
-        nativeTimingFieldPtr23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "AWiAhaUMIpcRJcIITaTtdMIiXsYr");
-        nativeTimingFieldPtr24 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "lqZjdUhxAUrxAIeJoETLdPgImHa");
+        NativeFieldInfoPtr_PVAZFUTHfYUhTBfcOqzcZPJIqMy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "PVAZFUTHfYUhTBfcOqzcZPJIqMy");
+        NativeFieldInfoPtr_cibhHkcAqrwVpfPMCRttaSMQgPTU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "cibhHkcAqrwVpfPMCRttaSMQgPTU");
+        NativeFieldInfoPtr_yEUqkLOvzqufRrFxwTtxaJztOTY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "yEUqkLOvzqufRrFxwTtxaJztOTY");
+        NativeFieldInfoPtr_AWiAhaUMIpcRJcIITaTtdMIiXsYr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "AWiAhaUMIpcRJcIITaTtdMIiXsYr");
+        NativeFieldInfoPtr_lqZjdUhxAUrxAIeJoETLdPgImHa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "lqZjdUhxAUrxAIeJoETLdPgImHa");
         // This handle is resolved by name like the timing fields above, but no member shown reads
         // it.
         nativeTertiaryTimerFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "BsQLzTpVbUrSgnNamjzrBFgkfgc");
@@ -66,13 +109,13 @@ public partial class InputBehaviorProxy : Il2CppSystem.Object
         NativeMethodInfoPtr_get_vAxisRawTimeInactive_Internal_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669852);
         NativeMethodInfoPtr_Method_Internal_Void_InputBehavior_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669853);
         NativeMethodInfoPtr_Method_Internal_Void_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669854);
-        NativeMethodInfoPtr_Method_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669855);
-        NativeMethodInfoPtr_Method_Internal_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669856);
+        NativeMethodInfoPtr_ADyYXnlGcfVuKCmBTcevHBYMmgQ_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669855);
+        NativeMethodInfoPtr_RUocHAccEHvmmLDYQEXFYyJhxIoT_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669856);
         NativeMethodInfoPtr_Method_Internal_Void_Boolean_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669857);
-        NativeMethodInfoPtr_Method_Internal_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669858);
-        NativeMethodInfoPtr_Method_Internal_Void_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669859);
-        NativeMethodInfoPtr_Method_Internal_Void_3 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669860);
-        NativeMethodInfoPtr_Method_Internal_Void_4 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669861);
+        NativeMethodInfoPtr_epVTDFJqwONlEOvCckwnDfLeWeV_Internal_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669858);
+        NativeMethodInfoPtr_uWVELTAucDdRKeelfrupeaWjjcwN_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669859);
+        NativeMethodInfoPtr_qNiCplSxpuiZBCIeIClIbkiiuHMs_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669860);
+        NativeMethodInfoPtr_nouakyFpKrxhGKAZzTRbSYgRvBNP_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669861);
     }
 
     /// <summary>
