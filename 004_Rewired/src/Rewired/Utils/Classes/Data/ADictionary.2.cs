@@ -55,6 +55,12 @@ namespace Rewired.Utils.Classes.Data
 				}
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW;
+			private static readonly IntPtr NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT;
+			private static readonly IntPtr NativeFieldInfoPtr_GCuZVojziUGjkZtztDMopMaSOHW;
+			private static readonly IntPtr NativeFieldInfoPtr_JtgcuXUfQFoYKICmoIgahnugLVqZ;
+			private static readonly IntPtr NativeFieldInfoPtr_kyiGeQjkjQqQiFtvJHVvrjgAwOAl;
+
 			static Enumerator()
 			{
 				// Builds the closed generic native class from the open nested "Enumerator" type

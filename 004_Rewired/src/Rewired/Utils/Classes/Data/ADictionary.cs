@@ -11,41 +11,41 @@ namespace Rewired.Utils.Classes.Data
 		/// TValue therefore keeps its own set; for example, ADictionary&lt;int, string&gt; and
 		/// ADictionary&lt;string, int&gt; never share handles.
 		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrA;
+		private static readonly IntPtr NativeFieldInfoPtr_GCehhEyPLRNAUDdVVqHjjafwfCG;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrB;
+		private static readonly IntPtr NativeFieldInfoPtr_SglEQTCAwZCWGsCEfLVxTCAWDdH;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrC;
+		private static readonly IntPtr NativeFieldInfoPtr_GjydkGacOwkurdPvAkIuPivNxikT;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrD;
+		private static readonly IntPtr NativeFieldInfoPtr_OJvfCHpnuawIlwZYaVDeYiyIQuv;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrE;
+		private static readonly IntPtr NativeFieldInfoPtr_EddcRMGZeIyfgtEFzoGwhMEKYGIS;
 		
 		private static readonly IntPtr NativeFieldInfoPtr__entries;
 		
 		private static readonly IntPtr NativeFieldInfoPtr__count;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrF;
+		private static readonly IntPtr NativeFieldInfoPtr_YbPosIbolBGeXhlPFrmkUyJhCZv;
 		
 		private static readonly IntPtr OpaqueFieldPtrG;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrH;
+		private static readonly IntPtr NativeFieldInfoPtr_biQkjVKJBReKfGPNvmfLjFaDwNWS;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrI;
+		private static readonly IntPtr NativeFieldInfoPtr_hZZIZWnSGgEyZQavlfyIGafUCxlf;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrJ;
+		private static readonly IntPtr NativeFieldInfoPtr_gBuRuvEajebwtFUlWtpWQONIuer;
 		
 		private static readonly IntPtr OpaqueFieldPtrK;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrL;
+		private static readonly IntPtr NativeFieldInfoPtr_rfiLnFlqVwcQyClpbTxPLQKvptNA;
 		
 		private static readonly IntPtr OpaqueFieldPtrM;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrN;
+		private static readonly IntPtr NativeFieldInfoPtr_JJcesoplIEuxUzcoGegSgrRlmjw;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrO;
+		private static readonly IntPtr NativeFieldInfoPtr_mXzciSDQOFTEaoTvqlruivQaAtUr;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_OpaqueFieldPtrP;
+		private static readonly IntPtr NativeFieldInfoPtr_GAREHNMzqFfQhrMZIezXFdVLLIo;
 		
 		private static readonly IntPtr NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0;
 		
@@ -202,6 +202,112 @@ namespace Rewired.Utils.Classes.Data
 		private static readonly IntPtr NativeMethodInfoPtr_OpaqueMethodPtrE_Private_Static_Boolean_Object_0;
 		
 		private static readonly IntPtr NativeMethodInfoPtr_OpaqueMethodPtrF_Private_Static_Void_Object_String_0;
+
+		static ADictionary()
+		{
+			Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Utils.Classes.Data", "ADictionary`2"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)),
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr))
+			})).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr);
+			NativeFieldInfoPtr_GCehhEyPLRNAUDdVVqHjjafwfCG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "GCehhEyPLRNAUDdVVqHjjafwfCG");
+			NativeFieldInfoPtr_SglEQTCAwZCWGsCEfLVxTCAWDdH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "SglEQTCAwZCWGsCEfLVxTCAWDdH");
+			NativeFieldInfoPtr_GjydkGacOwkurdPvAkIuPivNxikT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "GjydkGacOwkurdPvAkIuPivNxikT");
+			NativeFieldInfoPtr_OJvfCHpnuawIlwZYaVDeYiyIQuv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "OJvfCHpnuawIlwZYaVDeYiyIQuv");
+			NativeFieldInfoPtr_EddcRMGZeIyfgtEFzoGwhMEKYGIS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "EddcRMGZeIyfgtEFzoGwhMEKYGIS");
+			NativeFieldInfoPtr__entries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "_entries");
+			NativeFieldInfoPtr__count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "_count");
+			NativeFieldInfoPtr_YbPosIbolBGeXhlPFrmkUyJhCZv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "YbPosIbolBGeXhlPFrmkUyJhCZv");
+			OpaqueFieldPtrG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "OpaqueFieldPtrG");
+			NativeFieldInfoPtr_biQkjVKJBReKfGPNvmfLjFaDwNWS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "biQkjVKJBReKfGPNvmfLjFaDwNWS");
+			NativeFieldInfoPtr_hZZIZWnSGgEyZQavlfyIGafUCxlf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "hZZIZWnSGgEyZQavlfyIGafUCxlf");
+			NativeFieldInfoPtr_gBuRuvEajebwtFUlWtpWQONIuer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "gBuRuvEajebwtFUlWtpWQONIuer");
+			OpaqueFieldPtrK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "OpaqueFieldPtrK");
+			NativeFieldInfoPtr_rfiLnFlqVwcQyClpbTxPLQKvptNA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "rfiLnFlqVwcQyClpbTxPLQKvptNA");
+			OpaqueFieldPtrM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "OpaqueFieldPtrM");
+			NativeFieldInfoPtr_JJcesoplIEuxUzcoGegSgrRlmjw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "JJcesoplIEuxUzcoGegSgrRlmjw");
+			NativeFieldInfoPtr_mXzciSDQOFTEaoTvqlruivQaAtUr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "mXzciSDQOFTEaoTvqlruivQaAtUr");
+			NativeFieldInfoPtr_GAREHNMzqFfQhrMZIezXFdVLLIo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "GAREHNMzqFfQhrMZIezXFdVLLIo");
+			NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "get_Count", "System.Int32");
+			NativeMethodInfoPtr_get_TotalCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "get_TotalCount", "System.Int32");
+			NativeMethodInfoPtr_get_Keys_Public_get_KeyCollection_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "get_Keys", "KeyCollection", "TKey", "TValue");
+			NativeMethodInfoPtr_get_Values_Public_get_ValueCollection_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "get_Values", "ValueCollection", "TKey", "TValue");
+			NativeMethodInfoPtr_get_KeyComparer_Public_get_IEqualityComparer_1_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "get_KeyComparer", "IEqualityComparer<TKey>");
+			NativeMethodInfoPtr_set_KeyComparer_Public_set_Void_IEqualityComparer_1_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "set_KeyComparer", "System.Void", "IEqualityComparer<TKey>");
+			NativeMethodInfoPtr_get_ValueComparer_Public_get_IEqualityComparer_1_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "get_ValueComparer", "IEqualityComparer<TValue>");
+			NativeMethodInfoPtr_set_ValueComparer_Public_set_Void_IEqualityComparer_1_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "set_ValueComparer", "System.Void", "IEqualityComparer<TValue>");
+			NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_TValue_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "get_Item", "TValue", "TKey");
+			NativeMethodInfoPtr_set_Item_Public_Virtual_Final_New_set_Void_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "set_Item", "System.Void", "TKey", "TValue");
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr_Method_Public_Void_IEqualityComparer_1_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, ".ctor", "System.Void", "IEqualityComparer<TKey>");
+			NativeMethodInfoPtr_Method_Public_Void_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, ".ctor", "System.Void", "IEqualityComparer<TKey>", "IEqualityComparer<TValue>");
+			NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_Method_Public_Void_Int32_IEqualityComparer_1_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32", "IEqualityComparer<TKey>");
+			NativeMethodInfoPtr_Method_Public_Void_Int32_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32", "IEqualityComparer<TKey>", "IEqualityComparer<TValue>");
+			NativeMethodInfoPtr_Method_Public_Void_IDictionary_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, ".ctor", "System.Void", "IDictionary<TKey,TValue>");
+			NativeMethodInfoPtr_Method_Public_Void_IDictionary_2_TKey_TValue_IEqualityComparer_1_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, ".ctor", "System.Void", "IDictionary<TKey,TValue>", "IEqualityComparer<TKey>");
+			NativeMethodInfoPtr_Method_Public_Void_IDictionary_2_TKey_TValue_IEqualityComparer_1_TKey_IEqualityComparer_1_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, ".ctor", "System.Void", "IDictionary<TKey,TValue>", "IEqualityComparer<TKey>", "IEqualityComparer<TValue>");
+			NativeMethodInfoPtr_Add_Public_Virtual_Final_New_Void_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Add", "System.Void", "TKey", "TValue");
+			NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Clear", "System.Void");
+			NativeMethodInfoPtr_ContainsKey_Public_Virtual_Final_New_Boolean_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "ContainsKey", "System.Boolean", "TKey");
+			NativeMethodInfoPtr_ContainsValue_Public_Boolean_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "ContainsValue", "System.Boolean", "TValue");
+			NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "GetEnumerator", "Enumerator", "TKey", "TValue");
+			NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Boolean_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Remove", "System.Boolean", "TKey");
+			NativeMethodInfoPtr_TryGetValue_Public_Virtual_Final_New_Boolean_TKey_byref_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "TryGetValue", "System.Boolean", "TKey", "TValue&");
+			NativeMethodInfoPtr_GetValueSafe_Public_TValue_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "GetValueSafe", "TValue", "TKey");
+			NativeMethodInfoPtr_get_IndexOfFirst_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "get_IndexOfFirst", "System.Int32");
+			NativeMethodInfoPtr_get_IndexOfLast_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "get_IndexOfLast", "System.Int32");
+			NativeMethodInfoPtr_IndexOfKey_Public_Int32_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "IndexOfKey", "System.Int32", "TKey");
+			NativeMethodInfoPtr_IndexOfValue_Public_Int32_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "IndexOfValue", "System.Int32", "TValue");
+			NativeMethodInfoPtr_IsValidAt_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "IsValidAt", "System.Boolean", "System.Int32");
+			NativeMethodInfoPtr_GetKeyAt_Public_TKey_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "GetKeyAt", "TKey", "System.Int32");
+			NativeMethodInfoPtr_GetValueAt_Public_TValue_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "GetValueAt", "TValue", "System.Int32");
+			NativeMethodInfoPtr_GetEntryAt_Public_KeyValuePair_2_TKey_TValue_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "GetEntryAt", "System.Collections.Generic.KeyValuePair<TKey,TValue>", "System.Int32");
+			NativeMethodInfoPtr_TryGetKeyAt_Public_Boolean_Int32_byref_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "TryGetKeyAt", "System.Boolean", "System.Int32", "TKey&");
+			NativeMethodInfoPtr_TryGetValueAt_Public_Boolean_Int32_byref_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "TryGetValueAt", "System.Boolean", "System.Int32", "TValue&");
+			NativeMethodInfoPtr_TryGetEntryAt_Public_Boolean_Int32_byref_KeyValuePair_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "TryGetEntryAt", "System.Boolean", "System.Int32", "System.Collections.Generic.KeyValuePair<TKey,TValue>&");
+			NativeMethodInfoPtr_GetNextIndex_Public_Boolean_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "GetNextIndex", "System.Boolean", "System.Int32&");
+			NativeMethodInfoPtr_GetNextIndex_Public_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "GetNextIndex", "System.Int32", "System.Int32");
+			NativeMethodInfoPtr_GetNextKey_Public_Boolean_byref_Int32_byref_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "GetNextKey", "System.Boolean", "System.Int32&", "TKey&");
+			NativeMethodInfoPtr_GetNextValue_Public_Boolean_byref_Int32_byref_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "GetNextValue", "System.Boolean", "System.Int32&", "TValue&");
+			NativeMethodInfoPtr_GetNextEntry_Public_Boolean_byref_Int32_byref_KeyValuePair_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "GetNextEntry", "System.Boolean", "System.Int32&", "System.Collections.Generic.KeyValuePair<TKey,TValue>&");
+			NativeMethodInfoPtr_GetPreviousIndex_Public_Boolean_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "GetPreviousIndex", "System.Boolean", "System.Int32&");
+			NativeMethodInfoPtr_GetPreviousIndex_Public_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "GetPreviousIndex", "System.Int32", "System.Int32");
+			NativeMethodInfoPtr_GetPreviousKey_Public_Boolean_byref_Int32_byref_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "GetPreviousKey", "System.Boolean", "System.Int32&", "TKey&");
+			NativeMethodInfoPtr_GetPreviousValue_Public_Boolean_byref_Int32_byref_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "GetPreviousValue", "System.Boolean", "System.Int32&", "TValue&");
+			NativeMethodInfoPtr_GetPreviousEntry_Public_Boolean_byref_Int32_byref_KeyValuePair_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "GetPreviousEntry", "System.Boolean", "System.Int32&", "System.Collections.Generic.KeyValuePair<TKey,TValue>&");
+			NativeMethodInfoPtr_RemoveAt_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "RemoveAt", "System.Boolean", "System.Int32");
+			NativeMethodInfoPtr_OpaqueMethodPtrA_Private_Void_ArrayOf_KeyValuePair_2_TKey_TValue_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "OpaqueMethodPtrA", "System.Void", "System.Collections.Generic.KeyValuePair<TKey,TValue>[]", "System.Int32");
+			NativeMethodInfoPtr_OpaqueMethodPtrB_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "OpaqueMethodPtrB", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_OpaqueMethodPtrC_Private_Void_TKey_TValue_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "OpaqueMethodPtrC", "System.Void", "TKey", "TValue", "System.Boolean");
+			NativeMethodInfoPtr_OpaqueMethodPtrD_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "OpaqueMethodPtrD", "System.Void");
+			NativeMethodInfoPtr_OpaqueMethodPtrD_Private_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "OpaqueMethodPtrD", "System.Void", "System.Int32", "System.Boolean");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Collections.Generic.ICollection<TKey>");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Collections.Generic.ICollection<TValue>");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<TKey,TValue>>");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Void", "System.Collections.Generic.KeyValuePair<TKey,TValue>");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Boolean", "System.Collections.Generic.KeyValuePair<TKey,TValue>");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Boolean", "System.Collections.Generic.KeyValuePair<TKey,TValue>");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Boolean");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_ArrayOf_KeyValuePair_2_TKey_TValue_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Void", "System.Collections.Generic.KeyValuePair<TKey,TValue>[]", "System.Int32");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_Array_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Void", "System.Array", "System.Int32");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "IEnumerator");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Boolean");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Object");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Boolean");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Boolean");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "ICollection");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "ICollection");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Object", "System.Object");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_set_Void_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Void", "System.Object", "System.Object");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Void", "System.Object", "System.Object");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Boolean", "System.Object");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IDictionaryEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "IDictionaryEnumerator");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "Method", "System.Void", "System.Object");
+			NativeMethodInfoPtr_OpaqueMethodPtrE_Private_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "OpaqueMethodPtrE", "System.Boolean", "System.Object");
+			NativeMethodInfoPtr_OpaqueMethodPtrF_Private_Static_Void_Object_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "OpaqueMethodPtrF", "System.Void", "System.Object", "System.String");
+		}
 
 		public unsafe int Count
 		{

@@ -194,15 +194,7 @@ namespace Rewired.Utils.Classes.Data
                 }
             }
 
-            [CallerCount(0)]
-            public unsafe KeyCollection(ADictionary<TKey, TValue> dictionary) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr))
-            {
-                IntPtr exc = default(IntPtr);
-                IntPtr* ptr = stackalloc IntPtr[1];
-                ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(dictionary);
-                IL2CPP.il2cpp_runtime_invoke(KeyCollection.NativeMethodInfoPtr_Method_Public_Void_ADictionary_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
-            }
+            private static readonly IntPtr NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW;
 
             static KeyCollection()
             {

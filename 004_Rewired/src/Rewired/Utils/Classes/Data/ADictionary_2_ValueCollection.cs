@@ -305,6 +305,8 @@ public partial class ADictionary<TKey, TValue> : Il2CppSystem.Object
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW;
+
 		static ValueCollection()
 		{
 			// Builds the closed ValueCollection class from the open nested type of the native
