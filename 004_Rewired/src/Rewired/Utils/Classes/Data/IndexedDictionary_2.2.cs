@@ -65,6 +65,9 @@ namespace Rewired.Utils.Classes.Data
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 }
                 
+                private static readonly IntPtr NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW;
+                private static readonly IntPtr NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT;
+
                 static Enumerator()
                 {
                     // Builds the closed generic enumerator class from the nested native type and

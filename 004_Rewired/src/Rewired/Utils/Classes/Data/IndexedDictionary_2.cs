@@ -9,6 +9,79 @@ namespace Rewired.Utils.Classes.Data;
 
 public partial class IndexedDictionary<TKey, TValue> : Il2CppSystem.Object
 {
+    private static readonly IntPtr firstStaticFlagFieldPtr;
+    private static readonly IntPtr secondStaticFlagFieldPtr;
+    private static readonly IntPtr keyEqualityComparerFieldPtr;
+    private static readonly IntPtr comparerFieldPtr;
+    private static readonly IntPtr NativeFieldInfoPtr_szzJxCohBLkZrgDpeAHBoEzMYMj;
+    private static readonly IntPtr NativeFieldInfoPtr_EFnJNFHjuGEywcjLaKqlbOvwZnx;
+    private static readonly IntPtr isLockedFieldPtr;
+    private static readonly IntPtr countGetterMethodPtr;
+    private static readonly IntPtr containsDuplicateKeysGetterMethodPtr;
+    private static readonly IntPtr allowDuplicateKeysGetterMethodPtr;
+    private static readonly IntPtr allowDuplicateKeysSetterMethodPtr;
+    private static readonly IntPtr ctorMethodPtr;
+    private static readonly IntPtr ctorIntMethodPtr;
+    private static readonly IntPtr ctorBoolMethodPtr;
+    private static readonly IntPtr ctorIntBoolMethodPtr;
+    private static readonly IntPtr ctorDictionaryMethodPtr;
+    private static readonly IntPtr ctorDictionaryBoolMethodPtr;
+    private static readonly IntPtr indexerGetterMethodPtr;
+    private static readonly IntPtr indexerSetterMethodPtr;
+    private static readonly IntPtr keyComparerGetterMethodPtr;
+    private static readonly IntPtr keyComparerSetterMethodPtr;
+    private static readonly IntPtr valueComparerGetterMethodPtr;
+    private static readonly IntPtr valueComparerSetterMethodPtr;
+    private static readonly IntPtr getValueMethodPtr;
+    private static readonly IntPtr tryGetValueMethodPtr;
+    private static readonly IntPtr getKeyAtMethodPtr;
+    private static readonly IntPtr getEntryMethodPtr;
+    private static readonly IntPtr getEntryAtMethodPtr;
+    private static readonly IntPtr tryGetEntryMethodPtr;
+    private static readonly IntPtr addMethodPtr;
+    private static readonly IntPtr setValueMethodPtr;
+    private static readonly IntPtr removeMethodPtr;
+    private static readonly IntPtr removeAtMethodPtr;
+    private static readonly IntPtr removeValueMethodPtr;
+    private static readonly IntPtr removeAllMethodPtr;
+    private static readonly IntPtr indexOfKeyMethodPtr;
+    private static readonly IntPtr indexOfValueMethodPtr;
+    private static readonly IntPtr containsKeyMethodPtr;
+    private static readonly IntPtr containsValueMethodPtr;
+    private static readonly IntPtr clearMethodPtr;
+    private static readonly IntPtr trimExcessMethodPtr;
+    private static readonly IntPtr keysGetterMethodPtr;
+    private static readonly IntPtr valuesGetterMethodPtr;
+    private static readonly IntPtr addPairMethodPtr;
+    private static readonly IntPtr containsPairMethodPtr;
+    private static readonly IntPtr copyToPairArrayMethodPtr;
+    private static readonly IntPtr isReadOnlyGetterMethodPtr;
+    private static readonly IntPtr removePairMethodPtr;
+    private static readonly IntPtr getEnumeratorMethodPtr;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
+    private static readonly IntPtr keyIndexerGetterMethodPtr;
+    private static readonly IntPtr keyIndexerSetterMethodPtr;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_Object_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IDictionaryEnumerator_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_2;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_set_Void_Object_Object_0;
+    private static readonly IntPtr copyToArrayMethodPtr;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_3;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+    private static readonly IntPtr valueAtGetterMethodPtr;
+    private static readonly IntPtr indexOfValueExplicitMethodPtr;
+    private static readonly IntPtr containsValueExplicitMethodPtr;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Int32_0;
+    private static readonly IntPtr objectAtGetterMethodPtr;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Int32_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_Object_1;
+
     static IndexedDictionary()
     {
         // The open generic class is looked up by assembly, namespace and arity name, and must be
@@ -34,8 +107,8 @@ public partial class IndexedDictionary<TKey, TValue> : Il2CppSystem.Object
         secondStaticFlagFieldPtr = IL2CPP.GetIl2CppField(classPtr, "GAREHNMzqFfQhrMZIezXFdVLLIo");
         keyEqualityComparerFieldPtr = IL2CPP.GetIl2CppField(classPtr, "gBuRuvEajebwtFUlWtpWQONIuer");
         comparerFieldPtr = IL2CPP.GetIl2CppField(classPtr, "MydKrXozcumjErPqLqiTXWQjhKH");
-        nodesFieldPtr = IL2CPP.GetIl2CppField(classPtr, "szzJxCohBLkZrgDpeAHBoEzMYMj");
-        keyIndexFieldPtr = IL2CPP.GetIl2CppField(classPtr, "EFnJNFHjuGEywcjLaKqlbOvwZnx");
+        NativeFieldInfoPtr_szzJxCohBLkZrgDpeAHBoEzMYMj = IL2CPP.GetIl2CppField(classPtr, "szzJxCohBLkZrgDpeAHBoEzMYMj");
+        NativeFieldInfoPtr_EFnJNFHjuGEywcjLaKqlbOvwZnx = IL2CPP.GetIl2CppField(classPtr, "EFnJNFHjuGEywcjLaKqlbOvwZnx");
         isLockedFieldPtr = IL2CPP.GetIl2CppField(classPtr, "lCQBWDCnjpQpKNWVpDkhCnuLIzdH");
 
         // Methods are resolved by metadata token rather than by name; the tokens only stay valid
@@ -82,29 +155,29 @@ public partial class IndexedDictionary<TKey, TValue> : Il2CppSystem.Object
         isReadOnlyGetterMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674664);
         removePairMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674665);
         getEnumeratorMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674666);
-        getNonGenericEnumeratorMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674667);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674667);
         keyIndexerGetterMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674668);
         keyIndexerSetterMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674669);
-        addObjectMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674670);
-        containsObjectMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674671);
-        getDictionaryEnumeratorMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674672);
-        isFixedSizeGetterMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674673);
-        dictionaryIsReadOnlyGetterMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674674);
-        objectKeysGetterMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674675);
-        removeObjectMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674676);
-        objectValuesGetterMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674677);
-        objectIndexerGetterMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674678);
-        objectIndexerSetterMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674679);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_Object_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674670);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674671);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IDictionaryEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674672);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674673);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_2 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674674);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674675);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674676);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674677);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674678);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_set_Void_Object_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674679);
         copyToArrayMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674680);
-        isSynchronizedGetterMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674681);
-        syncRootGetterMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674682);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_3 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674681);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674682);
         valueAtGetterMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674683);
         indexOfValueExplicitMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674684);
         containsValueExplicitMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674685);
-        valueCountGetterMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674686);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674686);
         objectAtGetterMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674687);
-        indexOfObjectMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674688);
-        containsObjectValueMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674689);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Int32_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674688);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_Object_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674689);
     }
 
     /// <summary>

@@ -817,6 +817,14 @@ namespace Rewired.Utils.Classes.Data
 			}
 		}
 
+		public enum ObjectType
+		{
+		}
+
+		public enum FieldOptions
+		{
+		}
+
 		[StructLayout(LayoutKind.Sequential)]
 		public sealed class Field : Il2CppSystem.ValueType
 		{
