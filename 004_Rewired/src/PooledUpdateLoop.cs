@@ -449,6 +449,10 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
             }
         }
 
+        public enum UpdateLoopType2
+        {
+        }
+
         public unsafe PooledUpdateLoop.UpdateHandler.UpdateLoopType2 LoopType
         {
             get
