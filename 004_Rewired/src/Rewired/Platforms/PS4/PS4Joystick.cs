@@ -279,10 +279,6 @@ namespace Rewired.Platforms.PS4
 				}
 			}
 
-			public enum BaseControllerType
-			{
-			}
-
 			public struct TouchData3
 			{
 				public int FingerId;
