@@ -1,6 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Attributes = UnhollowerBaseLib.Attributes;
 
 public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 {

@@ -4,27 +4,11 @@ using Rewired;
 using Rewired.Utils;
 using Rewired.Utils.Interfaces;
 using Rewired.Config;
-using Rewired.Integration.UnityUI;
 using Rewired.Data;
 using Rewired.Data.Mapping;
 using Rewired.Interfaces;
-using Rewired.Components;
-using Rewired.ComponentControls.Data;
-using Rewired.ComponentControls;
-using Rewired.Compilation;
-using Rewired.Demos;
-using Rewired.Internal;
 using Rewired.Platforms;
 using Rewired.Platforms.Custom;
-using Rewired.UI;
-using Rewired.UI.ControlMapper;
-using Rewired.Utils.Attributes;
-using Rewired.Utils.Platforms.iOS;
-using Rewired.Utils.Platforms.PS4;
-using Rewired.Utils.Platforms.PS5;
-using Rewired.Utils.Platforms.Windows;
-using Rewired.Utils.Platforms.Windows.PInvoke;
-using Rewired.ComponentControls.Effects;
 
 public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 {

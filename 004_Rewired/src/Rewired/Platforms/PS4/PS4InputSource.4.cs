@@ -4,7 +4,6 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Events;
-using Rewired.HelperClasses;
 using Rewired.Platforms.Custom;
 
 namespace Rewired.Platforms.PS4

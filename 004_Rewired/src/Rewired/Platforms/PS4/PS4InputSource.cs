@@ -2,7 +2,6 @@ using System;
 using Il2CppSystem.Collections.Generic;
 using Rewired.Data.Mapping;
 using Rewired.Interfaces;
-using Rewired.Internal;
 using Rewired.Platforms.Custom;
 using Rewired.Utils;
 using UnhollowerBaseLib;

@@ -43,20 +43,20 @@ namespace Rewired.Platforms.XboxOne
 			XboxOneInputSource.NativeFieldInfoPtr_IsPaused = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, "VIYIhvpPZbjrstKusJAOZbkkMGq");
 			XboxOneInputSource.NativeFieldInfoPtr_PendingEvents = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, "sVAXdZDiPhPPKEwpdnadAhuIdOGa");
 			XboxOneInputSource.NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, "TrhUTUFZceMeTwphTmhjByPGBZC");
-			XboxOneInputSource.NativeMethodInfoPtr_get_isReady_Public_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676574U);
-			XboxOneInputSource.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676575U);
-			XboxOneInputSource.NativeMethodInfoPtr_Update_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676576U);
-			XboxOneInputSource.NativeMethodInfoPtr_OnGamepadAdded_Private_Void_UInt32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676577U);
-			XboxOneInputSource.NativeMethodInfoPtr_OnGamepadRemoved_Private_Void_UInt32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676578U);
-			XboxOneInputSource.NativeMethodInfoPtr_ClearPendingState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676579U);
-			XboxOneInputSource.NativeMethodInfoPtr_IsConnectionValid_Private_Boolean_UInt32_Boolean_byref_BadConnectionReason_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676580U);
-			XboxOneInputSource.NativeMethodInfoPtr_RefreshConnection_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676581U);
-			XboxOneInputSource.NativeMethodInfoPtr_GetXboxOneUserIdFromUnityJoystick_Public_Virtual_Final_New_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676582U);
-			XboxOneInputSource.NativeMethodInfoPtr_PulseVibrateMotor_Public_Virtual_Final_New_Void_UInt64_XboxOneGamepadMotorType_Single_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676583U);
-			XboxOneInputSource.NativeMethodInfoPtr_SetXboxOneVibration_Public_Virtual_Final_New_Boolean_UInt64_VibrationData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676584U);
-			XboxOneInputSource.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676585U);
-			XboxOneInputSource.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676586U);
-			XboxOneInputSource.NativeMethodInfoPtr_Dispose_Protected_Virtual_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676587U);
+			XboxOneInputSource.NativeMethodInfoPtr_get_isReady_Public_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676574);
+			XboxOneInputSource.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676575);
+			XboxOneInputSource.NativeMethodInfoPtr_Update_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676576);
+			XboxOneInputSource.NativeMethodInfoPtr_OnGamepadAdded_Private_Void_UInt32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676577);
+			XboxOneInputSource.NativeMethodInfoPtr_OnGamepadRemoved_Private_Void_UInt32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676578);
+			XboxOneInputSource.NativeMethodInfoPtr_ClearPendingState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676579);
+			XboxOneInputSource.NativeMethodInfoPtr_IsConnectionValid_Private_Boolean_UInt32_Boolean_byref_BadConnectionReason_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676580);
+			XboxOneInputSource.NativeMethodInfoPtr_RefreshConnection_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676581);
+			XboxOneInputSource.NativeMethodInfoPtr_GetXboxOneUserIdFromUnityJoystick_Public_Virtual_Final_New_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676582);
+			XboxOneInputSource.NativeMethodInfoPtr_PulseVibrateMotor_Public_Virtual_Final_New_Void_UInt64_XboxOneGamepadMotorType_Single_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676583);
+			XboxOneInputSource.NativeMethodInfoPtr_SetXboxOneVibration_Public_Virtual_Final_New_Boolean_UInt64_VibrationData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676584);
+			XboxOneInputSource.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676585);
+			XboxOneInputSource.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676586);
+			XboxOneInputSource.NativeMethodInfoPtr_Dispose_Protected_Virtual_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr, 100676587);
 		}
 
 		/// <summary>
@@ -284,7 +284,7 @@ namespace Rewired.Platforms.XboxOne
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<XboxOneInputSource.IdHalves>.NativeClassPtr);
 				XboxOneInputSource.IdHalves.NativeFieldInfoPtr_Low = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XboxOneInputSource.IdHalves>.NativeClassPtr, "YgsrjxXDXojIQMDJHrQOHORbuAL");
 				XboxOneInputSource.IdHalves.NativeFieldInfoPtr_High = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XboxOneInputSource.IdHalves>.NativeClassPtr, "tFJFGQAHBnsLaaJGITtNkHzlHPZp");
-				XboxOneInputSource.IdHalves.NativeMethodInfoPtr__ctor_Public_Void_UInt32_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource.IdHalves>.NativeClassPtr, 100676588U);
+				XboxOneInputSource.IdHalves.NativeMethodInfoPtr__ctor_Public_Void_UInt32_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource.IdHalves>.NativeClassPtr, 100676588);
 			}
 
 			[FieldOffset(0)]
@@ -339,13 +339,13 @@ namespace Rewired.Platforms.XboxOne
 				XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_PlayerIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XboxOneInputSource.XboxOneJoystick>.NativeClassPtr, "rJdMPDDZQJiaSDMQvgweEFryYQwg");
 				XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_UserId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XboxOneInputSource.XboxOneJoystick>.NativeClassPtr, "isFFUxeAnUASoNxxoznRWAIbBVOg");
 				XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonNames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XboxOneInputSource.XboxOneJoystick>.NativeClassPtr, "PjPcaKgUUAobueVLKbBTCjNsnnQB");
-				XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_get_xboxControllerId_Public_get_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource.XboxOneJoystick>.NativeClassPtr, 100676589U);
-				XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr__ctor_Public_Void_IXboxOneInputSource_UInt64_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource.XboxOneJoystick>.NativeClassPtr, 100676590U);
-				XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_Update_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource.XboxOneJoystick>.NativeClassPtr, 100676591U);
-				XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_SetUserId_Public_Void_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource.XboxOneJoystick>.NativeClassPtr, 100676592U);
-				XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_ReleaseJoystick_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource.XboxOneJoystick>.NativeClassPtr, 100676593U);
-				XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource.XboxOneJoystick>.NativeClassPtr, 100676594U);
-				XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_ResetInput_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource.XboxOneJoystick>.NativeClassPtr, 100676595U);
+				XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_get_xboxControllerId_Public_get_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource.XboxOneJoystick>.NativeClassPtr, 100676589);
+				XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr__ctor_Public_Void_IXboxOneInputSource_UInt64_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource.XboxOneJoystick>.NativeClassPtr, 100676590);
+				XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_Update_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource.XboxOneJoystick>.NativeClassPtr, 100676591);
+				XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_SetUserId_Public_Void_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource.XboxOneJoystick>.NativeClassPtr, 100676592);
+				XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_ReleaseJoystick_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource.XboxOneJoystick>.NativeClassPtr, 100676593);
+				XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource.XboxOneJoystick>.NativeClassPtr, 100676594);
+				XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_ResetInput_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<XboxOneInputSource.XboxOneJoystick>.NativeClassPtr, 100676595);
 			}
 
 			public XboxOneJoystick(global::System.IntPtr a) : base(a)
