@@ -1,5 +1,4 @@
-// Stand-in for Il2Cppmscorlib: MethodInfo.MakeGenericMethod, which Rewired_Core's generic method
-// stores call (the runtime carries it out).
+// Stand-in for Il2Cppmscorlib: the members of mscorlib's reflection types that Rewired_Core calls.
 using System;
 using UnhollowerBaseLib;
 
