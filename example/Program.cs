@@ -10,6 +10,7 @@ namespace Example
         {
             Modules.Run();
             SecurityGame.Run();
+            RewiredTopGame.Run();
         }
 
         internal static void Print(string job, string line) => Console.WriteLine($"[{job}] {line}");

@@ -1,0 +1,289 @@
+// The game's side of Rewired_Core's top-level classes and of its Dev, HID, InputManagers,
+// InputSources, Platforms and Utils folders: the native objects those proxies wrap and the bodies of
+// the native methods that the jobs reach, each computed from its arguments and the object's fields.
+using System;
+using System.Collections.Generic;
+using System.Text;
+using GameAssembly;
+using Rewired.Dev.Tools;
+using Rewired.HID;
+using Rewired.Platforms.PS4;
+using Rewired.Platforms.XboxOne;
+using Rewired.Utils.Classes.Data;
+using UnhollowerBaseLib;
+using UnityEngine;
+
+namespace Example
+{
+    public static class RewiredTopGame
+    {
+        private const string Asm = "Rewired_Core.dll";
+        private static IntPtr Cls(string name) => Host.Class(Asm, "", name);
+        private static IntPtr Cls(string ns, string name) => Host.Class(Asm, ns, name);
+        private static IntPtr F(IntPtr klass, string name) => Host.Field(klass, name);
+        private static IntPtr Ret(bool v) => Host.Box(v);
+        private static IntPtr Ret(int v) => Host.Box(v);
+        private static IntPtr Ret(float v) => Host.Box(v);
+        private static IntPtr Ret(double v) => Host.Box(v);
+        private static IntPtr Ret<T>(T v) where T : unmanaged => Host.Box(Il2CppClassPointerStore<T>.NativeClassPtr, v);
+
+        // Job 1: platform input managers.
+        public static readonly IntPtr Bridge2Class = Cls("rZvJZIPrVhfgiAUJHAlQpQNThGn");
+        public static readonly IntPtr ProxyClass = Host.Nested(Bridge2Class, "gYCzVPEakotzdBwTnxcuDnaCuhD");
+        private static readonly IntPtr Bridge2DeviceCount = F(Bridge2Class, "LTNgmiPdlDZPXIWjyTvxJtcdJcf");
+        private static readonly IntPtr Bridge2Initialized = F(Bridge2Class, "AywiQVBcORSqVRLtLImFbJVHyji");
+        private static readonly IntPtr Bridge2Polling = F(Bridge2Class, "LDPrjfeLpvaSpkhvAmaZEvRFrlUM");
+        private static readonly IntPtr ProxyIndex = F(ProxyClass, "Index");
+
+        // Job 4: device identity.
+        public static readonly IntPtr HidInfoClass = Cls("zGxPhSOGIzNzeiGuxxyiBeAHJuc");
+        private static readonly IntPtr HidName = F(HidInfoClass, "AbeHQAfHwqmzWgYFPOQWdScvUsHu");
+        private static readonly IntPtr HidVendor = F(HidInfoClass, "yeBsAXAYxTuUsYdiKBtenLvuIHe");
+        private static readonly IntPtr HidProduct = F(HidInfoClass, "dNurhhGwsmGHUASJcrYypiGGFje");
+        private static readonly IntPtr HidBluetooth = F(HidInfoClass, "NDmdKeysJarWCPYqYMfkUqMJGPu");
+        public static readonly IntPtr WrapperClass = Cls("RKacPGCTikwRjFmfaGlBgYttUjlB");
+
+        // Job 5: input back-ends.
+        public static readonly IntPtr XboxSourceClass = Cls("Rewired.Platforms.XboxOne", "XboxOneInputSource");
+        public static readonly IntPtr XboxJoystickClass = Host.Nested(XboxSourceClass, "bOsSRLeZYTOIaBWahFRdRJAvSPv");
+        private static readonly IntPtr XboxInitialized = F(XboxSourceClass, "TrhUTUFZceMeTwphTmhjByPGBZC");
+        private static readonly IntPtr XboxUserId = F(XboxJoystickClass, "UserId");
+        public static readonly IntPtr Ps4SourceClass = Cls("Rewired.Platforms.PS4", "PS4InputSource");
+        public static readonly IntPtr Ps4JoystickClass = Host.Nested(Ps4SourceClass, "ApaFvOfpdsaolNIhUmGyugyiCum");
+        public static readonly IntPtr Ps4RegistryClass = Host.Nested(Ps4SourceClass, "FKfuWTOPQolikLPeAFpgivPgpEz");
+        private static readonly IntPtr Ps4Events = F(Ps4SourceClass, "afsqxrDatkxWRRyCmDiZSGpXBJq");
+        private static readonly IntPtr Ps4RegistryCount = F(Ps4RegistryClass, "VBiHfSFAIkgZVQNsEAKICcKkGlYv");
+        private static readonly IntPtr Ps4PlayerId = F(Ps4JoystickClass, "OnvHkzXTHEDKufztyeWqLnflvCO");
+        private static readonly IntPtr Ps4Gyro = F(Ps4JoystickClass, "GyroSample");
+        private static readonly Dictionary<IntPtr, List<IntPtr>> Ps4ConnectedHandlers = new();
+
+        // Job 6: special HID devices.
+        public static readonly IntPtr GyroClass = Cls("Rewired.HID", "HIDGyroscope");
+
+        // Job 7: button and axis state.
+        public static readonly IntPtr ButtonInputClass = Cls("RpMDlNOnrntYJKmsxzSnHdwgulI");
+        private static readonly IntPtr ButtonPressed = F(ButtonInputClass, "WalqeYFvJSqNWYNtcfafsrFuNLA");
+        private static readonly IntPtr ButtonHeld = F(ButtonInputClass, "QUvDXiUGIseFIQmZpFpMhiXiPfIz");
+        private static readonly IntPtr ButtonScale = F(ButtonInputClass, "npAuBvYjjGdMdxPbnNHawaEGShN");
+        public static readonly IntPtr LoopManagerClass = Cls("XIzDrGGOdtsgrGYVqdWrctXxmmaY");
+        public static readonly IntPtr LoopGroupClass = Host.Nested(LoopManagerClass, "TUatagWOgAdvcngdnbVpVeESDph");
+        public static readonly IntPtr LoopButtonClass = Host.Nested(LoopGroupClass, "xpLCaIhGNOmDpywpKnZgmiVKBVkU");
+        private static readonly IntPtr LoopButtonDown = F(LoopButtonClass, "fyhVcmfCvpKZwfhJvuSDSzNTKkd");
+        private static readonly IntPtr LoopButtonWasDown = F(LoopButtonClass, "YZuiFJRwEalCfeZtfLsAaTRoDRb");
+        public static readonly IntPtr SourceHostClass = Cls("InputActionSourceHost");
+        private static readonly IntPtr SourceHostRaw = F(SourceHostClass, "RawAxis");
+
+        // Job 11: collections and serialization.
+        public static readonly IntPtr DictionaryClass = Cls("Rewired.Utils.Classes.Data", "ADictionary`2");
+        private static readonly IntPtr DictionaryCount = F(DictionaryClass, "_count");
+        public static readonly IntPtr SerializedClass = Cls("Rewired.Utils.Classes.Data", "SerializedObject");
+        private static readonly Dictionary<IntPtr, List<KeyValuePair<string, string>>> SerializedFields = new();
+
+        // Job 13: rect helpers and constants.
+        public static readonly IntPtr RectHelperClass = Cls("lvZVJrnEjlYDkzZhBWBCjQmibKcH");
+        public static readonly IntPtr ConstantsClass = Cls("LElHWAcAOSVgOAEjNZOAGjbiDNG");
+        private static readonly IntPtr RectClass = Il2CppClassPointerStore<RectTransform>.NativeClassPtr;
+        private static readonly IntPtr RectPivot = F(RectClass, "m_Pivot");
+        private static readonly IntPtr RectSize = F(RectClass, "m_SizeDelta");
+
+        static RewiredTopGame()
+        {
+            // Job 1: the bridge counts the devices its provider reports and clears its state on reset.
+            Host.Implement(Bridge2Class, 100674198, c => { Host.Set(c.This, Bridge2DeviceCount, Host.Get<int>(c.This, Bridge2DeviceCount) + 1); Host.Set(c.This, Bridge2Polling, true); return IntPtr.Zero; });
+            Host.Implement(Bridge2Class, 100674204, c => { Host.Set(c.This, Bridge2DeviceCount, 0); Host.Set(c.This, Bridge2Initialized, false); Host.Set(c.This, Bridge2Polling, false); return IntPtr.Zero; });
+            Host.Implement(ProxyClass, "get_rewiredId", c => Ret(1000 + Host.Get<int>(c.This, ProxyIndex)));
+
+            // Job 4: a HID record prints itself from its fields.
+            Host.Implement(HidInfoClass, 100674323, c => { Host.Set(c.This, HidName, Host.String("Unnamed HID")); return IntPtr.Zero; });
+            Host.Implement(HidInfoClass, 100674322, c => Host.String($"{Host.ReadString(Host.Get<IntPtr>(c.This, HidName))} [{Host.Get<int>(c.This, HidVendor):X4}:{Host.Get<int>(c.This, HidProduct):X4}]{(Host.Get<bool>(c.This, HidBluetooth) ? " bluetooth" : "")}"));
+
+            // Job 5: the Xbox source is ready once initialized; a pad's controller id is its user id.
+            Host.Implement(XboxSourceClass, 100676574, c => Ret(Host.Get<bool>(c.This, XboxInitialized)));
+            Host.Implement(XboxSourceClass, 100676575, c => { Host.Set(c.This, XboxInitialized, true); return IntPtr.Zero; });
+            Host.Implement(XboxJoystickClass, 100676589, c => Host.Box(Host.Get<ulong>(c.This, XboxUserId)));
+            // The PS4 source keeps its connect handlers in its callback registry and calls them on refresh.
+            Host.Implement(Ps4RegistryClass, 100672966, c => { Handlers(c.This).Add(c.Object(0)); Host.Set(c.This, Ps4RegistryCount, Handlers(c.This).Count); return IntPtr.Zero; });
+            Host.Implement(Ps4RegistryClass, 100672971, c =>
+            {
+                foreach (IntPtr handler in Handlers(c.This)) Host.InvokeDelegate(handler, Host.New(Host.Nested(Ps4RegistryClass, "ControllerConnectedArgs")));
+                return IntPtr.Zero;
+            });
+            Host.Implement(Ps4JoystickClass, 100673007, c => Ret(Host.Get<Vector3>(c.This, Ps4Gyro)));
+
+            // Job 7: single press down is pressed and not yet held; speed is the pressed scale.
+            Host.Implement(ButtonInputClass, 100663649, c => Ret(Host.Get<bool>(c.This, ButtonPressed) && !Host.Get<bool>(c.This, ButtonHeld)));
+            Host.Implement(ButtonInputClass, 100663648, c => Ret(Host.Get<bool>(c.This, ButtonPressed) && Host.Get<bool>(c.This, ButtonHeld)));
+            Host.Implement(ButtonInputClass, 100663647, c => Ret(Host.Get<bool>(c.This, ButtonPressed) ? Host.Get<float>(c.This, ButtonScale) : 0f));
+            Host.Implement(LoopButtonClass, 100674468, c => Ret(Host.Get<bool>(c.This, LoopButtonDown) && !Host.Get<bool>(c.This, LoopButtonWasDown)));
+            Host.Implement(LoopButtonClass, 100674469, c => Ret(!Host.Get<bool>(c.This, LoopButtonDown) && Host.Get<bool>(c.This, LoopButtonWasDown)));
+            Host.Implement(SourceHostClass, "GetAxisValue", c => Ret(Math.Clamp(Host.Get<float>(c.This, SourceHostRaw), -1f, 1f)));
+
+            // Job 11: the dictionary counts its entries; a serialized object writes its fields as JSON.
+            Host.Implement(DictionaryClass, ".ctor", c => { Host.Set(c.This, DictionaryCount, 0); return IntPtr.Zero; });
+            Host.Implement(DictionaryClass, "get_Count", c => Ret(Host.Get<int>(c.This, DictionaryCount)));
+            Host.Implement(DictionaryClass, "Clear", c => { Host.Set(c.This, DictionaryCount, 0); return IntPtr.Zero; });
+            Host.Implement(SerializedClass, 100674881, c => { SerializedFields[c.This] = new(); return IntPtr.Zero; });
+            Host.Implement(SerializedClass, 100674896, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: fieldName");
+                SerializedFields[c.This].Add(new(c.String(0), Host.ReadString(c.Object(1))));
+                return IntPtr.Zero;
+            });
+            Host.Implement(SerializedClass, 100674911, c =>
+            {
+                var json = new StringBuilder("{");
+                foreach (var pair in SerializedFields[c.This]) json.Append(json.Length > 1 ? "," : "").Append($"\"{pair.Key}\":\"{pair.Value}\"");
+                return Host.String(json.Append('}').ToString());
+            });
+            Host.Implement(SerializedClass, 100674925, c =>
+            {
+                IntPtr obj = Host.New(SerializedClass);
+                SerializedFields[obj] = new();
+                foreach (string part in c.String(1).Trim('{', '}').Split(',', StringSplitOptions.RemoveEmptyEntries))
+                {
+                    string[] pair = part.Split(':', 2);
+                    if (pair.Length != 2) throw Host.Exception($"FormatException: bad JSON member '{part}'");
+                    SerializedFields[obj].Add(new(pair[0].Trim('"'), pair[1].Trim('"')));
+                }
+                return obj;
+            });
+
+            // Job 13: the pivot and rect of a RectTransform come from its own fields.
+            Host.Implement(RectHelperClass, 100674489, c => Ret(Host.Get<Vector2>(c.Object(0), RectPivot)));
+            Host.Implement(RectHelperClass, 100674490, c =>
+            {
+                Vector2 pivot = Host.Get<Vector2>(c.Object(0), RectPivot), size = Host.Get<Vector2>(c.Object(0), RectSize);
+                return Ret(new Rect { m_XMin = -pivot.x * size.x, m_YMin = -pivot.y * size.y, m_Width = size.x, m_Height = size.y });
+            });
+            Host.SetStatic<ushort>(F(ConstantsClass, "pfluAlsMUDbafUJKdVTclvqWrye"), 0x045E);
+            Host.SetStatic<ushort>(F(ConstantsClass, "KosInqGHlcVgTgEFDFwnSziqemM"), 0x054C);
+        }
+
+        private static List<IntPtr> Handlers(IntPtr registry)
+        {
+            if (!Ps4ConnectedHandlers.TryGetValue(registry, out var list)) Ps4ConnectedHandlers[registry] = list = new();
+            return list;
+        }
+
+        // ---- native objects as the game leaves them ----
+
+        public static PlatformInputBridge2 Bridge(int devices)
+        {
+            IntPtr obj = Host.New(Bridge2Class);
+            Host.Set(obj, Bridge2DeviceCount, devices);
+            Host.Set(obj, Bridge2Initialized, true);
+            return new PlatformInputBridge2(obj);
+        }
+
+        public static PlatformInputBridge2.ControllerProxy Proxy(int index, string name)
+        {
+            var proxy = new PlatformInputBridge2.ControllerProxy(Host.New(ProxyClass)) { Index = index, DisplayName = name };
+            return proxy;
+        }
+
+        public static HidDeviceInfo Hid(string name, int vendor, int product, bool bluetooth)
+        {
+            var info = new HidDeviceInfo { ProductName = name, VendorId = vendor, ProductId = product, IsBluetooth = bluetooth };
+            return info;
+        }
+
+        public static XboxOneInputSource.XboxOneJoystick XboxPad(ulong userId)
+        {
+            IntPtr obj = Host.New(XboxJoystickClass);
+            Host.Set(obj, XboxUserId, userId);
+            return new XboxOneInputSource.XboxOneJoystick(obj);
+        }
+
+        public static PS4InputSource Ps4Source()
+        {
+            IntPtr obj = Host.New(Ps4SourceClass);
+            Host.Set(obj, Ps4Events, Host.New(Ps4RegistryClass));
+            return new PS4InputSource(obj);
+        }
+
+        public static PS4InputSource.PS4Joystick Ps4Pad(int playerId, Vector3 gyro)
+        {
+            IntPtr obj = Host.New(Ps4JoystickClass);
+            Host.Set(obj, Ps4PlayerId, playerId);
+            Host.Set(obj, Ps4Gyro, gyro);
+            return new PS4InputSource.PS4Joystick(obj);
+        }
+
+        public static ButtonInput Button(bool pressed, bool held, float scale)
+        {
+            IntPtr obj = Host.New(ButtonInputClass);
+            Host.Set(obj, ButtonPressed, pressed);
+            Host.Set(obj, ButtonHeld, held);
+            Host.Set(obj, ButtonScale, scale);
+            return new ButtonInput(obj);
+        }
+
+        public static UpdateLoopManager.InputGroup.ButtonState LoopButton(bool down, bool wasDown)
+        {
+            var state = new UpdateLoopManager.InputGroup.ButtonState(Host.New(LoopButtonClass)) { IsDown = down, WasDown = wasDown };
+            return state;
+        }
+
+        public static InputActionSourceHost SourceHost(float raw)
+        {
+            IntPtr obj = Host.New(SourceHostClass);
+            Host.Set(obj, SourceHostRaw, raw);
+            return new InputActionSourceHost(obj);
+        }
+
+        public static RectTransform RectOf(Vector2 pivot, Vector2 size)
+        {
+            IntPtr obj = Host.New(RectClass);
+            Host.Set(obj, RectPivot, pivot);
+            Host.Set(obj, RectSize, size);
+            return new RectTransform(obj);
+        }
+
+        public static void Run()
+        {
+            string Job(int n) => "rewired top " + n;
+
+            var bridge = Bridge(2);
+            bridge.ProcessDeviceChanges();
+            Program.Print(Job(1), $"bridge after a device change: devices={bridge.LastDeviceCount} polling={bridge.IsPolling} initialized={bridge.IsInitialized}");
+            bridge.ResetState();
+            Program.Print(Job(1), $"bridge after reset: devices={bridge.LastDeviceCount} initialized={bridge.IsInitialized}");
+            var proxy = Proxy(3, "Pad (bridged)");
+            Program.Print(Job(1), $"device record: index={proxy.Index} name={proxy.DisplayName} rewiredId={proxy.rewiredId}");
+
+            var hid = Hid("Rail Panel", 0x05F3, 0x00D2, false);
+            Program.Print(Job(4), $"HID device: {hid}");
+            Program.Print(Job(4), $"default HID record: {new HidDeviceInfo()}");
+
+            var xbox = new XboxOneInputSource();
+            Program.Print(Job(5), $"Xbox One source ready: {xbox.isReady}; pad controller id {XboxPad(0x1234_5678_9ABCUL).XboxControllerId:X}");
+            var ps4 = Ps4Source();
+            int connected = 0;
+            ps4.Events.add_ControllerConnectedEvent(UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<PS4InputSource.CallbackRegistry.ControllerConnectedArgs>>(new Action<PS4InputSource.CallbackRegistry.ControllerConnectedArgs>(_ => connected++)));
+            ps4.Events.Refresh();
+            Program.Print(Job(5), $"PS4 source: {ps4.Events.ControllerCount} connect handler, called {connected} time(s) on refresh");
+            Vector3 gyro = Ps4Pad(1, new Vector3 { x = 0.5f, y = -1f, z = 2f }).GetLastGyro();
+            Program.Print(Job(5), $"PS4 pad gyro: ({gyro.x}, {gyro.y}, {gyro.z})");
+
+            var tap = Button(true, false, 0.8f);
+            var hold = Button(true, true, 1f);
+            Program.Print(Job(7), $"button tap: down={tap.SinglePressDown} hold={tap.SinglePressHold} speed={tap.Speed}; held: down={hold.SinglePressDown} hold={hold.SinglePressHold}");
+            Program.Print(Job(7), $"update-loop button: pressed now={LoopButton(true, false).JustPressed}, released now={LoopButton(false, true).JustReleased}");
+            Program.Print(Job(7), $"action source axis: {SourceHost(0.25f).GetAxisValue()} (raw 0.25), {SourceHost(3f).GetAxisValue()} (raw 3)");
+
+            var dictionary = new ADictionary<int, int>();
+            Program.Print(Job(11), $"new dictionary count: {dictionary.Count}");
+            var serialized = new SerializedObject();
+            serialized.Add("name", new Il2CppSystem.Object(Host.String("Fire")));
+            serialized.Add("key", new Il2CppSystem.Object(Host.String("Space")));
+            string json = serialized.ToJsonString();
+            Program.Print(Job(11), $"serialized to JSON: {json}");
+            Program.Print(Job(11), $"JSON read back and written again: {SerializedObject.FromJson(null, json).ToJsonString()}");
+
+            Vector2 pivot = RectTransformHelper.GetPivot(RectOf(new Vector2 { x = 0.5f, y = 0.5f }, new Vector2 { x = 200, y = 100 }));
+            Rect rect = RectTransformHelper.GetRect(RectOf(new Vector2 { x = 0.5f, y = 0.5f }, new Vector2 { x = 200, y = 100 }));
+            Program.Print(Job(13), $"rect transform pivot ({pivot.x}, {pivot.y}), rect ({rect.m_XMin}, {rect.m_YMin}, {rect.m_Width}, {rect.m_Height})");
+            Program.Print(Job(13), $"core constants: {NativeCoreConstants.StaticValue01:X4} {NativeCoreConstants.StaticValue02:X4}");
+        }
+    }
+}
