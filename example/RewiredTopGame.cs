@@ -59,6 +59,10 @@ namespace Example
 
         // Job 6: special HID devices.
         public static readonly IntPtr GyroClass = Cls("Rewired.HID", "HIDGyroscope");
+        public static readonly IntPtr GyroSampleClass = Host.Nested(GyroClass, "mVRbACLmYiOiOIIrRJLEHtpoGOB");
+        private static readonly IntPtr GyroRaw = F(GyroClass, "RawReading");
+        private static readonly IntPtr SampleOffset = F(GyroSampleClass, "OcqkctlpAWxfifyWZcnKmjknepv");
+        private static readonly IntPtr SampleWeight = F(GyroSampleClass, "hibDEpJtctQnDWEqtHwSDrETaJAx");
 
         // Job 7: button and axis state.
         public static readonly IntPtr ButtonInputClass = Cls("RpMDlNOnrntYJKmsxzSnHdwgulI");
@@ -72,6 +76,42 @@ namespace Example
         private static readonly IntPtr LoopButtonWasDown = F(LoopButtonClass, "YZuiFJRwEalCfeZtfLsAaTRoDRb");
         public static readonly IntPtr SourceHostClass = Cls("InputActionSourceHost");
         private static readonly IntPtr SourceHostRaw = F(SourceHostClass, "RawAxis");
+
+        // Job 8: action-event listeners and the action catalogue.
+        public static readonly IntPtr RegistryClass = Cls("diVsTawFMKbHgEuQKYlcxwALwYFD");
+        public static readonly IntPtr ListenerClass = Host.Nested(RegistryClass, "sBpjeLupOwbmChoFZpRutetuJhyk");
+        public static readonly IntPtr CallbackMatcherClass = Host.Nested(RegistryClass, "TqCCpGbgQcdHNdhjWKfcIvzdJofp");
+        private static readonly IntPtr ListenerCallback = F(ListenerClass, "xYEJnmHDKGDnqlnIwTnTZhHGeGi");
+        private static readonly IntPtr MatcherCallback = F(CallbackMatcherClass, "xYEJnmHDKGDnqlnIwTnTZhHGeGi");
+        private static readonly IntPtr RegistryPending = F(RegistryClass, "SADhZfifRjSeKxEwrGGaQWisQqme");
+        private static readonly Dictionary<IntPtr, List<IntPtr>> RegistryListeners = new();
+        public static readonly IntPtr CatalogueClass = Cls("cZtEQqbvCNmioCyWokGggXxsBtRQ");
+        private static readonly IntPtr CatalogueLastId = F(CatalogueClass, "IPbVYuZtRjpcRRqzHCAlmjXqFIGg");
+        private static readonly Dictionary<IntPtr, List<string>> CatalogueNames = new();
+
+        // Job 9: maps and layouts.
+        public static readonly IntPtr MapSettingsClass = Cls("xdVYMgLlyCkqWNDdulGCznPhwTl");
+        public static readonly IntPtr CategoryLayoutClass = Cls("rljNejSgPwTILCwRPSnaAlEAYhK");
+        public static readonly IntPtr LayoutEntryClass = Cls("mcAcHfscwfoQDNHPhdvLBrGZJuSi");
+        private static readonly IntPtr[] MapSettingsInfo =
+        {
+            F(MapSettingsClass, "PnBqLRtXHqoIiWeeLbqxkJWosiDe"), F(MapSettingsClass, "ywThLNUJiyALwdAiiyUnrGvkkFSj"),
+            F(MapSettingsClass, "mUJJNOLQYVDdOfBNdhPNNiOrScb"), F(MapSettingsClass, "qSKlnWClCubKGcnuRXjNmBtraitd"),
+        };
+        private static readonly IntPtr LayoutCategory = F(CategoryLayoutClass, "CategoryId"), LayoutLayout = F(CategoryLayoutClass, "LayoutId"), LayoutEnabled = F(CategoryLayoutClass, "StartEnabled");
+        private static readonly IntPtr EntryId = F(LayoutEntryClass, "Id"), EntryEnabled = F(LayoutEntryClass, "StartEnabled");
+
+        // Job 10: update-loop pooling.
+        public static readonly IntPtr PooledLoopClass = Cls("ppNWgXYilldhmcBHhHNsqNWbqxGU");
+        public static readonly IntPtr ProcessorClass = Cls("tNPQlfXNbZCtYXhQxceLJrtGdvNk");
+        private static readonly IntPtr PooledActive = F(PooledLoopClass, "Active");
+        private static readonly Stack<IntPtr> LoopPool = new();
+
+        // Job 12: dev tools.
+        public static readonly IntPtr IdentifierClass = Cls("Rewired.Dev.Tools", "JoystickElementIdentifier");
+        public static readonly IntPtr DirectInputIdentifierClass = Cls("Rewired.Dev.Tools", "DirectInputJoystickElementIdentifier");
+        private static readonly IntPtr IdentifierTool = F(IdentifierClass, "hhIamALhonOihNwxcMzjZigCmGF");
+        private static readonly IntPtr DirectInputTool = F(DirectInputIdentifierClass, "hhIamALhonOihNwxcMzjZigCmGF");
 
         // Job 11: collections and serialization.
         public static readonly IntPtr DictionaryClass = Cls("Rewired.Utils.Classes.Data", "ADictionary`2");
@@ -110,6 +150,16 @@ namespace Example
             });
             Host.Implement(Ps4JoystickClass, 100673007, c => Ret(Host.Get<Vector3>(c.This, Ps4Gyro)));
 
+            // Job 6: a gyroscope hands out its latest raw reading; samples compare by weight, equal by value.
+            Host.Implement(GyroClass, 100669366, c => Host.Get<IntPtr>(c.This, GyroRaw));
+            Host.Implement(GyroSampleClass, 100669384, c => Ret(c.Object(0) != IntPtr.Zero
+                && Host.Get<Vector3>(c.This, SampleOffset).Equals(Host.Get<Vector3>(c.Object(0), SampleOffset)) && Host.Get<float>(c.This, SampleWeight) == Host.Get<float>(c.Object(0), SampleWeight)));
+            Host.Implement(GyroSampleClass, 100669386, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: other");
+                return Ret(Host.Get<float>(c.This, SampleWeight).CompareTo(Host.Get<float>(c.Object(0), SampleWeight)));
+            });
+
             // Job 7: single press down is pressed and not yet held; speed is the pressed scale.
             Host.Implement(ButtonInputClass, 100663649, c => Ret(Host.Get<bool>(c.This, ButtonPressed) && !Host.Get<bool>(c.This, ButtonHeld)));
             Host.Implement(ButtonInputClass, 100663648, c => Ret(Host.Get<bool>(c.This, ButtonPressed) && Host.Get<bool>(c.This, ButtonHeld)));
@@ -117,6 +167,74 @@ namespace Example
             Host.Implement(LoopButtonClass, 100674468, c => Ret(Host.Get<bool>(c.This, LoopButtonDown) && !Host.Get<bool>(c.This, LoopButtonWasDown)));
             Host.Implement(LoopButtonClass, 100674469, c => Ret(!Host.Get<bool>(c.This, LoopButtonDown) && Host.Get<bool>(c.This, LoopButtonWasDown)));
             Host.Implement(SourceHostClass, "GetAxisValue", c => Ret(Math.Clamp(Host.Get<float>(c.This, SourceHostRaw), -1f, 1f)));
+
+            // Job 8: the registry keeps one listener object per added callback; a listener calls its
+            // callback with the event's data; a callback matcher matches the listener holding its callback.
+            Host.Implement(RegistryClass, 100663744, c => { RegistryListeners[c.This] = new(); return IntPtr.Zero; });
+            Host.Implement(RegistryClass, 100663749, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: callback");
+                IntPtr listener = Host.New(ListenerClass);
+                Host.Set(listener, ListenerCallback, c.Object(0));
+                RegistryListeners[c.This].Add(listener);
+                Host.Set(c.This, RegistryPending, RegistryListeners[c.This].Count);
+                return IntPtr.Zero;
+            });
+            Host.Implement(ListenerClass, 100663762, c =>
+            {
+                var args = new Il2CppReferenceArray<Il2CppSystem.Object>(c.Object(0));
+                Host.InvokeDelegate(Host.Get<IntPtr>(c.This, ListenerCallback), IL2CPP.il2cpp_object_unbox(args[0].Pointer));
+                return IntPtr.Zero;
+            });
+            Host.Implement(CallbackMatcherClass, 100663763, c => IntPtr.Zero);
+            Host.Implement(CallbackMatcherClass, 100663764, c => Ret(c.Object(0) != IntPtr.Zero && Host.Get<IntPtr>(c.Object(0), ListenerCallback) == Host.Get<IntPtr>(c.This, MatcherCallback)));
+            // The catalogue counts its actions by name, hands out the highest id, and forgets a removed name.
+            Host.Implement(CatalogueClass, 100669870, c => Ret(CatalogueNames[c.This].Count));
+            Host.Implement(CatalogueClass, 100669871, c => Ret(Host.Get<int>(c.This, CatalogueLastId)));
+            Host.Implement(CatalogueClass, 100669881, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: name");
+                CatalogueNames[c.This].Remove(c.String(0));
+                return IntPtr.Zero;
+            });
+
+            // Job 9: map settings hold the layouts they were built with; layouts and entries read back their values.
+            Host.Implement(MapSettingsClass, 100663944, c =>
+            {
+                for (int i = 0; i < 4; i++) Host.Set(c.This, MapSettingsInfo[i], c.Object(i));
+                return IntPtr.Zero;
+            });
+            Host.Implement(CategoryLayoutClass, 100671523, c => Ret(Host.Get<int>(c.This, LayoutCategory)));
+            Host.Implement(CategoryLayoutClass, 100671525, c => Ret(Host.Get<int>(c.This, LayoutLayout)));
+            Host.Implement(CategoryLayoutClass, 100671527, c => Ret(Host.Get<bool>(c.This, LayoutEnabled)));
+            Host.Implement(LayoutEntryClass, 100671532, c => Ret(Host.Get<int>(c.This, EntryId)));
+            Host.Implement(LayoutEntryClass, 100671530, c => Ret(Host.Get<bool>(c.This, EntryEnabled)));
+
+            // Job 10: the loop pool hands out a released loop before making a new one; the object
+            // processor returns a loop it is given to the pool.
+            Host.Implement(PooledLoopClass, 100669734, c =>
+            {
+                IntPtr loop = LoopPool.Count > 0 ? LoopPool.Pop() : Host.New(PooledLoopClass);
+                Host.Set(loop, PooledActive, true);
+                return loop;
+            });
+            Host.Implement(PooledLoopClass, 100669735, c => { ReleaseLoop(c.Object(0)); return IntPtr.Zero; });
+            Host.Implement(PooledLoopClass, 100669725, c => Ret(LoopPool.Count));
+            Host.Implement(PooledLoopClass, 100669726, c => Ret(Host.Get<bool>(c.This, PooledActive)));
+            Host.Implement(ProcessorClass, 100674259, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: obj");
+                if (Host.ClassOf(c.Object(0)) == PooledLoopClass) ReleaseLoop(c.Object(0));
+                return IntPtr.Zero;
+            });
+
+            // Job 12: the element identifier finds its tool on Awake; the DirectInput one has none here.
+            Host.Implement(IdentifierClass, 100674404, c => IntPtr.Zero);
+            Host.Implement(IdentifierClass, 100674399, c => { Host.Set(c.This, IdentifierTool, Host.New(Cls("Rewired.Interfaces", "IElementIdentifierTool"))); return IntPtr.Zero; });
+            Host.Implement(IdentifierClass, 100674403, c => Ret(Host.Get<IntPtr>(c.This, IdentifierTool) != IntPtr.Zero));
+            Host.Implement(DirectInputIdentifierClass, 100674398, c => IntPtr.Zero);
+            Host.Implement(DirectInputIdentifierClass, 100674393, c => IntPtr.Zero);
+            Host.Implement(DirectInputIdentifierClass, 100674397, c => Ret(Host.Get<IntPtr>(c.This, DirectInputTool) != IntPtr.Zero));
 
             // Job 11: the dictionary counts its entries; a serialized object writes its fields as JSON.
             Host.Implement(DictionaryClass, ".ctor", c => { Host.Set(c.This, DictionaryCount, 0); return IntPtr.Zero; });
@@ -157,6 +275,14 @@ namespace Example
             });
             Host.SetStatic<ushort>(F(ConstantsClass, "pfluAlsMUDbafUJKdVTclvqWrye"), 0x045E);
             Host.SetStatic<ushort>(F(ConstantsClass, "KosInqGHlcVgTgEFDFwnSziqemM"), 0x054C);
+        }
+
+        private static void ReleaseLoop(IntPtr loop)
+        {
+            if (loop == IntPtr.Zero) throw Host.Exception("ArgumentNullException: instance");
+            if (!Host.Get<bool>(loop, PooledActive)) throw Host.Exception("InvalidOperationException: loop already released");
+            Host.Set(loop, PooledActive, false);
+            LoopPool.Push(loop);
         }
 
         private static List<IntPtr> Handlers(IntPtr registry)
@@ -208,6 +334,46 @@ namespace Example
             Host.Set(obj, Ps4Gyro, gyro);
             return new PS4InputSource.PS4Joystick(obj);
         }
+
+        public static HIDGyroscope Gyro(params float[] raw)
+        {
+            IntPtr obj = Host.New(GyroClass);
+            Host.Set(obj, GyroRaw, new Il2CppStructArray<float>(raw).Pointer);
+            return new HIDGyroscope(obj);
+        }
+
+        public static HIDGyroscope.GyroscopeSample Sample(Vector3 offset, float weight)
+        {
+            var sample = new HIDGyroscope.GyroscopeSample(Host.New(GyroSampleClass)) { Offset = offset, Weight = weight };
+            return sample;
+        }
+
+        public static InputActionCollection Catalogue(int lastId, params string[] names)
+        {
+            IntPtr obj = Host.New(CatalogueClass);
+            Host.Set(obj, CatalogueLastId, lastId);
+            CatalogueNames[obj] = new List<string>(names);
+            return new InputActionCollection(obj);
+        }
+
+        public static CategoryLayout Layout(int category, int layout, bool enabled)
+        {
+            IntPtr obj = Host.New(CategoryLayoutClass);
+            Host.Set(obj, LayoutCategory, category);
+            Host.Set(obj, LayoutLayout, layout);
+            Host.Set(obj, LayoutEnabled, enabled);
+            return new CategoryLayout(obj);
+        }
+
+        public static LayoutEntry Entry(int id, bool enabled)
+        {
+            IntPtr obj = Host.New(LayoutEntryClass);
+            Host.Set(obj, EntryId, id);
+            Host.Set(obj, EntryEnabled, enabled);
+            return new LayoutEntry(obj);
+        }
+
+        public static IntPtr EventData() => Host.New(Host.Class(Asm, "Rewired", "InputActionEventData"));
 
         public static ButtonInput Button(bool pressed, bool held, float scale)
         {
@@ -265,11 +431,47 @@ namespace Example
             Vector3 gyro = Ps4Pad(1, new Vector3 { x = 0.5f, y = -1f, z = 2f }).GetLastGyro();
             Program.Print(Job(5), $"PS4 pad gyro: ({gyro.x}, {gyro.y}, {gyro.z})");
 
+            var gyro6 = Gyro(0.1f, 0.2f, 9.8f);
+            Program.Print(Job(6), $"gyroscope raw reading: {gyro6.rawValue[0]}, {gyro6.rawValue[1]}, {gyro6.rawValue[2]} ({gyro6.rawValue.Length} channels)");
+            var a = Sample(new Vector3 { x = 1, y = 0, z = 0 }, 0.5f);
+            Program.Print(Job(6), $"gyro samples: equal copy={a.Equals(Sample(new Vector3 { x = 1, y = 0, z = 0 }, 0.5f))}, compare to heavier={a.CompareTo(Sample(default, 2f))}");
+
             var tap = Button(true, false, 0.8f);
             var hold = Button(true, true, 1f);
             Program.Print(Job(7), $"button tap: down={tap.SinglePressDown} hold={tap.SinglePressHold} speed={tap.Speed}; held: down={hold.SinglePressDown} hold={hold.SinglePressHold}");
             Program.Print(Job(7), $"update-loop button: pressed now={LoopButton(true, false).JustPressed}, released now={LoopButton(false, true).JustReleased}");
             Program.Print(Job(7), $"action source axis: {SourceHost(0.25f).GetAxisValue()} (raw 0.25), {SourceHost(3f).GetAxisValue()} (raw 3)");
+
+            var registry = new InputActionRegistry();
+            int calls = 0;
+            var callback = UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<Rewired.InputActionEventData>>(new Action<Rewired.InputActionEventData>(data => calls += data != null ? 1 : 0));
+            registry.AddListener(callback);
+            var listener = new InputActionRegistry.ActionListener(RegistryListeners[registry.Pointer][0]);
+            listener.Dispatch(new Il2CppReferenceArray<Il2CppSystem.Object>(new[] { new Il2CppSystem.Object(EventData()) }));
+            Program.Print(Job(8), $"registry: {registry.PendingCount} listener, callback called {calls} time(s) on dispatch");
+            var matcher = new InputActionRegistry.CallbackMatcher { Callback = callback };
+            Program.Print(Job(8), $"callback matcher: own listener {matcher.Matches(listener)}, other callback {new InputActionRegistry.CallbackMatcher { Callback = UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<Rewired.InputActionEventData>>(new Action<Rewired.InputActionEventData>(_ => { })) }.Matches(listener)}");
+            var catalogue = Catalogue(7, "Fire", "Jump", "Crouch");
+            catalogue.RemoveActionByName("Jump");
+            Program.Print(Job(8), $"action catalogue after removing Jump: {catalogue.ActionCount} actions, highest id {catalogue.MaxActionId}");
+
+            var layouts = new Il2CppReferenceArray<CategoryLayout>(new[] { Layout(1, 0, true), Layout(2, 3, false) });
+            var settings = new ControllerMapSettings(layouts, new Il2CppReferenceArray<CategoryLayout>(new[] { Layout(1, 1, true) }), null, null);
+            Program.Print(Job(9), $"map settings: {settings.JoystickMapInfo.Length} joystick layouts (category {settings.JoystickMapInfo[1].CategoryId}, layout {settings.JoystickMapInfo[1].LayoutId}, starts enabled {settings.JoystickMapInfo[1].StartEnabled}), keyboard layout {settings.KeyboardMapInfo[0].LayoutId}, mouse {(settings.MouseMapInfo == null ? "none" : "set")}");
+            var entry = Entry(4, true);
+            Program.Print(Job(9), $"layout entry: id {entry.Id}, starts enabled {entry.StartEnabled}");
+
+            var loop = PooledUpdateLoop.Acquire();
+            Program.Print(Job(10), $"acquired loop active={loop.IsActive}, pooled={PooledUpdateLoop.CountPooled()}");
+            ObjectProcessor.ProcessObject(loop);
+            Program.Print(Job(10), $"after processing: active={loop.IsActive}, pooled={PooledUpdateLoop.CountPooled()}; next acquire reuses it: {PooledUpdateLoop.Acquire().Pointer == loop.Pointer}");
+
+            var identifier = new JoystickElementIdentifier();
+            bool before = identifier.IsToolAvailable();
+            identifier.Awake();
+            var directInput = new DirectInputJoystickElementIdentifier();
+            directInput.Awake();
+            Program.Print(Job(12), $"element identifier tool: before Awake {before}, after {identifier.IsToolAvailable()}; DirectInput tool here: {directInput.IsToolAvailable()}");
 
             var dictionary = new ADictionary<int, int>();
             Program.Print(Job(11), $"new dictionary count: {dictionary.Count}");
