@@ -373,6 +373,9 @@ namespace Example
             return new LayoutEntry(obj);
         }
 
+        /// <summary>The listener object the game made for the i-th callback added to a registry.</summary>
+        public static IntPtr ListenerOf(this InputActionRegistry registry, int i) => RegistryListeners[registry.Pointer][i];
+
         public static IntPtr EventData() => Host.New(Host.Class(Asm, "Rewired", "InputActionEventData"));
 
         public static ButtonInput Button(bool pressed, bool held, float scale)
@@ -446,7 +449,7 @@ namespace Example
             int calls = 0;
             var callback = UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<Rewired.InputActionEventData>>(new Action<Rewired.InputActionEventData>(data => calls += data != null ? 1 : 0));
             registry.AddListener(callback);
-            var listener = new InputActionRegistry.ActionListener(RegistryListeners[registry.Pointer][0]);
+            var listener = new InputActionRegistry.ActionListener(registry.ListenerOf(0));
             listener.Dispatch(new Il2CppReferenceArray<Il2CppSystem.Object>(new[] { new Il2CppSystem.Object(EventData()) }));
             Program.Print(Job(8), $"registry: {registry.PendingCount} listener, callback called {calls} time(s) on dispatch");
             var matcher = new InputActionRegistry.CallbackMatcher { Callback = callback };
