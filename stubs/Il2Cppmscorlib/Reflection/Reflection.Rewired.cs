@@ -1,12 +1,12 @@
-// Stand-in for Il2Cppmscorlib: the members of mscorlib's reflection types that Rewired_Core calls.
+// Stand-in for Il2Cppmscorlib: the System.Reflection.MethodInfo member Rewired_Core calls.
 using System;
 using UnhollowerBaseLib;
 
 namespace Il2CppSystem.Reflection
 {
-    public partial class MethodInfo
+    public unsafe partial class MethodInfo
     {
-        public unsafe MethodInfo MakeGenericMethod(Il2CppReferenceArray<Il2CppSystem.Type> typeArguments)
+        public MethodInfo MakeGenericMethod(Il2CppReferenceArray<Il2CppSystem.Type> typeArguments)
         {
             IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MethodInfo>.NativeClassPtr, false, "MakeGenericMethod", "System.Reflection.MethodInfo", "System.Type[]");
             IntPtr exc = IntPtr.Zero;
