@@ -14,6 +14,7 @@ namespace Example
             StoreGame.Run();
             DiscordGame.Run();
             SteamGame.Run();
+            RewiredGame.Run();
             RewiredTopGame.Run();
         }
 

@@ -35,13 +35,12 @@ namespace Example
         private static readonly IntPtr Bridge2Polling = F(Bridge2Class, "LDPrjfeLpvaSpkhvAmaZEvRFrlUM");
         private static readonly IntPtr ProxyIndex = F(ProxyClass, "Index");
 
-        // Job 4: device identity.
-        public static readonly IntPtr HidInfoClass = Cls("zGxPhSOGIzNzeiGuxxyiBeAHJuc");
-        private static readonly IntPtr HidName = F(HidInfoClass, "AbeHQAfHwqmzWgYFPOQWdScvUsHu");
-        private static readonly IntPtr HidVendor = F(HidInfoClass, "yeBsAXAYxTuUsYdiKBtenLvuIHe");
-        private static readonly IntPtr HidProduct = F(HidInfoClass, "dNurhhGwsmGHUASJcrYypiGGFje");
-        private static readonly IntPtr HidBluetooth = F(HidInfoClass, "NDmdKeysJarWCPYqYMfkUqMJGPu");
+        // Job 4: device identity (the HID record's own job is RewiredGame's).
         public static readonly IntPtr WrapperClass = Cls("RKacPGCTikwRjFmfaGlBgYttUjlB");
+        private static readonly IntPtr WrapperId = F(WrapperClass, "Id"), WrapperButtons = F(WrapperClass, "Buttons"), WrapperAxes = F(WrapperClass, "Axes");
+        public static readonly IntPtr ControllerInfoClass = Cls("CrlSUDNZncwYmfiaILxzroNGIeU");
+        private static readonly IntPtr InfoDisplayName = F(ControllerInfoClass, "essTkyaPjxcBeqgSnHzBpYqRWpV");
+        private static readonly IntPtr InfoPlayerId = F(ControllerInfoClass, "LnKdWczlDmUDTHtTTdZNzYVSVdk");
 
         // Job 5: input back-ends.
         public static readonly IntPtr XboxSourceClass = Cls("Rewired.Platforms.XboxOne", "XboxOneInputSource");
@@ -133,9 +132,12 @@ namespace Example
             Host.Implement(Bridge2Class, 100674204, c => { Host.Set(c.This, Bridge2DeviceCount, 0); Host.Set(c.This, Bridge2Initialized, false); Host.Set(c.This, Bridge2Polling, false); return IntPtr.Zero; });
             Host.Implement(ProxyClass, "get_rewiredId", c => Ret(1000 + Host.Get<int>(c.This, ProxyIndex)));
 
-            // Job 4: a HID record prints itself from its fields.
-            Host.Implement(HidInfoClass, 100674323, c => { Host.Set(c.This, HidName, Host.String("Unnamed HID")); return IntPtr.Zero; });
-            Host.Implement(HidInfoClass, 100674322, c => Host.String($"{Host.ReadString(Host.Get<IntPtr>(c.This, HidName))} [{Host.Get<int>(c.This, HidVendor):X4}:{Host.Get<int>(c.This, HidProduct):X4}]{(Host.Get<bool>(c.This, HidBluetooth) ? " bluetooth" : "")}"));
+            // Job 4: a joystick reports its id and element counts; a new controller record is unnamed and unowned.
+            Host.Implement(WrapperClass, 100674128, c => Ret(Host.Get<int>(c.This, WrapperId)));
+            Host.Implement(WrapperClass, 100674129, c => Ret(Host.Get<int>(c.This, WrapperButtons)));
+            Host.Implement(WrapperClass, 100674130, c => Ret(Host.Get<int>(c.This, WrapperAxes)));
+            Host.Implement(WrapperClass, 100674133, c => Ret(Host.Get<int>(c.This, WrapperButtons) + Host.Get<int>(c.This, WrapperAxes) > 0));
+            Host.Implement(ControllerInfoClass, 100669218, c => { Host.Set(c.This, InfoDisplayName, Host.String("Unknown Controller")); Host.Set(c.This, InfoPlayerId, -1); return IntPtr.Zero; });
 
             // Job 5: the Xbox source is ready once initialized; a pad's controller id is its user id.
             Host.Implement(XboxSourceClass, 100676574, c => Ret(Host.Get<bool>(c.This, XboxInitialized)));
@@ -307,10 +309,13 @@ namespace Example
             return proxy;
         }
 
-        public static HidDeviceInfo Hid(string name, int vendor, int product, bool bluetooth)
+        public static JoystickWrapper Joystick(int id, int buttons, int axes)
         {
-            var info = new HidDeviceInfo { ProductName = name, VendorId = vendor, ProductId = product, IsBluetooth = bluetooth };
-            return info;
+            IntPtr obj = Host.New(WrapperClass);
+            Host.Set(obj, WrapperId, id);
+            Host.Set(obj, WrapperButtons, buttons);
+            Host.Set(obj, WrapperAxes, axes);
+            return new JoystickWrapper(obj);
         }
 
         public static XboxOneInputSource.XboxOneJoystick XboxPad(ulong userId)
@@ -420,9 +425,10 @@ namespace Example
             var proxy = Proxy(3, "Pad (bridged)");
             Program.Print(Job(1), $"device record: index={proxy.Index} name={proxy.DisplayName} rewiredId={proxy.rewiredId}");
 
-            var hid = Hid("Rail Panel", 0x05F3, 0x00D2, false);
-            Program.Print(Job(4), $"HID device: {hid}");
-            Program.Print(Job(4), $"default HID record: {new HidDeviceInfo()}");
+            var stick = Joystick(7, 12, 4);
+            Program.Print(Job(4), $"joystick {stick.JoystickId}: {stick.ButtonCount} buttons, {stick.AxisCount} axes, has elements {stick.HasElements}; empty one has elements {Joystick(8, 0, 0).HasElements}");
+            var info = new ControllerInfo();
+            Program.Print(Job(4), $"new controller record: '{info.DisplayName}', player {info.PlayerId}; named: '{new ControllerInfo { DisplayName = "Arcade Stick", PlayerId = 2 }.DisplayName}'");
 
             var xbox = new XboxOneInputSource();
             Program.Print(Job(5), $"Xbox One source ready: {xbox.isReady}; pad controller id {XboxPad(0x1234_5678_9ABCUL).XboxControllerId:X}");
@@ -469,13 +475,6 @@ namespace Example
             ObjectProcessor.ProcessObject(loop);
             Program.Print(Job(10), $"after processing: active={loop.IsActive}, pooled={PooledUpdateLoop.CountPooled()}; next acquire reuses it: {PooledUpdateLoop.Acquire().Pointer == loop.Pointer}");
 
-            var identifier = new JoystickElementIdentifier();
-            bool before = identifier.IsToolAvailable();
-            identifier.Awake();
-            var directInput = new DirectInputJoystickElementIdentifier();
-            directInput.Awake();
-            Program.Print(Job(12), $"element identifier tool: before Awake {before}, after {identifier.IsToolAvailable()}; DirectInput tool here: {directInput.IsToolAvailable()}");
-
             var dictionary = new ADictionary<int, int>();
             Program.Print(Job(11), $"new dictionary count: {dictionary.Count}");
             var serialized = new SerializedObject();
@@ -484,6 +483,13 @@ namespace Example
             string json = serialized.ToJsonString();
             Program.Print(Job(11), $"serialized to JSON: {json}");
             Program.Print(Job(11), $"JSON read back and written again: {SerializedObject.FromJson(null, json).ToJsonString()}");
+
+            var identifier = new JoystickElementIdentifier();
+            bool before = identifier.IsToolAvailable();
+            identifier.Awake();
+            var directInput = new DirectInputJoystickElementIdentifier();
+            directInput.Awake();
+            Program.Print(Job(12), $"element identifier tool: before Awake {before}, after {identifier.IsToolAvailable()}; DirectInput tool here: {directInput.IsToolAvailable()}");
 
             Vector2 pivot = RectTransformHelper.GetPivot(RectOf(new Vector2 { x = 0.5f, y = 0.5f }, new Vector2 { x = 200, y = 100 }));
             Rect rect = RectTransformHelper.GetRect(RectOf(new Vector2 { x = 0.5f, y = 0.5f }, new Vector2 { x = 200, y = 100 }));

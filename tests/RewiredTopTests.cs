@@ -31,10 +31,13 @@ namespace Tests
         }
 
         [Fact]
-        public void HidDeviceInfoPrintsItsIdentity()
+        public void JoysticksAndControllerRecordsReportTheirIdentity()
         {
-            Assert.Equal("Wheel [046D:C262] bluetooth", RewiredTopGame.Hid("Wheel", 0x046D, 0xC262, true).ToString());
-            Assert.Equal("Unnamed HID [0000:0000]", new HidDeviceInfo().ToString());
+            var stick = RewiredTopGame.Joystick(3, 0, 2);
+            Assert.Equal((3, 0, 2, true), (stick.JoystickId, stick.ButtonCount, stick.AxisCount, stick.HasElements));
+            Assert.False(RewiredTopGame.Joystick(4, 0, 0).HasElements);
+            var info = new ControllerInfo();
+            Assert.Equal(("Unknown Controller", -1), (info.DisplayName, info.PlayerId));
         }
 
         [Fact]

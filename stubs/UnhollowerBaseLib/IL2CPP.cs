@@ -18,6 +18,7 @@ namespace UnhollowerBaseLib
         public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName) => Runtime.GetField(clazz, fieldName);
 
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => Runtime.GetMethodByToken(clazz, token);
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => Runtime.GetMethodByToken(clazz, (int)token);
 
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
             Runtime.GetMethod(clazz, methodName, returnTypeName, argTypes);
