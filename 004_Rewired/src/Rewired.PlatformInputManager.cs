@@ -123,9 +123,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
     public partial class ControllerDataEntry : Il2CppSystem.Object
     {
         /// <summary>
-        /// These field-info handles are declared but are read by none of the members shown here.
+        /// Field-info handles of the record; its field accessors (PlatformInputBridge.3.cs) read them.
         /// </summary>
-        private static readonly nint NativeMethodInfoPtr_Method_Public_Void_0;
         private static readonly nint NativeFieldInfoPtr_vbRlXIkseiYsNCKRVOPOBmRDvNB;
         private static readonly nint unmappedFieldInfoPtr02;
         private static readonly nint NativeFieldInfoPtr_sXlaBzLbCYFKxINsefoDsTTcBal;
@@ -148,6 +147,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         /// Method-info handles used for virtual dispatch; each one must be set before its matching
         /// member is called, or the lookup fails.
         /// </summary>
+        private static readonly nint NativeMethodInfoPtr_Method_Public_Void_0;
         private static readonly nint NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0;
         private static readonly nint NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0;
         private static readonly nint NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0;
