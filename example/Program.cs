@@ -10,7 +10,12 @@ namespace Example
         {
             Modules.Run();
             SecurityGame.Run();
+            FirstpassGame.Run();
+            StoreGame.Run();
+            DiscordGame.Run();
+            SteamGame.Run();
             RewiredGame.Run();
+            RewiredTopGame.Run();
         }
 
         internal static void Print(string job, string line) => Console.WriteLine($"[{job}] {line}");

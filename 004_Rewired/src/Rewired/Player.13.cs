@@ -1,8 +1,5 @@
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Rewired.Config;
-using Rewired.Data.Mapping;
-using Rewired.Platforms;
 using Rewired.Utils.Classes;
 using System;
 using UnityEngine;
@@ -19,6 +16,47 @@ namespace Rewired
             {
                 public sealed partial class ConflictCheckingState<T> : Il2CppSystem.Object where T : ControllerMap
                 {
+                    /// <summary>
+                    /// Finds the native class nested in ConflictCheckingHelper under its managed name (the first commit gives
+                    /// no native one), the fields its wrappers read by native name, and its methods by the name
+                    /// and signature each handle's name spells.
+                    /// </summary>
+                    static ConflictCheckingState()
+                    {
+                        Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckingState"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                        System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingState<T>>.NativeClassPtr;
+                        IL2CPP.il2cpp_runtime_class_init(classPtr);
+                        conflictCountFieldPtr = IL2CPP.GetIl2CppField(classPtr, "conflictCount");
+                        conflictInfosFieldPtr = IL2CPP.GetIl2CppField(classPtr, "conflictInfos");
+                        isConflictCheckingEnabledFieldPtr = IL2CPP.GetIl2CppField(classPtr, "isConflictCheckingEnabled");
+                        isConflictDialogOpenFieldPtr = IL2CPP.GetIl2CppField(classPtr, "isConflictDialogOpen");
+                        NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg = IL2CPP.GetIl2CppField(classPtr, "hsoBKcXdReVAXyimdGEahMXXMcXg");
+                        NativeFieldInfoPtr_IBOFIEikdBZNlYCTjZZvqFMuMYW = IL2CPP.GetIl2CppField(classPtr, "IBOFIEikdBZNlYCTjZZvqFMuMYW");
+                        NativeFieldInfoPtr_IKPwDdVpAvHvvEZjDvOfptrxTjf = IL2CPP.GetIl2CppField(classPtr, "IKPwDdVpAvHvvEZjDvOfptrxTjf");
+                        NativeFieldInfoPtr_IyPqBcnUJzUckoAzaxpManAdGQz = IL2CPP.GetIl2CppField(classPtr, "IyPqBcnUJzUckoAzaxpManAdGQz");
+                        NativeFieldInfoPtr_NTmmHLwaGMjhSSKJrfIJomBWZol = IL2CPP.GetIl2CppField(classPtr, "NTmmHLwaGMjhSSKJrfIJomBWZol");
+                        NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe = IL2CPP.GetIl2CppField(classPtr, "owNLaUwjsJegzfFEZSKRucameEe");
+                        NativeFieldInfoPtr_rZDtwfistFdLvEJUfoyuCkVgolx = IL2CPP.GetIl2CppField(classPtr, "rZDtwfistFdLvEJUfoyuCkVgolx");
+                        NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb = IL2CPP.GetIl2CppField(classPtr, "VAdcXRntAFvSOVyOlKgoxZnGgcb");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0", "Rewired.ElementAssignmentConflictInfo");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_get_Object_0", "System.Object");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_IEnumerator_0", "System.Collections.IEnumerator");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0", "System.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo>");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_Void_0", "System.Void");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_Void_1", "System.Void");
+                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean");
+                        NativeMethodInfoPtr_RefreshConflicts_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RefreshConflicts", "System.Void");
+                    }
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IKPwDdVpAvHvvEZjDvOfptrxTjf;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IyPqBcnUJzUckoAzaxpManAdGQz;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_NTmmHLwaGMjhSSKJrfIJomBWZol;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_rZDtwfistFdLvEJUfoyuCkVgolx;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IBOFIEikdBZNlYCTjZZvqFMuMYW;
+
                     /// <summary>
                     /// Value-typed fields are read and written in place through raw pointers, so
                     /// each setter changes the native state at once with no copy to push back. The
@@ -194,7 +232,6 @@ namespace Rewired
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_ReleaseHandle_Private_Void_0;
 
                     public unsafe ElementAssignmentConflictInfo CurrentConflictInfo
                     {
@@ -273,7 +310,7 @@ namespace Rewired
                         // through the vtable, unlike the other members. Any managed exception
                         // raised natively is stored in the out value and rethrown on the next
                         // line.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseHandle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finally_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 

@@ -41,7 +41,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BYxeJpztLIMAzqmgOHgeLOuvBJs));
+							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maps));
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 							Il2CppSystem.Collections.Generic.IList<ControllerMap> result;
 							// A zero pointer means the native field holds null, and it maps to a
@@ -60,7 +60,7 @@ namespace Rewired
 						{
 							// Uses the nullable pointer conversion, so assigning null stores zero
 							// into the native field instead of throwing.
-							IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BYxeJpztLIMAzqmgOHgeLOuvBJs));
+							IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maps));
 							*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -73,12 +73,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NsWDljFUfcJWTeQhCMoUvwPrRCR));
+							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
-							int* ptr = (int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NsWDljFUfcJWTeQhCMoUvwPrRCR));
+							int* ptr = (int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
 							*ptr = value;
 						}
 					}
@@ -89,7 +89,7 @@ namespace Rewired
 						{
 							// The object base must be non-null here, so reading from a wrapper
 							// whose native object is gone throws before any pointer arithmetic.
-							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JAehppDZBkQJudCejJltYojyInCG));
+							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Element));
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 							ActionElementMap result;
 							if (intPtr2 == IntPtr.Zero)
@@ -104,7 +104,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JAehppDZBkQJudCejJltYojyInCG));
+							IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Element));
 							*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -115,7 +115,7 @@ namespace Rewired
 						{
 							// Holds a native enumerator reference; a zero pointer comes back as
 							// null, so callers must check before advancing it.
-							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TnUnevgAPyWbgaXNWwLbiSZkOJu));
+							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements));
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 							Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
 							if (intPtr2 == IntPtr.Zero)
@@ -130,7 +130,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TnUnevgAPyWbgaXNWwLbiSZkOJu));
+							IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements));
 							*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -138,6 +138,30 @@ namespace Rewired
 
 				public sealed partial class ActionElementMapEnumerator6 : Il2CppSystem.Object
 				{
+					/// <summary>
+					/// Finds the native class nested in MapHelper under its managed name (the first commit gives
+					/// no native one), the fields its wrappers read by native name, and its methods by the name
+					/// and signature each handle's name spells.
+					/// </summary>
+					static ActionElementMapEnumerator6()
+					{
+						Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "ActionElementMapEnumerator6");
+						System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ActionElementMapEnumerator6>.NativeClassPtr;
+						IL2CPP.il2cpp_runtime_class_init(classPtr);
+						NativeMethodInfoPtr_InitializeFields_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InitializeFields", "System.Void");
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_get_ActionElementMap_0", "Rewired.ActionElementMap");
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_get_Object_0", "System.Object");
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_IEnumerator_0", "System.Collections.IEnumerator");
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0", "System.Collections.Generic.IEnumerator<Rewired.ActionElementMap>");
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_Void_0", "System.Void");
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_Void_1", "System.Void");
+						NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean");
+					}
+
+					public ActionElementMapEnumerator6(System.IntPtr pointer) : base(pointer)
+					{
+					}
+
 					private static readonly IntPtr nativeFieldInfoPtrSlot01;
 
 					private static readonly IntPtr nativeFieldInfoPtrSlot02;

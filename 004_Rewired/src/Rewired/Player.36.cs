@@ -13,6 +13,25 @@ namespace Rewired
 			{
 				public sealed partial class JoystickPollingIterator : Il2CppSystem.Object
 				{
+					/// <summary>
+					/// Finds the native class nested in PollingHelper under its managed name (the first commit gives
+					/// no native one), the fields its wrappers read by native name, and its methods by the name
+					/// and signature each handle's name spells.
+					/// </summary>
+					static JoystickPollingIterator()
+					{
+						Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.JoystickPollingIterator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr, "JoystickPollingIterator");
+						System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.JoystickPollingIterator>.NativeClassPtr;
+						IL2CPP.il2cpp_runtime_class_init(classPtr);
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_IEnumerator_0", "System.Collections.IEnumerator");
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0", "System.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>");
+						NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean");
+					}
+
+					public JoystickPollingIterator(System.IntPtr pointer) : base(pointer)
+					{
+					}
+
 					[CallerCount(0)]
 					[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 771874, XrefRangeEnd = 771883, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 					public unsafe IEnumerator<ControllerPollingInfo> Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0()
@@ -100,6 +119,15 @@ namespace Rewired
 
 				public sealed partial class PollingState2 : Il2CppSystem.Object
 				{
+					private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+					private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+					private static readonly System.IntPtr NativeFieldInfoPtr_raYHjOBgwtQQMFVoBuxsevWXJnwB;
+					private static readonly System.IntPtr NativeFieldInfoPtr_bybDxFXAoGFGNpgUtGlVjMMScLv;
+					private static readonly System.IntPtr NativeFieldInfoPtr_SvfaPTfdVOBOaMOicyzRFOZlSnyG;
+					private static readonly System.IntPtr NativeFieldInfoPtr_BItYgEMPltceepWIgYaIKhpGyhc;
+					private static readonly System.IntPtr NativeFieldInfoPtr_sAZvfBpIpsICwsasZvmtjUuLUyC;
+					private static readonly System.IntPtr NativeMethodInfoPtr_iXVORgWkNBDVwaUmwBdIluuSzaV_Private_Void_0;
+
 					/// <summary>
 					/// Resolves the nested class and every field and method handle once, before any
 					/// member runs. The accessors below depend on these handles being set.

@@ -14,6 +14,41 @@ namespace Rewired {
             {
                 public sealed partial class PollingEnumerator3 : Il2CppSystem.Object
                 {
+                    /// <summary>
+                    /// Finds the native class nested in PollingHelper under its managed name (the first commit gives
+                    /// no native one), the fields its wrappers read by native name, and its methods by the name
+                    /// and signature each handle's name spells.
+                    /// </summary>
+                    static PollingEnumerator3()
+                    {
+                        Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr, "PollingEnumerator3");
+                        System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator3>.NativeClassPtr;
+                        IL2CPP.il2cpp_runtime_class_init(classPtr);
+                        NativeFieldInfoPtr_cQIYqzHmJkUZFFTVfASAbQCwbLh = IL2CPP.GetIl2CppField(classPtr, "cQIYqzHmJkUZFFTVfASAbQCwbLh");
+                        NativeFieldInfoPtr_JpeBYYcQJRsxafSOYpZyhXoneey = IL2CPP.GetIl2CppField(classPtr, "JpeBYYcQJRsxafSOYpZyhXoneey");
+                        NativeFieldInfoPtr_kYPYgeYTqeaRLmxMdfQpynIyhpS = IL2CPP.GetIl2CppField(classPtr, "kYPYgeYTqeaRLmxMdfQpynIyhpS");
+                        NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg = IL2CPP.GetIl2CppField(classPtr, "pooGhgcMvhAXLjGewBOfXTfHRXgg");
+                        NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+                        NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+                        NativeFieldInfoPtr_VdiNcDbmOglGNZryBrzLMeGoKHS = IL2CPP.GetIl2CppField(classPtr, "VdiNcDbmOglGNZryBrzLMeGoKHS");
+                        nativeStepFieldPtr = IL2CPP.GetIl2CppField(classPtr, "Step");
+                        nativeTotalFieldPtr = IL2CPP.GetIl2CppField(classPtr, "Total");
+                    }
+
+                    private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                    private static readonly System.IntPtr nativeTotalFieldPtr;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+                    private static readonly System.IntPtr nativeStepFieldPtr;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_JpeBYYcQJRsxafSOYpZyhXoneey;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_VdiNcDbmOglGNZryBrzLMeGoKHS;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_cQIYqzHmJkUZFFTVfASAbQCwbLh;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_kYPYgeYTqeaRLmxMdfQpynIyhpS;
+
+                    public PollingEnumerator3(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     #region "Properties"
 
                     public unsafe int Position
@@ -130,7 +165,6 @@ namespace Rewired {
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_Release_Private_Void_0;
                     #endregion
 
                     #region "Public Methods"
@@ -243,7 +277,7 @@ namespace Rewired {
                         // Unlike the other calls, this passes the method handle straight to the
                         // runtime with no virtual lookup, so the exact method in the handle runs
                         // whatever the object's runtime type.
-                        var __temp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
+                        var __temp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BXKZtEaHsdLMqtHwIucecHomMPF_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
                         Il2CppException.RaiseExceptionIfNecessary(__exception);
                     }
 

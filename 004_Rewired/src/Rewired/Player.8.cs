@@ -21,11 +21,11 @@ namespace Rewired
                             // The bool is then read straight from the native object's memory.
                             // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native
                             // object behind it.
-                            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb));
+                            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved1));
                         }
                         set
                         {
-                            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb)) = value;
+                            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved1)) = value;
                         }
                     }
 
@@ -33,11 +33,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe));
+                            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved2));
                         }
                         set
                         {
-                            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe)) = value;
+                            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved2)) = value;
                         }
                     }
 
@@ -45,11 +45,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSlot14));
+                            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved3));
                         }
                         set
                         {
-                            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSlot14)) = value;
+                            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved3)) = value;
                         }
                     }
 
@@ -59,11 +59,11 @@ namespace Rewired
                         {
                             // Raw int read at the native field offset. The wrapper puts no range
                             // check on the value, in either the getter or the setter.
-                            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QIcBjDTAQtXWsRSkOkcLHYErhHN));
+                            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved4));
                         }
                         set
                         {
-                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QIcBjDTAQtXWsRSkOkcLHYErhHN)) = value;
+                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved4)) = value;
                         }
                     }
 
@@ -71,7 +71,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr valuePtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSlot16));
+                            IntPtr valuePtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved5));
                             // A zero pointer maps to null. Otherwise a new wrapper is built on
                             // every read, so two reads give distinct managed objects over the same
                             // native object.
@@ -79,7 +79,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSlot16)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved5)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
 
@@ -90,11 +90,11 @@ namespace Rewired
                             // This returns a copy of the struct stored in the native object.
                             // Changing a field on the copy leaves the native field as it was;
                             // assign the whole struct through the setter to change it.
-                            return *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xDlSsxSKQqPpbmdIeJgLfxVYnNR));
+                            return *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved6));
                         }
                         set
                         {
-                            *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xDlSsxSKQqPpbmdIeJgLfxVYnNR)) = value;
+                            *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved6)) = value;
                         }
                     }
 
@@ -102,20 +102,45 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr valuePtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PjreKyjJnNdSrxAjIlcqwaRBsAZk));
+                            IntPtr valuePtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved7));
                             // Same mapping as ActiveJoystick: zero becomes null, and anything else
                             // gets a new wrapper on each read.
                             return (valuePtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(valuePtr);
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PjreKyjJnNdSrxAjIlcqwaRBsAZk)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Reserved7)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                 }
 
                 public sealed partial class ConflictCheckIterator : Il2CppSystem.Object
                 {
+                    /// <summary>
+                    /// Finds the native class nested in ConflictCheckingHelper under its managed name (the first commit gives
+                    /// no native one), the fields its wrappers read by native name, and its methods by the name
+                    /// and signature each handle's name spells.
+                    /// </summary>
+                    static ConflictCheckIterator()
+                    {
+                        Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckIterator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckIterator");
+                        System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckIterator>.NativeClassPtr;
+                        IL2CPP.il2cpp_runtime_class_init(classPtr);
+                        NativeFieldInfoPtr_vmmHxdetdcnnmasYSvaBLjyqFkY = IL2CPP.GetIl2CppField(classPtr, "vmmHxdetdcnnmasYSvaBLjyqFkY");
+                        NativeMethodInfoPtr_ClearCachedState_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClearCachedState", "System.Void");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0", "Rewired.ElementAssignmentConflictInfo");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_get_Object_0", "System.Object");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_IEnumerator_0", "System.Collections.IEnumerator");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0", "System.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo>");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_Void_0", "System.Void");
+                        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_Void_1", "System.Void");
+                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean");
+                    }
+
+                    public ConflictCheckIterator(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     /// <summary>
                     /// Handles to native fields and methods. The members below pass them directly
                     /// to il2cpp calls, so each must be set before any of those members runs.

@@ -1,6 +1,7 @@
 using System;
 using Rewired;
 using Rewired.Platforms.Custom;
+using Rewired.Platforms.PS4.Internal;
 using UnityEngine;
 using UnhollowerBaseLib;
 
@@ -276,6 +277,19 @@ namespace Rewired.Platforms.PS4
 				{
 					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UWDlnyhmPSgAWSPaXtFhzNkERWn)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
+			}
+
+			public struct TouchData3
+			{
+				public int FingerId;
+
+				public int TouchId;
+
+				public float Pressure;
+
+				public int PositionX;
+
+				public int PositionY;
 			}
 
 			public partial class TouchData2 : Il2CppSystem.Object
