@@ -15,6 +15,8 @@ namespace Example
             DiscordGame.Run();
             SteamGame.Run();
             RewiredGame.Run();
+            RewiredTopGame.Run();
+            PlayerGame.Run();
             WindowsGame.Run();
         }
 

@@ -7,6 +7,14 @@ namespace Rewired
 	{
 		public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+			private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+			private static readonly IntPtr NativeFieldInfoPtr_QSFJOFWSaBNnyEKJRXGafpvoLKg;
+			private static readonly IntPtr NativeFieldInfoPtr_XtWDdziElmAfblKbZbAyfZlbbvex;
+			private static readonly IntPtr NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb;
+			private static readonly IntPtr NativeFieldInfoPtr_DIZAapHAtKljciCfeHSrFCDRNeWa;
+
+
 			/// <summary>
 			/// Runs once before any member is used. The class pointer must be stored before the
 			/// field and method lookups below, since they all resolve against it.
@@ -45,7 +53,7 @@ namespace Rewired
 				NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671070);
 				NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671071);
 				NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671072);
-				NativeMethodInfoPtr_rVmtkiciZotIwCegEQDCqIbOIdf_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671073);
+				NativeMethodInfoPtr_Dispose_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671073);
 			}
 
 			/// <summary>

@@ -1,12 +1,9 @@
 using System;
 using Rewired;
 using System.Collections.Generic;
-using Rewired.Utils;
-using Rewired.Utils.Interfaces;
 using Rewired.Utils.Classes;
 using System.Security;
 using System.Collections;
-using Rewired.Data;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
@@ -26,6 +23,17 @@ namespace Rewired
             {
                 public sealed partial class ConflictCheckState3 : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_eFiBfhJhxlVCmfbmdqEBLaUdEUZp;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_RrUNUWKEnQbxQuYTehWpRlVTUT;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_XmwQVbadjRSMSvKgLTMAzQXYUzU;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_HxPYZFDXAkkLZmXZALAiDknIvWS;
+
+                    public ConflictCheckState3(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     private unsafe byte* GetFieldAddress(nint fieldInfo)
                     {
                         // Field addresses are the native object base plus the runtime-reported

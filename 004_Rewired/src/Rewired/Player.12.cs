@@ -19,7 +19,7 @@ namespace Rewired
                             // The field lives at the object's native address plus the offset the
                             // runtime reports for this field. It is read as a raw pointer, not
                             // through a managed reference.
-                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IcQraPAZPFhyAhvAbEPmJnAIRJL);
+                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(auxiliaryFieldPtr);
                             IntPtr stored = *(IntPtr*)fieldAddress.ToPointer();
                             // A zero pointer is returned as null rather than as a wrapper around a
                             // zero address.
@@ -29,13 +29,17 @@ namespace Rewired
                         {
                             // Writes the native pointer of the new value straight into the same
                             // field slot the getter reads.
-                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IcQraPAZPFhyAhvAbEPmJnAIRJL);
+                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(auxiliaryFieldPtr);
                             *(IntPtr*)fieldAddress.ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                 }
                 public sealed partial class ConflictCheckingState<T> : Il2CppSystem.Object where T : ControllerMap
                 {
+                    public ConflictCheckingState(System.IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     [CallerCount(0)]
                     public Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0()
                     {

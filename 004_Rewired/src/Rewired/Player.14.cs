@@ -2,12 +2,7 @@ using Rewired.Utils.Classes;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Rewired.Data.Mapping;
-using Rewired.Data;
-using Rewired.Utils;
-using Rewired.Utils.Interfaces;
 using UnityEngine;
-using Rewired.Dev;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
@@ -61,10 +56,10 @@ namespace Rewired
                     {
                         get
                         {
-                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_hxfxnSHJHuFCFyceniKZGHqNFQxU);
+                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_SecondaryActionElement);
                             return pointer == 0 ? null : new ActionElementMap(pointer);
                         }
-                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_hxfxnSHJHuFCFyceniKZGHqNFQxU) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_SecondaryActionElement) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe bool IsEnabled
@@ -76,14 +71,14 @@ namespace Rewired
 
                     public unsafe bool IsAssigned
                     {
-                        get { return *(bool*)GetConflictDataFieldAddress(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb); }
-                        set { *(bool*)GetConflictDataFieldAddress(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb) = value; }
+                        get { return *(bool*)GetConflictDataFieldAddress(NativeFieldInfoPtr_IsAssigned); }
+                        set { *(bool*)GetConflictDataFieldAddress(NativeFieldInfoPtr_IsAssigned) = value; }
                     }
 
                     public unsafe bool IsReplacing
                     {
-                        get { return *(bool*)GetConflictDataFieldAddress(NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe); }
-                        set { *(bool*)GetConflictDataFieldAddress(NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe) = value; }
+                        get { return *(bool*)GetConflictDataFieldAddress(NativeFieldInfoPtr_IsReplacing); }
+                        set { *(bool*)GetConflictDataFieldAddress(NativeFieldInfoPtr_IsReplacing) = value; }
                     }
 
                     public unsafe bool IsFinished
@@ -110,37 +105,37 @@ namespace Rewired
                     {
                         get
                         {
-                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg);
+                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_SecondaryRecord);
                             return pointer == 0 ? null : new ControllerMapCollection<T>(pointer);
                         }
-                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_SecondaryRecord) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe InputMapCategory Category
                     {
                         get
                         {
-                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_OQKwkdqDdsUwHiYhiOyxnetAUEK);
+                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_Category);
                             return pointer == 0 ? null : new InputMapCategory(pointer);
                         }
-                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_OQKwkdqDdsUwHiYhiOyxnetAUEK) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_Category) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe int ElementIndex
                     {
                         // The element index is stored directly. No range is checked here.
-                        get { return *(int*)GetConflictDataFieldAddress(NativeFieldInfoPtr_jDWxiMEpKccQxjKEEprMBulDhsra); }
-                        set { *(int*)GetConflictDataFieldAddress(NativeFieldInfoPtr_jDWxiMEpKccQxjKEEprMBulDhsra) = value; }
+                        get { return *(int*)GetConflictDataFieldAddress(NativeFieldInfoPtr_ElementIndex); }
+                        set { *(int*)GetConflictDataFieldAddress(NativeFieldInfoPtr_ElementIndex) = value; }
                     }
 
                     public unsafe ControllerMap Map
                     {
                         get
                         {
-                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_bnRWzirJsxGRvSeXoWXlrbMAKku);
+                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_Map);
                             return pointer == 0 ? null : new ControllerMap(pointer);
                         }
-                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_bnRWzirJsxGRvSeXoWXlrbMAKku) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_Map) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe ElementAssignmentConflictInfo ConflictInfo
@@ -153,8 +148,8 @@ namespace Rewired
 
                     public unsafe ElementAssignmentConflictInfo SecondaryConflictInfo
                     {
-                        get { return *(ElementAssignmentConflictInfo*)GetConflictDataFieldAddress(NativeFieldInfoPtr_YsdeatkmeoOPrgLYlOllqEfQftyI); }
-                        set { *(ElementAssignmentConflictInfo*)GetConflictDataFieldAddress(NativeFieldInfoPtr_YsdeatkmeoOPrgLYlOllqEfQftyI) = value; }
+                        get { return *(ElementAssignmentConflictInfo*)GetConflictDataFieldAddress(NativeFieldInfoPtr_Extra); }
+                        set { *(ElementAssignmentConflictInfo*)GetConflictDataFieldAddress(NativeFieldInfoPtr_Extra) = value; }
                     }
 
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> Conflicts
@@ -164,10 +159,10 @@ namespace Rewired
                             // Holds a live enumerator object. Reading it wraps the same native
                             // enumerator, so stepping through the wrapper advances the stored
                             // state.
-                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_gYseceKXjJwAQqMrEHWnracoBmEc);
+                            nint pointer = *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_Conflicts);
                             return pointer == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(pointer);
                         }
-                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_gYseceKXjJwAQqMrEHWnracoBmEc) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(nint*)GetConflictDataFieldAddress(NativeFieldInfoPtr_Conflicts) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
                 }
 
@@ -197,15 +192,6 @@ namespace Rewired
                     private static readonly nint field18InfoPtr;
                     private static readonly nint countFieldInfoPtr;
                     private static readonly nint field20InfoPtr;
-                    private static readonly nint conflictEnumeratorMethodInfoPtr;
-                    private static readonly nint enumeratorMethodInfoPtr;
-                    private static readonly nint moveNextMethodInfoPtr;
-                    private static readonly nint currentMethodInfoPtr;
-                    private static readonly nint resetMethodInfoPtr;
-                    private static readonly nint secondVoidMethodInfoPtr;
-                    private static readonly nint currentObjectMethodInfoPtr;
-                    private static readonly nint int32MethodInfoPtr;
-                    private static readonly nint privateVoidMethodInfoPtr;
 
                     /// <summary>
                     /// Calls a parameterless native method on this instance. The method is first
@@ -230,7 +216,7 @@ namespace Rewired
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> GetConflictEnumerator()
                     {
                         // Zero from the native call becomes null rather than an empty wrapper.
-                        nint result = InvokeStateMethod(conflictEnumeratorMethodInfoPtr);
+                        nint result = InvokeStateMethod(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0);
                         return result == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(result);
                     }
 
@@ -239,7 +225,7 @@ namespace Rewired
                     {
                         // This is the non-generic enumerator view. It is wrapped the same way as
                         // the generic one.
-                        nint result = InvokeStateMethod(enumeratorMethodInfoPtr);
+                        nint result = InvokeStateMethod(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0);
                         return result == 0 ? null : new Il2CppSystem.Collections.IEnumerator(result);
                     }
 
@@ -248,7 +234,7 @@ namespace Rewired
                     {
                         // The bool comes back boxed. The runtime always boxes a non-null value
                         // here, so it is unboxed without a zero check.
-                        nint result = InvokeStateMethod(moveNextMethodInfoPtr);
+                        nint result = InvokeStateMethod(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0);
                         // Reads one byte from the unboxed payload. True means a current conflict
                         // is available.
                         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -261,7 +247,7 @@ namespace Rewired
                         {
                             // Only meaningful after MoveNext has returned true. Before that, the
                             // value comes from whatever state the native side holds.
-                            nint result = InvokeStateMethod(currentMethodInfoPtr);
+                            nint result = InvokeStateMethod(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0);
                             // Copies the struct out of the box, so the caller gets a snapshot of
                             // the current conflict.
                             return *(ElementAssignmentConflictInfo*)IL2CPP.il2cpp_object_unbox(result);
@@ -273,7 +259,7 @@ namespace Rewired
                     {
                         // Has no return value to use. Any native exception still surfaces through
                         // InvokeStateMethod.
-                        InvokeStateMethod(resetMethodInfoPtr);
+                        InvokeStateMethod(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0);
                     }
                 }
             }

@@ -23,21 +23,21 @@ namespace Rewired
                             // rather than cached, so the read always follows the native object's
                             // layout; the base pointer throws if this wrapper no longer points at
                             // a native object.
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FmQvzUcRSVRsvwfEOeFkURhyBSWh));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot14));
                             // Reads the raw 32-bit value straight from native memory; no bounds
                             // are checked, so any int, including negatives, comes back as stored.
                             return *(int*)((void*)intPtr);
                         }
                         set
                         {
-                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FmQvzUcRSVRsvwfEOeFkURhyBSWh)) = value;
+                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot14)) = value;
                         }
                     }
                     public unsafe Rewired.ActionElementMap ElementMap
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kMqYfJbYeeOfVjdiCBpauCeHEbD));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot15));
                             IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                             Rewired.ActionElementMap result;
                             // A zero native reference maps to null rather than to a wrapper around
@@ -61,7 +61,7 @@ namespace Rewired
                         // not kept by the field.
                         set
                         {
-                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kMqYfJbYeeOfVjdiCBpauCeHEbD)) = (value != null) ? value.Pointer : IntPtr.Zero;
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot15)) = (value != null) ? value.Pointer : IntPtr.Zero;
                         }
                     }
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap> ElementMapEnumerator
@@ -70,7 +70,7 @@ namespace Rewired
                         {
                             // Same offset lookup as the other fields; this slot holds the inner
                             // enumerator that the native object steps through.
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iCkqYgItKPSKncQdJgABRGxSKMu));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot16));
                             IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                             Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap> result;
                             if (intPtr2 == IntPtr.Zero)
@@ -87,7 +87,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iCkqYgItKPSKncQdJgABRGxSKMu)) = (value != null) ? value.Pointer : IntPtr.Zero;
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot16)) = (value != null) ? value.Pointer : IntPtr.Zero;
                         }
                     }
                 }
@@ -117,7 +117,6 @@ namespace Rewired
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_Initialize_Private_Void_0;
                     [CallerCount(0)]
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 768207, XrefRangeEnd = 768217, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap> Method_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0()
@@ -278,7 +277,7 @@ namespace Rewired
                         void** ptr = (void**)IntPtr.Zero.ToPointer();
                         // Initialization must run before enumerating through the forwarded calls
                         // above; this wrapper does not enforce that order.
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finally_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
                         // A failure during native initialization surfaces here as a managed
                         // exception, and the object may be left partly set up.
                         Il2CppException.RaiseExceptionIfNecessary(zero);

@@ -50,12 +50,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr02));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)) = value;
+						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr02)) = value;
 					}
 				}
 
@@ -82,7 +82,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr04));
 						Player.ControllerHelper.ConflictCheckingHelper result;
 						if (!(intPtr == IntPtr.Zero))
 						{
@@ -94,7 +94,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr04)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -115,12 +115,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg));
+						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr06));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg)) = value;
+						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr06)) = value;
 					}
 				}
 
@@ -156,7 +156,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_eFiBfhJhxlVCmfbmdqEBLaUdEUZp));
+						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr08));
 						CustomControllerMap result;
 						if (!(intPtr == IntPtr.Zero))
 						{
@@ -168,7 +168,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_eFiBfhJhxlVCmfbmdqEBLaUdEUZp)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr08)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -192,12 +192,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb));
+						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr10));
 						return *(bool*)value;
 					}
 					set
 					{
-						*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb)) = value;
+						*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr10)) = value;
 					}
 				}
 
@@ -205,12 +205,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe));
+						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr11));
 						return *(bool*)value;
 					}
 					set
 					{
-						*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe)) = value;
+						*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr11)) = value;
 					}
 				}
 
@@ -231,12 +231,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_sblOoDbhPUIcnHVdpMSAHmfDKOWi));
+						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr13));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_sblOoDbhPUIcnHVdpMSAHmfDKOWi)) = value;
+						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr13)) = value;
 					}
 				}
 
@@ -247,7 +247,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_HyiyvcisHHUlaLoYzhVhExhJEwO));
+						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr14));
 						CustomController result;
 						if (!(intPtr == IntPtr.Zero))
 						{
@@ -259,7 +259,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_HyiyvcisHHUlaLoYzhVhExhJEwO)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr14)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -271,12 +271,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_VeDHzpCGvqtGXqcIHKDhatilPWib));
+						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr15));
 						return *(ElementAssignmentConflictInfo*)value;
 					}
 					set
 					{
-						*(ElementAssignmentConflictInfo*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_VeDHzpCGvqtGXqcIHKDhatilPWib)) = value;
+						*(ElementAssignmentConflictInfo*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr15)) = value;
 					}
 				}
 
@@ -288,7 +288,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_DKtuRKxANQNmBzvEGrjhQOChPIZ));
+						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr16));
 						Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
 						if (!(intPtr == IntPtr.Zero))
 						{
@@ -300,13 +300,40 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.NativeFieldInfoPtr_DKtuRKxANQNmBzvEGrjhQOChPIZ)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr16)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 			}
 
 			public sealed partial class ConflictCheckState3 : Il2CppSystem.Object
 			{
+				/// <summary>
+				/// Finds the native class nested in ConflictCheckingHelper under its managed name (the first commit gives
+				/// no native one), the fields its wrappers read by native name, and its methods by the name
+				/// and signature each handle's name spells.
+				/// </summary>
+				static ConflictCheckState3()
+				{
+					Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckState3");
+					System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState3>.NativeClassPtr;
+					IL2CPP.il2cpp_runtime_class_init(classPtr);
+					allowDuplicatesFieldPtr = IL2CPP.GetIl2CppField(classPtr, "allowDuplicates");
+					conflictCountFieldPtr = IL2CPP.GetIl2CppField(classPtr, "conflictCount");
+					controllerFieldPtr = IL2CPP.GetIl2CppField(classPtr, "controller");
+					elementMapFieldPtr = IL2CPP.GetIl2CppField(classPtr, "elementMap");
+					hasConflictsFieldPtr = IL2CPP.GetIl2CppField(classPtr, "hasConflicts");
+					NativeFieldInfoPtr_eFiBfhJhxlVCmfbmdqEBLaUdEUZp = IL2CPP.GetIl2CppField(classPtr, "eFiBfhJhxlVCmfbmdqEBLaUdEUZp");
+					NativeFieldInfoPtr_HxPYZFDXAkkLZmXZALAiDknIvWS = IL2CPP.GetIl2CppField(classPtr, "HxPYZFDXAkkLZmXZALAiDknIvWS");
+					NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe = IL2CPP.GetIl2CppField(classPtr, "owNLaUwjsJegzfFEZSKRucameEe");
+					NativeFieldInfoPtr_RrUNUWKEnQbxQuYTehWpRlVTUT = IL2CPP.GetIl2CppField(classPtr, "RrUNUWKEnQbxQuYTehWpRlVTUT");
+					NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb = IL2CPP.GetIl2CppField(classPtr, "VAdcXRntAFvSOVyOlKgoxZnGgcb");
+					NativeFieldInfoPtr_XmwQVbadjRSMSvKgLTMAzQXYUzU = IL2CPP.GetIl2CppField(classPtr, "XmwQVbadjRSMSvKgLTMAzQXYUzU");
+					NativeMethodInfoPtr_GetConflictEnumerator = IL2CPP.GetIl2CppMethod(classPtr, false, "GetConflictEnumerator", "System.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo>");
+					NativeMethodInfoPtr_GetEnumerator = IL2CPP.GetIl2CppMethod(classPtr, false, "GetEnumerator", "System.Collections.IEnumerator");
+					NativeMethodInfoPtr_MoveNext = IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean");
+					NativeMethodInfoPtr_get_Current = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Current", "Rewired.ElementAssignmentConflictInfo");
+				}
+
 				/// <summary>
 				/// Handles for the native fields and methods of this class. Each method below looks
 				/// up its target through one of these handles at every call.

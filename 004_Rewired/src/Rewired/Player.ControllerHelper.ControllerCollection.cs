@@ -4,15 +4,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Runtime.CompilerServices;
 using Rewired;
-using Rewired.Config;
-using Rewired.Data;
-using Rewired.Data.Mapping;
-using Rewired.Platforms;
-using Rewired.Utils;
-using Rewired.Utils.Classes.Data;
-using Rewired.Utils.Interfaces;
 using UnityEngine;
-using Rewired.Utils.Classes.Utility;
 namespace Rewired
 {
     public sealed partial class Player

@@ -8,6 +8,30 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             public sealed partial class MapRecord<T> : Il2CppSystem.Object where T : ControllerMap
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr_UBlmqAbkfMzqYqJLtpuPjqQFsSY;
+                private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                private static readonly System.IntPtr NativeFieldInfoPtr_vZcaQvEqpGGaXunmdXlVpEyYDgqa;
+                private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+                private static readonly System.IntPtr NativeFieldInfoPtr_BSchIDsazJkwXhseioMbNDRajqk;
+                private static readonly System.IntPtr NativeFieldInfoPtr_ohrHAbHMGuIpHgffvHrsZvwJRLb;
+                private static readonly System.IntPtr NativeFieldInfoPtr_cXURjvOYThCqiXOldKhuQPfKWRW;
+                private static readonly System.IntPtr NativeFieldInfoPtr_NwpFFfBlvpeBDfvGDLqSFLBAUqS;
+                private static readonly System.IntPtr NativeFieldInfoPtr_DZdgFuzYixEOMSUdYCLrqgCFkyD;
+                private static readonly System.IntPtr NativeFieldInfoPtr_CtcboicHHULfUOmBdVBTlHlpiKZ;
+                private static readonly System.IntPtr NativeFieldInfoPtr_gfKdpAKBKFEBZCUxRsPffbujGlqY;
+                private static readonly System.IntPtr NativeFieldInfoPtr_KQTNzBVRQbwPaoDLySgRoKdEFLsf;
+                private static readonly System.IntPtr NativeFieldInfoPtr_FnxmYfcortbgRGCBIjEmLMMeEby;
+                private static readonly System.IntPtr NativeFieldInfoPtr_FRrDhfuoFqgPBNbeMPfrNTEZkNp;
+                private static readonly System.IntPtr NativeFieldInfoPtr_UQYComEoBanXyEdTLMVwJnPIFPs;
+                private static readonly System.IntPtr NativeFieldInfoPtr_AZgCSESrbXduTYUAxHhCBeFxiMK;
+                private static readonly System.IntPtr NativeFieldInfoPtr_UUTJfGKHwRsLZToHMgvPxtPMiJxA;
+                private static readonly System.IntPtr NativeFieldInfoPtr_lmwlAVAmoJdTQcYpBZOwJsNqVBi;
+                private static readonly System.IntPtr NativeFieldInfoPtr_IlfPvBMROfxtSCIGnkCRarCGNDt;
+                private static readonly System.IntPtr NativeFieldInfoPtr_mBANEMdzBwbVOGbtdLITIRJSLmu;
+                private static readonly System.IntPtr NativeFieldInfoPtr_kRUSsNieSTfGIcpGRWxkakpdaRdu;
+                private static readonly System.IntPtr NativeFieldInfoPtr_yaXkcpkaumWFZpbtlHfUNhpQRY;
+                private static readonly System.IntPtr NativeFieldInfoPtr_BoHljDYImxgTvqBbERLyubDVigr;
+
                 /// <summary>
                 /// Binds this wrapper to its native generic class once per closed T. Every accessor
                 /// below reads a field pointer cached here, so nothing on an instance works until
@@ -83,26 +107,6 @@ public sealed partial class Player : Il2CppSystem.Object
                     get
                     {
                         return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr));
-                    }
-                }
-
-                /// <summary>
-                /// Read-only: the wrapper offers no way to set the current map. Each get reads the
-                /// field again at its runtime offset, so it always shows the latest value the
-                /// native iterator wrote.
-                /// </summary>
-                public unsafe T Current
-                {
-                    get
-                    {
-                        // Every accessor works out the field address from the object base plus the
-                        // field's offset in the runtime class. The not-null conversion means that
-                        // using a wrapper whose native object is gone fails here and does not read
-                        // stray memory.
-                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_UBlmqAbkfMzqYqJLtpuPjqQFsSY));
-                        // Generic read, because T may be any ControllerMap subtype. The value is
-                        // rebuilt from the pointer stored in the field at the moment of reading.
-                        return UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<T>(num, true, false);
                     }
                 }
 

@@ -105,11 +105,11 @@ namespace Rewired {
 					// Instance fields are reached by adding the field's native offset to the
 					// object pointer. The NotNull variant raises for a collected or empty wrapper
 					// rather than writing through a null base.
-					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZdTgQJAalaknJFOSpCSHFDJTonk);
+					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(nativeSensitivityPtr);
 					return *(float*)field;
 				}
 				set {
-					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZdTgQJAalaknJFOSpCSHFDJTonk);
+					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(nativeSensitivityPtr);
 					*(float*)field = value;
 				}
 			}
@@ -146,7 +146,7 @@ namespace Rewired {
 			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(PlayerController.NativeMethodInfoPtr_GetElement_Public_Virtual_Final_New_T_Int32_0, Il2CppClassPointerStore<PlayerController>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 		}
 		private sealed class MethodInfoStoreGeneric_CAtJGECXNoogzvdVBTLCvaoPrIw_Internal_Static_Int32_IList_1_T_Predicate_1_T_Int32_0<T> {
-			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(PlayerController.NativeMethodInfoPtr_CAtJGECXNoogzvdVBTLCvaoPrIw_Internal_Static_Int32_IList_1_T_Predicate_1_T_Int32_0, Il2CppClassPointerStore<PlayerController>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(PlayerController.NativeMethodInfoPtr_FindIndex_Internal_Static_Int32_IList_1_T_Predicate_1_T_Int32_0, Il2CppClassPointerStore<PlayerController>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 		}
 	}
 

@@ -14,6 +14,60 @@ namespace Rewired
 		{
 			public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper
 			{
+				static PollingHelper()
+				{
+					Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, "PollingHelper");
+					IntPtr classPtr = Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr;
+					IL2CPP.il2cpp_runtime_class_init(classPtr);
+					NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR = IL2CPP.GetIl2CppField(classPtr, "WeYdaVMtTfVYuuwRGhAPUxIdjqR");
+					NativeMethodInfoPtr_hXiizFNKuJkgFxVWqTnGOEmFIds_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "hXiizFNKuJkgFxVWqTnGOEmFIds", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_YYUHglxAnOcpbkWHxskxgzlorNAV_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "YYUHglxAnOcpbkWHxskxgzlorNAV", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_DcJXWFVvpCqjJiUlgJebqpzvZku_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DcJXWFVvpCqjJiUlgJebqpzvZku", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_WsGERNFQLAKKCjnLhmaFJekFkMJn_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WsGERNFQLAKKCjnLhmaFJekFkMJn", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_CkkOOsulUeWWATdEptjSLCSFAqWH_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CkkOOsulUeWWATdEptjSLCSFAqWH", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_euupDVRGkfmMuwHBpPGpmXMhVHP_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "euupDVRGkfmMuwHBpPGpmXMhVHP", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_IiCAkbGeFzzLmrSVXPKCAAyeQdbm_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IiCAkbGeFzzLmrSVXPKCAAyeQdbm", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_EfDMUBgijLlPcCMZofjniiuQBQpy_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EfDMUBgijLlPcCMZofjniiuQBQpy", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_vfmZftyPXXGsNbpIqiihJDVWuazM_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vfmZftyPXXGsNbpIqiihJDVWuazM", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_VHretlfDDPYupJnSOdCLxhYNVCZ_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "VHretlfDDPYupJnSOdCLxhYNVCZ", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_vftfBFfQMOTVGkRAsivDyZYVbQa_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "vftfBFfQMOTVGkRAsivDyZYVbQa", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_WmpzSBuXEXvwPRalWBRgsxMyslz_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WmpzSBuXEXvwPRalWBRgsxMyslz", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_eXnVCQtIlzJzOgwKfhoIexEaDwu_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "eXnVCQtIlzJzOgwKfhoIexEaDwu", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_XZWrhtmnzshIyZkVRIZmZFlGNUo_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "XZWrhtmnzshIyZkVRIZmZFlGNUo", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_xDQtNrsUCQWdkhblvHCVivBjYgh_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "xDQtNrsUCQWdkhblvHCVivBjYgh", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_SfQgxHpZFANUUqZhXOdNiBydkpk_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SfQgxHpZFANUUqZhXOdNiBydkpk", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_iVsUWOZihGEJVwmCCfJVBUfaBlu_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "iVsUWOZihGEJVwmCCfJVBUfaBlu", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_KxoAKarXsXrSBMvbGLcFAaFylP_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "KxoAKarXsXrSBMvbGLcFAaFylP", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_oFpzQlbbofiFZsQrFnUSYfLLUrI_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "oFpzQlbbofiFZsQrFnUSYfLLUrI", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_nCuCxlBuECUcohgFFsngHxokyZC_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "nCuCxlBuECUcohgFFsngHxokyZC", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_zJmqZBUBfTqDeVomEeTdwLxnrHj_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "zJmqZBUBfTqDeVomEeTdwLxnrHj", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_QQLSvqOxWFVagXutkXWRknaCVlx_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "QQLSvqOxWFVagXutkXWRknaCVlx", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_eIRgILgJOAMjLSoamacoAJXDIrSN_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "eIRgILgJOAMjLSoamacoAJXDIrSN", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_kkCemdtanbPNVxKgSHGURIbRcfd_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "kkCemdtanbPNVxKgSHGURIbRcfd", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_JCXMyHXIwjdoZznLucSHYqmSaUcH_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "JCXMyHXIwjdoZznLucSHYqmSaUcH", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_hYyXUEkpjPfNscvSPKRCDnNlSsFE_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "hYyXUEkpjPfNscvSPKRCDnNlSsFE", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_mKCETFAIsxGaaowjoFonMEfdsvo_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "mKCETFAIsxGaaowjoFonMEfdsvo", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_WGONnyzHAsGwWDQfmmIsBnUDzKc_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WGONnyzHAsGwWDQfmmIsBnUDzKc", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_AjNXDSTKMzgPOCfMZiKUbURtfvze_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AjNXDSTKMzgPOCfMZiKUbURtfvze", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_get_Instance_Internal_Static_get_PollingHelper_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Instance", "Rewired.PollingHelper");
+					NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void");
+					NativeMethodInfoPtr_PollAllControllersForFirstElement_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForFirstElement", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_PollAllControllersForFirstElementDown_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForFirstElementDown", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_PollAllControllersForFirstButton_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForFirstButton", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_PollAllControllersForFirstButtonDown_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForFirstButtonDown", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_PollAllControllersForFirstAxis_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForFirstAxis", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_PollAllControllersForAllElements_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForAllElements", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_PollAllControllersForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForAllElementsDown", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_PollAllControllersForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForAllButtons", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_PollAllControllersForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForAllButtonsDown", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_PollAllControllersForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollAllControllersForAllAxes", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_DjAeYVGYnieriUsduavnUWQxJgq_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DjAeYVGYnieriUsduavnUWQxJgq", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_PkQxPkQKyWUphNnrarooybWPGExk_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PkQxPkQKyWUphNnrarooybWPGExk", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_fzrSjxLtobATwfwyoIVfJzfPmjd_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "fzrSjxLtobATwfwyoIVfJzfPmjd", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_fpaGrUcPOYRFoeZgJFAEjinsrndj_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "fpaGrUcPOYRFoeZgJFAEjinsrndj", "Rewired.ControllerPollingInfo");
+					NativeMethodInfoPtr_wyTmdlkAcXBiUjbjPnVHbEAFdtoc_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "wyTmdlkAcXBiUjbjPnVHbEAFdtoc", "Rewired.ControllerPollingInfo");
+				}
+
 				/// <summary>
 				/// Handle for a native field of this class. Reading or writing it would go through
 				/// the native field API rather than an ordinary managed field.
@@ -194,7 +248,7 @@ namespace Rewired
 				/// </summary>
 				public unsafe static ReInput.ControllerHelper.PollingHelper Instance
 				{
-					[Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779649, RefRangeEnd = 779651, XrefRangeStart = 779646, XrefRangeEnd = 779649)]
+					[UnhollowerBaseLib.Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779649, RefRangeEnd = 779651, XrefRangeStart = 779646, XrefRangeEnd = 779649)]
 					get
 					{
 						// The exception slot starts at zero so that the check below sees no
@@ -230,7 +284,7 @@ namespace Rewired
 				/// Skipping the second step leaves an allocated object that this method never ran
 				/// on.
 				/// </summary>
-				[Attributes.CallerCount(124)]
+				[UnhollowerBaseLib.Attributes.CallerCount(124)]
 				public unsafe PollingHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr))
 				{
 					var intPtr = default(System.IntPtr);
@@ -242,7 +296,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779651, XrefRangeEnd = 779658)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779651, XrefRangeEnd = 779658)]
 				public unsafe ControllerPollingInfo PollAllControllersForFirstElement()
 				{
 					// The result is discarded. The call only makes sure this wrapper still refers
@@ -262,7 +316,7 @@ namespace Rewired
 				/// Same call pattern as PollAllControllersForFirstElement: receiver check, invoke,
 				/// exception check, then wrap the result.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779658, XrefRangeEnd = 779671)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779658, XrefRangeEnd = 779671)]
 				public unsafe ControllerPollingInfo PollAllControllersForFirstElementDown()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -276,7 +330,7 @@ namespace Rewired
 				/// Same call pattern as PollAllControllersForFirstElement, invoking the native
 				/// button variant.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779671, XrefRangeEnd = 779679)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779671, XrefRangeEnd = 779679)]
 				public unsafe ControllerPollingInfo PollAllControllersForFirstButton()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -290,7 +344,7 @@ namespace Rewired
 				/// Same call pattern as PollAllControllersForFirstElement, invoking the native
 				/// button-down variant.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779679, XrefRangeEnd = 779691)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779679, XrefRangeEnd = 779691)]
 				public unsafe ControllerPollingInfo PollAllControllersForFirstButtonDown()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -304,7 +358,7 @@ namespace Rewired
 				/// Same call pattern as PollAllControllersForFirstElement, invoking the native axis
 				/// variant.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779691, XrefRangeEnd = 779698)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779691, XrefRangeEnd = 779698)]
 				public unsafe ControllerPollingInfo PollAllControllersForFirstAxis()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -318,7 +372,7 @@ namespace Rewired
 				/// Unlike the single-result methods, this one can return null. Callers must check
 				/// for null before enumerating.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779823, XrefRangeEnd = 779826)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779823, XrefRangeEnd = 779826)]
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> PollAllControllersForAllElements()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -347,7 +401,7 @@ namespace Rewired
 				/// <summary>
 				/// Same null-or-wrapper handling as PollAllControllersForAllElements.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779826, XrefRangeEnd = 779832)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779826, XrefRangeEnd = 779832)]
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> PollAllControllersForAllElementsDown()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -370,7 +424,7 @@ namespace Rewired
 				/// <summary>
 				/// Same null-or-wrapper handling as PollAllControllersForAllElements.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779832, XrefRangeEnd = 779837)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779832, XrefRangeEnd = 779837)]
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> PollAllControllersForAllButtons()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -393,7 +447,7 @@ namespace Rewired
 				/// <summary>
 				/// Same null-or-wrapper handling as PollAllControllersForAllElements.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779837, XrefRangeEnd = 779843)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779837, XrefRangeEnd = 779843)]
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> PollAllControllersForAllButtonsDown()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -416,7 +470,7 @@ namespace Rewired
 				/// <summary>
 				/// Same null-or-wrapper handling as PollAllControllersForAllElements.
 				/// </summary>
-				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779843, XrefRangeEnd = 779846)]
+				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779843, XrefRangeEnd = 779846)]
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> PollAllControllersForAllAxes()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -440,7 +494,7 @@ namespace Rewired
 				/// Invokes a private native method and wraps its result without a zero check, in
 				/// the same way as the public First methods above.
 				/// </summary>
-				[Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779908, RefRangeEnd = 779910, XrefRangeStart = 779899, XrefRangeEnd = 779908)]
+				[UnhollowerBaseLib.Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779908, RefRangeEnd = 779910, XrefRangeStart = 779899, XrefRangeEnd = 779908)]
 				public unsafe ControllerPollingInfo GetFirstPollingInfo()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -456,7 +510,7 @@ namespace Rewired
 				/// Same pattern as GetFirstPollingInfo, but it invokes a different private native
 				/// method.
 				/// </summary>
-				[Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779916, RefRangeEnd = 779918, XrefRangeStart = 779910, XrefRangeEnd = 779916)]
+				[UnhollowerBaseLib.Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779916, RefRangeEnd = 779918, XrefRangeStart = 779910, XrefRangeEnd = 779916)]
 				public unsafe ControllerPollingInfo GetSecondPollingInfo()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -12,6 +12,18 @@ namespace Rewired {
 
                 public sealed partial class ControllerPollingIterator : Il2CppSystem.Object {
 
+                    private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                    private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+                    private static readonly IntPtr NativeFieldInfoPtr_UjyZNFgSpuGriioaIDSYYqJaahMj;
+                    private static readonly IntPtr NativeFieldInfoPtr_hkkKmsCROiBkFaAofzDgwLrJwTt;
+                    private static readonly IntPtr NativeFieldInfoPtr_wntHNYHnVxdodByebjdDRTUyasv;
+                    private static readonly IntPtr NativeFieldInfoPtr_GLEcKyUztmRkkQdpgVThdtJtOzx;
+                    private static readonly IntPtr NativeFieldInfoPtr_PjreKyjJnNdSrxAjIlcqwaRBsAZk;
+                    private static readonly IntPtr NativeFieldInfoPtr_SRBWbNleZMFPlsfPLKRLseXcwvL;
+                    private static readonly IntPtr NativeFieldInfoPtr_qiCxMhPHTSuNoGwPXUwPnNsRrbb;
+                    private static readonly IntPtr NativeFieldInfoPtr_JNEWaJSDzVTzVaDOsCGFaaidWcnR;
+
+
                     static ControllerPollingIterator() {
                         // The native nested type is looked up by its exact runtime name under
                         // PollingHelper, so PollingHelper's class pointer must already be
@@ -49,10 +61,10 @@ namespace Rewired {
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673425);
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673426);
                         NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673427);
-                        NativeMethodInfoPtr_DnYnCYZRQwzxIVXozfOqzpIIFHh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673428);
-                        NativeMethodInfoPtr_qmKTtbAmtXsJbbtjcUqSsaTdyYP_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673429);
-                        NativeMethodInfoPtr_kjstNQbSyhbUVMTVkSsfFxloEWQ_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673430);
-                        NativeMethodInfoPtr_GOVmZlbsqImVCqMbCbUhWDQTbWW_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673431);
+                        NativeMethodInfoPtr_AdvanceState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673428);
+                        NativeMethodInfoPtr_ReleaseState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673429);
+                        NativeMethodInfoPtr_InitializeState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673430);
+                        NativeMethodInfoPtr_FinishState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673431);
                     }
 
                     /// <summary>

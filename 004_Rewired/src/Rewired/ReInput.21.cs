@@ -10,6 +10,8 @@ namespace Rewired {
             public sealed partial class ConflictCheckingHelper : Rewired.Utils.Classes.CodeHelper {
                 public sealed partial class ConflictInfoEnumerator : Il2CppSystem.Object {
 
+                    private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+
                     static ConflictInfoEnumerator() {
                         // The native type is looked up as a nested type of ConflictCheckingHelper,
                         // so that class's pointer must already be resolved when this static
@@ -55,7 +57,7 @@ namespace Rewired {
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100673662);
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100673663);
                         NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100673664);
-                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100673665);
+                        NativeMethodInfoPtr_ReleaseIterator_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100673665);
                     }
 
                     /// <summary>

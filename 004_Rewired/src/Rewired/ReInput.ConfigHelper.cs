@@ -10,12 +10,6 @@ namespace Rewired
     {
         public sealed partial class ConfigHelper : CodeHelper
         {
-            /// <summary>
-            /// Handle of the native getter that every instance passes to il2cpp_runtime_invoke.
-            /// Being static readonly, it is shared by all ConfigHelper wrappers and cannot be
-            /// reassigned once the type is initialized.
-            /// </summary>
-            private static readonly IntPtr NativeMethodInfoPtr_get_joystickRefreshRate_Public_get_Int32_0;
 
             /// <summary>
             /// Each read makes a fresh call into the native runtime, and nothing is cached on the
@@ -52,12 +46,6 @@ namespace Rewired
                 }
             }
 
-            /// <summary>
-            /// Same invoke, check and unbox sequence as joystickRefreshRate. Only the handle and
-            /// the unboxed type differ.
-            /// </summary>
-            private static readonly IntPtr NativeMethodInfoPtr_get_ignoreInputWhenAppNotInFocus_Public_get_Boolean_0;
-
             public unsafe bool ignoreInputWhenAppNotInFocus
             {
                 [CallerCount(1)]
@@ -74,8 +62,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_android_supportUnknownGamepads_Public_get_Boolean_0;
-
             public unsafe bool android_supportUnknownGamepads
             {
                 [CallerCount(0)]
@@ -90,8 +76,6 @@ namespace Rewired
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_defaultJoystickAxis2DDeadZoneType_Public_get_DeadZone2DType_0;
 
             public unsafe DeadZone2DType defaultJoystickAxis2DDeadZoneType
             {
@@ -111,8 +95,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_defaultJoystickAxis2DSensitivityType_Public_get_AxisSensitivity2DType_0;
-
             public unsafe AxisSensitivity2DType defaultJoystickAxis2DSensitivityType
             {
                 [CallerCount(0)]
@@ -129,8 +111,6 @@ namespace Rewired
                     return *(AxisSensitivity2DType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_defaultAxisSensitivityType_Public_get_AxisSensitivityType_0;
 
             public unsafe AxisSensitivityType defaultAxisSensitivityType
             {
@@ -149,8 +129,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_force4WayHats_Public_get_Boolean_0;
-
             public unsafe bool force4WayHats
             {
                 [CallerCount(0)]
@@ -165,8 +143,6 @@ namespace Rewired
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_defaultAbsoluteAxisPollingDeadZone_Public_get_Single_0;
 
             public unsafe float defaultAbsoluteAxisPollingDeadZone
             {
@@ -186,8 +162,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_defaultRelativeAxisPollingDeadZone_Public_get_Single_0;
-
             public unsafe float defaultRelativeAxisPollingDeadZone
             {
                 [CallerCount(1)]
@@ -204,8 +178,6 @@ namespace Rewired
                     return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_activateActionButtonsOnNegativeValue_Public_get_Boolean_0;
 
             /// <summary>
             /// Same call sequence as the other Boolean settings. The value is read fresh on every
@@ -226,8 +198,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_throttleCalibrationMode_Public_get_ThrottleCalibrationMode_0;
-
             public unsafe ThrottleCalibrationMode throttleCalibrationMode
             {
                 [CallerCount(0)]
@@ -245,8 +215,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_deferControllerConnectedEventsOnStart_Public_get_Boolean_0;
-
             public unsafe bool deferControllerConnectedEventsOnStart
             {
                 [CallerCount(0)]
@@ -261,8 +229,6 @@ namespace Rewired
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_autoAssignJoysticks_Public_get_Boolean_0;
 
             /// <summary>
             /// Reads the current native setting on each call, so a change made natively is visible
@@ -283,8 +249,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_maxJoysticksPerPlayer_Public_get_Int32_0;
-
             public unsafe int maxJoysticksPerPlayer
             {
                 [CallerCount(0)]
@@ -302,8 +266,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_distributeJoysticksEvenly_Public_get_Boolean_0;
-
             public unsafe bool distributeJoysticksEvenly
             {
                 [CallerCount(0)]
@@ -318,8 +280,6 @@ namespace Rewired
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_assignJoysticksToPlayingPlayersOnly_Public_get_Boolean_0;
 
             public unsafe bool assignJoysticksToPlayingPlayersOnly
             {
@@ -336,8 +296,6 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeMethodInfoPtr_get_reassignJoystickToPreviousOwnerOnReconnect_Public_get_Boolean_0;
-
             public unsafe bool reassignJoystickToPreviousOwnerOnReconnect
             {
                 [CallerCount(0)]
@@ -352,8 +310,6 @@ namespace Rewired
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_logLevel_Public_get_LogLevelFlags_0;
 
             public unsafe LogLevelFlags logLevel
             {

@@ -40,7 +40,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Helper));
 							IntPtr intPtr = *(IntPtr*)ptr;
 							global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper result;
 							// A zero native pointer means the field holds no object, and it maps
@@ -62,7 +62,7 @@ namespace Rewired
 						{
 							// The setter stores the raw native pointer; passing null stores zero,
 							// which the getter reads back as null.
-							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Helper));
 							*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -73,7 +73,7 @@ namespace Rewired
 						{
 							// Conflicts is a reference field, so only the pointer is read here;
 							// the sequence itself is not copied or advanced.
-							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_oEsYvpAuFfCaMRChYhhnBqEOusuo));
+							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Conflicts));
 							IntPtr intPtr = *(IntPtr*)ptr;
 							Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ElementAssignmentConflictInfo> result;
 							// An unset sequence reads back as null, so callers must check for null
@@ -90,7 +90,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_oEsYvpAuFfCaMRChYhhnBqEOusuo));
+							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Conflicts));
 							*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -98,6 +98,25 @@ namespace Rewired
 				
 				public sealed partial class ConflictCheckData2 : Il2CppSystem.Object
 				{
+					static ConflictCheckData2()
+					{
+						Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckData2");
+						IntPtr classPtr = Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData2>.NativeClassPtr;
+						IL2CPP.il2cpp_runtime_class_init(classPtr);
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo>");
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Collections.IEnumerator");
+						NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean");
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "Rewired.ElementAssignmentConflictInfo");
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void");
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void");
+						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Object");
+						NativeMethodInfoPtr_Initialize_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Initialize", "System.Void");
+					}
+
+					public ConflictCheckData2(IntPtr pointer) : base(pointer)
+					{
+					}
+
 					private static readonly IntPtr NativeFieldPtr1;
 					private static readonly IntPtr NativeFieldPtr2;
 					private static readonly IntPtr NativeFieldPtr3;

@@ -1,0 +1,500 @@
+// The game's side of Rewired_Core's top-level classes and of its Dev, HID, InputManagers,
+// InputSources, Platforms and Utils folders: the native objects those proxies wrap and the bodies of
+// the native methods that the jobs reach, each computed from its arguments and the object's fields.
+using System;
+using System.Collections.Generic;
+using System.Text;
+using GameAssembly;
+using Rewired.Dev.Tools;
+using Rewired.HID;
+using Rewired.Platforms.PS4;
+using Rewired.Platforms.XboxOne;
+using Rewired.Utils.Classes.Data;
+using UnhollowerBaseLib;
+using UnityEngine;
+
+namespace Example
+{
+    public static class RewiredTopGame
+    {
+        private const string Asm = "Rewired_Core.dll";
+        private static IntPtr Cls(string name) => Host.Class(Asm, "", name);
+        private static IntPtr Cls(string ns, string name) => Host.Class(Asm, ns, name);
+        private static IntPtr F(IntPtr klass, string name) => Host.Field(klass, name);
+        private static IntPtr Ret(bool v) => Host.Box(v);
+        private static IntPtr Ret(int v) => Host.Box(v);
+        private static IntPtr Ret(float v) => Host.Box(v);
+        private static IntPtr Ret(double v) => Host.Box(v);
+        private static IntPtr Ret<T>(T v) where T : unmanaged => Host.Box(Il2CppClassPointerStore<T>.NativeClassPtr, v);
+
+        // Job 1: platform input managers.
+        public static readonly IntPtr Bridge2Class = Cls("rZvJZIPrVhfgiAUJHAlQpQNThGn");
+        public static readonly IntPtr ProxyClass = Host.Nested(Bridge2Class, "gYCzVPEakotzdBwTnxcuDnaCuhD");
+        private static readonly IntPtr Bridge2DeviceCount = F(Bridge2Class, "LTNgmiPdlDZPXIWjyTvxJtcdJcf");
+        private static readonly IntPtr Bridge2Initialized = F(Bridge2Class, "AywiQVBcORSqVRLtLImFbJVHyji");
+        private static readonly IntPtr Bridge2Polling = F(Bridge2Class, "LDPrjfeLpvaSpkhvAmaZEvRFrlUM");
+        private static readonly IntPtr ProxyIndex = F(ProxyClass, "Index");
+
+        // Job 4: device identity (the HID record's own job is RewiredGame's).
+        public static readonly IntPtr WrapperClass = Cls("RKacPGCTikwRjFmfaGlBgYttUjlB");
+        private static readonly IntPtr WrapperId = F(WrapperClass, "Id"), WrapperButtons = F(WrapperClass, "Buttons"), WrapperAxes = F(WrapperClass, "Axes");
+        public static readonly IntPtr ControllerInfoClass = Cls("CrlSUDNZncwYmfiaILxzroNGIeU");
+        private static readonly IntPtr InfoDisplayName = F(ControllerInfoClass, "essTkyaPjxcBeqgSnHzBpYqRWpV");
+        private static readonly IntPtr InfoPlayerId = F(ControllerInfoClass, "LnKdWczlDmUDTHtTTdZNzYVSVdk");
+
+        // Job 5: input back-ends.
+        public static readonly IntPtr XboxSourceClass = Cls("Rewired.Platforms.XboxOne", "XboxOneInputSource");
+        public static readonly IntPtr XboxJoystickClass = Host.Nested(XboxSourceClass, "bOsSRLeZYTOIaBWahFRdRJAvSPv");
+        private static readonly IntPtr XboxInitialized = F(XboxSourceClass, "TrhUTUFZceMeTwphTmhjByPGBZC");
+        private static readonly IntPtr XboxUserId = F(XboxJoystickClass, "UserId");
+        public static readonly IntPtr Ps4SourceClass = Cls("Rewired.Platforms.PS4", "PS4InputSource");
+        public static readonly IntPtr Ps4JoystickClass = Host.Nested(Ps4SourceClass, "ApaFvOfpdsaolNIhUmGyugyiCum");
+        public static readonly IntPtr Ps4RegistryClass = Host.Nested(Ps4SourceClass, "FKfuWTOPQolikLPeAFpgivPgpEz");
+        private static readonly IntPtr Ps4Events = F(Ps4SourceClass, "afsqxrDatkxWRRyCmDiZSGpXBJq");
+        private static readonly IntPtr Ps4RegistryCount = F(Ps4RegistryClass, "VBiHfSFAIkgZVQNsEAKICcKkGlYv");
+        private static readonly IntPtr Ps4PlayerId = F(Ps4JoystickClass, "OnvHkzXTHEDKufztyeWqLnflvCO");
+        private static readonly IntPtr Ps4Gyro = F(Ps4JoystickClass, "GyroSample");
+        private static readonly Dictionary<IntPtr, List<IntPtr>> Ps4ConnectedHandlers = new();
+
+        // Job 6: special HID devices.
+        public static readonly IntPtr GyroClass = Cls("Rewired.HID", "HIDGyroscope");
+        public static readonly IntPtr GyroSampleClass = Host.Nested(GyroClass, "mVRbACLmYiOiOIIrRJLEHtpoGOB");
+        private static readonly IntPtr GyroRaw = F(GyroClass, "RawReading");
+        private static readonly IntPtr SampleOffset = F(GyroSampleClass, "OcqkctlpAWxfifyWZcnKmjknepv");
+        private static readonly IntPtr SampleWeight = F(GyroSampleClass, "hibDEpJtctQnDWEqtHwSDrETaJAx");
+
+        // Job 7: button and axis state.
+        public static readonly IntPtr ButtonInputClass = Cls("RpMDlNOnrntYJKmsxzSnHdwgulI");
+        private static readonly IntPtr ButtonPressed = F(ButtonInputClass, "WalqeYFvJSqNWYNtcfafsrFuNLA");
+        private static readonly IntPtr ButtonHeld = F(ButtonInputClass, "QUvDXiUGIseFIQmZpFpMhiXiPfIz");
+        private static readonly IntPtr ButtonScale = F(ButtonInputClass, "npAuBvYjjGdMdxPbnNHawaEGShN");
+        public static readonly IntPtr LoopManagerClass = Cls("XIzDrGGOdtsgrGYVqdWrctXxmmaY");
+        public static readonly IntPtr LoopGroupClass = Host.Nested(LoopManagerClass, "TUatagWOgAdvcngdnbVpVeESDph");
+        public static readonly IntPtr LoopButtonClass = Host.Nested(LoopGroupClass, "xpLCaIhGNOmDpywpKnZgmiVKBVkU");
+        private static readonly IntPtr LoopButtonDown = F(LoopButtonClass, "fyhVcmfCvpKZwfhJvuSDSzNTKkd");
+        private static readonly IntPtr LoopButtonWasDown = F(LoopButtonClass, "YZuiFJRwEalCfeZtfLsAaTRoDRb");
+        public static readonly IntPtr SourceHostClass = Cls("InputActionSourceHost");
+        private static readonly IntPtr SourceHostRaw = F(SourceHostClass, "RawAxis");
+
+        // Job 8: action-event listeners and the action catalogue.
+        public static readonly IntPtr RegistryClass = Cls("diVsTawFMKbHgEuQKYlcxwALwYFD");
+        public static readonly IntPtr ListenerClass = Host.Nested(RegistryClass, "sBpjeLupOwbmChoFZpRutetuJhyk");
+        public static readonly IntPtr CallbackMatcherClass = Host.Nested(RegistryClass, "TqCCpGbgQcdHNdhjWKfcIvzdJofp");
+        private static readonly IntPtr ListenerCallback = F(ListenerClass, "xYEJnmHDKGDnqlnIwTnTZhHGeGi");
+        private static readonly IntPtr MatcherCallback = F(CallbackMatcherClass, "xYEJnmHDKGDnqlnIwTnTZhHGeGi");
+        private static readonly IntPtr RegistryPending = F(RegistryClass, "SADhZfifRjSeKxEwrGGaQWisQqme");
+        private static readonly Dictionary<IntPtr, List<IntPtr>> RegistryListeners = new();
+        public static readonly IntPtr CatalogueClass = Cls("cZtEQqbvCNmioCyWokGggXxsBtRQ");
+        private static readonly IntPtr CatalogueLastId = F(CatalogueClass, "IPbVYuZtRjpcRRqzHCAlmjXqFIGg");
+        private static readonly Dictionary<IntPtr, List<string>> CatalogueNames = new();
+
+        // Job 9: maps and layouts.
+        public static readonly IntPtr MapSettingsClass = Cls("xdVYMgLlyCkqWNDdulGCznPhwTl");
+        public static readonly IntPtr CategoryLayoutClass = Cls("rljNejSgPwTILCwRPSnaAlEAYhK");
+        public static readonly IntPtr LayoutEntryClass = Cls("mcAcHfscwfoQDNHPhdvLBrGZJuSi");
+        private static readonly IntPtr[] MapSettingsInfo =
+        {
+            F(MapSettingsClass, "PnBqLRtXHqoIiWeeLbqxkJWosiDe"), F(MapSettingsClass, "ywThLNUJiyALwdAiiyUnrGvkkFSj"),
+            F(MapSettingsClass, "mUJJNOLQYVDdOfBNdhPNNiOrScb"), F(MapSettingsClass, "qSKlnWClCubKGcnuRXjNmBtraitd"),
+        };
+        private static readonly IntPtr LayoutCategory = F(CategoryLayoutClass, "CategoryId"), LayoutLayout = F(CategoryLayoutClass, "LayoutId"), LayoutEnabled = F(CategoryLayoutClass, "StartEnabled");
+        private static readonly IntPtr EntryId = F(LayoutEntryClass, "Id"), EntryEnabled = F(LayoutEntryClass, "StartEnabled");
+
+        // Job 10: update-loop pooling.
+        public static readonly IntPtr PooledLoopClass = Cls("ppNWgXYilldhmcBHhHNsqNWbqxGU");
+        public static readonly IntPtr ProcessorClass = Cls("tNPQlfXNbZCtYXhQxceLJrtGdvNk");
+        private static readonly IntPtr PooledActive = F(PooledLoopClass, "Active");
+        private static readonly Stack<IntPtr> LoopPool = new();
+
+        // Job 12: dev tools.
+        public static readonly IntPtr IdentifierClass = Cls("Rewired.Dev.Tools", "JoystickElementIdentifier");
+        public static readonly IntPtr DirectInputIdentifierClass = Cls("Rewired.Dev.Tools", "DirectInputJoystickElementIdentifier");
+        private static readonly IntPtr IdentifierTool = F(IdentifierClass, "hhIamALhonOihNwxcMzjZigCmGF");
+        private static readonly IntPtr DirectInputTool = F(DirectInputIdentifierClass, "hhIamALhonOihNwxcMzjZigCmGF");
+
+        // Job 11: collections and serialization.
+        public static readonly IntPtr DictionaryClass = Cls("Rewired.Utils.Classes.Data", "ADictionary`2");
+        private static readonly IntPtr DictionaryCount = F(DictionaryClass, "_count");
+        public static readonly IntPtr SerializedClass = Cls("Rewired.Utils.Classes.Data", "SerializedObject");
+        private static readonly Dictionary<IntPtr, List<KeyValuePair<string, string>>> SerializedFields = new();
+
+        // Job 13: rect helpers and constants.
+        public static readonly IntPtr RectHelperClass = Cls("lvZVJrnEjlYDkzZhBWBCjQmibKcH");
+        public static readonly IntPtr ConstantsClass = Cls("LElHWAcAOSVgOAEjNZOAGjbiDNG");
+        private static readonly IntPtr RectClass = Il2CppClassPointerStore<RectTransform>.NativeClassPtr;
+        private static readonly IntPtr RectPivot = F(RectClass, "m_Pivot");
+        private static readonly IntPtr RectSize = F(RectClass, "m_SizeDelta");
+
+        static RewiredTopGame()
+        {
+            // Job 1: the bridge counts the devices its provider reports and clears its state on reset.
+            Host.Implement(Bridge2Class, 100674198, c => { Host.Set(c.This, Bridge2DeviceCount, Host.Get<int>(c.This, Bridge2DeviceCount) + 1); Host.Set(c.This, Bridge2Polling, true); return IntPtr.Zero; });
+            Host.Implement(Bridge2Class, 100674204, c => { Host.Set(c.This, Bridge2DeviceCount, 0); Host.Set(c.This, Bridge2Initialized, false); Host.Set(c.This, Bridge2Polling, false); return IntPtr.Zero; });
+            Host.Implement(ProxyClass, "get_rewiredId", c => Ret(1000 + Host.Get<int>(c.This, ProxyIndex)));
+
+            // Job 4: a joystick reports its id and element counts; a new controller record is unnamed and unowned.
+            Host.Implement(WrapperClass, 100674128, c => Ret(Host.Get<int>(c.This, WrapperId)));
+            Host.Implement(WrapperClass, 100674129, c => Ret(Host.Get<int>(c.This, WrapperButtons)));
+            Host.Implement(WrapperClass, 100674130, c => Ret(Host.Get<int>(c.This, WrapperAxes)));
+            Host.Implement(WrapperClass, 100674133, c => Ret(Host.Get<int>(c.This, WrapperButtons) + Host.Get<int>(c.This, WrapperAxes) > 0));
+            Host.Implement(ControllerInfoClass, 100669218, c => { Host.Set(c.This, InfoDisplayName, Host.String("Unknown Controller")); Host.Set(c.This, InfoPlayerId, -1); return IntPtr.Zero; });
+
+            // Job 5: the Xbox source is ready once initialized; a pad's controller id is its user id.
+            Host.Implement(XboxSourceClass, 100676574, c => Ret(Host.Get<bool>(c.This, XboxInitialized)));
+            Host.Implement(XboxSourceClass, 100676575, c => { Host.Set(c.This, XboxInitialized, true); return IntPtr.Zero; });
+            Host.Implement(XboxJoystickClass, 100676589, c => Host.Box(Host.Get<ulong>(c.This, XboxUserId)));
+            // The PS4 source keeps its connect handlers in its callback registry and calls them on refresh.
+            Host.Implement(Ps4RegistryClass, 100672966, c => { Handlers(c.This).Add(c.Object(0)); Host.Set(c.This, Ps4RegistryCount, Handlers(c.This).Count); return IntPtr.Zero; });
+            Host.Implement(Ps4RegistryClass, 100672971, c =>
+            {
+                foreach (IntPtr handler in Handlers(c.This)) Host.InvokeDelegate(handler, Host.New(Host.Nested(Ps4RegistryClass, "ControllerConnectedArgs")));
+                return IntPtr.Zero;
+            });
+            Host.Implement(Ps4JoystickClass, 100673007, c => Ret(Host.Get<Vector3>(c.This, Ps4Gyro)));
+
+            // Job 6: a gyroscope hands out its latest raw reading; samples compare by weight, equal by value.
+            Host.Implement(GyroClass, 100669366, c => Host.Get<IntPtr>(c.This, GyroRaw));
+            Host.Implement(GyroSampleClass, 100669384, c => Ret(c.Object(0) != IntPtr.Zero
+                && Host.Get<Vector3>(c.This, SampleOffset).Equals(Host.Get<Vector3>(c.Object(0), SampleOffset)) && Host.Get<float>(c.This, SampleWeight) == Host.Get<float>(c.Object(0), SampleWeight)));
+            Host.Implement(GyroSampleClass, 100669386, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: other");
+                return Ret(Host.Get<float>(c.This, SampleWeight).CompareTo(Host.Get<float>(c.Object(0), SampleWeight)));
+            });
+
+            // Job 7: single press down is pressed and not yet held; speed is the pressed scale.
+            Host.Implement(ButtonInputClass, 100663649, c => Ret(Host.Get<bool>(c.This, ButtonPressed) && !Host.Get<bool>(c.This, ButtonHeld)));
+            Host.Implement(ButtonInputClass, 100663648, c => Ret(Host.Get<bool>(c.This, ButtonPressed) && Host.Get<bool>(c.This, ButtonHeld)));
+            Host.Implement(ButtonInputClass, 100663647, c => Ret(Host.Get<bool>(c.This, ButtonPressed) ? Host.Get<float>(c.This, ButtonScale) : 0f));
+            Host.Implement(LoopButtonClass, 100674468, c => Ret(Host.Get<bool>(c.This, LoopButtonDown) && !Host.Get<bool>(c.This, LoopButtonWasDown)));
+            Host.Implement(LoopButtonClass, 100674469, c => Ret(!Host.Get<bool>(c.This, LoopButtonDown) && Host.Get<bool>(c.This, LoopButtonWasDown)));
+            Host.Implement(SourceHostClass, "GetAxisValue", c => Ret(Math.Clamp(Host.Get<float>(c.This, SourceHostRaw), -1f, 1f)));
+
+            // Job 8: the registry keeps one listener object per added callback; a listener calls its
+            // callback with the event's data; a callback matcher matches the listener holding its callback.
+            Host.Implement(RegistryClass, 100663744, c => { RegistryListeners[c.This] = new(); return IntPtr.Zero; });
+            Host.Implement(RegistryClass, 100663749, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: callback");
+                IntPtr listener = Host.New(ListenerClass);
+                Host.Set(listener, ListenerCallback, c.Object(0));
+                RegistryListeners[c.This].Add(listener);
+                Host.Set(c.This, RegistryPending, RegistryListeners[c.This].Count);
+                return IntPtr.Zero;
+            });
+            Host.Implement(ListenerClass, 100663762, c =>
+            {
+                var args = new Il2CppReferenceArray<Il2CppSystem.Object>(c.Object(0));
+                Host.InvokeDelegate(Host.Get<IntPtr>(c.This, ListenerCallback), IL2CPP.il2cpp_object_unbox(args[0].Pointer));
+                return IntPtr.Zero;
+            });
+            Host.Implement(CallbackMatcherClass, 100663763, c => IntPtr.Zero);
+            Host.Implement(CallbackMatcherClass, 100663764, c => Ret(c.Object(0) != IntPtr.Zero && Host.Get<IntPtr>(c.Object(0), ListenerCallback) == Host.Get<IntPtr>(c.This, MatcherCallback)));
+            // The catalogue counts its actions by name, hands out the highest id, and forgets a removed name.
+            Host.Implement(CatalogueClass, 100669870, c => Ret(CatalogueNames[c.This].Count));
+            Host.Implement(CatalogueClass, 100669871, c => Ret(Host.Get<int>(c.This, CatalogueLastId)));
+            Host.Implement(CatalogueClass, 100669881, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: name");
+                CatalogueNames[c.This].Remove(c.String(0));
+                return IntPtr.Zero;
+            });
+
+            // Job 9: map settings hold the layouts they were built with; layouts and entries read back their values.
+            Host.Implement(MapSettingsClass, 100663944, c =>
+            {
+                for (int i = 0; i < 4; i++) Host.Set(c.This, MapSettingsInfo[i], c.Object(i));
+                return IntPtr.Zero;
+            });
+            Host.Implement(CategoryLayoutClass, 100671523, c => Ret(Host.Get<int>(c.This, LayoutCategory)));
+            Host.Implement(CategoryLayoutClass, 100671525, c => Ret(Host.Get<int>(c.This, LayoutLayout)));
+            Host.Implement(CategoryLayoutClass, 100671527, c => Ret(Host.Get<bool>(c.This, LayoutEnabled)));
+            Host.Implement(LayoutEntryClass, 100671532, c => Ret(Host.Get<int>(c.This, EntryId)));
+            Host.Implement(LayoutEntryClass, 100671530, c => Ret(Host.Get<bool>(c.This, EntryEnabled)));
+
+            // Job 10: the loop pool hands out a released loop before making a new one; the object
+            // processor returns a loop it is given to the pool.
+            Host.Implement(PooledLoopClass, 100669734, c =>
+            {
+                IntPtr loop = LoopPool.Count > 0 ? LoopPool.Pop() : Host.New(PooledLoopClass);
+                Host.Set(loop, PooledActive, true);
+                return loop;
+            });
+            Host.Implement(PooledLoopClass, 100669735, c => { ReleaseLoop(c.Object(0)); return IntPtr.Zero; });
+            Host.Implement(PooledLoopClass, 100669725, c => Ret(LoopPool.Count));
+            Host.Implement(PooledLoopClass, 100669726, c => Ret(Host.Get<bool>(c.This, PooledActive)));
+            Host.Implement(ProcessorClass, 100674259, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: obj");
+                if (Host.ClassOf(c.Object(0)) == PooledLoopClass) ReleaseLoop(c.Object(0));
+                return IntPtr.Zero;
+            });
+
+            // Job 12: the element identifier finds its tool on Awake; the DirectInput one has none here.
+            Host.Implement(IdentifierClass, 100674404, c => IntPtr.Zero);
+            Host.Implement(IdentifierClass, 100674399, c => { Host.Set(c.This, IdentifierTool, Host.New(Cls("Rewired.Interfaces", "IElementIdentifierTool"))); return IntPtr.Zero; });
+            Host.Implement(IdentifierClass, 100674403, c => Ret(Host.Get<IntPtr>(c.This, IdentifierTool) != IntPtr.Zero));
+            Host.Implement(DirectInputIdentifierClass, 100674398, c => IntPtr.Zero);
+            Host.Implement(DirectInputIdentifierClass, 100674393, c => IntPtr.Zero);
+            Host.Implement(DirectInputIdentifierClass, 100674397, c => Ret(Host.Get<IntPtr>(c.This, DirectInputTool) != IntPtr.Zero));
+
+            // Job 11: the dictionary counts its entries; a serialized object writes its fields as JSON.
+            Host.Implement(DictionaryClass, ".ctor", c => { Host.Set(c.This, DictionaryCount, 0); return IntPtr.Zero; });
+            Host.Implement(DictionaryClass, "get_Count", c => Ret(Host.Get<int>(c.This, DictionaryCount)));
+            Host.Implement(DictionaryClass, "Clear", c => { Host.Set(c.This, DictionaryCount, 0); return IntPtr.Zero; });
+            Host.Implement(SerializedClass, 100674881, c => { SerializedFields[c.This] = new(); return IntPtr.Zero; });
+            Host.Implement(SerializedClass, 100674896, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: fieldName");
+                SerializedFields[c.This].Add(new(c.String(0), Host.ReadString(c.Object(1))));
+                return IntPtr.Zero;
+            });
+            Host.Implement(SerializedClass, 100674911, c =>
+            {
+                var json = new StringBuilder("{");
+                foreach (var pair in SerializedFields[c.This]) json.Append(json.Length > 1 ? "," : "").Append($"\"{pair.Key}\":\"{pair.Value}\"");
+                return Host.String(json.Append('}').ToString());
+            });
+            Host.Implement(SerializedClass, 100674925, c =>
+            {
+                IntPtr obj = Host.New(SerializedClass);
+                SerializedFields[obj] = new();
+                foreach (string part in c.String(1).Trim('{', '}').Split(',', StringSplitOptions.RemoveEmptyEntries))
+                {
+                    string[] pair = part.Split(':', 2);
+                    if (pair.Length != 2) throw Host.Exception($"FormatException: bad JSON member '{part}'");
+                    SerializedFields[obj].Add(new(pair[0].Trim('"'), pair[1].Trim('"')));
+                }
+                return obj;
+            });
+
+            // Job 13: the pivot and rect of a RectTransform come from its own fields.
+            Host.Implement(RectHelperClass, 100674489, c => Ret(Host.Get<Vector2>(c.Object(0), RectPivot)));
+            Host.Implement(RectHelperClass, 100674490, c =>
+            {
+                Vector2 pivot = Host.Get<Vector2>(c.Object(0), RectPivot), size = Host.Get<Vector2>(c.Object(0), RectSize);
+                return Ret(new Rect { m_XMin = -pivot.x * size.x, m_YMin = -pivot.y * size.y, m_Width = size.x, m_Height = size.y });
+            });
+            Host.SetStatic<ushort>(F(ConstantsClass, "pfluAlsMUDbafUJKdVTclvqWrye"), 0x045E);
+            Host.SetStatic<ushort>(F(ConstantsClass, "KosInqGHlcVgTgEFDFwnSziqemM"), 0x054C);
+        }
+
+        private static void ReleaseLoop(IntPtr loop)
+        {
+            if (loop == IntPtr.Zero) throw Host.Exception("ArgumentNullException: instance");
+            if (!Host.Get<bool>(loop, PooledActive)) throw Host.Exception("InvalidOperationException: loop already released");
+            Host.Set(loop, PooledActive, false);
+            LoopPool.Push(loop);
+        }
+
+        private static List<IntPtr> Handlers(IntPtr registry)
+        {
+            if (!Ps4ConnectedHandlers.TryGetValue(registry, out var list)) Ps4ConnectedHandlers[registry] = list = new();
+            return list;
+        }
+
+        // ---- native objects as the game leaves them ----
+
+        public static PlatformInputBridge2 Bridge(int devices)
+        {
+            IntPtr obj = Host.New(Bridge2Class);
+            Host.Set(obj, Bridge2DeviceCount, devices);
+            Host.Set(obj, Bridge2Initialized, true);
+            return new PlatformInputBridge2(obj);
+        }
+
+        public static PlatformInputBridge2.ControllerProxy Proxy(int index, string name)
+        {
+            var proxy = new PlatformInputBridge2.ControllerProxy(Host.New(ProxyClass)) { Index = index, DisplayName = name };
+            return proxy;
+        }
+
+        public static JoystickWrapper Joystick(int id, int buttons, int axes)
+        {
+            IntPtr obj = Host.New(WrapperClass);
+            Host.Set(obj, WrapperId, id);
+            Host.Set(obj, WrapperButtons, buttons);
+            Host.Set(obj, WrapperAxes, axes);
+            return new JoystickWrapper(obj);
+        }
+
+        public static XboxOneInputSource.XboxOneJoystick XboxPad(ulong userId)
+        {
+            IntPtr obj = Host.New(XboxJoystickClass);
+            Host.Set(obj, XboxUserId, userId);
+            return new XboxOneInputSource.XboxOneJoystick(obj);
+        }
+
+        public static PS4InputSource Ps4Source()
+        {
+            IntPtr obj = Host.New(Ps4SourceClass);
+            Host.Set(obj, Ps4Events, Host.New(Ps4RegistryClass));
+            return new PS4InputSource(obj);
+        }
+
+        public static PS4InputSource.PS4Joystick Ps4Pad(int playerId, Vector3 gyro)
+        {
+            IntPtr obj = Host.New(Ps4JoystickClass);
+            Host.Set(obj, Ps4PlayerId, playerId);
+            Host.Set(obj, Ps4Gyro, gyro);
+            return new PS4InputSource.PS4Joystick(obj);
+        }
+
+        public static HIDGyroscope Gyro(params float[] raw)
+        {
+            IntPtr obj = Host.New(GyroClass);
+            Host.Set(obj, GyroRaw, new Il2CppStructArray<float>(raw).Pointer);
+            return new HIDGyroscope(obj);
+        }
+
+        public static HIDGyroscope.GyroscopeSample Sample(Vector3 offset, float weight)
+        {
+            var sample = new HIDGyroscope.GyroscopeSample(Host.New(GyroSampleClass)) { Offset = offset, Weight = weight };
+            return sample;
+        }
+
+        public static InputActionCollection Catalogue(int lastId, params string[] names)
+        {
+            IntPtr obj = Host.New(CatalogueClass);
+            Host.Set(obj, CatalogueLastId, lastId);
+            CatalogueNames[obj] = new List<string>(names);
+            return new InputActionCollection(obj);
+        }
+
+        public static CategoryLayout Layout(int category, int layout, bool enabled)
+        {
+            IntPtr obj = Host.New(CategoryLayoutClass);
+            Host.Set(obj, LayoutCategory, category);
+            Host.Set(obj, LayoutLayout, layout);
+            Host.Set(obj, LayoutEnabled, enabled);
+            return new CategoryLayout(obj);
+        }
+
+        public static LayoutEntry Entry(int id, bool enabled)
+        {
+            IntPtr obj = Host.New(LayoutEntryClass);
+            Host.Set(obj, EntryId, id);
+            Host.Set(obj, EntryEnabled, enabled);
+            return new LayoutEntry(obj);
+        }
+
+        /// <summary>The listener object the game made for the i-th callback added to a registry.</summary>
+        public static IntPtr ListenerOf(this InputActionRegistry registry, int i) => RegistryListeners[registry.Pointer][i];
+
+        public static IntPtr EventData() => Host.New(Host.Class(Asm, "Rewired", "InputActionEventData"));
+
+        public static ButtonInput Button(bool pressed, bool held, float scale)
+        {
+            IntPtr obj = Host.New(ButtonInputClass);
+            Host.Set(obj, ButtonPressed, pressed);
+            Host.Set(obj, ButtonHeld, held);
+            Host.Set(obj, ButtonScale, scale);
+            return new ButtonInput(obj);
+        }
+
+        public static UpdateLoopManager.InputGroup.ButtonState LoopButton(bool down, bool wasDown)
+        {
+            var state = new UpdateLoopManager.InputGroup.ButtonState(Host.New(LoopButtonClass)) { IsDown = down, WasDown = wasDown };
+            return state;
+        }
+
+        public static InputActionSourceHost SourceHost(float raw)
+        {
+            IntPtr obj = Host.New(SourceHostClass);
+            Host.Set(obj, SourceHostRaw, raw);
+            return new InputActionSourceHost(obj);
+        }
+
+        public static RectTransform RectOf(Vector2 pivot, Vector2 size)
+        {
+            IntPtr obj = Host.New(RectClass);
+            Host.Set(obj, RectPivot, pivot);
+            Host.Set(obj, RectSize, size);
+            return new RectTransform(obj);
+        }
+
+        public static void Run()
+        {
+            string Job(int n) => "rewired top " + n;
+
+            var bridge = Bridge(2);
+            bridge.ProcessDeviceChanges();
+            Program.Print(Job(1), $"bridge after a device change: devices={bridge.LastDeviceCount} polling={bridge.IsPolling} initialized={bridge.IsInitialized}");
+            bridge.ResetState();
+            Program.Print(Job(1), $"bridge after reset: devices={bridge.LastDeviceCount} initialized={bridge.IsInitialized}");
+            var proxy = Proxy(3, "Pad (bridged)");
+            Program.Print(Job(1), $"device record: index={proxy.Index} name={proxy.DisplayName} rewiredId={proxy.rewiredId}");
+
+            var stick = Joystick(7, 12, 4);
+            Program.Print(Job(4), $"joystick {stick.JoystickId}: {stick.ButtonCount} buttons, {stick.AxisCount} axes, has elements {stick.HasElements}; empty one has elements {Joystick(8, 0, 0).HasElements}");
+            var info = new ControllerInfo();
+            Program.Print(Job(4), $"new controller record: '{info.DisplayName}', player {info.PlayerId}; named: '{new ControllerInfo { DisplayName = "Arcade Stick", PlayerId = 2 }.DisplayName}'");
+
+            var xbox = new XboxOneInputSource();
+            Program.Print(Job(5), $"Xbox One source ready: {xbox.isReady}; pad controller id {XboxPad(0x1234_5678_9ABCUL).XboxControllerId:X}");
+            var ps4 = Ps4Source();
+            int connected = 0;
+            ps4.Events.add_ControllerConnectedEvent(UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<PS4InputSource.CallbackRegistry.ControllerConnectedArgs>>(new Action<PS4InputSource.CallbackRegistry.ControllerConnectedArgs>(_ => connected++)));
+            ps4.Events.Refresh();
+            Program.Print(Job(5), $"PS4 source: {ps4.Events.ControllerCount} connect handler, called {connected} time(s) on refresh");
+            Vector3 gyro = Ps4Pad(1, new Vector3 { x = 0.5f, y = -1f, z = 2f }).GetLastGyro();
+            Program.Print(Job(5), $"PS4 pad gyro: ({gyro.x}, {gyro.y}, {gyro.z})");
+
+            var gyro6 = Gyro(0.1f, 0.2f, 9.8f);
+            Program.Print(Job(6), $"gyroscope raw reading: {gyro6.rawValue[0]}, {gyro6.rawValue[1]}, {gyro6.rawValue[2]} ({gyro6.rawValue.Length} channels)");
+            var a = Sample(new Vector3 { x = 1, y = 0, z = 0 }, 0.5f);
+            Program.Print(Job(6), $"gyro samples: equal copy={a.Equals(Sample(new Vector3 { x = 1, y = 0, z = 0 }, 0.5f))}, compare to heavier={a.CompareTo(Sample(default, 2f))}");
+
+            var tap = Button(true, false, 0.8f);
+            var hold = Button(true, true, 1f);
+            Program.Print(Job(7), $"button tap: down={tap.SinglePressDown} hold={tap.SinglePressHold} speed={tap.Speed}; held: down={hold.SinglePressDown} hold={hold.SinglePressHold}");
+            Program.Print(Job(7), $"update-loop button: pressed now={LoopButton(true, false).JustPressed}, released now={LoopButton(false, true).JustReleased}");
+            Program.Print(Job(7), $"action source axis: {SourceHost(0.25f).GetAxisValue()} (raw 0.25), {SourceHost(3f).GetAxisValue()} (raw 3)");
+
+            var registry = new InputActionRegistry();
+            int calls = 0;
+            var callback = UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<Rewired.InputActionEventData>>(new Action<Rewired.InputActionEventData>(data => calls += data != null ? 1 : 0));
+            registry.AddListener(callback);
+            var listener = new InputActionRegistry.ActionListener(registry.ListenerOf(0));
+            listener.Dispatch(new Il2CppReferenceArray<Il2CppSystem.Object>(new[] { new Il2CppSystem.Object(EventData()) }));
+            Program.Print(Job(8), $"registry: {registry.PendingCount} listener, callback called {calls} time(s) on dispatch");
+            var matcher = new InputActionRegistry.CallbackMatcher { Callback = callback };
+            Program.Print(Job(8), $"callback matcher: own listener {matcher.Matches(listener)}, other callback {new InputActionRegistry.CallbackMatcher { Callback = UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<Rewired.InputActionEventData>>(new Action<Rewired.InputActionEventData>(_ => { })) }.Matches(listener)}");
+            var catalogue = Catalogue(7, "Fire", "Jump", "Crouch");
+            catalogue.RemoveActionByName("Jump");
+            Program.Print(Job(8), $"action catalogue after removing Jump: {catalogue.ActionCount} actions, highest id {catalogue.MaxActionId}");
+
+            var layouts = new Il2CppReferenceArray<CategoryLayout>(new[] { Layout(1, 0, true), Layout(2, 3, false) });
+            var settings = new ControllerMapSettings(layouts, new Il2CppReferenceArray<CategoryLayout>(new[] { Layout(1, 1, true) }), null, null);
+            Program.Print(Job(9), $"map settings: {settings.JoystickMapInfo.Length} joystick layouts (category {settings.JoystickMapInfo[1].CategoryId}, layout {settings.JoystickMapInfo[1].LayoutId}, starts enabled {settings.JoystickMapInfo[1].StartEnabled}), keyboard layout {settings.KeyboardMapInfo[0].LayoutId}, mouse {(settings.MouseMapInfo == null ? "none" : "set")}");
+            var entry = Entry(4, true);
+            Program.Print(Job(9), $"layout entry: id {entry.Id}, starts enabled {entry.StartEnabled}");
+
+            var loop = PooledUpdateLoop.Acquire();
+            Program.Print(Job(10), $"acquired loop active={loop.IsActive}, pooled={PooledUpdateLoop.CountPooled()}");
+            ObjectProcessor.ProcessObject(loop);
+            Program.Print(Job(10), $"after processing: active={loop.IsActive}, pooled={PooledUpdateLoop.CountPooled()}; next acquire reuses it: {PooledUpdateLoop.Acquire().Pointer == loop.Pointer}");
+
+            var dictionary = new ADictionary<int, int>();
+            Program.Print(Job(11), $"new dictionary count: {dictionary.Count}");
+            var serialized = new SerializedObject();
+            serialized.Add("name", new Il2CppSystem.Object(Host.String("Fire")));
+            serialized.Add("key", new Il2CppSystem.Object(Host.String("Space")));
+            string json = serialized.ToJsonString();
+            Program.Print(Job(11), $"serialized to JSON: {json}");
+            Program.Print(Job(11), $"JSON read back and written again: {SerializedObject.FromJson(null, json).ToJsonString()}");
+
+            var identifier = new JoystickElementIdentifier();
+            bool before = identifier.IsToolAvailable();
+            identifier.Awake();
+            var directInput = new DirectInputJoystickElementIdentifier();
+            directInput.Awake();
+            Program.Print(Job(12), $"element identifier tool: before Awake {before}, after {identifier.IsToolAvailable()}; DirectInput tool here: {directInput.IsToolAvailable()}");
+
+            Vector2 pivot = RectTransformHelper.GetPivot(RectOf(new Vector2 { x = 0.5f, y = 0.5f }, new Vector2 { x = 200, y = 100 }));
+            Rect rect = RectTransformHelper.GetRect(RectOf(new Vector2 { x = 0.5f, y = 0.5f }, new Vector2 { x = 200, y = 100 }));
+            Program.Print(Job(13), $"rect transform pivot ({pivot.x}, {pivot.y}), rect ({rect.m_XMin}, {rect.m_YMin}, {rect.m_Width}, {rect.m_Height})");
+            Program.Print(Job(13), $"core constants: {NativeCoreConstants.StaticValue01:X4} {NativeCoreConstants.StaticValue02:X4}");
+        }
+    }
+}
