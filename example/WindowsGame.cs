@@ -32,6 +32,13 @@ namespace Example
     using SessionHost = Windows::SessionHost;
     using TrackedRecord = Windows::TrackedRecord;
     using WindowsGamepadInterop = Windows::WindowsGamepadInterop;
+    using ComponentHost = Windows::ComponentHost;
+    using ControllerInputAdapter = Windows::ControllerInputAdapter;
+    using HidDeviceHandler = Windows::HidDeviceHandler;
+    using Joystick = Windows::Joystick;
+    using NativeDeviceWrapper = Windows::NativeDeviceWrapper;
+    using NativePlatformInputManager = Windows::NativePlatformInputManager;
+    using PlatformInputBridge = Windows::PlatformInputBridge;
 
     public static class WindowsGame
     {
@@ -49,7 +56,8 @@ namespace Example
         private static readonly IntPtr MessageField = Host.Field(Host.Class("mscorlib.dll", "System", "Exception"), "_message");
         private static readonly IntPtr RecordClass = Il2CppClassPointerStore<TrackedRecord>.NativeClassPtr;
         private static readonly IntPtr LabelField = Host.Field(RecordClass, "HMuwsfVlSXEVcrrijJaoFYUqiMR");
-        public static readonly IntPtr HidClass = Il2CppClassPointerStore<HidDevice2>.NativeClassPtr;
+        public static readonly IntPtr HidClass = Il2CppClassPointerStore<ComponentHost.HidDevice>.NativeClassPtr;
+        private static readonly IntPtr HidInterface = Il2CppClassPointerStore<HidDevice2>.NativeClassPtr;
         private static readonly IntPtr IdentityClass = Il2CppClassPointerStore<HidDeviceIdentity>.NativeClassPtr;
         private static readonly IntPtr PathField = Host.Field(HidClass, "path"), HandleField = Host.Field(HidClass, "handle");
         public static readonly IntPtr ReaderClass = Il2CppClassPointerStore<NativeBridgeObject>.NativeClassPtr;
@@ -59,6 +67,27 @@ namespace Example
         private static readonly IntPtr SessionField = Host.Field(Il2CppClassPointerStore<SessionHost>.NativeClassPtr, "XTAakbJwQMXbNdzycPmaDgepwKpg");
         private static readonly IntPtr GamepadClass = Il2CppClassPointerStore<WindowsGamepadInterop>.NativeClassPtr;
         private static readonly IntPtr EnabledField = Host.Field(GamepadClass, "QMZfzZHzRDejWETiAhTdTRdhgFRT"), DllPathField = Host.Field(GamepadClass, "pbXTkMukNVUhxOpExFeYDlhgQZD");
+        public static readonly IntPtr BridgeManagerClass = Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr;
+        private static readonly IntPtr DeviceHandleClass = Il2CppClassPointerStore<PlatformInputBridge.DeviceHandle>.NativeClassPtr;
+        private static readonly IntPtr DirectInputField = Host.Field(BridgeManagerClass, "APWlcpRaXJJdmlytzMzcRnqxCCL");
+        public static readonly IntPtr RawManagerClass = Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr;
+        private static readonly IntPtr CounterField = Host.Field(RawManagerClass, "EoLauytHiwzinKqpwOwHgOPtnBx");
+        private static readonly IntPtr MapsField = Host.Field(RawManagerClass, "pISRcttEwBAiKAXyMwmEaooqWVUd"), OwnerField = Host.Field(RawManagerClass, "VkzBbGeRUnnXrHrpQGmqKclMhBtd");
+        private static readonly IntPtr RawMapClass = Il2CppClassPointerStore<NativePlatformInputManager.ControllerMap>.NativeClassPtr;
+        public static readonly IntPtr UpdaterClass = Il2CppClassPointerStore<Rewired.ControllerDataUpdater>.NativeClassPtr;
+        public static readonly IntPtr UpdaterValueField = Host.Field(UpdaterClass, "value");
+        private static readonly IntPtr IdField = Host.Field(DeviceHandleClass, "id"), RawIdField = Host.Field(RawMapClass, "id"), RawXField = Host.Field(RawMapClass, "x");
+        public static readonly IntPtr HostClass = Il2CppClassPointerStore<ComponentHost>.NativeClassPtr;
+        private static readonly IntPtr JoystickHidClass = Il2CppClassPointerStore<Joystick>.NativeClassPtr, HandlerClass = Il2CppClassPointerStore<HidDeviceHandler>.NativeClassPtr;
+        private static readonly IntPtr JoyDeviceField = Host.Field(JoystickHidClass, "device"), JoyIdField = Host.Field(JoystickHidClass, "id");
+        private static readonly IntPtr AcquiredField = Host.Field(JoystickHidClass, "acquired"), PressedField = Host.Field(JoystickHidClass, "pressed");
+        private static readonly IntPtr HandlerDeviceField = Host.Field(HandlerClass, "device"), JoyListField = Host.Field(HostClass, "joysticks");
+        public static readonly IntPtr MouseClass = Il2CppClassPointerStore<ControllerInputAdapter>.NativeClassPtr;
+        private static readonly IntPtr MouseXField = Host.Field(MouseClass, "x"), MouseYField = Host.Field(MouseClass, "y");
+        public static readonly IntPtr MoveClass = Il2CppClassPointerStore<NativeDeviceWrapper>.NativeClassPtr;
+        public static readonly IntPtr MoveXField = Host.Field(MoveClass, "dx"), MoveYField = Host.Field(MoveClass, "dy");
+        /// <summary>The devices of each platform manager, the maps of each raw input map list, the joysticks of each HID host.</summary>
+        public static readonly Dictionary<IntPtr, List<IntPtr>> Devices = new(), Maps = new(), Joysticks = new();
         /// <summary>The subscribers of InputEventBridge's keyboard and raw input events, in order.</summary>
         public static readonly List<IntPtr> KeyboardSubscribers = new(), RawSubscribers = new();
         /// <summary>The game's reference counts and tracked owners, by object.</summary>
@@ -129,19 +158,135 @@ namespace Example
             ImplementHid();
             ImplementRawInput();
             ImplementXInput();
+            ImplementManagers();
+            ImplementControllers();
+            ImplementHidHost();
+            ImplementMouse();
+        }
+
+        /// <summary>Platform managers: the DirectInput bridge keeps its devices; the raw input manager polls its maps.</summary>
+        private static void ImplementManagers()
+        {
+            Host.Implement(BridgeManagerClass, 100663365, c =>
+            {
+                if (Devices.ContainsKey(c.This)) throw Host.Exception("InvalidOperationException: the input manager is already initialized");
+                Devices[c.This] = new List<IntPtr> { DeviceHandle(1), DeviceHandle(2) };
+                Host.Set(c.This, DirectInputField, Host.New(Il2CppClassPointerStore<Windows::Rewired.Libraries.SharpDX.DirectInput.DirectInput>.NativeClassPtr));
+                return IntPtr.Zero;
+            });
+            Host.Implement(BridgeManagerClass, 100663361, c => Host.Box(Devices.TryGetValue(c.This, out var devices) ? devices.Count : 0));
+            Host.Implement(BridgeManagerClass, 100663362, c => c.This);
+            Host.Implement(BridgeManagerClass, 100663363, c => Host.New(Il2CppClassPointerStore<Rewired.Interfaces.IInputSource>.NativeClassPtr));
+            Host.Implement(BridgeManagerClass, 100663364, c => Host.Box(2));
+            Host.Implement(BridgeManagerClass, 100663367, c => { Devices.Remove(c.This); Host.Set(c.This, DirectInputField, IntPtr.Zero); return IntPtr.Zero; });
+            Host.Implement(BridgeManagerClass, 100663370, c => { Devices[c.This].Add(DeviceHandle(Devices[c.This].Count + 1)); return IntPtr.Zero; });
+            Host.Implement(BridgeManagerClass, 100663371, c => { Devices[c.This].RemoveAt(Devices[c.This].Count - 1); return IntPtr.Zero; });
+            Host.Implement(BridgeManagerClass, 100663373, c => Host.New(MouseClass));
+            Host.Implement(BridgeManagerClass, 100663374, c => Host.New(Il2CppClassPointerStore<Rewired.Interfaces.IUnifiedKeyboardSource>.NativeClassPtr));
+            Host.Implement(RawManagerClass, 100663532, c => { Host.Set(c.This, CounterField, Host.Get<int>(c.This, CounterField) + 1); return IntPtr.Zero; });
+            Host.Implement(RawManagerClass, 100663533, c => { Host.Set(c.This, CounterField, 0); return IntPtr.Zero; });
+            Host.Implement(RawManagerClass, 100663534, c => { Host.Set(c.This, OwnerField, IntPtr.Zero); return IntPtr.Zero; });
+            Host.Implement(RawManagerClass, 100663528, c => Host.Box(Maps.TryGetValue(c.Object(0), out var maps) ? maps.Count : 0));
+            Host.Implement(RawManagerClass, 100663540, c => { Maps[Host.Get<IntPtr>(c.This, MapsField)].Remove(c.Object(0)); return IntPtr.Zero; });
+            Host.Implement(RawManagerClass, 100663535, c => Host.Box(c.Object(0) != IntPtr.Zero && Maps[Host.Get<IntPtr>(c.This, MapsField)].Count > 0));
+        }
+
+        private static IntPtr DeviceHandle(int id)
+        {
+            IntPtr handle = Host.New(DeviceHandleClass);
+            Host.Set(handle, IdField, id);
+            return handle;
+        }
+
+        /// <summary>Per-controller objects: a raw input device map and a DirectInput device handle read their device.</summary>
+        private static void ImplementControllers()
+        {
+            Host.Implement(RawMapClass, 100663559, c => { Host.Set(c.This, RawXField, Host.Get<int>(c.This, RawXField) + 8192); return IntPtr.Zero; });
+            Host.Implement(RawMapClass, 100663560, c => { Host.Set(c.Object(0), UpdaterValueField, (float)Host.Get<int>(c.This, RawXField) / 32768); return IntPtr.Zero; });
+            Host.Implement(RawMapClass, 100663584, c => Host.String("Raw Input Device " + Host.Get<int>(c.This, RawIdField)));
+            Host.Implement(RawMapClass, 100663569, c =>
+            {
+                var values = new Il2CppStructArray<int>(c.Object(2));
+                return Host.Box(new Il2CppStructArray<bool>(c.Object(1))[0] ? values[0] / 32768f : 0f);
+            });
+            Host.Implement(RawMapClass, 100663563, c => Host.New(Il2CppClassPointerStore<Rewired.BridgedController>.NativeClassPtr));
+            Host.Implement(RawMapClass, 100663564, c => Host.New(Il2CppClassPointerStore<Rewired.ControllerDisconnectedEventArgs>.NativeClassPtr));
+            IntPtr polls = Host.Field(DeviceHandleClass, "polls"), source = Host.Field(DeviceHandleClass, "source");
+            Host.Implement(DeviceHandleClass, ".ctor", c => { Host.Set(c.This, source, c.Object(0)); Host.Set(c.This, IdField, 7); return IntPtr.Zero; });
+            Host.Implement(DeviceHandleClass, "Poll", c => { Host.Set(c.This, polls, Host.Get<int>(c.This, polls) + 1); return IntPtr.Zero; });
+            Host.Implement(DeviceHandleClass, "get_rewiredId", c => Host.Box(Host.Get<int>(c.This, IdField)));
+            Host.Implement(DeviceHandleClass, "get_name", c => Host.String($"DirectInput Device {Host.Get<int>(c.This, IdField)}"));
+            Host.Implement(DeviceHandleClass, "StopVibration", c => IntPtr.Zero);
+            Host.Implement(DeviceHandleClass, "FillData", c => { Host.Set(c.Object(0), UpdaterValueField, (float)Host.Get<int>(c.This, polls)); return IntPtr.Zero; });
+        }
+
+        /// <summary>The HID host: Refresh finds the joysticks; Tick reads the acquired ones.</summary>
+        private static void ImplementHidHost()
+        {
+            Host.Implement(HostClass, "Refresh", c =>
+            {
+                var joysticks = new List<IntPtr>();
+                for (int i = 1; i <= 2; i++)
+                {
+                    IntPtr joystick = Host.New(JoystickHidClass);
+                    Host.Set(joystick, JoyIdField, i);
+                    Host.Set(joystick, JoyDeviceField, HidDeviceAt("hid#joystick" + i).Pointer);
+                    joysticks.Add(joystick);
+                }
+                Joysticks[c.This] = joysticks;
+                Host.Set(c.This, JoyListField, Host.New(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<Joystick>>.NativeClassPtr));
+                return IntPtr.Zero;
+            });
+            Host.Implement(HostClass, "Tick", c =>
+            {
+                foreach (IntPtr joystick in Joysticks[c.This]) Host.Set(joystick, PressedField, Host.Get<bool>(joystick, AcquiredField));
+                return IntPtr.Zero;
+            });
+            Host.Implement(HostClass, "IsEnabled", c => Host.Box(Joysticks.ContainsKey(c.This)));
+            Host.Implement(HostClass, "IsReady", c => Host.Box(Joysticks.TryGetValue(c.This, out var joysticks) && joysticks.Count > 0));
+            Host.Implement(HostClass, "IsActive", c => Host.Box(Joysticks.TryGetValue(c.This, out var joysticks) && joysticks.Exists(j => Host.Get<bool>(j, AcquiredField))));
+            Host.Implement(HostClass, "GetJoysticks", c => Host.Get<IntPtr>(c.This, JoyListField));
+            // A joystick: a HID device handler whose abstract slots its own methods fill.
+            NativeMethod acquire = c => { Host.Set(c.This, AcquiredField, true); return IntPtr.Zero; };
+            NativeMethod unacquire = c => { Host.Set(c.This, AcquiredField, false); Host.Set(c.This, PressedField, false); return IntPtr.Zero; };
+            Host.Implement(JoystickHidClass, 100663917, acquire);
+            Host.Implement(JoystickHidClass, 100663918, unacquire);
+            Host.Override(JoystickHidClass, Host.Method(HandlerClass, 100663838), acquire);
+            Host.Override(JoystickHidClass, Host.Method(HandlerClass, 100663839), unacquire);
+            Host.Implement(JoystickHidClass, 100663900, c => Host.Box(Host.Get<int>(c.This, JoyIdField)));
+            Host.Implement(JoystickHidClass, 100663903, c => new Il2CppStructArray<bool>(new[] { Host.Get<bool>(c.This, PressedField), false }).Pointer);
+            Host.Implement(JoystickHidClass, 100663905, c => Host.Box(2));
+            Host.Implement(HandlerClass, 100663818, c => Host.Get<IntPtr>(c.This, Host.ClassOf(c.This) == JoystickHidClass ? JoyDeviceField : HandlerDeviceField));
+            Host.Implement(HandlerClass, 100663819, c => Host.String("Joystick " + Host.Get<int>(c.This, JoyIdField)));
+            Host.Implement(HandlerClass, 100663831, c => { Host.Set(c.This, HandlerDeviceField, c.Object(0)); return IntPtr.Zero; });
+        }
+
+        /// <summary>The unified mouse: ProcessUpdate adds a raw move to its position.</summary>
+        private static void ImplementMouse()
+        {
+            Host.Implement(MouseClass, 100664114, c =>
+            {
+                Host.Set(c.This, MouseXField, Host.Get<float>(c.This, MouseXField) + Host.Get<int>(c.Object(0), MoveXField));
+                Host.Set(c.This, MouseYField, Host.Get<float>(c.This, MouseYField) + Host.Get<int>(c.Object(0), MoveYField));
+                return IntPtr.Zero;
+            });
+            Host.Implement(MouseClass, 100664127, c => Host.Box(Il2CppClassPointerStore<UnityEngine.Vector2>.NativeClassPtr, new UnityEngine.Vector2 { x = Host.Get<float>(c.This, MouseXField), y = Host.Get<float>(c.This, MouseYField) }));
+            Host.Implement(MouseClass, 100664125, c => Host.Box(3));
+            Host.Implement(MouseClass, 100664126, c => Host.Box(2));
+            Host.Implement(MouseClass, 100664130, c => { Host.Set(c.This, MouseXField, 0f); Host.Set(c.This, MouseYField, 0f); return IntPtr.Zero; });
         }
 
         /// <summary>HID devices: opened by path; identity, names and reports are read only while open.</summary>
         private static void ImplementHid()
         {
-            Host.Implement(HidClass, 100664060, c => Host.Box(Host.Get<IntPtr>(c.This, HandleField)));
-            Host.Implement(HidClass, 100664061, c => Host.Box(Host.Get<IntPtr>(c.This, HandleField) != IntPtr.Zero));
-            Host.Implement(HidClass, 100664064, c => Host.Get<IntPtr>(c.This, PathField));
-            Host.Implement(HidClass, 100664065, c => { Host.Set(c.This, HandleField, (IntPtr)0x1F0); return IntPtr.Zero; });
-            Host.Implement(HidClass, 100664066, c => { Host.Set(c.This, HandleField, IntPtr.Zero); return IntPtr.Zero; });
-            Host.Implement(HidClass, 100664067, c => Host.String(Open(c.This) ? "Wheel Base" : null));
-            Host.Implement(HidClass, 100664068, c => Host.String(Open(c.This) ? "SN-" + Host.Get<IntPtr>(c.This, HandleField).ToString("X") : null));
-            Host.Implement(HidClass, 100664063, c =>
+            Hid("get_Handle", 100664060, c => Host.Box(Host.Get<IntPtr>(c.This, HandleField)));
+            Hid("get_IsOpen", 100664061, c => Host.Box(Host.Get<IntPtr>(c.This, HandleField) != IntPtr.Zero));
+            Hid("get_DevicePath", 100664064, c => Host.Get<IntPtr>(c.This, PathField));
+            Hid("OpenDevice", 100664065, c => { Host.Set(c.This, HandleField, (IntPtr)0x1F0); return IntPtr.Zero; });
+            Hid("CloseDevice", 100664066, c => { Host.Set(c.This, HandleField, IntPtr.Zero); return IntPtr.Zero; });
+            Hid("ReadProductName", 100664067, c => Host.String(Open(c.This) ? "Wheel Base" : null));
+            Hid("ReadSerialNumber", 100664068, c => Host.String(Open(c.This) ? "SN-" + Host.Get<IntPtr>(c.This, HandleField).ToString("X") : null));
+            Hid("get_Attributes", 100664063, c =>
             {
                 Open(c.This);
                 IntPtr identity = Host.New(IdentityClass);
@@ -168,6 +313,13 @@ namespace Example
             Host.Implement(ReaderClass, 100664459, c => Host.Box(c.Object(0) != IntPtr.Zero
                 && new Il2CppStructArray<byte>(c.Object(0)).Length > 0 && new Il2CppStructArray<byte>(c.Object(0))[0] == Host.Get<int>(c.This, ReportIdField)));
             Host.Implement(ReaderClass, 100664460, c => Host.Box(Host.Get<IntPtr>(c.This, PayloadField) != IntPtr.Zero));
+        }
+
+        /// <summary>One method of the game's HID device class, also reached through the interface's slot.</summary>
+        private static void Hid(string name, int interfaceToken, NativeMethod body)
+        {
+            Host.Implement(HidClass, name, body);
+            Host.Override(HidClass, Host.Method(HidInterface, interfaceToken), body);
         }
 
         private static bool Open(IntPtr device) =>
@@ -275,11 +427,48 @@ namespace Example
             return new NativeBridgeObject(reader);
         }
 
+        /// <summary>A DirectInput platform manager the game made, not yet initialized.</summary>
+        public static PlatformInputBridge DirectInputManager() => new PlatformInputBridge(Host.New(BridgeManagerClass));
+
+        /// <summary>A raw input manager the game made, with two device maps and its HID host.</summary>
+        public static NativePlatformInputManager RawInputManager()
+        {
+            IntPtr manager = Host.New(RawManagerClass), list = Host.New(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<NativePlatformInputManager.ControllerMap>>.NativeClassPtr);
+            var maps = new List<IntPtr>();
+            for (int i = 1; i <= 2; i++)
+            {
+                maps.Add(Host.New(RawMapClass));
+                Host.Set(maps[^1], RawIdField, i);
+            }
+            Maps[list] = maps;
+            Host.Set(manager, MapsField, list);
+            Host.Set(manager, OwnerField, Host.New(HostClass));
+            return new NativePlatformInputManager(manager);
+        }
+
+        /// <summary>A HID host the game made; Refresh finds its joysticks.</summary>
+        public static ComponentHost HidHost() => new ComponentHost(Host.New(HostClass));
+
+        /// <summary>Rewired_Core's updater a controller fills its data into.</summary>
+        public static Rewired.ControllerDataUpdater Updater() => new Rewired.ControllerDataUpdater(Host.New(UpdaterClass));
+
+        /// <summary>One raw mouse move as the game wraps it.</summary>
+        public static NativeDeviceWrapper MouseMove(int dx, int dy)
+        {
+            IntPtr move = Host.New(MoveClass);
+            Host.Set(move, MoveXField, dx);
+            Host.Set(move, MoveYField, dy);
+            return new NativeDeviceWrapper(move);
+        }
+
         public static void Run()
         {
+            RunPlatformManagers();
+            RunControllers();
             RunDirectInput();
             RunComPlumbing();
             RunHid();
+            RunHidJoysticks();
             RunRawInput();
             RunXInput();
         }
@@ -324,6 +513,8 @@ namespace Example
             Program.Print("windows hid", $"{hid.DevicePath}: open {hid.IsOpen}");
             hid.OpenDevice();
             Program.Print("windows hid", $"opened, handle 0x{hid.Handle:x}: '{hid.ReadProductName()}' serial {hid.ReadSerialNumber()}, vendor {hid.Attributes.VendorHexId} product 0x{hid.Attributes.ProductId:X4}");
+            var concrete = new ComponentHost.HidDevice(hid.Pointer);
+            Program.Print("windows hid", $"the same device through its class: open {concrete.IsOpen}, '{concrete.ReadProductName()}' at {concrete.DevicePath}");
             NativeBridgeObject reader = ReportReader(hid, 1);
             reader.Callback = (Action<IntPtr, int, int, double>)((handle, id, length, seconds) =>
                 Program.Print("windows hid", $"report callback: device 0x{handle:x}, report {id}, {length} bytes after {seconds * 1000} ms"));
@@ -356,6 +547,12 @@ namespace Example
             Raise(RawSubscribers, Host.Value(new RawDataBuffer { DataSize = 24, Offset = 8 }));
             InputEventBridge.remove_KeyboardInput(keyboard);
             Raise(KeyboardSubscribers, Host.New(Il2CppClassPointerStore<RewiredNativeRecordSeven>.NativeClassPtr));
+            var mouse = new ControllerInputAdapter(DirectInputManager().GetUnifiedMouseSource().Pointer);
+            mouse.ProcessUpdate(MouseMove(5, -3));
+            mouse.ProcessUpdate(MouseMove(2, 1));
+            UnityEngine.Vector2 position = mouse.MousePosition;
+            mouse.Clear();
+            Program.Print("windows raw input", $"unified mouse: {mouse.ButtonCount} buttons, {mouse.AxisCount} axes, at ({position.x}, {position.y}) after two moves, ({mouse.MousePosition.x}, {mouse.MousePosition.y}) after Clear");
             InputEventBridge.ResetInputState();
             SessionHost.Reset();
             Program.Print("windows raw input", $"after removal, reset: keyboard handler {(InputEventBridge.KeyboardInputCallback == null ? "none" : "held")}, raw subscribers {RawSubscribers.Count}, session {(SessionHost.CurrentSession == null ? "ended" : "kept")}");
@@ -374,6 +571,70 @@ namespace Example
             WindowsGamepadInterop.DllPath = "xinput1_4.dll";
             WindowsGamepadInterop.InitializeNative();
             Program.Print("windows xinput", $"{WindowsGamepadInterop.DllPath} loaded: enabled {WindowsGamepadInterop.IsEnabled}, GetStateEx {WindowsGamepadInterop.SupportsGetStateEx}, connected {WindowsGamepadInterop.IsXInputConnected()}, vibration {WindowsGamepadInterop.HasVibration()}");
+        }
+
+        private static void RunPlatformManagers()
+        {
+            PlatformInputBridge bridge = DirectInputManager();
+            bridge.Initialize();
+            Program.Print("windows managers", $"DirectInput manager initialized: {bridge.deviceCount} devices, source type {(int)bridge.inputSourceType}, source {(bridge.inputSource != null ? "given" : "none")}, primary is itself {bridge.primaryInputManager.Pointer == bridge.Pointer}, DirectInput {(bridge.DirectInputInstance != null ? "held" : "none")}");
+            bridge.SystemDeviceConnected();
+            int connected = bridge.deviceCount;
+            bridge.SystemDeviceDisconnected();
+            bridge.SystemDeviceDisconnected();
+            Program.Print("windows managers", $"a device connected: {connected}, two disconnected: {bridge.deviceCount}; unified mouse {(bridge.GetUnifiedMouseSource() != null ? "given" : "none")}, keyboard {(bridge.GetUnifiedKeyboardSource() != null ? "given" : "none")}");
+            try
+            {
+                bridge.Initialize();
+            }
+            catch (Il2CppException e)
+            {
+                Program.Print("windows managers", $"second Initialize: {e.Message}");
+            }
+            bridge.OnDestroy();
+            Program.Print("windows managers", $"after OnDestroy: {bridge.deviceCount} devices, DirectInput {(bridge.DirectInputInstance != null ? "held" : "released")}");
+            NativePlatformInputManager raw = RawInputManager();
+            raw.Poll();
+            raw.Poll();
+            int polled = raw.Counter;
+            raw.Reset();
+            raw.RemoveDevice(new NativePlatformInputManager.ControllerMap(Maps[raw.ControllerMaps.Pointer][0]));
+            Program.Print("windows managers", $"raw input manager: polled {polled}, after Reset {raw.Counter}; devices after one removed {raw.CountDevices(raw.ControllerMaps)}, mappings applied {raw.ApplyMappings(new Il2CppSystem.Collections.Generic.IList<Windows::JoystickProxy2>(Host.New(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<Windows::JoystickProxy2>>.NativeClassPtr)))}");
+            raw.Shutdown();
+            Program.Print("windows managers", $"after Shutdown its HID host is {(raw.Host == null ? "released" : "held")}");
+        }
+
+        private static void RunControllers()
+        {
+            NativePlatformInputManager raw = RawInputManager();
+            var map = new NativePlatformInputManager.ControllerMap(Maps[raw.ControllerMaps.Pointer][0]);
+            map.Update();
+            map.Update();
+            Rewired.ControllerDataUpdater updater = Updater();
+            map.FillData(updater);
+            Program.Print("windows controllers", $"{map.GetDeviceName()}: FillData after two updates gave {Host.Get<float>(updater.Pointer, UpdaterValueField)}; raw axis at 16384: {map.GetRawAxisValue(null, new[] { true }, new[] { 16384 })}; bridged {(map.ToBridgedController() != null ? "made" : "none")}, disconnect args {(map.ToControllerDisconnectedEventArgs() != null ? "made" : "none")}");
+            var handle = new PlatformInputBridge.DeviceHandle(new PlatformInputBridge.InputAxes(Host.New(Il2CppClassPointerStore<PlatformInputBridge.InputAxes>.NativeClassPtr)), null);
+            for (int i = 0; i < 3; i++) handle.Poll();
+            handle.FillData(updater);
+            handle.StopVibration();
+            Program.Print("windows controllers", $"{handle.name} (id {handle.rewiredId}): FillData after three polls gave {Host.Get<float>(updater.Pointer, UpdaterValueField)}; vibration stopped");
+        }
+
+        private static void RunHidJoysticks()
+        {
+            ComponentHost host = HidHost();
+            host.Refresh();
+            List<Joystick> joysticks = Joysticks[host.Pointer].ConvertAll(p => new Joystick(p));
+            joysticks[0].Acquire();
+            HidDeviceHandler second = joysticks[1];
+            second.Acquire();
+            second.Unacquire();
+            host.Tick();
+            Program.Print("windows hid joysticks", $"host refreshed: enabled {host.IsEnabled()}, ready {host.IsReady()}, active {host.IsActive()}, GetJoysticks gives the game's list {host.GetJoysticks<Joystick>().Pointer == Host.Get<IntPtr>(host.Pointer, JoyListField)}");
+            foreach (Joystick joystick in joysticks)
+                Program.Print("windows hid joysticks", $"{joystick.ProductName} #{joystick.JoystickId} at {joystick.Device.DevicePath}: {joystick.ButtonCount} buttons, button 0 {(joystick.Buttons[0] ? "down" : "up")}");
+            var pedals = new HidDeviceHandler(HidDeviceAt("hid#pedals"));
+            Program.Print("windows hid joysticks", $"a handler made for {pedals.Device.DevicePath}");
         }
     }
 }

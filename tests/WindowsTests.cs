@@ -6,7 +6,13 @@ using Xunit;
 
 namespace Tests
 {
+    using ComponentHost = Windows::ComponentHost;
+    using ControllerInputAdapter = Windows::ControllerInputAdapter;
     using DeviceEnumerationHandler = Windows::DeviceEnumerationHandler;
+    using HidDeviceHandler = Windows::HidDeviceHandler;
+    using Joystick = Windows::Joystick;
+    using NativePlatformInputManager = Windows::NativePlatformInputManager;
+    using PlatformInputBridge = Windows::PlatformInputBridge;
     using InputEventBridge = Windows::InputEventBridge;
     using RawDataBuffer = Windows::RawDataBuffer;
     using RewiredNativeRecordSeven = Windows::RewiredNativeRecordSeven;
@@ -21,6 +27,51 @@ namespace Tests
     {
         // The game's side gives the native methods their bodies before any test calls one.
         static WindowsTests() => System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(WindowsGame).TypeHandle);
+
+        [Fact]
+        public void PlatformManagersGoThroughTheLifecycleRewiredCoreDrives()
+        {
+            PlatformInputBridge bridge = WindowsGame.DirectInputManager();
+            Assert.Equal(0, bridge.deviceCount);
+            bridge.Initialize();
+            Assert.Equal((2, 2), (bridge.deviceCount, (int)bridge.inputSourceType));
+            Assert.NotNull(bridge.DirectInputInstance);
+            bridge.SystemDeviceConnected();
+            Assert.Equal(3, bridge.deviceCount);
+            bridge.SystemDeviceDisconnected();
+            Assert.Equal(2, bridge.deviceCount);
+            Assert.NotNull(new ControllerInputAdapter(bridge.GetUnifiedMouseSource().Pointer));
+            Assert.Contains("already initialized", Assert.Throws<Il2CppException>(() => bridge.Initialize()).Message);
+            bridge.OnDestroy();
+            Assert.Equal(0, bridge.deviceCount);
+            Assert.Null(bridge.DirectInputInstance);
+            NativePlatformInputManager raw = WindowsGame.RawInputManager();
+            raw.Poll();
+            Assert.Equal(1, raw.Counter);
+            raw.Reset();
+            Assert.Equal(0, raw.Counter);
+            Assert.Equal(2, raw.CountDevices(raw.ControllerMaps));
+            raw.Shutdown();
+            Assert.Null(raw.Host);
+        }
+
+        [Fact]
+        public void ControllerMapAndDeviceHandleReadTheirDeviceAndFillTheUpdater()
+        {
+            NativePlatformInputManager raw = WindowsGame.RawInputManager();
+            var map = new NativePlatformInputManager.ControllerMap(WindowsGame.Maps[raw.ControllerMaps.Pointer][1]);
+            map.Update();
+            var updater = WindowsGame.Updater();
+            map.FillData(updater);
+            Assert.Equal(0.25f, GameAssembly.Host.Get<float>(updater.Pointer, WindowsGame.UpdaterValueField));
+            Assert.Equal("Raw Input Device 2", map.GetDeviceName());
+            Assert.Equal((0.5f, 0f), (map.GetRawAxisValue(null, new[] { true }, new[] { 16384 }), map.GetRawAxisValue(null, new[] { false }, new[] { 16384 })));
+            Assert.NotNull(map.ToBridgedController());
+            var handle = new PlatformInputBridge.DeviceHandle(new PlatformInputBridge.InputAxes(GameAssembly.Host.New(Il2CppClassPointerStore<PlatformInputBridge.InputAxes>.NativeClassPtr)), null);
+            handle.Poll();
+            handle.FillData(updater);
+            Assert.Equal((7, "DirectInput Device 7", 1f), (handle.rewiredId, handle.name, GameAssembly.Host.Get<float>(updater.Pointer, WindowsGame.UpdaterValueField)));
+        }
 
         [Fact]
         public void DirectInputJoystickDescribesItselfAndReadsItsStateAsMotionState()
@@ -92,7 +143,27 @@ namespace Tests
         }
 
         [Fact]
-        public void RawInputEventsReachTheirSubscribersUntilRemovedOrReset()
+        public void HidHostFindsItsJoysticksAndTickReadsOnlyTheAcquiredOnes()
+        {
+            ComponentHost host = WindowsGame.HidHost();
+            Assert.False(host.IsEnabled());
+            host.Refresh();
+            Assert.True(host.IsReady() && !host.IsActive());
+            var joysticks = WindowsGame.Joysticks[host.Pointer].ConvertAll(p => new Joystick(p));
+            joysticks[0].Acquire();
+            HidDeviceHandler second = joysticks[1];
+            second.Acquire();
+            Assert.True(host.IsActive());
+            second.Unacquire();
+            host.Tick();
+            Assert.Equal((true, false), (joysticks[0].Buttons[0], joysticks[1].Buttons[0]));
+            Assert.Equal(("Joystick 2", 2, "hid#joystick2"), (joysticks[1].ProductName, joysticks[1].JoystickId, joysticks[1].Device.DevicePath));
+            Assert.Equal(GameAssembly.Host.Get<IntPtr>(host.Pointer, GameAssembly.Host.Field(WindowsGame.HostClass, "joysticks")), host.GetJoysticks<Joystick>().Pointer);
+            Assert.Equal("hid#pedals", new HidDeviceHandler(WindowsGame.HidDeviceAt("hid#pedals")).Device.DevicePath);
+        }
+
+        [Fact]
+        public void RawInputEventsReachTheirSubscribersAndTheUnifiedMouseAddsRawMoves()
         {
             SessionHost.Initialize();
             Assert.NotNull(SessionHost.CurrentSession);
@@ -107,6 +178,10 @@ namespace Tests
             InputEventBridge.remove_KeyboardInput(keyboard);
             WindowsGame.Raise(WindowsGame.KeyboardSubscribers, GameAssembly.Host.New(Il2CppClassPointerStore<RewiredNativeRecordSeven>.NativeClassPtr));
             Assert.Equal((1, 24), (keys, rawBytes));
+            var mouse = new ControllerInputAdapter(WindowsGame.DirectInputManager().GetUnifiedMouseSource().Pointer);
+            mouse.ProcessUpdate(WindowsGame.MouseMove(5, -3));
+            mouse.ProcessUpdate(WindowsGame.MouseMove(2, 1));
+            Assert.Equal((7f, -2f), (mouse.MousePosition.x, mouse.MousePosition.y));
             Assert.Null(InputEventBridge.KeyboardInputCallback);
             InputEventBridge.ResetInputState();
             SessionHost.Reset();
