@@ -35,12 +35,41 @@ namespace Example
         private static readonly IntPtr Bridge2Polling = F(Bridge2Class, "LDPrjfeLpvaSpkhvAmaZEvRFrlUM");
         private static readonly IntPtr ProxyIndex = F(ProxyClass, "Index");
 
+        public static readonly IntPtr BridgeClass = Cls("IYOCtEcGdMsCuLwPHUlYAjQIWQR");
+        public static readonly IntPtr EntryClass = Host.Nested(BridgeClass, "YnhcFIsgYpBPTsTcYhQIfJSwSQC");
+        private static readonly IntPtr BridgeCount = F(BridgeClass, "LTNgmiPdlDZPXIWjyTvxJtcdJcf");
+        private static readonly IntPtr BridgeInitialized = F(BridgeClass, "xdHpfnUXyRJpvdqsMZpdnAIqGas");
+        private static readonly IntPtr EntryPriority = F(EntryClass, "vbRlXIkseiYsNCKRVOPOBmRDvNB");
+        private static readonly IntPtr EntryName = F(EntryClass, "OwJhanjjFcgaEssfKSmToVfdVZd");
+        public static readonly IntPtr CustomManagerClass = Cls("Rewired.InputManagers", "CustomInputManager");
+        private static readonly IntPtr CustomManagerCount = F(CustomManagerClass, "LTNgmiPdlDZPXIWjyTvxJtcdJcf");
+        public static readonly IntPtr CustomJoystickClass = Host.Nested(Cls("Rewired.Platforms.Custom", "CustomInputSource"), "Joystick");
+        private static readonly IntPtr CustomJoystickConnected = F(CustomJoystickClass, "Connected");
+
+        // Job 2: controller registry.
+        public static readonly IntPtr ControllerHostClass = Cls("ControllerHost");
+        public static readonly IntPtr JoystickClass = Cls("Rewired", "Joystick");
+        public static readonly IntPtr CustomControllerClass = Cls("Rewired", "CustomController");
+        public static readonly IntPtr ActiveChangedClass = Cls("Rewired", "ActiveControllerChangedDelegate");
+        private static readonly IntPtr HostHandlerCount = F(ControllerHostClass, "HandlerCount");
+        private static readonly Dictionary<IntPtr, string> ControllerNames = new();
+        private static readonly Dictionary<IntPtr, (List<IntPtr> Joysticks, List<IntPtr> Custom, HashSet<IntPtr> Connected, HashSet<IntPtr> Assigned)> Registries = new();
+
+        // Job 3: players.
+        public static readonly IntPtr PlayerRegistryClass = Cls("SPNnpeIXsvHaOXtxJHXmOybrwNz");
+        public static readonly IntPtr PlayerClass = Cls("Rewired", "Player");
+        private static readonly Dictionary<IntPtr, (List<IntPtr> Players, Dictionary<IntPtr, IntPtr> JoystickOwner)> PlayerTables = new();
+        private static readonly Dictionary<IntPtr, string> PlayerNames = new();
+
         // Job 4: device identity (the HID record's own job is RewiredGame's).
         public static readonly IntPtr WrapperClass = Cls("RKacPGCTikwRjFmfaGlBgYttUjlB");
         private static readonly IntPtr WrapperId = F(WrapperClass, "Id"), WrapperButtons = F(WrapperClass, "Buttons"), WrapperAxes = F(WrapperClass, "Axes");
         public static readonly IntPtr ControllerInfoClass = Cls("CrlSUDNZncwYmfiaILxzroNGIeU");
         private static readonly IntPtr InfoDisplayName = F(ControllerInfoClass, "essTkyaPjxcBeqgSnHzBpYqRWpV");
         private static readonly IntPtr InfoPlayerId = F(ControllerInfoClass, "LnKdWczlDmUDTHtTTdZNzYVSVdk");
+
+        public static readonly IntPtr HapticClass = Cls("FrBWdmUgxMWcbHPHEwHyThfVfYo");
+        private static readonly IntPtr HapticName = F(HapticClass, "Name"), HapticMotors = F(HapticClass, "Motors"), HapticAttached = F(HapticClass, "Attached");
 
         // Job 5: input back-ends.
         public static readonly IntPtr XboxSourceClass = Cls("Rewired.Platforms.XboxOne", "XboxOneInputSource");
@@ -100,6 +129,13 @@ namespace Example
         private static readonly IntPtr LayoutCategory = F(CategoryLayoutClass, "CategoryId"), LayoutLayout = F(CategoryLayoutClass, "LayoutId"), LayoutEnabled = F(CategoryLayoutClass, "StartEnabled");
         private static readonly IntPtr EntryId = F(LayoutEntryClass, "Id"), EntryEnabled = F(LayoutEntryClass, "StartEnabled");
 
+        public static readonly IntPtr SettingsBlockClass = Cls("FEpaYheTvBJJwGeuqLZIwklwcqC");
+        public static readonly IntPtr KeyEntryClass = Host.Nested(Host.Nested(SettingsBlockClass, "ZBKfjJHgzVaFuTTBFdaDkOmRJIW"), "iaASngrYHCwQstBdJikWVLIJcUqB");
+        public static readonly IntPtr TrackerClass = Host.Nested(SettingsBlockClass, "ZBKfjJHgzVaFuTTBFdaDkOmRJIW");
+        private static readonly IntPtr BlockTracker = F(SettingsBlockClass, "JtgcuXUfQFoYKICmoIgahnugLVqZ");
+        private static readonly IntPtr TrackerModifiers = F(TrackerClass, "PQnjRrqROtbKvEzFxttLzUiOitY");
+        private static readonly IntPtr KeyCode = F(KeyEntryClass, "rXTKVWErkwMDSRBAmLqTTglQLXU"), KeyModifiers = F(KeyEntryClass, "qpzMKHYuoTfOeWqkeucgjCZwCLb");
+
         // Job 10: update-loop pooling.
         public static readonly IntPtr PooledLoopClass = Cls("ppNWgXYilldhmcBHhHNsqNWbqxGU");
         public static readonly IntPtr ProcessorClass = Cls("tNPQlfXNbZCtYXhQxceLJrtGdvNk");
@@ -132,12 +168,82 @@ namespace Example
             Host.Implement(Bridge2Class, 100674204, c => { Host.Set(c.This, Bridge2DeviceCount, 0); Host.Set(c.This, Bridge2Initialized, false); Host.Set(c.This, Bridge2Polling, false); return IntPtr.Zero; });
             Host.Implement(ProxyClass, "get_rewiredId", c => Ret(1000 + Host.Get<int>(c.This, ProxyIndex)));
 
+            // The bridge counts system device connects and disconnects; its records name and order themselves.
+            Host.Implement(BridgeClass, 100670117, c => Ret(Host.Get<int>(c.This, BridgeCount)));
+            Host.Implement(BridgeClass, 100670121, c => { Host.Set(c.This, BridgeInitialized, true); return IntPtr.Zero; });
+            Host.Implement(BridgeClass, 100670126, c => { Host.Set(c.This, BridgeCount, Host.Get<int>(c.This, BridgeCount) + 1); return IntPtr.Zero; });
+            Host.Implement(BridgeClass, 100670127, c =>
+            {
+                if (Host.Get<int>(c.This, BridgeCount) == 0) throw Host.Exception("InvalidOperationException: no device to disconnect");
+                Host.Set(c.This, BridgeCount, Host.Get<int>(c.This, BridgeCount) - 1);
+                return IntPtr.Zero;
+            });
+            Host.Implement(EntryClass, "get_name", c => Host.Get<IntPtr>(c.This, EntryName));
+            Host.Implement(EntryClass, "CompareByUnityId", c => Ret(Host.Get<int>(c.Object(0), EntryPriority).CompareTo(Host.Get<int>(c.Object(1), EntryPriority))));
+            // The custom input manager counts its joysticks and tells whether any of a set is connected.
+            Host.Implement(CustomManagerClass, 100670035, c => Ret(Host.Get<int>(c.This, CustomManagerCount)));
+            Host.Implement(CustomManagerClass, 100670059, c =>
+            {
+                var sticks = new Il2CppReferenceArray<Il2CppSystem.Object>(c.Object(0));
+                for (int i = 0; i < sticks.Length; i++) if (sticks[i] != null && Host.Get<bool>(sticks[i].Pointer, CustomJoystickConnected)) return Ret(true);
+                return Ret(false);
+            });
+
+            // Job 2: the controller host counts, names, finds and checks the controllers it holds.
+            Host.Implement(ControllerHostClass, "get_joystickCount", c => Ret(Registries[c.This].Joysticks.Count));
+            Host.Implement(ControllerHostClass, "get_customControllerCount", c => Ret(Registries[c.This].Custom.Count));
+            Host.Implement(ControllerHostClass, "tEgGGNSqfyDzJeCSQKRjPdWNgsLl", c => new Il2CppStringArray(Registries[c.This].Joysticks.ConvertAll(j => ControllerNames[j]).ToArray()).Pointer);
+            Host.Implement(ControllerHostClass, "kreBBAvaGjHtPhjnQZCSTGeZJCh", c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: name");
+                return Registries[c.This].Custom.Find(cc => ControllerNames[cc] == c.String(0));
+            });
+            Host.Implement(ControllerHostClass, "kRiwwkSyCnCInLfzfwcDsPFtshj", c => Ret(Registries[c.This].Custom.Contains(c.Object(0))));
+            Host.Implement(ControllerHostClass, "AgbueSMtUyzmJbWbayqjSnalHxN", c => Ret(Registries[c.This].Joysticks.Contains(c.Object(0)) || Registries[c.This].Custom.Contains(c.Object(0))));
+            Host.Implement(ControllerHostClass, "IuCYHryOLNmPcveCcyogMzWWZM", c => Ret(Registries[c.This].Connected.Contains(c.Object(0))));
+            Host.Implement(ControllerHostClass, "oEjabVOqtuCPUyXzSMiPHdSzBREj", c => Ret(Registries[c.This].Assigned.Contains(c.Object(0))));
+            Host.Implement(ControllerHostClass, "iPUvZxSSxToWSlXVOgmLyGFIoiL", c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: handler");
+                Host.Set(c.This, HostHandlerCount, Host.Get<int>(c.This, HostHandlerCount) + 1);
+                return IntPtr.Zero;
+            });
+            Host.Implement(ControllerHostClass, "oUrUpoaNlHcTjIhQYgsKkwnfawap", c => { Host.Set(c.This, HostHandlerCount, Math.Max(0, Host.Get<int>(c.This, HostHandlerCount) - 1)); return IntPtr.Zero; });
+
+            // Job 3: the player registry finds players by name, hands out the system player, and
+            // answers which joysticks players hold.
+            Host.Implement(PlayerRegistryClass, 100670220, c => PlayerTables[c.This].Players.Find(p => PlayerNames[p] == c.String(0)));
+            Host.Implement(PlayerRegistryClass, 100670221, c => PlayerTables[c.This].Players[0]);
+            Host.Implement(PlayerRegistryClass, 100670222, c => Ret(PlayerTables[c.This].Players.FindIndex(p => PlayerNames[p] == c.String(0)) - 1));
+            Host.Implement(PlayerRegistryClass, 100670216, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: joystick");
+                PlayerTables[c.This].JoystickOwner[c.Object(0)] = PlayerTables[c.This].Players[^1];
+                return IntPtr.Zero;
+            });
+            Host.Implement(PlayerRegistryClass, 100670217, c => { PlayerTables[c.This].JoystickOwner.Remove(c.Object(0)); return IntPtr.Zero; });
+            Host.Implement(PlayerRegistryClass, 100670233, c => Ret(PlayerTables[c.This].JoystickOwner.ContainsKey(c.Object(0))));
+            Host.Implement(PlayerRegistryClass, 100670245, c => Ret(PlayerTables[c.This].JoystickOwner.Count));
+
             // Job 4: a joystick reports its id and element counts; a new controller record is unnamed and unowned.
             Host.Implement(WrapperClass, 100674128, c => Ret(Host.Get<int>(c.This, WrapperId)));
             Host.Implement(WrapperClass, 100674129, c => Ret(Host.Get<int>(c.This, WrapperButtons)));
             Host.Implement(WrapperClass, 100674130, c => Ret(Host.Get<int>(c.This, WrapperAxes)));
             Host.Implement(WrapperClass, 100674133, c => Ret(Host.Get<int>(c.This, WrapperButtons) + Host.Get<int>(c.This, WrapperAxes) > 0));
             Host.Implement(ControllerInfoClass, 100669218, c => { Host.Set(c.This, InfoDisplayName, Host.String("Unknown Controller")); Host.Set(c.This, InfoPlayerId, -1); return IntPtr.Zero; });
+
+            // A haptic device has a name and motors, and vibrates only while acquired.
+            Host.Implement(HapticClass, 100674104, c => Host.Get<IntPtr>(c.This, HapticName));
+            Host.Implement(HapticClass, 100674112, c => Ret(Host.Get<int>(c.This, HapticMotors) > 0));
+            Host.Implement(HapticClass, 100674113, c => Ret(Host.Get<int>(c.This, HapticMotors)));
+            Host.Implement(HapticClass, 100674116, c => { Host.Set(c.This, HapticAttached, true); return IntPtr.Zero; });
+            Host.Implement(HapticClass, 100674117, c => { Host.Set(c.This, HapticAttached, false); return IntPtr.Zero; });
+            Host.Implement(HapticClass, 100674118, c => Ret(Host.Get<bool>(c.This, HapticAttached)));
+            Host.Implement(HapticClass, 100674121, c =>
+            {
+                if (!Host.Get<bool>(c.This, HapticAttached)) throw Host.Exception("InvalidOperationException: device not acquired");
+                return IntPtr.Zero;
+            });
 
             // Job 5: the Xbox source is ready once initialized; a pad's controller id is its user id.
             Host.Implement(XboxSourceClass, 100676574, c => Ret(Host.Get<bool>(c.This, XboxInitialized)));
@@ -211,6 +317,16 @@ namespace Example
             Host.Implement(CategoryLayoutClass, 100671527, c => Ret(Host.Get<bool>(c.This, LayoutEnabled)));
             Host.Implement(LayoutEntryClass, 100671532, c => Ret(Host.Get<int>(c.This, EntryId)));
             Host.Implement(LayoutEntryClass, 100671530, c => Ret(Host.Get<bool>(c.This, EntryEnabled)));
+
+            // A keyboard key entry equals another with the same key and modifiers; a reset clears the held modifiers.
+            Host.Implement(KeyEntryClass, 100669543, c => IntPtr.Zero);
+            Host.Implement(KeyEntryClass, 100669540, c => Ret(c.Object(0) != IntPtr.Zero
+                && Host.Get<int>(c.This, KeyCode) == Host.Get<int>(c.Object(0), KeyCode) && Host.Get<int>(c.This, KeyModifiers) == Host.Get<int>(c.Object(0), KeyModifiers)));
+            Host.Implement(SettingsBlockClass, 100669531, c =>
+            {
+                if (Host.Get<IntPtr>(c.This, BlockTracker) != IntPtr.Zero) Host.Set(Host.Get<IntPtr>(c.This, BlockTracker), TrackerModifiers, 0);
+                return IntPtr.Zero;
+            });
 
             // Job 10: the loop pool hands out a released loop before making a new one; the object
             // processor returns a loop it is given to the pool.
@@ -309,6 +425,72 @@ namespace Example
             return proxy;
         }
 
+        public static PlatformInputBridge DeviceBridge(int devices)
+        {
+            IntPtr obj = Host.New(BridgeClass);
+            Host.Set(obj, BridgeCount, devices);
+            return new PlatformInputBridge(obj);
+        }
+
+        public static PlatformInputBridge.ControllerDataEntry Record(string name, int priority)
+        {
+            var entry = new PlatformInputBridge.ControllerDataEntry(Host.New(EntryClass)) { DisplayName = name, Priority = priority };
+            return entry;
+        }
+
+        public static Rewired.InputManagers.CustomInputManager CustomManager(int joysticks)
+        {
+            IntPtr obj = Host.New(CustomManagerClass);
+            Host.Set(obj, CustomManagerCount, joysticks);
+            return new Rewired.InputManagers.CustomInputManager(obj);
+        }
+
+        public static Rewired.Platforms.Custom.CustomInputSource.Joystick CustomJoystick(bool connected)
+        {
+            IntPtr obj = Host.New(CustomJoystickClass);
+            Host.Set(obj, CustomJoystickConnected, connected);
+            return new Rewired.Platforms.Custom.CustomInputSource.Joystick(obj);
+        }
+
+        public static IntPtr NewController(IntPtr klass, string name)
+        {
+            IntPtr obj = Host.New(klass);
+            ControllerNames[obj] = name;
+            return obj;
+        }
+
+        /// <summary>A controller host holding these joysticks and custom controllers; the first of each is connected, the first joystick assigned.</summary>
+        public static ControllerHost Controllers(Rewired.Joystick[] joysticks, Rewired.CustomController[] custom)
+        {
+            IntPtr obj = Host.New(ControllerHostClass);
+            var entry = (new List<IntPtr>(), new List<IntPtr>(), new HashSet<IntPtr>(), new HashSet<IntPtr>());
+            foreach (var j in joysticks) entry.Item1.Add(j.Pointer);
+            foreach (var cc in custom) entry.Item2.Add(cc.Pointer);
+            if (joysticks.Length > 0) { entry.Item3.Add(joysticks[0].Pointer); entry.Item4.Add(joysticks[0].Pointer); }
+            if (custom.Length > 0) entry.Item3.Add(custom[0].Pointer);
+            Registries[obj] = entry;
+            return new ControllerHost(obj);
+        }
+
+        public static Rewired.ActiveControllerChangedDelegate ActiveChangedHandler() => new(Host.New(ActiveChangedClass));
+
+        /// <summary>A player registry whose first player is the system player.</summary>
+        public static PlayerRegistry Players(params string[] names)
+        {
+            IntPtr obj = Host.New(PlayerRegistryClass);
+            var players = new List<IntPtr>();
+            foreach (string name in names)
+            {
+                IntPtr player = Host.New(PlayerClass);
+                PlayerNames[player] = name;
+                players.Add(player);
+            }
+            PlayerTables[obj] = (players, new Dictionary<IntPtr, IntPtr>());
+            return new PlayerRegistry(obj);
+        }
+
+        public static string PlayerName(Rewired.Player player) => player == null ? null : PlayerNames[player.Pointer];
+
         public static JoystickWrapper Joystick(int id, int buttons, int axes)
         {
             IntPtr obj = Host.New(WrapperClass);
@@ -316,6 +498,14 @@ namespace Example
             Host.Set(obj, WrapperButtons, buttons);
             Host.Set(obj, WrapperAxes, axes);
             return new JoystickWrapper(obj);
+        }
+
+        public static HapticDevice Haptic(string name, int motors)
+        {
+            IntPtr obj = Host.New(HapticClass);
+            Host.Set(obj, HapticName, Host.String(name));
+            Host.Set(obj, HapticMotors, motors);
+            return new HapticDevice(obj);
         }
 
         public static XboxOneInputSource.XboxOneJoystick XboxPad(ulong userId)
@@ -425,10 +615,46 @@ namespace Example
             var proxy = Proxy(3, "Pad (bridged)");
             Program.Print(Job(1), $"device record: index={proxy.Index} name={proxy.DisplayName} rewiredId={proxy.rewiredId}");
 
+            var devices = DeviceBridge(1);
+            devices.Initialize();
+            devices.SystemDeviceConnected();
+            devices.SystemDeviceConnected();
+            devices.SystemDeviceDisconnected();
+            Program.Print(Job(1), $"device bridge: initialized {devices.IsInitialized}, {devices.deviceCount} devices after two connects and a disconnect");
+            var first = Record("Left Stick", 1);
+            Program.Print(Job(1), $"bridge records: '{first.name}' before 'Right Stick': {PlatformInputBridge.ControllerDataEntry.Compare(first, Record("Right Stick", 2)) < 0}");
+            var manager = CustomManager(2);
+            Program.Print(Job(1), $"custom input manager: {manager.deviceCount} devices, any connected: {manager.AnyJoystickConnected(new[] { CustomJoystick(false), CustomJoystick(true) })}, of none: {manager.AnyJoystickConnected(new[] { CustomJoystick(false) })}");
+
+            var pad = new Rewired.Joystick(NewController(JoystickClass, "Gamepad"));
+            var wheel = new Rewired.Joystick(NewController(JoystickClass, "Wheel"));
+            var touch = new Rewired.CustomController(NewController(CustomControllerClass, "Touch Pad"));
+            var controllers = Controllers(new[] { pad, wheel }, new[] { touch });
+            var names = controllers.GetControllerNames();
+            Program.Print(Job(2), $"controller host: {controllers.JoystickCount} joysticks ({names[0]}, {names[1]}), {controllers.CustomControllerCount} custom controller");
+            Program.Print(Job(2), $"find 'Touch Pad': {controllers.FindCustomController("Touch Pad")?.Pointer == touch.Pointer}; contains wheel {controllers.Contains(wheel)}, connected {controllers.IsConnected(wheel)}, assigned {controllers.IsAssigned(wheel)}; pad assigned {controllers.IsAssigned(pad)}");
+            var handler = ActiveChangedHandler();
+            controllers.AddActiveControllerChangedHandler(handler);
+            controllers.AddActiveControllerChangedHandler(ActiveChangedHandler());
+            controllers.RemoveActiveControllerChangedHandler(handler);
+            Program.Print(Job(2), $"active-controller-changed handlers after two adds and a remove: {Host.Get<int>(controllers.Pointer, HostHandlerCount)}");
+
+            var players = Players("System", "Player0", "Player1");
+            Program.Print(Job(3), $"players: system={PlayerName(players.GetPlayer())}, by name Player1={PlayerName(players.GetPlayerByName("Player1"))}, id of Player0={players.GetPlayerIdByName("Player0")}, unknown={PlayerName(players.GetPlayerByName("Nobody")) ?? "none"}");
+            players.AddJoystick(pad);
+            Program.Print(Job(3), $"joysticks held: pad assigned {players.IsJoystickAssigned(pad)}, wheel assigned {players.IsJoystickAssigned(wheel)}, count {players.GetJoystickCount()}");
+
             var stick = Joystick(7, 12, 4);
             Program.Print(Job(4), $"joystick {stick.JoystickId}: {stick.ButtonCount} buttons, {stick.AxisCount} axes, has elements {stick.HasElements}; empty one has elements {Joystick(8, 0, 0).HasElements}");
             var info = new ControllerInfo();
             Program.Print(Job(4), $"new controller record: '{info.DisplayName}', player {info.PlayerId}; named: '{new ControllerInfo { DisplayName = "Arcade Stick", PlayerId = 2 }.DisplayName}'");
+
+            var haptic = Haptic("Rumble Pad", 2);
+            haptic.Acquire();
+            haptic.StopVibration();
+            Program.Print(Job(4), $"haptic device '{haptic.FriendlyName}': vibration {haptic.SupportsVibration} ({haptic.VibrationMotorCount} motors), attached after acquire {haptic.IsAttached()}");
+            haptic.Unacquire();
+            Program.Print(Job(4), $"after unacquire attached {haptic.IsAttached()}");
 
             var xbox = new XboxOneInputSource();
             Program.Print(Job(5), $"Xbox One source ready: {xbox.isReady}; pad controller id {XboxPad(0x1234_5678_9ABCUL).XboxControllerId:X}");
@@ -467,6 +693,12 @@ namespace Example
             var layouts = new Il2CppReferenceArray<CategoryLayout>(new[] { Layout(1, 0, true), Layout(2, 3, false) });
             var settings = new ControllerMapSettings(layouts, new Il2CppReferenceArray<CategoryLayout>(new[] { Layout(1, 1, true) }), null, null);
             Program.Print(Job(9), $"map settings: {settings.JoystickMapInfo.Length} joystick layouts (category {settings.JoystickMapInfo[1].CategoryId}, layout {settings.JoystickMapInfo[1].LayoutId}, starts enabled {settings.JoystickMapInfo[1].StartEnabled}), keyboard layout {settings.KeyboardMapInfo[0].LayoutId}, mouse {(settings.MouseMapInfo == null ? "none" : "set")}");
+            var ctrlA = new SettingsBlock.KeyboardTracker.KeyEntry { KeyCode = (Rewired.KeyboardKeyCode)97, Modifiers = (Rewired.ModifierKeyFlags)2 };
+            var plainA = new SettingsBlock.KeyboardTracker.KeyEntry { KeyCode = (Rewired.KeyboardKeyCode)97 };
+            var tracker = new SettingsBlock.KeyboardTracker(Host.New(TrackerClass)) { Modifiers = (Rewired.ModifierKeyFlags)6 };
+            var block = new SettingsBlock(Host.New(SettingsBlockClass)) { CurrentTracker = tracker };
+            block.ResetKeyboardState();
+            Program.Print(Job(9), $"key entries: Ctrl+A equals Ctrl+A {ctrlA.Equals(new SettingsBlock.KeyboardTracker.KeyEntry { KeyCode = (Rewired.KeyboardKeyCode)97, Modifiers = (Rewired.ModifierKeyFlags)2 })}, equals A {ctrlA.Equals(plainA)}; held modifiers after a reset {(int)tracker.Modifiers}");
             var entry = Entry(4, true);
             Program.Print(Job(9), $"layout entry: id {entry.Id}, starts enabled {entry.StartEnabled}");
 

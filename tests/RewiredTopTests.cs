@@ -17,7 +17,7 @@ namespace Tests
         private static Il2CppSystem.Action<Rewired.InputActionEventData> Callback(Action<Rewired.InputActionEventData> action) =>
             DelegateSupport.ConvertDelegate<Il2CppSystem.Action<Rewired.InputActionEventData>>(action);
 
-        // ---- one test a job (jobs 2 and 3, ControllerHost and PlayerRegistry, wait for Controller and Player) ----
+        // ---- one test a job ----
 
         [Fact]
         public void BridgeCountsDeviceChangesResetsAndNamesItsRecords()
@@ -28,6 +28,40 @@ namespace Tests
             bridge.ResetState();
             Assert.Equal((0, false, false), (bridge.LastDeviceCount, bridge.IsInitialized, bridge.IsPolling));
             Assert.Equal(1005, RewiredTopGame.Proxy(5, "Pad").rewiredId);
+            var devices = RewiredTopGame.DeviceBridge(0);
+            devices.SystemDeviceConnected();
+            Assert.Equal(1, devices.deviceCount);
+            Assert.True(PlatformInputBridge.ControllerDataEntry.Compare(RewiredTopGame.Record("B", 2), RewiredTopGame.Record("A", 1)) > 0);
+            Assert.Equal("A", RewiredTopGame.Record("A", 1).name);
+            var manager = RewiredTopGame.CustomManager(1);
+            Assert.Equal((1, false), (manager.deviceCount, manager.AnyJoystickConnected(new[] { RewiredTopGame.CustomJoystick(false) })));
+        }
+
+        [Fact]
+        public void ControllerHostCountsFindsAndChecksItsControllers()
+        {
+            var pad = new Rewired.Joystick(RewiredTopGame.NewController(RewiredTopGame.JoystickClass, "Pad"));
+            var stick = new Rewired.Joystick(RewiredTopGame.NewController(RewiredTopGame.JoystickClass, "Stick"));
+            var custom = new Rewired.CustomController(RewiredTopGame.NewController(RewiredTopGame.CustomControllerClass, "Touch"));
+            var host = RewiredTopGame.Controllers(new[] { pad }, new[] { custom });
+            Assert.Equal((1, 1, "Pad"), (host.JoystickCount, host.CustomControllerCount, host.GetControllerNames()[0]));
+            Assert.Equal(custom.Pointer, host.FindCustomController("Touch").Pointer);
+            Assert.Null(host.FindCustomController("Other"));
+            Assert.Equal((true, false), (host.Contains(pad), host.Contains(stick)));
+            Assert.Equal((true, true, false), (host.IsConnected(custom), host.IsAssigned(pad), host.IsAssigned(custom)));
+        }
+
+        [Fact]
+        public void PlayerRegistryFindsPlayersAndTheJoysticksTheyHold()
+        {
+            var players = RewiredTopGame.Players("System", "Alice", "Bob");
+            Assert.Equal(("System", "Bob", null), (RewiredTopGame.PlayerName(players.GetPlayer()), RewiredTopGame.PlayerName(players.GetPlayerByName("Bob")), players.GetPlayerByName("Carol")));
+            Assert.Equal((0, 1), (players.GetPlayerIdByName("Alice"), players.GetPlayerIdByName("Bob")));
+            var pad = new Rewired.Joystick(RewiredTopGame.NewController(RewiredTopGame.JoystickClass, "Pad"));
+            players.AddJoystick(pad);
+            Assert.Equal((true, 1), (players.IsJoystickAssigned(pad), players.GetJoystickCount()));
+            players.RemoveJoystick(pad);
+            Assert.Equal((false, 0), (players.IsJoystickAssigned(pad), players.GetJoystickCount()));
         }
 
         [Fact]
@@ -38,6 +72,9 @@ namespace Tests
             Assert.False(RewiredTopGame.Joystick(4, 0, 0).HasElements);
             var info = new ControllerInfo();
             Assert.Equal(("Unknown Controller", -1), (info.DisplayName, info.PlayerId));
+            var haptic = RewiredTopGame.Haptic("Pad", 0);
+            haptic.Acquire();
+            Assert.Equal(("Pad", false, true), (haptic.FriendlyName, haptic.SupportsVibration, haptic.IsAttached()));
         }
 
         [Fact]
@@ -102,6 +139,9 @@ namespace Tests
             Assert.Null(settings.JoystickMapInfo);
             Assert.Equal((4, 2, true), (settings.MouseMapInfo[0].CategoryId, settings.MouseMapInfo[0].LayoutId, settings.MouseMapInfo[0].StartEnabled));
             Assert.Equal((9, false), (RewiredTopGame.Entry(9, false).Id, RewiredTopGame.Entry(9, false).StartEnabled));
+            var shiftB = new SettingsBlock.KeyboardTracker.KeyEntry { KeyCode = (Rewired.KeyboardKeyCode)98, Modifiers = (Rewired.ModifierKeyFlags)1 };
+            Assert.True(shiftB.Equals(new SettingsBlock.KeyboardTracker.KeyEntry { KeyCode = (Rewired.KeyboardKeyCode)98, Modifiers = (Rewired.ModifierKeyFlags)1 }));
+            Assert.False(shiftB.Equals(new SettingsBlock.KeyboardTracker.KeyEntry { KeyCode = (Rewired.KeyboardKeyCode)98 }));
         }
 
         [Fact]
@@ -152,6 +192,10 @@ namespace Tests
             Assert.Contains("ArgumentNullException: callback", Assert.Throws<Il2CppException>(() => new InputActionRegistry().AddListener(null)).Message);
             Assert.Contains("bad JSON member", Assert.Throws<Il2CppException>(() => SerializedObject.FromJson(null, "{oops}")).Message);
             Assert.Contains("fieldName", Assert.Throws<Il2CppException>(() => new SerializedObject().Add(null, null)).Message);
+            Assert.Contains("not acquired", Assert.Throws<Il2CppException>(() => RewiredTopGame.Haptic("Pad", 2).StopVibration()).Message);
+            Assert.Contains("no device to disconnect", Assert.Throws<Il2CppException>(() => RewiredTopGame.DeviceBridge(0).SystemDeviceDisconnected()).Message);
+            Assert.Contains("ArgumentNullException: name", Assert.Throws<Il2CppException>(() => RewiredTopGame.Controllers(new Rewired.Joystick[0], new Rewired.CustomController[0]).FindCustomController(null)).Message);
+            Assert.Contains("ArgumentNullException: joystick", Assert.Throws<Il2CppException>(() => RewiredTopGame.Players("System").AddJoystick(null)).Message);
             Assert.Contains("ArgumentNullException: other", Assert.Throws<Il2CppException>(() => RewiredTopGame.Sample(default, 1f).CompareTo(null)).Message);
         }
 
@@ -171,6 +215,8 @@ namespace Tests
             Assert.Throws<NullReferenceException>(() => new PlatformInputBridge2(IntPtr.Zero).ProcessDeviceChanges());
             Assert.Throws<NullReferenceException>(() => new PlatformInputBridge2.ControllerProxy(IntPtr.Zero).Index);
             Assert.Throws<NullReferenceException>(() => new SerializedObject(IntPtr.Zero).ToJsonString());
+            Assert.Throws<NullReferenceException>(() => new ControllerHost(IntPtr.Zero).JoystickCount);
+            Assert.Throws<NullReferenceException>(() => new PlayerRegistry(IntPtr.Zero).GetJoystickCount());
         }
     }
 }
