@@ -76,6 +76,8 @@ namespace Example
         public static readonly IntPtr XboxJoystickClass = Host.Nested(XboxSourceClass, "bOsSRLeZYTOIaBWahFRdRJAvSPv");
         private static readonly IntPtr XboxInitialized = F(XboxSourceClass, "TrhUTUFZceMeTwphTmhjByPGBZC");
         private static readonly IntPtr XboxUserId = F(XboxJoystickClass, "UserId");
+        public static readonly IntPtr Sdl2SourceClass = Cls("Rewired.InputSources.SDL2", "SDL2InputSource");
+        private static readonly IntPtr Sdl2Joysticks = F(Sdl2SourceClass, "Joysticks");
         public static readonly IntPtr Ps4SourceClass = Cls("Rewired.Platforms.PS4", "PS4InputSource");
         public static readonly IntPtr Ps4JoystickClass = Host.Nested(Ps4SourceClass, "ApaFvOfpdsaolNIhUmGyugyiCum");
         public static readonly IntPtr Ps4RegistryClass = Host.Nested(Ps4SourceClass, "FKfuWTOPQolikLPeAFpgivPgpEz");
@@ -249,6 +251,11 @@ namespace Example
             Host.Implement(XboxSourceClass, 100676574, c => Ret(Host.Get<bool>(c.This, XboxInitialized)));
             Host.Implement(XboxSourceClass, 100676575, c => { Host.Set(c.This, XboxInitialized, true); return IntPtr.Zero; });
             Host.Implement(XboxJoystickClass, 100676589, c => Host.Box(Host.Get<ulong>(c.This, XboxUserId)));
+            // The SDL2 source counts the joysticks the system connects and is initialized once it has seen one.
+            Host.Implement(Sdl2SourceClass, 100674267, c => { Host.Set(c.This, Sdl2Joysticks, Host.Get<int>(c.This, Sdl2Joysticks) + 1); return IntPtr.Zero; });
+            Host.Implement(Sdl2SourceClass, 100674268, c => { Host.Set(c.This, Sdl2Joysticks, Math.Max(0, Host.Get<int>(c.This, Sdl2Joysticks) - 1)); return IntPtr.Zero; });
+            Host.Implement(Sdl2SourceClass, 100674273, c => Ret(Host.Get<int>(c.This, Sdl2Joysticks)));
+            Host.Implement(Sdl2SourceClass, 100674261, c => Ret(Host.Get<int>(c.This, Sdl2Joysticks) > 0));
             // The PS4 source keeps its connect handlers in its callback registry and calls them on refresh.
             Host.Implement(Ps4RegistryClass, 100672966, c => { Handlers(c.This).Add(c.Object(0)); Host.Set(c.This, Ps4RegistryCount, Handlers(c.This).Count); return IntPtr.Zero; });
             Host.Implement(Ps4RegistryClass, 100672971, c =>
@@ -658,6 +665,12 @@ namespace Example
 
             var xbox = new XboxOneInputSource();
             Program.Print(Job(5), $"Xbox One source ready: {xbox.isReady}; pad controller id {XboxPad(0x1234_5678_9ABCUL).XboxControllerId:X}");
+            var sdl = new Rewired.InputSources.SDL2.SDL2InputSource(Host.New(Sdl2SourceClass));
+            bool sdlBefore = sdl.initialized;
+            sdl.SystemDeviceConnected();
+            sdl.SystemDeviceConnected();
+            sdl.SystemDeviceDisconnected();
+            Program.Print(Job(5), $"SDL2 source: initialized before {sdlBefore}, after connects {sdl.initialized}; joysticks {sdl.GetJoystickCount()}");
             var ps4 = Ps4Source();
             int connected = 0;
             ps4.Events.add_ControllerConnectedEvent(UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<PS4InputSource.CallbackRegistry.ControllerConnectedArgs>>(new Action<PS4InputSource.CallbackRegistry.ControllerConnectedArgs>(_ => connected++)));

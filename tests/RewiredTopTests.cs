@@ -81,6 +81,9 @@ namespace Tests
         public void BackEndsReportReadinessIdsConnectsAndGyro()
         {
             Assert.True(new XboxOneInputSource().isReady);
+            var sdl = new Rewired.InputSources.SDL2.SDL2InputSource(GameAssembly.Host.New(RewiredTopGame.Sdl2SourceClass));
+            sdl.SystemDeviceConnected();
+            Assert.Equal((true, 1), (sdl.initialized, sdl.GetJoystickCount()));
             Assert.Equal(42UL, RewiredTopGame.XboxPad(42).XboxControllerId);
             var ps4 = RewiredTopGame.Ps4Source();
             int connected = 0;
