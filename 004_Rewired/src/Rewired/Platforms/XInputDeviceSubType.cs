@@ -1,0 +1,6 @@
+namespace Rewired.Platforms
+{
+    public enum XInputDeviceSubType
+    {
+    }
+}
