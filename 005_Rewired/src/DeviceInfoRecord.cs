@@ -7,6 +7,7 @@ using UnhollowerBaseLib.Attributes;
 /// Managed view of a native value type; every property reads or writes the boxed native object's
 /// memory in place, so the wrapped pointer must stay valid while this object is used.
 /// </summary>
+[StructLayout(LayoutKind.Sequential)]
 public sealed class DeviceInfoRecord : Il2CppSystem.ValueType
 {
     public unsafe NativeInputState Descriptor

@@ -7,6 +7,7 @@ using UnhollowerBaseLib.Attributes;
 /// Same in-place access pattern as the instance record, but it carries the product name instead of
 /// instance identity.
 /// </summary>
+[StructLayout(LayoutKind.Sequential)]
 public sealed partial class DeviceProductRecord : Il2CppSystem.ValueType
 {
     public unsafe NativeInputState Descriptor

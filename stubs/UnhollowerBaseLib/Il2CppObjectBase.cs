@@ -1,8 +1,11 @@
 // Stand-in for UnhollowerBaseLib: the base of every proxy, holding the native object's pointer.
 using System;
+using System.Runtime.InteropServices;
 
 namespace UnhollowerBaseLib
 {
+    // Sequential, so that proxies of native value types may declare a sequential layout too.
+    [StructLayout(LayoutKind.Sequential)]
     public class Il2CppObjectBase
     {
         public IntPtr Pointer { get; }

@@ -6,6 +6,7 @@ namespace Discord
 {
 	public partial class LobbyManager : Il2CppSystem.Object
 	{
+		[StructLayout(LayoutKind.Sequential)]
 		public sealed partial class FFIMethods : Il2CppSystem.ValueType
 		{
 			/// <summary>

@@ -112,6 +112,7 @@ namespace Discord
             }
         }
 
+        [StructLayout(LayoutKind.Sequential)]
         public sealed partial class FFIEvents : Il2CppSystem.ValueType
         {
             private static readonly IntPtr NativeFieldInfoPtr_OnLobbyUpdate;

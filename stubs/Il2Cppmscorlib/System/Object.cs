@@ -1,9 +1,11 @@
 // Stand-in for Il2Cppmscorlib: proxy of mscorlib's System.Object, the base of every object proxy.
 using System;
+using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
+    [StructLayout(LayoutKind.Sequential)]
     public partial class Object : Il2CppObjectBase
     {
         static Object()

@@ -1,9 +1,11 @@
 // Stand-in for Il2Cppmscorlib: proxies of the mscorlib types the parts use.
 using System;
+using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
+    [StructLayout(LayoutKind.Sequential)]
     public partial class ValueType : Object
     {
         static ValueType()
