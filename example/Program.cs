@@ -16,6 +16,7 @@ namespace Example
             SteamGame.Run();
             RewiredGame.Run();
             RewiredTopGame.Run();
+            ReInputGame.Run();
         }
 
         internal static void Print(string job, string line) => Console.WriteLine($"[{job}] {line}");
