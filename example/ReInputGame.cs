@@ -234,6 +234,7 @@ namespace Example
                 if (Host.Get<IntPtr>(c.This, mapperListeners) == c.Object(0)) Host.Set(c.This, mapperListeners, IntPtr.Zero);
                 return IntPtr.Zero;
             });
+            ElementsAndMaps();
         }
 
         /// <summary>The game sees an element pressed while a mapper listens: it maps it and raises InputMappedEvent.</summary>
@@ -248,6 +249,361 @@ namespace Example
             IntPtr listener = Host.Get<IntPtr>(self, Host.Field(MapperClass, "inputMapped"));
             if (listener != IntPtr.Zero) Host.InvokeDelegate(listener, data);
         }
+
+        // Job 6: a gamepad and its elements: a button, an axis, a hat's direction buttons and a stick.
+        public static readonly IntPtr ElementClass = Host.Nested(ControllerClass, "Element"), ButtonClass = Host.Nested(ControllerClass, "Button");
+        public static readonly IntPtr AxisClass = Host.Nested(ControllerClass, "Axis"), HatClass = Host.Nested(ControllerClass, "Hat"), StickClass = Host.Nested(ControllerClass, "Axis2D");
+        private static readonly IntPtr ElementName = Host.Field(ElementClass, "name"), ElementOwner = Host.Field(ElementClass, "owner");
+        private static readonly IntPtr Pressed = Host.Field(ButtonClass, "pressed"), PressedAt = Host.Field(ButtonClass, "pressedAt"), ReleasedAt = Host.Field(ButtonClass, "releasedAt");
+        private static readonly IntPtr Raw = Host.Field(AxisClass, "raw"), DeadZone = Host.Field(AxisClass, "deadZone"), CalibrationDeadZone = Host.Field(Cls("AxisCalibration"), "deadZone");
+        private static readonly IntPtr HatUp = Host.Field(HatClass, "up"), HatRight = Host.Field(HatClass, "right"), StickX = Host.Field(StickClass, "x"), StickY = Host.Field(StickClass, "y");
+        public static readonly Dictionary<IntPtr, List<IntPtr>> Elements = new();
+
+        private static IntPtr NewElement(IntPtr klass, IntPtr controller, string name)
+        {
+            IntPtr e = Host.New(klass);
+            Host.Set(e, ElementName, Host.String(name));
+            Host.Set(e, ElementOwner, controller);
+            if (controller != IntPtr.Zero) Elements[controller].Add(e);
+            return e;
+        }
+
+        /// <summary>A gamepad as the game builds it: button A, the left stick's two axes and the stick over them, a hat with two directions.</summary>
+        public static IntPtr NewGamepad(string name)
+        {
+            IntPtr pad = NewController(JoystickClass, name, 2);
+            Elements[pad] = new List<IntPtr>();
+            NewElement(ButtonClass, pad, "Button A");
+            IntPtr x = NewElement(AxisClass, pad, "Left Stick X"), y = NewElement(AxisClass, pad, "Left Stick Y");
+            IntPtr stick = NewElement(StickClass, pad, "Left Stick");
+            Host.Set(stick, StickX, x);
+            Host.Set(stick, StickY, y);
+            IntPtr hat = NewElement(HatClass, pad, "D-Pad");
+            Host.Set(hat, HatUp, NewElement(ButtonClass, IntPtr.Zero, "D-Pad Up"));
+            Host.Set(hat, HatRight, NewElement(ButtonClass, IntPtr.Zero, "D-Pad Right"));
+            return pad;
+        }
+
+        /// <summary>The game reads the device: a button goes down or up at the current time, an axis moves.</summary>
+        public static void SetButton(Controller.Button button, bool down)
+        {
+            Host.Set(button.Pointer, Pressed, down);
+            Host.Set(button.Pointer, down ? PressedAt : ReleasedAt, Time);
+        }
+
+        public static void SetAxis(Controller.Axis axis, float value) => Host.Set(axis.Pointer, Raw, value);
+
+        private static IEnumerable<IntPtr> ButtonsOf(IntPtr c) => Elements[c].Where(e => Host.ClassOf(e) == ButtonClass);
+        private static float Calibrated(IntPtr axis) => Math.Abs(Host.Get<float>(axis, Raw)) < Host.Get<float>(axis, DeadZone) ? 0f : Host.Get<float>(axis, Raw);
+        private static bool IsDown(IntPtr b) => Host.Get<bool>(b, Pressed);
+
+        // Job 8: the axis maps of a controller map, each map an action bound to an element.
+        public static readonly IntPtr AxisMapsClass = Cls("ControllerMapWithAxes");
+        private static readonly Dictionary<IntPtr, List<IntPtr>> AxisMaps = new();
+        private static readonly IntPtr MapAction = Host.Field(Cls("ActionElementMap"), "actionName");
+
+        public static void AddAxisMap(ControllerMapWithAxes map, string action, string element)
+        {
+            IntPtr m = Named("ActionElementMap", element);
+            Host.Set(m, MapAction, Host.String(action));
+            AxisMaps[map.Pointer].Add(m);
+        }
+
+        public static string ActionOf(ActionElementMap map) => Host.ReadString(Host.Get<IntPtr>(map.Pointer, MapAction));
+
+        // Job 9: a player-driven virtual controller.
+        public static readonly IntPtr PlayerControllerClass = Cls("PlayerController");
+        private static readonly IntPtr PcDefinitionClass = Host.Nested(PlayerControllerClass, "Definition");
+        private static readonly IntPtr PcEnabled = Host.Field(PlayerControllerClass, "enabled"), PcPlayer = Host.Field(PlayerControllerClass, "playerId");
+        private static readonly IntPtr PcListener = Host.Field(PlayerControllerClass, "enabledChanged"), PcProcessed = Host.Field(Host.Nested(PlayerControllerClass, "Element"), "processed");
+        private static readonly IntPtr PcElementName = Host.Field(Host.Nested(PlayerControllerClass, "Element"), "name");
+        private static readonly Dictionary<IntPtr, List<IntPtr>> PcElements = new();
+
+        /// <summary>The game turns a player controller on or off and tells its listener.</summary>
+        public static void SetEnabled(PlayerController controller, bool enabled)
+        {
+            Host.Set(controller.Pointer, PcEnabled, enabled);
+            IntPtr listener = Host.Get<IntPtr>(controller.Pointer, PcListener);
+            if (listener != IntPtr.Zero) Host.InvokeDelegate(listener, Host.Value(enabled));
+        }
+
+        public static int ProcessedCount(PlayerController.Element e) => Host.Get<int>(e.Pointer, PcProcessed);
+
+        // Job 10: a button's history, template action maps and the low-level event layout.
+        public static readonly IntPtr RecorderClass = Cls("ButtonStateRecorder"), TemplateMapClass = Cls("ControllerTemplateActionElementMap");
+        private static readonly IntPtr RecPressed = Host.Field(RecorderClass, "pressed"), RecPressedAt = Host.Field(RecorderClass, "pressedAt"), RecReleasedAt = Host.Field(RecorderClass, "releasedAt");
+        private static readonly IntPtr TmId = Host.Field(TemplateMapClass, "id"), TmType = Host.Field(TemplateMapClass, "elementType"), TmAction = Host.Field(TemplateMapClass, "actionId"), TmEnabled = Host.Field(TemplateMapClass, "enabled");
+        private static readonly IntPtr SerializedClass = Cls("SerializedObject", "Rewired.Utils.Classes.Data"), MapActionId = Host.Field(Cls("ActionElementMap"), "actionId");
+        private static int nextTemplateMapId = 1;
+
+        /// <summary>The game records a button state change at the current time.</summary>
+        public static void Record(ButtonStateRecorder recorder, bool down)
+        {
+            Host.Set(recorder.Pointer, RecPressed, down);
+            Host.Set(recorder.Pointer, down ? RecPressedAt : RecReleasedAt, Time);
+        }
+
+        public static ActionElementMap MapFor(int actionId)
+        {
+            IntPtr m = Host.New(Cls("ActionElementMap"));
+            Host.Set(m, MapActionId, actionId);
+            return new ActionElementMap(m);
+        }
+
+        public static SerializedObjectData Read(Rewired.Utils.Classes.Data.SerializedObject o) => new(Host.Get<int>(o.Pointer, TmId), Host.Get<int>(o.Pointer, TmAction), Host.Get<int>(o.Pointer, TmType));
+        public record SerializedObjectData(int Id, int ActionId, int ElementType);
+
+        [StructLayout(LayoutKind.Explicit, Size = 64)]
+        public struct TemplateTarget { [FieldOffset(0)] public int ElementType; [FieldOffset(32)] public int ElementId; }
+
+        private static void ElementsAndMaps()
+        {
+            foreach (string f in new[] { "elementType", "elementId" }) Host.Field(Il2CppClassPointerStore<ControllerTemplateElementTarget>.NativeClassPtr, f);
+            // Job 6
+            Host.Implement(ControllerClass, "get_tag", c => Host.Get<IntPtr>(c.This, ControllerTag));
+            Host.Implement(ControllerClass, "set_tag", c => { Host.Set(c.This, ControllerTag, c.Object(0)); return IntPtr.Zero; });
+            Host.Implement(ControllerClass, "get_type", c => Host.Box(Host.Get<int>(c.This, ControllerKind)));
+            Host.Implement(ControllerClass, "get_isConnected", c => Host.Box(Host.Get<bool>(c.This, ControllerConnected)));
+            Host.Implement(ControllerClass, "get_enabled", c => Host.Box(Host.Get<bool>(c.This, ControllerEnabled)));
+            Host.Implement(ControllerClass, "get_Elements", c => Objects(ElementClass, Elements[c.This]));
+            Host.Implement(ControllerClass, "get_Buttons", c => Objects(ButtonClass, ButtonsOf(c.This)));
+            Host.Implement(ControllerClass, "get_buttonCount", c => Host.Box(ButtonsOf(c.This).Count()));
+            Host.Implement(ControllerClass, "GetAnyButton", c => Host.Box(ButtonsOf(c.This).Any(IsDown)));
+            Host.Implement(ControllerClass, "GetAnyButtonDown", c => Host.Box(ButtonsOf(c.This).Any(b => IsDown(b) && Host.Get<double>(b, PressedAt) == Time)));
+            Host.Implement(ControllerClass, "PollForFirstButton", c =>
+            {
+                int index = ButtonsOf(c.This).ToList().FindIndex(IsDown);
+                return Host.Box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, new PollResult { ControllerId = Joysticks.IndexOf(c.This), ElementId = index, Success = index >= 0 });
+            });
+            Host.Implement(ButtonClass, "get_value", c => Host.Box(IsDown(c.This)));
+            Host.Implement(ButtonClass, "get_justPressed", c => Host.Box(IsDown(c.This) && Host.Get<double>(c.This, PressedAt) == Time));
+            Host.Implement(ButtonClass, "get_timePressed", c => Host.Box(IsDown(c.This) ? Time - Host.Get<double>(c.This, PressedAt) : 0.0));
+            Host.Implement(ButtonClass, "get_lastTimePressed", c => Host.Box(Host.Get<double>(c.This, PressedAt)));
+            Host.Implement(AxisClass, 100665238, c => Host.Box(Calibrated(c.This)));
+            Host.Implement(AxisClass, 100665240, c => Host.Box(Host.Get<float>(c.This, Raw)));
+            Host.Implement(AxisClass, 100665263, c => { Host.Set(c.This, DeadZone, Host.Get<float>(c.Object(0), CalibrationDeadZone)); return IntPtr.Zero; });
+            Host.Implement(AxisClass, 100665264, c => { Host.Set(c.This, DeadZone, 0f); return IntPtr.Zero; });
+            Host.Implement(HatClass, 100665343, c => Host.Box(2));
+            Host.Implement(HatClass, 100665345, c => Host.Get<IntPtr>(c.This, HatUp));
+            Host.Implement(HatClass, 100665346, c => Host.Get<IntPtr>(c.This, HatRight));
+            Host.Implement(StickClass, 100665330, c => Host.Get<IntPtr>(c.This, StickX));
+            Host.Implement(StickClass, 100665331, c => Host.Get<IntPtr>(c.This, StickY));
+            Host.Implement(StickClass, 100665332, c => Host.Box(Il2CppClassPointerStore<UnityEngine.Vector2>.NativeClassPtr,
+                new UnityEngine.Vector2 { x = Calibrated(Host.Get<IntPtr>(c.This, StickX)), y = Calibrated(Host.Get<IntPtr>(c.This, StickY)) }));
+
+            // Job 7: templates. GetElements binds the controller's elements whose name the target names.
+            IntPtr templateClass = Cls("ControllerTemplate"), bindingClass = Host.Nested(templateClass, "FORWCXQwBcryoRsSyhSxZpEEfvh");
+            IntPtr bindingElement = Host.Field(bindingClass, "NSqBrhIkoQHJXhtrpusNcdFCStuJ"), bindingTarget = Host.Field(bindingClass, "TAZXRbCjowfrRGpyhKNCBNvToev");
+            Host.Implement(templateClass, "GetElements", c =>
+            {
+                string target = NameOf(new Il2CppSystem.Object(c.Object(1)));
+                var bindings = Elements.GetValueOrDefault(c.Object(0), new List<IntPtr>()).Where(e => Host.ReadString(Host.Get<IntPtr>(e, ElementName)).StartsWith(target ?? "\0")).Select(e =>
+                {
+                    IntPtr b = Host.New(bindingClass);
+                    Host.Set(b, bindingElement, e);
+                    Host.Set(b, bindingTarget, c.Object(1));
+                    return b;
+                });
+                return Objects(bindingClass, bindings);
+            });
+            Host.Implement(bindingClass, 100665889, c => Host.Box(Calibrated(Host.Get<IntPtr>(c.This, bindingElement))));
+            IntPtr stickTemplate = Host.Nested(templateClass, "JntGvDFrjZraFjTiTtoOFtqWQDy"), throttle = Host.Nested(templateClass, "aVFGpFambpJnWFKOIMDlldmfZrQz");
+            IntPtr axisInput = Host.Nested(templateClass, "kuNGpWGZlVNmuVnZgmhBYNcGQHUj"), source = Host.Field(templateClass, "sourceStick");
+            Host.SetStatic(Host.Field(stickTemplate, "OWYCOaMjiRssMXmsagdLQyUuSWC"), 0);
+            Host.SetStatic(Host.Field(stickTemplate, "ZkvVxXwWtZGJNUiIeCjesAhkug"), 6);
+            Host.Implement(stickTemplate, 100665868, c => Host.Invoke(Host.Method(StickClass, 100665332), Host.Get<IntPtr>(c.This, source)));
+            Host.Implement(throttle, 100665862, c => Host.Box((Calibrated(Host.Get<IntPtr>(Host.Get<IntPtr>(c.This, source), StickY)) + 1f) / 2f));
+            Host.Implement(axisInput, 100665830, c =>
+            {
+                IntPtr stick = Host.Get<IntPtr>(c.This, source);
+                return Host.Box(Il2CppClassPointerStore<UnityEngine.Vector3>.NativeClassPtr, new UnityEngine.Vector3 { x = Calibrated(Host.Get<IntPtr>(stick, StickX)), y = Calibrated(Host.Get<IntPtr>(stick, StickY)) });
+            });
+
+            // Job 8
+            Host.Implement(AxisMapsClass, 100670960, c => { AxisMaps[c.This] = new List<IntPtr>(); return IntPtr.Zero; });
+            Host.Implement(AxisMapsClass, 100670958, c => Host.Box(AxisMaps[c.This].Count));
+            Host.Implement(AxisMapsClass, 100670959, c => Objects(Cls("ActionElementMap"), AxisMaps[c.This]));
+            Host.Implement(AxisMapsClass, 100670975, c => Objects(Cls("ActionElementMap"), AxisMaps[c.This]));
+            Host.Implement(AxisMapsClass, 100670978, c => Objects(Cls("ActionElementMap"), AxisMaps[c.This].Where(m => Host.ReadString(Host.Get<IntPtr>(m, MapAction)) == c.String(0))));
+            Host.Implement(AxisMapsClass, 100670991, c => AxisMaps[c.This].FirstOrDefault(m => Host.ReadString(Host.Get<IntPtr>(m, MapAction)) == c.String(0)));
+            Host.Implement(AxisMapsClass, 100670966, c => Host.Box(AxisMaps[c.This].RemoveAll(m => Host.ReadString(Host.Get<IntPtr>(m, MapAction)) == c.String(0)) > 0));
+            Host.Implement(AxisMapsClass, 100670973, c => { AxisMaps[c.This].Clear(); return IntPtr.Zero; });
+
+            // Job 9
+            IntPtr definitionEnabled = Host.Field(PcDefinitionClass, "enabled"), definitionPlayer = Host.Field(PcDefinitionClass, "playerId");
+            Host.Implement(PcDefinitionClass, 100666162, c => IntPtr.Zero);
+            Host.Implement(Host.Nested(PlayerControllerClass, "Factory"), 100666163, c =>
+            {
+                IntPtr def = c.Object(0);
+                if (def == IntPtr.Zero) throw Host.Exception("ArgumentNullException: definition");
+                IntPtr pc = Host.New(PlayerControllerClass);
+                Host.Set(pc, PcEnabled, Host.Get<bool>(def, definitionEnabled));
+                Host.Set(pc, PcPlayer, Host.Get<int>(def, definitionPlayer));
+                PcElements[pc] = new List<IntPtr>();
+                foreach ((string kind, string name) in new[] { ("Button", "Fire"), ("Button", "Jump"), ("Axis", "Move Horizontal") })
+                {
+                    IntPtr e = Host.New(Host.Nested(PlayerControllerClass, kind));
+                    Host.Set(e, PcElementName, Host.String(name));
+                    PcElements[pc].Add(e);
+                }
+                return pc;
+            });
+            IEnumerable<IntPtr> Of(IntPtr pc, string kind) => PcElements[pc].Where(e => Host.ClassOf(e) == Host.Nested(PlayerControllerClass, kind));
+            Host.Implement(PlayerControllerClass, 100666131, c => Host.Box(Host.Get<bool>(c.This, PcEnabled)));
+            Host.Implement(PlayerControllerClass, 100666133, c => Host.Box(Host.Get<int>(c.This, PcPlayer)));
+            Host.Implement(PlayerControllerClass, 100666135, c => Objects(Host.Nested(PlayerControllerClass, "Button"), Of(c.This, "Button")));
+            Host.Implement(PlayerControllerClass, 100666136, c => Objects(Host.Nested(PlayerControllerClass, "Axis"), Of(c.This, "Axis")));
+            Host.Implement(PlayerControllerClass, 100666137, c => Objects(Host.Nested(PlayerControllerClass, "Element"), PcElements[c.This]));
+            Host.Implement(PlayerControllerClass, 100666138, c => Host.Box(Of(c.This, "Button").Count()));
+            Host.Implement(PlayerControllerClass, 100666139, c => Host.Box(Of(c.This, "Axis").Count()));
+            Host.Implement(PlayerControllerClass, 100666140, c => Host.Box(PcElements[c.This].Count));
+            Host.Implement(PlayerControllerClass, 100666145, c => { Host.Set(c.This, PcListener, c.Object(0)); return IntPtr.Zero; });
+            Host.Implement(PlayerControllerClass, 100666146, c =>
+            {
+                if (Host.Get<IntPtr>(c.This, PcListener) == c.Object(0)) Host.Set(c.This, PcListener, IntPtr.Zero);
+                return IntPtr.Zero;
+            });
+            Host.Implement(PlayerControllerClass, 100666154, c => Players.FirstOrDefault(p => Host.Get<int>(p, PlayerId) == Host.Get<int>(c.This, PcPlayer)));
+            Host.Implement(PlayerControllerClass, 100666159, c =>
+            {
+                if (!PcElements[c.This].Contains(c.Object(0))) throw Host.Exception("ArgumentException: element of another controller");
+                Host.Set(c.Object(0), PcProcessed, Host.Get<int>(c.Object(0), PcProcessed) + 1);
+                return IntPtr.Zero;
+            });
+            Host.Implement(Host.Nested(PlayerControllerClass, "Element"), 100666171, c => Host.Get<IntPtr>(c.This, PcElementName));
+
+            // Job 10
+            Host.Implement(RecorderClass, 100663631, c => IntPtr.Zero);
+            Host.Implement(RecorderClass, 100663624, c => Host.Box(Host.Get<bool>(c.This, RecPressed) ? Time - Host.Get<double>(c.This, RecPressedAt) : 0.0));
+            Host.Implement(RecorderClass, 100663625, c => Host.Box(Host.Get<bool>(c.This, RecPressed) ? 0.0 : Time - Host.Get<double>(c.This, RecReleasedAt)));
+            Host.Implement(RecorderClass, 100663626, c => Host.Box(Host.Get<double>(c.This, RecPressedAt)));
+            Host.Implement(RecorderClass, 100663627, c => Host.Box(Host.Get<double>(c.This, RecReleasedAt)));
+            Host.Implement(RecorderClass, 100663636, c =>
+            {
+                Host.Set(c.This, RecPressed, false);
+                Host.Set(c.This, RecPressedAt, 0.0);
+                Host.Set(c.This, RecReleasedAt, 0.0);
+                return IntPtr.Zero;
+            });
+            Host.Implement(RecorderClass, 100663637, c => { Host.Set(c.This, RecReleasedAt, Host.Get<bool>(c.This, RecPressed) ? Host.Get<double>(c.This, RecReleasedAt) : Time); return IntPtr.Zero; });
+            Host.Implement(TemplateMapClass, 100665985, c =>
+            {
+                Host.Set(c.This, TmId, nextTemplateMapId++);
+                Host.Set(c.This, TmAction, c.Object(0) == IntPtr.Zero ? -1 : Host.Get<int>(c.Object(0), MapActionId));
+                Host.Set(c.This, TmEnabled, true);
+                return IntPtr.Zero;
+            });
+            Host.Implement(TemplateMapClass, 100665986, c => Host.Box(Host.Get<int>(c.This, TmId)));
+            Host.Implement(TemplateMapClass, 100665987, c => Host.Box(Host.Get<int>(c.This, TmType)));
+            Host.Implement(TemplateMapClass, 100665988, c => Host.Box(Host.Get<bool>(c.This, TmEnabled)));
+            Host.Implement(TemplateMapClass, 100665990, c => Host.Box(Host.Get<int>(c.This, TmAction)));
+            Host.Implement(TemplateMapClass, 100665996, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: serializedObject");
+                foreach (IntPtr f in new[] { TmId, TmAction, TmType }) Host.Set(c.Object(0), f, Host.Get<int>(c.This, f));
+                return IntPtr.Zero;
+            });
+            Host.Implement(TemplateMapClass, 100665997, c =>
+            {
+                foreach (IntPtr f in new[] { TmId, TmAction, TmType }) Host.Set(c.This, f, Host.Get<int>(c.Object(0), f));
+                return IntPtr.Zero;
+            });
+            Host.Implement(TemplateMapClass, 100666002, c =>
+            {
+                TemplateTarget target = c.Arg<TemplateTarget>(0);
+                IntPtr m = Host.New(TemplateMapClass);
+                Host.Set(m, TmId, nextTemplateMapId++);
+                Host.Set(m, TmType, target.ElementType);
+                Host.Set(m, TmAction, Host.Get<int>(c.Object(1), MapActionId));
+                Host.Set(m, TmEnabled, true);
+                return m;
+            });
+            IntPtr lowLevel = Cls("LowLevelInputEvent");
+            foreach ((string f, int v) in new[] { ("buttonsPerPage", 32), ("bytesPerButtonPage", 4), ("byteIndex_id", 0), ("byteIndex_timestamp", 4), ("byteIndex_elementsStart", 12) })
+                Host.SetStatic(Host.Field(lowLevel, f), v);
+        }
+
+        public static void RunElementsAndMaps()
+        {
+            // Job 6
+            var pad = new Joystick(NewGamepad("Gamepad"));
+            pad.tag = "player one";
+            var buttons = new Il2CppReferenceArray<Controller.Button>(pad.Buttons.Pointer);
+            var elements = new Il2CppReferenceArray<Controller.Element>(pad.Elements.Pointer);
+            Program.Print("controller", $"{pad.name} tag '{pad.tag}', type {(int)pad.type}, connected {pad.isConnected}, enabled {pad.enabled}, elements {string.Join(", ", Enumerable.Range(0, elements.Length).Select(i => elements[i].name))}");
+            var a = buttons[0];
+            Time = 20;
+            SetButton(a, true);
+            Program.Print("controller", $"button A down: value {a.value}, justPressed {a.justPressed}, GetAnyButton {pad.GetAnyButton()}, GetAnyButtonDown {pad.GetAnyButtonDown()}, PollForFirstButton element {Host.Unbox<PollResult>(pad.PollForFirstButton().Pointer).ElementId}");
+            Time = 21.5;
+            Program.Print("controller", $"1.5s later: justPressed {a.justPressed}, timePressed {a.timePressed}s, lastTimePressed {a.lastTimePressed}");
+            var x = new Controller.Axis(elements[1].Pointer);
+            var stick = new Controller.Axis2D(elements[3].Pointer);
+            SetAxis(x, 0.1f);
+            SetAxis(stick.yAxis, -0.8f);
+            IntPtr calibration = Host.New(Cls("AxisCalibration"));
+            Host.Set(calibration, CalibrationDeadZone, 0.2f);
+            string before = $"{x.value}/{x.valueRaw}";
+            x.ApplyCalibration(new AxisCalibration(calibration));
+            Program.Print("controller", $"axis X raw 0.1: value before calibration {before}, with dead zone 0.2 {x.value}/{x.valueRaw}; stick {stick.value.x},{stick.value.y}");
+            x.ClearCalibration();
+            var hat = new Controller.Hat(elements[4].Pointer);
+            Program.Print("controller", $"after ClearCalibration axis X {x.value}; hat {hat.directionCount} directions, up '{new Controller.Element(hat.buttonUp.Pointer).name}', right '{new Controller.Element(hat.buttonRight.Pointer).name}'");
+
+            // Job 7
+            IntPtr target = Named("IControllerElementTarget", "Left Stick");
+            var bindings = new Il2CppReferenceArray<ControllerTemplate.ControllerElementBinding>(ControllerTemplate.GetElements(pad, new IControllerElementTarget(target)).Pointer);
+            Program.Print("template", $"GetElements(Left Stick): {string.Join(", ", Enumerable.Range(0, bindings.Length).Select(i => $"{bindings[i].Element.name}={bindings[i].FloatValue}"))}");
+            IntPtr source = Host.Field(Cls("ControllerTemplate"), "sourceStick");
+            IntPtr NewTemplate(string nested) { IntPtr t = Host.New(Host.Nested(Cls("ControllerTemplate"), nested)); Host.Set(t, source, stick.Pointer); return t; }
+            var stickTemplate = new ControllerTemplate.DirectionalStickTemplate(NewTemplate("JntGvDFrjZraFjTiTtoOFtqWQDy"));
+            var throttle = new ControllerTemplate.Throttle(NewTemplate("aVFGpFambpJnWFKOIMDlldmfZrQz"));
+            var axisInput = new ControllerTemplate.AxisInput(NewTemplate("kuNGpWGZlVNmuVnZgmhBYNcGQHUj"));
+            Program.Print("template", $"stick template: up id {ControllerTemplate.DirectionalStickTemplate.UpElementId}, left id {ControllerTemplate.DirectionalStickTemplate.LeftElementId}, value {stickTemplate.Value.x},{stickTemplate.Value.y}; throttle {throttle.CurrentValue}; axis input (previous) {axisInput.PreviousValue.x},{axisInput.PreviousValue.y}");
+
+            // Job 8
+            var map = new ControllerMapWithAxes();
+            AddAxisMap(map, "Move Horizontal", "Left Stick X");
+            AddAxisMap(map, "Move Vertical", "Left Stick Y");
+            AddAxisMap(map, "Move Horizontal", "D-Pad Right");
+            Program.Print("axis maps", $"axisMapCount {map.axisMapCount}, GetAxisMaps {map.GetAxisMaps().Length}, GetAxisMapsWithAction(Move Horizontal) {string.Join(", ", map.GetAxisMapsWithAction("Move Horizontal").Select(m => NameOf(m)))}, GetFirstAxisMapWithAction(Move Vertical) {NameOf(map.GetFirstAxisMapWithAction("Move Vertical"))}");
+            bool deleted = map.DeleteElementMapsWithAction("Move Horizontal"), again = map.DeleteElementMapsWithAction("Move Horizontal");
+            Program.Print("axis maps", $"DeleteElementMapsWithAction {deleted}, again {again}: left {map.axisMapCount} ({ActionOf(new Il2CppReferenceArray<ActionElementMap>(map.AxisMaps.Pointer)[0])}); after ClearElementMaps {WithCleared(map)}");
+
+            // Job 9
+            var definition = new PlayerController.Definition { enabled = true, playerId = 1 };
+            var pc = PlayerController.Factory.Create(definition);
+            var changes = new List<bool>();
+            var onEnabled = DelegateSupport.ConvertDelegate<Il2CppSystem.Action<bool>>(new Action<bool>(changes.Add));
+            pc.add_EnabledStateChangedEvent(onEnabled);
+            SetEnabled(pc, false);
+            pc.remove_EnabledStateChangedEvent(onEnabled);
+            SetEnabled(pc, true);
+            var pcElements = new Il2CppReferenceArray<PlayerController.Element>(pc.elements.Pointer);
+            pc.ProcessElement(pcElements[1]);
+            Program.Print("player controller", $"player {pc.player.Name2} (id {pc.playerId}), enabled {pc.enabled}, {pc.buttonCount} buttons + {pc.axisCount} axes = {pc.elementCount} elements ({string.Join(", ", Enumerable.Range(0, pcElements.Length).Select(i => pcElements[i].name))}); enabled changes heard {string.Join(",", changes)}; Jump processed {ProcessedCount(pcElements[1])}x");
+
+            // Job 10
+            var recorder = new ButtonStateRecorder();
+            Time = 30;
+            Record(recorder, true);
+            Time = 30.25;
+            Program.Print("button history", $"held: TimePressed {recorder.TimePressed}s, LastTimePressed {recorder.LastTimePressed}");
+            Record(recorder, false);
+            Time = 31;
+            Program.Print("button history", $"released: TimeUnpressed {recorder.TimeUnpressed}s, LastTimeUnpressed {recorder.LastTimeUnpressed}; after Flush LastTimePressed {WithFlushed(recorder)}");
+            var templateMap = new ControllerTemplateActionElementMap(MapFor(7));
+            var serialized = new Rewired.Utils.Classes.Data.SerializedObject(Host.New(SerializedClass));
+            templateMap.Export(serialized);
+            var copy = ControllerTemplateActionElementMap.CreateForTarget(new ControllerTemplateElementTarget(Host.Box(Il2CppClassPointerStore<ControllerTemplateElementTarget>.NativeClassPtr, new TemplateTarget { ElementType = 3, ElementId = 12 })), MapFor(9));
+            string created = $"id {copy.id} action {copy.actionId} type {(int)copy.elementType}";
+            copy.Import(serialized);
+            Program.Print("button history", $"template map id {templateMap.id} action {templateMap.actionId} enabled {templateMap.enabled}, exported {Read(serialized)}; CreateForTarget {created}, after Import id {copy.id} action {copy.actionId} type {(int)copy.elementType}");
+            Program.Print("button history", $"low-level event: {LowLevelInputEvent.buttonsPerPage} buttons a page of {LowLevelInputEvent.bytesPerButtonPage} bytes; id at {LowLevelInputEvent.byteIndex_id}, timestamp at {LowLevelInputEvent.byteIndex_timestamp}, elements from {LowLevelInputEvent.byteIndex_elementsStart}");
+        }
+
+        private static int WithCleared(ControllerMapWithAxes map) { map.ClearElementMaps(); return map.axisMapCount; }
+        private static double WithFlushed(ButtonStateRecorder recorder) { recorder.Flush(); return recorder.LastTimePressed; }
 
         public static void Run()
         {
@@ -304,6 +660,8 @@ namespace Example
             mapper.remove_InputMappedEvent(onMapped);
             mapper.Clear();
             Program.Print("input mapper", $"after Clear: context {(mapper.mappingContext == null ? "none" : "kept")}");
+
+            RunElementsAndMaps();
         }
     }
 }
