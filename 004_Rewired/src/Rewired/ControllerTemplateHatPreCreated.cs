@@ -37,13 +37,6 @@ namespace Rewired
 				}
 			}
 
-			private static readonly IntPtr NativeFieldInfoPtr_pHeezhkEYpxxNqwbgFrrKMFUYRq;
-			private static readonly IntPtr NativeFieldInfoPtr_ydNASgiprnkYbSHtSqaiWzCHAqg;
-			private static readonly IntPtr NativeFieldInfoPtr_OyBmfCXMweeArrMgLAUMyDSVbvr;
-
-			private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_IControllerTemplate_Int32_String_ArrayOf_kwLkmnhMownmqdbzCUNZfgEAvJm_0;
-			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IControllerTemplate_Int32_String_kAQfjsyaxLBqwFPmmaGWeRwuTyFz_kAQfjsyaxLBqwFPmmaGWeRwuTyFz_0;
-
 			/// <summary>
 			/// Resolves the native class, its static fields and its methods once, before first use.
 			/// The class is found by its nested name inside ControllerTemplate, and the methods by
@@ -56,11 +49,11 @@ namespace Rewired
 				// Runs the native class's static initializer so the static fields read below hold
 				// their initialized values rather than defaults.
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Throttle>.NativeClassPtr);
-				NativeFieldInfoPtr_pHeezhkEYpxxNqwbgFrrKMFUYRq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Throttle>.NativeClassPtr, "pHeezhkEYpxxNqwbgFrrKMFUYRq");
-				NativeFieldInfoPtr_ydNASgiprnkYbSHtSqaiWzCHAqg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Throttle>.NativeClassPtr, "ydNASgiprnkYbSHtSqaiWzCHAqg");
-				NativeFieldInfoPtr_OyBmfCXMweeArrMgLAUMyDSVbvr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Throttle>.NativeClassPtr, "OyBmfCXMweeArrMgLAUMyDSVbvr");
-				NativeMethodInfoPtr_Method_Private_Void_IControllerTemplate_Int32_String_ArrayOf_kwLkmnhMownmqdbzCUNZfgEAvJm_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Throttle>.NativeClassPtr, 100665860);
-				NativeMethodInfoPtr_Method_Internal_Void_IControllerTemplate_Int32_String_kAQfjsyaxLBqwFPmmaGWeRwuTyFz_kAQfjsyaxLBqwFPmmaGWeRwuTyFz_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Throttle>.NativeClassPtr, 100665861);
+				NativeFieldInfoPtr_FirstElementId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Throttle>.NativeClassPtr, "pHeezhkEYpxxNqwbgFrrKMFUYRq");
+				NativeFieldInfoPtr_SecondElementId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Throttle>.NativeClassPtr, "ydNASgiprnkYbSHtSqaiWzCHAqg");
+				NativeFieldInfoPtr_BaseElementId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Throttle>.NativeClassPtr, "OyBmfCXMweeArrMgLAUMyDSVbvr");
+				NativeMethodInfoPtr_Method_Private_Void_IControllerTemplate_Int32_String_ArrayOf_TemplateElement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Throttle>.NativeClassPtr, 100665860);
+				NativeMethodInfoPtr_Method_Internal_Void_IControllerTemplate_Int32_String_ControllerTemplateElementProxy_ControllerTemplateElementProxy_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Throttle>.NativeClassPtr, 100665861);
 				NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Throttle>.NativeClassPtr, 100665862);
 				NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Throttle>.NativeClassPtr, 100665863);
 				NativeMethodInfoPtr_get_throttle_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Throttle>.NativeClassPtr, 100665864);
@@ -94,7 +87,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_pHeezhkEYpxxNqwbgFrrKMFUYRq, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FirstElementId, (void*)(&result));
 					return result;
 				}
 			}
@@ -108,7 +101,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ydNASgiprnkYbSHtSqaiWzCHAqg, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SecondElementId, (void*)(&result));
 					return result;
 				}
 			}
@@ -121,7 +114,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OyBmfCXMweeArrMgLAUMyDSVbvr, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BaseElementId, (void*)(&result));
 					return result;
 				}
 			}
