@@ -26,10 +26,6 @@ namespace Rewired
 					private static readonly IntPtr NativeFieldInfoPtr_SourceEnumerator;
 					private static readonly IntPtr NativeFieldInfoPtr_ResultEnumerator;
 
-					private static readonly IntPtr NativeMethodInfoPtr_Helper1_Private_Void_0;
-					private static readonly IntPtr NativeMethodInfoPtr_Helper2_Private_Void_0;
-					private static readonly IntPtr NativeMethodInfoPtr_Helper3_Private_Void_0;
-
 					/// <summary>
 					/// Resolves the native class and every field and method handle once, before any
 					/// member of this wrapper is used. The nested type is looked up under the
