@@ -34,7 +34,8 @@ namespace Example
         private static readonly IntPtr ContextClass = Host.Nested(MapperClass, "Context");
 
         // The game's own fields.
-        private static readonly IntPtr PlayerId = Host.Field(PlayerClass, "id"), PlayerName = Host.Field(PlayerClass, "name");
+        // The native names Player's own fields go by, so these bodies agree with the Player game side's.
+        private static readonly IntPtr PlayerId = Host.Field(PlayerClass, "PYlkVOlnmpLqQGqGnMxApkYWdwN"), PlayerName = Host.Field(PlayerClass, "krsgklDFTLlRlaOovZqbuIzHlmX");
         private static readonly IntPtr ControllerName = Host.Field(ControllerClass, "_name"), ControllerTag = Host.Field(ControllerClass, "_tag");
         private static readonly IntPtr ControllerKind = Host.Field(ControllerClass, "_type"), ControllerConnected = Host.Field(ControllerClass, "_isConnected");
         private static readonly IntPtr ControllerEnabled = Host.Field(ControllerClass, "enabledState");
