@@ -18,6 +18,7 @@ namespace Example
             RewiredTopGame.Run();
             PlayerGame.Run();
             WindowsGame.Run();
+            ReInputGame.Run();
         }
 
         internal static void Print(string job, string line) => Console.WriteLine($"[{job}] {line}");
