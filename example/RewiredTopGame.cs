@@ -7,9 +7,11 @@ using System.Text;
 using GameAssembly;
 using Rewired.Dev.Tools;
 using Rewired.HID;
+using Rewired.HID.Drivers;
 using Rewired.Platforms.PS4;
 using Rewired.Platforms.XboxOne;
 using Rewired.Utils.Classes.Data;
+using Rewired.Utils.Classes.Utility;
 using UnhollowerBaseLib;
 using UnityEngine;
 
@@ -51,7 +53,8 @@ namespace Example
         public static readonly IntPtr JoystickClass = Cls("Rewired", "Joystick");
         public static readonly IntPtr CustomControllerClass = Cls("Rewired", "CustomController");
         public static readonly IntPtr ActiveChangedClass = Cls("Rewired", "ActiveControllerChangedDelegate");
-        private static readonly IntPtr HostHandlerCount = F(ControllerHostClass, "HandlerCount");
+        private static readonly Dictionary<IntPtr, List<IntPtr>> HostHandlers = new();
+        private static readonly Dictionary<IntPtr, (IntPtr Active, IntPtr Used)> HostActivity = new();
         private static readonly Dictionary<IntPtr, string> ControllerNames = new();
         private static readonly Dictionary<IntPtr, (List<IntPtr> Joysticks, List<IntPtr> Custom, HashSet<IntPtr> Connected, HashSet<IntPtr> Assigned)> Registries = new();
 
@@ -70,6 +73,13 @@ namespace Example
 
         public static readonly IntPtr HapticClass = Cls("FrBWdmUgxMWcbHPHEwHyThfVfYo");
         private static readonly IntPtr HapticName = F(HapticClass, "Name"), HapticMotors = F(HapticClass, "Motors"), HapticAttached = F(HapticClass, "Attached");
+        public static readonly IntPtr JoystickRecordClass = Cls("QMAlyjjCFDYbfkYHdCrHIkWQwSc");
+        public static readonly IntPtr InputDeviceClass = Cls("xGcQXQKJzgXxdVdsELHPfujKOlK");
+        public static readonly IntPtr JoystickHandleClass = Cls("JoystickHandle");
+        private static readonly IntPtr HidClass = Cls("zGxPhSOGIzNzeiGuxxyiBeAHJuc");
+        private static readonly IntPtr HidName = F(HidClass, "AbeHQAfHwqmzWgYFPOQWdScvUsHu"), HidVendor = F(HidClass, "yeBsAXAYxTuUsYdiKBtenLvuIHe"), HidProduct = F(HidClass, "dNurhhGwsmGHUASJcrYypiGGFje");
+        private static readonly Dictionary<IntPtr, (int Id, int Buttons, int Axes, int Hats, HashSet<int> Pressed)> OpenJoysticks = new();
+        private static readonly Dictionary<IntPtr, (IntPtr Handle, IntPtr Info, IntPtr Buttons, bool Received)> Records = new();
 
         // Job 5: input back-ends.
         public static readonly IntPtr XboxSourceClass = Cls("Rewired.Platforms.XboxOne", "XboxOneInputSource");
@@ -93,6 +103,12 @@ namespace Example
         private static readonly IntPtr GyroRaw = F(GyroClass, "RawReading");
         private static readonly IntPtr SampleOffset = F(GyroSampleClass, "OcqkctlpAWxfifyWZcnKmjknepv");
         private static readonly IntPtr SampleWeight = F(GyroSampleClass, "hibDEpJtctQnDWEqtHwSDrETaJAx");
+        public static readonly IntPtr RailClass = Cls("Rewired.HID.Drivers", "RailDriverDriver");
+        public static readonly IntPtr InitArgsClass = Host.Nested(Cls("Rewired.HID.Drivers", "HIDDeviceDriver"), "InitArgs");
+        private static readonly IntPtr RailReport = F(RailClass, "GKuJsoyGCIHwTDaBynImeOsPmJN"), RailOutput = F(RailClass, "PpotohGxQHrvcmGRaSXIqpUkcFF");
+        private static readonly IntPtr RailSentHandler = F(RailClass, "LcKrJOUWyhbahfPTuEubbSYmYrQJ"), RailLastReport = F(RailClass, "CvnjskPKhFrgbpAjIiGuJEEQjfx");
+        private static readonly IntPtr RailLedCount = F(RailClass, "CxofWeyDFbIctfgISDUuFYqrlrZ"), RailReportLength = F(RailClass, "cvRtvKCPokOzSCmLHlsEAPQqbbR");
+        private static readonly IntPtr RailReportId = F(RailClass, "EkmRbAnVwAJAZHUtgZSBHqvBtyv"), RailSequence = F(RailClass, "bZAXUvIgHUFiBBEIacVZHTcERYq");
 
         // Job 7: button and axis state.
         public static readonly IntPtr ButtonInputClass = Cls("RpMDlNOnrntYJKmsxzSnHdwgulI");
@@ -138,6 +154,26 @@ namespace Example
         private static readonly IntPtr TrackerModifiers = F(TrackerClass, "PQnjRrqROtbKvEzFxttLzUiOitY");
         private static readonly IntPtr KeyCode = F(KeyEntryClass, "rXTKVWErkwMDSRBAmLqTTglQLXU"), KeyModifiers = F(KeyEntryClass, "qpzMKHYuoTfOeWqkeucgjCZwCLb");
 
+        public static readonly IntPtr JoystickMapClass = Cls("Rewired", "JoystickMap");
+        private static readonly IntPtr MapsClass = Il2CppClassPointerStore<ControllerMapCollection<Rewired.JoystickMap>>.NativeClassPtr;
+        private static readonly IntPtr MapItemsClass = Il2CppClassPointerStore<ControllerMapCollection<Rewired.JoystickMap>.ItemEnumerator>.NativeClassPtr;
+        private static readonly IntPtr ItemValue = F(MapItemsClass, "UBlmqAbkfMzqYqJLtpuPjqQFsSY"), ItemIndex = F(MapItemsClass, "UXtnBrzoXacacjxPQmqkhJwukwH"), ItemOwner = F(MapItemsClass, "SRPGvkjxQBowromjdOoCyEYDgko");
+        private static readonly Dictionary<IntPtr, List<IntPtr>> MapLists = new();
+        private static readonly Dictionary<IntPtr, string> MapNames = new();
+        public static readonly IntPtr PollingClass = Cls("gIYlUboJCkdMLbiMdMCgkNbjgIGN");
+        public static readonly IntPtr BindingClass = Cls("BGkDRsekJhPrObXJSApcDwSJHxa");
+        private static readonly IntPtr PollController = F(PollingClass, "LIJxsKwOUPmkaLurcUqTiojCFYg"), PollMap = F(PollingClass, "dpkiPwrnAYbKxTGQKOySzyZjvlR"), PollElementMap = F(PollingClass, "FgNFFkfhmVhKfsmGQCwkMGECsCA");
+        private static readonly IntPtr PollPressed = F(PollingClass, "GDvhROSlYAPpOBwPGEuNqHDiZel"), PollElementId = F(PollingClass, "bgxgDDeGegboOXQKJeRDdljlKew");
+        private static readonly IntPtr BindActive = F(BindingClass, "BTMGVcvAwotxraRSSlVmZGhzUYO"), BindController = F(BindingClass, "LIJxsKwOUPmkaLurcUqTiojCFYg");
+        private static readonly IntPtr BindMap = F(BindingClass, "dpkiPwrnAYbKxTGQKOySzyZjvlR"), BindElementMap = F(BindingClass, "FgNFFkfhmVhKfsmGQCwkMGECsCA");
+        public static readonly IntPtr TemplateElementClass = Cls("QzvylpIYEmPvggKpoFCKmopMlyc");
+        public static readonly IntPtr TargetClass = Cls("Rewired", "IControllerElementTarget");
+        private static readonly IntPtr TemplateKind = F(TemplateElementClass, "QjVSpEnjxuVZHJTonMsyokHoEfR"), TemplateEnabled = F(TemplateElementClass, "dUCgJxCLHQJaxkrTasbhGHBduCHE");
+        private static readonly IntPtr[] TemplateTargets =
+        {
+            F(TemplateElementClass, "NtYsDMevPSndlIjtOCFxTzOIqXO"), F(TemplateElementClass, "QBrVdChMkHXVzJdxGfuIvttfqGy"), F(TemplateElementClass, "BXFvoHomlLaigjRxwlDjkqNfDCL"),
+        };
+
         // Job 10: update-loop pooling.
         public static readonly IntPtr PooledLoopClass = Cls("ppNWgXYilldhmcBHhHNsqNWbqxGU");
         public static readonly IntPtr ProcessorClass = Cls("tNPQlfXNbZCtYXhQxceLJrtGdvNk");
@@ -154,7 +190,21 @@ namespace Example
         public static readonly IntPtr DictionaryClass = Cls("Rewired.Utils.Classes.Data", "ADictionary`2");
         private static readonly IntPtr DictionaryCount = F(DictionaryClass, "_count");
         public static readonly IntPtr SerializedClass = Cls("Rewired.Utils.Classes.Data", "SerializedObject");
-        private static readonly Dictionary<IntPtr, List<KeyValuePair<string, string>>> SerializedFields = new();
+        private static readonly IntPtr SerializedEntries = F(SerializedClass, "IyPXJrrqbfHCJkPAlNlPqyCaLu");
+        private static readonly IntPtr EntriesClass = Il2CppClassPointerStore<IndexedDictionary<string, SerializedObject.Entry>>.NativeClassPtr;
+        private static readonly IntPtr KeysClass = Il2CppClassPointerStore<IndexedDictionary<string, SerializedObject.Entry>.KeyCollection>.NativeClassPtr;
+        private static readonly IntPtr KeyEnumeratorClass = Il2CppClassPointerStore<IndexedDictionary<string, SerializedObject.Entry>.KeyCollection.Enumerator>.NativeClassPtr;
+        private static readonly IntPtr ValueEntryClass = Il2CppClassPointerStore<SerializedObject.Entry>.NativeClassPtr;
+        private static readonly IntPtr EntryValue = F(ValueEntryClass, "value");
+        private static readonly IntPtr KeysOwner = F(KeysClass, "hDfvtalDqKzLyFhvryGJwxoPEoW");
+        private static readonly IntPtr KeyEnumOwner = F(KeyEnumeratorClass, "hDfvtalDqKzLyFhvryGJwxoPEoW"), KeyEnumIndex = F(KeyEnumeratorClass, "GCuZVojziUGjkZtztDMopMaSOHW");
+        private static readonly Dictionary<IntPtr, List<(string Key, IntPtr Entry)>> IndexedEntries = new();
+        private static readonly Dictionary<IntPtr, StringBuilder> XmlWriters = new();
+        private static readonly IntPtr QueueClass = Il2CppClassPointerStore<ThreadedMessageQueue<string>>.NativeClassPtr;
+        private static readonly IntPtr QueueMaxPerUpdate = F(QueueClass, "KNzTNCMeJgwLKSQosdxLctdbjqg"), QueueHandler = F(QueueClass, "PJXlZHVCMfBfdxikJdRJCnWpKjFF");
+        private static readonly IntPtr QueueStop = F(QueueClass, "bvdwtriGNVSmtpmKRMnmnQrQTE"), QueueProcessing = F(QueueClass, "ncOVxBNyKmdAqyFbUpJxCONncBph");
+        private static readonly IntPtr QueueDisposed = F(QueueClass, "TrhUTUFZceMeTwphTmhjByPGBZC"), QueueRunning = F(QueueClass, "pTcQRVLAvmQGBlSSXetLEvYvtEr");
+        private static readonly Dictionary<IntPtr, Queue<string>> QueuedMessages = new();
 
         // Job 13: rect helpers and constants.
         public static readonly IntPtr RectHelperClass = Cls("lvZVJrnEjlYDkzZhBWBCjQmibKcH");
@@ -207,10 +257,20 @@ namespace Example
             Host.Implement(ControllerHostClass, "iPUvZxSSxToWSlXVOgmLyGFIoiL", c =>
             {
                 if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: handler");
-                Host.Set(c.This, HostHandlerCount, Host.Get<int>(c.This, HostHandlerCount) + 1);
+                HandlersOf(c.This).Add(c.Object(0));
                 return IntPtr.Zero;
             });
-            Host.Implement(ControllerHostClass, "oUrUpoaNlHcTjIhQYgsKkwnfawap", c => { Host.Set(c.This, HostHandlerCount, Math.Max(0, Host.Get<int>(c.This, HostHandlerCount) - 1)); return IntPtr.Zero; });
+            Host.Implement(ControllerHostClass, "oUrUpoaNlHcTjIhQYgsKkwnfawap", c => { HandlersOf(c.This).Remove(c.Object(0)); return IntPtr.Zero; });
+            // On refresh the host makes the last used controller the active one and tells every handler when that changes.
+            Host.Implement(ControllerHostClass, "VplfireuMalRGXHgOlSafYwEWZXt", c =>
+            {
+                var (active, used) = HostActivity.GetValueOrDefault(c.This);
+                if (used == active) return IntPtr.Zero;
+                HostActivity[c.This] = (used, used);
+                foreach (IntPtr handler in HandlersOf(c.This).ToArray()) Host.InvokeDelegate(handler, used);
+                return IntPtr.Zero;
+            });
+            Host.Implement(ControllerHostClass, "uTDoVIdVwrUVRzFMOyBWmxkKiIV", c => HostActivity.GetValueOrDefault(c.This).Active);
 
             // Job 3: the player registry finds players by name, hands out the system player, and
             // answers which joysticks players hold.
@@ -247,6 +307,39 @@ namespace Example
                 return IntPtr.Zero;
             });
 
+            // A joystick record wraps a joystick the system opened: it takes the device's name, counts the
+            // joystick's elements, and copies its buttons at the end of each update.
+            Host.Implement(JoystickRecordClass, 100674142, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: nativeJoystick");
+                Host.Set(c.This, HapticName, Host.Get<IntPtr>(c.Object(1), HidName));
+                Host.Set(c.This, HapticAttached, true);
+                Records[c.This] = (c.Object(0), c.Object(1), new Il2CppStructArray<bool>((long)OpenJoysticks[c.Object(0)].Buttons).Pointer, false);
+                return IntPtr.Zero;
+            });
+            Host.Implement(JoystickRecordClass, 100674148, c => Ret(OpenJoysticks[Records[c.This].Handle].Id));
+            Host.Implement(JoystickRecordClass, 100674149, c => Ret(OpenJoysticks[Records[c.This].Handle].Buttons));
+            Host.Implement(JoystickRecordClass, 100674150, c => Ret(OpenJoysticks[Records[c.This].Handle].Axes));
+            Host.Implement(JoystickRecordClass, 100674151, c => Ret(OpenJoysticks[Records[c.This].Handle].Hats));
+            Host.Implement(JoystickRecordClass, 100674153, c => { var j = OpenJoysticks[Records[c.This].Handle]; return Ret(j.Buttons + j.Axes + j.Hats > 0); });
+            Host.Implement(JoystickRecordClass, 100674155, c => Ret(Records[c.This].Received));
+            Host.Implement(JoystickRecordClass, 100674141, c => Records[c.This].Buttons);
+            Host.Implement(JoystickRecordClass, 100674147, c =>
+            {
+                var record = Records[c.This];
+                var buttons = new Il2CppStructArray<bool>(record.Buttons);
+                for (int i = 0; i < buttons.Length; i++) buttons[i] = OpenJoysticks[record.Handle].Pressed.Contains(i);
+                Records[c.This] = record with { Received = record.Received || OpenJoysticks[record.Handle].Pressed.Count > 0 };
+                return IntPtr.Zero;
+            });
+            // A joystick record is an input device: the device interface answers from the record and its HID device.
+            Host.Override(JoystickRecordClass, Host.Method(InputDeviceClass, 100674079), c => Host.Get<IntPtr>(c.This, HapticName));
+            Host.Override(JoystickRecordClass, Host.Method(InputDeviceClass, 100674080), c => Ret(Host.Get<int>(Records[c.This].Info, HidVendor)));
+            Host.Override(JoystickRecordClass, Host.Method(InputDeviceClass, 100674081), c => Ret(Host.Get<int>(Records[c.This].Info, HidProduct)));
+            Host.Override(JoystickRecordClass, Host.Method(InputDeviceClass, 100674093), c => Ret(Host.Get<bool>(c.This, HapticAttached)));
+            Host.Override(JoystickRecordClass, Host.Method(InputDeviceClass, 100674094), c => Ret(Records.TryGetValue(c.Object(0), out var other)
+                && Host.Get<int>(other.Info, HidVendor) == Host.Get<int>(Records[c.This].Info, HidVendor) && Host.Get<int>(other.Info, HidProduct) == Host.Get<int>(Records[c.This].Info, HidProduct)));
+
             // Job 5: the Xbox source is ready once initialized; a pad's controller id is its user id.
             Host.Implement(XboxSourceClass, 100676574, c => Ret(Host.Get<bool>(c.This, XboxInitialized)));
             Host.Implement(XboxSourceClass, 100676575, c => { Host.Set(c.This, XboxInitialized, true); return IntPtr.Zero; });
@@ -274,6 +367,28 @@ namespace Example
                 if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: other");
                 return Ret(Host.Get<float>(c.This, SampleWeight).CompareTo(Host.Get<float>(c.Object(0), SampleWeight)));
             });
+            // The rail driver has three LED digits behind one output report; the driver keeps that report and
+            // calls its report-sent handler each time the game shows new digits.
+            Host.SetStatic(RailLedCount, 3);
+            Host.SetStatic(RailReportLength, 8);
+            Host.SetStatic(RailReportId, 1);
+            Host.Implement(RailClass, 100669354, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: initArgs");
+                Host.Set(c.This, RailReport, new Il2CppStructArray<byte>((long)RailDriverDriver.MaxReportLength).Pointer);
+                Host.Set(c.This, RailOutput, Host.New(Il2CppClassPointerStore<NativeBuffer>.NativeClassPtr));
+                return IntPtr.Zero;
+            });
+            Host.Implement(RailClass, 100669353, c =>
+            {
+                var report = new Il2CppStructArray<byte>(Host.Get<IntPtr>(c.This, RailReport));
+                report[0] = (byte)RailDriverDriver.ReportIdCode;
+                for (int i = 0; i < 3; i++) report[1 + i] = c.Arg<byte>(i);
+                Host.SetStatic(RailSequence, RailDriverDriver.SequenceNumber + 1);
+                if (Host.Get<IntPtr>(c.This, RailSentHandler) != IntPtr.Zero) Host.InvokeDelegate(Host.Get<IntPtr>(c.This, RailSentHandler), Host.Value(Host.Get<OutputReport>(c.This, RailLastReport)));
+                return IntPtr.Zero;
+            });
+            Host.Implement(RailClass, 100669357, c => Host.New(Host.Nested(Cls("Rewired", "Controller"), "Extension")));
 
             // Job 7: single press down is pressed and not yet held; speed is the pressed scale.
             Host.Implement(ButtonInputClass, 100663649, c => Ret(Host.Get<bool>(c.This, ButtonPressed) && !Host.Get<bool>(c.This, ButtonHeld)));
@@ -335,6 +450,62 @@ namespace Example
                 return IntPtr.Zero;
             });
 
+            // A map collection keeps its maps in the order they were added and walks them with an item enumerator.
+            Host.Implement(MapsClass, 100671126, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: map");
+                MapLists[c.This].Add(c.Object(0));
+                return IntPtr.Zero;
+            });
+            Host.Implement(MapsClass, 100671138, c => Ret(MapLists[c.This].Count));
+            Host.Implement(MapsClass, 100671130, c => Host.NewArray(Cls("Rewired", "ControllerMap"), MapLists[c.This].ToArray()));
+            Host.Implement(MapsClass, 100671154, c =>
+            {
+                IntPtr items = Host.New(MapItemsClass);
+                Host.Set(items, ItemOwner, c.This);
+                Host.Set(items, ItemIndex, -1);
+                return items;
+            });
+            Host.Implement(MapItemsClass, 100671171, c =>
+            {
+                var maps = MapLists[Host.Get<IntPtr>(c.This, ItemOwner)];
+                int next = Host.Get<int>(c.This, ItemIndex) + 1;
+                if (next >= maps.Count) return Ret(false);
+                Host.Set(c.This, ItemIndex, next);
+                Host.Set(c.This, ItemValue, maps[next]);
+                return Ret(true);
+            });
+            Host.Implement(MapItemsClass, 100671172, c => Host.Get<IntPtr>(c.This, ItemValue));
+
+            // A polling result starts with no element; a binding takes the controller, map and element map
+            // of a polling result (active while its element is pressed) or of another binding.
+            Host.Implement(PollingClass, 100663664, c => { Host.Set(c.This, PollElementId, -1); return IntPtr.Zero; });
+            Host.Implement(BindingClass, 100663803, c => IntPtr.Zero);
+            Host.Implement(BindingClass, 100663802, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: pollingInfo");
+                Bind(c.This, Host.Get<bool>(c.Object(0), PollPressed), Host.Get<IntPtr>(c.Object(0), PollController), Host.Get<IntPtr>(c.Object(0), PollMap), Host.Get<IntPtr>(c.Object(0), PollElementMap));
+                return IntPtr.Zero;
+            });
+            Host.Implement(BindingClass, 100663801, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: other");
+                Bind(c.This, Host.Get<bool>(c.Object(0), BindActive), Host.Get<IntPtr>(c.Object(0), BindController), Host.Get<IntPtr>(c.Object(0), BindMap), Host.Get<IntPtr>(c.Object(0), BindElementMap));
+                return IntPtr.Zero;
+            });
+            Host.Implement(BindingClass, 100663800, c => { Host.Set(c.This, BindActive, Host.Get<bool>(c.This, BindActive) && Host.Get<IntPtr>(c.This, BindController) != IntPtr.Zero); return IntPtr.Zero; });
+
+            // A template element is enabled only with a first target; its targets are its three target slots
+            // (there is no fourth); its source is of the element's own kind.
+            Host.Implement(TemplateElementClass, 100666040, c => Ret(Host.Get<int>(c.This, TemplateKind)));
+            Host.Implement(TemplateElementClass, 100666041, c => Ret(Host.Get<bool>(c.This, TemplateEnabled) && Host.Get<IntPtr>(c.This, TemplateTargets[0]) != IntPtr.Zero));
+            for (int i = 0; i < 3; i++)
+            {
+                IntPtr slot = TemplateTargets[i];
+                Host.Implement(TemplateElementClass, 100666042 + i, c => Host.Get<IntPtr>(c.This, slot));
+            }
+            Host.Implement(TemplateElementClass, 100666045, c => IntPtr.Zero);
+
             // Job 10: the loop pool hands out a released loop before making a new one; the object
             // processor returns a loop it is given to the pool.
             Host.Implement(PooledLoopClass, 100669734, c =>
@@ -365,31 +536,89 @@ namespace Example
             Host.Implement(DictionaryClass, ".ctor", c => { Host.Set(c.This, DictionaryCount, 0); return IntPtr.Zero; });
             Host.Implement(DictionaryClass, "get_Count", c => Ret(Host.Get<int>(c.This, DictionaryCount)));
             Host.Implement(DictionaryClass, "Clear", c => { Host.Set(c.This, DictionaryCount, 0); return IntPtr.Zero; });
-            Host.Implement(SerializedClass, 100674881, c => { SerializedFields[c.This] = new(); return IntPtr.Zero; });
+            // A serialized object keeps its fields as entries of an indexed dictionary, in the order they were
+            // added, and writes them as JSON or XML; it reads them back from either.
+            Host.Implement(SerializedClass, 100674881, c => { NewEntries(c.This); return IntPtr.Zero; });
             Host.Implement(SerializedClass, 100674896, c =>
             {
                 if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: fieldName");
-                SerializedFields[c.This].Add(new(c.String(0), Host.ReadString(c.Object(1))));
+                AddEntry(c.This, c.String(0), c.Object(1));
                 return IntPtr.Zero;
             });
-            Host.Implement(SerializedClass, 100674911, c =>
-            {
-                var json = new StringBuilder("{");
-                foreach (var pair in SerializedFields[c.This]) json.Append(json.Length > 1 ? "," : "").Append($"\"{pair.Key}\":\"{pair.Value}\"");
-                return Host.String(json.Append('}').ToString());
-            });
+            Host.Implement(SerializedClass, 100674911, c => Host.String("{" + string.Join(",", FieldsOf(c.This).ConvertAll(f => $"\"{f.Key}\":\"{ValueOf(f.Entry)}\"")) + "}"));
             Host.Implement(SerializedClass, 100674925, c =>
             {
                 IntPtr obj = Host.New(SerializedClass);
-                SerializedFields[obj] = new();
+                NewEntries(obj);
                 foreach (string part in c.String(1).Trim('{', '}').Split(',', StringSplitOptions.RemoveEmptyEntries))
                 {
                     string[] pair = part.Split(':', 2);
                     if (pair.Length != 2) throw Host.Exception($"FormatException: bad JSON member '{part}'");
-                    SerializedFields[obj].Add(new(pair[0].Trim('"'), pair[1].Trim('"')));
+                    AddEntry(obj, pair[0].Trim('"'), Host.String(pair[1].Trim('"')));
                 }
                 return obj;
             });
+            Host.Implement(SerializedClass, 100674913, c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: writer");
+                foreach (var f in FieldsOf(c.This)) XmlWriters[c.Object(0)].Append($"<{f.Key}>{ValueOf(f.Entry)}</{f.Key}>");
+                return IntPtr.Zero;
+            });
+            Host.Implement(SerializedClass, 100674926, c =>
+            {
+                IntPtr obj = Host.New(SerializedClass);
+                NewEntries(obj);
+                string xml = c.String(1);
+                var elements = System.Text.RegularExpressions.Regex.Matches(xml, @"<(\w+)>([^<]*)</\1>");
+                if (string.Concat(elements) != xml) throw Host.Exception("XmlException: not a sequence of elements");
+                foreach (System.Text.RegularExpressions.Match m in elements) AddEntry(obj, m.Groups[1].Value, Host.String(m.Groups[2].Value));
+                return obj;
+            });
+            // The entries dictionary counts its entries, finds them by key, and hands out its keys in order.
+            Host.Implement(EntriesClass, 100674686, c => Ret(IndexedEntries[c.This].Count));
+            Host.Implement(EntriesClass, 100674671, c => Ret(IndexedEntries[c.This].Exists(f => f.Key == c.String(0))));
+            Host.Implement(EntriesClass, 100674678, c => IndexedEntries[c.This].Find(f => f.Key == c.String(0)).Entry);
+            Host.Implement(KeysClass, 100674702, c => { Host.Set(c.This, KeysOwner, c.Object(0)); return IntPtr.Zero; });
+            Host.Implement(KeysClass, 100674705, c => Ret(IndexedEntries[Host.Get<IntPtr>(c.This, KeysOwner)].Count));
+            Host.Implement(KeysClass, 100674703, c =>
+            {
+                IntPtr keys = Host.New(KeyEnumeratorClass);
+                Host.Set(keys, KeyEnumOwner, Host.Get<IntPtr>(c.This, KeysOwner));
+                Host.Set(keys, KeyEnumIndex, -1);
+                return keys;
+            });
+            // The key enumerator is a value type: its methods run on the value inside the box.
+            Host.Implement(KeyEnumeratorClass, 100674718, c =>
+            {
+                IntPtr box = c.This - 16;
+                int next = Host.Get<int>(box, KeyEnumIndex) + 1;
+                Host.Set(box, KeyEnumIndex, next);
+                return Ret(next < IndexedEntries[Host.Get<IntPtr>(box, KeyEnumOwner)].Count);
+            });
+            Host.Implement(KeyEnumeratorClass, 100674719, c => Host.String(IndexedEntries[Host.Get<IntPtr>(c.This - 16, KeyEnumOwner)][Host.Get<int>(c.This - 16, KeyEnumIndex)].Key));
+
+            // The message queue hands the messages the game posted to its handler, at most a set number per
+            // update; a stop request pauses it, and a disposed queue takes no more work.
+            Host.Implement(QueueClass, 100676256, c =>
+            {
+                if (Host.Get<bool>(c.This, QueueDisposed)) throw Host.Exception("ObjectDisposedException: queue");
+                MessagesOf(c.This).Enqueue(c.String(0));
+                return IntPtr.Zero;
+            });
+            Host.Implement(QueueClass, 100676257, c => Ret(MessagesOf(c.This).Count > 0 && !Host.Get<bool>(c.This, QueueStop)));
+            Host.Implement(QueueClass, 100676258, c => Ret(Host.Get<bool>(c.This, QueueStop)));
+            Host.Implement(QueueClass, 100676259, c =>
+            {
+                if (Host.Get<bool>(c.This, QueueDisposed)) throw Host.Exception("ObjectDisposedException: queue");
+                if (Host.Get<bool>(c.This, QueueStop)) return IntPtr.Zero;
+                Host.Set(c.This, QueueProcessing, true);
+                for (int n = 0; n < Host.Get<int>(c.This, QueueMaxPerUpdate) && MessagesOf(c.This).Count > 0; n++)
+                    Host.InvokeDelegate(Host.Get<IntPtr>(c.This, QueueHandler), Host.String(MessagesOf(c.This).Dequeue()));
+                Host.Set(c.This, QueueProcessing, false);
+                return IntPtr.Zero;
+            });
+            Host.Implement(QueueClass, 100676260, c => { Host.Set(c.This, QueueStop, true); Host.Set(c.This, QueueRunning, false); return IntPtr.Zero; });
+            Host.Implement(QueueClass, 100676261, c => { Host.Set(c.This, QueueDisposed, true); MessagesOf(c.This).Clear(); return IntPtr.Zero; });
 
             // Job 13: the pivot and rect of a RectTransform come from its own fields.
             Host.Implement(RectHelperClass, 100674489, c => Ret(Host.Get<Vector2>(c.Object(0), RectPivot)));
@@ -415,6 +644,34 @@ namespace Example
             if (!Ps4ConnectedHandlers.TryGetValue(registry, out var list)) Ps4ConnectedHandlers[registry] = list = new();
             return list;
         }
+
+        private static void Bind(IntPtr binding, bool active, IntPtr controller, IntPtr map, IntPtr elementMap)
+        {
+            Host.Set(binding, BindActive, active);
+            Host.Set(binding, BindController, controller);
+            Host.Set(binding, BindMap, map);
+            Host.Set(binding, BindElementMap, elementMap);
+        }
+
+        private static void NewEntries(IntPtr serialized)
+        {
+            IntPtr entries = Host.New(EntriesClass);
+            IndexedEntries[entries] = new();
+            Host.Set(serialized, SerializedEntries, entries);
+        }
+
+        private static List<(string Key, IntPtr Entry)> FieldsOf(IntPtr serialized) => IndexedEntries[Host.Get<IntPtr>(serialized, SerializedEntries)];
+
+        private static void AddEntry(IntPtr serialized, string key, IntPtr value)
+        {
+            IntPtr entry = Host.New(ValueEntryClass);
+            Host.Set(entry, EntryValue, value);
+            FieldsOf(serialized).Add((key, entry));
+        }
+
+        private static string ValueOf(IntPtr entry) => Host.ReadString(Host.Get<IntPtr>(entry, EntryValue));
+
+        private static Queue<string> MessagesOf(IntPtr queue) => QueuedMessages.TryGetValue(queue, out var q) ? q : QueuedMessages[queue] = new();
 
         // ---- native objects as the game leaves them ----
 
@@ -479,7 +736,17 @@ namespace Example
             return new ControllerHost(obj);
         }
 
-        public static Rewired.ActiveControllerChangedDelegate ActiveChangedHandler() => new(Host.New(ActiveChangedClass));
+        /// <summary>A handler the game calls with the controller that became active.</summary>
+        public static Rewired.ActiveControllerChangedDelegate ActiveChangedHandler(Action<Rewired.Controller> onChanged) =>
+            UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Rewired.ActiveControllerChangedDelegate>(onChanged);
+
+        public static int HandlerCount(ControllerHost host) => HandlersOf(host.Pointer).Count;
+
+        private static List<IntPtr> HandlersOf(IntPtr host) => HostHandlers.TryGetValue(host, out var list) ? list : HostHandlers[host] = new();
+
+        /// <summary>The player works a controller: its input reaches the host's native state.</summary>
+        public static void Use(ControllerHost host, Rewired.Controller controller) =>
+            HostActivity[host.Pointer] = (HostActivity.GetValueOrDefault(host.Pointer).Active, controller.Pointer);
 
         /// <summary>A player registry whose first player is the system player.</summary>
         public static PlayerRegistry Players(params string[] names)
@@ -514,6 +781,17 @@ namespace Example
             Host.Set(obj, HapticMotors, motors);
             return new HapticDevice(obj);
         }
+
+        /// <summary>A joystick the system opened, with its element counts.</summary>
+        public static JoystickHandle OpenJoystick(int id, int buttons, int axes, int hats)
+        {
+            IntPtr handle = Host.New(JoystickHandleClass);
+            OpenJoysticks[handle] = (id, buttons, axes, hats, new HashSet<int>());
+            return new JoystickHandle(handle);
+        }
+
+        /// <summary>The system reports a button of an opened joystick held down.</summary>
+        public static void Press(JoystickHandle joystick, int button) => OpenJoysticks[joystick.Pointer].Pressed.Add(button);
 
         public static XboxOneInputSource.XboxOneJoystick XboxPad(ulong userId)
         {
@@ -550,6 +828,12 @@ namespace Example
             return sample;
         }
 
+        public static HIDDeviceDriver.InitArgs DriverArgs() => new(Host.New(InitArgsClass));
+
+        /// <summary>The game shows three digits on the driver's LEDs (its own native SetLEDDisplay).</summary>
+        public static void ShowDigits(RailDriverDriver driver, byte left, byte middle, byte right) =>
+            Host.Invoke(Host.Method(RailClass, 100669353), driver.Pointer, Host.Value(left), Host.Value(middle), Host.Value(right));
+
         public static InputActionCollection Catalogue(int lastId, params string[] names)
         {
             IntPtr obj = Host.New(CatalogueClass);
@@ -574,6 +858,47 @@ namespace Example
             Host.Set(obj, EntryEnabled, enabled);
             return new LayoutEntry(obj);
         }
+
+        public static ControllerMapCollection<Rewired.JoystickMap> MapCollection()
+        {
+            IntPtr obj = Host.New(MapsClass);
+            MapLists[obj] = new();
+            return new ControllerMapCollection<Rewired.JoystickMap>(obj);
+        }
+
+        public static Rewired.JoystickMap JoystickMap(string name)
+        {
+            IntPtr map = Host.New(JoystickMapClass);
+            MapNames[map] = name;
+            return new Rewired.JoystickMap(map);
+        }
+
+        public static string MapName(Rewired.ControllerMap map) => MapNames[map.Pointer];
+
+        public static string ControllerName(Rewired.Controller controller) => ControllerNames[controller.Pointer];
+
+        public static TemplateElementType TemplateElement(int kind, bool enabled, int targets)
+        {
+            var element = new TemplateElementType(Host.New(TemplateElementClass)) { ElementType = (Rewired.ControllerTemplateElementType)kind, Enabled = enabled };
+            for (int i = 0; i < targets; i++) Host.Set(element.Pointer, TemplateTargets[i], Host.New(TargetClass));
+            return element;
+        }
+
+        /// <summary>An XML writer the game opened on a text buffer.</summary>
+        public static Il2CppSystem.Xml.XmlWriter XmlWriter()
+        {
+            IntPtr writer = Host.New(Il2CppClassPointerStore<Il2CppSystem.Xml.XmlWriter>.NativeClassPtr);
+            XmlWriters[writer] = new StringBuilder();
+            return new Il2CppSystem.Xml.XmlWriter(writer);
+        }
+
+        public static string XmlText(Il2CppSystem.Xml.XmlWriter writer) => XmlWriters[writer.Pointer].ToString();
+
+        public static ThreadedMessageQueue<string> MessageQueue() => new(Host.New(QueueClass)) { Running = true };
+
+        /// <summary>The game's input thread posts a message to the queue (its own native Enqueue).</summary>
+        public static void Post(ThreadedMessageQueue<string> queue, string message) =>
+            Host.Invoke(Host.Method(QueueClass, 100676256), queue.Pointer, Host.String(message));
 
         /// <summary>The listener object the game made for the i-th callback added to a registry.</summary>
         public static IntPtr ListenerOf(this InputActionRegistry registry, int i) => RegistryListeners[registry.Pointer][i];
@@ -640,11 +965,17 @@ namespace Example
             var names = controllers.GetControllerNames();
             Program.Print(Job(2), $"controller host: {controllers.JoystickCount} joysticks ({names[0]}, {names[1]}), {controllers.CustomControllerCount} custom controller");
             Program.Print(Job(2), $"find 'Touch Pad': {controllers.FindCustomController("Touch Pad")?.Pointer == touch.Pointer}; contains wheel {controllers.Contains(wheel)}, connected {controllers.IsConnected(wheel)}, assigned {controllers.IsAssigned(wheel)}; pad assigned {controllers.IsAssigned(pad)}");
-            var handler = ActiveChangedHandler();
+            var changes = new List<string>();
+            var handler = ActiveChangedHandler(c => changes.Add("first:" + ControllerNames[c.Pointer]));
             controllers.AddActiveControllerChangedHandler(handler);
-            controllers.AddActiveControllerChangedHandler(ActiveChangedHandler());
+            controllers.AddActiveControllerChangedHandler(ActiveChangedHandler(c => changes.Add("second:" + ControllerNames[c.Pointer])));
+            Use(controllers, wheel);
+            controllers.Refresh();
             controllers.RemoveActiveControllerChangedHandler(handler);
-            Program.Print(Job(2), $"active-controller-changed handlers after two adds and a remove: {Host.Get<int>(controllers.Pointer, HostHandlerCount)}");
+            Use(controllers, pad);
+            controllers.Refresh();
+            controllers.Refresh();
+            Program.Print(Job(2), $"active-controller-changed handlers after two adds and a remove: {HandlerCount(controllers)}; calls while the wheel then the pad became active: {string.Join(", ", changes)}; active now '{ControllerNames[controllers.GetController().Pointer]}'");
 
             var players = Players("System", "Player0", "Player1");
             Program.Print(Job(3), $"players: system={PlayerName(players.GetPlayer())}, by name Player1={PlayerName(players.GetPlayerByName("Player1"))}, id of Player0={players.GetPlayerIdByName("Player0")}, unknown={PlayerName(players.GetPlayerByName("Nobody")) ?? "none"}");
@@ -662,6 +993,19 @@ namespace Example
             Program.Print(Job(4), $"haptic device '{haptic.FriendlyName}': vibration {haptic.SupportsVibration} ({haptic.VibrationMotorCount} motors), attached after acquire {haptic.IsAttached()}");
             haptic.Unacquire();
             Program.Print(Job(4), $"after unacquire attached {haptic.IsAttached()}");
+            var hid = RewiredGame.Device(@"\\?\hid#vid_1234&pid_5678#1");
+            hid.Refresh();
+            var opened = OpenJoystick(4, 10, 6, 1);
+            var record = new JoystickRecord(opened, hid);
+            Program.Print(Job(4), $"joystick record {record.JoystickId} '{record.FriendlyName}': {record.ButtonCount} buttons, {record.AxisCount} axes, {record.HatCount} hat, has elements {record.HasElements}, input seen {record.HasEverReceivedInput}");
+            Press(opened, 3);
+            record.UpdateFinished();
+            Program.Print(Job(4), $"after button 3 went down and an update: button 3 {record.ButtonValues[3]}, button 2 {record.ButtonValues[2]}, input seen {record.HasEverReceivedInput}");
+            var asDevice = new InputDevice(record.Pointer);
+            var twin = new InputDevice(new JoystickRecord(OpenJoystick(5, 10, 6, 1), hid).Pointer);
+            var other = RewiredGame.Device(@"\\?\hid#bt_vid_0abc&pid_0def#2");
+            other.Refresh();
+            Program.Print(Job(4), $"as an input device: '{asDevice.FriendlyName}' VID {asDevice.VendorId:X4} PID {asDevice.ProductId:X4}, attached {asDevice.IsAttached()}; matches a second pad of its kind {asDevice.Matches(twin)}, the wireless pad {asDevice.Matches(new InputDevice(new JoystickRecord(OpenJoystick(6, 4, 2, 0), other).Pointer))}");
 
             var xbox = new XboxOneInputSource();
             Program.Print(Job(5), $"Xbox One source ready: {xbox.isReady}; pad controller id {XboxPad(0x1234_5678_9ABCUL).XboxControllerId:X}");
@@ -683,6 +1027,11 @@ namespace Example
             Program.Print(Job(6), $"gyroscope raw reading: {gyro6.rawValue[0]}, {gyro6.rawValue[1]}, {gyro6.rawValue[2]} ({gyro6.rawValue.Length} channels)");
             var a = Sample(new Vector3 { x = 1, y = 0, z = 0 }, 0.5f);
             Program.Print(Job(6), $"gyro samples: equal copy={a.Equals(Sample(new Vector3 { x = 1, y = 0, z = 0 }, 0.5f))}, compare to heavier={a.CompareTo(Sample(default, 2f))}");
+            var rail = new RailDriverDriver(DriverArgs());
+            int reports = 0;
+            rail.ReportSentHandler = UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<OutputReport>>(new Action<OutputReport>(_ => reports++));
+            ShowDigits(rail, 0x06, 0x5B, 0x4F);
+            Program.Print(Job(6), $"rail driver: {RailDriverDriver.LedCount} LEDs, output report after showing digits: [{string.Join(" ", System.Linq.Enumerable.Select(rail.RawReportBytes, b => b.ToString("X2")))}], {reports} report(s) sent, output buffer {(rail.OutputBuffer == null ? "none" : "ready")}, extension made {rail.CreateControllerExtension() != null}");
 
             var tap = Button(true, false, 0.8f);
             var hold = Button(true, true, 1f);
@@ -714,6 +1063,21 @@ namespace Example
             Program.Print(Job(9), $"key entries: Ctrl+A equals Ctrl+A {ctrlA.Equals(new SettingsBlock.KeyboardTracker.KeyEntry { KeyCode = (Rewired.KeyboardKeyCode)97, Modifiers = (Rewired.ModifierKeyFlags)2 })}, equals A {ctrlA.Equals(plainA)}; held modifiers after a reset {(int)tracker.Modifiers}");
             var entry = Entry(4, true);
             Program.Print(Job(9), $"layout entry: id {entry.Id}, starts enabled {entry.StartEnabled}");
+            var maps = MapCollection();
+            maps.Method_Private_Virtual_Final_New_Void_ControllerMap_0(JoystickMap("Gameplay"));
+            maps.Method_Private_Virtual_Final_New_Void_ControllerMap_0(JoystickMap("Menu"));
+            var walked = new List<string>();
+            var items = new ControllerMapCollection<Rewired.JoystickMap>.ItemEnumerator(maps.GetEnumerator().Pointer);
+            while (items.MoveNext()) walked.Add(MapName(items.Current));
+            Program.Print(Job(9), $"joystick map collection: {maps.Count} maps, walked {string.Join(", ", walked)}; as an array the first is {MapName(maps.Method_Private_Virtual_Final_New_ArrayOf_ControllerMap_0()[0])}");
+            var polled = new PollingInfo { Controller = pad, ControllerMap = JoystickMap("Gameplay"), IsPressed = true };
+            var binding = new ControllerBinding();
+            binding.CopyFromHandle(polled);
+            var copy = new ControllerBinding();
+            copy.CopyFrom(binding);
+            Program.Print(Job(9), $"polling result (element {new PollingInfo().ElementId} until one is polled): binding from it active {binding.IsActive} on '{ControllerName(binding.ActiveController)}' map {MapName(binding.ControllerMapping)}; copied binding on '{ControllerName(copy.ActiveController)}' active {copy.IsActive}");
+            var stickElement = TemplateElement(0, true, 2);
+            Program.Print(Job(9), $"template element: enabled {stickElement.IsEnabled}, source {(int)stickElement.SourceType}, targets {stickElement.PrimaryTarget != null}/{stickElement.SecondaryTarget != null}/{stickElement.TertiaryTarget != null}; without targets enabled {TemplateElement(1, true, 0).IsEnabled}");
 
             var loop = PooledUpdateLoop.Acquire();
             Program.Print(Job(10), $"acquired loop active={loop.IsActive}, pooled={PooledUpdateLoop.CountPooled()}");
@@ -728,6 +1092,27 @@ namespace Example
             string json = serialized.ToJsonString();
             Program.Print(Job(11), $"serialized to JSON: {json}");
             Program.Print(Job(11), $"JSON read back and written again: {SerializedObject.FromJson(null, json).ToJsonString()}");
+            var entries = serialized.Entries;
+            var keys = new List<string>();
+            var keyWalk = new IndexedDictionary<string, SerializedObject.Entry>.KeyCollection(entries).GetEnumerator();
+            while (keyWalk.MoveNext()) keys.Add(keyWalk.Current);
+            var nameEntry = new SerializedObject.Entry(entries.Method_Private_Virtual_Final_New_get_Object_Object_0(new Il2CppSystem.Object(Host.String("name"))).Pointer);
+            Program.Print(Job(11), $"its entries: {entries.prop_Int32_1}, keys in order {string.Join(", ", keys)}; has 'key' {entries.Method_Private_Virtual_Final_New_Boolean_Object_0(new Il2CppSystem.Object(Host.String("key")))}, 'axis' {entries.Method_Private_Virtual_Final_New_Boolean_Object_0(new Il2CppSystem.Object(Host.String("axis")))}; 'name' holds {Host.ReadString(nameEntry.value.Pointer)}");
+            var writer = XmlWriter();
+            serialized.WriteXml(writer);
+            Program.Print(Job(11), $"written as XML: {XmlText(writer)}; read back as JSON: {SerializedObject.FromXml(null, XmlText(writer)).ToJsonString()}");
+            var queue = MessageQueue();
+            var handled = new List<string>();
+            queue.MaxMessagesPerUpdate = 2;
+            queue.MessageHandler = UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<string>>(new Action<string>(handled.Add));
+            foreach (string message in new[] { "pad connected", "button 3", "pad removed" }) Post(queue, message);
+            queue.ProcessMessages();
+            Program.Print(Job(11), $"message queue, two per update: handled {string.Join(", ", handled)}; more waiting {queue.IsProcessing()}");
+            queue.StopWorker();
+            queue.ProcessMessages();
+            Program.Print(Job(11), $"after a stop request ({queue.IsStopRequested()}) an update handles nothing: {handled.Count} handled; running {queue.Running}");
+            queue.Dispose();
+            Program.Print(Job(11), $"disposed: {queue.Disposed}");
 
             var identifier = new JoystickElementIdentifier();
             bool before = identifier.IsToolAvailable();

@@ -2,9 +2,11 @@ using System;
 using Example;
 using Rewired.Dev.Tools;
 using Rewired.HID;
+using Rewired.HID.Drivers;
 using Rewired.Platforms.PS4;
 using Rewired.Platforms.XboxOne;
 using Rewired.Utils.Classes.Data;
+using Rewired.Utils.Classes.Utility;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 using UnityEngine;
@@ -49,6 +51,17 @@ namespace Tests
             Assert.Null(host.FindCustomController("Other"));
             Assert.Equal((true, false), (host.Contains(pad), host.Contains(stick)));
             Assert.Equal((true, true, false), (host.IsConnected(custom), host.IsAssigned(pad), host.IsAssigned(custom)));
+            var seen = new System.Collections.Generic.List<string>();
+            var handler = RewiredTopGame.ActiveChangedHandler(c => seen.Add(RewiredTopGame.ControllerName(c)));
+            host.AddActiveControllerChangedHandler(handler);
+            RewiredTopGame.Use(host, stick);
+            host.Refresh();
+            host.Refresh();
+            host.RemoveActiveControllerChangedHandler(handler);
+            RewiredTopGame.Use(host, pad);
+            host.Refresh();
+            Assert.Equal(new[] { "Stick" }, seen);
+            Assert.Equal("Pad", RewiredTopGame.ControllerName(host.GetController()));
         }
 
         [Fact]
@@ -75,6 +88,18 @@ namespace Tests
             var haptic = RewiredTopGame.Haptic("Pad", 0);
             haptic.Acquire();
             Assert.Equal(("Pad", false, true), (haptic.FriendlyName, haptic.SupportsVibration, haptic.IsAttached()));
+            var hid = RewiredGame.Device(@"\\?\hid#vid_1234&pid_5678#1");
+            hid.Refresh();
+            var opened = RewiredTopGame.OpenJoystick(9, 4, 2, 1);
+            var record = new JoystickRecord(opened, hid);
+            Assert.Equal((9, 4, 1, false), (record.JoystickId, record.ButtonCount, record.HatCount, record.HasEverReceivedInput));
+            RewiredTopGame.Press(opened, 1);
+            record.UpdateFinished();
+            Assert.Equal((true, false, true), (record.ButtonValues[1], record.ButtonValues[0], record.HasEverReceivedInput));
+            var device = new InputDevice(record.Pointer);
+            Assert.Equal(("Twin Stick Pad", 0x5678), (device.FriendlyName, device.ProductId));
+            Assert.True(device.Matches(new InputDevice(new JoystickRecord(RewiredTopGame.OpenJoystick(10, 1, 1, 0), hid).Pointer)));
+            Assert.False(device.Matches(new InputDevice(haptic.Pointer)));
         }
 
         [Fact]
@@ -95,7 +120,7 @@ namespace Tests
         }
 
         [Fact]
-        public void GyroscopeReadingAndSamples()
+        public void GyroscopeReadsSamplesAndTheRailDriverSendsItsLedReport()
         {
             var raw = RewiredTopGame.Gyro(1f, 2f).rawValue;
             Assert.Equal((2, 1f, 2f), (raw.Length, raw[0], raw[1]));
@@ -103,6 +128,12 @@ namespace Tests
             Assert.True(sample.Equals(RewiredTopGame.Sample(new Vector3 { y = 1 }, 1f)));
             Assert.False(sample.Equals(RewiredTopGame.Sample(new Vector3 { y = 2 }, 1f)));
             Assert.Equal(1, sample.CompareTo(RewiredTopGame.Sample(default, 0.5f)));
+            var rail = new RailDriverDriver(RewiredTopGame.DriverArgs());
+            int sent = 0;
+            rail.ReportSentHandler = DelegateSupport.ConvertDelegate<Il2CppSystem.Action<OutputReport>>(new Action<OutputReport>(_ => sent++));
+            RewiredTopGame.ShowDigits(rail, 1, 2, 3);
+            Assert.Equal(new byte[] { 1, 1, 2, 3, 0, 0, 0, 0 }, rail.RawReportBytes);
+            Assert.Equal((3, 1), (RailDriverDriver.LedCount, sent));
         }
 
         [Fact]
@@ -136,7 +167,7 @@ namespace Tests
         }
 
         [Fact]
-        public void MapSettingsKeepTheirLayouts()
+        public void MapsBindingsLayoutsAndTemplateElements()
         {
             var settings = new ControllerMapSettings(null, null, new Il2CppReferenceArray<CategoryLayout>(new[] { RewiredTopGame.Layout(4, 2, true) }), null);
             Assert.Null(settings.JoystickMapInfo);
@@ -145,6 +176,21 @@ namespace Tests
             var shiftB = new SettingsBlock.KeyboardTracker.KeyEntry { KeyCode = (Rewired.KeyboardKeyCode)98, Modifiers = (Rewired.ModifierKeyFlags)1 };
             Assert.True(shiftB.Equals(new SettingsBlock.KeyboardTracker.KeyEntry { KeyCode = (Rewired.KeyboardKeyCode)98, Modifiers = (Rewired.ModifierKeyFlags)1 }));
             Assert.False(shiftB.Equals(new SettingsBlock.KeyboardTracker.KeyEntry { KeyCode = (Rewired.KeyboardKeyCode)98 }));
+            var maps = RewiredTopGame.MapCollection();
+            maps.Method_Private_Virtual_Final_New_Void_ControllerMap_0(RewiredTopGame.JoystickMap("A"));
+            maps.Method_Private_Virtual_Final_New_Void_ControllerMap_0(RewiredTopGame.JoystickMap("B"));
+            var items = new ControllerMapCollection<Rewired.JoystickMap>.ItemEnumerator(maps.GetEnumerator().Pointer);
+            Assert.True(items.MoveNext() && items.MoveNext());
+            Assert.Equal((2, "B", "B", false), (maps.Count, RewiredTopGame.MapName(items.Current), RewiredTopGame.MapName(items.Value), items.MoveNext()));
+            var pad = new Rewired.Joystick(RewiredTopGame.NewController(RewiredTopGame.JoystickClass, "Pad"));
+            var binding = new ControllerBinding();
+            binding.CopyFromHandle(new PollingInfo { Controller = pad, IsPressed = false });
+            var copy = new ControllerBinding();
+            copy.CopyFrom(binding);
+            Assert.Equal((pad.Pointer, false, -1), (copy.ActiveController.Pointer, copy.IsActive, new PollingInfo().ElementId));
+            var element = RewiredTopGame.TemplateElement(1, true, 1);
+            Assert.Equal((true, 1, true, false), (element.IsEnabled, (int)element.SourceType, element.PrimaryTarget != null, element.SecondaryTarget != null));
+            Assert.False(RewiredTopGame.TemplateElement(1, false, 1).IsEnabled);
         }
 
         [Fact]
@@ -159,13 +205,32 @@ namespace Tests
         }
 
         [Fact]
-        public void DictionaryCountsAndSerializedObjectRoundTripsJson()
+        public void DictionariesSerializedObjectsAndTheMessageQueue()
         {
             Assert.Equal(0, new ADictionary<int, int>().Count);
             var serialized = new SerializedObject();
             serialized.Add("axis", new Il2CppSystem.Object(GameAssembly.Host.String("Horizontal")));
             Assert.Equal("{\"axis\":\"Horizontal\"}", serialized.ToJsonString());
             Assert.Equal("{\"a\":\"1\",\"b\":\"2\"}", SerializedObject.FromJson(null, "{\"a\":\"1\",\"b\":\"2\"}").ToJsonString());
+            var fromXml = SerializedObject.FromXml(null, "<b>2</b><a>1</a>");
+            var keys = new IndexedDictionary<string, SerializedObject.Entry>.KeyCollection(fromXml.Entries).GetEnumerator();
+            Assert.True(keys.MoveNext());
+            Assert.Equal(("b", 2), (keys.Current, fromXml.Entries.prop_Int32_1));
+            Assert.True(fromXml.Entries.Method_Private_Virtual_Final_New_Boolean_Object_0(new Il2CppSystem.Object(GameAssembly.Host.String("a"))));
+            var writer = RewiredTopGame.XmlWriter();
+            fromXml.WriteXml(writer);
+            Assert.Equal("<b>2</b><a>1</a>", RewiredTopGame.XmlText(writer));
+            var queue = RewiredTopGame.MessageQueue();
+            var handled = new System.Collections.Generic.List<string>();
+            queue.MaxMessagesPerUpdate = 1;
+            queue.MessageHandler = DelegateSupport.ConvertDelegate<Il2CppSystem.Action<string>>(new Action<string>(handled.Add));
+            RewiredTopGame.Post(queue, "x");
+            RewiredTopGame.Post(queue, "y");
+            queue.ProcessMessages();
+            Assert.Equal((1, true), (handled.Count, queue.IsProcessing()));
+            queue.StopWorker();
+            queue.ProcessMessages();
+            Assert.Equal(new[] { "x" }, handled);
         }
 
         [Fact]
@@ -200,6 +265,10 @@ namespace Tests
             Assert.Contains("ArgumentNullException: name", Assert.Throws<Il2CppException>(() => RewiredTopGame.Controllers(new Rewired.Joystick[0], new Rewired.CustomController[0]).FindCustomController(null)).Message);
             Assert.Contains("ArgumentNullException: joystick", Assert.Throws<Il2CppException>(() => RewiredTopGame.Players("System").AddJoystick(null)).Message);
             Assert.Contains("ArgumentNullException: other", Assert.Throws<Il2CppException>(() => RewiredTopGame.Sample(default, 1f).CompareTo(null)).Message);
+            Assert.Contains("XmlException", Assert.Throws<Il2CppException>(() => SerializedObject.FromXml(null, "<a>1</b>")).Message);
+            var queue = RewiredTopGame.MessageQueue();
+            queue.Dispose();
+            Assert.Contains("ObjectDisposedException", Assert.Throws<Il2CppException>(() => queue.ProcessMessages()).Message);
         }
 
         [Fact]
