@@ -1076,6 +1076,9 @@ namespace Example
             var copy = new ControllerBinding();
             copy.CopyFrom(binding);
             Program.Print(Job(9), $"polling result (element {new PollingInfo().ElementId} until one is polled): binding from it active {binding.IsActive} on '{ControllerName(binding.ActiveController)}' map {MapName(binding.ControllerMapping)}; copied binding on '{ControllerName(copy.ActiveController)}' active {copy.IsActive}");
+            copy.ActiveController = null;
+            copy.Reload();
+            Program.Print(Job(9), $"the copy, its controller gone, after Reload: active {copy.IsActive}");
             var stickElement = TemplateElement(0, true, 2);
             Program.Print(Job(9), $"template element: enabled {stickElement.IsEnabled}, source {(int)stickElement.SourceType}, targets {stickElement.PrimaryTarget != null}/{stickElement.SecondaryTarget != null}/{stickElement.TertiaryTarget != null}; without targets enabled {TemplateElement(1, true, 0).IsEnabled}");
 
