@@ -39,6 +39,10 @@ namespace Example
     using NativeDeviceWrapper = Windows::NativeDeviceWrapper;
     using NativePlatformInputManager = Windows::NativePlatformInputManager;
     using PlatformInputBridge = Windows::PlatformInputBridge;
+    using PlatformInputAdapter = Windows::PlatformInputAdapter;
+    using JoystickProxy = Windows::JoystickProxy;
+    using ControllerState = Windows::ControllerState;
+    using DeviceSettings = Windows::DeviceSettings;
 
     public static class WindowsGame
     {
@@ -86,6 +90,38 @@ namespace Example
         private static readonly IntPtr MouseXField = Host.Field(MouseClass, "x"), MouseYField = Host.Field(MouseClass, "y");
         public static readonly IntPtr MoveClass = Il2CppClassPointerStore<NativeDeviceWrapper>.NativeClassPtr;
         public static readonly IntPtr MoveXField = Host.Field(MoveClass, "dx"), MoveYField = Host.Field(MoveClass, "dy");
+        public static readonly IntPtr XInputManagerClass = Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr;
+        private static readonly IntPtr PadsField = Host.Field(XInputManagerClass, "MbWgUnEuKiTUEJEmMUvMiwpvUQiI"), RumbleField = Host.Field(XInputManagerClass, "RIGYrcSdmxNlhxNbCUpGImLFVNe");
+        private static readonly IntPtr SlotInfoField = Host.Field(XInputManagerClass, "BqidRgkyUYEucnFCsZUbBXxVnaV"), FlagsField = Host.Field(XInputManagerClass, "DoEIEkTwVAKAtOeDXcuoorpDGSX");
+        private static readonly IntPtr XInitializedField = Host.Field(XInputManagerClass, "myfarBdgviLkJwFEHwtblYTubkw");
+        private static readonly IntPtr PadClass = Il2CppClassPointerStore<PlatformInputAdapter.ControllerWrapper>.NativeClassPtr;
+        private static readonly IntPtr PadIndexField = Host.Field(PadClass, "wHifvfejWJhllScQsdhlQzqQmYW"), PadNameField = Host.Field(PadClass, "oBWRGPgCGpPkbbxzAKVtEVpnDoq");
+        private static readonly IntPtr PadProductField = Host.Field(PadClass, "wBDXdQEwMVwewUaOHjvViStZEsp"), PadVendorField = Host.Field(PadClass, "exzkGtWrNOsFLrflKPENaJqNGYi");
+        private static readonly IntPtr PadXInputField = Host.Field(PadClass, "RkpMTgCUaalcADlbrjXTCNOgfAh"), PadActiveField = Host.Field(PadClass, "isActive"), PadAxesField = Host.Field(PadClass, "wzZKqBlTnDaGcQhnvobhEIFYFjh");
+        /// <summary>The level of a pad's rumble motor (the game's own state).</summary>
+        public static readonly IntPtr MotorField = Host.Field(PadClass, "motor");
+        private static readonly IntPtr SlotsClass = Il2CppClassPointerStore<PlatformInputAdapter.DeviceInfo>.NativeClassPtr, SlotClass = Il2CppClassPointerStore<PlatformInputAdapter.DeviceInfo.XInputDeviceState>.NativeClassPtr;
+        private static readonly IntPtr SlotListField = Host.Field(SlotsClass, "ITnQOYEMuNBcMHksMyXgPNxZsyV"), SlotConnectedField = Host.Field(SlotClass, "YbQfGqsLIbBuZKvoldEiMuMSmYk");
+        private static readonly IntPtr SlotIndexField = Host.Field(SlotClass, "dFDcstxtXrCXZfDJcDksBQRzZJPa"), SlotSubTypeField = Host.Field(SlotClass, "LXUdSBCXrxMckjyInAaPbvwhIdmN");
+        private static readonly IntPtr RumbleClass = Il2CppClassPointerStore<PlatformInputAdapter.ControllerMapping>.NativeClassPtr;
+        private static readonly IntPtr RumbleOnField = Host.Field(RumbleClass, "juseppqoEEVJKQItfVFTAURZavz"), RumbleSecondsField = Host.Field(RumbleClass, "zqbRdFFHYWaCOqKMgifbeziTkFgV");
+        private static readonly IntPtr BridgeTimerField = Host.Field(BridgeManagerClass, "oaUGSSpqvTUmbCRLsGDvgUGBjoni"), RawTimerField = Host.Field(RawManagerClass, "WRPMfQvSuzFUZnQqTJFhBMhNDveb");
+        private static readonly IntPtr TimerClass = Il2CppClassPointerStore<Rewired.Utils.Classes.Utility.TimerRealTime>.NativeClassPtr;
+        public static readonly IntPtr ProxyClass = Il2CppClassPointerStore<JoystickProxy>.NativeClassPtr;
+        private static readonly IntPtr ProxyIdField = Host.Field(ProxyClass, "WpSVOULElEAIdcIJjSVkaVFSAkRM"), ProxyEnabledField = Host.Field(ProxyClass, "ULtNbAdQKDSpgmHwHCAaqIfKrUk");
+        private static readonly IntPtr ProxyAxesField = Host.Field(ProxyClass, "adSAVegmuBIOMdrEFmKGEsoDCMwJ"), ProxyHatsField = Host.Field(ProxyClass, "nvVhmlgDuHDhoWxkwstJxSxYjQ");
+        private static readonly IntPtr ProxyAccelField = Host.Field(ProxyClass, "RqnykSCBUKDGqPeBQxDBJmdnPX"), ProxyGyroField = Host.Field(ProxyClass, "LwPebxjrucPKDaRjeLIPVukQPKUv");
+        private static readonly IntPtr PendingField = Host.Field(ProxyClass, "SIMfLtoNeMPCBmzYxDLTCvYWTCm"), SequenceField = Host.Field(ProxyClass, "CiJzhyARveVBqkNNRwhEfwYpRET");
+        private static readonly IntPtr FramesField = Host.Field(ProxyClass, "LbyZiutiEDnAIVsDaWZwaUCqeeK"), ProxyButtonsField = Host.Field(ProxyClass, "buttons");
+        private static readonly IntPtr AxisStateClass = Il2CppClassPointerStore<ControllerState>.NativeClassPtr, HatStateClass = Il2CppClassPointerStore<DeviceSettings>.NativeClassPtr;
+        private static readonly IntPtr AxisLevelField = Host.Field(AxisStateClass, "nEeZvlhmlOpByQSmaNjnmQYBQp"), HatLevelField = Host.Field(HatStateClass, "EbqyPYfLXDgIDMhBRHqMGSTHnxvE");
+        private static readonly IntPtr HidAxisClass = Il2CppClassPointerStore<Rewired.HID.HIDAxis>.NativeClassPtr, HidHatClass = Il2CppClassPointerStore<Rewired.HID.HIDHat>.NativeClassPtr;
+        private static readonly IntPtr AxisIndexField = Host.Field(HidAxisClass, "index"), HatIndexField = Host.Field(HidHatClass, "index");
+        /// <summary>The XInput slots with a pad plugged in.</summary>
+        private static readonly int[] PluggedPads = { 0, 2 };
+        /// <summary>The slots of each XInput device list; the HID gamepad (a joystick proxy) each HID host found.</summary>
+        public static readonly Dictionary<IntPtr, List<IntPtr>> Slots = new();
+        public static readonly Dictionary<IntPtr, IntPtr> Gamepads = new();
         /// <summary>The devices of each platform manager, the maps of each raw input map list, the joysticks of each HID host.</summary>
         public static readonly Dictionary<IntPtr, List<IntPtr>> Devices = new(), Maps = new(), Joysticks = new();
         /// <summary>The subscribers of InputEventBridge's keyboard and raw input events, in order.</summary>
@@ -172,23 +208,28 @@ namespace Example
                 if (Devices.ContainsKey(c.This)) throw Host.Exception("InvalidOperationException: the input manager is already initialized");
                 Devices[c.This] = new List<IntPtr> { DeviceHandle(1), DeviceHandle(2) };
                 Host.Set(c.This, DirectInputField, Host.New(Il2CppClassPointerStore<Windows::Rewired.Libraries.SharpDX.DirectInput.DirectInput>.NativeClassPtr));
+                Host.Set(c.This, BridgeTimerField, Host.New(TimerClass));
                 return IntPtr.Zero;
             });
             Host.Implement(BridgeManagerClass, 100663361, c => Host.Box(Devices.TryGetValue(c.This, out var devices) ? devices.Count : 0));
             Host.Implement(BridgeManagerClass, 100663362, c => c.This);
             Host.Implement(BridgeManagerClass, 100663363, c => Host.New(Il2CppClassPointerStore<Rewired.Interfaces.IInputSource>.NativeClassPtr));
             Host.Implement(BridgeManagerClass, 100663364, c => Host.Box(2));
-            Host.Implement(BridgeManagerClass, 100663367, c => { Devices.Remove(c.This); Host.Set(c.This, DirectInputField, IntPtr.Zero); return IntPtr.Zero; });
+            Host.Implement(BridgeManagerClass, 100663367, c => { Devices.Remove(c.This); Host.Set(c.This, DirectInputField, IntPtr.Zero); Host.Set(c.This, BridgeTimerField, IntPtr.Zero); return IntPtr.Zero; });
             Host.Implement(BridgeManagerClass, 100663370, c => { Devices[c.This].Add(DeviceHandle(Devices[c.This].Count + 1)); return IntPtr.Zero; });
             Host.Implement(BridgeManagerClass, 100663371, c => { Devices[c.This].RemoveAt(Devices[c.This].Count - 1); return IntPtr.Zero; });
             Host.Implement(BridgeManagerClass, 100663373, c => Host.New(MouseClass));
             Host.Implement(BridgeManagerClass, 100663374, c => Host.New(Il2CppClassPointerStore<Rewired.Interfaces.IUnifiedKeyboardSource>.NativeClassPtr));
             Host.Implement(RawManagerClass, 100663532, c => { Host.Set(c.This, CounterField, Host.Get<int>(c.This, CounterField) + 1); return IntPtr.Zero; });
             Host.Implement(RawManagerClass, 100663533, c => { Host.Set(c.This, CounterField, 0); return IntPtr.Zero; });
-            Host.Implement(RawManagerClass, 100663534, c => { Host.Set(c.This, OwnerField, IntPtr.Zero); return IntPtr.Zero; });
+            Host.Implement(RawManagerClass, 100663534, c => { Host.Set(c.This, OwnerField, IntPtr.Zero); Host.Set(c.This, RawTimerField, IntPtr.Zero); return IntPtr.Zero; });
             Host.Implement(RawManagerClass, 100663528, c => Host.Box(Maps.TryGetValue(c.Object(0), out var maps) ? maps.Count : 0));
             Host.Implement(RawManagerClass, 100663540, c => { Maps[Host.Get<IntPtr>(c.This, MapsField)].Remove(c.Object(0)); return IntPtr.Zero; });
             Host.Implement(RawManagerClass, 100663535, c => Host.Box(c.Object(0) != IntPtr.Zero && Maps[Host.Get<IntPtr>(c.This, MapsField)].Count > 0));
+            // The XInput manager keeps the flags it is given; its rumble runs until stopped.
+            Host.Implement(XInputManagerClass, 100663711, c => { Host.Set(c.This, FlagsField, c.Object(0)); return IntPtr.Zero; });
+            Host.Implement(RumbleClass, 100663768, c => { Host.Set(c.This, RumbleOnField, false); return IntPtr.Zero; });
+            Host.Implement(RumbleClass, 100663769, c => Host.Box(Host.Get<bool>(c.This, RumbleOnField) && Host.Get<float>(c.This, RumbleSecondsField) > 0));
         }
 
         private static IntPtr DeviceHandle(int id)
@@ -218,6 +259,13 @@ namespace Example
             Host.Implement(DeviceHandleClass, "get_name", c => Host.String($"DirectInput Device {Host.Get<int>(c.This, IdField)}"));
             Host.Implement(DeviceHandleClass, "StopVibration", c => IntPtr.Zero);
             Host.Implement(DeviceHandleClass, "FillData", c => { Host.Set(c.Object(0), UpdaterValueField, (float)Host.Get<int>(c.This, polls)); return IntPtr.Zero; });
+            // An XInput pad: each update moves its stick a quarter; FillData hands the stick on.
+            Host.Implement(PadClass, "get_rewiredId", c => Host.Box(100 + Host.Get<int>(c.This, PadIndexField)));
+            Host.Implement(PadClass, "get_name", c => Host.Get<IntPtr>(c.This, PadNameField));
+            Host.Implement(PadClass, "get_isConnected", c => Host.Box(Host.Get<bool>(c.This, PadActiveField)));
+            Host.Implement(PadClass, "Update", c => { new Il2CppStructArray<float>(Host.Get<IntPtr>(c.This, PadAxesField))[0] += 0.25f; return IntPtr.Zero; });
+            Host.Implement(PadClass, "FillData", c => { Host.Set(c.Object(0), UpdaterValueField, new Il2CppStructArray<float>(Host.Get<IntPtr>(c.This, PadAxesField))[0]); return IntPtr.Zero; });
+            Host.Implement(PadClass, "StopVibration", c => { Host.Set(c.This, MotorField, 0f); return IntPtr.Zero; });
         }
 
         /// <summary>The HID host: Refresh finds the joysticks; Tick reads the acquired ones.</summary>
@@ -235,11 +283,13 @@ namespace Example
                 }
                 Joysticks[c.This] = joysticks;
                 Host.Set(c.This, JoyListField, Host.New(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<Joystick>>.NativeClassPtr));
+                Gamepads[c.This] = Gamepad(3);
                 return IntPtr.Zero;
             });
             Host.Implement(HostClass, "Tick", c =>
             {
                 foreach (IntPtr joystick in Joysticks[c.This]) Host.Set(joystick, PressedField, Host.Get<bool>(joystick, AcquiredField));
+                if (Host.Get<bool>(Gamepads[c.This], ProxyEnabledField)) Host.Set(Gamepads[c.This], PendingField, Host.Get<int>(Gamepads[c.This], PendingField) + 1);
                 return IntPtr.Zero;
             });
             Host.Implement(HostClass, "IsEnabled", c => Host.Box(Joysticks.ContainsKey(c.This)));
@@ -259,7 +309,64 @@ namespace Example
             Host.Implement(HandlerClass, 100663818, c => Host.Get<IntPtr>(c.This, Host.ClassOf(c.This) == JoystickHidClass ? JoyDeviceField : HandlerDeviceField));
             Host.Implement(HandlerClass, 100663819, c => Host.String("Joystick " + Host.Get<int>(c.This, JoyIdField)));
             Host.Implement(HandlerClass, 100663831, c => { Host.Set(c.This, HandlerDeviceField, c.Object(0)); return IntPtr.Zero; });
+            // A HID gamepad (joystick proxy): reports read while acquired stay pending until synced.
+            Host.Implement(ProxyClass, 100663855, c => Host.Box(Host.Get<int>(c.This, ProxyIdField)));
+            Host.Implement(ProxyClass, 100663858, c => Host.Get<IntPtr>(c.This, ProxyButtonsField));
+            Host.Implement(ProxyClass, 100663860, c => Host.Box(new Il2CppStructArray<bool>(Host.Get<IntPtr>(c.This, ProxyButtonsField)).Length));
+            Host.Implement(ProxyClass, 100663861, c => Host.Box(new Il2CppReferenceArray<ControllerState>(Host.Get<IntPtr>(c.This, ProxyAxesField)).Length));
+            Host.Implement(ProxyClass, 100663862, c => Host.Box(new Il2CppReferenceArray<DeviceSettings>(Host.Get<IntPtr>(c.This, ProxyHatsField)).Length));
+            Host.Implement(ProxyClass, 100663870, c => { Host.Set(c.This, FramesField, Host.Get<int>(c.This, FramesField) + 1); return IntPtr.Zero; });
+            Host.Implement(ProxyClass, 100663872, c => { Host.Set(c.This, ProxyEnabledField, true); return IntPtr.Zero; });
+            Host.Implement(ProxyClass, 100663873, c => { Host.Set(c.This, ProxyEnabledField, false); Host.Set(c.This, PendingField, 0); return IntPtr.Zero; });
+            Host.Implement(ProxyClass, 100663875, c => { Host.Set(c.This, PendingField, 0); return IntPtr.Zero; });
+            Host.Implement(ProxyClass, 100663876, c =>
+            {
+                Host.Set(c.This, SequenceField, Host.Get<int>(c.This, SequenceField) + Host.Get<int>(c.This, PendingField));
+                Host.Set(c.This, PendingField, 0);
+                new Il2CppStructArray<bool>(Host.Get<IntPtr>(c.This, ProxyButtonsField))[0] = Host.Get<int>(c.This, SequenceField) % 2 == 1;
+                return IntPtr.Zero;
+            });
+            Host.Implement(ProxyClass, 100663878, c =>
+            {
+                if (!Host.Get<bool>(c.This, ProxyEnabledField)) throw Host.Exception("IOException: the HID gamepad is not acquired");
+                Host.Set(c.This, PendingField, Host.Get<int>(c.This, PendingField) + 1);
+                return IntPtr.Zero;
+            });
+            Host.Implement(ProxyClass, 100663879, c => Element(Host.Get<IntPtr>(c.This, ProxyAxesField), Host.Get<int>(c.Object(0), AxisIndexField)));
+            Host.Implement(ProxyClass, 100663880, c => Element(Host.Get<IntPtr>(c.This, ProxyHatsField), Host.Get<int>(c.Object(0), HatIndexField)));
         }
+
+        /// <summary>A HID gamepad the host found: ten buttons, two axes, a hat, an accelerometer and a gyroscope.</summary>
+        private static IntPtr Gamepad(int id)
+        {
+            IntPtr gamepad = Host.New(ProxyClass);
+            Host.Set(gamepad, ProxyIdField, id);
+            Host.Set(gamepad, HandlerDeviceField, HidDeviceAt("hid#gamepad" + id).Pointer);
+            Host.Set(gamepad, ProxyButtonsField, new Il2CppStructArray<bool>(new bool[10]).Pointer);
+            Host.Set(gamepad, ProxyAxesField, Host.NewArray(AxisStateClass, WithInt(AxisStateClass, AxisLevelField, 0), WithInt(AxisStateClass, AxisLevelField, 1)));
+            Host.Set(gamepad, ProxyHatsField, Host.NewArray(HatStateClass, WithInt(HatStateClass, HatLevelField, 0)));
+            Host.Set(gamepad, ProxyAccelField, Host.NewArray(Il2CppClassPointerStore<Rewired.HID.HIDAccelerometer>.NativeClassPtr, Host.New(Il2CppClassPointerStore<Rewired.HID.HIDAccelerometer>.NativeClassPtr)));
+            Host.Set(gamepad, ProxyGyroField, Host.NewArray(Il2CppClassPointerStore<Rewired.HID.HIDGyroscope>.NativeClassPtr, Host.New(Il2CppClassPointerStore<Rewired.HID.HIDGyroscope>.NativeClassPtr)));
+            return gamepad;
+        }
+
+        private static IntPtr WithInt(IntPtr klass, IntPtr field, int value)
+        {
+            IntPtr element = Host.New(klass);
+            Host.Set(element, field, value);
+            return element;
+        }
+
+        /// <summary>The element of an array at a HID element's index, or none when the device lacks it.</summary>
+        private static IntPtr Element(IntPtr array, int index)
+        {
+            var elements = new Il2CppReferenceArray<Il2CppSystem.Object>(array);
+            return index < elements.Length ? elements[index].Pointer : IntPtr.Zero;
+        }
+
+        /// <summary>A HID axis or hat of Rewired_Core at an element index of its device.</summary>
+        public static Rewired.HID.HIDAxis Axis(int index) => new Rewired.HID.HIDAxis(WithInt(HidAxisClass, AxisIndexField, index));
+        public static Rewired.HID.HIDHat Hat(int index) => new Rewired.HID.HIDHat(WithInt(HidHatClass, HatIndexField, index));
 
         /// <summary>The unified mouse: ProcessUpdate adds a raw move to its position.</summary>
         private static void ImplementMouse()
@@ -369,6 +476,47 @@ namespace Example
             Host.Implement(GamepadClass, 100664929, c => Host.Box(Static<bool>(EnabledField) && Host.ReadString(Static<IntPtr>(DllPathField)).Contains("1_4")));
             Host.Implement(GamepadClass, 100664933, c => Host.Box(Static<bool>(EnabledField)));
             Host.Implement(GamepadClass, 100664938, c => Host.Box(Static<bool>(EnabledField)));
+            // The XInput device list: four slots, a gamepad in each plugged one.
+            Host.Implement(SlotsClass, 100663758, c =>
+            {
+                IntPtr list = Host.New(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<PlatformInputAdapter.DeviceInfo.XInputDeviceState>>.NativeClassPtr);
+                Slots[list] = new List<IntPtr>();
+                for (int i = 0; i < 4; i++)
+                {
+                    IntPtr slot = WithInt(SlotClass, SlotIndexField, i);
+                    Host.Set(slot, SlotConnectedField, Array.IndexOf(PluggedPads, i) >= 0);
+                    Host.Set(slot, SlotSubTypeField, Array.IndexOf(PluggedPads, i) >= 0 ? 1 : 0);
+                    Slots[list].Add(slot);
+                }
+                Host.Set(c.This, SlotListField, list);
+                return IntPtr.Zero;
+            });
+        }
+
+        /// <summary>An XInput manager the game made: a pad in each plugged slot, its device list and a running rumble.</summary>
+        public static PlatformInputAdapter XInputManager()
+        {
+            IntPtr manager = Host.New(XInputManagerClass);
+            var pads = Array.ConvertAll(PluggedPads, i =>
+            {
+                IntPtr pad = WithInt(PadClass, PadIndexField, i);
+                Host.Set(pad, PadNameField, Host.String($"XInput Controller {i + 1}"));
+                Host.Set(pad, PadVendorField, 0x045E);
+                Host.Set(pad, PadProductField, 0x028E);
+                Host.Set(pad, PadXInputField, true);
+                Host.Set(pad, PadActiveField, true);
+                Host.Set(pad, PadAxesField, new Il2CppStructArray<float>(new float[2]).Pointer);
+                Host.Set(pad, MotorField, 0.75f);
+                return pad;
+            });
+            Host.Set(manager, PadsField, Host.NewArray(PadClass, pads));
+            Host.Set(manager, SlotInfoField, new PlatformInputAdapter.DeviceInfo().Pointer);
+            IntPtr rumble = Host.New(RumbleClass);
+            Host.Set(rumble, RumbleOnField, true);
+            Host.Set(rumble, RumbleSecondsField, 0.5f);
+            Host.Set(manager, RumbleField, rumble);
+            Host.Set(manager, XInitializedField, true);
+            return new PlatformInputAdapter(manager);
         }
 
         private static unsafe T Static<T>(IntPtr field) where T : unmanaged
@@ -443,6 +591,7 @@ namespace Example
             Maps[list] = maps;
             Host.Set(manager, MapsField, list);
             Host.Set(manager, OwnerField, Host.New(HostClass));
+            Host.Set(manager, RawTimerField, Host.New(TimerClass));
             return new NativePlatformInputManager(manager);
         }
 
@@ -571,13 +720,16 @@ namespace Example
             WindowsGamepadInterop.DllPath = "xinput1_4.dll";
             WindowsGamepadInterop.InitializeNative();
             Program.Print("windows xinput", $"{WindowsGamepadInterop.DllPath} loaded: enabled {WindowsGamepadInterop.IsEnabled}, GetStateEx {WindowsGamepadInterop.SupportsGetStateEx}, connected {WindowsGamepadInterop.IsXInputConnected()}, vibration {WindowsGamepadInterop.HasVibration()}");
+            var devices = new PlatformInputAdapter.DeviceInfo();
+            List<PlatformInputAdapter.DeviceInfo.XInputDeviceState> slots = Slots[devices.Devices.Pointer].ConvertAll(p => new PlatformInputAdapter.DeviceInfo.XInputDeviceState(p));
+            Program.Print("windows xinput", $"device list: {slots.Count} slots; " + string.Join(", ", slots.ConvertAll(s => $"slot {s.Index} {(s.IsConnected ? "connected" : "empty")} (sub type {(int)s.SubType})")));
         }
 
         private static void RunPlatformManagers()
         {
             PlatformInputBridge bridge = DirectInputManager();
             bridge.Initialize();
-            Program.Print("windows managers", $"DirectInput manager initialized: {bridge.deviceCount} devices, source type {(int)bridge.inputSourceType}, source {(bridge.inputSource != null ? "given" : "none")}, primary is itself {bridge.primaryInputManager.Pointer == bridge.Pointer}, DirectInput {(bridge.DirectInputInstance != null ? "held" : "none")}");
+            Program.Print("windows managers", $"DirectInput manager initialized: {bridge.deviceCount} devices, source type {(int)bridge.inputSourceType}, source {(bridge.inputSource != null ? "given" : "none")}, primary is itself {bridge.primaryInputManager.Pointer == bridge.Pointer}, DirectInput {(bridge.DirectInputInstance != null ? "held" : "none")}, real-time timer {(bridge.RealTimeTimer != null ? "running" : "none")}");
             bridge.SystemDeviceConnected();
             int connected = bridge.deviceCount;
             bridge.SystemDeviceDisconnected();
@@ -592,7 +744,7 @@ namespace Example
                 Program.Print("windows managers", $"second Initialize: {e.Message}");
             }
             bridge.OnDestroy();
-            Program.Print("windows managers", $"after OnDestroy: {bridge.deviceCount} devices, DirectInput {(bridge.DirectInputInstance != null ? "held" : "released")}");
+            Program.Print("windows managers", $"after OnDestroy: {bridge.deviceCount} devices, DirectInput {(bridge.DirectInputInstance != null ? "held" : "released")}, timer {(bridge.RealTimeTimer != null ? "running" : "released")}");
             NativePlatformInputManager raw = RawInputManager();
             raw.Poll();
             raw.Poll();
@@ -600,8 +752,16 @@ namespace Example
             raw.Reset();
             raw.RemoveDevice(new NativePlatformInputManager.ControllerMap(Maps[raw.ControllerMaps.Pointer][0]));
             Program.Print("windows managers", $"raw input manager: polled {polled}, after Reset {raw.Counter}; devices after one removed {raw.CountDevices(raw.ControllerMaps)}, mappings applied {raw.ApplyMappings(new Il2CppSystem.Collections.Generic.IList<Windows::JoystickProxy2>(Host.New(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<Windows::JoystickProxy2>>.NativeClassPtr)))}");
+            bool timed = raw.FrameTimer != null;
             raw.Shutdown();
-            Program.Print("windows managers", $"after Shutdown its HID host is {(raw.Host == null ? "released" : "held")}");
+            Program.Print("windows managers", $"after Shutdown its HID host is {(raw.Host == null ? "released" : "held")}, its frame timer {(timed && raw.FrameTimer == null ? "released" : "kept")}");
+            PlatformInputAdapter xinput = XInputManager();
+            var pads = new List<string>();
+            foreach (PlatformInputAdapter.ControllerWrapper pad in xinput.Controllers) pads.Add(pad.name);
+            Program.Print("windows managers", $"XInput manager: initialized {xinput.IsInitialized}, controllers [{string.Join(", ", pads)}], device list {(xinput.CurrentDeviceInfo?.Devices != null ? "held" : "none")}, rumble running {xinput.Mapping.IsRunning()}");
+            xinput.SetFlagArray(new[] { true, false, true });
+            xinput.Mapping.Stop();
+            Program.Print("windows managers", $"XInput manager after SetFlagArray and a rumble Stop: flags [{string.Join(", ", xinput.ButtonStates)}], rumble running {xinput.Mapping.IsRunning()}");
         }
 
         private static void RunControllers()
@@ -618,6 +778,14 @@ namespace Example
             handle.FillData(updater);
             handle.StopVibration();
             Program.Print("windows controllers", $"{handle.name} (id {handle.rewiredId}): FillData after three polls gave {Host.Get<float>(updater.Pointer, UpdaterValueField)}; vibration stopped");
+            PlatformInputAdapter.ControllerWrapper pad = XInputManager().Controllers[1];
+            pad.Update();
+            pad.Update();
+            pad.FillData(updater);
+            float rumble = Host.Get<float>(pad.Pointer, MotorField);
+            pad.StopVibration();
+            Program.Print("windows controllers", $"{pad.name} (id {pad.rewiredId}, pad {pad.Index}, connected {pad.IsConnected}): vendor 0x{pad.VendorId:x4} product 0x{pad.ProductId:x4}, XInput {pad.IsXInput}; FillData after two updates gave {Host.Get<float>(updater.Pointer, UpdaterValueField)}, stick [{string.Join(", ", pad.AxisValues)}]");
+            Program.Print("windows controllers", $"{pad.name}: rumble {rumble}, after StopVibration {Host.Get<float>(pad.Pointer, MotorField)}");
         }
 
         private static void RunHidJoysticks()
@@ -635,6 +803,28 @@ namespace Example
                 Program.Print("windows hid joysticks", $"{joystick.ProductName} #{joystick.JoystickId} at {joystick.Device.DevicePath}: {joystick.ButtonCount} buttons, button 0 {(joystick.Buttons[0] ? "down" : "up")}");
             var pedals = new HidDeviceHandler(HidDeviceAt("hid#pedals"));
             Program.Print("windows hid joysticks", $"a handler made for {pedals.Device.DevicePath}");
+            var gamepad = new JoystickProxy(Gamepads[host.Pointer]);
+            Program.Print("windows hid joysticks", $"gamepad #{gamepad.ControllerId} at {gamepad.Device.DevicePath}: {gamepad.ButtonTotal} buttons, {gamepad.AxisTotal} axes, {gamepad.HatTotal} hat; elements: {gamepad.AxisElements.Length} axes, {gamepad.HatElements.Length} hat, {gamepad.AccelerometerElements.Length} accelerometer, {gamepad.GyroscopeElements.Length} gyroscope, touchpads {(gamepad.TouchpadElements == null ? "none" : "some")}");
+            gamepad.Acquire();
+            host.Tick();
+            host.Tick();
+            gamepad.PollDeviceState();
+            int pending = gamepad.ReportCounter;
+            gamepad.SyncInputBuffers();
+            gamepad.PollDeviceState();
+            gamepad.ResetPendingState();
+            gamepad.UpdateFinished();
+            Program.Print("windows hid joysticks", $"gamepad acquired {gamepad.IsEnabled}: two ticks and a poll left {pending} reports pending; synced to sequence {gamepad.LastSequence} (button 0 {(gamepad.ButtonStates[0] ? "down" : "up")}), a poll reset leaves {gamepad.ReportCounter}; frames finished {gamepad.PollIndex}");
+            Program.Print("windows hid joysticks", $"gamepad elements: axis 1 at level {gamepad.GetAxisElement(Axis(1)).Level}, hat 0 at level {gamepad.GetHatElement(Hat(0)).Level}, axis 5 {(gamepad.GetAxisElement(Axis(5)) == null ? "none" : "found")}");
+            gamepad.Unacquire();
+            try
+            {
+                gamepad.PollDeviceState();
+            }
+            catch (Il2CppException e)
+            {
+                Program.Print("windows hid joysticks", $"gamepad polled after Unacquire: {e.Message}");
+            }
         }
     }
 }

@@ -13,6 +13,8 @@ namespace Tests
     using Joystick = Windows::Joystick;
     using NativePlatformInputManager = Windows::NativePlatformInputManager;
     using PlatformInputBridge = Windows::PlatformInputBridge;
+    using PlatformInputAdapter = Windows::PlatformInputAdapter;
+    using JoystickProxy = Windows::JoystickProxy;
     using InputEventBridge = Windows::InputEventBridge;
     using RawDataBuffer = Windows::RawDataBuffer;
     using RewiredNativeRecordSeven = Windows::RewiredNativeRecordSeven;
@@ -36,6 +38,7 @@ namespace Tests
             bridge.Initialize();
             Assert.Equal((2, 2), (bridge.deviceCount, (int)bridge.inputSourceType));
             Assert.NotNull(bridge.DirectInputInstance);
+            Assert.NotNull(bridge.RealTimeTimer);
             bridge.SystemDeviceConnected();
             Assert.Equal(3, bridge.deviceCount);
             bridge.SystemDeviceDisconnected();
@@ -45,14 +48,24 @@ namespace Tests
             bridge.OnDestroy();
             Assert.Equal(0, bridge.deviceCount);
             Assert.Null(bridge.DirectInputInstance);
+            Assert.Null(bridge.RealTimeTimer);
             NativePlatformInputManager raw = WindowsGame.RawInputManager();
             raw.Poll();
             Assert.Equal(1, raw.Counter);
             raw.Reset();
             Assert.Equal(0, raw.Counter);
             Assert.Equal(2, raw.CountDevices(raw.ControllerMaps));
+            Assert.NotNull(raw.FrameTimer);
             raw.Shutdown();
             Assert.Null(raw.Host);
+            Assert.Null(raw.FrameTimer);
+            PlatformInputAdapter xinput = WindowsGame.XInputManager();
+            Assert.True(xinput.IsInitialized && xinput.Mapping.IsRunning());
+            Assert.Equal(("XInput Controller 1", 2), (xinput.Controllers[0].name, xinput.Controllers.Length));
+            xinput.SetFlagArray(new[] { false, true });
+            xinput.Mapping.Stop();
+            Assert.Equal(new[] { false, true }, xinput.ButtonStates);
+            Assert.False(xinput.Mapping.IsRunning());
         }
 
         [Fact]
@@ -71,6 +84,14 @@ namespace Tests
             handle.Poll();
             handle.FillData(updater);
             Assert.Equal((7, "DirectInput Device 7", 1f), (handle.rewiredId, handle.name, GameAssembly.Host.Get<float>(updater.Pointer, WindowsGame.UpdaterValueField)));
+            PlatformInputAdapter.ControllerWrapper pad = WindowsGame.XInputManager().Controllers[0];
+            pad.Update();
+            pad.Update();
+            pad.FillData(updater);
+            Assert.Equal((0.5f, 100, "XInput Controller 1", true), (GameAssembly.Host.Get<float>(updater.Pointer, WindowsGame.UpdaterValueField), pad.rewiredId, pad.name, pad.IsConnected));
+            Assert.Equal((0x045E, 0x028E, 0.5f), (pad.VendorId, pad.ProductId, pad.AxisValues[0]));
+            pad.StopVibration();
+            Assert.Equal(0f, GameAssembly.Host.Get<float>(pad.Pointer, WindowsGame.MotorField));
         }
 
         [Fact]
@@ -160,6 +181,22 @@ namespace Tests
             Assert.Equal(("Joystick 2", 2, "hid#joystick2"), (joysticks[1].ProductName, joysticks[1].JoystickId, joysticks[1].Device.DevicePath));
             Assert.Equal(GameAssembly.Host.Get<IntPtr>(host.Pointer, GameAssembly.Host.Field(WindowsGame.HostClass, "joysticks")), host.GetJoysticks<Joystick>().Pointer);
             Assert.Equal("hid#pedals", new HidDeviceHandler(WindowsGame.HidDeviceAt("hid#pedals")).Device.DevicePath);
+            var gamepad = new JoystickProxy(WindowsGame.Gamepads[host.Pointer]);
+            Assert.Equal((3, 10, 2, 1), (gamepad.ControllerId, gamepad.ButtonTotal, gamepad.AxisTotal, gamepad.HatTotal));
+            Assert.Equal((1, 1), (gamepad.AccelerometerElements.Length, gamepad.GyroscopeElements.Length));
+            Assert.Null(gamepad.TouchpadElements);
+            Assert.Contains("not acquired", Assert.Throws<Il2CppException>(() => gamepad.PollDeviceState()).Message);
+            gamepad.Acquire();
+            host.Tick();
+            gamepad.PollDeviceState();
+            Assert.Equal(2, gamepad.ReportCounter);
+            gamepad.SyncInputBuffers();
+            gamepad.PollDeviceState();
+            gamepad.ResetPendingState();
+            gamepad.UpdateFinished();
+            Assert.Equal((2, 0, 1, false), (gamepad.LastSequence, gamepad.ReportCounter, gamepad.PollIndex, gamepad.ButtonStates[0]));
+            Assert.Equal((1, 0), (gamepad.GetAxisElement(WindowsGame.Axis(1)).Level, gamepad.GetHatElement(WindowsGame.Hat(0)).Level));
+            Assert.Null(gamepad.GetAxisElement(WindowsGame.Axis(5)));
         }
 
         [Fact]
@@ -200,6 +237,10 @@ namespace Tests
             Assert.False(WindowsGamepadInterop.SupportsGetStateEx);
             WindowsGamepadInterop.DllPath = "xinput1_4.dll";
             Assert.True(WindowsGamepadInterop.SupportsGetStateEx);
+            var slots = WindowsGame.Slots[new PlatformInputAdapter.DeviceInfo().Devices.Pointer].ConvertAll(p => new PlatformInputAdapter.DeviceInfo.XInputDeviceState(p));
+            Assert.Equal(new[] { 0, 1, 2, 3 }, slots.ConvertAll(s => s.Index));
+            Assert.Equal(new[] { true, false, true, false }, slots.ConvertAll(s => s.IsConnected));
+            Assert.Equal(new[] { 1, 0, 1, 0 }, slots.ConvertAll(s => (int)s.SubType));
         }
     }
 }
