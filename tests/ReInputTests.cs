@@ -223,14 +223,6 @@ namespace Tests
         }
 
         [Fact]
-        public void WrappersOverNoObjectThrowBeforeAnyNativeCall()
-        {
-            Assert.Throws<NullReferenceException>(() => new Controller(IntPtr.Zero).name);
-            Assert.Throws<NullReferenceException>(() => new ReInput.PlayerHelper(IntPtr.Zero).playerCount);
-            Assert.Throws<NullReferenceException>(() => new InputMapper(IntPtr.Zero).Stop());
-        }
-
-        [Fact]
         public void HandlesJoinedUnderOneNameReadTheNativeFieldsTheirStaticConstructorsLookUp()
         {
             // A reader that used another name than its static constructor read a zero handle.

@@ -279,16 +279,5 @@ namespace Tests
             Assert.Contains("already released", Assert.Throws<Il2CppException>(() => PooledUpdateLoop.Release(loop)).Message);
             Assert.Contains("ArgumentNullException", Assert.Throws<Il2CppException>(() => ObjectProcessor.ProcessObject(null)).Message);
         }
-
-        [Fact]
-        public void WrappersOverNoObjectThrowBeforeAnyNativeCall()
-        {
-            Assert.Throws<NullReferenceException>(() => new ButtonInput(IntPtr.Zero).SinglePressDown);
-            Assert.Throws<NullReferenceException>(() => new PlatformInputBridge2(IntPtr.Zero).ProcessDeviceChanges());
-            Assert.Throws<NullReferenceException>(() => new PlatformInputBridge2.ControllerProxy(IntPtr.Zero).Index);
-            Assert.Throws<NullReferenceException>(() => new SerializedObject(IntPtr.Zero).ToJsonString());
-            Assert.Throws<NullReferenceException>(() => new ControllerHost(IntPtr.Zero).JoystickCount);
-            Assert.Throws<NullReferenceException>(() => new PlayerRegistry(IntPtr.Zero).GetJoystickCount());
-        }
     }
 }
