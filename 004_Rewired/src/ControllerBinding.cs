@@ -137,10 +137,10 @@ public class ControllerBinding : Il2CppSystem.Object
 		NativeFieldInfoPtr_ActionElementBindings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBinding>.NativeClassPtr, "FgNFFkfhmVhKfsmGQCwkMGECsCA");
 		// Method tokens are resolved by number, so they must match the loaded assembly exactly or
 		// the wrong method is invoked.
-		NativeMethodInfoPtr_Reload_Public_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerBinding>.NativeClassPtr, 100663800);
-		NativeMethodInfoPtr_CopyFrom_Public_Void_ControllerBinding_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerBinding>.NativeClassPtr, 100663801);
-		NativeMethodInfoPtr_CopyFromHandle_Public_Void_PollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerBinding>.NativeClassPtr, 100663802);
-		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerBinding>.NativeClassPtr, 100663803);
+		NativeMethodInfoPtr_Reload_Public_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerBinding>.NativeClassPtr, 100663800u);
+		NativeMethodInfoPtr_CopyFrom_Public_Void_ControllerBinding_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerBinding>.NativeClassPtr, 100663801u);
+		NativeMethodInfoPtr_CopyFromHandle_Public_Void_PollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerBinding>.NativeClassPtr, 100663802u);
+		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerBinding>.NativeClassPtr, 100663803u);
 	}
 
 	/// <summary>

@@ -234,34 +234,34 @@ namespace Rewired
                 // must match the native assembly exactly.
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_Method_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                            100665775);
+                            100665775U);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_Int32_0 =
                     IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                        100665776);
+                        100665776U);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_descriptiveName_Public_Virtual_Final_New_get_String_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                            100665777);
+                            100665777U);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_type_Public_Virtual_Final_New_get_ControllerTemplateElementType_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                            100665778);
+                            100665778U);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_parent_Public_Virtual_Final_New_get_IControllerTemplate_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                            100665779);
+                            100665779U);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_elementCount_Public_Abstract_Virtual_New_get_Int32_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                            100665780);
+                            100665780U);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_GetElement_Public_Abstract_Virtual_New_IControllerTemplateElement_Int32_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                            100665781);
+                            100665781U);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_GetElementTargets_Public_Abstract_Virtual_New_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                            100665782);
+                            100665782U);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_source_Public_Abstract_Virtual_New_get_IControllerTemplateElementSource_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                            100665783);
+                            100665783U);
                 ControllerTemplate.TemplateElement.NativeMethodInfoPtr_get_exists_Public_Abstract_Virtual_New_get_Boolean_0 =
                     IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
-                        100665784);
+                        100665784U);
             }
 
             /// <summary>
@@ -399,10 +399,10 @@ namespace Rewired
                 ControllerTemplate.ControllerTemplateElement
                         .NativeMethodInfoPtr_Method_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_IList_1_ControllerElementBinding_0 =
                     IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateElement>.NativeClassPtr,
-                        100665785);
+                        100665785U);
                 ControllerTemplate.ControllerTemplateElement.NativeMethodInfoPtr_get_exists_Public_Virtual_get_Boolean_0 =
                         IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateElement>.NativeClassPtr,
-                            100665786);
+                            100665786U);
             }
 
             public ControllerTemplateElement(IntPtr pointer) : base(pointer)

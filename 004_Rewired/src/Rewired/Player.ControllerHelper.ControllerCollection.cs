@@ -4,7 +4,29 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Runtime.CompilerServices;
 using Rewired;
+using Rewired.Config;
+using Rewired.Config.UnityMobileInput;
+using Rewired.ControllerExtensions;
+using Rewired.Data;
+using Rewired.Data.Mapping;
+using Rewired.Data.Platforms.Android;
+using Rewired.Data.Platforms.Apple;
+using Rewired.Demos;
+using Rewired.Demos.Cyber;
+using Rewired.Demos.LaplacianLib;
+using Rewired.Integration.UnityUI;
+using Rewired.Platforms;
+using Rewired.Platforms.Android;
+using Rewired.Platforms.UnityVR;
+using Rewired.UI;
+using Rewired.UI.ControlMapper;
+using Rewired.Utils;
+using Rewired.Utils.Classes.Data;
+using Rewired.Utils.Interfaces;
 using UnityEngine;
+using UnityEngine.Rendering;
+using Rewired.Utils.Classes.Utility;
+using Object = UnityEngine.Object;
 namespace Rewired
 {
     public sealed partial class Player

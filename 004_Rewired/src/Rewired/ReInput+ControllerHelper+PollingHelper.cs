@@ -4,6 +4,7 @@ using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Attributes = UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 
 namespace Rewired
@@ -248,7 +249,7 @@ namespace Rewired
 				/// </summary>
 				public unsafe static ReInput.ControllerHelper.PollingHelper Instance
 				{
-					[UnhollowerBaseLib.Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779649, RefRangeEnd = 779651, XrefRangeStart = 779646, XrefRangeEnd = 779649)]
+					[Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779649, RefRangeEnd = 779651, XrefRangeStart = 779646, XrefRangeEnd = 779649)]
 					get
 					{
 						// The exception slot starts at zero so that the check below sees no
@@ -284,7 +285,7 @@ namespace Rewired
 				/// Skipping the second step leaves an allocated object that this method never ran
 				/// on.
 				/// </summary>
-				[UnhollowerBaseLib.Attributes.CallerCount(124)]
+				[Attributes.CallerCount(124)]
 				public unsafe PollingHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr))
 				{
 					var intPtr = default(System.IntPtr);
@@ -296,7 +297,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
-				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779651, XrefRangeEnd = 779658)]
+				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779651, XrefRangeEnd = 779658)]
 				public unsafe ControllerPollingInfo PollAllControllersForFirstElement()
 				{
 					// The result is discarded. The call only makes sure this wrapper still refers
@@ -316,7 +317,7 @@ namespace Rewired
 				/// Same call pattern as PollAllControllersForFirstElement: receiver check, invoke,
 				/// exception check, then wrap the result.
 				/// </summary>
-				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779658, XrefRangeEnd = 779671)]
+				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779658, XrefRangeEnd = 779671)]
 				public unsafe ControllerPollingInfo PollAllControllersForFirstElementDown()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -330,7 +331,7 @@ namespace Rewired
 				/// Same call pattern as PollAllControllersForFirstElement, invoking the native
 				/// button variant.
 				/// </summary>
-				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779671, XrefRangeEnd = 779679)]
+				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779671, XrefRangeEnd = 779679)]
 				public unsafe ControllerPollingInfo PollAllControllersForFirstButton()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -344,7 +345,7 @@ namespace Rewired
 				/// Same call pattern as PollAllControllersForFirstElement, invoking the native
 				/// button-down variant.
 				/// </summary>
-				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779679, XrefRangeEnd = 779691)]
+				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779679, XrefRangeEnd = 779691)]
 				public unsafe ControllerPollingInfo PollAllControllersForFirstButtonDown()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -358,7 +359,7 @@ namespace Rewired
 				/// Same call pattern as PollAllControllersForFirstElement, invoking the native axis
 				/// variant.
 				/// </summary>
-				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779691, XrefRangeEnd = 779698)]
+				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779691, XrefRangeEnd = 779698)]
 				public unsafe ControllerPollingInfo PollAllControllersForFirstAxis()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -372,7 +373,7 @@ namespace Rewired
 				/// Unlike the single-result methods, this one can return null. Callers must check
 				/// for null before enumerating.
 				/// </summary>
-				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779823, XrefRangeEnd = 779826)]
+				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779823, XrefRangeEnd = 779826)]
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> PollAllControllersForAllElements()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -401,7 +402,7 @@ namespace Rewired
 				/// <summary>
 				/// Same null-or-wrapper handling as PollAllControllersForAllElements.
 				/// </summary>
-				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779826, XrefRangeEnd = 779832)]
+				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779826, XrefRangeEnd = 779832)]
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> PollAllControllersForAllElementsDown()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -424,7 +425,7 @@ namespace Rewired
 				/// <summary>
 				/// Same null-or-wrapper handling as PollAllControllersForAllElements.
 				/// </summary>
-				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779832, XrefRangeEnd = 779837)]
+				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779832, XrefRangeEnd = 779837)]
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> PollAllControllersForAllButtons()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -447,7 +448,7 @@ namespace Rewired
 				/// <summary>
 				/// Same null-or-wrapper handling as PollAllControllersForAllElements.
 				/// </summary>
-				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779837, XrefRangeEnd = 779843)]
+				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779837, XrefRangeEnd = 779843)]
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> PollAllControllersForAllButtonsDown()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -470,7 +471,7 @@ namespace Rewired
 				/// <summary>
 				/// Same null-or-wrapper handling as PollAllControllersForAllElements.
 				/// </summary>
-				[UnhollowerBaseLib.Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779843, XrefRangeEnd = 779846)]
+				[Attributes.CallerCount(0), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779843, XrefRangeEnd = 779846)]
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> PollAllControllersForAllAxes()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -494,7 +495,7 @@ namespace Rewired
 				/// Invokes a private native method and wraps its result without a zero check, in
 				/// the same way as the public First methods above.
 				/// </summary>
-				[UnhollowerBaseLib.Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779908, RefRangeEnd = 779910, XrefRangeStart = 779899, XrefRangeEnd = 779908)]
+				[Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779908, RefRangeEnd = 779910, XrefRangeStart = 779899, XrefRangeEnd = 779908)]
 				public unsafe ControllerPollingInfo GetFirstPollingInfo()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -510,7 +511,7 @@ namespace Rewired
 				/// Same pattern as GetFirstPollingInfo, but it invokes a different private native
 				/// method.
 				/// </summary>
-				[UnhollowerBaseLib.Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779916, RefRangeEnd = 779918, XrefRangeStart = 779910, XrefRangeEnd = 779916)]
+				[Attributes.CallerCount(2), UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 779916, RefRangeEnd = 779918, XrefRangeStart = 779910, XrefRangeEnd = 779916)]
 				public unsafe ControllerPollingInfo GetSecondPollingInfo()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
