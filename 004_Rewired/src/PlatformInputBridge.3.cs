@@ -407,14 +407,10 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			Il2CppClassPointerStore<EntryCollection>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "EntryCollection");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr);
-			NativeFieldInfoPtr_Items = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr, "Items");
 			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr, false, ".ctor", "System.Void");
 			NativeMethodInfoPtr_get_Count_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr, false, "get_Count", "System.Int32");
 			NativeMethodInfoPtr_Add_Public_Void_ControllerDataEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr, false, "Add", "System.Void", "ControllerDataEntry");
-			NativeMethodInfoPtr_Matches_Public_Boolean_ControllerDataEntry_NativeValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr, false, "Matches", "System.Boolean", "ControllerDataEntry", "NativeValue");
-			NativeMethodInfoPtr_FindMatches_Public_IEnumerable_1_ItemHandle_ControllerDataEntry_NativeValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr, false, "FindMatches", "System.Collections.Generic.IEnumerable<ItemHandle>", "ControllerDataEntry", "NativeValue");
 			indexOfMethodInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr, false, "IndexOf", "System.Int32", "ControllerDataEntry");
-			NativeMethodInfoPtr_Swap_Private_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr, false, "Swap", "System.Void", "System.Int32", "System.Int32");
 		}
 
 		public EntryCollection(IntPtr pointer) : base(pointer)
