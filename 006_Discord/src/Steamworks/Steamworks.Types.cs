@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
-using UnhollowerRuntimeLib;
 
 namespace Steamworks
 {
@@ -74,22 +73,26 @@ namespace Steamworks
     /// <summary>
     /// The callback id of a payload type, as the native class answers it.
     /// </summary>
-    public static class CallbackIdentities
+    public sealed class CallbackIdentities : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_GetCallbackIdentity_Public_Static_Int32_Type_0;
 
         static CallbackIdentities()
         {
-            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Steamworks", "CallbackIdentities");
-            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
-            NativeMethodInfoPtr_GetCallbackIdentity_Public_Static_Int32_Type_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetCallbackIdentity", "System.Int32", "System.Type");
+            Il2CppClassPointerStore<CallbackIdentities>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Steamworks", "CallbackIdentities");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CallbackIdentities>.NativeClassPtr);
+            NativeMethodInfoPtr_GetCallbackIdentity_Public_Static_Int32_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CallbackIdentities>.NativeClassPtr, false, "GetCallbackIdentity", "System.Int32", "System.Type");
         }
+
+        public CallbackIdentities(IntPtr pointer) : base(pointer) { }
 
         public static unsafe int GetCallbackIdentity(Type callbackStruct)
         {
+            // The payload type's native class is the one its class pointer store holds.
+            IntPtr nativeClassPtr = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(callbackStruct).GetProperty(nameof(Il2CppClassPointerStore<CallbackIdentities>.NativeClassPtr)).GetValue(null);
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Type)typeof(Il2CppType).GetMethod(nameof(Il2CppType.Of)).MakeGenericMethod(callbackStruct).Invoke(null, null));
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(nativeClassPtr)));
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCallbackIdentity_Public_Static_Int32_Type_0, IntPtr.Zero, (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(ret);
