@@ -22,6 +22,7 @@ namespace Example
         private static readonly IntPtr ConflictClass = Host.Nested(HelperClass, "ConflictCheckingHelper");
         private static readonly IntPtr MapIteratorClass = Host.Nested(MapHelperClass, "jKPOvdAEwgDNwrCKbaWPmjAaeW");
         private static readonly IntPtr ElementIteratorClass = Host.Nested(MapHelperClass, "IxNjhBTgNmmgjrbkPbkNBpHppyG");
+        private static readonly IntPtr PollIteratorClass = Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator>.NativeClassPtr;
         public static readonly IntPtr KeyboardClass = Host.Class(Asm, "Rewired", "Keyboard");
         public static readonly IntPtr MouseClass = Host.Class(Asm, "Rewired", "Mouse");
         public static readonly IntPtr JoystickClass = Host.Class(Asm, "Rewired", "Joystick");
@@ -152,8 +153,8 @@ namespace Example
             });
             Host.Implement(MapHelperClass, "YQBqVfvYbapPMZcNgEkOAvPPzxoe", c => { Maps[c.This].Remove((c.Object(0), c.Object(1))); return IntPtr.Zero; });
             // The iterators' MoveNext and Current: MapRecord<T> walks maps, the element-map
-            // enumerator walks one map's element maps.
-            foreach (var (klass, moveNext, current) in new[] { (MapIteratorClass, 100672441, 100672442), (ElementIteratorClass, 100672457, 100672458) })
+            // enumerator walks one map's element maps, the polling enumerator polling results.
+            foreach (var (klass, moveNext, current) in new[] { (MapIteratorClass, 100672441, 100672442), (ElementIteratorClass, 100672457, 100672458), (PollIteratorClass, 100672638, 100672639) })
             {
                 Host.Implement(klass, moveNext, c =>
                 {
@@ -164,9 +165,12 @@ namespace Example
                 Host.Implement(klass, current, c => Iterators[c.This].Items[Iterators[c.This].Index]);
             }
 
-            // Polling: the controller elements the player pressed since polling began, in order.
+            // Polling: the controller elements the player pressed since polling began, in order:
+            // the first (peeked or read off), the latest, and all of them without reading them off.
             Host.Implement(PollingClass, "fzrSjxLtobATwfwyoIVfJzfPmjd", c => PollInfo(Polled[c.This].TryPeek(out var p), p));
             Host.Implement(PollingClass, "DjAeYVGYnieriUsduavnUWQxJgq", c => PollInfo(Polled[c.This].TryDequeue(out var p), p));
+            Host.Implement(PollingClass, "DcJXWFVvpCqjJiUlgJebqpzvZku", c => PollInfo(Polled[c.This].Count > 0, Polled[c.This].LastOrDefault()));
+            Host.Implement(PollingClass, "KxoAKarXsXrSBMvbGLcFAaFylP", c => Iterator(PollIteratorClass, Polled[c.This].Select(p => PollInfo(true, p))));
 
             // Conflicts: a category conflicts with a map when the player holds another map of that
             // category on the same controller.
@@ -207,7 +211,8 @@ namespace Example
             return iterator;
         }
 
-        private static IntPtr PollInfo(bool success, (int Controller, int Element) polled)
+        /// <summary>A polling result as the game makes it: a failed poll names no controller or element.</summary>
+        public static IntPtr PollInfo(bool success, (int Controller, int Element) polled)
         {
             IntPtr info = Host.New(PollInfoClass);
             Host.Set(info, PollSuccess, success);
@@ -330,9 +335,6 @@ namespace Example
                 Host.InvokeDelegate(handler, Host.New(EventDataClass));
         }
 
-        public static (bool Success, int Controller, int Element) Read(ControllerPollingInfo info) =>
-            (Host.Get<bool>(info.Pointer, PollSuccess), Host.Get<int>(info.Pointer, PollController), Host.Get<int>(info.Pointer, PollElement));
-
         public static void Run()
         {
             // 1. identity and state
@@ -407,7 +409,12 @@ namespace Example
             Player.ControllerHelper.PollingHelper polling = controllers.polling;
             Polled[polling.Pointer].Enqueue((0, 12));
             Polled[polling.Pointer].Enqueue((0, 30));
-            Program.Print("player polling", $"peek {Read(polling.PeekPollingInfo())}, read {Read(polling.ReadPollingInfo())}, read {Read(polling.ReadPollingInfo())}, read on empty {Read(polling.ReadPollingInfo())}");
+            static string Read(ControllerPollingInfo info) => $"({info.success}, {info.controllerId}, {info.elementIndex})";
+            var pending = new Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator(polling.GetPollingInfoEnumerable().Pointer);
+            var queued = new List<string>();
+            while (pending.MoveNext()) queued.Add(Read(pending.Current));
+            Program.Print("player polling", $"peek {Read(polling.PeekPollingInfo())}, latest {Read(polling.GetPollingInfo())}, all [{string.Join(", ", queued)}]");
+            Program.Print("player polling", $"read {Read(polling.ReadPollingInfo())}, read {Read(polling.ReadPollingInfo())}, read on empty {Read(polling.ReadPollingInfo())}, latest on empty {Read(polling.GetPollingInfo())}");
 
             // 7. conflicts
             Player.ControllerHelper.ConflictCheckingHelper conflicts = controllers.conflictChecking;

@@ -5,7 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.InteropServices;
 using GameAssembly;
 using Rewired;
 using UnhollowerBaseLib;
@@ -43,13 +42,9 @@ namespace Example
         private static readonly IntPtr ContextActionName = Host.Field(ContextClass, "actionName");
         private static readonly IntPtr StatusController = Host.Field(Cls("ControllerStatusChangedEventArgs"), "controller");
 
-        /// <summary>The value a polling result carries, as the game lays it out (one 32-byte slot a field).</summary>
-        [StructLayout(LayoutKind.Explicit, Size = 96)]
-        public struct PollResult { [FieldOffset(0)] public int ControllerId; [FieldOffset(32)] public int ElementId; [FieldOffset(64)] public bool Success; }
-
-        /// <summary>A controller identifier's value, as the game lays it out.</summary>
-        [StructLayout(LayoutKind.Explicit, Size = 64)]
-        public struct Ident { [FieldOffset(0)] public int Type; [FieldOffset(32)] public int Index; }
+        // A controller identifier's fields: the controller's type and its index among the controllers of that type.
+        private static readonly IntPtr IdentClass = Il2CppClassPointerStore<ControllerIdentifier>.NativeClassPtr;
+        private static readonly IntPtr IdentType = Host.Field(IdentClass, "controllerType"), IdentIndex = Host.Field(IdentClass, "controllerId");
 
         // The game's state.
         public static bool Ready;
@@ -111,9 +106,6 @@ namespace Example
 
         static ReInputGame()
         {
-            // Value types: their class is known as one (through the proxy's class pointer) before their fields are laid out.
-            foreach (string f in new[] { "controllerId", "elementId", "success" }) Host.Field(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, f);
-            foreach (string f in new[] { "controllerType", "controllerId" }) Host.Field(Il2CppClassPointerStore<ControllerIdentifier>.NativeClassPtr, f);
             Players.Add(NewPlayer(0, "Player0"));
             Players.Add(NewPlayer(1, "Player1"));
             SystemPlayer = NewPlayer(9999999, "SYSTEM");
@@ -165,11 +157,21 @@ namespace Example
             IEnumerable<IntPtr> All() => new[] { Keyboard, Mouse }.Concat(Joysticks);
             Host.Implement(ControllerHelperClass, 100673270, c => Host.Box(All().Count()));
             Host.Implement(ControllerHelperClass, 100673271, c => Objects(ControllerClass, All()));
+            List<IntPtr> OfType(int type) => All().Where(x => Host.Get<int>(x, ControllerKind) == type).ToList();
+            Host.Implement(ControllerClass, "get_identifier", c =>
+            {
+                IntPtr id = Host.New(IdentClass);
+                Host.Set(id, IdentType, Host.Get<int>(c.This, ControllerKind));
+                Host.Set(id, IdentIndex, OfType(Host.Get<int>(c.This, ControllerKind)).IndexOf(c.This));
+                return id;
+            });
             Host.Implement(ControllerHelperClass, 100673273, c =>
             {
-                Ident id = c.Arg<Ident>(0);
-                var ofType = All().Where(x => Host.Get<int>(x, ControllerKind) == id.Type).ToList();
-                return id.Index >= 0 && id.Index < ofType.Count ? ofType[id.Index] : IntPtr.Zero;
+                // A value argument points at the value itself; boxed, its fields read as the game lays them out.
+                IntPtr id = IL2CPP.il2cpp_value_box(IdentClass, c.Object(0));
+                var ofType = OfType(Host.Get<int>(id, IdentType));
+                int index = Host.Get<int>(id, IdentIndex);
+                return index >= 0 && index < ofType.Count ? ofType[index] : IntPtr.Zero;
             });
             Host.Implement(ControllerHelperClass, 100673281, c => Mouse);
             Host.Implement(ControllerHelperClass, 100673282, c => Keyboard);
@@ -187,8 +189,7 @@ namespace Example
             Host.Implement(PollingHelperClass, "PollAllControllersForFirstButton", c =>
             {
                 int index = All().ToList().FindIndex(PressedButton.ContainsKey);
-                var result = new PollResult { ControllerId = index, ElementId = index < 0 ? -1 : PressedButton[All().ElementAt(index)], Success = index >= 0 };
-                return Host.Box(Cls("ControllerPollingInfo"), result);
+                return PlayerGame.PollInfo(index >= 0, (index, index < 0 ? -1 : PressedButton[All().ElementAt(index)]));
             });
             Host.Implement(ConflictHelperClass, "DoesAnyElementAssignmentConflict", c =>
                 Host.Box(PressedButton.GroupBy(p => p.Value).Any(g => g.Count() > 1 && g.Select(p => Assigned.GetValueOrDefault(p.Key, -1)).Distinct().Count() == 1)));
@@ -354,12 +355,18 @@ namespace Example
         public static SerializedObjectData Read(Rewired.Utils.Classes.Data.SerializedObject o) => new(Host.Get<int>(o.Pointer, TmId), Host.Get<int>(o.Pointer, TmAction), Host.Get<int>(o.Pointer, TmType));
         public record SerializedObjectData(int Id, int ActionId, int ElementType);
 
-        [StructLayout(LayoutKind.Explicit, Size = 64)]
-        public struct TemplateTarget { [FieldOffset(0)] public int ElementType; [FieldOffset(32)] public int ElementId; }
+        private static readonly IntPtr TargetClass = Il2CppClassPointerStore<ControllerTemplateElementTarget>.NativeClassPtr, TargetElementType = Host.Field(TargetClass, "elementType");
+
+        /// <summary>A template element target of an element type, as the game makes one for a caller.</summary>
+        public static ControllerTemplateElementTarget TemplateTarget(int elementType)
+        {
+            IntPtr target = Host.New(TargetClass);
+            Host.Set(target, TargetElementType, elementType);
+            return new ControllerTemplateElementTarget(target);
+        }
 
         private static void ElementsAndMaps()
         {
-            foreach (string f in new[] { "elementType", "elementId" }) Host.Field(Il2CppClassPointerStore<ControllerTemplateElementTarget>.NativeClassPtr, f);
             // Job 6
             Host.Implement(ControllerClass, "get_tag", c => Host.Get<IntPtr>(c.This, ControllerTag));
             Host.Implement(ControllerClass, "set_tag", c => { Host.Set(c.This, ControllerTag, c.Object(0)); return IntPtr.Zero; });
@@ -374,7 +381,7 @@ namespace Example
             Host.Implement(ControllerClass, "PollForFirstButton", c =>
             {
                 int index = ButtonsOf(c.This).ToList().FindIndex(IsDown);
-                return Host.Box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, new PollResult { ControllerId = Joysticks.IndexOf(c.This), ElementId = index, Success = index >= 0 });
+                return PlayerGame.PollInfo(index >= 0, (Joysticks.IndexOf(c.This), index));
             });
             Host.Implement(ButtonClass, "get_value", c => Host.Box(IsDown(c.This)));
             Host.Implement(ButtonClass, "get_justPressed", c => Host.Box(IsDown(c.This) && Host.Get<double>(c.This, PressedAt) == Time));
@@ -511,10 +518,9 @@ namespace Example
             });
             Host.Implement(TemplateMapClass, 100666002, c =>
             {
-                TemplateTarget target = c.Arg<TemplateTarget>(0);
                 IntPtr m = Host.New(TemplateMapClass);
                 Host.Set(m, TmId, nextTemplateMapId++);
-                Host.Set(m, TmType, target.ElementType);
+                Host.Set(m, TmType, Host.Get<int>(IL2CPP.il2cpp_value_box(TargetClass, c.Object(0)), TargetElementType));
                 Host.Set(m, TmAction, Host.Get<int>(c.Object(1), MapActionId));
                 Host.Set(m, TmEnabled, true);
                 return m;
@@ -535,7 +541,8 @@ namespace Example
             var a = buttons[0];
             Time = 20;
             SetButton(a, true);
-            Program.Print("controller", $"button A down: value {a.value}, justPressed {a.justPressed}, GetAnyButton {pad.GetAnyButton()}, GetAnyButtonDown {pad.GetAnyButtonDown()}, PollForFirstButton element {Host.Unbox<PollResult>(pad.PollForFirstButton().Pointer).ElementId}");
+            var first = pad.PollForFirstButton();
+            Program.Print("controller", $"button A down: value {a.value}, justPressed {a.justPressed}, GetAnyButton {pad.GetAnyButton()}, GetAnyButtonDown {pad.GetAnyButtonDown()}, PollForFirstButton success {first.success}, element {first.elementIndex}");
             Time = 21.5;
             Program.Print("controller", $"1.5s later: justPressed {a.justPressed}, timePressed {a.timePressed}s, lastTimePressed {a.lastTimePressed}");
             var x = new Controller.Axis(elements[1].Pointer);
@@ -596,7 +603,7 @@ namespace Example
             var templateMap = new ControllerTemplateActionElementMap(MapFor(7));
             var serialized = new Rewired.Utils.Classes.Data.SerializedObject(Host.New(SerializedClass));
             templateMap.Export(serialized);
-            var copy = ControllerTemplateActionElementMap.CreateForTarget(new ControllerTemplateElementTarget(Host.Box(Il2CppClassPointerStore<ControllerTemplateElementTarget>.NativeClassPtr, new TemplateTarget { ElementType = 3, ElementId = 12 })), MapFor(9));
+            var copy = ControllerTemplateActionElementMap.CreateForTarget(TemplateTarget(3), MapFor(9));
             string created = $"id {copy.id} action {copy.actionId} type {(int)copy.elementType}";
             copy.Import(serialized);
             Program.Print("button history", $"template map id {templateMap.id} action {templateMap.actionId} enabled {templateMap.enabled}, exported {Read(serialized)}; CreateForTarget {created}, after Import id {copy.id} action {copy.actionId} type {(int)copy.elementType}");
@@ -630,13 +637,13 @@ namespace Example
             var controllers = ReInput.controllers;
             var joysticks = new Il2CppReferenceArray<Joystick>(controllers.Joysticks.Pointer);
             Program.Print("controllers", $"controllerCount {controllers.controllerCount}, keyboard {controllers.Keyboard.name}, mouse {controllers.Mouse.name}, joysticks {string.Join(", ", Enumerable.Range(0, joysticks.Length).Select(i => joysticks[i].name))}");
-            var second = controllers.GetController(new ControllerIdentifier(Host.Box(Cls("ControllerIdentifier"), new Ident { Type = 2, Index = 1 })));
-            Program.Print("controllers", $"GetController(joystick #1) {second.name}, GetController(joystick #5) {(controllers.GetController(new ControllerIdentifier(Host.Box(Cls("ControllerIdentifier"), new Ident { Type = 2, Index = 5 }))) == null ? "null" : "found")}");
+            var unplugged = new Joystick(NewGamepad("Unplugged Pad"));
+            Program.Print("controllers", $"GetController({joysticks[1].name}'s identifier) {controllers.GetController(joysticks[1].identifier).name}, GetController(an unplugged pad's identifier) {(controllers.GetController(unplugged.identifier) == null ? "null" : "found")}");
             bool first = controllers.AutoAssignJoystick(joysticks[0]), again = controllers.AutoAssignJoystick(joysticks[0]);
             Program.Print("controllers", $"AutoAssignJoystick first {first}, again {again}; IsJoystickAssigned {controllers.IsJoystickAssigned(joysticks[0])}/{controllers.IsJoystickAssigned(joysticks[1])}");
             PressedButton[joysticks[1].Pointer] = 3;
-            var poll = Host.Unbox<PollResult>(controllers.polling.PollAllControllersForFirstButton().Pointer);
-            Program.Print("controllers", $"PollAllControllersForFirstButton: controller {poll.ControllerId}, element {poll.ElementId}, success {poll.Success}; conflicts {controllers.conflictChecking.DoesAnyElementAssignmentConflict()}");
+            var poll = controllers.polling.PollAllControllersForFirstButton();
+            Program.Print("controllers", $"PollAllControllersForFirstButton: controller {poll.controllerId}, element {poll.elementIndex}, success {poll.success}; conflicts {controllers.conflictChecking.DoesAnyElementAssignmentConflict()}");
 
             // Job 4
             var mapping = ReInput.mapping;

@@ -95,10 +95,19 @@ namespace Tests
         public void PollingPeeksAndReadsTheGamesQueueInOrder()
         {
             Player.ControllerHelper.PollingHelper polling = PlayerGame.NewPlayer(1, "One", "").controllers.polling;
+            static (bool, int, int) Read(ControllerPollingInfo info) => (info.success, info.controllerId, info.elementIndex);
             PlayerGame.Polled[polling.Pointer].Enqueue((4, 9));
-            Assert.Equal((true, 4, 9), PlayerGame.Read(polling.PeekPollingInfo()));
-            Assert.Equal((true, 4, 9), PlayerGame.Read(polling.ReadPollingInfo()));
-            Assert.Equal((false, -1, -1), PlayerGame.Read(polling.ReadPollingInfo()));
+            PlayerGame.Polled[polling.Pointer].Enqueue((5, 2));
+            Assert.Equal((true, 4, 9), Read(polling.PeekPollingInfo()));
+            Assert.Equal((true, 5, 2), Read(polling.GetPollingInfo()));
+            var pending = new Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator(polling.GetPollingInfoEnumerable().Pointer);
+            var all = new List<(bool, int, int)>();
+            while (pending.MoveNext()) all.Add(Read(pending.Current));
+            Assert.Equal(new[] { (true, 4, 9), (true, 5, 2) }, all);
+            Assert.Equal((true, 4, 9), Read(polling.ReadPollingInfo()));
+            Assert.Equal((true, 5, 2), Read(polling.ReadPollingInfo()));
+            Assert.Equal((false, -1, -1), Read(polling.ReadPollingInfo()));
+            Assert.Equal((false, -1, -1), Read(polling.GetPollingInfo()));
         }
 
         [Fact]

@@ -60,12 +60,11 @@ namespace Tests
             Assert.Equal(assigned, controllers.IsJoystickAssigned(joystick));
             Assert.False(controllers.AutoAssignJoystick(joystick));
             int index = ReInputGame.Joysticks.IndexOf(joystick.Pointer);
-            var byIdentifier = controllers.GetController(new ControllerIdentifier(Host.Box(Il2CppClassPointerStore<ControllerIdentifier>.NativeClassPtr, new ReInputGame.Ident { Type = 2, Index = index })));
-            Assert.Equal(joystick.Pointer, byIdentifier.Pointer);
+            Assert.Equal(joystick.Pointer, controllers.GetController(joystick.identifier).Pointer);
             ReInputGame.PressedButton.Clear();
             ReInputGame.PressedButton[joystick.Pointer] = 5;
-            var poll = Host.Unbox<ReInputGame.PollResult>(controllers.polling.PollAllControllersForFirstButton().Pointer);
-            Assert.Equal((2 + index, 5, true), (poll.ControllerId, poll.ElementId, poll.Success));
+            var poll = controllers.polling.PollAllControllersForFirstButton();
+            Assert.Equal((2 + index, 5, true), (poll.controllerId, poll.elementIndex, poll.success));
             Assert.False(controllers.conflictChecking.DoesAnyElementAssignmentConflict());
         }
 
@@ -117,7 +116,8 @@ namespace Tests
             Assert.False(pad.GetAnyButton());
             ReInputGame.SetButton(button, true);
             Assert.True(pad.GetAnyButtonDown() && button.justPressed && button.value);
-            Assert.Equal(0, Host.Unbox<ReInputGame.PollResult>(pad.PollForFirstButton().Pointer).ElementId);
+            var first = pad.PollForFirstButton();
+            Assert.Equal((true, 0), (first.success, first.elementIndex));
             ReInputGame.Time = 102;
             Assert.Equal((false, 2.0, 100.0), (button.justPressed, button.timePressed, button.lastTimePressed));
             var axis = new Controller.Axis(elements[1].Pointer);
@@ -206,8 +206,7 @@ namespace Tests
             var exported = new ControllerTemplateActionElementMap(ReInputGame.MapFor(4));
             var serialized = new Rewired.Utils.Classes.Data.SerializedObject(Host.New(Host.Class("Rewired_Core.dll", "Rewired.Utils.Classes.Data", "SerializedObject")));
             exported.Export(serialized);
-            var target = Host.Box(Il2CppClassPointerStore<ControllerTemplateElementTarget>.NativeClassPtr, new ReInputGame.TemplateTarget { ElementType = 2, ElementId = 8 });
-            var created = ControllerTemplateActionElementMap.CreateForTarget(new ControllerTemplateElementTarget(target), ReInputGame.MapFor(6));
+            var created = ControllerTemplateActionElementMap.CreateForTarget(ReInputGame.TemplateTarget(2), ReInputGame.MapFor(6));
             Assert.Equal((2, 6, true), ((int)created.elementType, created.actionId, created.enabled));
             created.Import(serialized);
             Assert.Equal((exported.id, 4), (created.id, created.actionId));
