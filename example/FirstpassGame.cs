@@ -2,9 +2,11 @@
 // Windows deep-link provider (a scheme registered for the game; links arrive from the OS) and the
 // obfuscator's attribute objects.
 using System;
+using System.Collections.Generic;
 using Beebyte.Obfuscator;
 using FenriRio.UniversalDeepLinking.Providers;
 using GameAssembly;
+using UnhollowerRuntimeLib;
 
 namespace Example
 {
@@ -24,14 +26,11 @@ namespace Example
                 Host.Box(Uri.TryCreate(c.String(0), UriKind.Absolute, out Uri uri)
                     && (uri.Scheme == "twitch" || uri.Scheme == Uri.UriSchemeHttps && (uri.Host == "twitch.tv" || uri.Host.EndsWith(".twitch.tv")))));
 
-            // Deep links: Initialize registers the scheme; the one subscriber gets each link that arrives.
+            // Deep links: Initialize registers the scheme; add and remove combine the subscribers into the
+            // event's delegate, which each link that arrives reaches.
             Host.Implement(LinkClass, 100665718, c => { Host.Set(c.This, SchemeField, Host.String(Scheme)); return Host.Box(true); });
-            Host.Implement(LinkClass, 100665722, c => { Host.Set(c.This, LinkReceivedField, c.Object(0)); return IntPtr.Zero; });
-            Host.Implement(LinkClass, 100665723, c =>
-            {
-                if (Host.Get<IntPtr>(c.This, LinkReceivedField) == c.Object(0)) Host.Set(c.This, LinkReceivedField, IntPtr.Zero);
-                return IntPtr.Zero;
-            });
+            Host.Implement(LinkClass, 100665722, c => { SubscribersOf(c.This).Add(c.Object(0)); Combine(c.This); return IntPtr.Zero; });
+            Host.Implement(LinkClass, 100665723, c => { SubscribersOf(c.This).Remove(c.Object(0)); Combine(c.This); return IntPtr.Zero; });
             Host.Implement(LinkClass, 100665726, c =>
             {
                 IntPtr subscriber = Host.Get<IntPtr>(c.This, LinkReceivedField);
@@ -52,6 +51,19 @@ namespace Example
             Host.Implement(RenameClass, 100666049, c => Host.Get<IntPtr>(c.This, TargetField));
         }
 
+        /// <summary>The subscribers of each provider's LinkReceived, in the order they were added.</summary>
+        private static readonly Dictionary<IntPtr, List<IntPtr>> Subscribers = new();
+
+        private static List<IntPtr> SubscribersOf(IntPtr provider) => Subscribers.TryGetValue(provider, out var list) ? list : Subscribers[provider] = new();
+
+        /// <summary>Sets the event's delegate to one that calls each subscriber in turn (none when there is none).</summary>
+        private static void Combine(IntPtr provider)
+        {
+            IntPtr[] subscribers = SubscribersOf(provider).ToArray();
+            Host.Set(provider, LinkReceivedField, subscribers.Length == 0 ? IntPtr.Zero : DelegateSupport.ConvertDelegate<Il2CppSystem.Action<string>>(
+                new Action<string>(link => { foreach (IntPtr subscriber in subscribers) Host.InvokeDelegate(subscriber, Host.String(link)); })).Pointer);
+        }
+
         /// <summary>The provider object the game made at start.</summary>
         public static NativeWindowsLinkProvider NewLinkProvider() => new NativeWindowsLinkProvider(Host.New(LinkClass));
 
@@ -66,9 +78,15 @@ namespace Example
 
             var provider = NewLinkProvider();
             Program.Print("deep links", $"Initialize = {provider.Initialize()}, scheme {provider._scheme}");
-            provider.add_LinkReceived(UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<string>>(
-                new Action<string>(link => Program.Print("deep links", "subscriber received " + link))));
+            var heard = new List<string>();
+            Il2CppSystem.Action<string> Subscriber(string name) => DelegateSupport.ConvertDelegate<Il2CppSystem.Action<string>>(new Action<string>(link => heard.Add($"{name} got {link}")));
+            var first = Subscriber("first");
+            provider.add_LinkReceived(first);
+            provider.add_LinkReceived(Subscriber("second"));
             Arrive(provider, Scheme + "://lobby/join?id=42");
+            provider.remove_LinkReceived(first);
+            Arrive(provider, Scheme + "://lobby/leave");
+            Program.Print("deep links", "two subscribers, the first removed after one link: " + string.Join("; ", heard));
             Program.Print("deep links", $"IsSchemeLink({Scheme}://x) = {provider.IsSchemeLink(Scheme + "://x")}, IsSchemeLink(https://x) = {provider.IsSchemeLink("https://x")}");
 
             new DoNotFakeAttribute();

@@ -150,7 +150,15 @@ namespace Example
                 Maps[c.This].Add((c.Object(0), c.Object(1)));
                 return IntPtr.Zero;
             });
-            Host.Implement(MapHelperClass, "YQBqVfvYbapPMZcNgEkOAvPPzxoe", c => { Maps[c.This].Remove((c.Object(0), c.Object(1))); return IntPtr.Zero; });
+            // RemoveMap takes off a map of a controller; its (Controller, String, String) overload the
+            // controller's maps of a category and layout.
+            IntPtr removeByName = IL2CPP.GetIl2CppMethod(MapHelperClass, false, "YQBqVfvYbapPMZcNgEkOAvPPzxoe", "System.Void", "Rewired.Controller", "System.String", "System.String");
+            Host.Implement(MapHelperClass, "YQBqVfvYbapPMZcNgEkOAvPPzxoe", c =>
+            {
+                if (c.Method == removeByName) Maps[c.This].RemoveAll(m => m.Controller == c.Object(0) && Text(m.Map, MapCategory) == c.String(1) && Text(m.Map, MapLayout) == c.String(2));
+                else Maps[c.This].Remove((c.Object(0), c.Object(1)));
+                return IntPtr.Zero;
+            });
             // The iterators' MoveNext and Current: MapRecord<T> walks maps, the element-map
             // enumerator walks one map's element maps.
             foreach (var (klass, moveNext, current) in new[] { (MapIteratorClass, 100672441, 100672442), (ElementIteratorClass, 100672457, 100672458) })
@@ -344,10 +352,10 @@ namespace Example
             Program.Print("player identity", $"after renaming: name '{player.Name2}' (field '{player.Name}'), descriptive '{player.descriptiveName}', locked {player.IsLocked}");
 
             // 2. action values
-            Program.Print("player actions", $"Move Horizontal: axis {player.GetAxis("Move Horizontal")}, raw {player.GetAxisRaw("Move Horizontal")}, prev {player.GetAxisPrev("Move Horizontal")}, delta {player.GetAxisDelta("Move Horizontal")}");
+            Program.Print("player actions", $"Move Horizontal: axis {player.GetAxis("Move Horizontal")}, raw {player.GetAxisRaw("Move Horizontal")}, prev {player.GetAxisPrev("Move Horizontal")}, delta {player.GetAxisDelta("Move Horizontal")}; raw prev {player.GetAxisRawPrev("Move Horizontal")}, raw delta {player.GetAxisRawDelta("Move Horizontal")}");
             Vector2 move = player.GetAxis2D("Move Horizontal", "Move Vertical");
             Program.Print("player actions", $"move 2D ({move.x}, {move.y}); Move Horizontal active {player.GetAxisTimeActive("Move Horizontal")} s, Look inactive {player.GetAxisTimeInactive("Look")} s, Look coordinate mode {(int)player.GetAxisCoordinateMode("Look")}");
-            Program.Print("player actions", $"negative button of Move Horizontal: held {player.GetNegativeButton("Move Horizontal")}, down {player.GetNegativeButtonDown("Move Horizontal")}, up {player.GetNegativeButtonUp("Move Horizontal")}, long press {player.GetNegativeButtonLongPress("Move Horizontal")}, pressed {player.GetNegativeButtonTimePressed("Move Horizontal")} s; any negative {player.GetAnyNegativeButton()}");
+            Program.Print("player actions", $"negative button of Move Horizontal: held {player.GetNegativeButton("Move Horizontal")}, held before {player.GetNegativeButtonPrev("Move Horizontal")}, down {player.GetNegativeButtonDown("Move Horizontal")}, up {player.GetNegativeButtonUp("Move Horizontal")}, long press {player.GetNegativeButtonLongPress("Move Horizontal")}, pressed {player.GetNegativeButtonTimePressed("Move Horizontal")} s; any negative {player.GetAnyNegativeButton()}");
 
             // 3. input events and vibration
             var ran = new List<string>();
@@ -370,18 +378,26 @@ namespace Example
             Player.ControllerHelper controllers = player.controllers;
             var added = new List<int>();
             var removed = new List<int>();
-            controllers.add_ControllerAddedEvent(AssignmentHandler(added));
-            controllers.add_ControllerRemovedEvent(AssignmentHandler(removed));
-            Controller keyboard = NewController(KeyboardClass, 0), pad1 = NewController(JoystickClass, 1), pad2 = NewController(JoystickClass, 2);
+            var onAdded = AssignmentHandler(added);
+            var onRemoved = AssignmentHandler(removed);
+            controllers.add_ControllerAddedEvent(onAdded);
+            controllers.add_ControllerRemovedEvent(onRemoved);
+            Controller keyboard = NewController(KeyboardClass, 0), mouse = NewController(MouseClass, 3), pad1 = NewController(JoystickClass, 1), pad2 = NewController(JoystickClass, 2);
             Assign(player, keyboard);
+            Assign(player, mouse);
             Assign(player, pad1, makeActive: true);
             Assign(player, pad2);
             var joysticks = new Il2CppReferenceArray<Joystick>(controllers.Joysticks.Pointer);
-            Program.Print("player controllers", $"added ids {string.Join(",", added)}; keyboard {controllers.hasKeyboard} (id {controllers.Keyboard.id}), mouse {controllers.hasMouse}, joysticks {controllers.joystickCount} ({string.Join(",", joysticks.Select(j => j.id))}), last active {controllers.GetLastActiveController().id}");
+            Program.Print("player controllers", $"added ids {string.Join(",", added)}; keyboard {controllers.hasKeyboard} (id {controllers.Keyboard.id}), mouse {controllers.hasMouse} (id {controllers.Mouse.id}), joysticks {controllers.joystickCount} ({string.Join(",", joysticks.Select(j => j.id))}), last active {controllers.GetLastActiveController().id}");
             controllers.RemoveController(pad1);
             Program.Print("player controllers", $"after removing joystick 1: contains it {controllers.ContainsController(pad1)}, joysticks {controllers.joystickCount}, last active {(controllers.GetLastActiveController() == null ? "none" : "set")}");
             controllers.ClearControllersOfType<Joystick>();
             Program.Print("player controllers", $"after clearing joysticks: joysticks {controllers.joystickCount}, keyboard {controllers.hasKeyboard}; removed ids {string.Join(",", removed)}");
+            controllers.remove_ControllerAddedEvent(onAdded);
+            controllers.remove_ControllerRemovedEvent(onRemoved);
+            Assign(player, NewController(JoystickClass, 4));
+            controllers.RemoveController(mouse);
+            Program.Print("player controllers", $"after removing both handlers, joystick 4 assigned and the mouse removed: joysticks {controllers.joystickCount}, mouse {controllers.hasMouse}; heard added ids {string.Join(",", added)}, removed ids {string.Join(",", removed)}");
 
             // 5. maps
             Player.ControllerHelper.MapHelper maps = controllers.maps;
@@ -402,6 +418,10 @@ namespace Example
             Program.Print("player maps", $"keyboard has {new Il2CppReferenceArray<ControllerMap>(maps.GetMaps(keyboard).Pointer).Length} maps; Gameplay/Left Handed is '{LayoutOf(maps.GetMap(keyboard, "Gameplay", "Left Handed"))}', first in Menu is '{CategoryOf(maps.GetFirstMapInCategory(keyboard, "Menu"))}'");
             maps.RemoveMap(keyboard, menu);
             Program.Print("player maps", $"after removing the Menu map: first in Menu {(maps.GetFirstMapInCategory(keyboard, "Menu") == null ? "none" : "found")}, {new Il2CppReferenceArray<ControllerMap>(maps.GetMaps(keyboard).Pointer).Length} maps");
+            maps.AddMap(mouse, NewMap("Gameplay", "Default", "Fire"));
+            maps.AddMap(mouse, NewMap("Gameplay", "Left Handed", "Fire"));
+            maps.RemoveMapByName(mouse, "Gameplay", "Default");
+            Program.Print("player maps", $"the mouse's Gameplay maps after RemoveMapByName(mouse, Gameplay, Default): [{string.Join(", ", new Il2CppReferenceArray<ControllerMap>(maps.GetMaps(mouse).Pointer).Select(LayoutOf))}]; the keyboard's Gameplay/Default {(maps.GetMap(keyboard, "Gameplay", "Default") == null ? "gone" : "kept")}");
 
             // 6. polling
             Player.ControllerHelper.PollingHelper polling = controllers.polling;

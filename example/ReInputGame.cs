@@ -19,7 +19,8 @@ namespace Example
         private static IntPtr Cls(string name, string ns = "Rewired") => Host.Class(Asm, ns, name);
 
         public static readonly IntPtr ReInputClass = Cls("ReInput");
-        public static readonly IntPtr PlayerClass = Cls("Player");
+        // Player's own methods get their bodies from the Player game side.
+        public static readonly IntPtr PlayerClass = PlayerGame.PlayerClass;
         public static readonly IntPtr ControllerClass = Cls("Controller");
         public static readonly IntPtr JoystickClass = Cls("Joystick");
         private static readonly IntPtr PlayerHelperClass = Host.Nested(ReInputClass, "PlayerHelper");
@@ -62,8 +63,14 @@ namespace Example
         private static readonly List<IntPtr> ConnectedHandlers = new();
         private static readonly IntPtr PlayerHelperObject, ControllerHelperObject, MappingHelperObject, ConfigHelperObject, TimeHelperObject, TouchObject;
         public static readonly Dictionary<string, IntPtr> MapCategories = new(), Actions = new(), Layouts = new();
-        public static double Time;
+        public static double Time, PreviousFrameTime;
         public static uint Frame;
+        /// <summary>The game's configuration: joysticks are assigned to players as they connect.</summary>
+        public static bool AutoAssignJoysticks = true;
+        /// <summary>The screen positions of the fingers on the touch screen.</summary>
+        public static readonly List<UnityEngine.Vector2> Touches = new();
+        /// <summary>The listeners of each input mapper's InputMappedEvent and each player controller's EnabledStateChangedEvent.</summary>
+        private static readonly Dictionary<IntPtr, List<IntPtr>> Listeners = new();
 
         private static IntPtr NewPlayer(int id, string name)
         {
@@ -132,8 +139,6 @@ namespace Example
             foreach (string n in new[] { "Default", "Left Handed" }) Layouts[n] = Named("InputLayout", n);
 
             // Job 1: ReInput's global state and its controller-connected event.
-            Host.Implement(PlayerClass, "get_id", c => Host.Box(Host.Get<int>(c.This, PlayerId)));
-            Host.Implement(PlayerClass, "get_name", c => Host.Get<IntPtr>(c.This, PlayerName));
             Host.Implement(ReInputClass, "get_isReady", c => Host.Box(Ready));
             Host.Implement(ReInputClass, "get_id", c => Host.Box(ReInputId));
             Host.Implement(ReInputClass, "get_configVars", c => Ready ? Host.New(Cls("ConfigVars", "Rewired.Data")) : IntPtr.Zero);
@@ -202,16 +207,16 @@ namespace Example
             Host.Implement(MappingHelperClass, 100673745, c => Objects(Cls("InputLayout"), Layouts.Values));
             Host.Implement(MappingHelperClass, 100673733, c => ByName(Layouts, c));
             Host.Implement(ConfigHelperClass, 100673230, c => Host.Box(Joysticks.Count > 0 ? 60 : 240));
-            Host.Implement(ConfigHelperClass, 100673254, c => Host.Box(true));
+            Host.Implement(ConfigHelperClass, 100673254, c => Host.Box(AutoAssignJoysticks));
             Host.Implement(ConfigHelperClass, 100673256, c => Host.Box(Joysticks.Count / Math.Max(Players.Count, 1) + 1));
-            Host.Implement(TimeHelperClass, 100673833, c => Host.Box(1f / 60));
+            Host.Implement(TimeHelperClass, 100673833, c => Host.Box((float)(Time - PreviousFrameTime)));
             Host.Implement(TimeHelperClass, 100673834, c => Host.Box(Time));
             Host.Implement(TimeHelperClass, 100673835, c => Host.Box(Frame));
-            Host.Implement(TouchClass, 100673863, c => Host.Box(0));
+            Host.Implement(TouchClass, 100673863, c => Host.Box(Touches.Count));
 
             // Job 5: remapping with InputMapper; the game waits for an element, then maps it.
             IntPtr mapperStatus = Host.Field(MapperClass, "status"), mapperContext = Host.Field(MapperClass, "context");
-            IntPtr mapperListeners = Host.Field(MapperClass, "inputMapped"), mapperTime = Host.Field(MapperClass, "timeRemaining");
+            IntPtr mapperTime = Host.Field(MapperClass, "timeRemaining");
             Host.Implement(MapperClass, "Method", c => { Host.Set(c.This, mapperTime, 5f); return IntPtr.Zero; });
             Host.Implement(ContextClass, 100671385, c => IntPtr.Zero);
             Host.Implement(ContextClass, 100671377, c => Host.Get<IntPtr>(c.This, ContextActionName));
@@ -229,12 +234,8 @@ namespace Example
             Host.Implement(MapperClass, "get_mappingContext", c => Host.Get<IntPtr>(c.This, mapperContext));
             Host.Implement(MapperClass, "Stop", c => { Host.Set(c.This, mapperStatus, 0); return IntPtr.Zero; });
             Host.Implement(MapperClass, "Clear", c => { Host.Set(c.This, mapperStatus, 0); Host.Set(c.This, mapperContext, IntPtr.Zero); return IntPtr.Zero; });
-            Host.Implement(MapperClass, "add_InputMappedEvent", c => { Host.Set(c.This, mapperListeners, c.Object(0)); return IntPtr.Zero; });
-            Host.Implement(MapperClass, "remove_InputMappedEvent", c =>
-            {
-                if (Host.Get<IntPtr>(c.This, mapperListeners) == c.Object(0)) Host.Set(c.This, mapperListeners, IntPtr.Zero);
-                return IntPtr.Zero;
-            });
+            Host.Implement(MapperClass, "add_InputMappedEvent", c => { ListenersOf(c.This).Add(c.Object(0)); return IntPtr.Zero; });
+            Host.Implement(MapperClass, "remove_InputMappedEvent", c => { ListenersOf(c.This).Remove(c.Object(0)); return IntPtr.Zero; });
             ElementsAndMaps();
         }
 
@@ -247,9 +248,10 @@ namespace Example
             IntPtr map = Named("ActionElementMap", elementName);
             Host.Set(data, Host.Field(Host.Nested(MapperClass, "InputMappedEventData"), "actionElementMap"), map);
             Host.Set(self, Host.Field(MapperClass, "status"), 0);
-            IntPtr listener = Host.Get<IntPtr>(self, Host.Field(MapperClass, "inputMapped"));
-            if (listener != IntPtr.Zero) Host.InvokeDelegate(listener, data);
+            foreach (IntPtr listener in ListenersOf(self).ToList()) Host.InvokeDelegate(listener, data);
         }
+
+        private static List<IntPtr> ListenersOf(IntPtr obj) => Listeners.TryGetValue(obj, out var list) ? list : Listeners[obj] = new List<IntPtr>();
 
         // Job 6: a gamepad and its elements: a button, an axis, a hat's direction buttons and a stick.
         public static readonly IntPtr ElementClass = Host.Nested(ControllerClass, "Element"), ButtonClass = Host.Nested(ControllerClass, "Button");
@@ -316,16 +318,15 @@ namespace Example
         public static readonly IntPtr PlayerControllerClass = Cls("PlayerController");
         private static readonly IntPtr PcDefinitionClass = Host.Nested(PlayerControllerClass, "Definition");
         private static readonly IntPtr PcEnabled = Host.Field(PlayerControllerClass, "enabled"), PcPlayer = Host.Field(PlayerControllerClass, "playerId");
-        private static readonly IntPtr PcListener = Host.Field(PlayerControllerClass, "enabledChanged"), PcProcessed = Host.Field(Host.Nested(PlayerControllerClass, "Element"), "processed");
+        private static readonly IntPtr PcProcessed = Host.Field(Host.Nested(PlayerControllerClass, "Element"), "processed");
         private static readonly IntPtr PcElementName = Host.Field(Host.Nested(PlayerControllerClass, "Element"), "name");
         private static readonly Dictionary<IntPtr, List<IntPtr>> PcElements = new();
 
-        /// <summary>The game turns a player controller on or off and tells its listener.</summary>
+        /// <summary>The game turns a player controller on or off and tells its listeners.</summary>
         public static void SetEnabled(PlayerController controller, bool enabled)
         {
             Host.Set(controller.Pointer, PcEnabled, enabled);
-            IntPtr listener = Host.Get<IntPtr>(controller.Pointer, PcListener);
-            if (listener != IntPtr.Zero) Host.InvokeDelegate(listener, Host.Value(enabled));
+            foreach (IntPtr listener in ListenersOf(controller.Pointer).ToList()) Host.InvokeDelegate(listener, Host.Value(enabled));
         }
 
         public static int ProcessedCount(PlayerController.Element e) => Host.Get<int>(e.Pointer, PcProcessed);
@@ -384,7 +385,7 @@ namespace Example
             Host.Implement(AxisClass, 100665240, c => Host.Box(Host.Get<float>(c.This, Raw)));
             Host.Implement(AxisClass, 100665263, c => { Host.Set(c.This, DeadZone, Host.Get<float>(c.Object(0), CalibrationDeadZone)); return IntPtr.Zero; });
             Host.Implement(AxisClass, 100665264, c => { Host.Set(c.This, DeadZone, 0f); return IntPtr.Zero; });
-            Host.Implement(HatClass, 100665343, c => Host.Box(2));
+            Host.Implement(HatClass, 100665343, c => Host.Box(new[] { HatUp, HatRight }.Count(d => Host.Get<IntPtr>(c.This, d) != IntPtr.Zero)));
             Host.Implement(HatClass, 100665345, c => Host.Get<IntPtr>(c.This, HatUp));
             Host.Implement(HatClass, 100665346, c => Host.Get<IntPtr>(c.This, HatRight));
             Host.Implement(StickClass, 100665330, c => Host.Get<IntPtr>(c.This, StickX));
@@ -407,7 +408,13 @@ namespace Example
                 });
                 return Objects(bindingClass, bindings);
             });
-            Host.Implement(bindingClass, 100665889, c => Host.Box(Calibrated(Host.Get<IntPtr>(c.This, bindingElement))));
+            // A binding's value is its axis's, or for a stick the length of the stick's vector.
+            Host.Implement(bindingClass, 100665889, c =>
+            {
+                IntPtr e = Host.Get<IntPtr>(c.This, bindingElement);
+                return Host.Box(Host.ClassOf(e) != StickClass ? Calibrated(e)
+                    : MathF.Sqrt(MathF.Pow(Calibrated(Host.Get<IntPtr>(e, StickX)), 2) + MathF.Pow(Calibrated(Host.Get<IntPtr>(e, StickY)), 2)));
+            });
             IntPtr stickTemplate = Host.Nested(templateClass, "JntGvDFrjZraFjTiTtoOFtqWQDy"), throttle = Host.Nested(templateClass, "aVFGpFambpJnWFKOIMDlldmfZrQz");
             IntPtr axisInput = Host.Nested(templateClass, "kuNGpWGZlVNmuVnZgmhBYNcGQHUj"), source = Host.Field(templateClass, "sourceStick");
             Host.SetStatic(Host.Field(stickTemplate, "OWYCOaMjiRssMXmsagdLQyUuSWC"), 0);
@@ -458,12 +465,8 @@ namespace Example
             Host.Implement(PlayerControllerClass, 100666138, c => Host.Box(Of(c.This, "Button").Count()));
             Host.Implement(PlayerControllerClass, 100666139, c => Host.Box(Of(c.This, "Axis").Count()));
             Host.Implement(PlayerControllerClass, 100666140, c => Host.Box(PcElements[c.This].Count));
-            Host.Implement(PlayerControllerClass, 100666145, c => { Host.Set(c.This, PcListener, c.Object(0)); return IntPtr.Zero; });
-            Host.Implement(PlayerControllerClass, 100666146, c =>
-            {
-                if (Host.Get<IntPtr>(c.This, PcListener) == c.Object(0)) Host.Set(c.This, PcListener, IntPtr.Zero);
-                return IntPtr.Zero;
-            });
+            Host.Implement(PlayerControllerClass, 100666145, c => { ListenersOf(c.This).Add(c.Object(0)); return IntPtr.Zero; });
+            Host.Implement(PlayerControllerClass, 100666146, c => { ListenersOf(c.This).Remove(c.Object(0)); return IntPtr.Zero; });
             Host.Implement(PlayerControllerClass, 100666154, c => Players.FirstOrDefault(p => Host.Get<int>(p, PlayerId) == Host.Get<int>(c.This, PcPlayer)));
             Host.Implement(PlayerControllerClass, 100666159, c =>
             {
@@ -531,7 +534,7 @@ namespace Example
             pad.tag = "player one";
             var buttons = new Il2CppReferenceArray<Controller.Button>(pad.Buttons.Pointer);
             var elements = new Il2CppReferenceArray<Controller.Element>(pad.Elements.Pointer);
-            Program.Print("controller", $"{pad.name} tag '{pad.tag}', type {(int)pad.type}, connected {pad.isConnected}, enabled {pad.enabled}, elements {string.Join(", ", Enumerable.Range(0, elements.Length).Select(i => elements[i].name))}");
+            Program.Print("controller", $"{pad.name} tag '{pad.tag}', type {(int)pad.type}, connected {pad.isConnected}, enabled {pad.enabled}, {pad.buttonCount} button(s), elements {string.Join(", ", Enumerable.Range(0, elements.Length).Select(i => elements[i].name))}");
             var a = buttons[0];
             Time = 20;
             SetButton(a, true);
@@ -546,7 +549,7 @@ namespace Example
             Host.Set(calibration, CalibrationDeadZone, 0.2f);
             string before = $"{x.value}/{x.valueRaw}";
             x.ApplyCalibration(new AxisCalibration(calibration));
-            Program.Print("controller", $"axis X raw 0.1: value before calibration {before}, with dead zone 0.2 {x.value}/{x.valueRaw}; stick {stick.value.x},{stick.value.y}");
+            Program.Print("controller", $"axis X raw 0.1: value before calibration {before}, with dead zone 0.2 {x.value}/{x.valueRaw}; stick {stick.value.x},{stick.value.y} (its x axis '{new Controller.Element(stick.xAxis.Pointer).name}')");
             x.ClearCalibration();
             var hat = new Controller.Hat(elements[4].Pointer);
             Program.Print("controller", $"after ClearCalibration axis X {x.value}; hat {hat.directionCount} directions, up '{new Controller.Element(hat.buttonUp.Pointer).name}', right '{new Controller.Element(hat.buttonRight.Pointer).name}'");
@@ -576,13 +579,15 @@ namespace Example
             var pc = PlayerController.Factory.Create(definition);
             var changes = new List<bool>();
             var onEnabled = DelegateSupport.ConvertDelegate<Il2CppSystem.Action<bool>>(new Action<bool>(changes.Add));
+            var kept = new List<bool>();
             pc.add_EnabledStateChangedEvent(onEnabled);
+            pc.add_EnabledStateChangedEvent(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<bool>>(new Action<bool>(kept.Add)));
             SetEnabled(pc, false);
             pc.remove_EnabledStateChangedEvent(onEnabled);
             SetEnabled(pc, true);
             var pcElements = new Il2CppReferenceArray<PlayerController.Element>(pc.elements.Pointer);
             pc.ProcessElement(pcElements[1]);
-            Program.Print("player controller", $"player {pc.player.Name2} (id {pc.playerId}), enabled {pc.enabled}, {pc.buttonCount} buttons + {pc.axisCount} axes = {pc.elementCount} elements ({string.Join(", ", Enumerable.Range(0, pcElements.Length).Select(i => pcElements[i].name))}); enabled changes heard {string.Join(",", changes)}; Jump processed {ProcessedCount(pcElements[1])}x");
+            Program.Print("player controller", $"player {pc.player.Name2} (id {pc.playerId}), enabled {pc.enabled}, {pc.buttonCount} buttons + {pc.axisCount} axes = {pc.elementCount} elements ({string.Join(", ", Enumerable.Range(0, pcElements.Length).Select(i => pcElements[i].name))}); enabled changes heard {string.Join(",", changes)}, by a listener kept subscribed {string.Join(",", kept)}; Jump processed {ProcessedCount(pcElements[1])}x");
 
             // Job 10
             var recorder = new ButtonStateRecorder();
@@ -592,7 +597,9 @@ namespace Example
             Program.Print("button history", $"held: TimePressed {recorder.TimePressed}s, LastTimePressed {recorder.LastTimePressed}");
             Record(recorder, false);
             Time = 31;
-            Program.Print("button history", $"released: TimeUnpressed {recorder.TimeUnpressed}s, LastTimeUnpressed {recorder.LastTimeUnpressed}; after Flush LastTimePressed {WithFlushed(recorder)}");
+            string released = $"TimeUnpressed {recorder.TimeUnpressed}s, LastTimeUnpressed {recorder.LastTimeUnpressed}";
+            recorder.Refresh();
+            Program.Print("button history", $"released: {released}; still up at a Refresh, LastTimeUnpressed {recorder.LastTimeUnpressed}; after Flush LastTimePressed {WithFlushed(recorder)}");
             var templateMap = new ControllerTemplateActionElementMap(MapFor(7));
             var serialized = new Rewired.Utils.Classes.Data.SerializedObject(Host.New(SerializedClass));
             templateMap.Export(serialized);
@@ -629,7 +636,7 @@ namespace Example
             // Job 3
             var controllers = ReInput.controllers;
             var joysticks = new Il2CppReferenceArray<Joystick>(controllers.Joysticks.Pointer);
-            Program.Print("controllers", $"controllerCount {controllers.controllerCount}, keyboard {controllers.Keyboard.name}, mouse {controllers.Mouse.name}, joysticks {string.Join(", ", Enumerable.Range(0, joysticks.Length).Select(i => joysticks[i].name))}");
+            Program.Print("controllers", $"controllerCount {controllers.controllerCount} (list of {new Il2CppReferenceArray<Controller>(controllers.Controllers.Pointer).Length}), keyboard {controllers.Keyboard.name}, mouse {controllers.Mouse.name}, joysticks {string.Join(", ", Enumerable.Range(0, joysticks.Length).Select(i => joysticks[i].name))}");
             var second = controllers.GetController(new ControllerIdentifier(Host.Box(Cls("ControllerIdentifier"), new Ident { Type = 2, Index = 1 })));
             Program.Print("controllers", $"GetController(joystick #1) {second.name}, GetController(joystick #5) {(controllers.GetController(new ControllerIdentifier(Host.Box(Cls("ControllerIdentifier"), new Ident { Type = 2, Index = 5 }))) == null ? "null" : "found")}");
             bool first = controllers.AutoAssignJoystick(joysticks[0]), again = controllers.AutoAssignJoystick(joysticks[0]);
@@ -640,21 +647,24 @@ namespace Example
 
             // Job 4
             var mapping = ReInput.mapping;
-            Program.Print("mapping", $"map categories {new Il2CppReferenceArray<InputMapCategory>(mapping.MapCategories.Pointer).Length}, GetMapCategory(\"Menu\") {NameOf(mapping.GetMapCategory("Menu"))}, actions {new Il2CppReferenceArray<InputAction>(mapping.Actions.Pointer).Length}, GetAction(\"Fire\") {NameOf(mapping.GetAction("Fire"))} id {mapping.GetActionId("Fire")}, GetJoystickLayout(\"Left Handed\") {NameOf(mapping.GetJoystickLayout("Left Handed"))}");
+            Program.Print("mapping", $"map categories {new Il2CppReferenceArray<InputMapCategory>(mapping.MapCategories.Pointer).Length}, GetMapCategory(\"Menu\") {NameOf(mapping.GetMapCategory("Menu"))}, actions {new Il2CppReferenceArray<InputAction>(mapping.Actions.Pointer).Length}, GetAction(\"Fire\") {NameOf(mapping.GetAction("Fire"))} id {mapping.GetActionId("Fire")}, joystick layouts {new Il2CppReferenceArray<InputLayout>(mapping.JoystickLayouts.Pointer).Length}, GetJoystickLayout(\"Left Handed\") {NameOf(mapping.GetJoystickLayout("Left Handed"))}");
             var config = ReInput.configuration;
-            Time = 12.5; Frame = 750;
-            Program.Print("mapping", $"config: joystickRefreshRate {config.joystickRefreshRate}, autoAssignJoysticks {config.autoAssignJoysticks}, maxJoysticksPerPlayer {config.maxJoysticksPerPlayer}; time: unscaled {ReInput.time.unscaledTime}s, frame {ReInput.time.currentFrame}, delta {ReInput.time.unscaledDeltaTime:0.0000}; touches {ReInput.touch.touchCount}");
+            PreviousFrameTime = 12.48; Time = 12.5; Frame = 750;
+            Touches.Add(new UnityEngine.Vector2 { x = 640, y = 360 });
+            Program.Print("mapping", $"config: joystickRefreshRate {config.joystickRefreshRate}, autoAssignJoysticks {config.autoAssignJoysticks}, maxJoysticksPerPlayer {config.maxJoysticksPerPlayer}; time: unscaled {ReInput.time.unscaledTime}s, frame {ReInput.time.currentFrame}, delta {ReInput.time.unscaledDeltaTime:0.0000} (previous frame at 12.48s); touches {ReInput.touch.touchCount}");
 
             // Job 5
             var mapper = new InputMapper();
             var mapped = new List<string>();
             var onMapped = DelegateSupport.ConvertDelegate<Il2CppSystem.Action<InputMapper.InputMappedEventData>>(new Action<InputMapper.InputMappedEventData>(e => mapped.Add(NameOf(e.actionElementMap))));
+            int heard = 0;
             mapper.add_InputMappedEvent(onMapped);
+            mapper.add_InputMappedEvent(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<InputMapper.InputMappedEventData>>(new Action<InputMapper.InputMappedEventData>(_ => heard++)));
             var context = new InputMapper.Context { actionName = "Jump" };
             bool started = mapper.Start(context);
             Program.Print("input mapper", $"Start({context.actionName}) {started}: status {(int)mapper.status}, timeRemaining {mapper.timeRemaining}s, context {mapper.mappingContext.actionName}");
             PressWhileMapping(mapper, "Button 3");
-            Program.Print("input mapper", $"mapped {string.Join(", ", mapped)}; status {(int)mapper.status}; Start(unknown action) {mapper.Start(new InputMapper.Context { actionName = "Dance" })}");
+            Program.Print("input mapper", $"mapped {string.Join(", ", mapped)} (a second listener heard it {heard}x); status {(int)mapper.status}; Start(unknown action) {mapper.Start(new InputMapper.Context { actionName = "Dance" })}");
             mapper.Start(context);
             mapper.Stop();
             Program.Print("input mapper", $"after Stop: status {(int)mapper.status}, timeRemaining {mapper.timeRemaining}s");

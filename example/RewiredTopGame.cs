@@ -26,7 +26,6 @@ namespace Example
         private static IntPtr Ret(bool v) => Host.Box(v);
         private static IntPtr Ret(int v) => Host.Box(v);
         private static IntPtr Ret(float v) => Host.Box(v);
-        private static IntPtr Ret(double v) => Host.Box(v);
         private static IntPtr Ret<T>(T v) where T : unmanaged => Host.Box(Il2CppClassPointerStore<T>.NativeClassPtr, v);
 
         // Job 1: platform input managers.
@@ -41,6 +40,9 @@ namespace Example
         public static readonly IntPtr EntryClass = Host.Nested(BridgeClass, "YnhcFIsgYpBPTsTcYhQIfJSwSQC");
         private static readonly IntPtr BridgeCount = F(BridgeClass, "LTNgmiPdlDZPXIWjyTvxJtcdJcf");
         private static readonly IntPtr BridgeInitialized = F(BridgeClass, "xdHpfnUXyRJpvdqsMZpdnAIqGas");
+        /// <summary>The input source (and its type) the game made each device bridge for; the device count of each map reload.</summary>
+        private static readonly Dictionary<IntPtr, (IntPtr Source, int Type)> BridgeSources = new();
+        public static readonly List<int> MapReloads = new();
         private static readonly IntPtr EntryPriority = F(EntryClass, "vbRlXIkseiYsNCKRVOPOBmRDvNB");
         private static readonly IntPtr EntryName = F(EntryClass, "OwJhanjjFcgaEssfKSmToVfdVZd");
         public static readonly IntPtr CustomManagerClass = Cls("Rewired.InputManagers", "CustomInputManager");
@@ -120,6 +122,10 @@ namespace Example
         public static readonly IntPtr LoopButtonClass = Host.Nested(LoopGroupClass, "xpLCaIhGNOmDpywpKnZgmiVKBVkU");
         private static readonly IntPtr LoopButtonDown = F(LoopButtonClass, "fyhVcmfCvpKZwfhJvuSDSzNTKkd");
         private static readonly IntPtr LoopButtonWasDown = F(LoopButtonClass, "YZuiFJRwEalCfeZtfLsAaTRoDRb");
+        public static readonly IntPtr InputStateClass = Cls("GRyLbVfQsZEOsArWvxVgNrwUIdDe");
+        private static readonly IntPtr StatePressed = F(InputStateClass, "WalqeYFvJSqNWYNtcfafsrFuNLA"), StateEnabled = F(InputStateClass, "jgoKrhkMdoikImCBeHCXHCjHDQJR");
+        private static readonly IntPtr[] StateLevels = { F(InputStateClass, "qHfJLsFzpPhKRAMvDgBpCEALKQS"), F(InputStateClass, "qJuuETaEBDSUYWEsXVgulPpcMhL"), F(InputStateClass, "FvfDRrVNMMoyfiVXopSfJigOvFH") };
+        private static readonly IntPtr[] StateTimes = { F(InputStateClass, "FURkCIXsepyOcwAjvjvQRATeZxY"), F(InputStateClass, "RYekCdUUPvElihvxFDhonUitOpG") };
         public static readonly IntPtr SourceHostClass = Cls("InputActionSourceHost");
         private static readonly IntPtr SourceHostRaw = F(SourceHostClass, "RawAxis");
 
@@ -169,9 +175,11 @@ namespace Example
         public static readonly IntPtr TemplateElementClass = Cls("QzvylpIYEmPvggKpoFCKmopMlyc");
         public static readonly IntPtr TargetClass = Cls("Rewired", "IControllerElementTarget");
         private static readonly IntPtr TemplateKind = F(TemplateElementClass, "QjVSpEnjxuVZHJTonMsyokHoEfR"), TemplateEnabled = F(TemplateElementClass, "dUCgJxCLHQJaxkrTasbhGHBduCHE");
+        // The element's target slots: the three the part names, then a fourth of the game's own.
         private static readonly IntPtr[] TemplateTargets =
         {
             F(TemplateElementClass, "NtYsDMevPSndlIjtOCFxTzOIqXO"), F(TemplateElementClass, "QBrVdChMkHXVzJdxGfuIvttfqGy"), F(TemplateElementClass, "BXFvoHomlLaigjRxwlDjkqNfDCL"),
+            F(TemplateElementClass, "fourthTarget"),
         };
 
         // Job 10: update-loop pooling.
@@ -223,6 +231,10 @@ namespace Example
             // The bridge counts system device connects and disconnects; its records name and order themselves.
             Host.Implement(BridgeClass, 100670117, c => Ret(Host.Get<int>(c.This, BridgeCount)));
             Host.Implement(BridgeClass, 100670121, c => { Host.Set(c.This, BridgeInitialized, true); return IntPtr.Zero; });
+            // It hands out its input source once initialized; a map reload reloads the maps of the devices it counts.
+            Host.Implement(BridgeClass, 100670119, c => Host.Get<bool>(c.This, BridgeInitialized) ? BridgeSources[c.This].Source : IntPtr.Zero);
+            Host.Implement(BridgeClass, 100670120, c => Ret(Host.Get<bool>(c.This, BridgeInitialized) ? BridgeSources[c.This].Type : 0));
+            Host.Implement(BridgeClass, 100670132, c => { MapReloads.Add(Host.Get<int>(c.This, BridgeCount)); return IntPtr.Zero; });
             Host.Implement(BridgeClass, 100670126, c => { Host.Set(c.This, BridgeCount, Host.Get<int>(c.This, BridgeCount) + 1); return IntPtr.Zero; });
             Host.Implement(BridgeClass, 100670127, c =>
             {
@@ -397,6 +409,15 @@ namespace Example
             Host.Implement(LoopButtonClass, 100674468, c => Ret(Host.Get<bool>(c.This, LoopButtonDown) && !Host.Get<bool>(c.This, LoopButtonWasDown)));
             Host.Implement(LoopButtonClass, 100674469, c => Ret(!Host.Get<bool>(c.This, LoopButtonDown) && Host.Get<bool>(c.This, LoopButtonWasDown)));
             Host.Implement(SourceHostClass, "GetAxisValue", c => Ret(Math.Clamp(Host.Get<float>(c.This, SourceHostRaw), -1f, 1f)));
+            // An input state is active while enabled and pressed; Reset clears its press, axes, pressure and times.
+            Host.Implement(InputStateClass, 100663657, c => Ret(Host.Get<bool>(c.This, StateEnabled) && Host.Get<bool>(c.This, StatePressed)));
+            Host.Implement(InputStateClass, 100663661, c =>
+            {
+                Host.Set(c.This, StatePressed, false);
+                foreach (IntPtr level in StateLevels) Host.Set(c.This, level, 0f);
+                foreach (IntPtr time in StateTimes) Host.Set(c.This, time, 0.0);
+                return IntPtr.Zero;
+            });
 
             // Job 8: the registry keeps one listener object per added callback; a listener calls its
             // callback with the event's data; a callback matcher matches the listener holding its callback.
@@ -495,16 +516,15 @@ namespace Example
             });
             Host.Implement(BindingClass, 100663800, c => { Host.Set(c.This, BindActive, Host.Get<bool>(c.This, BindActive) && Host.Get<IntPtr>(c.This, BindController) != IntPtr.Zero); return IntPtr.Zero; });
 
-            // A template element is enabled only with a first target; its targets are its three target slots
-            // (there is no fourth); its source is of the element's own kind.
+            // A template element is enabled only with a first target; its targets are its four target slots;
+            // its source is of the element's own kind.
             Host.Implement(TemplateElementClass, 100666040, c => Ret(Host.Get<int>(c.This, TemplateKind)));
             Host.Implement(TemplateElementClass, 100666041, c => Ret(Host.Get<bool>(c.This, TemplateEnabled) && Host.Get<IntPtr>(c.This, TemplateTargets[0]) != IntPtr.Zero));
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < TemplateTargets.Length; i++)
             {
                 IntPtr slot = TemplateTargets[i];
                 Host.Implement(TemplateElementClass, 100666042 + i, c => Host.Get<IntPtr>(c.This, slot));
             }
-            Host.Implement(TemplateElementClass, 100666045, c => IntPtr.Zero);
 
             // Job 10: the loop pool hands out a released loop before making a new one; the object
             // processor returns a loop it is given to the pool.
@@ -524,12 +544,12 @@ namespace Example
                 return IntPtr.Zero;
             });
 
-            // Job 12: the element identifier finds its tool on Awake; the DirectInput one has none here.
+            // Job 12: the element identifiers find their tool on Awake.
             Host.Implement(IdentifierClass, 100674404, c => IntPtr.Zero);
             Host.Implement(IdentifierClass, 100674399, c => { Host.Set(c.This, IdentifierTool, Host.New(Cls("Rewired.Interfaces", "IElementIdentifierTool"))); return IntPtr.Zero; });
             Host.Implement(IdentifierClass, 100674403, c => Ret(Host.Get<IntPtr>(c.This, IdentifierTool) != IntPtr.Zero));
             Host.Implement(DirectInputIdentifierClass, 100674398, c => IntPtr.Zero);
-            Host.Implement(DirectInputIdentifierClass, 100674393, c => IntPtr.Zero);
+            Host.Implement(DirectInputIdentifierClass, 100674393, c => { Host.Set(c.This, DirectInputTool, Host.New(Cls("Rewired.Interfaces", "IElementIdentifierTool"))); return IntPtr.Zero; });
             Host.Implement(DirectInputIdentifierClass, 100674397, c => Ret(Host.Get<IntPtr>(c.This, DirectInputTool) != IntPtr.Zero));
 
             // Job 11: the dictionary counts its entries; a serialized object writes its fields as JSON.
@@ -689,10 +709,12 @@ namespace Example
             return proxy;
         }
 
-        public static PlatformInputBridge DeviceBridge(int devices)
+        /// <summary>A device bridge counting these devices, made for an input source of this type.</summary>
+        public static PlatformInputBridge DeviceBridge(int devices, int sourceType = 0)
         {
             IntPtr obj = Host.New(BridgeClass);
             Host.Set(obj, BridgeCount, devices);
+            BridgeSources[obj] = (Host.New(Cls("Rewired.Interfaces", "IInputSource")), sourceType);
             return new PlatformInputBridge(obj);
         }
 
@@ -920,6 +942,10 @@ namespace Example
             return state;
         }
 
+        /// <summary>An enabled input state, pressed or not, at a horizontal level.</summary>
+        public static InputStateProxy InputState(bool pressed, float horizontal) =>
+            new(Host.New(InputStateClass)) { IsEnabled = true, IsPressed = pressed, HorizontalValue = horizontal, Timestamp = 12.5 };
+
         public static InputActionSourceHost SourceHost(float raw)
         {
             IntPtr obj = Host.New(SourceHostClass);
@@ -947,12 +973,14 @@ namespace Example
             var proxy = Proxy(3, "Pad (bridged)");
             Program.Print(Job(1), $"device record: index={proxy.Index} name={proxy.DisplayName} rewiredId={proxy.rewiredId}");
 
-            var devices = DeviceBridge(1);
+            var devices = DeviceBridge(1, sourceType: 3);
+            string sourceBefore = devices.inputSource == null ? "none" : "given";
             devices.Initialize();
             devices.SystemDeviceConnected();
             devices.SystemDeviceConnected();
             devices.SystemDeviceDisconnected();
-            Program.Print(Job(1), $"device bridge: initialized {devices.IsInitialized}, {devices.deviceCount} devices after two connects and a disconnect");
+            devices.ReloadControllerMaps();
+            Program.Print(Job(1), $"device bridge: initialized {devices.IsInitialized}, {devices.deviceCount} devices after two connects and a disconnect; input source before Initialize {sourceBefore}, after {(devices.inputSource != null ? "given" : "none")} (type {(int)devices.inputSourceType}); ReloadControllerMaps reloaded the maps of {MapReloads[^1]} devices");
             var first = Record("Left Stick", 1);
             Program.Print(Job(1), $"bridge records: '{first.name}' before 'Right Stick': {PlatformInputBridge.ControllerDataEntry.Compare(first, Record("Right Stick", 2)) < 0}");
             var manager = CustomManager(2);
@@ -964,7 +992,7 @@ namespace Example
             var controllers = Controllers(new[] { pad, wheel }, new[] { touch });
             var names = controllers.GetControllerNames();
             Program.Print(Job(2), $"controller host: {controllers.JoystickCount} joysticks ({names[0]}, {names[1]}), {controllers.CustomControllerCount} custom controller");
-            Program.Print(Job(2), $"find 'Touch Pad': {controllers.FindCustomController("Touch Pad")?.Pointer == touch.Pointer}; contains wheel {controllers.Contains(wheel)}, connected {controllers.IsConnected(wheel)}, assigned {controllers.IsAssigned(wheel)}; pad assigned {controllers.IsAssigned(pad)}");
+            Program.Print(Job(2), $"find 'Touch Pad': {controllers.FindCustomController("Touch Pad")?.Pointer == touch.Pointer}; contains wheel {controllers.Contains(wheel)}, contains custom controller 'Touch Pad' {controllers.ContainsCustomController(touch)}, connected {controllers.IsConnected(wheel)}, assigned {controllers.IsAssigned(wheel)}; pad assigned {controllers.IsAssigned(pad)}");
             var changes = new List<string>();
             var handler = ActiveChangedHandler(c => changes.Add("first:" + ControllerNames[c.Pointer]));
             controllers.AddActiveControllerChangedHandler(handler);
@@ -1038,6 +1066,10 @@ namespace Example
             Program.Print(Job(7), $"button tap: down={tap.SinglePressDown} hold={tap.SinglePressHold} speed={tap.Speed}; held: down={hold.SinglePressDown} hold={hold.SinglePressHold}");
             Program.Print(Job(7), $"update-loop button: pressed now={LoopButton(true, false).JustPressed}, released now={LoopButton(false, true).JustReleased}");
             Program.Print(Job(7), $"action source axis: {SourceHost(0.25f).GetAxisValue()} (raw 0.25), {SourceHost(3f).GetAxisValue()} (raw 3)");
+            var state = InputState(true, 0.5f);
+            bool active = state.IsActive;
+            state.Reset();
+            Program.Print(Job(7), $"input state pressed at horizontal 0.5: active {active}; after Reset active {state.IsActive}, horizontal {state.HorizontalValue}, timestamp {state.Timestamp}, still enabled {state.IsEnabled}");
 
             var registry = new InputActionRegistry();
             int calls = 0;
@@ -1079,8 +1111,8 @@ namespace Example
             copy.ActiveController = null;
             copy.Reload();
             Program.Print(Job(9), $"the copy, its controller gone, after Reload: active {copy.IsActive}");
-            var stickElement = TemplateElement(0, true, 2);
-            Program.Print(Job(9), $"template element: enabled {stickElement.IsEnabled}, source {(int)stickElement.SourceType}, targets {stickElement.PrimaryTarget != null}/{stickElement.SecondaryTarget != null}/{stickElement.TertiaryTarget != null}; without targets enabled {TemplateElement(1, true, 0).IsEnabled}");
+            var stickElement = TemplateElement(0, true, 3);
+            Program.Print(Job(9), $"template element with three targets: enabled {stickElement.IsEnabled}, source {(int)stickElement.SourceType}, targets {stickElement.PrimaryTarget != null}/{stickElement.SecondaryTarget != null}/{stickElement.TertiaryTarget != null}/{stickElement.QuaternaryTarget != null}, with four the fourth {TemplateElement(0, true, 4).QuaternaryTarget != null}; without targets enabled {TemplateElement(1, true, 0).IsEnabled}");
 
             var loop = PooledUpdateLoop.Acquire();
             Program.Print(Job(10), $"acquired loop active={loop.IsActive}, pooled={PooledUpdateLoop.CountPooled()}");
@@ -1088,7 +1120,11 @@ namespace Example
             Program.Print(Job(10), $"after processing: active={loop.IsActive}, pooled={PooledUpdateLoop.CountPooled()}; next acquire reuses it: {PooledUpdateLoop.Acquire().Pointer == loop.Pointer}");
 
             var dictionary = new ADictionary<int, int>();
-            Program.Print(Job(11), $"new dictionary count: {dictionary.Count}");
+            int fresh = dictionary.Count;
+            Host.Set(dictionary.Pointer, DictionaryCount, 2);
+            int filled = dictionary.Count;
+            dictionary.Clear();
+            Program.Print(Job(11), $"new dictionary count: {fresh}; holding two entries {filled}, after Clear {dictionary.Count}");
             var serialized = new SerializedObject();
             serialized.Add("name", new Il2CppSystem.Object(Host.String("Fire")));
             serialized.Add("key", new Il2CppSystem.Object(Host.String("Space")));
@@ -1097,10 +1133,11 @@ namespace Example
             Program.Print(Job(11), $"JSON read back and written again: {SerializedObject.FromJson(null, json).ToJsonString()}");
             var entries = serialized.Entries;
             var keys = new List<string>();
-            var keyWalk = new IndexedDictionary<string, SerializedObject.Entry>.KeyCollection(entries).GetEnumerator();
+            var keyCollection = new IndexedDictionary<string, SerializedObject.Entry>.KeyCollection(entries);
+            var keyWalk = keyCollection.GetEnumerator();
             while (keyWalk.MoveNext()) keys.Add(keyWalk.Current);
             var nameEntry = new SerializedObject.Entry(entries.Method_Private_Virtual_Final_New_get_Object_Object_0(new Il2CppSystem.Object(Host.String("name"))).Pointer);
-            Program.Print(Job(11), $"its entries: {entries.prop_Int32_1}, keys in order {string.Join(", ", keys)}; has 'key' {entries.Method_Private_Virtual_Final_New_Boolean_Object_0(new Il2CppSystem.Object(Host.String("key")))}, 'axis' {entries.Method_Private_Virtual_Final_New_Boolean_Object_0(new Il2CppSystem.Object(Host.String("axis")))}; 'name' holds {Host.ReadString(nameEntry.value.Pointer)}");
+            Program.Print(Job(11), $"its entries: {entries.prop_Int32_1}, {keyCollection.Count} keys in order {string.Join(", ", keys)}; has 'key' {entries.Method_Private_Virtual_Final_New_Boolean_Object_0(new Il2CppSystem.Object(Host.String("key")))}, 'axis' {entries.Method_Private_Virtual_Final_New_Boolean_Object_0(new Il2CppSystem.Object(Host.String("axis")))}; 'name' holds {Host.ReadString(nameEntry.value.Pointer)}");
             var writer = XmlWriter();
             serialized.WriteXml(writer);
             Program.Print(Job(11), $"written as XML: {XmlText(writer)}; read back as JSON: {SerializedObject.FromXml(null, XmlText(writer)).ToJsonString()}");
@@ -1121,8 +1158,9 @@ namespace Example
             bool before = identifier.IsToolAvailable();
             identifier.Awake();
             var directInput = new DirectInputJoystickElementIdentifier();
+            bool directBefore = directInput.IsToolAvailable();
             directInput.Awake();
-            Program.Print(Job(12), $"element identifier tool: before Awake {before}, after {identifier.IsToolAvailable()}; DirectInput tool here: {directInput.IsToolAvailable()}");
+            Program.Print(Job(12), $"element identifier tool: before Awake {before}, after {identifier.IsToolAvailable()}; DirectInput identifier's tool: before Awake {directBefore}, after {directInput.IsToolAvailable()}");
 
             Vector2 pivot = RectTransformHelper.GetPivot(RectOf(new Vector2 { x = 0.5f, y = 0.5f }, new Vector2 { x = 200, y = 100 }));
             Rect rect = RectTransformHelper.GetRect(RectOf(new Vector2 { x = 0.5f, y = 0.5f }, new Vector2 { x = 200, y = 100 }));

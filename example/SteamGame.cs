@@ -2,6 +2,7 @@
 // callback vtables its static initializer made, and the native code running a registered callback
 // or call result through the callback hub.
 using System;
+using System.Runtime.InteropServices;
 using GameAssembly;
 using Il2CppSystem.Collections.Generic;
 using Steamworks;
@@ -15,11 +16,16 @@ namespace Example
         public static readonly IntPtr MapClass = Il2CppClassPointerStore<Dictionary<Il2CppSystem.Type, CCallbackBaseVTable>>.NativeClassPtr;
         public static readonly IntPtr InitialMap = Host.New(MapClass);
 
+        // The payloads as the game lays them out (the part holds no fields for them): the installed
+        // app's id; the id of the peer asking for a session, a 64-bit handle like SteamAPICall_t.
+        [StructLayout(LayoutKind.Sequential)] private struct AppInstalled { public uint AppId; }
+        [StructLayout(LayoutKind.Sequential)] private struct SessionRequest { public ulong RemoteId; }
+
         static SteamGame()
         {
-            // Size queries of two payload classes (their native struct sizes).
-            Host.Implement(Il2CppClassPointerStore<SteamCallbacks.SteamAppInstalled_t>.NativeClassPtr, 100666191, c => Host.Box(8));
-            Host.Implement(Il2CppClassPointerStore<SteamCallbacks.P2PSessionRequest_t>.NativeClassPtr, 100666479, c => Host.Box(8));
+            // Size queries of two payload classes: the size of the struct the game lays each payload out as.
+            Host.Implement(Il2CppClassPointerStore<SteamCallbacks.SteamAppInstalled_t>.NativeClassPtr, 100666191, c => Host.Box(Marshal.SizeOf<AppInstalled>()));
+            Host.Implement(Il2CppClassPointerStore<SteamCallbacks.P2PSessionRequest_t>.NativeClassPtr, 100666479, c => Host.Box(Marshal.SizeOf<SessionRequest>()));
             Host.SetStatic(Host.Field(VTablesClass, "vtables"), InitialMap);
         }
 

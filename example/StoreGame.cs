@@ -69,7 +69,8 @@ namespace Example
             var restore = new IAPButton { productId = "gems_100", buttonType = IAPButton.ButtonType.Restore };
             restore.Restore();
             Program.Print("iap button", "store received: " + string.Join("; ", Requests));
-            Program.Print("iap button", $"ProcessPurchase without receipt: {button.ProcessPurchase(Purchase("gems_100", null))}, with receipt: {button.ProcessPurchase(Purchase("gems_100", "receipt-1"))}, other product: {button.ProcessPurchase(Purchase("gold_5", "receipt-2"))}");
+            // The start is unpaid: no purchase here carries a receipt, so none completes.
+            Program.Print("iap button", $"ProcessPurchase of gems_100 without receipt: {button.ProcessPurchase(Purchase("gems_100", null))}, of another product (gold_5): {button.ProcessPurchase(Purchase("gold_5", null))}");
         }
     }
 }

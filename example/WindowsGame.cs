@@ -54,6 +54,9 @@ namespace Example
         private static readonly IntPtr CapsClass = Il2CppClassPointerStore<DeviceCapabilities>.NativeClassPtr;
         private static readonly IntPtr InstanceClass = Il2CppClassPointerStore<DeviceInstance>.NativeClassPtr;
         private static readonly IntPtr StateField = Host.Field(JoystickClass, "state"), PolledField = Host.Field(JoystickClass, "polled");
+        private static readonly IntPtr InstanceField = Host.Field(JoystickClass, "instance"), CapsField = Host.Field(JoystickClass, "caps");
+        private static readonly IntPtr InstanceVendorField = Host.Field(InstanceClass, "rEXRvemWiWGJNsHdvbNrowCXXQf"), InstanceProductField = Host.Field(InstanceClass, "pTZnaKRKQYJUPbyTldKVSMfUduX");
+        private static readonly IntPtr CapsTypeField = Host.Field(CapsClass, "WLrvSwEAebbExeLFZHQcgrYFpJwc"), InfoDeviceField = Host.Field(InfoClass, "device");
         private static readonly IntPtr XField = Host.Field(StateClass, "x"), YField = Host.Field(StateClass, "y");
         public static readonly IntPtr ExceptionClass = Il2CppClassPointerStore<ResultException>.NativeClassPtr;
         private static readonly IntPtr DescriptorField = Host.Field(ExceptionClass, "pvfKACMgDVogqIEXaawMyYKPUov");
@@ -80,6 +83,9 @@ namespace Example
         private static readonly IntPtr RawMapClass = Il2CppClassPointerStore<NativePlatformInputManager.ControllerMap>.NativeClassPtr;
         public static readonly IntPtr UpdaterClass = Il2CppClassPointerStore<Rewired.ControllerDataUpdater>.NativeClassPtr;
         public static readonly IntPtr UpdaterValueField = Host.Field(UpdaterClass, "value");
+        private static readonly IntPtr AxesClass = Il2CppClassPointerStore<PlatformInputBridge.InputAxes>.NativeClassPtr, AxesIdField = Host.Field(AxesClass, "id");
+        /// <summary>The level of a DirectInput joystick's rumble motor (the game's own state).</summary>
+        public static readonly IntPtr AxesMotorField = Host.Field(AxesClass, "motor");
         private static readonly IntPtr IdField = Host.Field(DeviceHandleClass, "id"), RawIdField = Host.Field(RawMapClass, "id"), RawXField = Host.Field(RawMapClass, "x");
         public static readonly IntPtr HostClass = Il2CppClassPointerStore<ComponentHost>.NativeClassPtr;
         private static readonly IntPtr JoystickHidClass = Il2CppClassPointerStore<Joystick>.NativeClassPtr, HandlerClass = Il2CppClassPointerStore<HidDeviceHandler>.NativeClassPtr;
@@ -134,8 +140,8 @@ namespace Example
         {
             // DirectInput devices: a joystick answers with its description and, once polled, its state.
             Host.Implement(DeviceClass, 100664553, c => Describe(c.This));
-            Host.Implement(DeviceClass, 100664567, c => Host.New(CapsClass));
-            Host.Implement(DeviceClass, 100664568, c => Host.New(InstanceClass));
+            Host.Implement(DeviceClass, 100664567, c => Host.Get<IntPtr>(c.This, CapsField));
+            Host.Implement(DeviceClass, 100664568, c => Host.Get<IntPtr>(c.This, InstanceField));
             Host.Implement(DeviceClass, 100664554, c => Host.New(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<DirectInputDeviceState>>.NativeClassPtr));
             Host.Implement(DeviceClass, 100664574, c =>
             {
@@ -149,15 +155,15 @@ namespace Example
             });
             Host.Implement(DeviceClass, 100664579, c => { References[c.This] = 0; return IntPtr.Zero; });
             Host.Implement(MapClass, 100664582, c => State(c.This));
-            Host.Implement(InfoClass, 100664646, c => Host.String("Flight Stick " + Host.Get<int>(Host.Get<IntPtr>(c.This, Host.Field(InfoClass, "device")), PolledField)));
-            Host.Implement(InfoClass, 100664648, c => Host.Box(0x044F));
-            Host.Implement(InfoClass, 100664645, c => Host.Box(0xB10A));
-            Host.Implement(CapsClass, 100664550, c => Host.Box(0x14));
+            // The description reads the device: its instance's vendor and product, its capabilities' type.
+            Host.Implement(InfoClass, 100664646, c => Host.String("Flight Stick " + Host.Get<int>(Host.Get<IntPtr>(c.This, InfoDeviceField), PolledField)));
+            Host.Implement(InfoClass, 100664648, c => Host.Box((int)Host.Get<ushort>(Host.Get<IntPtr>(Host.Get<IntPtr>(c.This, InfoDeviceField), InstanceField), InstanceVendorField)));
+            Host.Implement(InfoClass, 100664645, c => Host.Box((int)Host.Get<ushort>(Host.Get<IntPtr>(Host.Get<IntPtr>(c.This, InfoDeviceField), InstanceField), InstanceProductField)));
+            Host.Implement(CapsClass, 100664550, c => Host.Box(Host.Get<int>(c.This, CapsTypeField)));
             Host.Implement(InstanceClass, 100664616, c => Host.Box(true));
             // Joystick state: axes and buttons, copied and compared as a whole.
             Host.Implement(StateClass, 100664695, c => IntPtr.Zero);
             Host.Implement(StateClass, 100664696, c => Host.Box(Host.Get<int>(c.This, XField)));
-            Host.Implement(StateClass, 100664697, c => { Host.Set(c.This, XField, c.Arg<int>(0)); return IntPtr.Zero; });
             Host.Implement(StateClass, 100664698, c => Host.Box(Host.Get<int>(c.This, YField)));
             Host.Implement(StateClass, 100664757, c =>
             {
@@ -214,7 +220,7 @@ namespace Example
             Host.Implement(BridgeManagerClass, 100663361, c => Host.Box(Devices.TryGetValue(c.This, out var devices) ? devices.Count : 0));
             Host.Implement(BridgeManagerClass, 100663362, c => c.This);
             Host.Implement(BridgeManagerClass, 100663363, c => Host.New(Il2CppClassPointerStore<Rewired.Interfaces.IInputSource>.NativeClassPtr));
-            Host.Implement(BridgeManagerClass, 100663364, c => Host.Box(2));
+            Host.Implement(BridgeManagerClass, 100663364, c => Host.Box(Host.Get<IntPtr>(c.This, DirectInputField) != IntPtr.Zero ? DirectInputSource : 0));
             Host.Implement(BridgeManagerClass, 100663367, c => { Devices.Remove(c.This); Host.Set(c.This, DirectInputField, IntPtr.Zero); Host.Set(c.This, BridgeTimerField, IntPtr.Zero); return IntPtr.Zero; });
             Host.Implement(BridgeManagerClass, 100663370, c => { Devices[c.This].Add(DeviceHandle(Devices[c.This].Count + 1)); return IntPtr.Zero; });
             Host.Implement(BridgeManagerClass, 100663371, c => { Devices[c.This].RemoveAt(Devices[c.This].Count - 1); return IntPtr.Zero; });
@@ -231,6 +237,9 @@ namespace Example
             Host.Implement(RumbleClass, 100663768, c => { Host.Set(c.This, RumbleOnField, false); return IntPtr.Zero; });
             Host.Implement(RumbleClass, 100663769, c => Host.Box(Host.Get<bool>(c.This, RumbleOnField) && Host.Get<float>(c.This, RumbleSecondsField) > 0));
         }
+
+        /// <summary>The input source value of DirectInput: the manager's source while it holds its DirectInput object (none before and after).</summary>
+        private const int DirectInputSource = 2;
 
         private static IntPtr DeviceHandle(int id)
         {
@@ -253,11 +262,17 @@ namespace Example
             Host.Implement(RawMapClass, 100663563, c => Host.New(Il2CppClassPointerStore<Rewired.BridgedController>.NativeClassPtr));
             Host.Implement(RawMapClass, 100663564, c => Host.New(Il2CppClassPointerStore<Rewired.ControllerDisconnectedEventArgs>.NativeClassPtr));
             IntPtr polls = Host.Field(DeviceHandleClass, "polls"), source = Host.Field(DeviceHandleClass, "source");
-            Host.Implement(DeviceHandleClass, ".ctor", c => { Host.Set(c.This, source, c.Object(0)); Host.Set(c.This, IdField, 7); return IntPtr.Zero; });
+            Host.Implement(DeviceHandleClass, ".ctor", c =>
+            {
+                if (c.Object(0) == IntPtr.Zero) throw Host.Exception("ArgumentNullException: sourceJoystick");
+                Host.Set(c.This, source, c.Object(0));
+                Host.Set(c.This, IdField, Host.Get<int>(c.Object(0), AxesIdField));
+                return IntPtr.Zero;
+            });
             Host.Implement(DeviceHandleClass, "Poll", c => { Host.Set(c.This, polls, Host.Get<int>(c.This, polls) + 1); return IntPtr.Zero; });
             Host.Implement(DeviceHandleClass, "get_rewiredId", c => Host.Box(Host.Get<int>(c.This, IdField)));
             Host.Implement(DeviceHandleClass, "get_name", c => Host.String($"DirectInput Device {Host.Get<int>(c.This, IdField)}"));
-            Host.Implement(DeviceHandleClass, "StopVibration", c => IntPtr.Zero);
+            Host.Implement(DeviceHandleClass, "StopVibration", c => { Host.Set(Host.Get<IntPtr>(c.This, source), AxesMotorField, 0f); return IntPtr.Zero; });
             Host.Implement(DeviceHandleClass, "FillData", c => { Host.Set(c.Object(0), UpdaterValueField, (float)Host.Get<int>(c.This, polls)); return IntPtr.Zero; });
             // An XInput pad: each update moves its stick a quarter; FillData hands the stick on.
             Host.Implement(PadClass, "get_rewiredId", c => Host.Box(100 + Host.Get<int>(c.This, PadIndexField)));
@@ -383,22 +398,29 @@ namespace Example
             Host.Implement(MouseClass, 100664130, c => { Host.Set(c.This, MouseXField, 0f); Host.Set(c.This, MouseYField, 0f); return IntPtr.Zero; });
         }
 
-        /// <summary>HID devices: opened by path; identity, names and reports are read only while open.</summary>
+        /// <summary>The HID devices the system reports, by path: the handle opening one gives, its product name and ids.</summary>
+        public static readonly Dictionary<string, (int Handle, string Name, int Vendor, int Product)> HidDevices = new()
+        {
+            [@"\\?\hid#vid_046d&pid_c24f#1"] = (0x1F0, "Wheel Base", 0x046D, 0xC24F),
+            [@"\\?\hid#vid_1234&pid_0042#2"] = (0x2A4, "Pedal Set", 0x1234, 0x0042),
+        };
+
+        /// <summary>HID devices: opened by path from the system's table; identity, names and reports are read only while open.</summary>
         private static void ImplementHid()
         {
             Hid("get_Handle", 100664060, c => Host.Box(Host.Get<IntPtr>(c.This, HandleField)));
             Hid("get_IsOpen", 100664061, c => Host.Box(Host.Get<IntPtr>(c.This, HandleField) != IntPtr.Zero));
             Hid("get_DevicePath", 100664064, c => Host.Get<IntPtr>(c.This, PathField));
-            Hid("OpenDevice", 100664065, c => { Host.Set(c.This, HandleField, (IntPtr)0x1F0); return IntPtr.Zero; });
+            Hid("OpenDevice", 100664065, c => { Host.Set(c.This, HandleField, (IntPtr)HidAt(c.This).Handle); return IntPtr.Zero; });
             Hid("CloseDevice", 100664066, c => { Host.Set(c.This, HandleField, IntPtr.Zero); return IntPtr.Zero; });
-            Hid("ReadProductName", 100664067, c => Host.String(Open(c.This) ? "Wheel Base" : null));
+            Hid("ReadProductName", 100664067, c => Host.String(Open(c.This) ? HidAt(c.This).Name : null));
             Hid("ReadSerialNumber", 100664068, c => Host.String(Open(c.This) ? "SN-" + Host.Get<IntPtr>(c.This, HandleField).ToString("X") : null));
             Hid("get_Attributes", 100664063, c =>
             {
                 Open(c.This);
                 IntPtr identity = Host.New(IdentityClass);
-                Host.Set(identity, Host.Field(IdentityClass, "vid"), 0x046D);
-                Host.Set(identity, Host.Field(IdentityClass, "pid"), 0xC24F);
+                Host.Set(identity, Host.Field(IdentityClass, "vid"), HidAt(c.This).Vendor);
+                Host.Set(identity, Host.Field(IdentityClass, "pid"), HidAt(c.This).Product);
                 return identity;
             });
             Host.Implement(IdentityClass, 100664284, c => Host.Box(Host.Get<int>(c.This, Host.Field(IdentityClass, "vid"))));
@@ -429,6 +451,12 @@ namespace Example
             Host.Override(HidClass, Host.Method(HidInterface, interfaceToken), body);
         }
 
+        private static (int Handle, string Name, int Vendor, int Product) HidAt(IntPtr device)
+        {
+            string path = Host.ReadString(Host.Get<IntPtr>(device, PathField));
+            return path != null && HidDevices.TryGetValue(path, out var d) ? d : throw Host.Exception($"IOException: no HID device at '{path}'");
+        }
+
         private static bool Open(IntPtr device) =>
             Host.Get<IntPtr>(device, HandleField) != IntPtr.Zero ? true : throw Host.Exception("IOException: the HID device is not open");
 
@@ -440,13 +468,20 @@ namespace Example
             IntPtr session = Il2CppClassPointerStore<SessionHost>.NativeClassPtr;
             Host.Implement(session, 100664802, c => { Host.SetStatic(SessionField, Host.New(Il2CppClassPointerStore<NativeBuffer3>.NativeClassPtr)); return IntPtr.Zero; });
             Host.Implement(session, 100664803, c => { Host.SetStatic(SessionField, IntPtr.Zero); return IntPtr.Zero; });
-            Subscription(100664812, KeyboardSubscribers, "gnaRviHJpMwxZacviaWFzILCKJC");
-            Subscription(100664816, RawSubscribers, "LSwMsavEJWDjhzDIkYHtWoAifKr");
-            Host.Implement(BridgeClass, 100664825, c => { KeyboardSubscribers.Clear(); RawSubscribers.Clear(); return IntPtr.Zero; });
+            IntPtr keyboardHandler = Subscription(100664812, KeyboardSubscribers, "gnaRviHJpMwxZacviaWFzILCKJC");
+            IntPtr rawHandler = Subscription(100664816, RawSubscribers, "LSwMsavEJWDjhzDIkYHtWoAifKr");
+            Host.Implement(BridgeClass, 100664825, c =>
+            {
+                KeyboardSubscribers.Clear();
+                RawSubscribers.Clear();
+                Host.SetStatic(keyboardHandler, IntPtr.Zero);
+                Host.SetStatic(rawHandler, IntPtr.Zero);
+                return IntPtr.Zero;
+            });
         }
 
-        /// <summary>An event's add and remove (the next token): the field holds the first subscriber.</summary>
-        private static void Subscription(int addToken, List<IntPtr> subscribers, string field)
+        /// <summary>An event's add and remove (the next token): the field it gives back holds the first subscriber.</summary>
+        private static IntPtr Subscription(int addToken, List<IntPtr> subscribers, string field)
         {
             IntPtr handler = Host.Field(BridgeClass, field);
             Host.Implement(BridgeClass, addToken, c => { subscribers.Add(c.Object(0)); Host.SetStatic(handler, subscribers[0]); return IntPtr.Zero; });
@@ -456,6 +491,7 @@ namespace Example
                 Host.SetStatic(handler, subscribers.Count > 0 ? subscribers[0] : IntPtr.Zero);
                 return IntPtr.Zero;
             });
+            return handler;
         }
 
         /// <summary>The game raising one raw input event to every subscriber.</summary>
@@ -529,7 +565,7 @@ namespace Example
         private static IntPtr Describe(IntPtr device)
         {
             IntPtr info = Host.New(InfoClass);
-            Host.Set(info, Host.Field(InfoClass, "device"), device);
+            Host.Set(info, InfoDeviceField, device);
             return info;
         }
 
@@ -550,10 +586,16 @@ namespace Example
             return new NativeException(e);
         }
 
-        /// <summary>A DirectInput joystick the game has opened, holding one reference.</summary>
-        public static DeviceEnumerationHandler Joystick()
+        /// <summary>A DirectInput joystick the game has opened, holding one reference: its instance carries its
+        /// vendor and product, its capabilities its device type.</summary>
+        public static DeviceEnumerationHandler Joystick(ushort vendor = 0x044F, ushort product = 0xB10A, int deviceType = 0x14)
         {
-            IntPtr device = Host.New(JoystickClass);
+            IntPtr device = Host.New(JoystickClass), instance = Host.New(InstanceClass), caps = Host.New(CapsClass);
+            Host.Set(instance, InstanceVendorField, vendor);
+            Host.Set(instance, InstanceProductField, product);
+            Host.Set(caps, CapsTypeField, deviceType);
+            Host.Set(device, InstanceField, instance);
+            Host.Set(device, CapsField, caps);
             References[device] = 1;
             return new DeviceEnumerationHandler(device);
         }
@@ -597,6 +639,14 @@ namespace Example
 
         /// <summary>A HID host the game made; Refresh finds its joysticks.</summary>
         public static ComponentHost HidHost() => new ComponentHost(Host.New(HostClass));
+
+        /// <summary>A DirectInput joystick as the game reads it: its id and the level its rumble motor runs at.</summary>
+        public static PlatformInputBridge.InputAxes SourceJoystick(int id, float rumble)
+        {
+            IntPtr joystick = WithInt(AxesClass, AxesIdField, id);
+            Host.Set(joystick, AxesMotorField, rumble);
+            return new PlatformInputBridge.InputAxes(joystick);
+        }
 
         /// <summary>Rewired_Core's updater a controller fills its data into.</summary>
         public static Rewired.ControllerDataUpdater Updater() => new Rewired.ControllerDataUpdater(Host.New(UpdaterClass));
@@ -679,6 +729,9 @@ namespace Example
             {
                 Program.Print("windows hid", $"after close: ready {reader.IsReady()}, reading the name fails: {e.Message}");
             }
+            HidDevice2 pedals = HidDeviceAt(@"\\?\hid#vid_1234&pid_0042#2");
+            pedals.OpenDevice();
+            Program.Print("windows hid", $"{pedals.DevicePath} opened, handle 0x{pedals.Handle:x}: '{pedals.ReadProductName()}', vendor 0x{pedals.Attributes.VendorId:X4} product 0x{pedals.Attributes.ProductId:X4}");
         }
 
         private static void RunRawInput()
@@ -704,7 +757,7 @@ namespace Example
             Program.Print("windows raw input", $"unified mouse: {mouse.ButtonCount} buttons, {mouse.AxisCount} axes, at ({position.x}, {position.y}) after two moves, ({mouse.MousePosition.x}, {mouse.MousePosition.y}) after Clear");
             InputEventBridge.ResetInputState();
             SessionHost.Reset();
-            Program.Print("windows raw input", $"after removal, reset: keyboard handler {(InputEventBridge.KeyboardInputCallback == null ? "none" : "held")}, raw subscribers {RawSubscribers.Count}, session {(SessionHost.CurrentSession == null ? "ended" : "kept")}");
+            Program.Print("windows raw input", $"after removal, reset: keyboard handler {(InputEventBridge.KeyboardInputCallback == null ? "none" : "held")}, raw handler {(InputEventBridge.RawInputCallback == null ? "none" : "held")}, raw subscribers {RawSubscribers.Count}, session {(SessionHost.CurrentSession == null ? "ended" : "kept")}");
         }
 
         private static void RunXInput()
@@ -744,7 +797,7 @@ namespace Example
                 Program.Print("windows managers", $"second Initialize: {e.Message}");
             }
             bridge.OnDestroy();
-            Program.Print("windows managers", $"after OnDestroy: {bridge.deviceCount} devices, DirectInput {(bridge.DirectInputInstance != null ? "held" : "released")}, timer {(bridge.RealTimeTimer != null ? "running" : "released")}");
+            Program.Print("windows managers", $"after OnDestroy: {bridge.deviceCount} devices, DirectInput {(bridge.DirectInputInstance != null ? "held" : "released")}, source type {(int)bridge.inputSourceType}, timer {(bridge.RealTimeTimer != null ? "running" : "released")}");
             NativePlatformInputManager raw = RawInputManager();
             raw.Poll();
             raw.Poll();
@@ -773,11 +826,13 @@ namespace Example
             Rewired.ControllerDataUpdater updater = Updater();
             map.FillData(updater);
             Program.Print("windows controllers", $"{map.GetDeviceName()}: FillData after two updates gave {Host.Get<float>(updater.Pointer, UpdaterValueField)}; raw axis at 16384: {map.GetRawAxisValue(null, new[] { true }, new[] { 16384 })}; bridged {(map.ToBridgedController() != null ? "made" : "none")}, disconnect args {(map.ToControllerDisconnectedEventArgs() != null ? "made" : "none")}");
-            var handle = new PlatformInputBridge.DeviceHandle(new PlatformInputBridge.InputAxes(Host.New(Il2CppClassPointerStore<PlatformInputBridge.InputAxes>.NativeClassPtr)), null);
+            PlatformInputBridge.InputAxes source = SourceJoystick(4, 0.6f);
+            var handle = new PlatformInputBridge.DeviceHandle(source, null);
             for (int i = 0; i < 3; i++) handle.Poll();
             handle.FillData(updater);
+            float level = Host.Get<float>(source.Pointer, AxesMotorField);
             handle.StopVibration();
-            Program.Print("windows controllers", $"{handle.name} (id {handle.rewiredId}): FillData after three polls gave {Host.Get<float>(updater.Pointer, UpdaterValueField)}; vibration stopped");
+            Program.Print("windows controllers", $"{handle.name} (id {handle.rewiredId}): FillData after three polls gave {Host.Get<float>(updater.Pointer, UpdaterValueField)}; rumble {level}, after StopVibration {Host.Get<float>(source.Pointer, AxesMotorField)}");
             PlatformInputAdapter.ControllerWrapper pad = XInputManager().Controllers[1];
             pad.Update();
             pad.Update();
@@ -801,8 +856,10 @@ namespace Example
             Program.Print("windows hid joysticks", $"host refreshed: enabled {host.IsEnabled()}, ready {host.IsReady()}, active {host.IsActive()}, GetJoysticks gives the game's list {host.GetJoysticks<Joystick>().Pointer == Host.Get<IntPtr>(host.Pointer, JoyListField)}");
             foreach (Joystick joystick in joysticks)
                 Program.Print("windows hid joysticks", $"{joystick.ProductName} #{joystick.JoystickId} at {joystick.Device.DevicePath}: {joystick.ButtonCount} buttons, button 0 {(joystick.Buttons[0] ? "down" : "up")}");
+            joysticks[0].Unacquire();
+            host.Tick();
             var pedals = new HidDeviceHandler(HidDeviceAt("hid#pedals"));
-            Program.Print("windows hid joysticks", $"a handler made for {pedals.Device.DevicePath}");
+            Program.Print("windows hid joysticks", $"after Joystick 1's Unacquire and a tick: button 0 {(joysticks[0].Buttons[0] ? "down" : "up")}, host active {host.IsActive()}; a handler made for {pedals.Device.DevicePath}");
             var gamepad = new JoystickProxy(Gamepads[host.Pointer]);
             Program.Print("windows hid joysticks", $"gamepad #{gamepad.ControllerId} at {gamepad.Device.DevicePath}: {gamepad.ButtonTotal} buttons, {gamepad.AxisTotal} axes, {gamepad.HatTotal} hat; elements: {gamepad.AxisElements.Length} axes, {gamepad.HatElements.Length} hat, {gamepad.AccelerometerElements.Length} accelerometer, {gamepad.GyroscopeElements.Length} gyroscope, touchpads {(gamepad.TouchpadElements == null ? "none" : "some")}");
             gamepad.Acquire();

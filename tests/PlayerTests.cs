@@ -89,6 +89,8 @@ namespace Tests
             maps.RemoveMap(pad, maps.GetMap(pad, "Menu", "Default"));
             Assert.Null(maps.GetMap(pad, "Menu", "Default"));
             Assert.Single(new Il2CppReferenceArray<ControllerMap>(maps.GetMaps(pad).Pointer));
+            maps.RemoveMapByName(pad, "Gameplay", "Default");
+            Assert.Empty(new Il2CppReferenceArray<ControllerMap>(maps.GetMaps(pad).Pointer));
         }
 
         [Fact]

@@ -30,9 +30,12 @@ namespace Tests
             bridge.ResetState();
             Assert.Equal((0, false, false), (bridge.LastDeviceCount, bridge.IsInitialized, bridge.IsPolling));
             Assert.Equal(1005, RewiredTopGame.Proxy(5, "Pad").rewiredId);
-            var devices = RewiredTopGame.DeviceBridge(0);
+            var devices = RewiredTopGame.DeviceBridge(0, sourceType: 5);
             devices.SystemDeviceConnected();
             Assert.Equal(1, devices.deviceCount);
+            devices.Initialize();
+            devices.ReloadControllerMaps();
+            Assert.Equal((5, true, 1), ((int)devices.inputSourceType, devices.inputSource != null, RewiredTopGame.MapReloads[^1]));
             Assert.True(PlatformInputBridge.ControllerDataEntry.Compare(RewiredTopGame.Record("B", 2), RewiredTopGame.Record("A", 1)) > 0);
             Assert.Equal("A", RewiredTopGame.Record("A", 1).name);
             var manager = RewiredTopGame.CustomManager(1);
@@ -145,6 +148,10 @@ namespace Tests
             Assert.True(RewiredTopGame.LoopButton(true, false).JustPressed);
             Assert.False(RewiredTopGame.LoopButton(true, true).JustPressed);
             Assert.Equal(-1f, RewiredTopGame.SourceHost(-4f).GetAxisValue());
+            var state = RewiredTopGame.InputState(true, 0.5f);
+            bool active = state.IsActive;
+            state.Reset();
+            Assert.Equal((true, false, 0f), (active, state.IsActive, state.HorizontalValue));
         }
 
         [Fact]
@@ -240,6 +247,9 @@ namespace Tests
             Assert.False(identifier.IsToolAvailable());
             identifier.Awake();
             Assert.True(identifier.IsToolAvailable());
+            var directInput = new DirectInputJoystickElementIdentifier();
+            directInput.Awake();
+            Assert.True(directInput.IsToolAvailable());
         }
 
         [Fact]

@@ -46,7 +46,7 @@ namespace Tests
             Assert.NotNull(new ControllerInputAdapter(bridge.GetUnifiedMouseSource().Pointer));
             Assert.Contains("already initialized", Assert.Throws<Il2CppException>(() => bridge.Initialize()).Message);
             bridge.OnDestroy();
-            Assert.Equal(0, bridge.deviceCount);
+            Assert.Equal((0, 0), (bridge.deviceCount, (int)bridge.inputSourceType));
             Assert.Null(bridge.DirectInputInstance);
             Assert.Null(bridge.RealTimeTimer);
             NativePlatformInputManager raw = WindowsGame.RawInputManager();
@@ -80,10 +80,12 @@ namespace Tests
             Assert.Equal("Raw Input Device 2", map.GetDeviceName());
             Assert.Equal((0.5f, 0f), (map.GetRawAxisValue(null, new[] { true }, new[] { 16384 }), map.GetRawAxisValue(null, new[] { false }, new[] { 16384 })));
             Assert.NotNull(map.ToBridgedController());
-            var handle = new PlatformInputBridge.DeviceHandle(new PlatformInputBridge.InputAxes(GameAssembly.Host.New(Il2CppClassPointerStore<PlatformInputBridge.InputAxes>.NativeClassPtr)), null);
+            var source = WindowsGame.SourceJoystick(9, 0.5f);
+            var handle = new PlatformInputBridge.DeviceHandle(source, null);
             handle.Poll();
             handle.FillData(updater);
-            Assert.Equal((7, "DirectInput Device 7", 1f), (handle.rewiredId, handle.name, GameAssembly.Host.Get<float>(updater.Pointer, WindowsGame.UpdaterValueField)));
+            handle.StopVibration();
+            Assert.Equal((9, "DirectInput Device 9", 1f, 0f), (handle.rewiredId, handle.name, GameAssembly.Host.Get<float>(updater.Pointer, WindowsGame.UpdaterValueField), GameAssembly.Host.Get<float>(source.Pointer, WindowsGame.AxesMotorField)));
             PlatformInputAdapter.ControllerWrapper pad = WindowsGame.XInputManager().Controllers[0];
             pad.Update();
             pad.Update();
@@ -97,10 +99,10 @@ namespace Tests
         [Fact]
         public void DirectInputJoystickDescribesItselfAndReadsItsStateAsMotionState()
         {
-            var joystick = WindowsGame.Joystick();
+            var joystick = WindowsGame.Joystick(0x1234, 0x5678, 0x15);
             joystick.Update();
-            Assert.Equal(("Flight Stick 1", 0x044F, 0xB10A), (joystick.Properties.ProductName, joystick.Properties.VendorId, joystick.Properties.ProductId));
-            Assert.Equal(0x14, (int)joystick.Capabilities.DeviceKind);
+            Assert.Equal(("Flight Stick 1", 0x1234, 0x5678), (joystick.Properties.ProductName, joystick.Properties.VendorId, joystick.Properties.ProductId));
+            Assert.Equal(0x15, (int)joystick.Capabilities.DeviceKind);
             Assert.True(joystick.Information.IsHumanInterfaceDevice);
             MotionState state = joystick.GetValue();
             var copy = new MotionState();
@@ -147,16 +149,16 @@ namespace Tests
         [Fact]
         public void HidDeviceOpensReadsItsNamesAndHandsReportsToTheReadersCallback()
         {
-            var hid = WindowsGame.HidDeviceAt("hid#1");
+            var hid = WindowsGame.HidDeviceAt(@"\\?\hid#vid_1234&pid_0042#2");
             Assert.False(hid.IsOpen);
             Assert.Contains("not open", Assert.Throws<Il2CppException>(() => hid.ReadProductName()).Message);
             hid.OpenDevice();
-            Assert.Equal(("Wheel Base", "SN-1F0", "046D", 0xC24F), (hid.ReadProductName(), hid.ReadSerialNumber(), hid.Attributes.VendorHexId, hid.Attributes.ProductId));
+            Assert.Equal(("Pedal Set", "SN-2A4", "1234", 0x0042), (hid.ReadProductName(), hid.ReadSerialNumber(), hid.Attributes.VendorHexId, hid.Attributes.ProductId));
             var reader = WindowsGame.ReportReader(hid, 1);
             (IntPtr, int, int, double) got = default;
             reader.Callback = (Action<IntPtr, int, int, double>)((handle, id, length, seconds) => got = (handle, id, length, seconds));
             reader.Refresh();
-            Assert.Equal(((IntPtr)0x1F0, 1, 3, 0.008), got);
+            Assert.Equal(((IntPtr)0x2A4, 1, 3, 0.008), got);
             Assert.True(reader.IsReady() && reader.Validate(reader.Payload));
             Assert.False(reader.Validate(new byte[] { 2 }));
             reader.ClearCache();
@@ -222,7 +224,7 @@ namespace Tests
             Assert.Null(InputEventBridge.KeyboardInputCallback);
             InputEventBridge.ResetInputState();
             SessionHost.Reset();
-            Assert.Empty(WindowsGame.RawSubscribers);
+            Assert.Null(InputEventBridge.RawInputCallback);
             Assert.Null(SessionHost.CurrentSession);
         }
 
