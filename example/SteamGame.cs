@@ -17,8 +17,9 @@ namespace Example
         public static readonly IntPtr InitialMap = Host.New(MapClass);
 
         // The payloads as the game lays them out (the part holds no fields for them): the installed
-        // app's id; the id of the peer asking for a session, a 64-bit handle like SteamAPICall_t.
-        [StructLayout(LayoutKind.Sequential)] private struct AppInstalled { public uint AppId; }
+        // app's id and the library folder it went to; the id of the peer asking for a session, a
+        // 64-bit id.
+        [StructLayout(LayoutKind.Sequential)] private struct AppInstalled { public uint AppId; public int InstallFolderIndex; }
         [StructLayout(LayoutKind.Sequential)] private struct SessionRequest { public ulong RemoteId; }
 
         static SteamGame()

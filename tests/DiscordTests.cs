@@ -87,7 +87,7 @@ namespace Tests
         [Fact]
         public void SteamSizesVTablesAndHubDispatch()
         {
-            Assert.Equal((4, 8), (SteamCallbacks.SteamAppInstalled_t.OnGetCallbackSizeBytes(), SteamCallbacks.P2PSessionRequest_t.OnGetCallbackSizeBytes()));
+            Assert.Equal((8, 8), (SteamCallbacks.SteamAppInstalled_t.OnGetCallbackSizeBytes(), SteamCallbacks.P2PSessionRequest_t.OnGetCallbackSizeBytes()));
             var map = new Dictionary<Il2CppSystem.Type, CCallbackBaseVTable>(Host.New(SteamGame.MapClass));
             SteamCallbacks.VTables.vtables = map;
             Assert.Equal(map.Pointer, SteamCallbacks.VTables.vtables.Pointer);
