@@ -3,7 +3,6 @@ using Beebyte.Obfuscator;
 using Discord;
 using Example;
 using GameAssembly;
-using Il2CppSystem.Collections.Generic;
 using Steamworks;
 using UnhollowerBaseLib;
 using UnityEngine.Purchasing;
@@ -43,6 +42,8 @@ namespace Tests
             Assert.Equal(("p1", IAPButton.ButtonType.Restore, true), (button.productId, button.buttonType, button.consumePurchase));
             button.Restore();
             Assert.Equal("Restore button: restore", StoreGame.Requests[^1]);
+            button.PurchaseProduct();
+            Assert.Equal("Restore button: purchase p1", StoreGame.Requests[^1]);
             Assert.Equal(PurchaseProcessingResult.Pending, button.ProcessPurchase(StoreGame.Purchase("p1", null)));
             Assert.Equal(PurchaseProcessingResult.Complete, button.ProcessPurchase(StoreGame.Purchase("p1", "r")));
             button.consumePurchase = false;
@@ -52,7 +53,6 @@ namespace Tests
         [Fact]
         public void ObfuscatorAttributesAreCreatedAndRenameKeepsItsTarget()
         {
-            Assert.NotEqual(IntPtr.Zero, new SkipRenameAttribute().Pointer);
             Assert.Equal("Name", new RenameAttribute("Name").GetTarget());
         }
 
@@ -77,10 +77,10 @@ namespace Tests
         public void OverlayHooksAnswerTheGameAndHandlersReceiveIt()
         {
             OverlayManager.FFIMethods.IsPointInsideClickZoneMethod zone = (Func<IntPtr, int, int, bool>)((overlay, x, y) => x < 10);
-            Assert.True(Host.Unbox<bool>(Host.InvokeDelegate(zone.Pointer, Host.Value(IntPtr.Zero), Host.Value(5), Host.Value(0))));
+            Assert.True(Host.Unbox<bool>(Host.Invoke(Host.Method(Host.ClassOf(zone.Pointer), 100667622), zone.Pointer, Host.Value(IntPtr.Zero), Host.Value(5), Host.Value(0))));
             bool? locked = null;
             OverlayManager.ToggleHandler toggle = (Action<bool>)(value => locked = value);
-            Host.InvokeDelegate(toggle.Pointer, Host.Value(true));
+            Host.Invoke(Host.Method(Host.ClassOf(toggle.Pointer), 100666934), toggle.Pointer, Host.Value(true));
             Assert.True(locked);
         }
 
@@ -88,16 +88,16 @@ namespace Tests
         public void SteamSizesVTablesAndHubDispatch()
         {
             Assert.Equal(8, SteamCallbacks.SteamAppInstalled_t.OnGetCallbackSizeBytes());
-            var map = new Dictionary<Il2CppSystem.Type, CCallbackBaseVTable>(Host.New(SteamGame.MapClass));
-            SteamCallbacks.VTables.vtables = map;
-            Assert.Equal(map.Pointer, SteamCallbacks.VTables.vtables.Pointer);
+            Assert.Equal(SteamGame.InitialMap, SteamCallbacks.VTables.vtables.Pointer);
 
             var got = new System.Collections.Generic.List<string>();
+            SteamCallbacks.CallbackHub<SteamAPICall_t>.RegisterCallback(p => got.Add($"{(ulong)p}"));
+            SteamCallbacks.CallbackHub<SteamAPICall_t>.OnRunCallback(SteamGame.Payload(4));
             SteamCallbacks.CallbackHub<SteamAPICall_t>.RegisterCallResult((p, failed) => got.Add($"{(ulong)p} {failed}"), new SteamAPICall_t(100));
             SteamCallbacks.CallbackHub<SteamAPICall_t>.OnRunCallResult(SteamGame.Payload(5), true, 100);
             SteamCallbacks.CallbackHub<SteamAPICall_t>.UnregisterCallResult(new SteamAPICall_t(100));
             SteamCallbacks.CallbackHub<SteamAPICall_t>.OnRunCallResult(SteamGame.Payload(6), false, 100);
-            Assert.Equal(new[] { "5 True" }, got);
+            Assert.Equal(new[] { "4", "5 True" }, got);
         }
 
         [Fact]

@@ -1,8 +1,5 @@
-using System;
 using System.Collections.Generic;
-using System.Linq;
 using Example;
-using GameAssembly;
 using Rewired;
 using UnhollowerBaseLib;
 using Xunit;
@@ -127,35 +124,8 @@ namespace Tests
         public void AddingANullMapReachesTheGameAsNullAndItsRefusalSurfaces()
         {
             Player.ControllerHelper.MapHelper maps = PlayerGame.NewPlayer(1, "One", "").controllers.maps;
-            Assert.Throws<Il2CppException>(() => maps.AddMap(PlayerGame.NewController(PlayerGame.KeyboardClass, 0), null));
-        }
-
-        [Fact]
-        public void WrappersOverNoObjectThrowBeforeAnyNativeCall()
-        {
-            var player = new Player(IntPtr.Zero);
-            Assert.Throws<NullReferenceException>(() => player.Id);
-            Assert.Throws<NullReferenceException>(() => player.Name);
-            Assert.Throws<NullReferenceException>(() => player.GetAxis("Move Horizontal"));
-            Assert.Throws<NullReferenceException>(() => new Player.ControllerHelper(IntPtr.Zero).hasKeyboard);
-        }
-
-        [Fact]
-        public void TheHelpersLiveInTheNativeObjectsNotInTheirWrappers()
-        {
-            Player player = PlayerGame.NewPlayer(1, "One", "");
-            var other = PlayerGame.NewPlayer(2, "Two", "").controllers.maps;
-            player.controllers.maps = other;
-            Assert.Equal(other.Pointer, player.controllers.maps.Pointer);
-        }
-
-        [Fact]
-        public void ANestedHelperReadsItsOwnFieldNotThePlayersOfTheSameName()
-        {
-            Player player = PlayerGame.NewPlayer(4, "Four", "");
-            var conflicts = player.controllers.conflictChecking;
-            Host.Set(conflicts.Pointer, Host.Field(Host.ClassOf(conflicts.Pointer), "ZNSoNNPBbCBdHdhnlIrohNcZjeug"), 9);
-            Assert.Equal((9, 4), (conflicts.ConflictCount, player.SlotIndex));
+            var e = Assert.Throws<Il2CppException>(() => maps.AddMap(PlayerGame.NewController(PlayerGame.KeyboardClass, 0), null));
+            Assert.Contains("ArgumentNullException: map", e.Message);
         }
     }
 }

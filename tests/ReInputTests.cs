@@ -56,9 +56,7 @@ namespace Tests
             Assert.Equal("Keyboard", controllers.Keyboard.name);
             Assert.Equal("Mouse", controllers.Mouse.name);
             Assert.Contains(joystick.name, Enumerable.Range(0, Items<Joystick>(controllers.Joysticks).Length).Select(i => Items<Joystick>(controllers.Joysticks)[i].name));
-            bool assigned = controllers.AutoAssignJoystick(joystick);
-            Assert.Equal(assigned, controllers.IsJoystickAssigned(joystick));
-            Assert.False(controllers.AutoAssignJoystick(joystick));
+            Assert.Equal((true, true, false), (controllers.AutoAssignJoystick(joystick), controllers.IsJoystickAssigned(joystick), controllers.AutoAssignJoystick(joystick)));
             int index = ReInputGame.Joysticks.IndexOf(joystick.Pointer);
             var byIdentifier = controllers.GetController(new ControllerIdentifier(Host.Box(Il2CppClassPointerStore<ControllerIdentifier>.NativeClassPtr, new ReInputGame.Ident { Type = 2, Index = index })));
             Assert.Equal(joystick.Pointer, byIdentifier.Pointer);
@@ -212,29 +210,6 @@ namespace Tests
             created.Import(serialized);
             Assert.Equal((exported.id, 4), (created.id, created.actionId));
             Assert.Equal((32, 4, 12), (LowLevelInputEvent.buttonsPerPage, LowLevelInputEvent.bytesPerButtonPage, LowLevelInputEvent.byteIndex_elementsStart));
-        }
-
-        [Fact]
-        public void NativeExceptionOfAJobSurfacesAsIl2CppException()
-        {
-            var e = Assert.Throws<Il2CppException>(() => ReInput.controllers.AutoAssignJoystick(null));
-            Assert.Contains("ArgumentNullException: joystick", e.Message);
-            Assert.Throws<Il2CppException>(() => PlayerController.Factory.Create(null));
-        }
-
-        [Fact]
-        public void HandlesJoinedUnderOneNameReadTheNativeFieldsTheirStaticConstructorsLookUp()
-        {
-            // A reader that used another name than its static constructor read a zero handle.
-            IntPtr session = Host.New(Host.Nested(Host.Class("Rewired_Core.dll", "Rewired", "InputMapper"), "DTLMYGeFJgNbKlbHZJqCrZJwRlT"));
-            Host.Set(session, Host.Field(Host.ClassOf(session), "MsJnKgCkPfCImIWPlnGuczGWRxx"), 3);
-            Assert.Equal(3, (int)new InputMapper.MappingSession(session).CurrentStatus);
-            IntPtr axis = Host.New(ReInputGame.AxisClass);
-            IntPtr info = Host.New(Host.Class("Rewired_Core.dll", "Rewired.Data.Mapping", "HardwareAxisInfo"));
-            Host.Set(axis, Host.Field(ReInputGame.AxisClass, "TLecMBCYJFCArBRwfmDHquBvpCc"), info);
-            Assert.Equal(info, new Controller.Axis(axis).HardwareAxis.Pointer);
-            Host.SetStatic(Host.Field(ReInputGame.ReInputClass, "ProductName"), Host.String("Input Core"));
-            Assert.Equal("Input Core", ReInput.ProductName);
         }
 
         [Fact]

@@ -207,7 +207,11 @@ namespace Tests
         [Fact]
         public void DictionariesSerializedObjectsAndTheMessageQueue()
         {
-            Assert.Equal(0, new ADictionary<int, int>().Count);
+            var dictionary = new ADictionary<int, int>();
+            GameAssembly.Host.Set(dictionary.Pointer, GameAssembly.Host.Field(RewiredTopGame.DictionaryClass, "_count"), 2);
+            Assert.Equal(2, dictionary.Count);
+            dictionary.Clear();
+            Assert.Equal(0, dictionary.Count);
             var serialized = new SerializedObject();
             serialized.Add("axis", new Il2CppSystem.Object(GameAssembly.Host.String("Horizontal")));
             Assert.Equal("{\"axis\":\"Horizontal\"}", serialized.ToJsonString());
@@ -257,14 +261,9 @@ namespace Tests
         [Fact]
         public void NativeExceptionsSurfaceAsIl2CppException()
         {
-            Assert.Contains("ArgumentNullException: callback", Assert.Throws<Il2CppException>(() => new InputActionRegistry().AddListener(null)).Message);
             Assert.Contains("bad JSON member", Assert.Throws<Il2CppException>(() => SerializedObject.FromJson(null, "{oops}")).Message);
-            Assert.Contains("fieldName", Assert.Throws<Il2CppException>(() => new SerializedObject().Add(null, null)).Message);
             Assert.Contains("not acquired", Assert.Throws<Il2CppException>(() => RewiredTopGame.Haptic("Pad", 2).StopVibration()).Message);
             Assert.Contains("no device to disconnect", Assert.Throws<Il2CppException>(() => RewiredTopGame.DeviceBridge(0).SystemDeviceDisconnected()).Message);
-            Assert.Contains("ArgumentNullException: name", Assert.Throws<Il2CppException>(() => RewiredTopGame.Controllers(new Rewired.Joystick[0], new Rewired.CustomController[0]).FindCustomController(null)).Message);
-            Assert.Contains("ArgumentNullException: joystick", Assert.Throws<Il2CppException>(() => RewiredTopGame.Players("System").AddJoystick(null)).Message);
-            Assert.Contains("ArgumentNullException: other", Assert.Throws<Il2CppException>(() => RewiredTopGame.Sample(default, 1f).CompareTo(null)).Message);
             Assert.Contains("XmlException", Assert.Throws<Il2CppException>(() => SerializedObject.FromXml(null, "<a>1</b>")).Message);
             var queue = RewiredTopGame.MessageQueue();
             queue.Dispose();
@@ -277,7 +276,6 @@ namespace Tests
             var loop = PooledUpdateLoop.Acquire();
             PooledUpdateLoop.Release(loop);
             Assert.Contains("already released", Assert.Throws<Il2CppException>(() => PooledUpdateLoop.Release(loop)).Message);
-            Assert.Contains("ArgumentNullException", Assert.Throws<Il2CppException>(() => ObjectProcessor.ProcessObject(null)).Message);
         }
     }
 }

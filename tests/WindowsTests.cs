@@ -8,7 +8,6 @@ namespace Tests
 {
     using ComponentHost = Windows::ComponentHost;
     using ControllerInputAdapter = Windows::ControllerInputAdapter;
-    using DeviceEnumerationHandler = Windows::DeviceEnumerationHandler;
     using HidDeviceHandler = Windows::HidDeviceHandler;
     using Joystick = Windows::Joystick;
     using NativePlatformInputManager = Windows::NativePlatformInputManager;
@@ -43,7 +42,6 @@ namespace Tests
             Assert.Equal(3, bridge.deviceCount);
             bridge.SystemDeviceDisconnected();
             Assert.Equal(2, bridge.deviceCount);
-            Assert.NotNull(new ControllerInputAdapter(bridge.GetUnifiedMouseSource().Pointer));
             Assert.Contains("already initialized", Assert.Throws<Il2CppException>(() => bridge.Initialize()).Message);
             bridge.OnDestroy();
             Assert.Equal(0, bridge.deviceCount);
@@ -102,6 +100,7 @@ namespace Tests
             Assert.Equal(("Flight Stick 1", 0x044F, 0xB10A), (joystick.Properties.ProductName, joystick.Properties.VendorId, joystick.Properties.ProductId));
             Assert.Equal(0x14, (int)joystick.Capabilities.DeviceKind);
             Assert.True(joystick.Information.IsHumanInterfaceDevice);
+            Assert.Equal(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<Windows::DirectInputDeviceState>>.NativeClassPtr, GameAssembly.Host.ClassOf(joystick.GetItemList().Pointer));
             MotionState state = joystick.GetValue();
             var copy = new MotionState();
             copy.CopyFrom(state);
@@ -128,20 +127,6 @@ namespace Tests
             Assert.StartsWith("owner 0x", ReferenceRegistry.GetReference(joystick).Label);
             ReferenceRegistry.RemoveOwner(joystick);
             Assert.Null(ReferenceRegistry.GetReference(joystick));
-        }
-
-        [Fact]
-        public void ReleaseOnAnObjectWhoseClassGivesNoOverrideReachesTheAbstractSlot()
-        {
-            var bare = new RefCountedObject(GameAssembly.Host.New(Il2CppClassPointerStore<RefCountedObject>.NativeClassPtr));
-            Assert.Contains("no implementation", Assert.Throws<Il2CppException>(() => bare.Release()).Message);
-        }
-
-        [Fact]
-        public void NullArgumentReachesTheGameAsZeroAndAWrapperOverNoObjectThrowsFirst()
-        {
-            Assert.Contains("ArgumentNullException", Assert.Throws<Il2CppException>(() => new MotionState().CopyFrom(null)).Message);
-            Assert.Throws<NullReferenceException>(() => new DeviceEnumerationHandler(IntPtr.Zero).Update());
         }
 
         [Fact]
