@@ -65,6 +65,7 @@ namespace GameAssembly
         public string Name, Signature;
         public NativeMethod Implementation;
         public MethodInfo GenericDefinition;
+        public bool IsGenericDefinition;   // looked up as generic, or closed by MakeGenericMethod
         public override string ToString() => Owner + "." + (Name ?? "method with token " + Token) + (Signature ?? "");
     }
 
@@ -322,14 +323,14 @@ namespace GameAssembly
             }
         }
 
-        public static IntPtr GetMethod(IntPtr klass, string name, string returnType, string[] parameters)
+        public static IntPtr GetMethod(IntPtr klass, string name, string returnType, string[] parameters, bool isGeneric = false)
         {
             if (klass == IntPtr.Zero) return IntPtr.Zero;
             string signature = "(" + string.Join(", ", parameters ?? Array.Empty<string>()) + ") : " + returnType;
             lock (Gate)
             {
                 if (MethodsBySignature.TryGetValue((klass, name + signature), out var handle)) return handle;
-                handle = NewMethod(new MethodInfo { Owner = ClassOf(klass, "class"), Name = name, Signature = signature });
+                handle = NewMethod(new MethodInfo { Owner = ClassOf(klass, "class"), Name = name, Signature = signature, IsGenericDefinition = isGeneric });
                 MethodsBySignature[(klass, name + signature)] = handle;
                 return handle;
             }
@@ -409,6 +410,8 @@ namespace GameAssembly
         internal static IntPtr Invoke(IntPtr method, IntPtr obj, void** args)
         {
             var info = MethodOf(method);
+            if (info.IsGenericDefinition)
+                throw new NativeException(NewException($"{info}: a generic method definition is invoked, not an instance that MakeGenericMethod made"));
             NativeMethod target = null;
             if (obj != IntPtr.Zero)
                 lock (Gate)
@@ -464,6 +467,7 @@ namespace GameAssembly
             string key = string.Join(",", Array.ConvertAll(arguments, a => a.Handle.ToString()));
             lock (Gate)
             {
+                definition.IsGenericDefinition = true;
                 if (GenericMethodInstances.TryGetValue((method, key), out var handle)) return handle;
                 handle = NewMethod(new MethodInfo { Owner = definition.Owner, Token = definition.Token, Name = definition.Name, Signature = definition.Signature, GenericDefinition = definition });
                 return GenericMethodInstances[(method, key)] = handle;
