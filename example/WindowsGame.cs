@@ -295,7 +295,9 @@ namespace Example
             Host.Implement(HostClass, "IsEnabled", c => Host.Box(Joysticks.ContainsKey(c.This)));
             Host.Implement(HostClass, "IsReady", c => Host.Box(Joysticks.TryGetValue(c.This, out var joysticks) && joysticks.Count > 0));
             Host.Implement(HostClass, "IsActive", c => Host.Box(Joysticks.TryGetValue(c.This, out var joysticks) && joysticks.Exists(j => Host.Get<bool>(j, AcquiredField))));
-            Host.Implement(HostClass, "GetJoysticks", c => Host.Get<IntPtr>(c.This, JoyListField));
+            // Only an instance closed over a type argument is the game's method; the open one answers nothing.
+            IntPtr openGetJoysticks = IL2CPP.GetIl2CppMethod(HostClass, true, "GetJoysticks", "System.Collections.Generic.IList<T>");
+            Host.Implement(HostClass, "GetJoysticks", c => c.Method == openGetJoysticks ? IntPtr.Zero : Host.Get<IntPtr>(c.This, JoyListField));
             // A joystick: a HID device handler whose abstract slots its own methods fill.
             NativeMethod acquire = c => { Host.Set(c.This, AcquiredField, true); return IntPtr.Zero; };
             NativeMethod unacquire = c => { Host.Set(c.This, AcquiredField, false); Host.Set(c.This, PressedField, false); return IntPtr.Zero; };

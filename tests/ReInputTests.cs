@@ -241,7 +241,7 @@ namespace Tests
         {
             IntPtr helper = Host.Nested(ReInputGame.ReInputClass, "ControllerHelper");
             IntPtr last = ReInputGame.ConnectJoystick("Last Used");
-            Host.Implement(helper, 100673320, c => last);
+            Host.Implement(helper, 100673320, c => c.Method == Host.Method(helper, 100673320) ? IntPtr.Zero : last);
             Joystick joystick = ReInput.controllers.GetLastActiveController<Joystick>();
             Assert.Equal(("Last Used", last), (joystick.name, joystick.Pointer));
         }
