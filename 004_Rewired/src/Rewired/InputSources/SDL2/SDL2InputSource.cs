@@ -144,7 +144,7 @@ namespace Rewired.InputSources.SDL2 {
         public unsafe Il2CppSystem.Collections.Generic.IList<T> GetJoysticks<T>() where T : class {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ___exc = IntPtr.Zero;
-            var ___retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SDL2InputSource.NativeMethodInfoPtr_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc);
+            var ___retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exc);
             Il2CppException.RaiseExceptionIfNecessary(___exc);
             // A zero native result becomes null, not an empty list. Callers must check for null.
             var __result = ___retval == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IList<T>(___retval);
