@@ -58,6 +58,7 @@ namespace Tests
             Controller mouse = PlayerGame.NewController(PlayerGame.MouseClass, 5), pad = PlayerGame.NewController(PlayerGame.JoystickClass, 6);
             PlayerGame.Assign(player, mouse, makeActive: true);
             PlayerGame.Assign(player, pad);
+            Assert.Equal(5, controllers.GetLastActiveController<Mouse>().id);
             Assert.Equal((true, false, 1, 5), (controllers.hasMouse, controllers.hasKeyboard, controllers.joystickCount, controllers.GetLastActiveController().id));
             controllers.ClearControllersOfType<Joystick>();
             controllers.RemoveController(mouse);

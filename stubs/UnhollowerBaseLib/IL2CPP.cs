@@ -21,7 +21,7 @@ namespace UnhollowerBaseLib
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => Runtime.GetMethodByToken(clazz, (int)token);
 
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
-            Runtime.GetMethod(clazz, methodName, returnTypeName, argTypes);
+            Runtime.GetMethod(clazz, methodName, returnTypeName, argTypes, isGeneric);
 
         public static IntPtr ManagedStringToIl2Cpp(string str) => Runtime.NewString(str);
 

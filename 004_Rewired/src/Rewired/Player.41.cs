@@ -439,7 +439,7 @@ public sealed partial class Player : Il2CppSystem.Object
 
         private sealed class MethodInfoStoreGeneric_GetLastActiveController_Public_Controller_0<T>
         {
-            internal static IntPtr Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0);
+            internal static IntPtr Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_GetLastActiveController_Public_T_0);
         }
 
         private sealed class MethodInfoStoreGeneric_GetFirstControllerWithTemplate_Public_Controller_0<T>

@@ -199,6 +199,7 @@ namespace Rewired {
             private static readonly nint NativeMethodInfoPtr_ClearAllControllers_Public_Void_0;
             private static readonly nint NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0;
             private static readonly nint NativeMethodInfoPtr_GetLastActiveController_Public_Controller_ControllerType_0;
+            private static readonly nint NativeMethodInfoPtr_GetLastActiveController_Public_T_0;
             /// <summary>
             /// This entry takes its controller and timestamp by reference, so any wrapper must pass
             /// addresses rather than values.
@@ -291,6 +292,7 @@ namespace Rewired {
                 NativeMethodInfoPtr_ClearControllersOfType_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ClearControllersOfType", "System.Void");
                 NativeMethodInfoPtr_ClearAllControllers_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClearAllControllers", "System.Void");
                 NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetLastActiveController", "Rewired.Controller");
+                NativeMethodInfoPtr_GetLastActiveController_Public_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetLastActiveController", "T");
                 NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddLastActiveControllerChangedDelegate", "System.Void", "Rewired.PlayerActiveControllerChangedDelegate");
                 NativeMethodInfoPtr_RemoveLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveLastActiveControllerChangedDelegate", "System.Void", "Rewired.PlayerActiveControllerChangedDelegate");
                 NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClearLastActiveControllerChangedDelegates", "System.Void");
