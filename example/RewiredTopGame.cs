@@ -645,7 +645,7 @@ namespace Example
             Host.Implement(RectHelperClass, 100674490, c =>
             {
                 Vector2 pivot = Host.Get<Vector2>(c.Object(0), RectPivot), size = Host.Get<Vector2>(c.Object(0), RectSize);
-                return Ret(new Rect { m_XMin = -pivot.x * size.x, m_YMin = -pivot.y * size.y, m_Width = size.x, m_Height = size.y });
+                return Ret(new Rect { x = -pivot.x * size.x, y = -pivot.y * size.y, width = size.x, height = size.y });
             });
             Host.SetStatic<ushort>(F(ConstantsClass, "pfluAlsMUDbafUJKdVTclvqWrye"), 0x045E);
             Host.SetStatic<ushort>(F(ConstantsClass, "KosInqGHlcVgTgEFDFwnSziqemM"), 0x054C);
@@ -1164,7 +1164,7 @@ namespace Example
 
             Vector2 pivot = RectTransformHelper.GetPivot(RectOf(new Vector2 { x = 0.5f, y = 0.5f }, new Vector2 { x = 200, y = 100 }));
             Rect rect = RectTransformHelper.GetRect(RectOf(new Vector2 { x = 0.5f, y = 0.5f }, new Vector2 { x = 200, y = 100 }));
-            Program.Print(Job(13), $"rect transform pivot ({pivot.x}, {pivot.y}), rect ({rect.m_XMin}, {rect.m_YMin}, {rect.m_Width}, {rect.m_Height})");
+            Program.Print(Job(13), $"rect transform pivot ({pivot.x}, {pivot.y}), rect ({rect.x}, {rect.y}, {rect.width}, {rect.height})");
             Program.Print(Job(13), $"core constants: {NativeCoreConstants.StaticValue01:X4} {NativeCoreConstants.StaticValue02:X4}");
         }
     }

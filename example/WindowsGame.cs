@@ -60,7 +60,7 @@ namespace Example
         private static readonly IntPtr XField = Host.Field(StateClass, "x"), YField = Host.Field(StateClass, "y");
         public static readonly IntPtr ExceptionClass = Il2CppClassPointerStore<ResultException>.NativeClassPtr;
         private static readonly IntPtr DescriptorField = Host.Field(ExceptionClass, "pvfKACMgDVogqIEXaawMyYKPUov");
-        private static readonly IntPtr MessageField = Host.Field(Host.Class("mscorlib.dll", "System", "Exception"), "_message");
+        private static readonly IntPtr MessageField = Host.Field(Host.Class("mscorlib.dll", "System", "Exception"), "message");
         private static readonly IntPtr RecordClass = Il2CppClassPointerStore<TrackedRecord>.NativeClassPtr;
         private static readonly IntPtr LabelField = Host.Field(RecordClass, "HMuwsfVlSXEVcrrijJaoFYUqiMR");
         public static readonly IntPtr HidClass = Il2CppClassPointerStore<ComponentHost.HidDevice>.NativeClassPtr;

@@ -262,7 +262,7 @@ namespace Tests
             var rt = RewiredTopGame.RectOf(new Vector2 { x = 0, y = 1 }, new Vector2 { x = 10, y = 20 });
             Assert.Equal(1f, RectTransformHelper.GetPivot(rt).y);
             Rect rect = RectTransformHelper.GetRect(rt);
-            Assert.Equal((0f, -20f, 10f, 20f), (rect.m_XMin, rect.m_YMin, rect.m_Width, rect.m_Height));
+            Assert.Equal((0f, -20f, 10f, 20f), (rect.x, rect.y, rect.width, rect.height));
             Assert.Equal(0x045E, NativeCoreConstants.StaticValue01);
         }
 

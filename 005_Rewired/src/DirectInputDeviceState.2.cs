@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using Il2CppSystem;
-using Enum = Il2CppSystem.Enum;
-using String = Il2CppSystem.String;
 
 // ReSharper disable ArrangeStaticMemberQualifier
 // ReSharper disable BuiltInTypeReferenceStyle

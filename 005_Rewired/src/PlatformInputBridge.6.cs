@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using Array = Il2CppSystem.Array;
 using IntPtr = System.IntPtr;
 
 public partial class PlatformInputBridge : global::Rewired.PlatformInputManager

@@ -19,16 +19,16 @@ namespace GameAssembly
                     ArrayClass = info;
                     break;
                 case "System.Exception":
-                    ExceptionMessageField = Runtime.GetField(info.Handle, "_message");
+                    ExceptionMessageField = Runtime.GetField(info.Handle, "message");
                     Runtime.Implement(info.Handle, "get_Message", c => *(IntPtr*)(c.This + (int)Runtime.FieldGetOffset(ExceptionMessageField)));
                     break;
                 case "System.Reflection.MethodInfo":
-                    MethodHandleField = Runtime.GetField(info.Handle, "mhandle");
+                    MethodHandleField = Runtime.GetField(info.Handle, "methodHandle");
                     Runtime.Implement(info.Handle, "MakeGenericMethod", c =>
                         Runtime.MethodGetObject(Runtime.MakeGenericMethod(Runtime.MethodGetFromReflection(c.This), TypeArguments(c.Object(0))), IntPtr.Zero));
                     break;
                 case "System.Type":
-                    TypeHandleField = Runtime.GetField(info.Handle, "_impl");
+                    TypeHandleField = Runtime.GetField(info.Handle, "typeHandle");
                     Runtime.Implement(info.Handle, "internal_from_handle", c => TypeObject(c.Arg<IntPtr>(0)));
                     Runtime.Implement(info.Handle, "get_TypeHandle", c =>
                     {

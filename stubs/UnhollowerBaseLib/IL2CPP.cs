@@ -61,7 +61,6 @@ namespace UnhollowerBaseLib
         public static void il2cpp_field_static_get_value(IntPtr field, void* value) => Runtime.FieldStaticGetValue(field, value);
         public static void il2cpp_field_static_set_value(IntPtr field, void* value) => Runtime.FieldStaticSetValue(field, value);
         public static IntPtr il2cpp_object_new(IntPtr klass) => Runtime.ObjectNew(klass);
-        public static IntPtr il2cpp_object_get_class(IntPtr obj) => Runtime.ObjectGetClass(obj);
         public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data) => Runtime.ValueBox(klass, data);
         public static IntPtr il2cpp_object_unbox(IntPtr obj) => Runtime.ObjectUnbox(obj);
         public static IntPtr il2cpp_array_new(IntPtr elementTypeInfo, ulong length) => Runtime.ArrayNew(elementTypeInfo, (long)length);

@@ -62,7 +62,6 @@ namespace UnhollowerBaseLib
     public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
     {
         public Il2CppReferenceArray(IntPtr pointer) : base(pointer) { }
-        public Il2CppReferenceArray(long size) : base(NewArray(size)) { }
 
         public Il2CppReferenceArray(T[] values) : base(NewArray(values.Length))
         {
@@ -85,7 +84,6 @@ namespace UnhollowerBaseLib
     public unsafe class Il2CppStringArray : Il2CppArrayBase<string>
     {
         public Il2CppStringArray(IntPtr pointer) : base(pointer) { }
-        public Il2CppStringArray(long size) : base(NewArray(size)) { }
 
         public Il2CppStringArray(string[] values) : base(NewArray(values.Length))
         {
@@ -97,7 +95,5 @@ namespace UnhollowerBaseLib
             get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)ElementAddress(index, IntPtr.Size));
             set => *(IntPtr*)ElementAddress(index, IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(value);
         }
-
-        public static implicit operator Il2CppStringArray(string[] values) => values == null ? null : new Il2CppStringArray(values);
     }
 }

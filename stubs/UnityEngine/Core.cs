@@ -17,40 +17,10 @@ namespace UnityEngine
 
     public partial struct Rect
     {
-        public float m_XMin, m_YMin, m_Width, m_Height;
+        public float x, y, width, height;
     }
 
-    public partial class Object : Il2CppSystem.Object
-    {
-        static Object()
-        {
-            Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Object");
-        }
-
-        public Object(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class Component : Object
-    {
-        static Component()
-        {
-            Il2CppClassPointerStore<Component>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Component");
-        }
-
-        public Component(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class Transform : Component
-    {
-        static Transform()
-        {
-            Il2CppClassPointerStore<Transform>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Transform");
-        }
-
-        public Transform(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class RectTransform : Transform
+    public partial class RectTransform : Il2CppSystem.Object
     {
         static RectTransform()
         {
@@ -60,17 +30,7 @@ namespace UnityEngine
         public RectTransform(IntPtr pointer) : base(pointer) { }
     }
 
-    public partial class Behaviour : Component
-    {
-        static Behaviour()
-        {
-            Il2CppClassPointerStore<Behaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Behaviour");
-        }
-
-        public Behaviour(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class MonoBehaviour : Behaviour
+    public partial class MonoBehaviour : Il2CppSystem.Object
     {
         static MonoBehaviour()
         {

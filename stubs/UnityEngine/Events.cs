@@ -4,17 +4,7 @@ using UnhollowerBaseLib;
 
 namespace UnityEngine.Events
 {
-    public partial class UnityEventBase : Il2CppSystem.Object
-    {
-        static UnityEventBase()
-        {
-            Il2CppClassPointerStore<UnityEventBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEventBase");
-        }
-
-        public UnityEventBase(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class UnityEvent<T0> : UnityEventBase
+    public partial class UnityEvent<T0> : Il2CppSystem.Object
     {
         static UnityEvent()
         {
@@ -25,7 +15,7 @@ namespace UnityEngine.Events
         public UnityEvent(IntPtr pointer) : base(pointer) { }
     }
 
-    public partial class UnityEvent<T0, T1> : UnityEventBase
+    public partial class UnityEvent<T0, T1> : Il2CppSystem.Object
     {
         static UnityEvent()
         {

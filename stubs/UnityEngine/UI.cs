@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace UnityEngine.UI
 {
-    public partial class Text : MonoBehaviour
+    public partial class Text : Il2CppSystem.Object
     {
         static Text()
         {

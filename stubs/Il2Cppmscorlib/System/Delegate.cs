@@ -4,17 +4,7 @@ using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
-    public partial class Delegate : Object
-    {
-        static Delegate()
-        {
-            Il2CppClassPointerStore<Delegate>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Delegate");
-        }
-
-        public Delegate(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class MulticastDelegate : Delegate
+    public partial class MulticastDelegate : Object
     {
         static MulticastDelegate()
         {

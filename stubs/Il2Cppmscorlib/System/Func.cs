@@ -34,16 +34,6 @@ namespace Il2CppSystem
         public Func(IntPtr pointer) : base(pointer) { }
     }
 
-    public partial class Func<T1, T2, T3, TResult> : MulticastDelegate
-    {
-        static Func()
-        {
-            Il2CppClassPointerStore<Func<T1, T2, T3, TResult>>.NativeClassPtr = Classes.Generic("System", "Func`4", Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr, Il2CppClassPointerStore<TResult>.NativeClassPtr);
-        }
-
-        public Func(IntPtr pointer) : base(pointer) { }
-    }
-
     public partial class Predicate<T> : MulticastDelegate
     {
         static Predicate()

@@ -34,11 +34,9 @@ namespace Il2CppSystem
         public Attribute(IntPtr pointer) : base(pointer) { }
     }
 
-    public partial struct Guid
+    public unsafe partial struct Guid
     {
-        public int _a;
-        public short _b, _c;
-        public byte _d, _e, _f, _g, _h, _i, _j, _k;
+        public fixed byte bytes[16];
 
         static Guid()
         {
@@ -74,25 +72,5 @@ namespace Il2CppSystem
         }
 
         public WeakReference(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class String : Object
-    {
-        static String()
-        {
-            Il2CppClassPointerStore<String>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "String");
-        }
-
-        public String(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class Array : Object
-    {
-        static Array()
-        {
-            Il2CppClassPointerStore<Array>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Array");
-        }
-
-        public Array(IntPtr pointer) : base(pointer) { }
     }
 }

@@ -15,14 +15,4 @@ namespace Il2CppSystem
 
         public ValueType(IntPtr pointer) : base(pointer) { }
     }
-
-    public partial class Enum : ValueType
-    {
-        static Enum()
-        {
-            Il2CppClassPointerStore<Enum>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Enum");
-        }
-
-        public Enum(IntPtr pointer) : base(pointer) { }
-    }
 }
