@@ -96,7 +96,7 @@ using UnhollowerBaseLib.Attributes;
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = System.IntPtr.Zero;
-            System.IntPtr il2Cpp_Method_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IList_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            System.IntPtr il2Cpp_Method_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Method_Private_Virtual_Final_New_IList_1_T_0<TOut>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             System.IntPtr intPtr = il2Cpp_Method_;
             Il2CppSystem.Collections.Generic.IList<TOut> result;
@@ -1113,18 +1113,18 @@ using UnhollowerBaseLib.Attributes;
             }
         }
 
-        private sealed class MethodInfoStoreGeneric_Method_Private_Virtual_Final_New_IList_1_T_0
+        private sealed class MethodInfoStoreGeneric_Method_Private_Virtual_Final_New_IList_1_T_0<TOut>
         {
 
             /// <summary>
-            /// Turns the open generic method handle into a method instantiated over T by going
+            /// Turns the open generic method handle into a method instantiated over TOut by going
             /// through reflection's MakeGenericMethod, then back to a native method pointer. As a
-            /// static field initializer it runs once per closed T, the first time this class is
+            /// static field initializer it runs once per closed T and TOut, the first time this class is
             /// touched.
             /// </summary>
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerMapCollection<T>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IList_1_T_0, Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
             {
-                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TOut>.NativeClassPtr))
             })).Pointer);
         }
 
