@@ -125,6 +125,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
         // must be set first; if the lookup fails, each later lookup gets nothing usable and the
         // first access fails at run time rather than here.
         Il2CppClassPointerStore<PooledUpdateLoop>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", string.Empty, "ppNWgXYilldhmcBHhHNsqNWbqxGU");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PooledUpdateLoop>.NativeClassPtr);
         NativeFieldInfoPtr_PoolCapacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PooledUpdateLoop>.NativeClassPtr, "qSSJfTxIaPaRYCEuYLzdEklMdmgh");
         NativeFieldInfoPtr_NextIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PooledUpdateLoop>.NativeClassPtr, "dzVShKFJSOzeFJAaTphTmEkzEXch");
         NativeFieldInfoPtr_InstancePool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PooledUpdateLoop>.NativeClassPtr, "SjlCGNJaPesZBBipCBmUWHEljcdA");
