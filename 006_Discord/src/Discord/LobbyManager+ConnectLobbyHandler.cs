@@ -26,7 +26,7 @@ namespace Discord
                 System.IntPtr* args = stackalloc System.IntPtr[2];
                 // The lobby must not be null here, since the runtime writes the connected lobby
                 // back through it.
-                args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby);
+                args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby));
                 // Order matters: the runtime expects the lobby first and the async result second,
                 // matching the native signature.
                 args[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
