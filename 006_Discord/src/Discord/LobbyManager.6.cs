@@ -117,10 +117,10 @@ namespace Discord
                     // The argument array lives on the stack and holds exactly one pointer per
                     // native parameter, in declaration order: user first, then the async result.
                     var __args = stackalloc IntPtr[2];
-                    // The by-ref User is passed as the object pointer itself; the NotNull
-                    // conversion means a null user throws before the native call rather than
-                    // passing a null slot.
-                    __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(user);
+                    // The by-ref User is a value: native code gets the address of the boxed
+                    // value and writes the fetched user into it; a null user throws before the
+                    // native call.
+                    __args[0] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(user));
                     // The async result may be null; the plain conversion passes a null pointer
                     // through instead of throwing.
                     __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
