@@ -26,7 +26,7 @@ namespace Discord
                 System.IntPtr* args = stackalloc System.IntPtr[2];
                 // A null lobby throws here, because the native call needs somewhere to store the
                 // joined lobby.
-                args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby);
+                args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby));
                 // Second slot is the async result; a null result becomes a zero pointer and is
                 // left to the native side.
                 args[1] = IL2CPP.Il2CppObjectBaseToPtr(result);

@@ -36,7 +36,7 @@ namespace Discord {
 				IntPtr* ___args = stackalloc IntPtr[2];
 				// The lobby must be non-null; converting it throws rather than passing a zero
 				// pointer.
-				___args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby);
+				___args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby));
 				___args[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				// Unlike the network delegates, this calls the method pointer directly without a
 				// virtual lookup, and there is no return value to unbox.

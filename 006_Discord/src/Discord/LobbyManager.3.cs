@@ -151,10 +151,9 @@ namespace Discord
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
 					IntPtr* args = stackalloc IntPtr[2];
-					// The lobby is passed by ref, yet only the pointer read here is sent; whatever
-					// the native EndInvoke writes back is never copied into the caller's Lobby, so
-					// the ref has no effect on return.
-					args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby);
+					// The lobby is passed by ref as the address of its boxed value, so what the
+					// native EndInvoke writes back lands in the caller's Lobby.
+					args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby));
 					args[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
 					// The method is resolved on the live object's class, not used straight from
 					// the static handle, so an override in a derived native class is the one that

@@ -162,7 +162,7 @@ namespace Discord
                     IntPtr* args = stackalloc IntPtr[2];
                     // The room is converted with the non-null form, so a missing room throws here
                     // instead of reaching the runtime.
-                    args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby);
+                    args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby));
                     // The async result may be null and is passed as a zero pointer.
                     args[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
                     IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_Lobby_IAsyncResult_0);
@@ -271,7 +271,7 @@ namespace Discord
                     IntPtr exception = IntPtr.Zero;
                     IntPtr* args = stackalloc IntPtr[2];
                     // A missing room throws here through the non-null conversion.
-                    args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby);
+                    args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby));
                     args[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
                     IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_Lobby_IAsyncResult_0);
                     IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);

@@ -195,7 +195,7 @@ public partial class LobbyManager : Il2CppSystem.Object
                 // Two slots are needed here: the by-ref lobby first, then the async result,
                 // matching the EndInvoke signature.
                 void** ptr2 = stackalloc void*[2];
-                *(IntPtr*)((ulong)ptr2 + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby);
+                *(IntPtr*)((ulong)ptr2 + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby));
                 *(IntPtr*)((ulong)ptr2 + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(result);
                 IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_byref_Lobby_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
