@@ -74,6 +74,20 @@ namespace Tests
         }
 
         [Fact]
+        public void EndInvokeWritesTheConnectedLobbyAndTheFetchedUserIntoTheCallersValues()
+        {
+            // The game's EndInvoke stores the finished call's lobby id and user id through its by-ref argument.
+            IntPtr connect = Il2CppClassPointerStore<LobbyManager.ConnectLobbyHandler>.NativeClassPtr, getUser = Il2CppClassPointerStore<LobbyManager.FFIMethods.GetMemberUserMethod>.NativeClassPtr;
+            Host.Implement(connect, 100666840, c => { System.Runtime.InteropServices.Marshal.WriteInt64(c.Object(0), 42); return IntPtr.Zero; });
+            Host.Implement(getUser, 100667396, c => { System.Runtime.InteropServices.Marshal.WriteInt64(c.Object(0), 1001); return Host.Box((Result)0); });
+            var lobby = new Lobby(Host.Box(Il2CppClassPointerStore<Lobby>.NativeClassPtr, 0L));
+            var user = new User(Host.Box(Il2CppClassPointerStore<User>.NativeClassPtr, 0L));
+            new LobbyManager.ConnectLobbyHandler(Host.New(connect)).EndInvoke(ref lobby, null);
+            Assert.Equal(0, (int)new LobbyManager.FFIMethods.GetMemberUserMethod(Host.New(getUser)).EndInvoke(ref user, null));
+            Assert.Equal((42L, 1001L), (Host.Unbox<long>(lobby.Pointer), Host.Unbox<long>(user.Pointer)));
+        }
+
+        [Fact]
         public void OverlayHooksAnswerTheGameAndHandlersReceiveIt()
         {
             OverlayManager.FFIMethods.IsPointInsideClickZoneMethod zone = (Func<IntPtr, int, int, bool>)((overlay, x, y) => x < 10);

@@ -1,4 +1,7 @@
+using System;
 using Example;
+using GameAssembly;
+using Rewired;
 using UnhollowerBaseLib;
 using Xunit;
 
@@ -13,6 +16,16 @@ namespace Tests
             device.Refresh();
             Assert.Equal(("Wireless Pad", 0x0ABC, 0x0DEF, true), (device.ProductName, device.VendorId, device.ProductId, device.IsBluetooth));
             Assert.Equal("Wireless Pad (VID 0x0ABC, PID 0x0DEF, Bluetooth)", device.ToString());
+        }
+
+        [Fact]
+        public void GenericMapListIsClosedOverItsTypeArgument()
+        {
+            IntPtr klass = Il2CppClassPointerStore<ControllerMapCollection<ControllerMap>>.NativeClassPtr;
+            IntPtr list = Host.New(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.IList<JoystickMap>>.NativeClassPtr);
+            Host.Implement(klass, 100671134, c => c.Method == Host.Method(klass, 100671134) ? IntPtr.Zero : list);
+            var maps = new ControllerMapCollection<ControllerMap>(Host.New(klass)).Method_Private_Virtual_Final_New_IList_1_T_0<JoystickMap>();
+            Assert.Equal(list, maps?.Pointer);
         }
 
         [Fact]
