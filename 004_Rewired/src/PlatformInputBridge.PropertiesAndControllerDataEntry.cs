@@ -123,7 +123,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
     public partial class ControllerDataEntry : Il2CppSystem.Object
     {
         /// <summary>
-        /// Field-info handles of the record; its field accessors (PlatformInputBridge.3.cs) read them.
+        /// Field-info handles of the record; its field accessors (PlatformInputBridge.ControllerDataEntryFieldsAndEntryCollection.cs) read them.
         /// </summary>
         private static readonly nint NativeFieldInfoPtr_vbRlXIkseiYsNCKRVOPOBmRDvNB;
         private static readonly nint unmappedFieldInfoPtr02;

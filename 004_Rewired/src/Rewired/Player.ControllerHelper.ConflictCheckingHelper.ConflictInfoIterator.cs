@@ -41,7 +41,7 @@ namespace Rewired
 						NativeFieldInfoPtr_PrimaryElementMap = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "VxnPJFOlnXRZPHbcvFAGJMDAjqbe");
 						NativeFieldInfoPtr_SecondaryElementMap = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "RrUNUWKEnQbxQuYTehWpRlVTUT");
 						NativeFieldInfoPtr_IsActive = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "WkJjQyRzDtpbJtadoIbghSQoIbCP");
-						// These seven handles are read by the accessors in Player.8.cs.
+						// These seven handles are read by the accessors in Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckIterator.cs.
 						NativeFieldInfoPtr_Reserved1 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "VAdcXRntAFvSOVyOlKgoxZnGgcb");
 						NativeFieldInfoPtr_Reserved2 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "owNLaUwjsJegzfFEZSKRucameEe");
 						NativeFieldInfoPtr_Reserved3 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "HHfptqFceCzuCZQfwwyRdDhVfbP");
