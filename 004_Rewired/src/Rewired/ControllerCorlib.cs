@@ -1,5 +1,0 @@
-using UnhollowerBaseLib;
-
-namespace Rewired
-{
-}
