@@ -19,19 +19,19 @@ namespace Steamworks
             {
                 // This starts at zero so that a call that throws nothing leaves it empty for the
                 // check below.
-                IntPtr intPtr = default;
+                IntPtr exception = default;
                 void** parms = null;
                 // The method is static, so the instance argument is IntPtr.Zero, and parms is null
                 // because the method takes no arguments. The exception slot is passed by reference
                 // and filled by the runtime.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageGetPublishedFileDetailsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref intPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageGetPublishedFileDetailsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref exception);
                 // If the native call set an exception, it is rethrown here as a managed exception,
                 // so the unbox below only runs after a clean return.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native call returns a boxed Int32, so the result must be unboxed and read
                 // through a pointer. Reading it before the exception check could touch a null or
                 // invalid box.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             static RemoteStorageGetPublishedFileDetailsResult_t()
@@ -99,14 +99,14 @@ namespace Steamworks
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25202, XrefRangeEnd = 25213, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr intPtr = default;
+                IntPtr exception = default;
                 void** parms = null;
                 // The call is static with no arguments, which is why the instance is IntPtr.Zero
                 // and parms is null.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageEnumerateWorkshopFilesResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageEnumerateWorkshopFilesResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed Int32 is read only after the exception check has passed.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             static RemoteStorageEnumerateWorkshopFilesResult_t()
@@ -153,13 +153,13 @@ namespace Steamworks
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25219, XrefRangeEnd = 25230, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr intPtr = default;
+                IntPtr exception = default;
                 void** parms = null;
                 // This invokes the static size method with no instance and no arguments.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageGetPublishedItemVoteDetailsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageGetPublishedItemVoteDetailsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The returned boxed Int32 is unboxed and read only after the exception check.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             static RemoteStorageGetPublishedItemVoteDetailsResult_t()
@@ -204,12 +204,12 @@ namespace Steamworks
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25236, XrefRangeEnd = 25247, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr intPtr = default;
+                IntPtr exception = default;
                 void** parms = null;
                 // Invoked statically, with a null argument array.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStoragePublishedFileSubscribed_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStoragePublishedFileSubscribed_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             static RemoteStoragePublishedFileSubscribed_t()
@@ -252,12 +252,12 @@ namespace Steamworks
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25253, XrefRangeEnd = 25264, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr intPtr = default;
+                IntPtr exception = default;
                 void** parms = null;
                 // Invoked statically, with no arguments.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStoragePublishedFileUnsubscribed_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStoragePublishedFileUnsubscribed_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             static RemoteStoragePublishedFileUnsubscribed_t()
@@ -301,13 +301,13 @@ namespace Steamworks
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25270, XrefRangeEnd = 25281, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr intPtr = default;
+                IntPtr exception = default;
                 void** parms = null;
                 // Invoked statically, with no arguments. Any native exception is raised before the
                 // result is unboxed.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStoragePublishedFileDeleted_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStoragePublishedFileDeleted_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             static RemoteStoragePublishedFileDeleted_t()
@@ -349,12 +349,12 @@ namespace Steamworks
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25287, XrefRangeEnd = 25298, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr intPtr = default;
+                IntPtr exception = default;
                 void** parms = null;
                 // Invoked statically, with no arguments.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageUpdateUserPublishedItemVoteResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageUpdateUserPublishedItemVoteResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             static RemoteStorageUpdateUserPublishedItemVoteResult_t()
@@ -398,13 +398,13 @@ namespace Steamworks
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25304, XrefRangeEnd = 25315, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr intPtr = default;
+                IntPtr exception = default;
                 void** parms = null;
                 // Invoked statically, with no arguments. Any native exception is raised before the
                 // unbox.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageUserVoteDetails_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageUserVoteDetails_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             static RemoteStorageUserVoteDetails_t()

@@ -70,15 +70,15 @@ namespace Steamworks
       {
         // Receives the address of any exception the native call throws; it stays zero when the
         // call succeeds.
-        IntPtr num = (IntPtr) 0;
+        IntPtr exception = (IntPtr) 0;
         // The native method takes no parameters, so no argument array is passed.
         IntPtr* args = null;
         // A zero instance pointer is passed because the target method is static. The result comes
         // back as a boxed native int.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ScreenshotRequested_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref num);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ScreenshotRequested_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref exception);
         // This must come before the unbox. If the call threw, the returned pointer holds no valid
         // boxed value, and reading it would give garbage or crash.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // Unboxing yields a pointer to the raw 4-byte value inside the box, which is read directly
         // as an int.
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
@@ -136,10 +136,10 @@ namespace Steamworks
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25474, XrefRangeEnd = 25485, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public static unsafe int OnGetCallbackSizeBytes()
       {
-        IntPtr num = (IntPtr) 0;
+        IntPtr exception = (IntPtr) 0;
         IntPtr* args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SteamUGCQueryCompleted_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SteamUGCQueryCompleted_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
       }
 
@@ -179,10 +179,10 @@ namespace Steamworks
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25491, XrefRangeEnd = 25502, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public static unsafe int OnGetCallbackSizeBytes()
       {
-        IntPtr num = (IntPtr) 0;
+        IntPtr exception = (IntPtr) 0;
         IntPtr* args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SteamUGCRequestUGCDetailsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SteamUGCRequestUGCDetailsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
       }
 
@@ -222,12 +222,12 @@ namespace Steamworks
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25508, XrefRangeEnd = 25519, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public static unsafe int OnGetCallbackSizeBytes()
       {
-        IntPtr num = (IntPtr) 0;
+        IntPtr exception = (IntPtr) 0;
         IntPtr* args = null;
         // The method pointer read here is filled in by this class's static constructor, which runs
         // before this static method body does.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.CreateItemResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.CreateItemResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
       }
 
@@ -265,12 +265,12 @@ namespace Steamworks
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25525, XrefRangeEnd = 25536, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public static unsafe int OnGetCallbackSizeBytes()
       {
-        IntPtr num = (IntPtr) 0;
+        IntPtr exception = (IntPtr) 0;
         IntPtr* args = null;
         // A nonzero exception slot becomes a managed exception thrown here, so callers never see a
         // value from a failed call.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SubmitItemUpdateResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SubmitItemUpdateResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
       }
 
@@ -308,12 +308,12 @@ namespace Steamworks
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25542, XrefRangeEnd = 25553, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public static unsafe int OnGetCallbackSizeBytes()
       {
-        IntPtr num = (IntPtr) 0;
+        IntPtr exception = (IntPtr) 0;
         IntPtr* args = null;
         // The instance pointer is zero because the method is static. Passing a real object would
         // not change which method runs.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ItemInstalled_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ItemInstalled_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
       }
 
@@ -351,12 +351,12 @@ namespace Steamworks
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25559, XrefRangeEnd = 25570, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public static unsafe int OnGetCallbackSizeBytes()
       {
-        IntPtr num = (IntPtr) 0;
+        IntPtr exception = (IntPtr) 0;
         IntPtr* args = null;
         // The call blocks until the native method returns. The size is whatever the native side
         // reports, with no range check here.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.DownloadItemResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.DownloadItemResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
       }
 
@@ -398,12 +398,12 @@ namespace Steamworks
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25576, XrefRangeEnd = 25587, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public static unsafe int OnGetCallbackSizeBytes()
       {
-        IntPtr num = (IntPtr) 0;
+        IntPtr exception = (IntPtr) 0;
         IntPtr* args = null;
         // The same invoke pattern as the other wrappers. Only the stored method pointer differs,
         // and it picks the class whose size is reported.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.UserFavoriteItemsListChanged_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.UserFavoriteItemsListChanged_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
       }
     }

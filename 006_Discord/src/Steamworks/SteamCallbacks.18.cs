@@ -87,17 +87,17 @@ namespace Steamworks
     		{
     			// This is the slot that receives a native exception object. It stays zero when the
     			// call returns normally.
-    			IntPtr zero = default(IntPtr);
+    			IntPtr exception = default(IntPtr);
     			// The native method takes no parameters, so a null argument array is passed.
     			IntPtr* ptr = null;
     			// Because the method is static, the instance pointer is IntPtr.Zero.
-    			IntPtr from = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.IPCFailure_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref zero);
+    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.IPCFailure_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
     			// The exception slot has to be checked before the result is touched. If the native
     			// call threw, the result pointer must not be unboxed.
-    			Il2CppException.RaiseExceptionIfNecessary(zero);
+    			Il2CppException.RaiseExceptionIfNecessary(exception);
     			// The native int comes back boxed. Unboxing gives a pointer to its 32-bit payload,
     			// which is read directly.
-    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(from));
+    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
     		}
 
     		/// <summary>
@@ -143,13 +143,13 @@ namespace Steamworks
     		{
     			// The exception slot and the null argument array follow the same pattern as the
     			// other size queries.
-    			IntPtr zero = default(IntPtr);
+    			IntPtr exception = default(IntPtr);
     			IntPtr* ptr = null;
-    			IntPtr from = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.LicensesUpdated_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref zero);
-    			Il2CppException.RaiseExceptionIfNecessary(zero);
+    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.LicensesUpdated_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+    			Il2CppException.RaiseExceptionIfNecessary(exception);
     			// Reading the result is only valid after the exception check on the line above has
     			// passed.
-    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(from));
+    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
     		}
 
     		private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -189,14 +189,14 @@ namespace Steamworks
     		[CallerCount(0)]
     		public unsafe static int OnGetCallbackSizeBytes()
     		{
-    			IntPtr zero = default(IntPtr);
+    			IntPtr exception = default(IntPtr);
     			IntPtr* ptr = null;
     			// The method is static and takes no arguments, so both the instance pointer and
     			// the argument pointer are empty.
-    			IntPtr from = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ValidateAuthTicketResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref zero);
+    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ValidateAuthTicketResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
     			// A native exception surfaces here as a managed one, before any unboxing happens.
-    			Il2CppException.RaiseExceptionIfNecessary(zero);
-    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(from));
+    			Il2CppException.RaiseExceptionIfNecessary(exception);
+    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
     		}
 
     		private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -237,14 +237,14 @@ namespace Steamworks
     		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25780, XrefRangeEnd = 25791, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     		public unsafe static int OnGetCallbackSizeBytes()
     		{
-    			IntPtr zero = default(IntPtr);
+    			IntPtr exception = default(IntPtr);
     			IntPtr* ptr = null;
     			// This is invoked with no instance and no arguments, in the same way as the
     			// sibling size queries.
-    			IntPtr from = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.MicroTxnAuthorizationResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref zero);
-    			Il2CppException.RaiseExceptionIfNecessary(zero);
+    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.MicroTxnAuthorizationResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+    			Il2CppException.RaiseExceptionIfNecessary(exception);
     			// The boxed int returned by the runtime is read through its unboxed data pointer.
-    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(from));
+    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
     		}
 
     		private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -284,13 +284,13 @@ namespace Steamworks
     		[CallerCount(0)]
     		public unsafe static int OnGetCallbackSizeBytes()
     		{
-    			IntPtr zero = default(IntPtr);
+    			IntPtr exception = default(IntPtr);
     			IntPtr* ptr = null;
     			// This is a static, parameterless native call that yields a boxed int.
-    			IntPtr from = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.EncryptedAppTicketResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref zero);
+    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.EncryptedAppTicketResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
     			// The exception check has to come before the unbox below.
-    			Il2CppException.RaiseExceptionIfNecessary(zero);
-    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(from));
+    			Il2CppException.RaiseExceptionIfNecessary(exception);
+    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
     		}
 
     		private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -330,13 +330,13 @@ namespace Steamworks
     		[CallerCount(0)]
     		public unsafe static int OnGetCallbackSizeBytes()
     		{
-    			IntPtr zero = default(IntPtr);
+    			IntPtr exception = default(IntPtr);
     			IntPtr* ptr = null;
     			// The runtime invoke takes no instance and no arguments.
-    			IntPtr from = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GetAuthSessionTicketResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref zero);
-    			Il2CppException.RaiseExceptionIfNecessary(zero);
+    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GetAuthSessionTicketResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+    			Il2CppException.RaiseExceptionIfNecessary(exception);
     			// This reads the 32-bit size from the unboxed result.
-    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(from));
+    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
     		}
 
     		private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -377,13 +377,13 @@ namespace Steamworks
     		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25831, XrefRangeEnd = 25842, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     		public unsafe static int OnGetCallbackSizeBytes()
     		{
-    			IntPtr zero = default(IntPtr);
+    			IntPtr exception = default(IntPtr);
     			IntPtr* ptr = null;
     			// This is the same static, parameterless invoke pattern as the other size queries.
-    			IntPtr from = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameWebCallback_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref zero);
+    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameWebCallback_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
     			// A native exception is raised here, before the result is used.
-    			Il2CppException.RaiseExceptionIfNecessary(zero);
-    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(from));
+    			Il2CppException.RaiseExceptionIfNecessary(exception);
+    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
     		}
 
     		private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -414,14 +414,14 @@ namespace Steamworks
     		public unsafe static int OnGetCallbackSizeBytes()
     		{
     			// The exception slot starts at zero and is filled only if the native call throws.
-    			IntPtr zero = default(IntPtr);
+    			IntPtr exception = default(IntPtr);
     			IntPtr* ptr = null;
     			// The method is static and takes no arguments, so both pointers are empty.
-    			IntPtr from = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.StoreAuthURLResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref zero);
+    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.StoreAuthURLResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
     			// The result must not be unboxed if a native exception was reported.
-    			Il2CppException.RaiseExceptionIfNecessary(zero);
+    			Il2CppException.RaiseExceptionIfNecessary(exception);
     			// The boxed int's payload is read directly through the unboxed pointer.
-    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(from));
+    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
     		}
         }
     }

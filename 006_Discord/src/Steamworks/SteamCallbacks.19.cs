@@ -81,22 +81,22 @@ namespace Steamworks
             {
                 // This starts as zero and stays zero unless the native call raises an exception,
                 // which the runtime writes back through this reference.
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
 				// The method takes no arguments, so a null argument array is passed rather than an
 				// empty one.
 				IntPtr* ptr = (IntPtr*)              ( null );
                 // The method is static, so the instance argument is IntPtr.Zero. It takes no
                 // parameters, so the argument array is a null pointer. Any native exception comes
-                // back through intPtr instead of being thrown here.
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(UserStatsReceived_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+                // back through exception instead of being thrown here.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserStatsReceived_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
 				// This must run before the result is used. When the native call throws, the
 				// returned pointer is not a valid boxed int, and reading it would dereference
 				// whatever came back.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native call returns the int boxed as a managed object, so it has to be
                 // unboxed and read through an int pointer. If the invoke failed, the check on the
                 // line before has already thrown, so this read only runs after a successful call.
-                return *(int*)(IL2CPP.il2cpp_object_unbox(ptr2));
+                return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
 
             public UserStatsReceived_t(IntPtr a) : base(a)
@@ -153,12 +153,12 @@ namespace Steamworks
             [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25882, XrefRangeEnd = 25893, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
 				// No arguments are passed, so the argument array pointer is null.
 				IntPtr* ptr = (IntPtr*)              ( null );
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(UserStatsStored_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(IL2CPP.il2cpp_object_unbox(ptr2));
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserStatsStored_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
 
             public UserStatsStored_t(IntPtr a) : base(a)
@@ -203,11 +203,11 @@ namespace Steamworks
             [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25899, XrefRangeEnd = 25910, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
 				IntPtr* ptr = (IntPtr*)null;
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(UserAchievementStored_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(IL2CPP.il2cpp_object_unbox(ptr2));
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserAchievementStored_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
 
             public UserAchievementStored_t(IntPtr a) : base(a)
@@ -256,11 +256,11 @@ namespace Steamworks
             [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25916, XrefRangeEnd = 25927, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 IntPtr* ptr = (IntPtr*)              0;
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(LeaderboardFindResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(IL2CPP.il2cpp_object_unbox(ptr2));
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(LeaderboardFindResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
 
             public LeaderboardFindResult_t(IntPtr a) : base(a)
@@ -307,11 +307,11 @@ namespace Steamworks
             [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25933, XrefRangeEnd = 25944, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 IntPtr* ptr = (IntPtr*)              ( null );
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(LeaderboardScoresDownloaded_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(IL2CPP.il2cpp_object_unbox(ptr2));
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(LeaderboardScoresDownloaded_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
 
             public LeaderboardScoresDownloaded_t(IntPtr a) : base(a)
@@ -359,11 +359,11 @@ namespace Steamworks
             [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25950, XrefRangeEnd = 25961, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 IntPtr* ptr = (IntPtr*)              ( null );
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(LeaderboardScoreUploaded_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(IL2CPP.il2cpp_object_unbox(ptr2));
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(LeaderboardScoreUploaded_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
 
             public LeaderboardScoreUploaded_t(IntPtr a) : base(a)
@@ -411,11 +411,11 @@ namespace Steamworks
             [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25967, XrefRangeEnd = 25978, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 IntPtr* ptr = (IntPtr*)              ( null );
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NumberOfCurrentPlayers_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(IL2CPP.il2cpp_object_unbox(ptr2));
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NumberOfCurrentPlayers_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
 
             public NumberOfCurrentPlayers_t(IntPtr a) : base(a)
@@ -461,12 +461,12 @@ namespace Steamworks
             [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25984, XrefRangeEnd = 25995, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 // No arguments are passed, so the argument array is a null pointer.
                 IntPtr* ptr = (IntPtr*)              ( null );
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(UserStatsUnloaded_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(IL2CPP.il2cpp_object_unbox(ptr2));
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserStatsUnloaded_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
         }
     }

@@ -102,13 +102,13 @@ namespace Steamworks
             [CallerCount(0)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr obj = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 // The method is static, so the instance is zero and the argument list is null. A
-                // thrown native exception comes back through obj, not as a managed throw.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref obj);
+                // thrown native exception comes back through exception, not as a managed throw.
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 // This must come before the unbox. When native code threw, the result pointer
                 // cannot be unboxed.
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The result is a boxed Int32. Unbox gives a pointer to its value, which is read
                 // as a 4-byte int.
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -149,9 +149,9 @@ namespace Steamworks
             [CallerCount(0)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr obj = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                IntPtr exception = default(IntPtr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -190,9 +190,9 @@ namespace Steamworks
             [CallerCount(0)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr obj = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                IntPtr exception = default(IntPtr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -230,9 +230,9 @@ namespace Steamworks
             [CallerCount(0)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr obj = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                IntPtr exception = default(IntPtr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -270,9 +270,9 @@ namespace Steamworks
             [CallerCount(0)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr obj = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                IntPtr exception = default(IntPtr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -310,9 +310,9 @@ namespace Steamworks
             [CallerCount(0)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr obj = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                IntPtr exception = default(IntPtr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
@@ -329,9 +329,9 @@ namespace Steamworks
             [CallerCount(0)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr obj = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                IntPtr exception = default(IntPtr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }

@@ -87,19 +87,19 @@ namespace Steamworks
 		    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26001, XrefRangeEnd = 26012, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		    public unsafe static int OnGetCallbackSizeBytes()
 		    {
-		        // asyncCallState receives any managed exception thrown on the native side; it must
+		        // exception receives any managed exception thrown on the native side; it must
 		        // start as zero so a leftover value is not mistaken for a failure.
-		        IntPtr asyncCallState = default(IntPtr);
+		        IntPtr exception = default(IntPtr);
 		        // The native method is static and takes no arguments, so a null parameter array is
 		        // passed rather than an empty one.
 		        IntPtr* parameters = null;
 		        // IntPtr.Zero stands in for the instance because the target method is static; the
 		        // result comes back as a boxed object pointer.
-		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref asyncCallState);
+		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
 		        // This check must run before the result is unboxed: when the native call threw,
 		        // obj does not hold a valid boxed int, and reading it would dereference bad
 		        // memory.
-		        Il2CppException.RaiseExceptionIfNecessary(asyncCallState);
+		        Il2CppException.RaiseExceptionIfNecessary(exception);
 		        // The boxed Int32 is unwrapped by reading four bytes at the unboxed data address;
 		        // this read assumes the native method's return type is exactly Int32.
 		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -137,10 +137,10 @@ namespace Steamworks
 		    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26018, XrefRangeEnd = 26029, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		    public unsafe static int OnGetCallbackSizeBytes()
 		    {
-		        IntPtr asyncCallState = default(IntPtr);
+		        IntPtr exception = default(IntPtr);
 		        IntPtr* parameters = null;
-		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref asyncCallState);
-		        Il2CppException.RaiseExceptionIfNecessary(asyncCallState);
+		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+		        Il2CppException.RaiseExceptionIfNecessary(exception);
 		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
 		}
@@ -174,10 +174,10 @@ namespace Steamworks
 		    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26035, XrefRangeEnd = 26046, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		    public unsafe static int OnGetCallbackSizeBytes()
 		    {
-		        IntPtr asyncCallState = default(IntPtr);
+		        IntPtr exception = default(IntPtr);
 		        IntPtr* parameters = null;
-		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref asyncCallState);
-		        Il2CppException.RaiseExceptionIfNecessary(asyncCallState);
+		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+		        Il2CppException.RaiseExceptionIfNecessary(exception);
 		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
 		}
@@ -211,10 +211,10 @@ namespace Steamworks
 		    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26052, XrefRangeEnd = 26063, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		    public unsafe static int OnGetCallbackSizeBytes()
 		    {
-		        IntPtr asyncCallState = default(IntPtr);
+		        IntPtr exception = default(IntPtr);
 		        IntPtr* parameters = null;
-		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref asyncCallState);
-		        Il2CppException.RaiseExceptionIfNecessary(asyncCallState);
+		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+		        Il2CppException.RaiseExceptionIfNecessary(exception);
 		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
 		}
@@ -248,10 +248,10 @@ namespace Steamworks
 		    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26069, XrefRangeEnd = 26080, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		    public unsafe static int OnGetCallbackSizeBytes()
 		    {
-		        IntPtr asyncCallState = default(IntPtr);
+		        IntPtr exception = default(IntPtr);
 		        IntPtr* parameters = null;
-		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref asyncCallState);
-		        Il2CppException.RaiseExceptionIfNecessary(asyncCallState);
+		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+		        Il2CppException.RaiseExceptionIfNecessary(exception);
 		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
 		}
@@ -285,10 +285,10 @@ namespace Steamworks
 		    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26086, XrefRangeEnd = 26097, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		    public unsafe static int OnGetCallbackSizeBytes()
 		    {
-		        IntPtr asyncCallState = default(IntPtr);
+		        IntPtr exception = default(IntPtr);
 		        IntPtr* parameters = null;
-		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref asyncCallState);
-		        Il2CppException.RaiseExceptionIfNecessary(asyncCallState);
+		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+		        Il2CppException.RaiseExceptionIfNecessary(exception);
 		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
 		}
@@ -322,10 +322,10 @@ namespace Steamworks
 		    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26103, XrefRangeEnd = 26114, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		    public unsafe static int OnGetCallbackSizeBytes()
 		    {
-		        IntPtr asyncCallState = default(IntPtr);
+		        IntPtr exception = default(IntPtr);
 		        IntPtr* parameters = null;
-		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref asyncCallState);
-		        Il2CppException.RaiseExceptionIfNecessary(asyncCallState);
+		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+		        Il2CppException.RaiseExceptionIfNecessary(exception);
 		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
 		}
@@ -358,10 +358,10 @@ namespace Steamworks
 		    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26120, XrefRangeEnd = 26131, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		    public unsafe static int OnGetCallbackSizeBytes()
 		    {
-		        IntPtr asyncCallState = default(IntPtr);
+		        IntPtr exception = default(IntPtr);
 		        IntPtr* parameters = null;
-		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref asyncCallState);
-		        Il2CppException.RaiseExceptionIfNecessary(asyncCallState);
+		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+		        Il2CppException.RaiseExceptionIfNecessary(exception);
 		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
 		}

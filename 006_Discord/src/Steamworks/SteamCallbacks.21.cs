@@ -60,14 +60,14 @@ namespace Steamworks {
 
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26137, XrefRangeEnd = 26148, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
-                IntPtr intPtr = default;
+                IntPtr exception = default;
                 IntPtr* ptr = null;
                 // The instance argument is IntPtr.Zero because the target is static. The argument
                 // array is null because the method takes no parameters.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
                 // This must come before the unbox. When the native call throws, the returned
                 // object cannot be read, so the exception is raised as a managed one first.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native runtime returns the int boxed as an object. Unboxing yields a pointer
                 // to its payload, which is read as a 32-bit value.
                 return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -104,12 +104,12 @@ namespace Steamworks {
 
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26154, XrefRangeEnd = 26165, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
-                IntPtr intPtr = default;
+                IntPtr exception = default;
                 IntPtr* ptr = null;
                 // Same call pattern as the other size queries: static target, no arguments,
                 // exception checked before the result is read.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(obj);
             }
         }
@@ -143,10 +143,10 @@ namespace Steamworks {
 
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26171, XrefRangeEnd = 26182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
-                IntPtr intPtr = default;
+                IntPtr exception = default;
                 IntPtr* ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(obj);
             }
         }
@@ -180,10 +180,10 @@ namespace Steamworks {
 
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26188, XrefRangeEnd = 26199, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
-                IntPtr intPtr = default;
+                IntPtr exception = default;
                 IntPtr* ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(obj);
             }
         }
@@ -219,12 +219,12 @@ namespace Steamworks {
 
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26205, XrefRangeEnd = 26216, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
-                IntPtr intPtr = default;
+                IntPtr exception = default;
                 IntPtr* ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
                 // The exception is checked before the unbox, because the returned object is not
                 // valid after a native exception.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed Int32 payload is read directly from the unboxed address.
                 return *(int*)IL2CPP.il2cpp_object_unbox(obj);
             }

@@ -59,15 +59,15 @@ namespace Steamworks
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 23536, XrefRangeEnd = 23547, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
-				IntPtr value = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				// The method is static, so the instance pointer is IntPtr.Zero, and it takes no
 				// arguments, so the argument array is null. The boxed Int32 result comes back as
 				// intPtr.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedClanChatMsg_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref value);
-				// The native call reports a managed exception through value, not through a return
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedClanChatMsg_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				// The native call reports a managed exception in exception, not through a return
 				// code. The check must run before the unbox, because on failure intPtr cannot be
 				// relied on as a boxed int.
-				Il2CppException.RaiseExceptionIfNecessary(value);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// il2cpp_object_unbox returns a pointer to the payload inside the boxed Int32, so
 				// reading it as int* gives the callback data size in bytes. It is read once, and
 				// the boxed object is not kept.
@@ -126,11 +126,11 @@ namespace Steamworks
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 23553, XrefRangeEnd = 23564, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
-				IntPtr value = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				// The invoke is static, with no arguments. The exception slot is checked before
 				// the boxed result is unboxed.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedChatJoin_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref value);
-				Il2CppException.RaiseExceptionIfNecessary(value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedChatJoin_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
 			}
 
@@ -179,11 +179,11 @@ namespace Steamworks
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 23570, XrefRangeEnd = 23581, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
-				IntPtr value = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				// The same static, argument-free invoke is used. The exception check must come
 				// before the unbox.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedChatLeave_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref value);
-				Il2CppException.RaiseExceptionIfNecessary(value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedChatLeave_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
 			}
 
@@ -230,11 +230,11 @@ namespace Steamworks
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 23587, XrefRangeEnd = 23598, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
-				IntPtr value = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				// The exception from the native size query is raised first, and only then is the
 				// boxed Int32 read.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.DownloadClanActivityCountsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref value);
-				Il2CppException.RaiseExceptionIfNecessary(value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.DownloadClanActivityCountsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
 			}
 
@@ -281,10 +281,10 @@ namespace Steamworks
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 23604, XrefRangeEnd = 23615, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
-				IntPtr value = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				// The same static invoke is used, with the exception check before the unbox.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.JoinClanChatRoomCompletionResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref value);
-				Il2CppException.RaiseExceptionIfNecessary(value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.JoinClanChatRoomCompletionResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
 			}
 
@@ -331,10 +331,10 @@ namespace Steamworks
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 23621, XrefRangeEnd = 23632, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
-				IntPtr value = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				// The same static invoke is used, with the exception check before the unbox.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedFriendChatMsg_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref value);
-				Il2CppException.RaiseExceptionIfNecessary(value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedFriendChatMsg_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
 			}
 
@@ -381,10 +381,10 @@ namespace Steamworks
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 23638, XrefRangeEnd = 23649, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
-				IntPtr value = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				// The same static invoke is used, with the exception check before the unbox.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.FriendsGetFollowerCount_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref value);
-				Il2CppException.RaiseExceptionIfNecessary(value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.FriendsGetFollowerCount_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
 			}
 
@@ -428,11 +428,11 @@ namespace Steamworks
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 23655, XrefRangeEnd = 23666, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
-				IntPtr value = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				// The same static invoke is used, with the exception check before the unbox. The
 				// handle read here is a static readonly field of this class.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.FriendsIsFollowing_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref value);
-				Il2CppException.RaiseExceptionIfNecessary(value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.FriendsIsFollowing_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
 			}
 
