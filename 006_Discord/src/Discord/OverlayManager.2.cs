@@ -21,7 +21,7 @@ namespace Discord
                     // points at a native object, so EndInvoke on a released delegate fails here
                     // instead of inside the runtime.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr intPtr = default(IntPtr);
+                    IntPtr exception = default(IntPtr);
                     // Native invoke takes an array of argument pointers; one slot holds the single
                     // IAsyncResult argument, and stackalloc keeps it off the managed heap for the
                     // duration of the call.
@@ -30,10 +30,10 @@ namespace Discord
                     // The method is resolved against the object's actual native class, so an
                     // override of EndInvoke is honoured; the cached pointer alone would only name
                     // the declared slot.
-                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.CharEventMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-                    // A native exception comes back through intPtr rather than unwinding; without
+                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.CharEventMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                    // A native exception comes back through exception rather than unwinding; without
                     // this check a failed EndInvoke would return silently.
-                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
                 static CharEventMethod()
@@ -103,14 +103,14 @@ namespace Discord
                     // The result is discarded; it only throws if this wrapper has lost its native
                     // object.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr intPtr = default(IntPtr);
+                    IntPtr exception = default(IntPtr);
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
                     // Looked up through the instance's class so an overriding EndInvoke is the one
                     // that runs.
-                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.MouseButtonEventMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-                    // Turns a native exception reported through intPtr into a managed throw.
-                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.MouseButtonEventMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                    // Turns a native exception reported through exception into a managed throw.
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
                 static MouseButtonEventMethod()
@@ -166,13 +166,13 @@ namespace Discord
                 {
                     // Throws early if this wrapper has no native object.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr intPtr = default(IntPtr);
+                    IntPtr exception = default(IntPtr);
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
                     // Resolved per instance so an override of EndInvoke is honoured.
-                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.MouseMotionEventMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-                    // Surfaces a native exception reported through intPtr.
-                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.MouseMotionEventMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                    // Surfaces a native exception reported through exception.
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
                 static MouseMotionEventMethod()
@@ -229,13 +229,13 @@ namespace Discord
                 {
                     // Throws early if this wrapper has no native object.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr intPtr = default(IntPtr);
+                    IntPtr exception = default(IntPtr);
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
                     // Resolved per instance so an override of EndInvoke is honoured.
-                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.ImeCommitTextMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-                    // Surfaces a native exception reported through intPtr.
-                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.ImeCommitTextMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                    // Surfaces a native exception reported through exception.
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
                 static ImeCommitTextMethod()
@@ -334,13 +334,13 @@ namespace Discord
                 {
                     // Throws early if this wrapper has no native object.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr intPtr = default(IntPtr);
+                    IntPtr exception = default(IntPtr);
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
                     // Resolved per instance so an override of EndInvoke is honoured.
-                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.ImeCancelCompositionMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-                    // Surfaces a native exception reported through intPtr.
-                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.ImeCancelCompositionMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                    // Surfaces a native exception reported through exception.
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
                 static ImeCancelCompositionMethod()
