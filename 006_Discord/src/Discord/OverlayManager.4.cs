@@ -30,12 +30,12 @@ public partial class OverlayManager : Il2CppSystem.Object
             nint exc = default;
             // One slot per argument of the runtime method. EndInvoke takes only the IAsyncResult,
             // so the array has length 1.
-            IntPtr* stackptr_0 = stackalloc IntPtr[1];
-            *(IntPtr*)((ulong)stackptr_0 + (ulong)(long)0 * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
+            IntPtr* args = stackalloc IntPtr[1];
+            *(IntPtr*)((ulong)args + (ulong)(long)0 * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
             // The method is resolved through the object's virtual table at call time rather than
             // using the stored pointer directly, so an override in the runtime object's class is
             // the one invoked.
-            IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackptr_0, ref exc);
+            IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             // A runtime exception is reported only through exc. Without this check a failure
             // inside EndInvoke would pass silently back to managed code.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -97,9 +97,9 @@ public partial class OverlayManager : Il2CppSystem.Object
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            IntPtr* stackptr_0 = stackalloc IntPtr[1];
-            *(IntPtr*)((ulong)stackptr_0 + (ulong)(long)0 * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackptr_0, ref exc);
+            IntPtr* args = stackalloc IntPtr[1];
+            *(IntPtr*)((ulong)args + (ulong)(long)0 * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
+            IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -196,9 +196,9 @@ public partial class OverlayManager : Il2CppSystem.Object
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            IntPtr* stackptr_0 = stackalloc IntPtr[1];
-            *(IntPtr*)((ulong)stackptr_0 + (ulong)(long)0 * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackptr_0, ref exc);
+            IntPtr* args = stackalloc IntPtr[1];
+            *(IntPtr*)((ulong)args + (ulong)(long)0 * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
+            IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -248,9 +248,9 @@ public partial class OverlayManager : Il2CppSystem.Object
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            IntPtr* stackptr_0 = stackalloc IntPtr[1];
-            *(IntPtr*)((ulong)stackptr_0 + (ulong)(long)0 * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackptr_0, ref exc);
+            IntPtr* args = stackalloc IntPtr[1];
+            *(IntPtr*)((ulong)args + (ulong)(long)0 * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
+            IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
