@@ -31,7 +31,7 @@ public partial class OverlayManager : Il2CppSystem.Object
             // One slot per argument of the runtime method. EndInvoke takes only the IAsyncResult,
             // so the array has length 1.
             IntPtr* args = stackalloc IntPtr[1];
-            *(IntPtr*)((ulong)args + (ulong)(long)0 * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
             // The method is resolved through the object's virtual table at call time rather than
             // using the stored pointer directly, so an override in the runtime object's class is
             // the one invoked.
@@ -98,7 +98,7 @@ public partial class OverlayManager : Il2CppSystem.Object
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
             IntPtr* args = stackalloc IntPtr[1];
-            *(IntPtr*)((ulong)args + (ulong)(long)0 * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
             IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -197,7 +197,7 @@ public partial class OverlayManager : Il2CppSystem.Object
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
             IntPtr* args = stackalloc IntPtr[1];
-            *(IntPtr*)((ulong)args + (ulong)(long)0 * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
             IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -249,7 +249,7 @@ public partial class OverlayManager : Il2CppSystem.Object
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
             IntPtr* args = stackalloc IntPtr[1];
-            *(IntPtr*)((ulong)args + (ulong)(long)0 * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
             IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
