@@ -52,7 +52,7 @@ namespace Beebyte.Obfuscator
             IntPtr ex = default;
             // One-slot argument array, since the native constructor takes a single string.
             IntPtr* param = stackalloc IntPtr[1];
-            *(IntPtr*) ((IntPtr) param + (nint) 0 * sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(target);
+            param[0] = IL2CPP.ManagedStringToIl2Cpp(target);
             IL2CPP.il2cpp_runtime_invoke(RenameAttribute.NativeMethodInfoPtr_Method_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }

@@ -87,7 +87,7 @@ namespace UnityEngine.Purchasing {
             // The argument array holds one native pointer per parameter, in declaration order. The
             // event args use the plain conversion, not the NotNull one, so a null e reaches the
             // native ProcessPurchase as a zero pointer and is not rejected here.
-            ptrArray[(nint) 0 * (nint) 8 / 8] = IL2CPP.Il2CppObjectBaseToPtr(e);
+            ptrArray[0] = IL2CPP.Il2CppObjectBaseToPtr(e);
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessPurchase_Public_PurchaseProcessingResult_PurchaseEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrArray, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native method returns the enum boxed as an object, so the result is unboxed and
