@@ -65,11 +65,10 @@ namespace Steamworks {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 24369, XrefRangeEnd = 24380, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr* arguments = null;
                 // A static native method takes IntPtr.Zero as its instance, and a null argument
                 // array because it has no parameters. A native exception is not thrown here; it is
                 // written into the exception slot instead.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)arguments, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 // This check must come before the unbox. When the native call fails, the result is
                 // not a valid boxed int, and reading it would give garbage or fault.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -120,8 +119,7 @@ namespace Steamworks {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 24386, XrefRangeEnd = 24397, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr* arguments = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)arguments, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -165,8 +163,7 @@ namespace Steamworks {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 24403, XrefRangeEnd = 24414, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr* arguments = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)arguments, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -205,8 +202,7 @@ namespace Steamworks {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 24420, XrefRangeEnd = 24431, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr* arguments = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)arguments, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -245,8 +241,7 @@ namespace Steamworks {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 24437, XrefRangeEnd = 24448, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr* arguments = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)arguments, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -285,8 +280,7 @@ namespace Steamworks {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 24454, XrefRangeEnd = 24465, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr* arguments = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)arguments, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -325,8 +319,7 @@ namespace Steamworks {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 24471, XrefRangeEnd = 24482, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr* arguments = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)arguments, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -366,10 +359,9 @@ namespace Steamworks {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 24488, XrefRangeEnd = 24499, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr* arguments = null;
                 // No instance and no arguments are passed, because the native method is static and
                 // takes no parameters.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)arguments, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 // A native failure is turned into a managed exception here, before the result is
                 // touched.
                 Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -79,11 +79,10 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
             // normally.
             var exception = default(IntPtr);
             // The native method takes no parameters, so no argument array is passed.
-            var arguments = (IntPtr*)(void*)null;
             // IntPtr.Zero is passed as the instance because the target method is static. The
             // result is a boxed native object, not a raw int.
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0,
-                IntPtr.Zero, (void**)arguments, ref exception);
+                IntPtr.Zero, (void**)null, ref exception);
             // This must run before the unbox below. If the call threw, the result may be null, and
             // reading through it would fault instead of surfacing the native exception as a
             // managed one.
@@ -149,9 +148,8 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
         public static unsafe int OnGetCallbackSizeBytes()
         {
             var exception = default(IntPtr);
-            var arguments = (IntPtr*)(void*)null;
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0,
-                IntPtr.Zero, (void**)arguments, ref exception);
+                IntPtr.Zero, (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -204,9 +202,8 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
         public static unsafe int OnGetCallbackSizeBytes()
         {
             var exception = default(IntPtr);
-            var arguments = (IntPtr*)(void*)null;
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0,
-                IntPtr.Zero, (void**)arguments, ref exception);
+                IntPtr.Zero, (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -259,9 +256,8 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
         public static unsafe int OnGetCallbackSizeBytes()
         {
             var exception = default(IntPtr);
-            var arguments = (IntPtr*)(void*)null;
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0,
-                IntPtr.Zero, (void**)arguments, ref exception);
+                IntPtr.Zero, (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -314,9 +310,8 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
         public static unsafe int OnGetCallbackSizeBytes()
         {
             var exception = default(IntPtr);
-            var arguments = (IntPtr*)(void*)null;
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0,
-                IntPtr.Zero, (void**)arguments, ref exception);
+                IntPtr.Zero, (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -369,9 +364,8 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
         public static unsafe int OnGetCallbackSizeBytes()
         {
             var exception = default(IntPtr);
-            var arguments = (IntPtr*)(void*)null;
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0,
-                IntPtr.Zero, (void**)arguments, ref exception);
+                IntPtr.Zero, (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -423,9 +417,8 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
         public static unsafe int OnGetCallbackSizeBytes()
         {
             var exception = default(IntPtr);
-            var arguments = (IntPtr*)(void*)null;
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0,
-                IntPtr.Zero, (void**)arguments, ref exception);
+                IntPtr.Zero, (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -477,9 +470,8 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
         public static unsafe int OnGetCallbackSizeBytes()
         {
             var exception = default(IntPtr);
-            var arguments = (IntPtr*)(void*)null;
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0,
-                IntPtr.Zero, (void**)arguments, ref exception);
+                IntPtr.Zero, (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }

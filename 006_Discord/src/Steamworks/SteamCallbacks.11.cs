@@ -78,11 +78,10 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr* param = null;
                 // A null instance is passed because the target is static, and a null argument
                 // array because it takes no parameters. Any managed exception thrown on the native
                 // side is written into exception instead of unwinding through this frame.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 // The exception must be checked before the result is read. When the call throws,
                 // ret is not a boxed value and unboxing it would read invalid memory.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -134,10 +133,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr* param = null;
                 // A static call with no arguments, so both the instance and the parameter array
                 // are null.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 // The exception is checked before unboxing, because ret holds no value after a
                 // throw.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -184,10 +182,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr* param = null;
                 // A static call with no arguments, so both the instance and the parameter array
                 // are null.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 // The exception is raised before ret is unboxed, because ret is not a boxed result
                 // when the call throws.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -234,10 +231,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr* param = null;
                 // A static call with no arguments, so both the instance and the parameter array
                 // are null.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 // The exception is checked first, because unboxing after a throw would read
                 // invalid memory.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -284,10 +280,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr* param = null;
                 // A static call with no arguments, so both the instance and the parameter array
                 // are null.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 // Any native exception is rethrown before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Reads the 4-byte payload of the boxed Int32.
@@ -333,10 +328,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr* param = null;
                 // A static call with no arguments, so both the instance and the parameter array
                 // are null.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 // Any native exception is rethrown before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Reads the 4-byte payload of the boxed Int32.
@@ -382,10 +376,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr* param = null;
                 // A static call with no arguments, so both the instance and the parameter array
                 // are null.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 // Any native exception is rethrown before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Reads the 4-byte payload of the boxed Int32.
@@ -431,10 +424,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr* param = null;
                 // A static call with no arguments, so both the instance and the parameter array
                 // are null.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)param, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 // Any native exception is rethrown before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Reads the 4-byte payload of the boxed Int32.

@@ -80,10 +80,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-                void* args = null;
                 // The native method is static, so the instance argument is IntPtr.Zero; it takes
                 // no parameters, so a null argument array is passed.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageDeletePublishedFileResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageDeletePublishedFileResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 // Any managed exception thrown inside the native call comes back through this out
                 // pointer and must be rethrown here, before the result is unboxed; otherwise a
                 // failed call would leave a null result to dereference.
@@ -145,10 +144,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-                void* args = null;
                 // Same no-argument static invoke pattern as the other wrappers, with its own
                 // method pointer.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageEnumerateUserPublishedFilesResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageEnumerateUserPublishedFilesResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
@@ -197,8 +195,7 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-                void* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageSubscribePublishedFileResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageSubscribePublishedFileResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
@@ -245,8 +242,7 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-                void* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageEnumerateUserSubscribedFilesResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageEnumerateUserSubscribedFilesResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
@@ -292,8 +288,7 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-                void* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageUnsubscribePublishedFileResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageUnsubscribePublishedFileResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
@@ -340,8 +335,7 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-                void* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageUpdatePublishedFileResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageUpdatePublishedFileResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
@@ -387,8 +381,7 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-                void* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageDownloadUGCResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageDownloadUGCResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }

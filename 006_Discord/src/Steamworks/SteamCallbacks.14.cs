@@ -20,11 +20,10 @@ namespace Steamworks
                 // This starts at zero so that a call that throws nothing leaves it empty for the
                 // check below.
                 IntPtr exception = default;
-                void** parms = null;
-                // The method is static, so the instance argument is IntPtr.Zero, and parms is null
+                // Static method: the instance is IntPtr.Zero, and the argument array is null
                 // because the method takes no arguments. The exception slot is passed by reference
                 // and filled by the runtime.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageGetPublishedFileDetailsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageGetPublishedFileDetailsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 // If the native call set an exception, it is rethrown here as a managed exception,
                 // so the unbox below only runs after a clean return.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -100,10 +99,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default;
-                void** parms = null;
                 // The call is static with no arguments, which is why the instance is IntPtr.Zero
-                // and parms is null.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageEnumerateWorkshopFilesResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref exception);
+                // and the argument array is null.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageEnumerateWorkshopFilesResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed Int32 is read only after the exception check has passed.
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -154,9 +152,8 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default;
-                void** parms = null;
                 // This invokes the static size method with no instance and no arguments.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageGetPublishedItemVoteDetailsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageGetPublishedItemVoteDetailsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The returned boxed Int32 is unboxed and read only after the exception check.
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -205,9 +202,8 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default;
-                void** parms = null;
                 // Invoked statically, with a null argument array.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStoragePublishedFileSubscribed_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStoragePublishedFileSubscribed_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -253,9 +249,8 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default;
-                void** parms = null;
                 // Invoked statically, with no arguments.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStoragePublishedFileUnsubscribed_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStoragePublishedFileUnsubscribed_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -302,10 +297,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default;
-                void** parms = null;
                 // Invoked statically, with no arguments. Any native exception is raised before the
                 // result is unboxed.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStoragePublishedFileDeleted_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStoragePublishedFileDeleted_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -350,9 +344,8 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default;
-                void** parms = null;
                 // Invoked statically, with no arguments.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageUpdateUserPublishedItemVoteResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageUpdateUserPublishedItemVoteResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -399,10 +392,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default;
-                void** parms = null;
                 // Invoked statically, with no arguments. Any native exception is raised before the
                 // unbox.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageUserVoteDetails_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, parms, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageUserVoteDetails_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }

@@ -72,10 +72,9 @@ namespace Steamworks
         // call succeeds.
         IntPtr exception = (IntPtr) 0;
         // The native method takes no parameters, so no argument array is passed.
-        IntPtr* args = null;
         // A zero instance pointer is passed because the target method is static. The result comes
         // back as a boxed native int.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ScreenshotRequested_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ScreenshotRequested_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         // This must come before the unbox. If the call threw, the returned pointer holds no valid
         // boxed value, and reading it would give garbage or crash.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -137,8 +136,7 @@ namespace Steamworks
       public static unsafe int OnGetCallbackSizeBytes()
       {
         IntPtr exception = (IntPtr) 0;
-        IntPtr* args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SteamUGCQueryCompleted_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SteamUGCQueryCompleted_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
       }
@@ -180,8 +178,7 @@ namespace Steamworks
       public static unsafe int OnGetCallbackSizeBytes()
       {
         IntPtr exception = (IntPtr) 0;
-        IntPtr* args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SteamUGCRequestUGCDetailsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SteamUGCRequestUGCDetailsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
       }
@@ -223,10 +220,9 @@ namespace Steamworks
       public static unsafe int OnGetCallbackSizeBytes()
       {
         IntPtr exception = (IntPtr) 0;
-        IntPtr* args = null;
         // The method pointer read here is filled in by this class's static constructor, which runs
         // before this static method body does.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.CreateItemResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.CreateItemResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
       }
@@ -266,10 +262,9 @@ namespace Steamworks
       public static unsafe int OnGetCallbackSizeBytes()
       {
         IntPtr exception = (IntPtr) 0;
-        IntPtr* args = null;
         // A nonzero exception slot becomes a managed exception thrown here, so callers never see a
         // value from a failed call.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SubmitItemUpdateResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SubmitItemUpdateResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
       }
@@ -309,10 +304,9 @@ namespace Steamworks
       public static unsafe int OnGetCallbackSizeBytes()
       {
         IntPtr exception = (IntPtr) 0;
-        IntPtr* args = null;
         // The instance pointer is zero because the method is static. Passing a real object would
         // not change which method runs.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ItemInstalled_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ItemInstalled_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
       }
@@ -352,10 +346,9 @@ namespace Steamworks
       public static unsafe int OnGetCallbackSizeBytes()
       {
         IntPtr exception = (IntPtr) 0;
-        IntPtr* args = null;
         // The call blocks until the native method returns. The size is whatever the native side
         // reports, with no range check here.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.DownloadItemResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.DownloadItemResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
       }
@@ -399,10 +392,9 @@ namespace Steamworks
       public static unsafe int OnGetCallbackSizeBytes()
       {
         IntPtr exception = (IntPtr) 0;
-        IntPtr* args = null;
         // The same invoke pattern as the other wrappers. Only the stored method pointer differs,
         // and it picks the class whose size is reported.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.UserFavoriteItemsListChanged_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref exception);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.UserFavoriteItemsListChanged_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
       }

@@ -89,9 +89,8 @@ namespace Steamworks
     			// call returns normally.
     			IntPtr exception = default(IntPtr);
     			// The native method takes no parameters, so a null argument array is passed.
-    			IntPtr* ptr = null;
     			// Because the method is static, the instance pointer is IntPtr.Zero.
-    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.IPCFailure_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.IPCFailure_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
     			// The exception slot has to be checked before the result is touched. If the native
     			// call threw, the result pointer must not be unboxed.
     			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -144,8 +143,7 @@ namespace Steamworks
     			// The exception slot and the null argument array follow the same pattern as the
     			// other size queries.
     			IntPtr exception = default(IntPtr);
-    			IntPtr* ptr = null;
-    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.LicensesUpdated_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.LicensesUpdated_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
     			Il2CppException.RaiseExceptionIfNecessary(exception);
     			// Reading the result is only valid after the exception check on the line above has
     			// passed.
@@ -190,10 +188,9 @@ namespace Steamworks
     		public unsafe static int OnGetCallbackSizeBytes()
     		{
     			IntPtr exception = default(IntPtr);
-    			IntPtr* ptr = null;
     			// The method is static and takes no arguments, so both the instance pointer and
     			// the argument pointer are empty.
-    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ValidateAuthTicketResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ValidateAuthTicketResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
     			// A native exception surfaces here as a managed one, before any unboxing happens.
     			Il2CppException.RaiseExceptionIfNecessary(exception);
     			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
@@ -238,10 +235,9 @@ namespace Steamworks
     		public unsafe static int OnGetCallbackSizeBytes()
     		{
     			IntPtr exception = default(IntPtr);
-    			IntPtr* ptr = null;
     			// This is invoked with no instance and no arguments, in the same way as the
     			// sibling size queries.
-    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.MicroTxnAuthorizationResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.MicroTxnAuthorizationResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
     			Il2CppException.RaiseExceptionIfNecessary(exception);
     			// The boxed int returned by the runtime is read through its unboxed data pointer.
     			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
@@ -285,9 +281,8 @@ namespace Steamworks
     		public unsafe static int OnGetCallbackSizeBytes()
     		{
     			IntPtr exception = default(IntPtr);
-    			IntPtr* ptr = null;
     			// This is a static, parameterless native call that yields a boxed int.
-    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.EncryptedAppTicketResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.EncryptedAppTicketResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
     			// The exception check has to come before the unbox below.
     			Il2CppException.RaiseExceptionIfNecessary(exception);
     			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
@@ -331,9 +326,8 @@ namespace Steamworks
     		public unsafe static int OnGetCallbackSizeBytes()
     		{
     			IntPtr exception = default(IntPtr);
-    			IntPtr* ptr = null;
     			// The runtime invoke takes no instance and no arguments.
-    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GetAuthSessionTicketResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GetAuthSessionTicketResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
     			Il2CppException.RaiseExceptionIfNecessary(exception);
     			// This reads the 32-bit size from the unboxed result.
     			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
@@ -378,9 +372,8 @@ namespace Steamworks
     		public unsafe static int OnGetCallbackSizeBytes()
     		{
     			IntPtr exception = default(IntPtr);
-    			IntPtr* ptr = null;
     			// This is the same static, parameterless invoke pattern as the other size queries.
-    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameWebCallback_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameWebCallback_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
     			// A native exception is raised here, before the result is used.
     			Il2CppException.RaiseExceptionIfNecessary(exception);
     			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
@@ -415,9 +408,8 @@ namespace Steamworks
     		{
     			// The exception slot starts at zero and is filled only if the native call throws.
     			IntPtr exception = default(IntPtr);
-    			IntPtr* ptr = null;
     			// The method is static and takes no arguments, so both pointers are empty.
-    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.StoreAuthURLResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+    			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.StoreAuthURLResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
     			// The result must not be unboxed if a native exception was reported.
     			Il2CppException.RaiseExceptionIfNecessary(exception);
     			// The boxed int's payload is read directly through the unboxed pointer.

@@ -84,11 +84,10 @@ namespace Steamworks
                 IntPtr exception = default(IntPtr);
 				// The method takes no arguments, so a null argument array is passed rather than an
 				// empty one.
-				IntPtr* ptr = (IntPtr*)              ( null );
                 // The method is static, so the instance argument is IntPtr.Zero. It takes no
                 // parameters, so the argument array is a null pointer. Any native exception comes
                 // back through exception instead of being thrown here.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserStatsReceived_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserStatsReceived_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 				// This must run before the result is used. When the native call throws, the
 				// returned pointer is not a valid boxed int, and reading it would dereference
 				// whatever came back.
@@ -155,8 +154,7 @@ namespace Steamworks
             {
                 IntPtr exception = default(IntPtr);
 				// No arguments are passed, so the argument array pointer is null.
-				IntPtr* ptr = (IntPtr*)              ( null );
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserStatsStored_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserStatsStored_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
@@ -204,8 +202,7 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-				IntPtr* ptr = (IntPtr*)null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserAchievementStored_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserAchievementStored_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
@@ -257,8 +254,7 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-                IntPtr* ptr = (IntPtr*)              0;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(LeaderboardFindResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(LeaderboardFindResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
@@ -308,8 +304,7 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-                IntPtr* ptr = (IntPtr*)              ( null );
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(LeaderboardScoresDownloaded_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(LeaderboardScoresDownloaded_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
@@ -360,8 +355,7 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-                IntPtr* ptr = (IntPtr*)              ( null );
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(LeaderboardScoreUploaded_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(LeaderboardScoreUploaded_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
@@ -412,8 +406,7 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-                IntPtr* ptr = (IntPtr*)              ( null );
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NumberOfCurrentPlayers_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NumberOfCurrentPlayers_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }
@@ -463,8 +456,7 @@ namespace Steamworks
             {
                 IntPtr exception = default(IntPtr);
                 // No arguments are passed, so the argument array is a null pointer.
-                IntPtr* ptr = (IntPtr*)              ( null );
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserStatsUnloaded_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(UserStatsUnloaded_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)(IL2CPP.il2cpp_object_unbox(result));
             }

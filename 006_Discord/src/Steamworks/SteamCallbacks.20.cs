@@ -92,10 +92,9 @@ namespace Steamworks
 		        IntPtr exception = default(IntPtr);
 		        // The native method is static and takes no arguments, so a null parameter array is
 		        // passed rather than an empty one.
-		        IntPtr* parameters = null;
 		        // IntPtr.Zero stands in for the instance because the target method is static; the
 		        // result comes back as a boxed object pointer.
-		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 		        // This check must run before the result is unboxed: when the native call threw,
 		        // obj does not hold a valid boxed int, and reading it would dereference bad
 		        // memory.
@@ -138,8 +137,7 @@ namespace Steamworks
 		    public unsafe static int OnGetCallbackSizeBytes()
 		    {
 		        IntPtr exception = default(IntPtr);
-		        IntPtr* parameters = null;
-		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 		        Il2CppException.RaiseExceptionIfNecessary(exception);
 		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
@@ -175,8 +173,7 @@ namespace Steamworks
 		    public unsafe static int OnGetCallbackSizeBytes()
 		    {
 		        IntPtr exception = default(IntPtr);
-		        IntPtr* parameters = null;
-		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 		        Il2CppException.RaiseExceptionIfNecessary(exception);
 		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
@@ -212,8 +209,7 @@ namespace Steamworks
 		    public unsafe static int OnGetCallbackSizeBytes()
 		    {
 		        IntPtr exception = default(IntPtr);
-		        IntPtr* parameters = null;
-		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 		        Il2CppException.RaiseExceptionIfNecessary(exception);
 		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
@@ -249,8 +245,7 @@ namespace Steamworks
 		    public unsafe static int OnGetCallbackSizeBytes()
 		    {
 		        IntPtr exception = default(IntPtr);
-		        IntPtr* parameters = null;
-		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 		        Il2CppException.RaiseExceptionIfNecessary(exception);
 		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
@@ -286,8 +281,7 @@ namespace Steamworks
 		    public unsafe static int OnGetCallbackSizeBytes()
 		    {
 		        IntPtr exception = default(IntPtr);
-		        IntPtr* parameters = null;
-		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 		        Il2CppException.RaiseExceptionIfNecessary(exception);
 		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
@@ -323,8 +317,7 @@ namespace Steamworks
 		    public unsafe static int OnGetCallbackSizeBytes()
 		    {
 		        IntPtr exception = default(IntPtr);
-		        IntPtr* parameters = null;
-		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 		        Il2CppException.RaiseExceptionIfNecessary(exception);
 		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
@@ -359,8 +352,7 @@ namespace Steamworks
 		    public unsafe static int OnGetCallbackSizeBytes()
 		    {
 		        IntPtr exception = default(IntPtr);
-		        IntPtr* parameters = null;
-		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)parameters, ref exception);
+		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 		        Il2CppException.RaiseExceptionIfNecessary(exception);
 		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		    }

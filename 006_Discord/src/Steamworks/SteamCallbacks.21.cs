@@ -61,10 +61,9 @@ namespace Steamworks {
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26137, XrefRangeEnd = 26148, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
                 IntPtr exception = default;
-                IntPtr* ptr = null;
                 // The instance argument is IntPtr.Zero because the target is static. The argument
                 // array is null because the method takes no parameters.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 // This must come before the unbox. When the native call throws, the returned
                 // object cannot be read, so the exception is raised as a managed one first.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -105,10 +104,9 @@ namespace Steamworks {
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26154, XrefRangeEnd = 26165, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
                 IntPtr exception = default;
-                IntPtr* ptr = null;
                 // Same call pattern as the other size queries: static target, no arguments,
                 // exception checked before the result is read.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -144,8 +142,7 @@ namespace Steamworks {
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26171, XrefRangeEnd = 26182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
                 IntPtr exception = default;
-                IntPtr* ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -181,8 +178,7 @@ namespace Steamworks {
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26188, XrefRangeEnd = 26199, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
                 IntPtr exception = default;
-                IntPtr* ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -220,8 +216,7 @@ namespace Steamworks {
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26205, XrefRangeEnd = 26216, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe int OnGetCallbackSizeBytes() {
                 IntPtr exception = default;
-                IntPtr* ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref exception);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 // The exception is checked before the unbox, because the returned object is not
                 // valid after a native exception.
                 Il2CppException.RaiseExceptionIfNecessary(exception);

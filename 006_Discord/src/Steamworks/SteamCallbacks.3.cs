@@ -58,11 +58,10 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exc = default(IntPtr);
-                void* argsArray = null;
                 // Static method, so the instance argument is IntPtr.Zero; with no parameters the
                 // argument array is null. The method pointer must already be set by the static
                 // constructor, or the call goes through a zero method pointer.
-                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)argsArray, ref exc);
+                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 // Must run before unboxing: if the managed side threw, exc is set and
                 // returnedObject is not a valid boxed value, so unboxing it first would
                 // dereference garbage.
@@ -112,10 +111,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exc = default(IntPtr);
-                void* argsArray = null;
                 // Same invoke pattern as every size query here: no instance, no arguments,
                 // exception checked before unboxing.
-                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)argsArray, ref exc);
+                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
@@ -152,8 +150,7 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exc = default(IntPtr);
-                void* argsArray = null;
-                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)argsArray, ref exc);
+                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
@@ -188,8 +185,7 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exc = default(IntPtr);
-                void* argsArray = null;
-                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)argsArray, ref exc);
+                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
@@ -222,8 +218,7 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exc = default(IntPtr);
-                void* argsArray = null;
-                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)argsArray, ref exc);
+                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
@@ -256,8 +251,7 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exc = default(IntPtr);
-                void* argsArray = null;
-                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)argsArray, ref exc);
+                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
@@ -290,8 +284,7 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exc = default(IntPtr);
-                void* argsArray = null;
-                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)argsArray, ref exc);
+                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
@@ -326,8 +319,7 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exc = default(IntPtr);
-                void* argsArray = null;
-                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)argsArray, ref exc);
+                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Reads the boxed Int32 result in place, as in the other size queries.
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);

@@ -53,10 +53,9 @@ namespace Steamworks
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
 				IntPtr exception = default(IntPtr);
-				IntPtr* args = null;
 				// A static method has no receiver, so the instance argument is IntPtr.Zero, and
 				// since it takes no parameters the argument array is left null.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_BrowserReady_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_BrowserReady_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 				// This must run before the unbox below. When the native call throws, the result is
 				// not a valid boxed value, so the managed exception has to be raised first.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -114,10 +113,9 @@ namespace Steamworks
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
 				IntPtr exception = default(IntPtr);
-				IntPtr* args = null;
 				// The instance is zero because the method is static. An exception must be raised
 				// before the result is unboxed.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_NeedsPaint_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_NeedsPaint_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
@@ -164,10 +162,9 @@ namespace Steamworks
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
 				IntPtr exception = default(IntPtr);
-				IntPtr* args = null;
 				// The instance is zero because the method is static. An exception must be raised
 				// before the result is unboxed.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_StartRequest_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_StartRequest_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
@@ -213,10 +210,9 @@ namespace Steamworks
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
 				IntPtr exception = default(IntPtr);
-				IntPtr* args = null;
 				// The instance is zero because the method is static. An exception must be raised
 				// before the result is unboxed.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_CloseBrowser_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_CloseBrowser_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
@@ -262,10 +258,9 @@ namespace Steamworks
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
 				IntPtr exception = default(IntPtr);
-				IntPtr* args = null;
 				// The instance is zero because the method is static. An exception must be raised
 				// before the result is unboxed.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_URLChanged_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_URLChanged_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
@@ -311,10 +306,9 @@ namespace Steamworks
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
 				IntPtr exception = default(IntPtr);
-				IntPtr* args = null;
 				// The instance is zero because the method is static. An exception must be raised
 				// before the result is unboxed.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_FinishedRequest_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_FinishedRequest_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
@@ -360,10 +354,9 @@ namespace Steamworks
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
 				IntPtr exception = default(IntPtr);
-				IntPtr* args = null;
 				// The instance is zero because the method is static. An exception must be raised
 				// before the result is unboxed.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_OpenLinkInNewTab_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_OpenLinkInNewTab_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
@@ -409,11 +402,10 @@ namespace Steamworks
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
 				IntPtr exception = default(IntPtr);
-				IntPtr* args = null;
 				// The instance is zero because the method is static. This relies on the method
 				// pointer having been set by the static constructor in the other part of this
 				// partial class.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_ChangedTitle_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_ChangedTitle_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
