@@ -20,8 +20,7 @@ namespace Beebyte.Obfuscator
         public unsafe DoNotFakeAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DoNotFakeAttribute>.NativeClassPtr))
         {
             IntPtr ex = default;
-            IntPtr* param = null;
-            IL2CPP.il2cpp_runtime_invoke(DoNotFakeAttribute.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(DoNotFakeAttribute.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
             // Rethrows as a managed exception any native exception reported through ex.
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }

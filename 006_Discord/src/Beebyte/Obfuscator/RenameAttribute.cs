@@ -37,8 +37,7 @@ namespace Beebyte.Obfuscator
         public unsafe RenameAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenameAttribute>.NativeClassPtr))
         {
             IntPtr ex = default;
-            IntPtr* param = null;
-            IL2CPP.il2cpp_runtime_invoke(RenameAttribute.NativeMethodInfoPtr_Method_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(RenameAttribute.NativeMethodInfoPtr_Method_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -64,10 +63,9 @@ namespace Beebyte.Obfuscator
             // anything is invoked.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default;
-            IntPtr* param = (IntPtr*) null;
             // Goes through the native GetTarget rather than the field, so any logic in that method
             // applies and the result can differ from the target property.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(RenameAttribute.NativeMethodInfoPtr_GetTarget_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param,
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(RenameAttribute.NativeMethodInfoPtr_GetTarget_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null,
                 ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return IL2CPP.Il2CppStringToManaged(result);
