@@ -27,7 +27,7 @@ namespace Discord
 					// A zero slot means the native side supplied no entry point. Callers get null
 					// here, not a wrapper around address zero, so they must check for null before
 					// invoking.
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -61,7 +61,7 @@ namespace Discord
 					// handle would read a neighbouring entry point without any error.
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataKey)).ToPointer();
 					LobbyManager.FFIMethods.GetLobbyMetadataKeyMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -87,7 +87,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyMetadataCount)).ToPointer();
 					LobbyManager.FFIMethods.LobbyMetadataCountMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -113,7 +113,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberCount)).ToPointer();
 					LobbyManager.FFIMethods.MemberCountMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -138,7 +138,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUserId)).ToPointer();
 					LobbyManager.FFIMethods.GetMemberUserIdMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -163,7 +163,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUser)).ToPointer();
 					LobbyManager.FFIMethods.GetMemberUserMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -189,7 +189,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataValue)).ToPointer();
 					LobbyManager.FFIMethods.GetMemberMetadataValueMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -211,7 +211,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataKey)).ToPointer();
 					LobbyManager.FFIMethods.GetMemberMetadataKeyMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -237,7 +237,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberMetadataCount)).ToPointer();
 					LobbyManager.FFIMethods.MemberMetadataCountMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -262,7 +262,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_UpdateMember)).ToPointer();
 					LobbyManager.FFIMethods.UpdateMemberMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -288,7 +288,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendLobbyMessage)).ToPointer();
 					LobbyManager.FFIMethods.SendLobbyMessageMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -314,7 +314,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetSearchQuery)).ToPointer();
 					LobbyManager.FFIMethods.GetSearchQueryMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -340,7 +340,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_Search)).ToPointer();
 					LobbyManager.FFIMethods.SearchMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -365,7 +365,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyCount)).ToPointer();
 					LobbyManager.FFIMethods.LobbyCountMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -391,7 +391,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyId)).ToPointer();
 					LobbyManager.FFIMethods.GetLobbyIdMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -417,7 +417,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectVoice)).ToPointer();
 					LobbyManager.FFIMethods.ConnectVoiceMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -443,7 +443,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectVoice)).ToPointer();
 					LobbyManager.FFIMethods.DisconnectVoiceMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -469,7 +469,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectNetwork)).ToPointer();
 					LobbyManager.FFIMethods.ConnectNetworkMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -495,7 +495,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectNetwork)).ToPointer();
 					LobbyManager.FFIMethods.DisconnectNetworkMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -521,7 +521,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_FlushNetwork)).ToPointer();
 					LobbyManager.FFIMethods.FlushNetworkMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -547,7 +547,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_OpenNetworkChannel)).ToPointer();
 					LobbyManager.FFIMethods.OpenNetworkChannelMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -573,7 +573,7 @@ namespace Discord
 				{
 					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendNetworkMessage)).ToPointer();
 					LobbyManager.FFIMethods.SendNetworkMessageMethod result;
-					if (value == (IntPtr)0)
+					if (value == IntPtr.Zero)
 					{
 						result = null;
 					}

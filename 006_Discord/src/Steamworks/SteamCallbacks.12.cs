@@ -20,7 +20,7 @@ namespace Steamworks
 				// The call is static, so the instance argument is zero and no argument array is
 				// passed. exc receives any managed exception thrown on the native side instead of
 				// letting it unwind through native frames.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(P2PSessionRequest_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(P2PSessionRequest_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				// This must run before the result is read. If the native call threw, the result
 				// pointer is not a valid boxed value and unboxing it would read garbage.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -87,7 +87,7 @@ namespace Steamworks
 				IntPtr exc = default(IntPtr);
 				// Static invoke with no instance and no arguments. The pending exception is raised
 				// before the boxed Int32 is read.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(P2PSessionConnectFail_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(P2PSessionConnectFail_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -144,7 +144,7 @@ namespace Steamworks
 				IntPtr exc = default(IntPtr);
 				// The size is fetched from the runtime on every call and never cached on the
 				// managed side.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SocketStatusCallback_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SocketStatusCallback_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -196,7 +196,7 @@ namespace Steamworks
 				IntPtr exc = default(IntPtr);
 				// Same pattern: a static invoke, then exception propagation, then unboxing the
 				// Int32 size.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncedClient_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncedClient_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -246,7 +246,7 @@ namespace Steamworks
 			public unsafe static Int32 OnGetCallbackSizeBytes()
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncedServer_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncedServer_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -296,7 +296,7 @@ namespace Steamworks
 			public unsafe static Int32 OnGetCallbackSizeBytes()
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncProgress_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncProgress_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -345,7 +345,7 @@ namespace Steamworks
 			public unsafe static Int32 OnGetCallbackSizeBytes()
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncStatusCheck_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncStatusCheck_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -395,7 +395,7 @@ namespace Steamworks
 			public unsafe static Int32 OnGetCallbackSizeBytes()
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageFileShareResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageFileShareResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -447,7 +447,7 @@ namespace Steamworks
 				// The handle used here must be assigned before this method runs. As with the
 				// others, the call is static and the boxed Int32 result is unboxed only after the
 				// exception check.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStoragePublishFileResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStoragePublishFileResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}

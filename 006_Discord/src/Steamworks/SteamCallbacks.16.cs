@@ -70,7 +70,7 @@ namespace Steamworks
       {
         // Receives the address of any exception the native call throws; it stays zero when the
         // call succeeds.
-        IntPtr exception = (IntPtr) 0;
+        IntPtr exception = IntPtr.Zero;
         // The native method takes no parameters, so no argument array is passed.
         // A zero instance pointer is passed because the target method is static. The result comes
         // back as a boxed native int.
@@ -135,7 +135,7 @@ namespace Steamworks
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25474, XrefRangeEnd = 25485, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public static unsafe int OnGetCallbackSizeBytes()
       {
-        IntPtr exception = (IntPtr) 0;
+        IntPtr exception = IntPtr.Zero;
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SteamUGCQueryCompleted_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
@@ -177,7 +177,7 @@ namespace Steamworks
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25491, XrefRangeEnd = 25502, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public static unsafe int OnGetCallbackSizeBytes()
       {
-        IntPtr exception = (IntPtr) 0;
+        IntPtr exception = IntPtr.Zero;
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SteamUGCRequestUGCDetailsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
@@ -219,7 +219,7 @@ namespace Steamworks
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25508, XrefRangeEnd = 25519, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public static unsafe int OnGetCallbackSizeBytes()
       {
-        IntPtr exception = (IntPtr) 0;
+        IntPtr exception = IntPtr.Zero;
         // The method pointer read here is filled in by this class's static constructor, which runs
         // before this static method body does.
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.CreateItemResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
@@ -261,7 +261,7 @@ namespace Steamworks
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25525, XrefRangeEnd = 25536, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public static unsafe int OnGetCallbackSizeBytes()
       {
-        IntPtr exception = (IntPtr) 0;
+        IntPtr exception = IntPtr.Zero;
         // A nonzero exception slot becomes a managed exception thrown here, so callers never see a
         // value from a failed call.
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SubmitItemUpdateResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
@@ -303,7 +303,7 @@ namespace Steamworks
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25542, XrefRangeEnd = 25553, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public static unsafe int OnGetCallbackSizeBytes()
       {
-        IntPtr exception = (IntPtr) 0;
+        IntPtr exception = IntPtr.Zero;
         // The instance pointer is zero because the method is static. Passing a real object would
         // not change which method runs.
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ItemInstalled_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
@@ -345,7 +345,7 @@ namespace Steamworks
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25559, XrefRangeEnd = 25570, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public static unsafe int OnGetCallbackSizeBytes()
       {
-        IntPtr exception = (IntPtr) 0;
+        IntPtr exception = IntPtr.Zero;
         // The call blocks until the native method returns. The size is whatever the native side
         // reports, with no range check here.
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.DownloadItemResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
@@ -391,7 +391,7 @@ namespace Steamworks
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 25576, XrefRangeEnd = 25587, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public static unsafe int OnGetCallbackSizeBytes()
       {
-        IntPtr exception = (IntPtr) 0;
+        IntPtr exception = IntPtr.Zero;
         // The same invoke pattern as the other wrappers. Only the stored method pointer differs,
         // and it picks the class whose size is reported.
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.UserFavoriteItemsListChanged_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);

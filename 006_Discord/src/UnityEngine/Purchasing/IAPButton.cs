@@ -188,7 +188,7 @@ namespace UnityEngine.Purchasing {
             // A zero pointer becomes null. Otherwise every read builds a new wrapper, so two reads
             // give different managed objects for the same native event. Compare them by their
             // native pointer, not by reference.
-            return intPtr2 == (IntPtr) 0 ? null : new OnPurchaseCompletedEvent(intPtr2);
+            return intPtr2 == IntPtr.Zero ? null : new OnPurchaseCompletedEvent(intPtr2);
         } set {
             *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPurchaseComplete)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         } }
@@ -198,7 +198,7 @@ namespace UnityEngine.Purchasing {
             IntPtr intPtr2 = *(IntPtr*) intPtr;
             // As with onPurchaseComplete, a zero pointer becomes null and each read returns a new
             // wrapper.
-            return intPtr2 == (IntPtr) 0 ? null : new OnPurchaseFailedEvent(intPtr2);
+            return intPtr2 == IntPtr.Zero ? null : new OnPurchaseFailedEvent(intPtr2);
         } set {
             *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPurchaseFailed)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         } }
@@ -208,7 +208,7 @@ namespace UnityEngine.Purchasing {
             IntPtr intPtr2 = *(IntPtr*) intPtr;
             // Null here means no Text is assigned on the native side. The display fields may be
             // left unset, so check before use.
-            return intPtr2 == (IntPtr) 0 ? null : new Text(intPtr2);
+            return intPtr2 == IntPtr.Zero ? null : new Text(intPtr2);
         } set {
             *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_titleText)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         } }
@@ -218,7 +218,7 @@ namespace UnityEngine.Purchasing {
             IntPtr intPtr2 = *(IntPtr*) intPtr;
             // Same rule as titleText: a zero pointer becomes null, and any other value gets a new
             // wrapper.
-            return intPtr2 == (IntPtr) 0 ? null : new Text(intPtr2);
+            return intPtr2 == IntPtr.Zero ? null : new Text(intPtr2);
         } set {
             *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_descriptionText)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         } }
@@ -228,7 +228,7 @@ namespace UnityEngine.Purchasing {
             IntPtr intPtr2 = *(IntPtr*) intPtr;
             // Same rule as titleText: a zero pointer becomes null, and any other value gets a new
             // wrapper.
-            return intPtr2 == (IntPtr) 0 ? null : new Text(intPtr2);
+            return intPtr2 == IntPtr.Zero ? null : new Text(intPtr2);
         } set {
             *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_priceText)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         } }

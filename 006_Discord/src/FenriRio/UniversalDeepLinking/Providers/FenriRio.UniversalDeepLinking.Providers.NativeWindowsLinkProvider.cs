@@ -53,7 +53,7 @@ namespace FenriRio.UniversalDeepLinking.Providers
                 Il2CppSystem.Action<string> result;
                 // A zero pointer means no delegate is stored. Returning null avoids wrapping an
                 // empty handle.
-                if (intPtr == (IntPtr)0)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
