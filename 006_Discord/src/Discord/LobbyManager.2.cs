@@ -22,7 +22,7 @@ namespace Discord
 					// The object's address plus the runtime-reported field offset points at the
 					// raw function pointer. The NotNull conversion throws instead of dereferencing
 					// an address when this wrapper has no native object behind it.
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataValue)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataValue)).ToPointer();
 					LobbyManager.FFIMethods.GetLobbyMetadataValueMethod result;
 					// A zero slot means the native side supplied no entry point. Callers get null
 					// here, not a wrapper around address zero, so they must check for null before
@@ -45,7 +45,7 @@ namespace Discord
 				// one, which lets a null delegate be passed as well as a live one.
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataValue)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataValue)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -59,7 +59,7 @@ namespace Discord
 				{
 					// This uses the same offset arithmetic as the other slots. A wrong field
 					// handle would read a neighbouring entry point without any error.
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataKey)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataKey)).ToPointer();
 					LobbyManager.FFIMethods.GetLobbyMetadataKeyMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -73,7 +73,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataKey)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataKey)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -85,7 +85,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyMetadataCount)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyMetadataCount)).ToPointer();
 					LobbyManager.FFIMethods.LobbyMetadataCountMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -99,7 +99,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyMetadataCount)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyMetadataCount)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -111,7 +111,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberCount)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberCount)).ToPointer();
 					LobbyManager.FFIMethods.MemberCountMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -125,7 +125,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberCount)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberCount)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -136,7 +136,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUserId)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUserId)).ToPointer();
 					LobbyManager.FFIMethods.GetMemberUserIdMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -150,7 +150,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUserId)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUserId)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -161,7 +161,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUser)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUser)).ToPointer();
 					LobbyManager.FFIMethods.GetMemberUserMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -175,7 +175,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUser)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUser)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -187,7 +187,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataValue)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataValue)).ToPointer();
 					LobbyManager.FFIMethods.GetMemberMetadataValueMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -201,7 +201,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataValue)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataValue)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -209,7 +209,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataKey)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataKey)).ToPointer();
 					LobbyManager.FFIMethods.GetMemberMetadataKeyMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -223,7 +223,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataKey)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataKey)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -235,7 +235,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberMetadataCount)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberMetadataCount)).ToPointer();
 					LobbyManager.FFIMethods.MemberMetadataCountMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -249,7 +249,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberMetadataCount)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberMetadataCount)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -260,7 +260,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_UpdateMember)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_UpdateMember)).ToPointer();
 					LobbyManager.FFIMethods.UpdateMemberMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -274,7 +274,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_UpdateMember)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_UpdateMember)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -286,7 +286,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendLobbyMessage)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendLobbyMessage)).ToPointer();
 					LobbyManager.FFIMethods.SendLobbyMessageMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -300,7 +300,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendLobbyMessage)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendLobbyMessage)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -312,7 +312,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetSearchQuery)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetSearchQuery)).ToPointer();
 					LobbyManager.FFIMethods.GetSearchQueryMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -326,7 +326,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetSearchQuery)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetSearchQuery)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -338,7 +338,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_Search)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_Search)).ToPointer();
 					LobbyManager.FFIMethods.SearchMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -352,7 +352,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_Search)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_Search)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -363,7 +363,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyCount)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyCount)).ToPointer();
 					LobbyManager.FFIMethods.LobbyCountMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -377,7 +377,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyCount)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyCount)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -389,7 +389,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyId)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyId)).ToPointer();
 					LobbyManager.FFIMethods.GetLobbyIdMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -403,7 +403,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyId)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyId)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -415,7 +415,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectVoice)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectVoice)).ToPointer();
 					LobbyManager.FFIMethods.ConnectVoiceMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -429,7 +429,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectVoice)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectVoice)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -441,7 +441,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectVoice)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectVoice)).ToPointer();
 					LobbyManager.FFIMethods.DisconnectVoiceMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -455,7 +455,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectVoice)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectVoice)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -467,7 +467,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectNetwork)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectNetwork)).ToPointer();
 					LobbyManager.FFIMethods.ConnectNetworkMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -481,7 +481,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectNetwork)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectNetwork)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -493,7 +493,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectNetwork)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectNetwork)).ToPointer();
 					LobbyManager.FFIMethods.DisconnectNetworkMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -507,7 +507,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectNetwork)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectNetwork)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -519,7 +519,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_FlushNetwork)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_FlushNetwork)).ToPointer();
 					LobbyManager.FFIMethods.FlushNetworkMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -533,7 +533,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_FlushNetwork)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_FlushNetwork)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -545,7 +545,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_OpenNetworkChannel)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_OpenNetworkChannel)).ToPointer();
 					LobbyManager.FFIMethods.OpenNetworkChannelMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -559,7 +559,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_OpenNetworkChannel)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_OpenNetworkChannel)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -571,7 +571,7 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendNetworkMessage)).ToPointer();
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendNetworkMessage)).ToPointer();
 					LobbyManager.FFIMethods.SendNetworkMessageMethod result;
 					if (value == IntPtr.Zero)
 					{
@@ -585,7 +585,7 @@ namespace Discord
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendNetworkMessage)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendNetworkMessage)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
