@@ -29,7 +29,7 @@ public sealed class CanOpenTwitch : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns the bool boxed, so this reads the raw value through the unboxed
         // pointer.
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -30,7 +30,7 @@ namespace Steamworks
                 // The native call returns a boxed Int32, so the result must be unboxed and read
                 // through a pointer. Reading it before the exception check could touch a null or
                 // invalid box.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             static RemoteStorageGetPublishedFileDetailsResult_t()
@@ -104,7 +104,7 @@ namespace Steamworks
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageEnumerateWorkshopFilesResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed Int32 is read only after the exception check has passed.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             static RemoteStorageEnumerateWorkshopFilesResult_t()
@@ -156,7 +156,7 @@ namespace Steamworks
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageGetPublishedItemVoteDetailsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The returned boxed Int32 is unboxed and read only after the exception check.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             static RemoteStorageGetPublishedItemVoteDetailsResult_t()
@@ -205,7 +205,7 @@ namespace Steamworks
                 // Invoked statically, with a null argument array.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStoragePublishedFileSubscribed_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             static RemoteStoragePublishedFileSubscribed_t()
@@ -252,7 +252,7 @@ namespace Steamworks
                 // Invoked statically, with no arguments.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStoragePublishedFileUnsubscribed_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             static RemoteStoragePublishedFileUnsubscribed_t()
@@ -301,7 +301,7 @@ namespace Steamworks
                 // result is unboxed.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStoragePublishedFileDeleted_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             static RemoteStoragePublishedFileDeleted_t()
@@ -347,7 +347,7 @@ namespace Steamworks
                 // Invoked statically, with no arguments.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageUpdateUserPublishedItemVoteResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             static RemoteStorageUpdateUserPublishedItemVoteResult_t()
@@ -396,7 +396,7 @@ namespace Steamworks
                 // unbox.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.RemoteStorageUserVoteDetails_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             static RemoteStorageUserVoteDetails_t()

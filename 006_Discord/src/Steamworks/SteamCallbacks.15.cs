@@ -53,7 +53,7 @@ namespace Steamworks
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native return comes back boxed. Unboxing gives a pointer to the raw 32-bit
                 // payload, which is read directly as the callback's data size in bytes.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             /// <summary>
@@ -114,7 +114,7 @@ namespace Steamworks
                 // is unboxed.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             /// <summary>
@@ -161,7 +161,7 @@ namespace Steamworks
                 // next line checks first.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             /// <summary>
@@ -208,7 +208,7 @@ namespace Steamworks
                 // passing.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             /// <summary>
@@ -255,7 +255,7 @@ namespace Steamworks
                 // parameters.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             /// <summary>
@@ -301,7 +301,7 @@ namespace Steamworks
                 // The exception slot is checked before the boxed size is read.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             /// <summary>
@@ -349,7 +349,7 @@ namespace Steamworks
                 // exception check.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             /// <summary>
@@ -399,7 +399,7 @@ namespace Steamworks
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Reads the 32-bit size straight from the boxed payload. This is valid only
                 // because the exception check above passed.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
     }

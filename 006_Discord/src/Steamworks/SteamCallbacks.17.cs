@@ -117,7 +117,7 @@ namespace Steamworks
 				// The returned pointer is a boxed Int32 in the native heap, so it is unboxed and
 				// read as a raw int. Reading it before the exception check would dereference a
 				// result that may not exist when the call threw.
-				return *(int*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -162,7 +162,7 @@ namespace Steamworks
 				IntPtr exceptionPtr = IntPtr.Zero;
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -205,7 +205,7 @@ namespace Steamworks
 				IntPtr exceptionPtr = IntPtr.Zero;
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -248,7 +248,7 @@ namespace Steamworks
 				IntPtr exceptionPtr = IntPtr.Zero;
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -291,7 +291,7 @@ namespace Steamworks
 				IntPtr exceptionPtr = IntPtr.Zero;
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -334,7 +334,7 @@ namespace Steamworks
 				IntPtr exceptionPtr = IntPtr.Zero;
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -376,7 +376,7 @@ namespace Steamworks
 				IntPtr exceptionPtr = IntPtr.Zero;
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -400,7 +400,7 @@ namespace Steamworks
 				IntPtr exceptionPtr = IntPtr.Zero;
 				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 	}

@@ -96,7 +96,7 @@ namespace Steamworks
     			Il2CppException.RaiseExceptionIfNecessary(exception);
     			// The native int comes back boxed. Unboxing gives a pointer to its 32-bit payload,
     			// which is read directly.
-    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
+    			return *(int*)IL2CPP.il2cpp_object_unbox(result);
     		}
 
     		/// <summary>
@@ -147,7 +147,7 @@ namespace Steamworks
     			Il2CppException.RaiseExceptionIfNecessary(exception);
     			// Reading the result is only valid after the exception check on the line above has
     			// passed.
-    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
+    			return *(int*)IL2CPP.il2cpp_object_unbox(result);
     		}
 
     		private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -193,7 +193,7 @@ namespace Steamworks
     			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ValidateAuthTicketResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
     			// A native exception surfaces here as a managed one, before any unboxing happens.
     			Il2CppException.RaiseExceptionIfNecessary(exception);
-    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
+    			return *(int*)IL2CPP.il2cpp_object_unbox(result);
     		}
 
     		private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -240,7 +240,7 @@ namespace Steamworks
     			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.MicroTxnAuthorizationResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
     			Il2CppException.RaiseExceptionIfNecessary(exception);
     			// The boxed int returned by the runtime is read through its unboxed data pointer.
-    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
+    			return *(int*)IL2CPP.il2cpp_object_unbox(result);
     		}
 
     		private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -285,7 +285,7 @@ namespace Steamworks
     			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.EncryptedAppTicketResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
     			// The exception check has to come before the unbox below.
     			Il2CppException.RaiseExceptionIfNecessary(exception);
-    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
+    			return *(int*)IL2CPP.il2cpp_object_unbox(result);
     		}
 
     		private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -330,7 +330,7 @@ namespace Steamworks
     			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GetAuthSessionTicketResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
     			Il2CppException.RaiseExceptionIfNecessary(exception);
     			// This reads the 32-bit size from the unboxed result.
-    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
+    			return *(int*)IL2CPP.il2cpp_object_unbox(result);
     		}
 
     		private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -376,7 +376,7 @@ namespace Steamworks
     			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameWebCallback_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
     			// A native exception is raised here, before the result is used.
     			Il2CppException.RaiseExceptionIfNecessary(exception);
-    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
+    			return *(int*)IL2CPP.il2cpp_object_unbox(result);
     		}
 
     		private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -413,7 +413,7 @@ namespace Steamworks
     			// The result must not be unboxed if a native exception was reported.
     			Il2CppException.RaiseExceptionIfNecessary(exception);
     			// The boxed int's payload is read directly through the unboxed pointer.
-    			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
+    			return *(int*)IL2CPP.il2cpp_object_unbox(result);
     		}
         }
     }

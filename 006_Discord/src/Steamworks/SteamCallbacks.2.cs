@@ -111,7 +111,7 @@ namespace Steamworks
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The result is a boxed Int32. Unbox gives a pointer to its value, which is read
                 // as a 4-byte int.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -152,7 +152,7 @@ namespace Steamworks
                 IntPtr exception = default(IntPtr);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -193,7 +193,7 @@ namespace Steamworks
                 IntPtr exception = default(IntPtr);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -233,7 +233,7 @@ namespace Steamworks
                 IntPtr exception = default(IntPtr);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -273,7 +273,7 @@ namespace Steamworks
                 IntPtr exception = default(IntPtr);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -313,7 +313,7 @@ namespace Steamworks
                 IntPtr exception = default(IntPtr);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -332,7 +332,7 @@ namespace Steamworks
                 IntPtr exception = default(IntPtr);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
     }

@@ -101,7 +101,7 @@ namespace Steamworks
 		        Il2CppException.RaiseExceptionIfNecessary(exception);
 		        // The boxed Int32 is unwrapped by reading four bytes at the unboxed data address;
 		        // this read assumes the native method's return type is exactly Int32.
-		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		        return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
 		}
 		
@@ -139,7 +139,7 @@ namespace Steamworks
 		        IntPtr exception = default(IntPtr);
 		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 		        Il2CppException.RaiseExceptionIfNecessary(exception);
-		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		        return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
 		}
 		
@@ -175,7 +175,7 @@ namespace Steamworks
 		        IntPtr exception = default(IntPtr);
 		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 		        Il2CppException.RaiseExceptionIfNecessary(exception);
-		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		        return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
 		}
 		
@@ -211,7 +211,7 @@ namespace Steamworks
 		        IntPtr exception = default(IntPtr);
 		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 		        Il2CppException.RaiseExceptionIfNecessary(exception);
-		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		        return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
 		}
 		
@@ -247,7 +247,7 @@ namespace Steamworks
 		        IntPtr exception = default(IntPtr);
 		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 		        Il2CppException.RaiseExceptionIfNecessary(exception);
-		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		        return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
 		}
 		
@@ -283,7 +283,7 @@ namespace Steamworks
 		        IntPtr exception = default(IntPtr);
 		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 		        Il2CppException.RaiseExceptionIfNecessary(exception);
-		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		        return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
 		}
 		
@@ -319,7 +319,7 @@ namespace Steamworks
 		        IntPtr exception = default(IntPtr);
 		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 		        Il2CppException.RaiseExceptionIfNecessary(exception);
-		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		        return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
 		}
 		
@@ -354,7 +354,7 @@ namespace Steamworks
 		        IntPtr exception = default(IntPtr);
 		        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
 		        Il2CppException.RaiseExceptionIfNecessary(exception);
-		        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+		        return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		    }
 		}
 		}

@@ -69,7 +69,7 @@ namespace Steamworks
                 // The invoke returns a boxed Int32; unbox yields a pointer to its payload, which
                 // is read as an int. This assumes the native method really returns int; a changed
                 // return type would misread memory.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
+                return *(int*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
             /// <summary>
             /// Runs once, before first use of the type. Order matters: class pointer, then class
@@ -115,7 +115,7 @@ namespace Steamworks
                 // exception checked before unboxing.
                 IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
+                return *(int*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
             static GameOverlayActivated_t()
             {
@@ -152,7 +152,7 @@ namespace Steamworks
                 IntPtr exc = default(IntPtr);
                 IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
+                return *(int*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
             static GameServerChangeRequested_t()
             {
@@ -187,7 +187,7 @@ namespace Steamworks
                 IntPtr exc = default(IntPtr);
                 IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
+                return *(int*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
             static GameLobbyJoinRequested_t()
             {
@@ -220,7 +220,7 @@ namespace Steamworks
                 IntPtr exc = default(IntPtr);
                 IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
+                return *(int*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
             static AvatarImageLoaded_t()
             {
@@ -253,7 +253,7 @@ namespace Steamworks
                 IntPtr exc = default(IntPtr);
                 IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
+                return *(int*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
             static ClanOfficerListResponse_t()
             {
@@ -286,7 +286,7 @@ namespace Steamworks
                 IntPtr exc = default(IntPtr);
                 IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
+                return *(int*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
             static FriendRichPresenceUpdate_t()
             {
@@ -322,7 +322,7 @@ namespace Steamworks
                 IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Reads the boxed Int32 result in place, as in the other size queries.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
+                return *(int*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
         }
     }

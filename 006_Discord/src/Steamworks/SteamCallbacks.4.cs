@@ -71,7 +71,7 @@ namespace Steamworks
 				// il2cpp_object_unbox returns a pointer to the payload inside the boxed Int32, so
 				// reading it as int* gives the callback data size in bytes. It is read once, and
 				// the boxed object is not kept.
-				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			static GameConnectedClanChatMsg_t()
@@ -131,7 +131,7 @@ namespace Steamworks
 				// the boxed result is unboxed.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedChatJoin_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			static GameConnectedChatJoin_t()
@@ -184,7 +184,7 @@ namespace Steamworks
 				// before the unbox.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedChatLeave_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			static GameConnectedChatLeave_t()
@@ -235,7 +235,7 @@ namespace Steamworks
 				// boxed Int32 read.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.DownloadClanActivityCountsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			static DownloadClanActivityCountsResult_t()
@@ -285,7 +285,7 @@ namespace Steamworks
 				// The same static invoke is used, with the exception check before the unbox.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.JoinClanChatRoomCompletionResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			static JoinClanChatRoomCompletionResult_t()
@@ -335,7 +335,7 @@ namespace Steamworks
 				// The same static invoke is used, with the exception check before the unbox.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedFriendChatMsg_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			static GameConnectedFriendChatMsg_t()
@@ -385,7 +385,7 @@ namespace Steamworks
 				// The same static invoke is used, with the exception check before the unbox.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.FriendsGetFollowerCount_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			static FriendsGetFollowerCount_t()
@@ -433,7 +433,7 @@ namespace Steamworks
 				// handle read here is a static readonly field of this class.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.FriendsIsFollowing_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;

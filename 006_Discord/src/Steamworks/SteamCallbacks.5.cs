@@ -51,7 +51,7 @@ namespace Steamworks
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				// The native method returns an Int32, so the runtime hands back a boxed object.
 				// Unboxing gives a pointer to the raw 4-byte value, which is read directly.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 			}
 
 			/// <summary>
@@ -115,7 +115,7 @@ namespace Steamworks
 				// Int32 result is unboxed.
 				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 			}
 
 			/// <summary>
@@ -165,7 +165,7 @@ namespace Steamworks
 				// The call is static with no arguments. The exception is checked before unboxing.
 				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 			}
 
 			/// <summary>
@@ -213,7 +213,7 @@ namespace Steamworks
 				// The call is static with no arguments. The exception is checked before unboxing.
 				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 			}
 
 			/// <summary>
@@ -261,7 +261,7 @@ namespace Steamworks
 				// The call is static with no arguments. The exception is checked before unboxing.
 				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 			}
 
 			/// <summary>
@@ -309,7 +309,7 @@ namespace Steamworks
 				// The call is static with no arguments. The exception is checked before unboxing.
 				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 			}
 
 			/// <summary>
@@ -357,7 +357,7 @@ namespace Steamworks
 				// The call is static with no arguments. The exception is checked before unboxing.
 				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 			}
 
 			/// <summary>
@@ -405,7 +405,7 @@ namespace Steamworks
 				// The call is static with no arguments. The exception is checked before unboxing.
 				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 			}
 
 			/// <summary>
@@ -456,7 +456,7 @@ namespace Steamworks
 				// Int32 is unboxed.
 				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 			}
 		}
 	}

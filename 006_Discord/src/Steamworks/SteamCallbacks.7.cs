@@ -93,7 +93,7 @@ namespace Steamworks
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native method returns a boxed Int32; the box is unwrapped and read directly,
                 // so the native return type must stay Int32 or this read is invalid.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             /// <summary>
@@ -144,7 +144,7 @@ namespace Steamworks
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_CanGoBackAndForward_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The unboxed value is the size in bytes reported by the native side.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -189,7 +189,7 @@ namespace Steamworks
                 // Static and parameterless, so both instance and argument pointers are empty.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_HorizontalScroll_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -234,7 +234,7 @@ namespace Steamworks
                 // Static and parameterless, so both instance and argument pointers are empty.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_VerticalScroll_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -279,7 +279,7 @@ namespace Steamworks
                 // Static and parameterless, so both instance and argument pointers are empty.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_LinkAtPosition_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -324,7 +324,7 @@ namespace Steamworks
                 // Static and parameterless, so both instance and argument pointers are empty.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_JSAlert_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -369,7 +369,7 @@ namespace Steamworks
                 // Static and parameterless, so both instance and argument pointers are empty.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_JSConfirm_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
@@ -393,7 +393,7 @@ namespace Steamworks
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_FileOpenDialog_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Read as Int32 straight from the box, so the native return type must stay Int32.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;

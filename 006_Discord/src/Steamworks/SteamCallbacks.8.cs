@@ -74,7 +74,7 @@ namespace Steamworks
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				// The native call returns a boxed Int32. Unboxing gives a pointer to its payload,
 				// and that pointer is read as a four-byte int.
-				return *(int*)(IntPtr) IL2CPP.il2cpp_object_unbox(ret);
+				return *(int*)IL2CPP.il2cpp_object_unbox(ret);
 			}
 
 			/// <summary>
@@ -129,7 +129,7 @@ namespace Steamworks
 				IntPtr ex = IntPtr.Zero;
 				var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				return *(int*)(IntPtr) IL2CPP.il2cpp_object_unbox(ret);
+				return *(int*)IL2CPP.il2cpp_object_unbox(ret);
 			}
 
 			public HTML_SetCursor_t(IntPtr pointer) : base(pointer)
@@ -172,7 +172,7 @@ namespace Steamworks
 				IntPtr ex = IntPtr.Zero;
 				var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				return *(int*)(IntPtr) IL2CPP.il2cpp_object_unbox(ret);
+				return *(int*)IL2CPP.il2cpp_object_unbox(ret);
 			}
 
 			public HTML_StatusText_t(IntPtr pointer) : base(pointer)
@@ -215,7 +215,7 @@ namespace Steamworks
 				IntPtr ex = IntPtr.Zero;
 				var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				return *(int*)(IntPtr) IL2CPP.il2cpp_object_unbox(ret);
+				return *(int*)IL2CPP.il2cpp_object_unbox(ret);
 			}
 
 			public HTML_ShowToolTip_t(IntPtr pointer) : base(pointer)
@@ -258,7 +258,7 @@ namespace Steamworks
 				IntPtr ex = IntPtr.Zero;
 				var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				return *(int*)(IntPtr) IL2CPP.il2cpp_object_unbox(ret);
+				return *(int*)IL2CPP.il2cpp_object_unbox(ret);
 			}
 
 			public HTML_UpdateToolTip_t(IntPtr pointer) : base(pointer)
@@ -301,7 +301,7 @@ namespace Steamworks
 				IntPtr ex = IntPtr.Zero;
 				var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				return *(int*)(IntPtr) IL2CPP.il2cpp_object_unbox(ret);
+				return *(int*)IL2CPP.il2cpp_object_unbox(ret);
 			}
 
 			public HTML_HideToolTip_t(IntPtr pointer) : base(pointer)
@@ -346,7 +346,7 @@ namespace Steamworks
 				// arguments, whose exception is checked before the boxed int is read.
 				var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				return *(int*)(IntPtr) IL2CPP.il2cpp_object_unbox(ret);
+				return *(int*)IL2CPP.il2cpp_object_unbox(ret);
 			}
 
 			/// <summary>
@@ -393,7 +393,7 @@ namespace Steamworks
 				// static constructor can assign it.
 				var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				return *(int*)(IntPtr) IL2CPP.il2cpp_object_unbox(ret);
+				return *(int*)IL2CPP.il2cpp_object_unbox(ret);
 			}
 
 			private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;

@@ -79,7 +79,7 @@ namespace Steamworks
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns the int boxed. Unboxing gives a pointer to its payload,
 				// which is read as a 32-bit value.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			[global::System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -134,7 +134,7 @@ namespace Steamworks
 				// exception check, then unboxing.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SetPersonaNameResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			[global::System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -182,7 +182,7 @@ namespace Steamworks
 				// is read from the native call each time and is not stored in this wrapper.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GCMessageAvailable_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			[global::System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -230,7 +230,7 @@ namespace Steamworks
 				// surfaces here as a raised exception.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GCMessageFailed_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			[global::System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -278,7 +278,7 @@ namespace Steamworks
 				// repeated calls cross into native code every time.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GSClientApprove_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			[global::System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -326,7 +326,7 @@ namespace Steamworks
 				// object here would not change which method runs.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GSClientDeny_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			[global::System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -374,7 +374,7 @@ namespace Steamworks
 				// the check only runs on success.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GSClientKick_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			[global::System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -422,7 +422,7 @@ namespace Steamworks
 				// before the int is read.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GSClientAchievementStatus_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			private static readonly global::System.IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;

@@ -83,7 +83,7 @@ namespace FenriRio.UniversalDeepLinking.Providers
             // not a usable boxed value.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns value types boxed, so the bool is read out of the box.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
         
         [SpecialName]
@@ -194,7 +194,7 @@ namespace FenriRio.UniversalDeepLinking.Providers
             // exception check.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeWindowsLinkProvider.NativeMethodInfoPtr_IsSchemeLink_Private_Boolean_String_0, thisPtr, (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
         
         static NativeWindowsLinkProvider()
