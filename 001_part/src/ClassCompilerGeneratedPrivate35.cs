@@ -29,7 +29,7 @@ public unsafe class ClassCompilerGeneratedPrivate35 : global::UnhollowerBaseLib.
         {
             // Native class to type handle to managed Type, using the pointer set in the static
             // constructor.
-            return global::Il2CppSystem.Type.internal_from_handle(global::UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type((IntPtr)global::UnhollowerBaseLib.Il2CppClassPointerStore<global::ClassCompilerGeneratedPrivate35>.NativeClassPtr));
+            return global::Il2CppSystem.Type.internal_from_handle(global::UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::ClassCompilerGeneratedPrivate35>.NativeClassPtr));
         }
     }
 }
