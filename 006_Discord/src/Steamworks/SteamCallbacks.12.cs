@@ -45,18 +45,16 @@ namespace Steamworks
 					// field would invoke the wrong native method.
 					P2PSessionRequest_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666477);
 				}
-				IntPtr nativeClassPtr2 = Il2CppClassPointerStore<P2PSessionRequest_t>.NativeClassPtr;
 				checked
 				{
-					P2PSessionRequest_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr2, 100666478);
+					P2PSessionRequest_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666478);
 				}
-				IntPtr nativeClassPtr3 = Il2CppClassPointerStore<P2PSessionRequest_t>.NativeClassPtr;
 				checked
 				{
 					// OnGetCallbackSizeBytes reads this field, so it must be set here before that
 					// method is first called. The static constructor guarantees this on first use
 					// of the type.
-					P2PSessionRequest_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr3, 100666479);
+					P2PSessionRequest_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666479);
 				}
 			}
 			/// <summary>
@@ -104,15 +102,13 @@ namespace Steamworks
 					// must stay paired with the field named for its method.
 					P2PSessionConnectFail_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666480);
 				}
-				IntPtr nativeClassPtr2 = Il2CppClassPointerStore<P2PSessionConnectFail_t>.NativeClassPtr;
 				checked
 				{
-					P2PSessionConnectFail_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr2, 100666481);
+					P2PSessionConnectFail_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666481);
 				}
-				IntPtr nativeClassPtr3 = Il2CppClassPointerStore<P2PSessionConnectFail_t>.NativeClassPtr;
 				checked
 				{
-					P2PSessionConnectFail_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr3, 100666482);
+					P2PSessionConnectFail_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666482);
 				}
 			}
 			public P2PSessionConnectFail_t(IntPtr pointer)
@@ -161,15 +157,13 @@ namespace Steamworks
 					// to their fields.
 					SocketStatusCallback_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666483);
 				}
-				IntPtr nativeClassPtr2 = Il2CppClassPointerStore<SocketStatusCallback_t>.NativeClassPtr;
 				checked
 				{
-					SocketStatusCallback_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr2, 100666484);
+					SocketStatusCallback_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666484);
 				}
-				IntPtr nativeClassPtr3 = Il2CppClassPointerStore<SocketStatusCallback_t>.NativeClassPtr;
 				checked
 				{
-					SocketStatusCallback_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr3, 100666485);
+					SocketStatusCallback_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666485);
 				}
 			}
 			public SocketStatusCallback_t(IntPtr pointer)
@@ -213,15 +207,13 @@ namespace Steamworks
 					// another type would not be valid here.
 					RemoteStorageAppSyncedClient_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666486);
 				}
-				IntPtr nativeClassPtr2 = Il2CppClassPointerStore<RemoteStorageAppSyncedClient_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageAppSyncedClient_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr2, 100666487);
+					RemoteStorageAppSyncedClient_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666487);
 				}
-				IntPtr nativeClassPtr3 = Il2CppClassPointerStore<RemoteStorageAppSyncedClient_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageAppSyncedClient_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr3, 100666488);
+					RemoteStorageAppSyncedClient_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666488);
 				}
 			}
 			public RemoteStorageAppSyncedClient_t(IntPtr pointer)
@@ -263,15 +255,13 @@ namespace Steamworks
 					// OnGetCallbackSizeBytes, in that order, for this type.
 					RemoteStorageAppSyncedServer_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666489);
 				}
-				IntPtr nativeClassPtr2 = Il2CppClassPointerStore<RemoteStorageAppSyncedServer_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageAppSyncedServer_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr2, 100666490);
+					RemoteStorageAppSyncedServer_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666490);
 				}
-				IntPtr nativeClassPtr3 = Il2CppClassPointerStore<RemoteStorageAppSyncedServer_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageAppSyncedServer_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr3, 100666491);
+					RemoteStorageAppSyncedServer_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666491);
 				}
 			}
 			public RemoteStorageAppSyncedServer_t(IntPtr pointer)
@@ -312,15 +302,13 @@ namespace Steamworks
 					// this file.
 					RemoteStorageAppSyncProgress_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666492);
 				}
-				IntPtr nativeClassPtr2 = Il2CppClassPointerStore<RemoteStorageAppSyncProgress_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageAppSyncProgress_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr2, 100666493);
+					RemoteStorageAppSyncProgress_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666493);
 				}
-				IntPtr nativeClassPtr3 = Il2CppClassPointerStore<RemoteStorageAppSyncProgress_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageAppSyncProgress_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr3, 100666494);
+					RemoteStorageAppSyncProgress_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666494);
 				}
 			}
 			public RemoteStorageAppSyncProgress_t(IntPtr pointer)
@@ -362,15 +350,13 @@ namespace Steamworks
 					// for this status check type.
 					RemoteStorageAppSyncStatusCheck_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666495);
 				}
-				IntPtr nativeClassPtr2 = Il2CppClassPointerStore<RemoteStorageAppSyncStatusCheck_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageAppSyncStatusCheck_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr2, 100666496);
+					RemoteStorageAppSyncStatusCheck_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666496);
 				}
-				IntPtr nativeClassPtr3 = Il2CppClassPointerStore<RemoteStorageAppSyncStatusCheck_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageAppSyncStatusCheck_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr3, 100666497);
+					RemoteStorageAppSyncStatusCheck_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666497);
 				}
 			}
 			public RemoteStorageAppSyncStatusCheck_t(IntPtr pointer)
@@ -411,15 +397,13 @@ namespace Steamworks
 					// file.
 					RemoteStorageFileShareResult_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666498);
 				}
-				IntPtr nativeClassPtr2 = Il2CppClassPointerStore<RemoteStorageFileShareResult_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageFileShareResult_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr2, 100666499);
+					RemoteStorageFileShareResult_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666499);
 				}
-				IntPtr nativeClassPtr3 = Il2CppClassPointerStore<RemoteStorageFileShareResult_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageFileShareResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr3, 100666500);
+					RemoteStorageFileShareResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666500);
 				}
 			}
 			public RemoteStorageFileShareResult_t(IntPtr pointer)
