@@ -22,9 +22,9 @@ public sealed class CanOpenTwitch : Il2CppSystem.Object
     public static unsafe Boolean CheckUrl(string url)
     {
         IntPtr exc = default(IntPtr);
-        var objArray1 = stackalloc IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(url) };
+        var args = stackalloc IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(url) };
         // The instance pointer is null because CheckUrl is static.
-        var ret = IL2CPP.il2cpp_runtime_invoke(CanOpenTwitch.NativeMethodInfoPtr_CheckUrl_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)objArray1, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(CanOpenTwitch.NativeMethodInfoPtr_CheckUrl_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)args, ref exc);
         // A native exception is rethrown here as a managed one, before the result is unboxed.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns the bool boxed, so this reads the raw value through the unboxed
