@@ -159,76 +159,68 @@ namespace UnityEngine.Purchasing {
         public unsafe string productId { get {
             // The field offset is looked up on every access, not cached. Reading dereferences the
             // native string pointer and converts it to a new managed string each time.
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_productId));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*) intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_productId)));
         } set {
             *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_productId)) = IL2CPP.ManagedStringToIl2Cpp(value);
         } }
         
         public unsafe ButtonType buttonType { get {
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonType));
             // The raw bytes at the field offset are read as ButtonType. This holds only while the
             // enum's size matches the native field.
-            return *(ButtonType*) intPtr;
+            return *(ButtonType*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonType));
         } set {
             *(ButtonType*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonType)) = value;
         } }
         
         public unsafe bool consumePurchase { get {
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_consumePurchase));
             // The field is read as a single-byte bool, matching the native layout.
-            return *(bool*) intPtr;
+            return *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_consumePurchase));
         } set {
             *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_consumePurchase)) = value;
         } }
         
         public unsafe OnPurchaseCompletedEvent onPurchaseComplete { get {
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPurchaseComplete));
-            IntPtr intPtr2 = *(IntPtr*) intPtr;
+            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPurchaseComplete));
             // A zero pointer becomes null. Otherwise every read builds a new wrapper, so two reads
             // give different managed objects for the same native event. Compare them by their
             // native pointer, not by reference.
-            return intPtr2 == IntPtr.Zero ? null : new OnPurchaseCompletedEvent(intPtr2);
+            return intPtr == IntPtr.Zero ? null : new OnPurchaseCompletedEvent(intPtr);
         } set {
             *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPurchaseComplete)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         } }
         
         public unsafe OnPurchaseFailedEvent onPurchaseFailed { get {
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPurchaseFailed));
-            IntPtr intPtr2 = *(IntPtr*) intPtr;
+            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPurchaseFailed));
             // As with onPurchaseComplete, a zero pointer becomes null and each read returns a new
             // wrapper.
-            return intPtr2 == IntPtr.Zero ? null : new OnPurchaseFailedEvent(intPtr2);
+            return intPtr == IntPtr.Zero ? null : new OnPurchaseFailedEvent(intPtr);
         } set {
             *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPurchaseFailed)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         } }
         
         public unsafe Text titleText { get {
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_titleText));
-            IntPtr intPtr2 = *(IntPtr*) intPtr;
+            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_titleText));
             // Null here means no Text is assigned on the native side. The display fields may be
             // left unset, so check before use.
-            return intPtr2 == IntPtr.Zero ? null : new Text(intPtr2);
+            return intPtr == IntPtr.Zero ? null : new Text(intPtr);
         } set {
             *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_titleText)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         } }
         
         public unsafe Text descriptionText { get {
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_descriptionText));
-            IntPtr intPtr2 = *(IntPtr*) intPtr;
+            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_descriptionText));
             // Same rule as titleText: a zero pointer becomes null, and any other value gets a new
             // wrapper.
-            return intPtr2 == IntPtr.Zero ? null : new Text(intPtr2);
+            return intPtr == IntPtr.Zero ? null : new Text(intPtr);
         } set {
             *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_descriptionText)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         } }
         
         public unsafe Text priceText { get {
-            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_priceText));
-            IntPtr intPtr2 = *(IntPtr*) intPtr;
+            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_priceText));
             // Same rule as titleText: a zero pointer becomes null, and any other value gets a new
             // wrapper.
-            return intPtr2 == IntPtr.Zero ? null : new Text(intPtr2);
+            return intPtr == IntPtr.Zero ? null : new Text(intPtr);
         } set {
             *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_priceText)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         } }
