@@ -22,12 +22,12 @@ namespace Discord
 					// The object's address plus the runtime-reported field offset points at the
 					// raw function pointer. The NotNull conversion throws instead of dereferencing
 					// an address when this wrapper has no native object behind it.
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataValue)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataValue)).ToPointer();
 					LobbyManager.FFIMethods.GetLobbyMetadataValueMethod result;
 					// A zero slot means the native side supplied no entry point. Callers get null
 					// here, not a wrapper around address zero, so they must check for null before
 					// invoking.
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -36,7 +36,7 @@ namespace Discord
 						// Every read builds a fresh delegate wrapper around the same pointer. Two
 						// reads therefore return distinct objects, and reference comparison
 						// between them does not show whether they are the same entry point.
-						result = new LobbyManager.FFIMethods.GetLobbyMetadataValueMethod(value);
+						result = new LobbyManager.FFIMethods.GetLobbyMetadataValueMethod(pointer);
 					}
 					return result;
 				}
@@ -59,15 +59,15 @@ namespace Discord
 				{
 					// This uses the same offset arithmetic as the other slots. A wrong field
 					// handle would read a neighbouring entry point without any error.
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataKey)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataKey)).ToPointer();
 					LobbyManager.FFIMethods.GetLobbyMetadataKeyMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.GetLobbyMetadataKeyMethod(value);
+						result = new LobbyManager.FFIMethods.GetLobbyMetadataKeyMethod(pointer);
 					}
 					return result;
 				}
@@ -85,15 +85,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyMetadataCount)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyMetadataCount)).ToPointer();
 					LobbyManager.FFIMethods.LobbyMetadataCountMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.LobbyMetadataCountMethod(value);
+						result = new LobbyManager.FFIMethods.LobbyMetadataCountMethod(pointer);
 					}
 					return result;
 				}
@@ -111,15 +111,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberCount)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberCount)).ToPointer();
 					LobbyManager.FFIMethods.MemberCountMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.MemberCountMethod(value);
+						result = new LobbyManager.FFIMethods.MemberCountMethod(pointer);
 					}
 					return result;
 				}
@@ -136,15 +136,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUserId)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUserId)).ToPointer();
 					LobbyManager.FFIMethods.GetMemberUserIdMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.GetMemberUserIdMethod(value);
+						result = new LobbyManager.FFIMethods.GetMemberUserIdMethod(pointer);
 					}
 					return result;
 				}
@@ -161,15 +161,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUser)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUser)).ToPointer();
 					LobbyManager.FFIMethods.GetMemberUserMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.GetMemberUserMethod(value);
+						result = new LobbyManager.FFIMethods.GetMemberUserMethod(pointer);
 					}
 					return result;
 				}
@@ -187,15 +187,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataValue)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataValue)).ToPointer();
 					LobbyManager.FFIMethods.GetMemberMetadataValueMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.GetMemberMetadataValueMethod(value);
+						result = new LobbyManager.FFIMethods.GetMemberMetadataValueMethod(pointer);
 					}
 					return result;
 				}
@@ -209,15 +209,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataKey)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataKey)).ToPointer();
 					LobbyManager.FFIMethods.GetMemberMetadataKeyMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.GetMemberMetadataKeyMethod(value);
+						result = new LobbyManager.FFIMethods.GetMemberMetadataKeyMethod(pointer);
 					}
 					return result;
 				}
@@ -235,15 +235,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberMetadataCount)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberMetadataCount)).ToPointer();
 					LobbyManager.FFIMethods.MemberMetadataCountMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.MemberMetadataCountMethod(value);
+						result = new LobbyManager.FFIMethods.MemberMetadataCountMethod(pointer);
 					}
 					return result;
 				}
@@ -260,15 +260,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_UpdateMember)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_UpdateMember)).ToPointer();
 					LobbyManager.FFIMethods.UpdateMemberMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.UpdateMemberMethod(value);
+						result = new LobbyManager.FFIMethods.UpdateMemberMethod(pointer);
 					}
 					return result;
 				}
@@ -286,15 +286,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendLobbyMessage)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendLobbyMessage)).ToPointer();
 					LobbyManager.FFIMethods.SendLobbyMessageMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.SendLobbyMessageMethod(value);
+						result = new LobbyManager.FFIMethods.SendLobbyMessageMethod(pointer);
 					}
 					return result;
 				}
@@ -312,15 +312,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetSearchQuery)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetSearchQuery)).ToPointer();
 					LobbyManager.FFIMethods.GetSearchQueryMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.GetSearchQueryMethod(value);
+						result = new LobbyManager.FFIMethods.GetSearchQueryMethod(pointer);
 					}
 					return result;
 				}
@@ -338,15 +338,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_Search)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_Search)).ToPointer();
 					LobbyManager.FFIMethods.SearchMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.SearchMethod(value);
+						result = new LobbyManager.FFIMethods.SearchMethod(pointer);
 					}
 					return result;
 				}
@@ -363,15 +363,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyCount)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyCount)).ToPointer();
 					LobbyManager.FFIMethods.LobbyCountMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.LobbyCountMethod(value);
+						result = new LobbyManager.FFIMethods.LobbyCountMethod(pointer);
 					}
 					return result;
 				}
@@ -389,15 +389,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyId)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyId)).ToPointer();
 					LobbyManager.FFIMethods.GetLobbyIdMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.GetLobbyIdMethod(value);
+						result = new LobbyManager.FFIMethods.GetLobbyIdMethod(pointer);
 					}
 					return result;
 				}
@@ -415,15 +415,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectVoice)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectVoice)).ToPointer();
 					LobbyManager.FFIMethods.ConnectVoiceMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.ConnectVoiceMethod(value);
+						result = new LobbyManager.FFIMethods.ConnectVoiceMethod(pointer);
 					}
 					return result;
 				}
@@ -441,15 +441,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectVoice)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectVoice)).ToPointer();
 					LobbyManager.FFIMethods.DisconnectVoiceMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.DisconnectVoiceMethod(value);
+						result = new LobbyManager.FFIMethods.DisconnectVoiceMethod(pointer);
 					}
 					return result;
 				}
@@ -467,15 +467,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectNetwork)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectNetwork)).ToPointer();
 					LobbyManager.FFIMethods.ConnectNetworkMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.ConnectNetworkMethod(value);
+						result = new LobbyManager.FFIMethods.ConnectNetworkMethod(pointer);
 					}
 					return result;
 				}
@@ -493,15 +493,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectNetwork)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectNetwork)).ToPointer();
 					LobbyManager.FFIMethods.DisconnectNetworkMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.DisconnectNetworkMethod(value);
+						result = new LobbyManager.FFIMethods.DisconnectNetworkMethod(pointer);
 					}
 					return result;
 				}
@@ -519,15 +519,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_FlushNetwork)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_FlushNetwork)).ToPointer();
 					LobbyManager.FFIMethods.FlushNetworkMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.FlushNetworkMethod(value);
+						result = new LobbyManager.FFIMethods.FlushNetworkMethod(pointer);
 					}
 					return result;
 				}
@@ -545,15 +545,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_OpenNetworkChannel)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_OpenNetworkChannel)).ToPointer();
 					LobbyManager.FFIMethods.OpenNetworkChannelMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.OpenNetworkChannelMethod(value);
+						result = new LobbyManager.FFIMethods.OpenNetworkChannelMethod(pointer);
 					}
 					return result;
 				}
@@ -571,15 +571,15 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendNetworkMessage)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendNetworkMessage)).ToPointer();
 					LobbyManager.FFIMethods.SendNetworkMessageMethod result;
-					if (value == IntPtr.Zero)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.SendNetworkMessageMethod(value);
+						result = new LobbyManager.FFIMethods.SendNetworkMessageMethod(pointer);
 					}
 					return result;
 				}
