@@ -36,11 +36,11 @@ namespace FenriRio.UniversalDeepLinking.Providers
             {
                 // The field is read at its runtime offset from the object's base address. The
                 // NotNull conversion throws if this wrapper no longer points at an object.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeWindowsLinkProvider.NativeFieldInfoPtr__scheme)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeWindowsLinkProvider.NativeFieldInfoPtr__scheme)));
             }
             set
             {
-                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeWindowsLinkProvider.NativeFieldInfoPtr__scheme)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeWindowsLinkProvider.NativeFieldInfoPtr__scheme)) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
         
@@ -49,7 +49,7 @@ namespace FenriRio.UniversalDeepLinking.Providers
             get
             {
                 // Raw pointer to the delegate stored in the native field.
-                IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeWindowsLinkProvider.NativeFieldInfoPtr__linkReceived));
+                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeWindowsLinkProvider.NativeFieldInfoPtr__linkReceived));
                 Il2CppSystem.Action<string> result;
                 // A zero pointer means no delegate is stored. Returning null avoids wrapping an
                 // empty handle.
@@ -67,7 +67,7 @@ namespace FenriRio.UniversalDeepLinking.Providers
             }
             set
             {
-                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeWindowsLinkProvider.NativeFieldInfoPtr__linkReceived)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeWindowsLinkProvider.NativeFieldInfoPtr__linkReceived)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         
