@@ -45,7 +45,7 @@ namespace Steamworks
                     IntPtr intPtr;
                     // A static field read needs no instance. The raw object pointer is copied into
                     // the local.
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vtables, (void*)(&intPtr));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vtables, &intPtr);
                     // A zero pointer means the field was never set and is returned as null.
                     // Otherwise a fresh wrapper is made on every get. Two gets give two wrapper
                     // objects over the same native dictionary, so changes made through either are
