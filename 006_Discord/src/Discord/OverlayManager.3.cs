@@ -67,7 +67,7 @@ public partial class OverlayManager : Il2CppSystem.Object
             [CallerCount(4)]
             public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
             {
-                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The argument array holds one pointer per parameter, in declaration order. It
                 // lives on the stack, so it is valid only for the duration of this call and must
                 // not be stored.
@@ -139,7 +139,7 @@ public partial class OverlayManager : Il2CppSystem.Object
             [CallerCount(4)]
             public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
             {
-                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* arguments = stackalloc IntPtr[1];
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
                 IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
@@ -197,7 +197,7 @@ public partial class OverlayManager : Il2CppSystem.Object
             [CallerCount(4)]
             public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
             {
-                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* arguments = stackalloc IntPtr[1];
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
                 IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
@@ -252,7 +252,7 @@ public partial class OverlayManager : Il2CppSystem.Object
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 43420, XrefRangeEnd = 43422, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool EndInvoke(Il2CppSystem.IAsyncResult result)
             {
-                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* arguments = stackalloc IntPtr[1];
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
                 IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0);
@@ -322,7 +322,7 @@ public partial class OverlayManager : Il2CppSystem.Object
         [CallerCount(4)]
         public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
         {
-            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* arguments = stackalloc IntPtr[1];
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
@@ -383,7 +383,7 @@ public partial class OverlayManager : Il2CppSystem.Object
         [CallerCount(4)]
         public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
         {
-            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* arguments = stackalloc IntPtr[1];
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
