@@ -20,13 +20,13 @@ namespace Steamworks
 				// The call is static, so the instance argument is zero and no argument array is
 				// passed. exc receives any managed exception thrown on the native side instead of
 				// letting it unwind through native frames.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(P2PSessionRequest_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(P2PSessionRequest_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				// This must run before the result is read. If the native call threw, the result
 				// pointer is not a valid boxed value and unboxing it would read garbage.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native method returns its Int32 boxed, so the raw value is read from the
 				// unboxed payload. This is the byte size of the native callback struct.
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			static P2PSessionRequest_t()
 			{
@@ -85,9 +85,9 @@ namespace Steamworks
 				IntPtr exc = default(IntPtr);
 				// Static invoke with no instance and no arguments. The pending exception is raised
 				// before the boxed Int32 is read.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(P2PSessionConnectFail_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(P2PSessionConnectFail_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			static P2PSessionConnectFail_t()
 			{
@@ -140,9 +140,9 @@ namespace Steamworks
 				IntPtr exc = default(IntPtr);
 				// The size is fetched from the runtime on every call and never cached on the
 				// managed side.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SocketStatusCallback_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SocketStatusCallback_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			static SocketStatusCallback_t()
 			{
@@ -190,9 +190,9 @@ namespace Steamworks
 				IntPtr exc = default(IntPtr);
 				// Same pattern: a static invoke, then exception propagation, then unboxing the
 				// Int32 size.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncedClient_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncedClient_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			static RemoteStorageAppSyncedClient_t()
 			{
@@ -238,9 +238,9 @@ namespace Steamworks
 			public unsafe static Int32 OnGetCallbackSizeBytes()
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncedServer_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncedServer_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			static RemoteStorageAppSyncedServer_t()
 			{
@@ -286,9 +286,9 @@ namespace Steamworks
 			public unsafe static Int32 OnGetCallbackSizeBytes()
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncProgress_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncProgress_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			static RemoteStorageAppSyncProgress_t()
 			{
@@ -333,9 +333,9 @@ namespace Steamworks
 			public unsafe static Int32 OnGetCallbackSizeBytes()
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncStatusCheck_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncStatusCheck_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			static RemoteStorageAppSyncStatusCheck_t()
 			{
@@ -381,9 +381,9 @@ namespace Steamworks
 			public unsafe static Int32 OnGetCallbackSizeBytes()
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageFileShareResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(RemoteStorageFileShareResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			static RemoteStorageFileShareResult_t()
 			{
@@ -431,9 +431,9 @@ namespace Steamworks
 				// The handle used here must be assigned before this method runs. As with the
 				// others, the call is static and the boxed Int32 result is unboxed only after the
 				// exception check.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStoragePublishFileResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(RemoteStoragePublishFileResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
             /// <summary>
             /// Each handle is private to this type and readonly once assigned. It is shared by all

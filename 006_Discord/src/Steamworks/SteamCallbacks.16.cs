@@ -74,13 +74,13 @@ namespace Steamworks
         // The native method takes no parameters, so no argument array is passed.
         // A zero instance pointer is passed because the target method is static. The result comes
         // back as a boxed native int.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ScreenshotRequested_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ScreenshotRequested_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         // This must come before the unbox. If the call threw, the returned pointer holds no valid
         // boxed value, and reading it would give garbage or crash.
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Unboxing yields a pointer to the raw 4-byte value inside the box, which is read directly
         // as an int.
-        return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
+        return *(int*) IL2CPP.il2cpp_object_unbox(result);
       }
 
       /// <summary>
@@ -136,9 +136,9 @@ namespace Steamworks
       public static unsafe int OnGetCallbackSizeBytes()
       {
         IntPtr exception = IntPtr.Zero;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SteamUGCQueryCompleted_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SteamUGCQueryCompleted_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
+        return *(int*) IL2CPP.il2cpp_object_unbox(result);
       }
 
       static SteamUGCQueryCompleted_t()
@@ -178,9 +178,9 @@ namespace Steamworks
       public static unsafe int OnGetCallbackSizeBytes()
       {
         IntPtr exception = IntPtr.Zero;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SteamUGCRequestUGCDetailsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SteamUGCRequestUGCDetailsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
+        return *(int*) IL2CPP.il2cpp_object_unbox(result);
       }
 
       static SteamUGCRequestUGCDetailsResult_t()
@@ -222,9 +222,9 @@ namespace Steamworks
         IntPtr exception = IntPtr.Zero;
         // The method pointer read here is filled in by this class's static constructor, which runs
         // before this static method body does.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.CreateItemResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.CreateItemResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
+        return *(int*) IL2CPP.il2cpp_object_unbox(result);
       }
 
       static CreateItemResult_t()
@@ -264,9 +264,9 @@ namespace Steamworks
         IntPtr exception = IntPtr.Zero;
         // A nonzero exception slot becomes a managed exception thrown here, so callers never see a
         // value from a failed call.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SubmitItemUpdateResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SubmitItemUpdateResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
+        return *(int*) IL2CPP.il2cpp_object_unbox(result);
       }
 
       static SubmitItemUpdateResult_t()
@@ -306,9 +306,9 @@ namespace Steamworks
         IntPtr exception = IntPtr.Zero;
         // The instance pointer is zero because the method is static. Passing a real object would
         // not change which method runs.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ItemInstalled_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.ItemInstalled_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
+        return *(int*) IL2CPP.il2cpp_object_unbox(result);
       }
 
       static ItemInstalled_t()
@@ -348,9 +348,9 @@ namespace Steamworks
         IntPtr exception = IntPtr.Zero;
         // The call blocks until the native method returns. The size is whatever the native side
         // reports, with no range check here.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.DownloadItemResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.DownloadItemResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
+        return *(int*) IL2CPP.il2cpp_object_unbox(result);
       }
 
       static DownloadItemResult_t()
@@ -394,9 +394,9 @@ namespace Steamworks
         IntPtr exception = IntPtr.Zero;
         // The same invoke pattern as the other wrappers. Only the stored method pointer differs,
         // and it picks the class whose size is reported.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.UserFavoriteItemsListChanged_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.UserFavoriteItemsListChanged_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
+        return *(int*) IL2CPP.il2cpp_object_unbox(result);
       }
     }
   }

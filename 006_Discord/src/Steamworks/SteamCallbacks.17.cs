@@ -109,15 +109,15 @@ namespace Steamworks
 				// A static method is invoked, so the instance pointer is IntPtr.Zero. It takes no
 				// parameters, so the argument array is null. Native exceptions are not propagated
 				// directly; they are written into exceptionPtr instead.
-				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
+				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
 				// This must run before the result is touched. If the native call threw,
-				// exceptionPtr is non-zero and is rethrown here as a managed exception, and intPtr
+				// exceptionPtr is non-zero and is rethrown here as a managed exception, and result
 				// is not meaningful.
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				// The returned pointer is a boxed Int32 in the native heap, so it is unboxed and
 				// read as a raw int. Reading it before the exception check would dereference a
 				// result that may not exist when the call threw.
-				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -160,9 +160,9 @@ namespace Steamworks
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
 				IntPtr exceptionPtr = IntPtr.Zero;
-				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
+				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -203,9 +203,9 @@ namespace Steamworks
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
 				IntPtr exceptionPtr = IntPtr.Zero;
-				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
+				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -246,9 +246,9 @@ namespace Steamworks
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
 				IntPtr exceptionPtr = IntPtr.Zero;
-				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
+				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -289,9 +289,9 @@ namespace Steamworks
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
 				IntPtr exceptionPtr = IntPtr.Zero;
-				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
+				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -332,9 +332,9 @@ namespace Steamworks
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
 				IntPtr exceptionPtr = IntPtr.Zero;
-				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
+				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -374,9 +374,9 @@ namespace Steamworks
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
 				IntPtr exceptionPtr = IntPtr.Zero;
-				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
+				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -398,9 +398,9 @@ namespace Steamworks
 			public unsafe static int OnGetCallbackSizeBytes()
 			{
 				IntPtr exceptionPtr = IntPtr.Zero;
-				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
+				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 	}

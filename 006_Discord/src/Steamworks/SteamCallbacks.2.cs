@@ -104,13 +104,13 @@ namespace Steamworks
                 IntPtr exception = default(IntPtr);
                 // The method is static, so the instance is zero and the argument list is null. A
                 // thrown native exception comes back through exception, not as a managed throw.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 // This must come before the unbox. When native code threw, the result pointer
                 // cannot be unboxed.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The result is a boxed Int32. Unbox gives a pointer to its value, which is read
                 // as a 4-byte int.
-                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -149,9 +149,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -190,9 +190,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -230,9 +230,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -270,9 +270,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -310,9 +310,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -329,9 +329,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exception = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
     }

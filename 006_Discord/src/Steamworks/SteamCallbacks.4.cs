@@ -61,17 +61,17 @@ namespace Steamworks
 			{
 				IntPtr exception = IntPtr.Zero;
 				// The method is static, so the instance pointer is IntPtr.Zero, and it takes no
-				// arguments, so the argument array is null. The boxed Int32 result comes back as
-				// intPtr.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedClanChatMsg_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				// arguments, so the argument array is null. The boxed Int32 comes back in
+				// result.
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedClanChatMsg_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				// The native call reports a managed exception in exception, not through a return
-				// code. The check must run before the unbox, because on failure intPtr cannot be
+				// code. The check must run before the unbox, because on failure result cannot be
 				// relied on as a boxed int.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// il2cpp_object_unbox returns a pointer to the payload inside the boxed Int32, so
 				// reading it as int* gives the callback data size in bytes. It is read once, and
 				// the boxed object is not kept.
-				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			static GameConnectedClanChatMsg_t()
@@ -129,9 +129,9 @@ namespace Steamworks
 				IntPtr exception = IntPtr.Zero;
 				// The invoke is static, with no arguments. The exception slot is checked before
 				// the boxed result is unboxed.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedChatJoin_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedChatJoin_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			static GameConnectedChatJoin_t()
@@ -182,9 +182,9 @@ namespace Steamworks
 				IntPtr exception = IntPtr.Zero;
 				// The same static, argument-free invoke is used. The exception check must come
 				// before the unbox.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedChatLeave_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedChatLeave_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			static GameConnectedChatLeave_t()
@@ -233,9 +233,9 @@ namespace Steamworks
 				IntPtr exception = IntPtr.Zero;
 				// The exception from the native size query is raised first, and only then is the
 				// boxed Int32 read.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.DownloadClanActivityCountsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.DownloadClanActivityCountsResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			static DownloadClanActivityCountsResult_t()
@@ -283,9 +283,9 @@ namespace Steamworks
 			{
 				IntPtr exception = IntPtr.Zero;
 				// The same static invoke is used, with the exception check before the unbox.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.JoinClanChatRoomCompletionResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.JoinClanChatRoomCompletionResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			static JoinClanChatRoomCompletionResult_t()
@@ -333,9 +333,9 @@ namespace Steamworks
 			{
 				IntPtr exception = IntPtr.Zero;
 				// The same static invoke is used, with the exception check before the unbox.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedFriendChatMsg_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GameConnectedFriendChatMsg_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			static GameConnectedFriendChatMsg_t()
@@ -383,9 +383,9 @@ namespace Steamworks
 			{
 				IntPtr exception = IntPtr.Zero;
 				// The same static invoke is used, with the exception check before the unbox.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.FriendsGetFollowerCount_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.FriendsGetFollowerCount_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			static FriendsGetFollowerCount_t()
@@ -431,9 +431,9 @@ namespace Steamworks
 				IntPtr exception = IntPtr.Zero;
 				// The same static invoke is used, with the exception check before the unbox. The
 				// handle read here is a static readonly field of this class.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.FriendsIsFollowing_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.FriendsIsFollowing_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;

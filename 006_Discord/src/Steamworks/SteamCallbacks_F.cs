@@ -73,13 +73,13 @@ namespace Steamworks
 				// The instance argument is zero because the native method is static, and the
 				// argument array is null because it takes no parameters. Failures come back
 				// through the exception pointer rather than as a managed throw.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.FriendsEnumerateFollowingList_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.FriendsEnumerateFollowingList_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				// This must run before the result is unboxed. When the native call has thrown, the
 				// returned pointer is not a valid boxed value.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns the int boxed. Unboxing gives a pointer to its payload,
 				// which is read as a 32-bit value.
-				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[global::System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -132,9 +132,9 @@ namespace Steamworks
 				IntPtr exception = IntPtr.Zero;
 				// Same pattern as the other size getters: a static call with no arguments, then an
 				// exception check, then unboxing.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SetPersonaNameResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.SetPersonaNameResponse_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[global::System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -180,9 +180,9 @@ namespace Steamworks
 				IntPtr exception = IntPtr.Zero;
 				// This returns the size the native side reports for this callback type. The value
 				// is read from the native call each time and is not stored in this wrapper.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GCMessageAvailable_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GCMessageAvailable_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[global::System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -228,9 +228,9 @@ namespace Steamworks
 				IntPtr exception = IntPtr.Zero;
 				// If the method pointer did not resolve during static construction, the failure
 				// surfaces here as a raised exception.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GCMessageFailed_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GCMessageFailed_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[global::System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -276,9 +276,9 @@ namespace Steamworks
 				IntPtr exception = IntPtr.Zero;
 				// Same call shape as the other size getters. The wrapper adds no caching, so
 				// repeated calls cross into native code every time.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GSClientApprove_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GSClientApprove_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[global::System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -324,9 +324,9 @@ namespace Steamworks
 				IntPtr exception = IntPtr.Zero;
 				// A zero instance pointer is correct only because the target is static. Passing an
 				// object here would not change which method runs.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GSClientDeny_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GSClientDeny_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[global::System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -372,9 +372,9 @@ namespace Steamworks
 				IntPtr exception = IntPtr.Zero;
 				// A native exception is raised as a managed exception at the next line. Code after
 				// the check only runs on success.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GSClientKick_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GSClientKick_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[global::System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -420,9 +420,9 @@ namespace Steamworks
 				IntPtr exception = IntPtr.Zero;
 				// Static native call with no arguments. The result is boxed, so it must be unboxed
 				// before the int is read.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GSClientAchievementStatus_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GSClientAchievementStatus_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			private static readonly global::System.IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0;
