@@ -25,12 +25,12 @@ namespace Discord
                     // Native invoke takes an array of argument pointers; one slot holds the single
                     // IAsyncResult argument, and stackalloc keeps it off the managed heap for the
                     // duration of the call.
-                    IntPtr* ptr = stackalloc IntPtr[1];
-                    *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
+                    IntPtr* args = stackalloc IntPtr[1];
+                    *args = IL2CPP.Il2CppObjectBaseToPtr(result);
                     // The method is resolved against the object's actual native class, so an
                     // override of EndInvoke is honoured; the cached pointer alone would only name
                     // the declared slot.
-                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.CharEventMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.CharEventMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                     // A native exception comes back through exception rather than unwinding; without
                     // this check a failed EndInvoke would return silently.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -104,11 +104,11 @@ namespace Discord
                     // object.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default(IntPtr);
-                    IntPtr* ptr = stackalloc IntPtr[1];
-                    *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
+                    IntPtr* args = stackalloc IntPtr[1];
+                    *args = IL2CPP.Il2CppObjectBaseToPtr(result);
                     // Looked up through the instance's class so an overriding EndInvoke is the one
                     // that runs.
-                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.MouseButtonEventMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.MouseButtonEventMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                     // Turns a native exception reported through exception into a managed throw.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
@@ -167,10 +167,10 @@ namespace Discord
                     // Throws early if this wrapper has no native object.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default(IntPtr);
-                    IntPtr* ptr = stackalloc IntPtr[1];
-                    *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
+                    IntPtr* args = stackalloc IntPtr[1];
+                    *args = IL2CPP.Il2CppObjectBaseToPtr(result);
                     // Resolved per instance so an override of EndInvoke is honoured.
-                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.MouseMotionEventMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.MouseMotionEventMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                     // Surfaces a native exception reported through exception.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
@@ -230,10 +230,10 @@ namespace Discord
                     // Throws early if this wrapper has no native object.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default(IntPtr);
-                    IntPtr* ptr = stackalloc IntPtr[1];
-                    *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
+                    IntPtr* args = stackalloc IntPtr[1];
+                    *args = IL2CPP.Il2CppObjectBaseToPtr(result);
                     // Resolved per instance so an override of EndInvoke is honoured.
-                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.ImeCommitTextMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.ImeCommitTextMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                     // Surfaces a native exception reported through exception.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
@@ -335,10 +335,10 @@ namespace Discord
                     // Throws early if this wrapper has no native object.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default(IntPtr);
-                    IntPtr* ptr = stackalloc IntPtr[1];
-                    *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
+                    IntPtr* args = stackalloc IntPtr[1];
+                    *args = IL2CPP.Il2CppObjectBaseToPtr(result);
                     // Resolved per instance so an override of EndInvoke is honoured.
-                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.ImeCancelCompositionMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverlayManager.FFIMethods.ImeCancelCompositionMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                     // Surfaces a native exception reported through exception.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
