@@ -51,9 +51,9 @@ namespace UnhollowerRuntimeLib
             if (typeof(Il2CppObjectBase).IsAssignableFrom(type))
             {
                 // A value type argument points at the value; an object argument is the object.
-                bool value = false;
-                for (Type t = type.BaseType; t != null; t = t.BaseType) value |= t.FullName == "Il2CppSystem.ValueType";
-                return typeof(IL2CPP).GetMethod(nameof(IL2CPP.PointerToValueGeneric)).MakeGenericMethod(type).Invoke(null, new object[] { arg, value, false });
+                bool valueType = false;
+                for (Type t = type.BaseType; t != null; t = t.BaseType) valueType |= t.FullName == "Il2CppSystem.ValueType";
+                return typeof(IL2CPP).GetMethod(nameof(IL2CPP.PointerToValueGeneric)).MakeGenericMethod(type).Invoke(null, new object[] { arg, valueType, false });
             }
             return typeof(DelegateSupport).GetMethod(nameof(Read), BindingFlags.Static | BindingFlags.NonPublic).MakeGenericMethod(type).Invoke(null, new object[] { arg });
         }
