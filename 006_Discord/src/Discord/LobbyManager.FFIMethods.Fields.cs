@@ -22,12 +22,12 @@ namespace Discord
 					// The object's address plus the runtime-reported field offset points at the
 					// raw function pointer. The NotNull conversion throws instead of dereferencing
 					// an address when this wrapper has no native object behind it.
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataValue)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataValue)).ToPointer();
 					LobbyManager.FFIMethods.GetLobbyMetadataValueMethod result;
 					// A zero slot means the native side supplied no entry point. Callers get null
 					// here, not a wrapper around address zero, so they must check for null before
 					// invoking.
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -36,7 +36,7 @@ namespace Discord
 						// Every read builds a fresh delegate wrapper around the same pointer. Two
 						// reads therefore return distinct objects, and reference comparison
 						// between them does not show whether they are the same entry point.
-						result = new LobbyManager.FFIMethods.GetLobbyMetadataValueMethod(value);
+						result = new LobbyManager.FFIMethods.GetLobbyMetadataValueMethod(pointer);
 					}
 					return result;
 				}
@@ -45,7 +45,7 @@ namespace Discord
 				// one, which lets a null delegate be passed as well as a live one.
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataValue)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataValue)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -59,21 +59,21 @@ namespace Discord
 				{
 					// This uses the same offset arithmetic as the other slots. A wrong field
 					// handle would read a neighbouring entry point without any error.
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataKey)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataKey)).ToPointer();
 					LobbyManager.FFIMethods.GetLobbyMetadataKeyMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.GetLobbyMetadataKeyMethod(value);
+						result = new LobbyManager.FFIMethods.GetLobbyMetadataKeyMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataKey)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyMetadataKey)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -85,21 +85,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyMetadataCount)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyMetadataCount)).ToPointer();
 					LobbyManager.FFIMethods.LobbyMetadataCountMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.LobbyMetadataCountMethod(value);
+						result = new LobbyManager.FFIMethods.LobbyMetadataCountMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyMetadataCount)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyMetadataCount)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -111,21 +111,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberCount)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberCount)).ToPointer();
 					LobbyManager.FFIMethods.MemberCountMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.MemberCountMethod(value);
+						result = new LobbyManager.FFIMethods.MemberCountMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberCount)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberCount)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -136,21 +136,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUserId)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUserId)).ToPointer();
 					LobbyManager.FFIMethods.GetMemberUserIdMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.GetMemberUserIdMethod(value);
+						result = new LobbyManager.FFIMethods.GetMemberUserIdMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUserId)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUserId)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -161,21 +161,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUser)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUser)).ToPointer();
 					LobbyManager.FFIMethods.GetMemberUserMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.GetMemberUserMethod(value);
+						result = new LobbyManager.FFIMethods.GetMemberUserMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUser)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberUser)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -187,21 +187,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataValue)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataValue)).ToPointer();
 					LobbyManager.FFIMethods.GetMemberMetadataValueMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.GetMemberMetadataValueMethod(value);
+						result = new LobbyManager.FFIMethods.GetMemberMetadataValueMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataValue)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataValue)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -209,21 +209,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataKey)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataKey)).ToPointer();
 					LobbyManager.FFIMethods.GetMemberMetadataKeyMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.GetMemberMetadataKeyMethod(value);
+						result = new LobbyManager.FFIMethods.GetMemberMetadataKeyMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataKey)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetMemberMetadataKey)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -235,21 +235,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberMetadataCount)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberMetadataCount)).ToPointer();
 					LobbyManager.FFIMethods.MemberMetadataCountMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.MemberMetadataCountMethod(value);
+						result = new LobbyManager.FFIMethods.MemberMetadataCountMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberMetadataCount)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_MemberMetadataCount)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -260,21 +260,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_UpdateMember)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_UpdateMember)).ToPointer();
 					LobbyManager.FFIMethods.UpdateMemberMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.UpdateMemberMethod(value);
+						result = new LobbyManager.FFIMethods.UpdateMemberMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_UpdateMember)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_UpdateMember)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -286,21 +286,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendLobbyMessage)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendLobbyMessage)).ToPointer();
 					LobbyManager.FFIMethods.SendLobbyMessageMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.SendLobbyMessageMethod(value);
+						result = new LobbyManager.FFIMethods.SendLobbyMessageMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendLobbyMessage)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendLobbyMessage)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -312,21 +312,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetSearchQuery)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetSearchQuery)).ToPointer();
 					LobbyManager.FFIMethods.GetSearchQueryMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.GetSearchQueryMethod(value);
+						result = new LobbyManager.FFIMethods.GetSearchQueryMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetSearchQuery)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetSearchQuery)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -338,21 +338,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_Search)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_Search)).ToPointer();
 					LobbyManager.FFIMethods.SearchMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.SearchMethod(value);
+						result = new LobbyManager.FFIMethods.SearchMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_Search)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_Search)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -363,21 +363,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyCount)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyCount)).ToPointer();
 					LobbyManager.FFIMethods.LobbyCountMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.LobbyCountMethod(value);
+						result = new LobbyManager.FFIMethods.LobbyCountMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyCount)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_LobbyCount)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -389,21 +389,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyId)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyId)).ToPointer();
 					LobbyManager.FFIMethods.GetLobbyIdMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.GetLobbyIdMethod(value);
+						result = new LobbyManager.FFIMethods.GetLobbyIdMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyId)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_GetLobbyId)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -415,21 +415,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectVoice)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectVoice)).ToPointer();
 					LobbyManager.FFIMethods.ConnectVoiceMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.ConnectVoiceMethod(value);
+						result = new LobbyManager.FFIMethods.ConnectVoiceMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectVoice)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectVoice)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -441,21 +441,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectVoice)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectVoice)).ToPointer();
 					LobbyManager.FFIMethods.DisconnectVoiceMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.DisconnectVoiceMethod(value);
+						result = new LobbyManager.FFIMethods.DisconnectVoiceMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectVoice)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectVoice)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -467,21 +467,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectNetwork)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectNetwork)).ToPointer();
 					LobbyManager.FFIMethods.ConnectNetworkMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.ConnectNetworkMethod(value);
+						result = new LobbyManager.FFIMethods.ConnectNetworkMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectNetwork)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_ConnectNetwork)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -493,21 +493,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectNetwork)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectNetwork)).ToPointer();
 					LobbyManager.FFIMethods.DisconnectNetworkMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.DisconnectNetworkMethod(value);
+						result = new LobbyManager.FFIMethods.DisconnectNetworkMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectNetwork)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_DisconnectNetwork)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -519,21 +519,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_FlushNetwork)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_FlushNetwork)).ToPointer();
 					LobbyManager.FFIMethods.FlushNetworkMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.FlushNetworkMethod(value);
+						result = new LobbyManager.FFIMethods.FlushNetworkMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_FlushNetwork)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_FlushNetwork)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -545,21 +545,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_OpenNetworkChannel)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_OpenNetworkChannel)).ToPointer();
 					LobbyManager.FFIMethods.OpenNetworkChannelMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.OpenNetworkChannelMethod(value);
+						result = new LobbyManager.FFIMethods.OpenNetworkChannelMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_OpenNetworkChannel)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_OpenNetworkChannel)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -571,21 +571,21 @@ namespace Discord
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendNetworkMessage)).ToPointer();
+					IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendNetworkMessage)).ToPointer();
 					LobbyManager.FFIMethods.SendNetworkMessageMethod result;
-					if (value == (IntPtr)0)
+					if (pointer == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new LobbyManager.FFIMethods.SendNetworkMessageMethod(value);
+						result = new LobbyManager.FFIMethods.SendNetworkMessageMethod(pointer);
 					}
 					return result;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendNetworkMessage)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyManager.FFIMethods.NativeFieldInfoPtr_SendNetworkMessage)).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 

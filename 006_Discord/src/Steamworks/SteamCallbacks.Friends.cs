@@ -58,11 +58,10 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exc = default(IntPtr);
-                void* argsArray = null;
                 // Static method, so the instance argument is IntPtr.Zero; with no parameters the
                 // argument array is null. The method pointer must already be set by the static
                 // constructor, or the call goes through a zero method pointer.
-                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)argsArray, ref exc);
+                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 // Must run before unboxing: if the managed side threw, exc is set and
                 // returnedObject is not a valid boxed value, so unboxing it first would
                 // dereference garbage.
@@ -70,7 +69,7 @@ namespace Steamworks
                 // The invoke returns a boxed Int32; unbox yields a pointer to its payload, which
                 // is read as an int. This assumes the native method really returns int; a changed
                 // return type would misread memory.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
+                return *(int*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
             /// <summary>
             /// Runs once, before first use of the type. Order matters: class pointer, then class
@@ -112,12 +111,11 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exc = default(IntPtr);
-                void* argsArray = null;
                 // Same invoke pattern as every size query here: no instance, no arguments,
                 // exception checked before unboxing.
-                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)argsArray, ref exc);
+                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
+                return *(int*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
             static GameOverlayActivated_t()
             {
@@ -152,10 +150,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exc = default(IntPtr);
-                void* argsArray = null;
-                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)argsArray, ref exc);
+                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
+                return *(int*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
             static GameServerChangeRequested_t()
             {
@@ -188,10 +185,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exc = default(IntPtr);
-                void* argsArray = null;
-                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)argsArray, ref exc);
+                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
+                return *(int*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
             static GameLobbyJoinRequested_t()
             {
@@ -222,10 +218,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exc = default(IntPtr);
-                void* argsArray = null;
-                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)argsArray, ref exc);
+                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
+                return *(int*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
             static AvatarImageLoaded_t()
             {
@@ -256,10 +251,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exc = default(IntPtr);
-                void* argsArray = null;
-                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)argsArray, ref exc);
+                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
+                return *(int*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
             static ClanOfficerListResponse_t()
             {
@@ -290,10 +284,9 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exc = default(IntPtr);
-                void* argsArray = null;
-                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)argsArray, ref exc);
+                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
+                return *(int*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
             static FriendRichPresenceUpdate_t()
             {
@@ -326,11 +319,10 @@ namespace Steamworks
             public unsafe static int OnGetCallbackSizeBytes()
             {
                 IntPtr exc = default(IntPtr);
-                void* argsArray = null;
-                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)argsArray, ref exc);
+                IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Reads the boxed Int32 result in place, as in the other size queries.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
+                return *(int*)IL2CPP.il2cpp_object_unbox(returnedObject);
             }
         }
     }

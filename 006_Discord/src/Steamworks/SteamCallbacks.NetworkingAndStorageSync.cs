@@ -20,13 +20,13 @@ namespace Steamworks
 				// The call is static, so the instance argument is zero and no argument array is
 				// passed. exc receives any managed exception thrown on the native side instead of
 				// letting it unwind through native frames.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(P2PSessionRequest_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(P2PSessionRequest_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				// This must run before the result is read. If the native call threw, the result
 				// pointer is not a valid boxed value and unboxing it would read garbage.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native method returns its Int32 boxed, so the raw value is read from the
 				// unboxed payload. This is the byte size of the native callback struct.
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			static P2PSessionRequest_t()
 			{
@@ -45,18 +45,16 @@ namespace Steamworks
 					// field would invoke the wrong native method.
 					P2PSessionRequest_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666477);
 				}
-				IntPtr nativeClassPtr2 = Il2CppClassPointerStore<P2PSessionRequest_t>.NativeClassPtr;
 				checked
 				{
-					P2PSessionRequest_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr2, 100666478);
+					P2PSessionRequest_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666478);
 				}
-				IntPtr nativeClassPtr3 = Il2CppClassPointerStore<P2PSessionRequest_t>.NativeClassPtr;
 				checked
 				{
 					// OnGetCallbackSizeBytes reads this field, so it must be set here before that
 					// method is first called. The static constructor guarantees this on first use
 					// of the type.
-					P2PSessionRequest_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr3, 100666479);
+					P2PSessionRequest_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666479);
 				}
 			}
 			/// <summary>
@@ -87,9 +85,9 @@ namespace Steamworks
 				IntPtr exc = default(IntPtr);
 				// Static invoke with no instance and no arguments. The pending exception is raised
 				// before the boxed Int32 is read.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(P2PSessionConnectFail_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(P2PSessionConnectFail_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			static P2PSessionConnectFail_t()
 			{
@@ -104,15 +102,13 @@ namespace Steamworks
 					// must stay paired with the field named for its method.
 					P2PSessionConnectFail_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666480);
 				}
-				IntPtr nativeClassPtr2 = Il2CppClassPointerStore<P2PSessionConnectFail_t>.NativeClassPtr;
 				checked
 				{
-					P2PSessionConnectFail_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr2, 100666481);
+					P2PSessionConnectFail_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666481);
 				}
-				IntPtr nativeClassPtr3 = Il2CppClassPointerStore<P2PSessionConnectFail_t>.NativeClassPtr;
 				checked
 				{
-					P2PSessionConnectFail_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr3, 100666482);
+					P2PSessionConnectFail_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666482);
 				}
 			}
 			public P2PSessionConnectFail_t(IntPtr pointer)
@@ -144,9 +140,9 @@ namespace Steamworks
 				IntPtr exc = default(IntPtr);
 				// The size is fetched from the runtime on every call and never cached on the
 				// managed side.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SocketStatusCallback_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SocketStatusCallback_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			static SocketStatusCallback_t()
 			{
@@ -161,15 +157,13 @@ namespace Steamworks
 					// to their fields.
 					SocketStatusCallback_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666483);
 				}
-				IntPtr nativeClassPtr2 = Il2CppClassPointerStore<SocketStatusCallback_t>.NativeClassPtr;
 				checked
 				{
-					SocketStatusCallback_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr2, 100666484);
+					SocketStatusCallback_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666484);
 				}
-				IntPtr nativeClassPtr3 = Il2CppClassPointerStore<SocketStatusCallback_t>.NativeClassPtr;
 				checked
 				{
-					SocketStatusCallback_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr3, 100666485);
+					SocketStatusCallback_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666485);
 				}
 			}
 			public SocketStatusCallback_t(IntPtr pointer)
@@ -196,9 +190,9 @@ namespace Steamworks
 				IntPtr exc = default(IntPtr);
 				// Same pattern: a static invoke, then exception propagation, then unboxing the
 				// Int32 size.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncedClient_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncedClient_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			static RemoteStorageAppSyncedClient_t()
 			{
@@ -213,15 +207,13 @@ namespace Steamworks
 					// another type would not be valid here.
 					RemoteStorageAppSyncedClient_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666486);
 				}
-				IntPtr nativeClassPtr2 = Il2CppClassPointerStore<RemoteStorageAppSyncedClient_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageAppSyncedClient_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr2, 100666487);
+					RemoteStorageAppSyncedClient_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666487);
 				}
-				IntPtr nativeClassPtr3 = Il2CppClassPointerStore<RemoteStorageAppSyncedClient_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageAppSyncedClient_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr3, 100666488);
+					RemoteStorageAppSyncedClient_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666488);
 				}
 			}
 			public RemoteStorageAppSyncedClient_t(IntPtr pointer)
@@ -246,9 +238,9 @@ namespace Steamworks
 			public unsafe static Int32 OnGetCallbackSizeBytes()
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncedServer_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncedServer_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			static RemoteStorageAppSyncedServer_t()
 			{
@@ -263,15 +255,13 @@ namespace Steamworks
 					// OnGetCallbackSizeBytes, in that order, for this type.
 					RemoteStorageAppSyncedServer_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666489);
 				}
-				IntPtr nativeClassPtr2 = Il2CppClassPointerStore<RemoteStorageAppSyncedServer_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageAppSyncedServer_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr2, 100666490);
+					RemoteStorageAppSyncedServer_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666490);
 				}
-				IntPtr nativeClassPtr3 = Il2CppClassPointerStore<RemoteStorageAppSyncedServer_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageAppSyncedServer_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr3, 100666491);
+					RemoteStorageAppSyncedServer_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666491);
 				}
 			}
 			public RemoteStorageAppSyncedServer_t(IntPtr pointer)
@@ -296,9 +286,9 @@ namespace Steamworks
 			public unsafe static Int32 OnGetCallbackSizeBytes()
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncProgress_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncProgress_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			static RemoteStorageAppSyncProgress_t()
 			{
@@ -312,15 +302,13 @@ namespace Steamworks
 					// this file.
 					RemoteStorageAppSyncProgress_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666492);
 				}
-				IntPtr nativeClassPtr2 = Il2CppClassPointerStore<RemoteStorageAppSyncProgress_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageAppSyncProgress_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr2, 100666493);
+					RemoteStorageAppSyncProgress_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666493);
 				}
-				IntPtr nativeClassPtr3 = Il2CppClassPointerStore<RemoteStorageAppSyncProgress_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageAppSyncProgress_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr3, 100666494);
+					RemoteStorageAppSyncProgress_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666494);
 				}
 			}
 			public RemoteStorageAppSyncProgress_t(IntPtr pointer)
@@ -345,9 +333,9 @@ namespace Steamworks
 			public unsafe static Int32 OnGetCallbackSizeBytes()
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncStatusCheck_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(RemoteStorageAppSyncStatusCheck_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			static RemoteStorageAppSyncStatusCheck_t()
 			{
@@ -362,15 +350,13 @@ namespace Steamworks
 					// for this status check type.
 					RemoteStorageAppSyncStatusCheck_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666495);
 				}
-				IntPtr nativeClassPtr2 = Il2CppClassPointerStore<RemoteStorageAppSyncStatusCheck_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageAppSyncStatusCheck_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr2, 100666496);
+					RemoteStorageAppSyncStatusCheck_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666496);
 				}
-				IntPtr nativeClassPtr3 = Il2CppClassPointerStore<RemoteStorageAppSyncStatusCheck_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageAppSyncStatusCheck_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr3, 100666497);
+					RemoteStorageAppSyncStatusCheck_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666497);
 				}
 			}
 			public RemoteStorageAppSyncStatusCheck_t(IntPtr pointer)
@@ -395,9 +381,9 @@ namespace Steamworks
 			public unsafe static Int32 OnGetCallbackSizeBytes()
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStorageFileShareResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(RemoteStorageFileShareResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
 			static RemoteStorageFileShareResult_t()
 			{
@@ -411,15 +397,13 @@ namespace Steamworks
 					// file.
 					RemoteStorageFileShareResult_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666498);
 				}
-				IntPtr nativeClassPtr2 = Il2CppClassPointerStore<RemoteStorageFileShareResult_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageFileShareResult_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr2, 100666499);
+					RemoteStorageFileShareResult_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666499);
 				}
-				IntPtr nativeClassPtr3 = Il2CppClassPointerStore<RemoteStorageFileShareResult_t>.NativeClassPtr;
 				checked
 				{
-					RemoteStorageFileShareResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr3, 100666500);
+					RemoteStorageFileShareResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100666500);
 				}
 			}
 			public RemoteStorageFileShareResult_t(IntPtr pointer)
@@ -447,9 +431,9 @@ namespace Steamworks
 				// The handle used here must be assigned before this method runs. As with the
 				// others, the call is static and the boxed Int32 result is unboxed only after the
 				// exception check.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RemoteStoragePublishFileResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(RemoteStoragePublishFileResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
 			}
             /// <summary>
             /// Each handle is private to this type and readonly once assigned. It is shared by all

@@ -45,13 +45,12 @@ namespace Steamworks
                     IntPtr intPtr;
                     // A static field read needs no instance. The raw object pointer is copied into
                     // the local.
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vtables, (void*)(&intPtr));
-                    IntPtr val = intPtr;
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vtables, &intPtr);
                     // A zero pointer means the field was never set and is returned as null.
                     // Otherwise a fresh wrapper is made on every get. Two gets give two wrapper
                     // objects over the same native dictionary, so changes made through either are
                     // seen by both.
-                    return ((val == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, CCallbackBaseVTable>(val));
+                    return ((intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, CCallbackBaseVTable>(intPtr));
                 }
                 set
                 {
@@ -102,16 +101,16 @@ namespace Steamworks
             [CallerCount(0)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr obj = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 // The method is static, so the instance is zero and the argument list is null. A
-                // thrown native exception comes back through obj, not as a managed throw.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref obj);
+                // thrown native exception comes back through exception, not as a managed throw.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
                 // This must come before the unbox. When native code threw, the result pointer
                 // cannot be unboxed.
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The result is a boxed Int32. Unbox gives a pointer to its value, which is read
                 // as a 4-byte int.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -149,10 +148,10 @@ namespace Steamworks
             [CallerCount(0)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr obj = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                IntPtr exception = default(IntPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -190,10 +189,10 @@ namespace Steamworks
             [CallerCount(0)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr obj = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                IntPtr exception = default(IntPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -230,10 +229,10 @@ namespace Steamworks
             [CallerCount(0)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr obj = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                IntPtr exception = default(IntPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -270,10 +269,10 @@ namespace Steamworks
             [CallerCount(0)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr obj = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                IntPtr exception = default(IntPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -310,10 +309,10 @@ namespace Steamworks
             [CallerCount(0)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr obj = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                IntPtr exception = default(IntPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -329,10 +328,10 @@ namespace Steamworks
             [CallerCount(0)]
             public unsafe static int OnGetCallbackSizeBytes()
             {
-                IntPtr obj = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                IntPtr exception = default(IntPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
     }
