@@ -87,7 +87,7 @@ namespace UnityEngine.Purchasing {
             // The argument array holds one native pointer per parameter, in declaration order. The
             // event args use the plain conversion, not the NotNull one, so a null e reaches the
             // native ProcessPurchase as a zero pointer and is not rejected here.
-            ptrArray[0] = IL2CPP.Il2CppObjectBaseToPtr(e);
+            ptrArray[(nint) 0 * (nint) 8 / 8] = IL2CPP.Il2CppObjectBaseToPtr(e);
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessPurchase_Public_PurchaseProcessingResult_PurchaseEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrArray, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native method returns the enum boxed as an object, so the result is unboxed and
@@ -159,68 +159,76 @@ namespace UnityEngine.Purchasing {
         public unsafe string productId { get {
             // The field offset is looked up on every access, not cached. Reading dereferences the
             // native string pointer and converts it to a new managed string each time.
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_productId)));
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_productId));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*) intPtr);
         } set {
             *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_productId)) = IL2CPP.ManagedStringToIl2Cpp(value);
         } }
         
         public unsafe ButtonType buttonType { get {
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonType));
             // The raw bytes at the field offset are read as ButtonType. This holds only while the
             // enum's size matches the native field.
-            return *(ButtonType*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonType));
+            return *(ButtonType*) intPtr;
         } set {
             *(ButtonType*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonType)) = value;
         } }
         
         public unsafe bool consumePurchase { get {
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_consumePurchase));
             // The field is read as a single-byte bool, matching the native layout.
-            return *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_consumePurchase));
+            return *(bool*) intPtr;
         } set {
             *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_consumePurchase)) = value;
         } }
         
         public unsafe OnPurchaseCompletedEvent onPurchaseComplete { get {
-            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPurchaseComplete));
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPurchaseComplete));
+            IntPtr intPtr2 = *(IntPtr*) intPtr;
             // A zero pointer becomes null. Otherwise every read builds a new wrapper, so two reads
             // give different managed objects for the same native event. Compare them by their
             // native pointer, not by reference.
-            return intPtr == IntPtr.Zero ? null : new OnPurchaseCompletedEvent(intPtr);
+            return intPtr2 == (IntPtr) 0 ? null : new OnPurchaseCompletedEvent(intPtr2);
         } set {
             *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPurchaseComplete)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         } }
         
         public unsafe OnPurchaseFailedEvent onPurchaseFailed { get {
-            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPurchaseFailed));
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPurchaseFailed));
+            IntPtr intPtr2 = *(IntPtr*) intPtr;
             // As with onPurchaseComplete, a zero pointer becomes null and each read returns a new
             // wrapper.
-            return intPtr == IntPtr.Zero ? null : new OnPurchaseFailedEvent(intPtr);
+            return intPtr2 == (IntPtr) 0 ? null : new OnPurchaseFailedEvent(intPtr2);
         } set {
             *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPurchaseFailed)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         } }
         
         public unsafe Text titleText { get {
-            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_titleText));
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_titleText));
+            IntPtr intPtr2 = *(IntPtr*) intPtr;
             // Null here means no Text is assigned on the native side. The display fields may be
             // left unset, so check before use.
-            return intPtr == IntPtr.Zero ? null : new Text(intPtr);
+            return intPtr2 == (IntPtr) 0 ? null : new Text(intPtr2);
         } set {
             *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_titleText)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         } }
         
         public unsafe Text descriptionText { get {
-            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_descriptionText));
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_descriptionText));
+            IntPtr intPtr2 = *(IntPtr*) intPtr;
             // Same rule as titleText: a zero pointer becomes null, and any other value gets a new
             // wrapper.
-            return intPtr == IntPtr.Zero ? null : new Text(intPtr);
+            return intPtr2 == (IntPtr) 0 ? null : new Text(intPtr2);
         } set {
             *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_descriptionText)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         } }
         
         public unsafe Text priceText { get {
-            IntPtr intPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_priceText));
+            IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_priceText));
+            IntPtr intPtr2 = *(IntPtr*) intPtr;
             // Same rule as titleText: a zero pointer becomes null, and any other value gets a new
             // wrapper.
-            return intPtr == IntPtr.Zero ? null : new Text(intPtr);
+            return intPtr2 == (IntPtr) 0 ? null : new Text(intPtr2);
         } set {
             *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_priceText)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         } }
