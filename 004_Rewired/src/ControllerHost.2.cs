@@ -45,7 +45,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AgbueSMtUyzmJbWbayqjSnalHxN_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -56,7 +56,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IuCYHryOLNmPcveCcyogMzWWZM_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsConnected_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -67,7 +67,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oEjabVOqtuCPUyXzSMiPHdSzBREj_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAssigned_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -78,7 +78,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bxzeHODVrHdJIRZPSQqiLPEfPyM_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -89,7 +89,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wqxcaGZtliCbkmkULgxNfAycpkX_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAttached_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -108,7 +108,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         // The method pointer is looked up per T. Each closed MethodInfoStoreGeneric type holds its
         // own pointer, so a list of a derived controller type calls a different native
         // instantiation than a list of the base type.
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AgbueSMtUyzmJbWbayqjSnalHxN_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Contains_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -120,7 +120,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AgbueSMtUyzmJbWbayqjSnalHxN_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -132,7 +132,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controllers);
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IuCYHryOLNmPcveCcyogMzWWZM_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IsConnected_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -144,7 +144,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IuCYHryOLNmPcveCcyogMzWWZM_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsConnected_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -156,7 +156,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controllers);
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_oEjabVOqtuCPUyXzSMiPHdSzBREj_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IsAssigned_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -168,7 +168,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oEjabVOqtuCPUyXzSMiPHdSzBREj_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAssigned_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -180,7 +180,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controllers);
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_bxzeHODVrHdJIRZPSQqiLPEfPyM_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IsEnabled_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -192,7 +192,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bxzeHODVrHdJIRZPSQqiLPEfPyM_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -204,7 +204,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controllers);
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_wqxcaGZtliCbkmkULgxNfAycpkX_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IsAttached_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -216,7 +216,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wqxcaGZtliCbkmkULgxNfAycpkX_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAttached_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -227,7 +227,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uTDoVIdVwrUVRzFMOyBWmxkKiIV_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetController_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr val = ret;
         // A zero pointer means the native side returned no controller. It becomes null rather than
@@ -243,7 +243,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_uTDoVIdVwrUVRzFMOyBWmxkKiIV_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetController_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The conversion to T is left to the generic helper, so the result is wrapped as the
         // requested type rather than as the base Controller.
@@ -256,7 +256,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sBglwjTpFhYXzvDAOxRxCBuicej_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerType_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The enum is read straight from the boxed value's memory. The managed
         // Rewired.ControllerType must have the same underlying size as the native one.
@@ -277,7 +277,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         // for as long as it is registered.
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(handler);
         // The native method returns void, so ret is not read. Only exc matters here.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iPUvZxSSxToWSlXVOgmLyGFIoiL_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddActiveControllerChangedHandler_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -288,7 +288,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(handler);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oUrUpoaNlHcTjIhQYgsKkwnfawap_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveActiveControllerChangedHandler_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -298,7 +298,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VplfireuMalRGXHgOlSafYwEWZXt_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -310,7 +310,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr* param_data = null;
         // The native method is private. It is reached through the runtime invoke with its method
         // pointer, the same way as the public ones.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JsJCIIhpaWtJduRTXUqXTZNIHxoQ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

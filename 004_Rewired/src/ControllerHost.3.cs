@@ -19,7 +19,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 		System.IntPtr exception = System.IntPtr.Zero;
 		// The method pointer comes from a store keyed by T, so each element type invokes its own
 		// generic instantiation.
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_zFFdrpnbCdVxGGcPnjEfGJCuFXY_Public_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetItems_Public_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 		// A native exception is rethrown here as a managed one, before the result pointer is
 		// touched.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -52,7 +52,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 		// The non-NotNull conversion lets a null list pass through as a null pointer, leaving the
 		// native side to decide what null means.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(behaviors);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Private_Void_List_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyInputBehaviors_Private_Void_List_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -65,7 +65,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 		System.IntPtr* args = stackalloc System.IntPtr[1];
 		// A null controller is passed on as a null pointer, not rejected here.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OzFCdLBPZCkalMmMrJtKdiyFOgdH_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveBridgedController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -75,7 +75,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exception = System.IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uKYULuRjSUPFrUlkYyVmnivliTY_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -87,7 +87,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 		System.IntPtr exception = System.IntPtr.Zero;
 		System.IntPtr* args = stackalloc System.IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hoFEcwEPOHICbAovMQyLYcOKFkIe_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasCustomController_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The bool arrives boxed and is read by unboxing, the same as the int return.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -101,7 +101,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 		System.IntPtr exception = System.IntPtr.Zero;
 		System.IntPtr* args = stackalloc System.IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xwDRyGgDXRKcNwMcSCngTIjOlpk_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanAddCustomController_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}

@@ -18,7 +18,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         {
             // The field offset is looked up from the runtime on every access rather than cached,
             // so the address is always taken relative to this object's current native pointer.
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VRXeOEaweEDYZJjnpdmuYLaPUAiR));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomControllers));
             var intPtr = *(IntPtr*) (void*) ptr;
             Il2CppSystem.Collections.Generic.IList<Rewired.CustomController> readOnlyCollection;
             // A zero pointer in the native field means the list is unset; the getter then returns
@@ -35,7 +35,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         {
             // Assigning null stores a zero pointer in the field, because Il2CppObjectBaseToPtr
             // yields zero for a null object; the native side then sees the list as unset.
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VRXeOEaweEDYZJjnpdmuYLaPUAiR));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomControllers));
             *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
         }
     }
@@ -48,14 +48,14 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iHbdDcfYiaeLPOeukzWPJHypLwrO));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerLimit));
             // The read width must match the native field type; reading an int field as any other
             // size would take bytes from neighbouring fields.
             return *(int*) (void*) ptr;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iHbdDcfYiaeLPOeukzWPJHypLwrO));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerLimit));
             *(int*) (void*) ptr = value;
         }
     }
@@ -68,12 +68,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_txiPPYIucEwpZGsKNieGwMTDIpX));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPollingEnabled));
             return *(bool*) (void*) ptr;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_txiPPYIucEwpZGsKNieGwMTDIpX));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPollingEnabled));
             *(bool*) (void*) ptr = value;
         }
     }
@@ -82,12 +82,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ybExDZPWfszPUJeDRAXVDngSjQV));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowDuplicateControllers));
             return *(bool*) (void*) ptr;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ybExDZPWfszPUJeDRAXVDngSjQV));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowDuplicateControllers));
             *(bool*) (void*) ptr = value;
         }
     }
@@ -96,12 +96,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uzQtAcRSoGNHYdAhbNdPETdiWhw));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDebugLogging));
             return *(bool*) (void*) ptr;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uzQtAcRSoGNHYdAhbNdPETdiWhw));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDebugLogging));
             *(bool*) (void*) ptr = value;
         }
     }
@@ -114,7 +114,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eDQEuXBzaDkitbFcVAiTGhkICFye));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardSource));
             var intPtr = *(IntPtr*) (void*) ptr;
             Rewired.Interfaces.IUnifiedKeyboardSource keyboardSource;
             // As with the other reference fields, a zero pointer is returned as null rather than
@@ -130,7 +130,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         {
             // The setter writes the raw object pointer with no type check on the native side, so
             // the value given must be an object that implements the native interface.
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eDQEuXBzaDkitbFcVAiTGhkICFye));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardSource));
             *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
         }
     }
@@ -139,7 +139,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LtdwCbURJZTQteJJOnEqMkvqiFE));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MouseSource));
             var intPtr = *(IntPtr*) (void*) ptr;
             Rewired.Interfaces.IUnifiedMouseSource unifiedMouseSource;
             if (intPtr != IntPtr.Zero)
@@ -151,7 +151,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LtdwCbURJZTQteJJOnEqMkvqiFE));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MouseSource));
             *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
         }
     }
@@ -160,12 +160,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VAXVeDsYPtkdQOmXbOVCPHMUbCyE));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxJoystickCount));
             return *(int*) (void*) ptr;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VAXVeDsYPtkdQOmXbOVCPHMUbCyE));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxJoystickCount));
             *(int*) (void*) ptr = value;
         }
     }
@@ -178,7 +178,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZNONtIYVOHFiFPCJyBcNxrNvqkD));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveMap));
             var intPtr = *(IntPtr*) (void*) ptr;
             InputActionCollection actionCollection;
             if (intPtr != IntPtr.Zero)
@@ -190,7 +190,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZNONtIYVOHFiFPCJyBcNxrNvqkD));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveMap));
             *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
         }
     }
@@ -203,7 +203,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unnTBYCNJGMPUhbnsSTiSYsPhPO));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareSource));
             var intPtr = *(IntPtr*) (void*) ptr;
             PlayerRegistry playerRegistry;
             if (intPtr != IntPtr.Zero)
@@ -215,7 +215,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unnTBYCNJGMPUhbnsSTiSYsPhPO));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareSource));
             *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
         }
     }
@@ -224,12 +224,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DcfEpBILELjoehvfJcPuiBCylnf));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingRate));
             return *(int*) (void*) ptr;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DcfEpBILELjoehvfJcPuiBCylnf));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingRate));
             *(int*) (void*) ptr = value;
         }
     }
@@ -238,12 +238,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hAmKcbpiNMTyKdNRZPQKsdMyKBe));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetryCount));
             return *(int*) (void*) ptr;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hAmKcbpiNMTyKdNRZPQKsdMyKBe));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetryCount));
             *(int*) (void*) ptr = value;
         }
     }
@@ -257,7 +257,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oOtNnKUhRfPZCUaPFpcMpjeqRsr));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDataUpdated));
             var intPtr = *(IntPtr*) (void*) ptr;
             Il2CppSystem.Action<int, Rewired.ControllerDataUpdater> action;
             if (intPtr != IntPtr.Zero)
@@ -271,7 +271,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oOtNnKUhRfPZCUaPFpcMpjeqRsr));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDataUpdated));
             *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
         }
     }
@@ -280,7 +280,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sbKCKRhzoktEfjtBmggXPGDAWWC));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChanged));
             var intPtr = *(IntPtr*) (void*) ptr;
             Il2CppSystem.Action<bool, int, int> action;
             if (intPtr != IntPtr.Zero)
@@ -292,7 +292,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sbKCKRhzoktEfjtBmggXPGDAWWC));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChanged));
             *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
         }
     }
@@ -306,7 +306,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rIefFolbQcWhuQtZQVAzHYJmuYI));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerStatusChanged));
             var intPtr = *(IntPtr*) (void*) ptr;
             Il2CppSystem.Action<Rewired.ControllerStatusChangedEventArgs> action;
             if (intPtr != IntPtr.Zero)
@@ -318,7 +318,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rIefFolbQcWhuQtZQVAzHYJmuYI));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerStatusChanged));
             *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
         }
     }
@@ -327,7 +327,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aLOqJtrnkyHlGGsYKUSqNGnJTqnN));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerConnected));
             var intPtr = *(IntPtr*) (void*) ptr;
             Il2CppSystem.Action<Rewired.ControllerType, int> action;
             if (intPtr != IntPtr.Zero)
@@ -339,7 +339,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aLOqJtrnkyHlGGsYKUSqNGnJTqnN));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerConnected));
             *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
         }
     }
@@ -352,12 +352,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrhUTUFZceMeTwphTmhjByPGBZC));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized));
             return *(bool*) (void*) ptr;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrhUTUFZceMeTwphTmhjByPGBZC));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized));
             *(bool*) (void*) ptr = value;
         }
     }
