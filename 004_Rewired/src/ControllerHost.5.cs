@@ -368,9 +368,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         /// Field info handles for the nested class, filled once in the static constructor and then
         /// used to look up offsets on each access.
         /// </summary>
-        private static readonly IntPtr NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW;
+        private static readonly IntPtr NativeFieldInfoPtr_BehaviorsById;
 
-        private static readonly IntPtr NativeFieldInfoPtr_FnnpZRdxjlkXIGuuaNxdsnXMIcc;
+        private static readonly IntPtr NativeFieldInfoPtr_Behaviors2;
 
         private static readonly IntPtr NativeFieldInfoPtr_EqgnYDTSHMZGWZNcjuAhPorbyYI;
 
@@ -424,10 +424,10 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             // Runs the native static initialiser so that the class is ready before any object of
             // it is made or any of its fields is read.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BehaviorListHolder>.NativeClassPtr);
-            NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW =
+            NativeFieldInfoPtr_BehaviorsById =
                 IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BehaviorListHolder>.NativeClassPtr,
                     "hDfvtalDqKzLyFhvryGJwxoPEoW");
-            NativeFieldInfoPtr_FnnpZRdxjlkXIGuuaNxdsnXMIcc =
+            NativeFieldInfoPtr_Behaviors2 =
                 IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BehaviorListHolder>.NativeClassPtr,
                     "FnnpZRdxjlkXIGuuaNxdsnXMIcc");
             NativeFieldInfoPtr_EqgnYDTSHMZGWZNcjuAhPorbyYI =
@@ -459,7 +459,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         {
             get
             {
-                var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW));
+                var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BehaviorsById));
                 var intPtr = *(IntPtr*) (void*) ptr;
                 Rewired.Utils.Classes.Data.ADictionary<int, Rewired.InputBehavior> aDictionary;
                 if (intPtr != IntPtr.Zero)
@@ -471,7 +471,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             }
             set
             {
-                var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW));
+                var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BehaviorsById));
                 *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
             }
         }
@@ -484,7 +484,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         {
             get
             {
-                var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FnnpZRdxjlkXIGuuaNxdsnXMIcc));
+                var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Behaviors2));
                 var intPtr = *(IntPtr*) (void*) ptr;
                 Il2CppSystem.Collections.Generic.List<Rewired.InputBehavior> readOnlyCollection;
                 if (intPtr != IntPtr.Zero)
@@ -497,7 +497,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             }
             set
             {
-                var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FnnpZRdxjlkXIGuuaNxdsnXMIcc));
+                var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Behaviors2));
                 *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
             }
         }

@@ -6,19 +6,19 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 {
 	public sealed partial class ControllerStats : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeFieldInfoPtr_cDknHPSIBYdSDHPhPgMpIHsHoBUZ;
+		private static readonly IntPtr NativeFieldInfoPtr_PrimaryIndex;
 
 		private static readonly IntPtr nativeFieldPtrSecondaryIndex;
 
-		private static readonly IntPtr NativeFieldInfoPtr_sHrzNxYKbXCiDIyaxyaoJGPCIssC;
+		private static readonly IntPtr NativeFieldInfoPtr_Flags;
 
 		static ControllerStats()
 		{
 			Il2CppClassPointerStore<ControllerStats>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHost>.NativeClassPtr, "ControllerStats");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerStats>.NativeClassPtr);
-			NativeFieldInfoPtr_cDknHPSIBYdSDHPhPgMpIHsHoBUZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStats>.NativeClassPtr, "cDknHPSIBYdSDHPhPgMpIHsHoBUZ");
+			NativeFieldInfoPtr_PrimaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStats>.NativeClassPtr, "cDknHPSIBYdSDHPhPgMpIHsHoBUZ");
 			nativeFieldPtrSecondaryIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStats>.NativeClassPtr, "SecondaryIndex");
-			NativeFieldInfoPtr_sHrzNxYKbXCiDIyaxyaoJGPCIssC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStats>.NativeClassPtr, "sHrzNxYKbXCiDIyaxyaoJGPCIssC");
+			NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerStats>.NativeClassPtr, "sHrzNxYKbXCiDIyaxyaoJGPCIssC");
 		}
 
 		public ControllerStats(IntPtr pointer) : base(pointer)
@@ -32,7 +32,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 				// The field lives at the object's base address plus an offset the runtime reports
 				// for the cached field handle, so the read follows whatever layout the running
 				// game has.
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cDknHPSIBYdSDHPhPgMpIHsHoBUZ));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryIndex));
 				// The value is read straight from game memory each time; nothing is cached on the
 				// managed side, so concurrent writes by the game show up immediately.
 				return *(int*)fieldAddress;
@@ -41,7 +41,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 			{
 				// Writes go directly into the native object with no validation, so any int,
 				// negative or out of range, is stored as given.
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cDknHPSIBYdSDHPhPgMpIHsHoBUZ));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryIndex));
 				*(int*)fieldAddress = value;
 			}
 		}
@@ -66,12 +66,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 			{
 				// Flags is read as a raw 32-bit int; the meaning of individual bits is not
 				// interpreted here.
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sHrzNxYKbXCiDIyaxyaoJGPCIssC));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
 				return *(int*)fieldAddress;
 			}
 			set
 			{
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sHrzNxYKbXCiDIyaxyaoJGPCIssC));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
 				*(int*)fieldAddress = value;
 			}
 		}
