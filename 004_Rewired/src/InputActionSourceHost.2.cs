@@ -23,7 +23,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			// The argument array is null because the native method takes no parameters. A
 			// value-type result comes back boxed, so ptr points to a boxed object and not to the
 			// value itself.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_iWHrkcpYPkGpmRKdiABWghhsBkce_Public_AxisCoordinateMode_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_GetAxisCoordinateMode_Public_AxisCoordinateMode_0, value, null, ref exc);
 			// This must stay before the unbox. On failure ptr is not a usable boxed value, and
 			// this line turns the native exception into a managed one so the read below never
 			// runs.
@@ -44,7 +44,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_VDFlhlcgtjAqDAsVbKVWYNNymtHN_Public_Single_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_GetSingleFirst_Public_Single_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Reading the payload as float matches a 4-byte native return. Reading it as double
 			// instead would run past the payload.
@@ -61,7 +61,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_YGkGyIbeTclXDlsytoeogrvgyWpx_Public_Single_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_GetSingleSecond_Public_Single_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -75,7 +75,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_rNalHuLbGaVPFlqEPIkkYmNlAWG_Public_Single_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_GetSingleThird_Public_Single_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -90,7 +90,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_QrNIeQLglweaukJNWYVbWawWcmw_Public_Double_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_GetDoubleFirst_Public_Double_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(double*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -105,7 +105,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_MRtsNRZLKcECmBwEGEDDmOFGTLYD_Public_Double_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_GetDoubleSecond_Public_Double_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(double*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -120,7 +120,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_bnfHDkTiFUmPGivbHuhtxgEhTtT_Public_AxisCoordinateMode_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_GetAxisCoordinateModeSecond_Public_AxisCoordinateMode_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(AxisCoordinateMode*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -134,7 +134,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_ENpqUdFagXrNzomuTsIdBeNXuVU_Public_AxisCoordinateMode_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_GetAxisCoordinateModeThird_Public_AxisCoordinateMode_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(AxisCoordinateMode*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -149,7 +149,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_VmpscLmUBdqLaIwEYjScNmWqGfvj_Public_Boolean_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagOne_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native boolean is read as one byte. Any nonzero byte comes back as true.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -165,7 +165,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_SNCJpxIeCvFQFyghZiAEVasDuvE_Public_Boolean_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagTwo_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -176,7 +176,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_oHYFyxgsejkPQLENfjwDiYDLxlQ_Public_Boolean_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagThree_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -187,7 +187,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_ItxsewDseZLayGFqMqkAJwVFnVG_Public_Boolean_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagFour_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -198,7 +198,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_XWJQRRzffAQDLheXkLQxyzKOJLN_Public_Boolean_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagFive_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -209,7 +209,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_GDpkccekFoYQiXDsjcoukcACvBjc_Public_Boolean_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagSix_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -224,7 +224,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_WTfVVihFdjZcHMENanzivREvdVY_Public_Boolean_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagSeven_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -235,7 +235,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_wlPkPUwecZlssNlbqDEbVOmSxIQ_Public_Boolean_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagEight_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -250,7 +250,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_hMDhtVecGthtKjmhepBHjgJOsWyv_Public_Boolean_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagNine_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -261,7 +261,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_RClmHfGSmuGansdcjTForuaIWVa_Public_Boolean_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagTen_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -272,7 +272,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_SevesvvvzlTYXFIAZjtjwhebUxo_Public_Boolean_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagEleven_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -283,7 +283,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_exVisXmsHfxPFYzkiVnxOyvZkFE_Public_Boolean_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagTwelve_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -294,7 +294,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_ZOmfBirOhYPjsoXmrcmIfCcfrbP_Public_Boolean_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagThirteen_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -305,7 +305,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_GMwgYBBTOvYvjbQjdAKNutSNJsH_Public_Boolean_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagFourteen_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -316,7 +316,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IZjhuezROdxUDBFgJgjFIRZmelqt_Public_Boolean_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagFifteen_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -331,7 +331,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_pplCXYQecvmZBIqstIJHGtYdhOO_Public_Boolean_0, value, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagSixteen_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}

@@ -15,7 +15,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 
         IntPtr exc = default(IntPtr);
         // The result is unused because the method returns void; only exc matters.
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TczIOAMxFNrXGtUBOkJCeWixHLL_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetInputState_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         // A native exception is reported through exc and rethrown here as a managed exception, so
         // a failing call never returns normally.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -30,7 +30,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 
         IntPtr exc = default(IntPtr);
         // The invoke passes no arguments, so null is given instead of an argument array.
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iAjXlxMptFCBkhciJYboBEcQhyeY_Public_IList_1_InputActionSourceData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActionSourceData_Public_IList_1_InputActionSourceData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer becomes null, so callers must handle a null list. Each call wraps the
         // result in a new managed object.
@@ -48,7 +48,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
         // Unlike this, a null controller is not rejected here; it is passed on as a zero pointer.
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);;
         IntPtr exc = default(IntPtr);
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SxSzOudIhCNFjDpoCKPOdPDJaDs_Public_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsControllerAssigned_Public_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxing must follow the exception check, since the result is only read as a boxed bool
         // once the native call has finished without an exception.
@@ -62,7 +62,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
         IntPtr exc = default(IntPtr);
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eBFfFrPRQXkWGrkzPoKQTlGPlvw_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshInternal_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
 
     }
@@ -74,7 +74,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
         IntPtr exc = default(IntPtr);
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nAUpkmIhmnqxZrVXBUJofxNfLpC_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCachedState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
 
     }
@@ -86,7 +86,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
         IntPtr exc = default(IntPtr);
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BOXFjQeSWhEJjZjPaOaDAXyAzAW_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RebuildBindings_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
 
     }
@@ -98,7 +98,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
         IntPtr exc = default(IntPtr);
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mKfuUDwXwtPKWzEVWYbOJOhYWNM_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotifyChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
 
     }
@@ -117,7 +117,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
         __args[1] = IL2CPP.Il2CppObjectBaseToPtr(controllerMap);;
         __args[2] = IL2CPP.Il2CppObjectBaseToPtr(actionElementMap);;
         IntPtr exc = default(IntPtr);
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jQahHXoQKwIkOFdlzSZxosRSGUe_Private_Void_Controller_ControllerMap_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyElementMap_Private_Void_Controller_ControllerMap_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
 
     }
@@ -129,7 +129,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
         IntPtr exc = default(IntPtr);
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iAaCZZbMakohztyePrKsKfUBvhRa_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
 
     }
@@ -141,7 +141,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
         IntPtr exc = default(IntPtr);
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XAWuVGOMngPWfUtcqALvJwkgUsh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushPendingChanges_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
 
     }

@@ -191,7 +191,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ret = default(nint);
-                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_ADyYXnlGcfVuKCmBTcevHBYMmgQ_Internal_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_Reset_Internal_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret);
             }
 
@@ -203,7 +203,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ret = default(nint);
-                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_RUocHAccEHvmmLDYQEXFYyJhxIoT_Internal_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_Refresh_Internal_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret);
             }
 
@@ -216,7 +216,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ret = default(nint);
-                var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_epVTDFJqwONlEOvCckwnDfLeWeV_Internal_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+                var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_IsActive_Internal_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
 
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret);
                 // Reading before the check would dereference an invalid result when the native
@@ -232,7 +232,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ret = default(nint);
-                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_uWVELTAucDdRKeelfrupeaWjjcwN_Internal_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_Update_Internal_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret);
             }
 
@@ -245,7 +245,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ret = default(nint);
-                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_qNiCplSxpuiZBCIeIClIbkiiuHMs_Internal_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_Poll_Internal_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret);
             }
 
@@ -257,7 +257,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ret = default(nint);
-                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_nouakyFpKrxhGKAZzTRbSYgRvBNP_Internal_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_Flush_Internal_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret);
             }
         }

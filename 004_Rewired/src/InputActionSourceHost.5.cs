@@ -38,31 +38,31 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
                 {
                     // Four bytes are read as a float straight from the field. The C# type must
                     // match the native field's width.
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_imtBfjYmpLMXugHoJKwYXlRaGJa));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sensitivity));
                     return *(float*)ptr;
                 }
                 set
                 {
-                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_imtBfjYmpLMXugHoJKwYXlRaGJa)) = value;
+                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sensitivity)) = value;
                 }
             }
             public unsafe float Scale
             {
                 get
                 {
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RJmohKgiRvWISbHnEcjjaVbvQbd));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Scale));
                     return *(float*)ptr;
                 }
                 set
                 {
-                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RJmohKgiRvWISbHnEcjjaVbvQbd)) = value;
+                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Scale)) = value;
                 }
             }
             public unsafe Rewired.AxisCoordinateMode CoordinateMode
             {
                 get
                 {
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZgXZtWjCLdTSIMWPCKUfKFRsanz));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CoordinateMode));
                     // The field is read through a pointer of the enum type, so the enum's
                     // underlying type must match the native field's width or neighbouring bytes
                     // are read or overwritten. Values outside the named members pass through
@@ -71,7 +71,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
                 }
                 set
                 {
-                    *(Rewired.AxisCoordinateMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZgXZtWjCLdTSIMWPCKUfKFRsanz)) = value;
+                    *(Rewired.AxisCoordinateMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CoordinateMode)) = value;
                 }
             }
             /// <summary>
@@ -82,12 +82,12 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
             {
                 get
                 {
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QwENtFCRYGWASJQAhxUDFHEQhoh));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisMode));
                     return *(Rewired.AxisCoordinateMode*)ptr;
                 }
                 set
                 {
-                    *(Rewired.AxisCoordinateMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QwENtFCRYGWASJQAhxUDFHEQhoh)) = value;
+                    *(Rewired.AxisCoordinateMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisMode)) = value;
                 }
             }
             /// <summary>
@@ -114,24 +114,24 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
             {
                 get
                 {
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wjPdGTDRIUigffZWggudLPhflFlr));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousButtonFlags));
                     return *(Rewired.ButtonStateFlags*)ptr;
                 }
                 set
                 {
-                    *(Rewired.ButtonStateFlags*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wjPdGTDRIUigffZWggudLPhflFlr)) = value;
+                    *(Rewired.ButtonStateFlags*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousButtonFlags)) = value;
                 }
             }
             public unsafe Rewired.ButtonStateFlags LastButtonState
             {
                 get
                 {
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lxtCIJhajCdrRHsMYispMIrhMCwj));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastButtonState));
                     return *(Rewired.ButtonStateFlags*)ptr;
                 }
                 set
                 {
-                    *(Rewired.ButtonStateFlags*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lxtCIJhajCdrRHsMYispMIrhMCwj)) = value;
+                    *(Rewired.ButtonStateFlags*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastButtonState)) = value;
                 }
             }
             public unsafe Rewired.ButtonStateFlags RecordedFlags
@@ -150,48 +150,48 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
             {
                 get
                 {
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gFPWiKyoXvHyllczfaBRfgXeWqG));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Threshold));
                     return *(float*)ptr;
                 }
                 set
                 {
-                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gFPWiKyoXvHyllczfaBRfgXeWqG)) = value;
+                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Threshold)) = value;
                 }
             }
             public unsafe float Multiplier
             {
                 get
                 {
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uOquixmjlBoGadIFRQYlJcqtCng));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Multiplier));
                     return *(float*)ptr;
                 }
                 set
                 {
-                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uOquixmjlBoGadIFRQYlJcqtCng)) = value;
+                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Multiplier)) = value;
                 }
             }
             public unsafe float Offset
             {
                 get
                 {
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ANTadVUsECktEmnakwfmiLZaSkW));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset));
                     return *(float*)ptr;
                 }
                 set
                 {
-                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ANTadVUsECktEmnakwfmiLZaSkW)) = value;
+                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset)) = value;
                 }
             }
             public unsafe float Elapsed
             {
                 get
                 {
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PmKiCUUrmsHNsJOeBDkmNeTPtuZ));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elapsed));
                     return *(float*)ptr;
                 }
                 set
                 {
-                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PmKiCUUrmsHNsJOeBDkmNeTPtuZ)) = value;
+                    *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elapsed)) = value;
                 }
             }
             /// <summary>
@@ -202,24 +202,24 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
             {
                 get
                 {
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeAESXMlllapEDUOtfXqNQGaDnF));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp));
                     return *(double*)ptr;
                 }
                 set
                 {
-                    *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeAESXMlllapEDUOtfXqNQGaDnF)) = value;
+                    *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp)) = value;
                 }
             }
             public unsafe double Duration
             {
                 get
                 {
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_acSGKXOhwxARPHwdsONdhSPYtZKR));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Duration));
                     return *(double*)ptr;
                 }
                 set
                 {
-                    *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_acSGKXOhwxARPHwdsONdhSPYtZKR)) = value;
+                    *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Duration)) = value;
                 }
             }
             /// <summary>
@@ -230,24 +230,24 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
             {
                 get
                 {
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_agPfaRjpSVEEIdRwYmrjrMvBasLV));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryHandle));
                     return *(IntPtr*)ptr == IntPtr.Zero ? null : new ButtonInput(*(IntPtr*)ptr);
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_agPfaRjpSVEEIdRwYmrjrMvBasLV)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryHandle)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
             public unsafe ButtonInput SecondaryHandle
             {
                 get
                 {
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sCwAxXSCDJFKepTOCFHMUBgDwbB));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryHandle));
                     return *(IntPtr*)ptr == IntPtr.Zero ? null : new ButtonInput(*(IntPtr*)ptr);
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sCwAxXSCDJFKepTOCFHMUBgDwbB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryHandle)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
             /// <summary>
@@ -270,12 +270,12 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
             {
                 get
                 {
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PVAZFUTHfYUhTBfcOqzcZPJIqMy));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AltButtonRecorder));
                     return *(IntPtr*)ptr == IntPtr.Zero ? null : new Rewired.ButtonStateRecorder(*(IntPtr*)ptr);
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PVAZFUTHfYUhTBfcOqzcZPJIqMy)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AltButtonRecorder)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
             /// <summary>
@@ -286,24 +286,24 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
             {
                 get
                 {
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cibhHkcAqrwVpfPMCRttaSMQgPTU));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NativeRecord));
                     return *(IntPtr*)ptr == IntPtr.Zero ? null : new InputStateProxy(*(IntPtr*)ptr);
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cibhHkcAqrwVpfPMCRttaSMQgPTU)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NativeRecord)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
             public unsafe InputStateProxy AltNativeRecord
             {
                 get
                 {
-                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yEUqkLOvzqufRrFxwTtxaJztOTY));
+                    var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AltNativeRecord));
                     return *(IntPtr*)ptr == IntPtr.Zero ? null : new InputStateProxy(*(IntPtr*)ptr);
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yEUqkLOvzqufRrFxwTtxaJztOTY)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AltNativeRecord)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
         }

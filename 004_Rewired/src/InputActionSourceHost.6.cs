@@ -15,12 +15,12 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 					// Reads the raw object pointer stored at the native field offset; a zero
 					// pointer means the native field is empty and maps to null instead of a
 					// wrapper.
-					IntPtr num = *(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_AWiAhaUMIpcRJcIITaTtdMIiXsYr)));
+					IntPtr num = *(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_PrimaryTimer)));
 					return (num == IntPtr.Zero) ? null : new Rewired.Utils.Classes.Utility.TimerAbs(num);
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_AWiAhaUMIpcRJcIITaTtdMIiXsYr))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_PrimaryTimer))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -28,12 +28,12 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr num = *(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_lqZjdUhxAUrxAIeJoETLdPgImHa)));
+					IntPtr num = *(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_SecondaryTimer)));
 					return (num == IntPtr.Zero) ? null : new Rewired.Utils.Classes.Utility.TimerAbs(num);
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_lqZjdUhxAUrxAIeJoETLdPgImHa))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_SecondaryTimer))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 

@@ -20,28 +20,28 @@ public partial class InputBehaviorProxy : Il2CppSystem.Object
     /// </summary>
     private static readonly IntPtr nativeTimingFieldPtr01;
     private static readonly IntPtr nativeTimingFieldPtr02;
-    private static readonly IntPtr NativeFieldInfoPtr_imtBfjYmpLMXugHoJKwYXlRaGJa;
-    private static readonly IntPtr NativeFieldInfoPtr_RJmohKgiRvWISbHnEcjjaVbvQbd;
-    private static readonly IntPtr NativeFieldInfoPtr_ZgXZtWjCLdTSIMWPCKUfKFRsanz;
-    private static readonly IntPtr NativeFieldInfoPtr_QwENtFCRYGWASJQAhxUDFHEQhoh;
+    private static readonly IntPtr NativeFieldInfoPtr_Sensitivity;
+    private static readonly IntPtr NativeFieldInfoPtr_Scale;
+    private static readonly IntPtr NativeFieldInfoPtr_CoordinateMode;
+    private static readonly IntPtr NativeFieldInfoPtr_AxisMode;
     private static readonly IntPtr nativeTimingFieldPtr07;
-    private static readonly IntPtr NativeFieldInfoPtr_wjPdGTDRIUigffZWggudLPhflFlr;
-    private static readonly IntPtr NativeFieldInfoPtr_lxtCIJhajCdrRHsMYispMIrhMCwj;
+    private static readonly IntPtr NativeFieldInfoPtr_PreviousButtonFlags;
+    private static readonly IntPtr NativeFieldInfoPtr_LastButtonState;
     private static readonly IntPtr nativeTimingFieldPtr10;
-    private static readonly IntPtr NativeFieldInfoPtr_gFPWiKyoXvHyllczfaBRfgXeWqG;
-    private static readonly IntPtr NativeFieldInfoPtr_uOquixmjlBoGadIFRQYlJcqtCng;
-    private static readonly IntPtr NativeFieldInfoPtr_ANTadVUsECktEmnakwfmiLZaSkW;
-    private static readonly IntPtr NativeFieldInfoPtr_PmKiCUUrmsHNsJOeBDkmNeTPtuZ;
-    private static readonly IntPtr NativeFieldInfoPtr_HeAESXMlllapEDUOtfXqNQGaDnF;
-    private static readonly IntPtr NativeFieldInfoPtr_acSGKXOhwxARPHwdsONdhSPYtZKR;
-    private static readonly IntPtr NativeFieldInfoPtr_agPfaRjpSVEEIdRwYmrjrMvBasLV;
-    private static readonly IntPtr NativeFieldInfoPtr_sCwAxXSCDJFKepTOCFHMUBgDwbB;
+    private static readonly IntPtr NativeFieldInfoPtr_Threshold;
+    private static readonly IntPtr NativeFieldInfoPtr_Multiplier;
+    private static readonly IntPtr NativeFieldInfoPtr_Offset;
+    private static readonly IntPtr NativeFieldInfoPtr_Elapsed;
+    private static readonly IntPtr NativeFieldInfoPtr_Timestamp;
+    private static readonly IntPtr NativeFieldInfoPtr_Duration;
+    private static readonly IntPtr NativeFieldInfoPtr_PrimaryHandle;
+    private static readonly IntPtr NativeFieldInfoPtr_SecondaryHandle;
     private static readonly IntPtr nativeTimingFieldPtr19;
-    private static readonly IntPtr NativeFieldInfoPtr_PVAZFUTHfYUhTBfcOqzcZPJIqMy;
-    private static readonly IntPtr NativeFieldInfoPtr_cibhHkcAqrwVpfPMCRttaSMQgPTU;
-    private static readonly IntPtr NativeFieldInfoPtr_yEUqkLOvzqufRrFxwTtxaJztOTY;
-    private static readonly IntPtr NativeFieldInfoPtr_AWiAhaUMIpcRJcIITaTtdMIiXsYr;
-    private static readonly IntPtr NativeFieldInfoPtr_lqZjdUhxAUrxAIeJoETLdPgImHa;
+    private static readonly IntPtr NativeFieldInfoPtr_AltButtonRecorder;
+    private static readonly IntPtr NativeFieldInfoPtr_NativeRecord;
+    private static readonly IntPtr NativeFieldInfoPtr_AltNativeRecord;
+    private static readonly IntPtr NativeFieldInfoPtr_PrimaryTimer;
+    private static readonly IntPtr NativeFieldInfoPtr_SecondaryTimer;
     private static readonly IntPtr nativeTertiaryTimerFieldInfoPtr;
     private static readonly IntPtr NativeMethodInfoPtr_get_vButtonTimePressed_Internal_get_Double_0;
     private static readonly IntPtr NativeMethodInfoPtr_get_vButtonTimeUnpressed_Internal_get_Double_0;
@@ -53,13 +53,13 @@ public partial class InputBehaviorProxy : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_get_vAxisRawTimeInactive_Internal_get_Double_0;
     private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_InputBehavior_0;
     private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Double_0;
-    private static readonly IntPtr NativeMethodInfoPtr_ADyYXnlGcfVuKCmBTcevHBYMmgQ_Internal_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr_RUocHAccEHvmmLDYQEXFYyJhxIoT_Internal_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Reset_Internal_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Refresh_Internal_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Boolean_Boolean_Boolean_Boolean_0;
-    private static readonly IntPtr NativeMethodInfoPtr_epVTDFJqwONlEOvCckwnDfLeWeV_Internal_Boolean_0;
-    private static readonly IntPtr NativeMethodInfoPtr_uWVELTAucDdRKeelfrupeaWjjcwN_Internal_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr_qNiCplSxpuiZBCIeIClIbkiiuHMs_Internal_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr_nouakyFpKrxhGKAZzTRbSYgRvBNP_Internal_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsActive_Internal_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Internal_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Poll_Internal_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Flush_Internal_Void_0;
 
     static InputBehaviorProxy() {
         Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputActionSourceHost.InputTypes>.NativeClassPtr, "XPYVUXpYXYZRvdotGxAClfLsbxM");
@@ -71,28 +71,28 @@ public partial class InputBehaviorProxy : Il2CppSystem.Object
         // property here.
         nativeTimingFieldPtr01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "kRlUxozthEMijoysgddfnILgIkf");
         nativeTimingFieldPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "hFwrknrdPZTKTDhEHXwaecfdtnA");
-        NativeFieldInfoPtr_imtBfjYmpLMXugHoJKwYXlRaGJa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "imtBfjYmpLMXugHoJKwYXlRaGJa");
-        NativeFieldInfoPtr_RJmohKgiRvWISbHnEcjjaVbvQbd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "RJmohKgiRvWISbHnEcjjaVbvQbd");
-        NativeFieldInfoPtr_ZgXZtWjCLdTSIMWPCKUfKFRsanz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ZgXZtWjCLdTSIMWPCKUfKFRsanz");
-        NativeFieldInfoPtr_QwENtFCRYGWASJQAhxUDFHEQhoh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "QwENtFCRYGWASJQAhxUDFHEQhoh");
+        NativeFieldInfoPtr_Sensitivity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "imtBfjYmpLMXugHoJKwYXlRaGJa");
+        NativeFieldInfoPtr_Scale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "RJmohKgiRvWISbHnEcjjaVbvQbd");
+        NativeFieldInfoPtr_CoordinateMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ZgXZtWjCLdTSIMWPCKUfKFRsanz");
+        NativeFieldInfoPtr_AxisMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "QwENtFCRYGWASJQAhxUDFHEQhoh");
         nativeTimingFieldPtr07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "XjqxBRFeyLtdGQkiiHbQKJpAbPmv");
-        NativeFieldInfoPtr_wjPdGTDRIUigffZWggudLPhflFlr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "wjPdGTDRIUigffZWggudLPhflFlr");
-        NativeFieldInfoPtr_lxtCIJhajCdrRHsMYispMIrhMCwj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "lxtCIJhajCdrRHsMYispMIrhMCwj");
+        NativeFieldInfoPtr_PreviousButtonFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "wjPdGTDRIUigffZWggudLPhflFlr");
+        NativeFieldInfoPtr_LastButtonState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "lxtCIJhajCdrRHsMYispMIrhMCwj");
         nativeTimingFieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "gZekpFKxcZTWwYRviUndKGnmYgQ");
-        NativeFieldInfoPtr_gFPWiKyoXvHyllczfaBRfgXeWqG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "gFPWiKyoXvHyllczfaBRfgXeWqG");
-        NativeFieldInfoPtr_uOquixmjlBoGadIFRQYlJcqtCng = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "uOquixmjlBoGadIFRQYlJcqtCng");
-        NativeFieldInfoPtr_ANTadVUsECktEmnakwfmiLZaSkW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ANTadVUsECktEmnakwfmiLZaSkW");
-        NativeFieldInfoPtr_PmKiCUUrmsHNsJOeBDkmNeTPtuZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "PmKiCUUrmsHNsJOeBDkmNeTPtuZ");
-        NativeFieldInfoPtr_HeAESXMlllapEDUOtfXqNQGaDnF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "HeAESXMlllapEDUOtfXqNQGaDnF");
-        NativeFieldInfoPtr_acSGKXOhwxARPHwdsONdhSPYtZKR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "acSGKXOhwxARPHwdsONdhSPYtZKR");
-        NativeFieldInfoPtr_agPfaRjpSVEEIdRwYmrjrMvBasLV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "agPfaRjpSVEEIdRwYmrjrMvBasLV");
-        NativeFieldInfoPtr_sCwAxXSCDJFKepTOCFHMUBgDwbB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "sCwAxXSCDJFKepTOCFHMUBgDwbB");
+        NativeFieldInfoPtr_Threshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "gFPWiKyoXvHyllczfaBRfgXeWqG");
+        NativeFieldInfoPtr_Multiplier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "uOquixmjlBoGadIFRQYlJcqtCng");
+        NativeFieldInfoPtr_Offset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "ANTadVUsECktEmnakwfmiLZaSkW");
+        NativeFieldInfoPtr_Elapsed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "PmKiCUUrmsHNsJOeBDkmNeTPtuZ");
+        NativeFieldInfoPtr_Timestamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "HeAESXMlllapEDUOtfXqNQGaDnF");
+        NativeFieldInfoPtr_Duration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "acSGKXOhwxARPHwdsONdhSPYtZKR");
+        NativeFieldInfoPtr_PrimaryHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "agPfaRjpSVEEIdRwYmrjrMvBasLV");
+        NativeFieldInfoPtr_SecondaryHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "sCwAxXSCDJFKepTOCFHMUBgDwbB");
         nativeTimingFieldPtr19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "GrJJHKCnggGfAGBMWzttCPFTCFG");
-        NativeFieldInfoPtr_PVAZFUTHfYUhTBfcOqzcZPJIqMy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "PVAZFUTHfYUhTBfcOqzcZPJIqMy");
-        NativeFieldInfoPtr_cibhHkcAqrwVpfPMCRttaSMQgPTU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "cibhHkcAqrwVpfPMCRttaSMQgPTU");
-        NativeFieldInfoPtr_yEUqkLOvzqufRrFxwTtxaJztOTY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "yEUqkLOvzqufRrFxwTtxaJztOTY");
-        NativeFieldInfoPtr_AWiAhaUMIpcRJcIITaTtdMIiXsYr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "AWiAhaUMIpcRJcIITaTtdMIiXsYr");
-        NativeFieldInfoPtr_lqZjdUhxAUrxAIeJoETLdPgImHa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "lqZjdUhxAUrxAIeJoETLdPgImHa");
+        NativeFieldInfoPtr_AltButtonRecorder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "PVAZFUTHfYUhTBfcOqzcZPJIqMy");
+        NativeFieldInfoPtr_NativeRecord = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "cibhHkcAqrwVpfPMCRttaSMQgPTU");
+        NativeFieldInfoPtr_AltNativeRecord = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "yEUqkLOvzqufRrFxwTtxaJztOTY");
+        NativeFieldInfoPtr_PrimaryTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "AWiAhaUMIpcRJcIITaTtdMIiXsYr");
+        NativeFieldInfoPtr_SecondaryTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "lqZjdUhxAUrxAIeJoETLdPgImHa");
         // This handle is resolved by name like the timing fields above, but no member shown reads
         // it.
         nativeTertiaryTimerFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "BsQLzTpVbUrSgnNamjzrBFgkfgc");
@@ -109,13 +109,13 @@ public partial class InputBehaviorProxy : Il2CppSystem.Object
         NativeMethodInfoPtr_get_vAxisRawTimeInactive_Internal_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669852);
         NativeMethodInfoPtr_Method_Internal_Void_InputBehavior_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669853);
         NativeMethodInfoPtr_Method_Internal_Void_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669854);
-        NativeMethodInfoPtr_ADyYXnlGcfVuKCmBTcevHBYMmgQ_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669855);
-        NativeMethodInfoPtr_RUocHAccEHvmmLDYQEXFYyJhxIoT_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669856);
+        NativeMethodInfoPtr_Reset_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669855);
+        NativeMethodInfoPtr_Refresh_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669856);
         NativeMethodInfoPtr_Method_Internal_Void_Boolean_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669857);
-        NativeMethodInfoPtr_epVTDFJqwONlEOvCckwnDfLeWeV_Internal_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669858);
-        NativeMethodInfoPtr_uWVELTAucDdRKeelfrupeaWjjcwN_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669859);
-        NativeMethodInfoPtr_qNiCplSxpuiZBCIeIClIbkiiuHMs_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669860);
-        NativeMethodInfoPtr_nouakyFpKrxhGKAZzTRbSYgRvBNP_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669861);
+        NativeMethodInfoPtr_IsActive_Internal_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669858);
+        NativeMethodInfoPtr_Update_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669859);
+        NativeMethodInfoPtr_Poll_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669860);
+        NativeMethodInfoPtr_Flush_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, 100669861);
     }
 
     /// <summary>
