@@ -11,7 +11,7 @@ public partial class PlatformInputBridge : PlatformInputManager
     /// object's base address; Il2CppObjectBaseToPtrNotNull is used on this so the address is never
     /// formed from a null base.
     /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.List<PlatformInputBridge.ControllerDataEntry> ControllerEntries{get{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ydEuOxZGOqQivVRbCXVFRiGqESa);
+    public unsafe Il2CppSystem.Collections.Generic.List<PlatformInputBridge.ControllerDataEntry> ControllerEntries{get{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerEntries);
         // The field holds a native object pointer, not the list itself; a new managed wrapper is
         // built around that pointer on each read.
         IntPtr valuePtr = *(IntPtr*)fieldAddress;
@@ -19,56 +19,56 @@ public partial class PlatformInputBridge : PlatformInputManager
         // before iterating.
         return valuePtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<PlatformInputBridge.ControllerDataEntry>(valuePtr);
     } [System.Diagnostics.DebuggerHidden]
-    set{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ydEuOxZGOqQivVRbCXVFRiGqESa);
+    set{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerEntries);
         *(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value); } }
     /// <summary>
     /// This is a plain 32-bit value stored inline in the object, so it is read and written directly
     /// at the offset with no wrapping.
     /// </summary>
-    public unsafe Int32 DeviceCountCache{get{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LTNgmiPdlDZPXIWjyTvxJtcdJcf);
+    public unsafe Int32 DeviceCountCache{get{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceCountCache);
         return *(Int32*)fieldAddress; } [System.Diagnostics.DebuggerHidden]
-    set{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LTNgmiPdlDZPXIWjyTvxJtcdJcf);
+    set{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceCountCache);
         *(Int32*)fieldAddress = value; } }
     /// <summary>
     /// Same pattern as ControllerEntries: the stored pointer is wrapped in a new EntryCollection on
     /// every read, and zero comes back as null.
     /// </summary>
-    public unsafe PlatformInputBridge.EntryCollection PrimarySource{get{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zdVfEOYwToqcHOqHQgyNAwSsKQt);
+    public unsafe PlatformInputBridge.EntryCollection PrimarySource{get{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimarySource);
         IntPtr valuePtr = *(IntPtr*)fieldAddress;
         return valuePtr == IntPtr.Zero ? null : new PlatformInputBridge.EntryCollection(valuePtr);
     } [System.Diagnostics.DebuggerHidden]
-    set{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zdVfEOYwToqcHOqHQgyNAwSsKQt);
+    set{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimarySource);
         *(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value); } }
     /// <summary>
     /// The flag is read as a single byte at the field offset; writing it here changes the native
     /// object's state directly, with no native logic run.
     /// </summary>
-    public unsafe bool IsInitialized{get{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xdHpfnUXyRJpvdqsMZpdnAIqGas);
+    public unsafe bool IsInitialized{get{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized);
         return *(bool*)fieldAddress; } [System.Diagnostics.DebuggerHidden]
-    set{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xdHpfnUXyRJpvdqsMZpdnAIqGas);
+    set{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized);
         *(bool*)fieldAddress = value; } }
     /// <summary>
     /// Like IsInitialized, this writes the native byte directly and triggers no native method.
     /// </summary>
-    public unsafe bool IsPaused{get{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dgGXRjWMkCaPEyMtbyKlzdmvSV);
+    public unsafe bool IsPaused{get{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPaused);
         return *(bool*)fieldAddress; } [System.Diagnostics.DebuggerHidden]
-    set{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dgGXRjWMkCaPEyMtbyKlzdmvSV);
+    set{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPaused);
         *(bool*)fieldAddress = value; } }
     /// <summary>
     /// The enum is read by reinterpreting the memory at the offset, so UpdateLoopType must have the
     /// same underlying size and values as the native field.
     /// </summary>
-    public unsafe UpdateLoopType UpdateLoopMode{get{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HaXciTiNPtsNxSECjnYeZxlARfoF);
+    public unsafe UpdateLoopType UpdateLoopMode{get{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoopMode);
         return *(UpdateLoopType*)fieldAddress; } [System.Diagnostics.DebuggerHidden]
-    set{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HaXciTiNPtsNxSECjnYeZxlARfoF);
+    set{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoopMode);
         *(UpdateLoopType*)fieldAddress = value; } }
     /// <summary>
     /// This is a separate field from UpdateLoopMode with its own handle, even though both have the
     /// same type; changing one does not change the other.
     /// </summary>
-    public unsafe UpdateLoopType UpdateLoopTypeSetting{get{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fQfrWlFlaYFdjaVruaoEyxYoSQD);
+    public unsafe UpdateLoopType UpdateLoopTypeSetting{get{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoopTypeSetting);
         return *(UpdateLoopType*)fieldAddress; } [System.Diagnostics.DebuggerHidden]
-    set{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fQfrWlFlaYFdjaVruaoEyxYoSQD);
+    set{ IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoopTypeSetting);
         *(UpdateLoopType*)fieldAddress = value; } }
     #endregion
     #region Type
@@ -93,20 +93,20 @@ public partial class PlatformInputBridge : PlatformInputManager
         // Each field handle is looked up by its exact native name; if a name does not match, the
         // stored handle is not a valid field and every accessor that uses it reads or writes the
         // wrong memory.
-        NativeFieldInfoPtr_ydEuOxZGOqQivVRbCXVFRiGqESa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "ydEuOxZGOqQivVRbCXVFRiGqESa");
-        NativeFieldInfoPtr_LTNgmiPdlDZPXIWjyTvxJtcdJcf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "LTNgmiPdlDZPXIWjyTvxJtcdJcf");
-        NativeFieldInfoPtr_zdVfEOYwToqcHOqHQgyNAwSsKQt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "zdVfEOYwToqcHOqHQgyNAwSsKQt");
-        NativeFieldInfoPtr_xdHpfnUXyRJpvdqsMZpdnAIqGas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "xdHpfnUXyRJpvdqsMZpdnAIqGas");
-        NativeFieldInfoPtr_dgGXRjWMkCaPEyMtbyKlzdmvSV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "dgGXRjWMkCaPEyMtbyKlzdmvSV");
-        NativeFieldInfoPtr_HaXciTiNPtsNxSECjnYeZxlARfoF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "HaXciTiNPtsNxSECjnYeZxlARfoF");
-        NativeFieldInfoPtr_fQfrWlFlaYFdjaVruaoEyxYoSQD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "fQfrWlFlaYFdjaVruaoEyxYoSQD");
+        NativeFieldInfoPtr_ControllerEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "ydEuOxZGOqQivVRbCXVFRiGqESa");
+        NativeFieldInfoPtr_DeviceCountCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "LTNgmiPdlDZPXIWjyTvxJtcdJcf");
+        NativeFieldInfoPtr_PrimarySource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "zdVfEOYwToqcHOqHQgyNAwSsKQt");
+        NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "xdHpfnUXyRJpvdqsMZpdnAIqGas");
+        NativeFieldInfoPtr_IsPaused = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "dgGXRjWMkCaPEyMtbyKlzdmvSV");
+        NativeFieldInfoPtr_UpdateLoopMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "HaXciTiNPtsNxSECjnYeZxlARfoF");
+        NativeFieldInfoPtr_UpdateLoopTypeSetting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "fQfrWlFlaYFdjaVruaoEyxYoSQD");
         timerFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "FVZSmgoMTnsYEOSBsKnzVFSXazw");
-        NativeFieldInfoPtr_mVlnTLnmTHdpHwjSmcnSFqjFUfCH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "mVlnTLnmTHdpHwjSmcnSFqjFUfCH");
+        NativeFieldInfoPtr_OnControllerDataUpdated = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "mVlnTLnmTHdpHwjSmcnSFqjFUfCH");
         fallbackInputManagerFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "yJLpWwKfXztPxbGwQyYgYNYaAvH");
-        NativeFieldInfoPtr_amQWbHqScraatbgpoWeZwPxlaum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "amQWbHqScraatbgpoWeZwPxlaum");
-        NativeFieldInfoPtr_AaMdzWVzFnWbAZIaUnfuXDjuAieD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "AaMdzWVzFnWbAZIaUnfuXDjuAieD");
-        NativeFieldInfoPtr_UlIsRCrYGLOlzLHlizKrWnEtXif = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "UlIsRCrYGLOlzLHlizKrWnEtXif");
-        NativeFieldInfoPtr_aUmIGhXoAIleiDMEirorqFbRRhj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "aUmIGhXoAIleiDMEirorqFbRRhj");
+        NativeFieldInfoPtr_KeyboardSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "amQWbHqScraatbgpoWeZwPxlaum");
+        NativeFieldInfoPtr_MouseSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "AaMdzWVzFnWbAZIaUnfuXDjuAieD");
+        NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "UlIsRCrYGLOlzLHlizKrWnEtXif");
+        NativeFieldInfoPtr_JoystickNames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "aUmIGhXoAIleiDMEirorqFbRRhj");
         // Methods are resolved by metadata token rather than by name, so these numbers are tied to
         // the exact native build being loaded; the tokens here run consecutively from 100670116 to
         // 100670146, one per method.

@@ -19,23 +19,23 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "YnhcFIsgYpBPTsTcYhQIfJSwSQC");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr);
-			NativeFieldInfoPtr_vbRlXIkseiYsNCKRVOPOBmRDvNB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "vbRlXIkseiYsNCKRVOPOBmRDvNB");
+			NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "vbRlXIkseiYsNCKRVOPOBmRDvNB");
 			unmappedFieldInfoPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "DeviceIndex");
-			NativeFieldInfoPtr_sXlaBzLbCYFKxINsefoDsTTcBal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "sXlaBzLbCYFKxINsefoDsTTcBal");
-			NativeFieldInfoPtr_zIYtmHYhIDFeCjuxROBwCGyjXtPl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "zIYtmHYhIDFeCjuxROBwCGyjXtPl");
-			NativeFieldInfoPtr_OwJhanjjFcgaEssfKSmToVfdVZd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "OwJhanjjFcgaEssfKSmToVfdVZd");
-			NativeFieldInfoPtr_rccgBicCsozPSYUpZiMoMGCrEDkJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "rccgBicCsozPSYUpZiMoMGCrEDkJ");
-			NativeFieldInfoPtr_jEiKXjFWaDHXuUywkiedBEeVWUG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "jEiKXjFWaDHXuUywkiedBEeVWUG");
-			NativeFieldInfoPtr_AETqSLKjGYCrsUwONIPivikaKcu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "AETqSLKjGYCrsUwONIPivikaKcu");
-			NativeFieldInfoPtr_dNurhhGwsmGHUASJcrYypiGGFje = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "dNurhhGwsmGHUASJcrYypiGGFje");
-			NativeFieldInfoPtr_yeBsAXAYxTuUsYdiKBtenLvuIHe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "yeBsAXAYxTuUsYdiKBtenLvuIHe");
-			NativeFieldInfoPtr_lfLPYDTBzcBAFCManuPcFfzSWAHu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "lfLPYDTBzcBAFCManuPcFfzSWAHu");
-			NativeFieldInfoPtr_TYnDyxiVEjVMhcxjPYitwZKiZJo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "TYnDyxiVEjVMhcxjPYitwZKiZJo");
-			NativeFieldInfoPtr_fLWWJJlkcPdUgJKfuKNIbWbBBGg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "fLWWJJlkcPdUgJKfuKNIbWbBBGg");
-			NativeFieldInfoPtr_azSaHcYPTzXHMUomMBlvHeWxYmij = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "azSaHcYPTzXHMUomMBlvHeWxYmij");
+			NativeFieldInfoPtr_AxisCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "sXlaBzLbCYFKxINsefoDsTTcBal");
+			NativeFieldInfoPtr_DeviceGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "zIYtmHYhIDFeCjuxROBwCGyjXtPl");
+			NativeFieldInfoPtr_DisplayName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "OwJhanjjFcgaEssfKSmToVfdVZd");
+			NativeFieldInfoPtr_VendorId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "rccgBicCsozPSYUpZiMoMGCrEDkJ");
+			NativeFieldInfoPtr_ProductName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "jEiKXjFWaDHXuUywkiedBEeVWUG");
+			NativeFieldInfoPtr_ManufacturerName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "AETqSLKjGYCrsUwONIPivikaKcu");
+			NativeFieldInfoPtr_TimeoutMs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "dNurhhGwsmGHUASJcrYypiGGFje");
+			NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "yeBsAXAYxTuUsYdiKBtenLvuIHe");
+			NativeFieldInfoPtr_AxisScales = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "lfLPYDTBzcBAFCManuPcFfzSWAHu");
+			NativeFieldInfoPtr_ButtonEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "TYnDyxiVEjVMhcxjPYitwZKiZJo");
+			NativeFieldInfoPtr_ButtonInverted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "fLWWJJlkcPdUgJKfuKNIbWbBBGg");
+			NativeFieldInfoPtr_AxisDeadZones = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "azSaHcYPTzXHMUomMBlvHeWxYmij");
 			unmappedFieldInfoPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "HatEnabled");
-			NativeFieldInfoPtr_rWstVrJDuMzGMbAsZOuFZXAdlY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "rWstVrJDuMzGMbAsZOuFZXAdlY");
-			NativeFieldInfoPtr_fIYfSQFiagzwqiJBuFKLMihtTbH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "fIYfSQFiagzwqiJBuFKLMihtTbH");
+			NativeFieldInfoPtr_HardwareMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "rWstVrJDuMzGMbAsZOuFZXAdlY");
+			NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, "fIYfSQFiagzwqiJBuFKLMihtTbH");
 			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, ".ctor", "System.Void");
 			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "get_rewiredId", "System.Int32");
 			NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerDataEntry>.NativeClassPtr, false, "set_rewiredId", "System.Void", "System.Int32");
@@ -93,14 +93,14 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 				// Field address is the native object's address plus the field offset from the
 				// runtime. The offset is looked up on every access. The NotNull conversion throws
 				// when this wrapper holds no object.
-				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vbRlXIkseiYsNCKRVOPOBmRDvNB);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
 				// Reads the raw 4-byte value in place. Setting it writes straight into the native
 				// record with no conversion or range check.
 				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
-				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vbRlXIkseiYsNCKRVOPOBmRDvNB)) = value;
+				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
 			}
 		}
 
@@ -121,12 +121,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sXlaBzLbCYFKxINsefoDsTTcBal);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount);
 				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
-				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sXlaBzLbCYFKxINsefoDsTTcBal)) = value;
+				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount)) = value;
 			}
 		}
 
@@ -134,14 +134,14 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zIYtmHYhIDFeCjuxROBwCGyjXtPl);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceGuid);
 				// The Guid is copied by value. Changing the returned struct leaves the record
 				// unchanged until it is assigned back.
 				return *(Il2CppSystem.Guid*)(void*)fieldAddress;
 			}
 			set
 			{
-				*(Il2CppSystem.Guid*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zIYtmHYhIDFeCjuxROBwCGyjXtPl)) = value;
+				*(Il2CppSystem.Guid*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceGuid)) = value;
 			}
 		}
 
@@ -149,7 +149,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwJhanjjFcgaEssfKSmToVfdVZd);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName);
 				// Returns a managed copy of the native string. Edits to the result never reach the
 				// record.
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
@@ -158,7 +158,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			// to the managed string are not seen.
 			set
 			{
-				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwJhanjjFcgaEssfKSmToVfdVZd)) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName)) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -166,12 +166,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rccgBicCsozPSYUpZiMoMGCrEDkJ);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VendorId);
 				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
-				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rccgBicCsozPSYUpZiMoMGCrEDkJ)) = value;
+				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VendorId)) = value;
 			}
 		}
 
@@ -179,12 +179,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jEiKXjFWaDHXuUywkiedBEeVWUG);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductName);
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 			}
 			set
 			{
-				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jEiKXjFWaDHXuUywkiedBEeVWUG)) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductName)) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -192,12 +192,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AETqSLKjGYCrsUwONIPivikaKcu);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ManufacturerName);
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 			}
 			set
 			{
-				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AETqSLKjGYCrsUwONIPivikaKcu)) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ManufacturerName)) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -205,12 +205,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dNurhhGwsmGHUASJcrYypiGGFje);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeoutMs);
 				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
-				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dNurhhGwsmGHUASJcrYypiGGFje)) = value;
+				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeoutMs)) = value;
 			}
 		}
 
@@ -218,12 +218,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yeBsAXAYxTuUsYdiKBtenLvuIHe);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
 				return *(int*)(void*)fieldAddress;
 			}
 			set
 			{
-				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yeBsAXAYxTuUsYdiKBtenLvuIHe)) = value;
+				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)) = value;
 			}
 		}
 
@@ -231,7 +231,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lfLPYDTBzcBAFCManuPcFfzSWAHu);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisScales);
 				IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
 				Il2CppStructArray<float> result;
 				// A zero field pointer comes back as null rather than as a wrapper over address
@@ -254,7 +254,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			// null.
 			set
 			{
-				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lfLPYDTBzcBAFCManuPcFfzSWAHu)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisScales)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -262,7 +262,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TYnDyxiVEjVMhcxjPYitwZKiZJo);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonEnabled);
 				IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
 				Il2CppStructArray<bool> result;
 				if (pointer == IntPtr.Zero)
@@ -277,7 +277,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			}
 			set
 			{
-				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TYnDyxiVEjVMhcxjPYitwZKiZJo)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonEnabled)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -285,7 +285,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fLWWJJlkcPdUgJKfuKNIbWbBBGg);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonInverted);
 				IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
 				Il2CppStructArray<bool> result;
 				if (pointer == IntPtr.Zero)
@@ -300,7 +300,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			}
 			set
 			{
-				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fLWWJJlkcPdUgJKfuKNIbWbBBGg)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonInverted)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -308,7 +308,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_azSaHcYPTzXHMUomMBlvHeWxYmij);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisDeadZones);
 				IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
 				Il2CppStructArray<float> result;
 				if (pointer == IntPtr.Zero)
@@ -323,7 +323,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			}
 			set
 			{
-				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_azSaHcYPTzXHMUomMBlvHeWxYmij)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisDeadZones)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -358,7 +358,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rWstVrJDuMzGMbAsZOuFZXAdlY);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareMap);
 				IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
 				Rewired.HardwareJoystickMap_InputManager result;
 				if (pointer == IntPtr.Zero)
@@ -373,7 +373,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			}
 			set
 			{
-				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rWstVrJDuMzGMbAsZOuFZXAdlY)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -381,13 +381,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fIYfSQFiagzwqiJBuFKLMihtTbH);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
 				// Read as a single byte at the field address.
 				return *(bool*)(void*)fieldAddress;
 			}
 			set
 			{
-				*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fIYfSQFiagzwqiJBuFKLMihtTbH)) = value;
+				*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value;
 			}
 		}
 	}

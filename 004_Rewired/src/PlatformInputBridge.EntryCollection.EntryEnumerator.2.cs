@@ -54,12 +54,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    return *(NativeValue*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DDIfNwXcQgWWULmpVjgReaDsYJx)));
+                    return *(NativeValue*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateBlock)));
                 }
                 [param: In]
                 set
                 {
-                    *(NativeValue*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DDIfNwXcQgWWULmpVjgReaDsYJx)))) = value;
+                    *(NativeValue*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateBlock)))) = value;
                 }
             }
 
@@ -67,12 +67,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    return *(NativeValue*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_viPOWHvLQRJuuPoWHqhhwaeEvfL)));
+                    return *(NativeValue*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackupStateBlock)));
                 }
                 [param: In]
                 set
                 {
-                    *(NativeValue*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_viPOWHvLQRJuuPoWHqhhwaeEvfL)))) = value;
+                    *(NativeValue*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackupStateBlock)))) = value;
                 }
             }
 
@@ -96,12 +96,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    return *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sHrzNxYKbXCiDIyaxyaoJGPCIssC)));
+                    return *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)));
                 }
                 [param: In]
                 set
                 {
-                    *(int*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sHrzNxYKbXCiDIyaxyaoJGPCIssC)))) = value;
+                    *(int*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)))) = value;
                 }
             }
         }

@@ -137,10 +137,10 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			private static readonly IntPtr parentFieldInfoPtr;
 			private static readonly IntPtr versionFieldInfoPtr;
 			private static readonly IntPtr currentFieldInfoPtr;
-			private static readonly IntPtr NativeFieldInfoPtr_DDIfNwXcQgWWULmpVjgReaDsYJx;
-			private static readonly IntPtr NativeFieldInfoPtr_viPOWHvLQRJuuPoWHqhhwaeEvfL;
+			private static readonly IntPtr NativeFieldInfoPtr_StateBlock;
+			private static readonly IntPtr NativeFieldInfoPtr_BackupStateBlock;
 			private static readonly IntPtr lengthFieldInfoPtr;
-			private static readonly IntPtr NativeFieldInfoPtr_sHrzNxYKbXCiDIyaxyaoJGPCIssC;
+			private static readonly IntPtr NativeFieldInfoPtr_Priority;
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ItemHandle_0;
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
 			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
@@ -168,10 +168,10 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 				EntryEnumerator.parentFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntryEnumerator>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
 				EntryEnumerator.versionFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntryEnumerator>.NativeClassPtr, "aHJAPbtGEuiBBgKjJqpXOPlBJkzb");
 				EntryEnumerator.currentFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntryEnumerator>.NativeClassPtr, "MVTcbcDXCpNzCmHQyQNzSkETbTg");
-				EntryEnumerator.NativeFieldInfoPtr_DDIfNwXcQgWWULmpVjgReaDsYJx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntryEnumerator>.NativeClassPtr, "DDIfNwXcQgWWULmpVjgReaDsYJx");
-				EntryEnumerator.NativeFieldInfoPtr_viPOWHvLQRJuuPoWHqhhwaeEvfL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntryEnumerator>.NativeClassPtr, "viPOWHvLQRJuuPoWHqhhwaeEvfL");
+				EntryEnumerator.NativeFieldInfoPtr_StateBlock = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntryEnumerator>.NativeClassPtr, "DDIfNwXcQgWWULmpVjgReaDsYJx");
+				EntryEnumerator.NativeFieldInfoPtr_BackupStateBlock = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntryEnumerator>.NativeClassPtr, "viPOWHvLQRJuuPoWHqhhwaeEvfL");
 				EntryEnumerator.lengthFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntryEnumerator>.NativeClassPtr, "PjNoycHrmjlGjsBEAavcgKLmXmdx");
-				EntryEnumerator.NativeFieldInfoPtr_sHrzNxYKbXCiDIyaxyaoJGPCIssC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntryEnumerator>.NativeClassPtr, "sHrzNxYKbXCiDIyaxyaoJGPCIssC");
+				EntryEnumerator.NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntryEnumerator>.NativeClassPtr, "sHrzNxYKbXCiDIyaxyaoJGPCIssC");
 				// Methods are resolved by metadata token rather than name; each token must match
 				// the loaded native assembly or the pointer will refer to a different method.
 				EntryEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ItemHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntryEnumerator>.NativeClassPtr, 100670200);

@@ -5,20 +5,20 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class PlatformInputBridge : global::Rewired.PlatformInputManager
 {
-	private static readonly IntPtr NativeFieldInfoPtr_ydEuOxZGOqQivVRbCXVFRiGqESa;
-	private static readonly IntPtr NativeFieldInfoPtr_LTNgmiPdlDZPXIWjyTvxJtcdJcf;
-	private static readonly IntPtr NativeFieldInfoPtr_zdVfEOYwToqcHOqHQgyNAwSsKQt;
-	private static readonly IntPtr NativeFieldInfoPtr_xdHpfnUXyRJpvdqsMZpdnAIqGas;
-	private static readonly IntPtr NativeFieldInfoPtr_dgGXRjWMkCaPEyMtbyKlzdmvSV;
-	private static readonly IntPtr NativeFieldInfoPtr_HaXciTiNPtsNxSECjnYeZxlARfoF;
-	private static readonly IntPtr NativeFieldInfoPtr_fQfrWlFlaYFdjaVruaoEyxYoSQD;
+	private static readonly IntPtr NativeFieldInfoPtr_ControllerEntries;
+	private static readonly IntPtr NativeFieldInfoPtr_DeviceCountCache;
+	private static readonly IntPtr NativeFieldInfoPtr_PrimarySource;
+	private static readonly IntPtr NativeFieldInfoPtr_IsInitialized;
+	private static readonly IntPtr NativeFieldInfoPtr_IsPaused;
+	private static readonly IntPtr NativeFieldInfoPtr_UpdateLoopMode;
+	private static readonly IntPtr NativeFieldInfoPtr_UpdateLoopTypeSetting;
 	private static readonly IntPtr timerFieldInfoPtr;
-	private static readonly IntPtr NativeFieldInfoPtr_mVlnTLnmTHdpHwjSmcnSFqjFUfCH;
+	private static readonly IntPtr NativeFieldInfoPtr_OnControllerDataUpdated;
 	private static readonly IntPtr fallbackInputManagerFieldInfoPtr;
-	private static readonly IntPtr NativeFieldInfoPtr_amQWbHqScraatbgpoWeZwPxlaum;
-	private static readonly IntPtr NativeFieldInfoPtr_AaMdzWVzFnWbAZIaUnfuXDjuAieD;
-	private static readonly IntPtr NativeFieldInfoPtr_UlIsRCrYGLOlzLHlizKrWnEtXif;
-	private static readonly IntPtr NativeFieldInfoPtr_aUmIGhXoAIleiDMEirorqFbRRhj;
+	private static readonly IntPtr NativeFieldInfoPtr_KeyboardSource;
+	private static readonly IntPtr NativeFieldInfoPtr_MouseSource;
+	private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+	private static readonly IntPtr NativeFieldInfoPtr_JoystickNames;
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_UpdateLoopSetting_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0;

@@ -33,14 +33,14 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             // Same layout as Timer: the offset comes from the field-info handle, and the stored
             // value is a raw object pointer.
-            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mVlnTLnmTHdpHwjSmcnSFqjFUfCH));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnControllerDataUpdated));
             nint valuePtr = *(nint*)fieldAddress;
             // A null callback is read back as null, so callers must check it before invoking.
             return valuePtr == 0 ? null : new Il2CppSystem.Action<int, Rewired.ControllerDataUpdater>(valuePtr);
         }
         set
         {
-            *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mVlnTLnmTHdpHwjSmcnSFqjFUfCH)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnControllerDataUpdated)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -64,13 +64,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
     {
         get
         {
-            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_amQWbHqScraatbgpoWeZwPxlaum));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardSource));
             nint valuePtr = *(nint*)fieldAddress;
             return valuePtr == 0 ? null : new Rewired.Interfaces.IUnifiedKeyboardSource(valuePtr);
         }
         set
         {
-            *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_amQWbHqScraatbgpoWeZwPxlaum)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardSource)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -78,13 +78,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
     {
         get
         {
-            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AaMdzWVzFnWbAZIaUnfuXDjuAieD));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MouseSource));
             nint valuePtr = *(nint*)fieldAddress;
             return valuePtr == 0 ? null : new Rewired.Interfaces.IUnifiedMouseSource(valuePtr);
         }
         set
         {
-            *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AaMdzWVzFnWbAZIaUnfuXDjuAieD)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MouseSource)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -92,14 +92,14 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
     {
         get
         {
-            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UlIsRCrYGLOlzLHlizKrWnEtXif));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled));
             // The native bool is read directly from the field with no unboxing, since it sits
             // inline in the object rather than behind a pointer.
             return *(bool*)fieldAddress;
         }
         set
         {
-            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UlIsRCrYGLOlzLHlizKrWnEtXif)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value;
         }
     }
 
@@ -107,7 +107,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
     {
         get
         {
-            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aUmIGhXoAIleiDMEirorqFbRRhj));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickNames));
             nint valuePtr = *(nint*)fieldAddress;
             // The array wrapper shares the native storage, so writing an element through it
             // changes the field's array in place; assigning the property replaces the whole array.
@@ -115,7 +115,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         }
         set
         {
-            *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aUmIGhXoAIleiDMEirorqFbRRhj)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickNames)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -125,23 +125,23 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         /// <summary>
         /// Field-info handles of the record; its field accessors (PlatformInputBridge.3.cs) read them.
         /// </summary>
-        private static readonly nint NativeFieldInfoPtr_vbRlXIkseiYsNCKRVOPOBmRDvNB;
+        private static readonly nint NativeFieldInfoPtr_Priority;
         private static readonly nint unmappedFieldInfoPtr02;
-        private static readonly nint NativeFieldInfoPtr_sXlaBzLbCYFKxINsefoDsTTcBal;
-        private static readonly nint NativeFieldInfoPtr_zIYtmHYhIDFeCjuxROBwCGyjXtPl;
-        private static readonly nint NativeFieldInfoPtr_OwJhanjjFcgaEssfKSmToVfdVZd;
-        private static readonly nint NativeFieldInfoPtr_rccgBicCsozPSYUpZiMoMGCrEDkJ;
-        private static readonly nint NativeFieldInfoPtr_jEiKXjFWaDHXuUywkiedBEeVWUG;
-        private static readonly nint NativeFieldInfoPtr_AETqSLKjGYCrsUwONIPivikaKcu;
-        private static readonly nint NativeFieldInfoPtr_dNurhhGwsmGHUASJcrYypiGGFje;
-        private static readonly nint NativeFieldInfoPtr_yeBsAXAYxTuUsYdiKBtenLvuIHe;
-        private static readonly nint NativeFieldInfoPtr_lfLPYDTBzcBAFCManuPcFfzSWAHu;
-        private static readonly nint NativeFieldInfoPtr_TYnDyxiVEjVMhcxjPYitwZKiZJo;
-        private static readonly nint NativeFieldInfoPtr_fLWWJJlkcPdUgJKfuKNIbWbBBGg;
-        private static readonly nint NativeFieldInfoPtr_azSaHcYPTzXHMUomMBlvHeWxYmij;
+        private static readonly nint NativeFieldInfoPtr_AxisCount;
+        private static readonly nint NativeFieldInfoPtr_DeviceGuid;
+        private static readonly nint NativeFieldInfoPtr_DisplayName;
+        private static readonly nint NativeFieldInfoPtr_VendorId;
+        private static readonly nint NativeFieldInfoPtr_ProductName;
+        private static readonly nint NativeFieldInfoPtr_ManufacturerName;
+        private static readonly nint NativeFieldInfoPtr_TimeoutMs;
+        private static readonly nint NativeFieldInfoPtr_Flags;
+        private static readonly nint NativeFieldInfoPtr_AxisScales;
+        private static readonly nint NativeFieldInfoPtr_ButtonEnabled;
+        private static readonly nint NativeFieldInfoPtr_ButtonInverted;
+        private static readonly nint NativeFieldInfoPtr_AxisDeadZones;
         private static readonly nint unmappedFieldInfoPtr15;
-        private static readonly nint NativeFieldInfoPtr_rWstVrJDuMzGMbAsZOuFZXAdlY;
-        private static readonly nint NativeFieldInfoPtr_fIYfSQFiagzwqiJBuFKLMihtTbH;
+        private static readonly nint NativeFieldInfoPtr_HardwareMap;
+        private static readonly nint NativeFieldInfoPtr_IsEnabled;
 
         /// <summary>
         /// Method-info handles used for virtual dispatch; each one must be set before its matching
