@@ -21,12 +21,12 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
             /// for offset lookups on every access.
             /// </summary>
             private static readonly IntPtr NativeFieldInfoPtr_Id;
-            private static readonly IntPtr NativeFieldInfoPtr_mudhWLBHsvPjVigISflDunAQCiZ;
-            private static readonly IntPtr NativeFieldInfoPtr_kkacMfDTifaODAICFCBpEHkNfZRC;
-            private static readonly IntPtr NativeFieldInfoPtr_aKlYwWmxeiUxGZbbolsYUDbIHtV;
-            private static readonly IntPtr NativeFieldInfoPtr_NIOmFHEpSyGUAnRVDEjHxRRlCsq;
-            private static readonly IntPtr NativeFieldInfoPtr_IGbHYbKeKUXnqBzHNFlFPeZxYea;
-            private static readonly IntPtr NativeFieldInfoPtr_dRrLcyXPCqDCZeIijbAqxKpgeIFO;
+            private static readonly IntPtr NativeFieldInfoPtr_InstanceId;
+            private static readonly IntPtr NativeFieldInfoPtr_ProductId;
+            private static readonly IntPtr NativeFieldInfoPtr_Index;
+            private static readonly IntPtr NativeFieldInfoPtr_ControllerIndex;
+            private static readonly IntPtr NativeFieldInfoPtr_AxisCount;
+            private static readonly IntPtr NativeFieldInfoPtr_ButtonCount;
             /// <summary>
             /// Matches and Constructor are resolved by token next to each other, after the handle's
             /// own tokens.
@@ -45,12 +45,12 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
                 // Each field is looked up by native name; a name mismatch yields a zero handle and
                 // later offset reads would be wrong.
                 NativeFieldInfoPtr_Id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedControllerInfo>.NativeClassPtr, "alFfczHRjUCpwTbKyUFbEvtbhSbh");
-                NativeFieldInfoPtr_mudhWLBHsvPjVigISflDunAQCiZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedControllerInfo>.NativeClassPtr, "mudhWLBHsvPjVigISflDunAQCiZ");
-                NativeFieldInfoPtr_kkacMfDTifaODAICFCBpEHkNfZRC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedControllerInfo>.NativeClassPtr, "kkacMfDTifaODAICFCBpEHkNfZRC");
-                NativeFieldInfoPtr_aKlYwWmxeiUxGZbbolsYUDbIHtV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedControllerInfo>.NativeClassPtr, "aKlYwWmxeiUxGZbbolsYUDbIHtV");
-                NativeFieldInfoPtr_NIOmFHEpSyGUAnRVDEjHxRRlCsq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedControllerInfo>.NativeClassPtr, "NIOmFHEpSyGUAnRVDEjHxRRlCsq");
-                NativeFieldInfoPtr_IGbHYbKeKUXnqBzHNFlFPeZxYea = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedControllerInfo>.NativeClassPtr, "IGbHYbKeKUXnqBzHNFlFPeZxYea");
-                NativeFieldInfoPtr_dRrLcyXPCqDCZeIijbAqxKpgeIFO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedControllerInfo>.NativeClassPtr, "dRrLcyXPCqDCZeIijbAqxKpgeIFO");
+                NativeFieldInfoPtr_InstanceId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedControllerInfo>.NativeClassPtr, "mudhWLBHsvPjVigISflDunAQCiZ");
+                NativeFieldInfoPtr_ProductId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedControllerInfo>.NativeClassPtr, "kkacMfDTifaODAICFCBpEHkNfZRC");
+                NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedControllerInfo>.NativeClassPtr, "aKlYwWmxeiUxGZbbolsYUDbIHtV");
+                NativeFieldInfoPtr_ControllerIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedControllerInfo>.NativeClassPtr, "NIOmFHEpSyGUAnRVDEjHxRRlCsq");
+                NativeFieldInfoPtr_AxisCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedControllerInfo>.NativeClassPtr, "IGbHYbKeKUXnqBzHNFlFPeZxYea");
+                NativeFieldInfoPtr_ButtonCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedControllerInfo>.NativeClassPtr, "dRrLcyXPCqDCZeIijbAqxKpgeIFO");
                 NativeMethodInfoPtr_Matches = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedControllerInfo>.NativeClassPtr, 100674249);
                 NativeMethodInfoPtr_Constructor = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedControllerInfo>.NativeClassPtr, 100674250);
             }

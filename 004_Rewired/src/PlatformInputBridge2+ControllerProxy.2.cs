@@ -22,7 +22,7 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rWstVrJDuMzGMbAsZOuFZXAdlY));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMap));
                 IntPtr pointer = *(IntPtr*)fieldAddress;
                 // A null native reference maps to null; otherwise a fresh wrapper is made on every
                 // read, so two reads never give the same managed instance.
@@ -30,7 +30,7 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
             }
             set
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rWstVrJDuMzGMbAsZOuFZXAdlY));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMap));
                 *(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -62,12 +62,12 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SvCuVyQkdxMusNnVNoMsteYvvBI));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive));
                 return *(bool*)fieldAddress;
             }
             set
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SvCuVyQkdxMusNnVNoMsteYvvBI));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive));
                 *(bool*)fieldAddress = value;
             }
         }
@@ -79,12 +79,12 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fIYfSQFiagzwqiJBuFKLMihtTbH));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReady));
                 return *(bool*)fieldAddress;
             }
             set
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fIYfSQFiagzwqiJBuFKLMihtTbH));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReady));
                 *(bool*)fieldAddress = value;
             }
         }
@@ -96,13 +96,13 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kayCgiMhNqSqVLpnDgFlDfaRFdOB));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerExtension));
                 IntPtr pointer = *(IntPtr*)fieldAddress;
                 return pointer == IntPtr.Zero ? null : new Rewired.Controller.Extension(pointer);
             }
             set
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kayCgiMhNqSqVLpnDgFlDfaRFdOB));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerExtension));
                 *(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }

@@ -11,7 +11,7 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
             // The field's offset is looked up from its field info on every access and added to
             // this object's native address. The pointer stored there is then read directly,
             // without any call into managed code.
-            IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_zdVfEOYwToqcHOqHQgyNAwSsKQt));
+            IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_CurrentBridge));
             // A zero pointer comes back as null. Otherwise each read builds a new wrapper around
             // the same native object, so two reads are equal in content but are not the same
             // reference.
@@ -19,7 +19,7 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_zdVfEOYwToqcHOqHQgyNAwSsKQt)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_CurrentBridge)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     
@@ -41,14 +41,14 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_mVlnTLnmTHdpHwjSmcnSFqjFUfCH));
+            IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_ControllerDataChanged));
             // A zero pointer means no callback is set and is returned as null. Callers must check
             // for null before invoking.
             return (ptr == IntPtr.Zero) ? null : new Il2CppSystem.Action<int, Rewired.ControllerDataUpdater>(ptr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_mVlnTLnmTHdpHwjSmcnSFqjFUfCH)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_ControllerDataChanged)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     
@@ -73,11 +73,11 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         {
             // Read directly from the field, like the other flags, with no synchronisation with
             // whatever updates it.
-            return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_LDPrjfeLpvaSpkhvAmaZEvRFrlUM));
+            return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_IsPolling));
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_LDPrjfeLpvaSpkhvAmaZEvRFrlUM)) = value;
+            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_IsPolling)) = value;
         }
     }
     
@@ -87,11 +87,11 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         {
             // This flag only reflects the stored value. Setting it does not itself change what the
             // hardware can do.
-            return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_npZNqLOTlyKDOMkVwmXphpenuVP));
+            return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_SupportsVibration));
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_npZNqLOTlyKDOMkVwmXphpenuVP)) = value;
+            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_SupportsVibration)) = value;
         }
     }
     
@@ -101,11 +101,11 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         {
             // Writing this flag by hand skips whatever work normally sets it. Readers that trust
             // it will then treat the bridge as ready.
-            return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_AywiQVBcORSqVRLtLImFbJVHyji));
+            return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_IsInitialized));
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_AywiQVBcORSqVRLtLImFbJVHyji)) = value;
+            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_IsInitialized)) = value;
         }
     }
     
@@ -128,13 +128,13 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_SzGDJMBuSyMkVatmGLBFoGJGeseb));
+            IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_ControllerCountProvider));
             // Null when no source is set. Callers need a fallback count in that case.
             return (ptr == IntPtr.Zero) ? null : new Il2CppSystem.Func<int>(ptr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_SzGDJMBuSyMkVatmGLBFoGJGeseb)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_ControllerCountProvider)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     
@@ -192,15 +192,15 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         
         private static readonly IntPtr NativeFieldInfoPtr_Flags;
         
-        private static readonly IntPtr NativeFieldInfoPtr_rWstVrJDuMzGMbAsZOuFZXAdlY;
+        private static readonly IntPtr NativeFieldInfoPtr_JoystickMap;
         
         private static readonly IntPtr NativeFieldInfoPtr_JoystickMapSelector;
         
-        private static readonly IntPtr NativeFieldInfoPtr_SvCuVyQkdxMusNnVNoMsteYvvBI;
+        private static readonly IntPtr NativeFieldInfoPtr_IsActive;
         
-        private static readonly IntPtr NativeFieldInfoPtr_fIYfSQFiagzwqiJBuFKLMihtTbH;
+        private static readonly IntPtr NativeFieldInfoPtr_IsReady;
         
-        private static readonly IntPtr NativeFieldInfoPtr_kayCgiMhNqSqVLpnDgFlDfaRFdOB;
+        private static readonly IntPtr NativeFieldInfoPtr_ControllerExtension;
         
         /// <summary>
         /// Getters are stored under their virtual-call names and are dispatched through the
@@ -312,11 +312,11 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
             NativeFieldInfoPtr_Timeout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Timeout");
             NativeFieldInfoPtr_Samples = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Samples");
             NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "Flags");
-            NativeFieldInfoPtr_rWstVrJDuMzGMbAsZOuFZXAdlY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "rWstVrJDuMzGMbAsZOuFZXAdlY");
+            NativeFieldInfoPtr_JoystickMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "rWstVrJDuMzGMbAsZOuFZXAdlY");
             NativeFieldInfoPtr_JoystickMapSelector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "JoystickMapSelector");
-            NativeFieldInfoPtr_SvCuVyQkdxMusNnVNoMsteYvvBI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "SvCuVyQkdxMusNnVNoMsteYvvBI");
-            NativeFieldInfoPtr_fIYfSQFiagzwqiJBuFKLMihtTbH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "fIYfSQFiagzwqiJBuFKLMihtTbH");
-            NativeFieldInfoPtr_kayCgiMhNqSqVLpnDgFlDfaRFdOB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "kayCgiMhNqSqVLpnDgFlDfaRFdOB");
+            NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "SvCuVyQkdxMusNnVNoMsteYvvBI");
+            NativeFieldInfoPtr_IsReady = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "fIYfSQFiagzwqiJBuFKLMihtTbH");
+            NativeFieldInfoPtr_ControllerExtension = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "kayCgiMhNqSqVLpnDgFlDfaRFdOB");
             NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_rewiredId", "System.Int32");
             NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "set_rewiredId", "System.Void", "System.Int32");
             NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "get_inputManagerId", "System.Int32");

@@ -23,14 +23,14 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 					// Reads the field straight out of the native object's memory: the object's
 					// base address plus the field offset the runtime reports. The offset is looked
 					// up on every access, so nothing goes stale.
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mudhWLBHsvPjVigISflDunAQCiZ));
+					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceId));
 					// The Guid is copied out by value, so changing the returned struct does not
 					// touch the native record. Assign to InstanceId to write back.
 					return *(Il2CppSystem.Guid*)(void*)value;
 				}
 				set
 				{
-					*(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mudhWLBHsvPjVigISflDunAQCiZ)) = value;
+					*(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceId)) = value;
 				}
 			}
 
@@ -40,12 +40,12 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 				{
 					// Same pattern as InstanceId. The Guid comes back as a copy, and only the
 					// setter writes into the native record.
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kkacMfDTifaODAICFCBpEHkNfZRC));
+					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId));
 					return *(Il2CppSystem.Guid*)(void*)value;
 				}
 				set
 				{
-					*(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kkacMfDTifaODAICFCBpEHkNfZRC)) = value;
+					*(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId)) = value;
 				}
 			}
 
@@ -55,12 +55,12 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 				{
 					// A plain int read from the field's offset. The record does not check any
 					// range, so the value may be any int the native side stored.
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aKlYwWmxeiUxGZbbolsYUDbIHtV));
+					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 					return *(int*)(void*)value;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aKlYwWmxeiUxGZbbolsYUDbIHtV)) = value;
+					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 				}
 			}
 
@@ -68,12 +68,12 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NIOmFHEpSyGUAnRVDEjHxRRlCsq));
+					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerIndex));
 					return *(int*)(void*)value;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NIOmFHEpSyGUAnRVDEjHxRRlCsq)) = value;
+					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerIndex)) = value;
 				}
 			}
 
@@ -81,12 +81,12 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IGbHYbKeKUXnqBzHNFlFPeZxYea));
+					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount));
 					return *(int*)(void*)value;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IGbHYbKeKUXnqBzHNFlFPeZxYea)) = value;
+					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount)) = value;
 				}
 			}
 
@@ -94,12 +94,12 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dRrLcyXPCqDCZeIijbAqxKpgeIFO));
+					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonCount));
 					return *(int*)(void*)value;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dRrLcyXPCqDCZeIijbAqxKpgeIFO)) = value;
+					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonCount)) = value;
 				}
 			}
 		}

@@ -61,23 +61,23 @@ public partial class PlatformInputBridge2 : PlatformInputManager
 
 	private static readonly IntPtr NativeFieldInfoPtr_LastDeviceCount;
 
-	private static readonly IntPtr NativeFieldInfoPtr_zdVfEOYwToqcHOqHQgyNAwSsKQt;
+	private static readonly IntPtr NativeFieldInfoPtr_CurrentBridge;
 
 	private static readonly IntPtr autoUpdateFieldPtr;
 
-	private static readonly IntPtr NativeFieldInfoPtr_mVlnTLnmTHdpHwjSmcnSFqjFUfCH;
+	private static readonly IntPtr NativeFieldInfoPtr_ControllerDataChanged;
 
 	private static readonly IntPtr fallbackManagerFieldPtr;
 
-	private static readonly IntPtr NativeFieldInfoPtr_LDPrjfeLpvaSpkhvAmaZEvRFrlUM;
+	private static readonly IntPtr NativeFieldInfoPtr_IsPolling;
 
-	private static readonly IntPtr NativeFieldInfoPtr_npZNqLOTlyKDOMkVwmXphpenuVP;
+	private static readonly IntPtr NativeFieldInfoPtr_SupportsVibration;
 
-	private static readonly IntPtr NativeFieldInfoPtr_AywiQVBcORSqVRLtLImFbJVHyji;
+	private static readonly IntPtr NativeFieldInfoPtr_IsInitialized;
 
 	private static readonly IntPtr hardwareMapFactoryFieldPtr;
 
-	private static readonly IntPtr NativeFieldInfoPtr_SzGDJMBuSyMkVatmGLBFoGJGeseb;
+	private static readonly IntPtr NativeFieldInfoPtr_ControllerCountProvider;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Boolean_Boolean_Boolean_0;
 
@@ -161,15 +161,15 @@ public partial class PlatformInputBridge2 : PlatformInputManager
 		PlatformInputBridge2.NativeFieldInfoPtr_SourceInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "nnxjquCzqhsIccGczMDPpSLPkuM");
 		PlatformInputBridge2.NativeFieldInfoPtr_Controllers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "ydEuOxZGOqQivVRbCXVFRiGqESa");
 		PlatformInputBridge2.NativeFieldInfoPtr_LastDeviceCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "LTNgmiPdlDZPXIWjyTvxJtcdJcf");
-		PlatformInputBridge2.NativeFieldInfoPtr_zdVfEOYwToqcHOqHQgyNAwSsKQt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "zdVfEOYwToqcHOqHQgyNAwSsKQt");
+		PlatformInputBridge2.NativeFieldInfoPtr_CurrentBridge = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "zdVfEOYwToqcHOqHQgyNAwSsKQt");
 		PlatformInputBridge2.autoUpdateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "xdHpfnUXyRJpvdqsMZpdnAIqGas");
-		PlatformInputBridge2.NativeFieldInfoPtr_mVlnTLnmTHdpHwjSmcnSFqjFUfCH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "mVlnTLnmTHdpHwjSmcnSFqjFUfCH");
+		PlatformInputBridge2.NativeFieldInfoPtr_ControllerDataChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "mVlnTLnmTHdpHwjSmcnSFqjFUfCH");
 		PlatformInputBridge2.fallbackManagerFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "yJLpWwKfXztPxbGwQyYgYNYaAvH");
-		PlatformInputBridge2.NativeFieldInfoPtr_LDPrjfeLpvaSpkhvAmaZEvRFrlUM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "LDPrjfeLpvaSpkhvAmaZEvRFrlUM");
-		PlatformInputBridge2.NativeFieldInfoPtr_npZNqLOTlyKDOMkVwmXphpenuVP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "npZNqLOTlyKDOMkVwmXphpenuVP");
-		PlatformInputBridge2.NativeFieldInfoPtr_AywiQVBcORSqVRLtLImFbJVHyji = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "AywiQVBcORSqVRLtLImFbJVHyji");
+		PlatformInputBridge2.NativeFieldInfoPtr_IsPolling = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "LDPrjfeLpvaSpkhvAmaZEvRFrlUM");
+		PlatformInputBridge2.NativeFieldInfoPtr_SupportsVibration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "npZNqLOTlyKDOMkVwmXphpenuVP");
+		PlatformInputBridge2.NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "AywiQVBcORSqVRLtLImFbJVHyji");
 		PlatformInputBridge2.hardwareMapFactoryFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "RNjdplKPvAUCYyGdQFdnkqMtFLP");
-		PlatformInputBridge2.NativeFieldInfoPtr_SzGDJMBuSyMkVatmGLBFoGJGeseb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "SzGDJMBuSyMkVatmGLBFoGJGeseb");
+		PlatformInputBridge2.NativeFieldInfoPtr_ControllerCountProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, "SzGDJMBuSyMkVatmGLBFoGJGeseb");
 		// Each method handle is bound once here and reused by every wrapper call, so no call pays
 		// for a lookup.
 		PlatformInputBridge2.NativeMethodInfoPtr_Method_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge2>.NativeClassPtr, 100674171);
