@@ -44,21 +44,21 @@ namespace Rewired.InputManagers {
             private static readonly IntPtr NativeMethodInfoPtr_ApplyHardwareInfo;
             private static readonly IntPtr NativeMethodInfoPtr_ApplyBridgedController;
             private static readonly IntPtr NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
-            private static readonly IntPtr NativeMethodInfoPtr_lAHeadBexjXNxmdblDYdKjTDnOv_Public_BridgedControllerHWInfo_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0;
             private static readonly IntPtr NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
             private static readonly IntPtr NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
-            private static readonly IntPtr NativeMethodInfoPtr_udDIBArwUTXFiXiQBopfYOGsGfs_Private_Void_0;
-            private static readonly IntPtr NativeMethodInfoPtr_BgvMxZUrETPeLMZWrgkYDykvUfl_Private_Void_0;
-            private static readonly IntPtr NativeMethodInfoPtr_KkBNpnzxcPpwvAqbwKoeytYGcek_Private_Boolean_Button_0;
+            private static readonly IntPtr NativeMethodInfoPtr_RefreshState_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ResetState2_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_IsButtonDown_Private_Boolean_Button_0;
             private static readonly IntPtr NativeMethodInfoPtr_ValuesDiffer;
-            private static readonly IntPtr NativeMethodInfoPtr_oYUPHKVlymcNbAoUKKAxZHOqmbz_Private_Single_Axis_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0;
             private static readonly IntPtr NativeMethodInfoPtr_GetAxisValueByIndex;
             private static readonly IntPtr NativeMethodInfoPtr_GetButtonValueByIndex;
-            private static readonly IntPtr NativeMethodInfoPtr_lRWqBqwzQVmnQyuKDJrBjfouXnD_Private_Void_0;
-            private static readonly IntPtr NativeMethodInfoPtr_ZuFgGQEzBkgozIvrtfzztUEYoagr_Private_Void_0;
-            private static readonly IntPtr NativeMethodInfoPtr_zVJPUvJAyQgwZipXJZmrDAoBrqA_Private_String_0;
-            private static readonly IntPtr NativeMethodInfoPtr_GbwxpCMAhJgsGRTaVneVFKqYgYj_Public_Static_Int32_XNWPBfNSGkVWNVmPvLhIVjsaxuH_XNWPBfNSGkVWNVmPvLhIVjsaxuH_0;
-            private static readonly IntPtr NativeMethodInfoPtr_hoXOGnEKzpVPZsdFwjChtzkjYJJ_Public_Static_Int32_XNWPBfNSGkVWNVmPvLhIVjsaxuH_XNWPBfNSGkVWNVmPvLhIVjsaxuH_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Flush_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Shutdown_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetDescription_Private_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Compare_Public_Static_Int32_XNWPBfNSGkVWNVmPvLhIVjsaxuH_XNWPBfNSGkVWNVmPvLhIVjsaxuH_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ComparePriority_Public_Static_Int32_XNWPBfNSGkVWNVmPvLhIVjsaxuH_XNWPBfNSGkVWNVmPvLhIVjsaxuH_0;
 
             /// <summary>
             /// The static constructor resolves the native class and caches every field and method
@@ -118,21 +118,21 @@ namespace Rewired.InputManagers {
                 NativeMethodInfoPtr_ApplyHardwareInfo = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670081);
                 NativeMethodInfoPtr_ApplyBridgedController = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670082);
                 NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670083);
-                NativeMethodInfoPtr_lAHeadBexjXNxmdblDYdKjTDnOv_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670084);
+                NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670084);
                 NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670085);
                 NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670086);
-                NativeMethodInfoPtr_udDIBArwUTXFiXiQBopfYOGsGfs_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670087);
-                NativeMethodInfoPtr_BgvMxZUrETPeLMZWrgkYDykvUfl_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670088);
-                NativeMethodInfoPtr_KkBNpnzxcPpwvAqbwKoeytYGcek_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670089);
+                NativeMethodInfoPtr_RefreshState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670087);
+                NativeMethodInfoPtr_ResetState2_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670088);
+                NativeMethodInfoPtr_IsButtonDown_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670089);
                 NativeMethodInfoPtr_ValuesDiffer = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670090);
-                NativeMethodInfoPtr_oYUPHKVlymcNbAoUKKAxZHOqmbz_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670091);
+                NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670091);
                 NativeMethodInfoPtr_GetAxisValueByIndex = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670092);
                 NativeMethodInfoPtr_GetButtonValueByIndex = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670093);
-                NativeMethodInfoPtr_lRWqBqwzQVmnQyuKDJrBjfouXnD_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670094);
-                NativeMethodInfoPtr_ZuFgGQEzBkgozIvrtfzztUEYoagr_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670095);
-                NativeMethodInfoPtr_zVJPUvJAyQgwZipXJZmrDAoBrqA_Private_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670096);
-                NativeMethodInfoPtr_GbwxpCMAhJgsGRTaVneVFKqYgYj_Public_Static_Int32_XNWPBfNSGkVWNVmPvLhIVjsaxuH_XNWPBfNSGkVWNVmPvLhIVjsaxuH_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670097);
-                NativeMethodInfoPtr_hoXOGnEKzpVPZsdFwjChtzkjYJJ_Public_Static_Int32_XNWPBfNSGkVWNVmPvLhIVjsaxuH_XNWPBfNSGkVWNVmPvLhIVjsaxuH_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670098);
+                NativeMethodInfoPtr_Flush_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670094);
+                NativeMethodInfoPtr_Shutdown_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670095);
+                NativeMethodInfoPtr_GetDescription_Private_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670096);
+                NativeMethodInfoPtr_Compare_Public_Static_Int32_XNWPBfNSGkVWNVmPvLhIVjsaxuH_XNWPBfNSGkVWNVmPvLhIVjsaxuH_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670097);
+                NativeMethodInfoPtr_ComparePriority_Public_Static_Int32_XNWPBfNSGkVWNVmPvLhIVjsaxuH_XNWPBfNSGkVWNVmPvLhIVjsaxuH_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670098);
             }
 
             /// <summary>

@@ -205,13 +205,13 @@ namespace Rewired.InputManagers
 
                 private static readonly IntPtr nativeFieldInfoPtrButtonMap;
 
-                private static readonly IntPtr NativeFieldInfoPtr_DDIfNwXcQgWWULmpVjgReaDsYJx;
+                private static readonly IntPtr NativeFieldInfoPtr_CurrentValue;
 
-                private static readonly IntPtr NativeFieldInfoPtr_viPOWHvLQRJuuPoWHqhhwaeEvfL;
+                private static readonly IntPtr NativeFieldInfoPtr_DefaultValue;
 
-                private static readonly IntPtr NativeFieldInfoPtr_MayHOzjKvyfUgWoNhgGyYFormrd;
+                private static readonly IntPtr NativeFieldInfoPtr_Index;
 
-                private static readonly IntPtr NativeFieldInfoPtr_cvqeTVbhYojeFHZonUEqeyEufca;
+                private static readonly IntPtr NativeFieldInfoPtr_Flags;
 
                 private static readonly IntPtr NativeMethodInfoPtr_GetGenericEnumerator;
 

@@ -173,14 +173,14 @@ namespace Rewired.InputManagers
 				{
 					get
 					{
-						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DDIfNwXcQgWWULmpVjgReaDsYJx));
+						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue));
 						// Reinterprets the native bytes as MappingEntryValue, so the managed
 						// struct layout must match the native one exactly.
 						return *(MappingEntryValue*)arg;
 					}
 					set
 					{
-						*(MappingEntryValue*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DDIfNwXcQgWWULmpVjgReaDsYJx)) = value;
+						*(MappingEntryValue*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue)) = value;
 					}
 				}
 
@@ -188,12 +188,12 @@ namespace Rewired.InputManagers
 				{
 					get
 					{
-						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_viPOWHvLQRJuuPoWHqhhwaeEvfL));
+						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultValue));
 						return *(MappingEntryValue*)arg;
 					}
 					set
 					{
-						*(MappingEntryValue*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_viPOWHvLQRJuuPoWHqhhwaeEvfL)) = value;
+						*(MappingEntryValue*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultValue)) = value;
 					}
 				}
 
@@ -205,12 +205,12 @@ namespace Rewired.InputManagers
 				{
 					get
 					{
-						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MayHOzjKvyfUgWoNhgGyYFormrd));
+						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 						return *(int*)arg;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MayHOzjKvyfUgWoNhgGyYFormrd)) = value;
+						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 					}
 				}
 
@@ -221,12 +221,12 @@ namespace Rewired.InputManagers
 				{
 					get
 					{
-						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cvqeTVbhYojeFHZonUEqeyEufca));
+						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
 						return *(int*)arg;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cvqeTVbhYojeFHZonUEqeyEufca)) = value;
+						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)) = value;
 					}
 				}
 
@@ -248,10 +248,10 @@ namespace Rewired.InputManagers
 					NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
 					nativeFieldInfoPtrAxisMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "aHJAPbtGEuiBBgKjJqpXOPlBJkzb");
 					nativeFieldInfoPtrButtonMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "MVTcbcDXCpNzCmHQyQNzSkETbTg");
-					NativeFieldInfoPtr_DDIfNwXcQgWWULmpVjgReaDsYJx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "DDIfNwXcQgWWULmpVjgReaDsYJx");
-					NativeFieldInfoPtr_viPOWHvLQRJuuPoWHqhhwaeEvfL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "viPOWHvLQRJuuPoWHqhhwaeEvfL");
-					NativeFieldInfoPtr_MayHOzjKvyfUgWoNhgGyYFormrd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "MayHOzjKvyfUgWoNhgGyYFormrd");
-					NativeFieldInfoPtr_cvqeTVbhYojeFHZonUEqeyEufca = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "cvqeTVbhYojeFHZonUEqeyEufca");
+					NativeFieldInfoPtr_CurrentValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "DDIfNwXcQgWWULmpVjgReaDsYJx");
+					NativeFieldInfoPtr_DefaultValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "viPOWHvLQRJuuPoWHqhhwaeEvfL");
+					NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "MayHOzjKvyfUgWoNhgGyYFormrd");
+					NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "cvqeTVbhYojeFHZonUEqeyEufca");
 					// Methods are resolved by metadata token rather than by name; the tokens only
 					// hold for the exact native assembly these bindings were produced from.
 					NativeMethodInfoPtr_GetGenericEnumerator = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, 100670108);
