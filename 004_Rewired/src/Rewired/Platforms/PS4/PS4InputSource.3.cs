@@ -23,39 +23,39 @@ namespace Rewired.Platforms.PS4
 
             private static readonly nint handleFieldPtr;
 
-            private static readonly nint NativeFieldInfoPtr_lDAhJVGtxIcAhUlNiLWNuGOrxGxD;
+            private static readonly nint NativeFieldInfoPtr_BaseKind;
 
-            private static readonly nint NativeFieldInfoPtr_uWetiCMfDSdTNxKldfqawBEYyHn;
+            private static readonly nint NativeFieldInfoPtr_TouchState;
 
             private static readonly nint touchCountFieldPtr;
 
-            private static readonly nint NativeFieldInfoPtr_KejaeePgNLZDysJfLXmGcaPeoeg;
+            private static readonly nint NativeFieldInfoPtr_AxisValues;
 
-            private static readonly nint NativeFieldInfoPtr_rmZfshPJaZDZtGgNiNqYbIeoQprD;
+            private static readonly nint NativeFieldInfoPtr_UserSession;
 
-            private static readonly nint NativeFieldInfoPtr_YKOOrfwOemVCNKJFDRTHAijBcCk;
+            private static readonly nint NativeFieldInfoPtr_ControllerKind;
 
-            private static readonly nint NativeFieldInfoPtr_kgLhPyKTLbLSJkfFXgeojyUzoHaM;
+            private static readonly nint NativeFieldInfoPtr_ButtonFilter;
 
-            private static readonly nint NativeFieldInfoPtr_JPxyvciAkDNHrDkqpUzJaKNxswg;
+            private static readonly nint NativeFieldInfoPtr_AxisChangedHandler;
 
             private static readonly nint touchChangedFieldPtr;
 
-            private static readonly nint NativeFieldInfoPtr_MaFomXjuNjGsqqaLnfyqzzlgcDq;
+            private static readonly nint NativeFieldInfoPtr_ButtonPressedHandler;
 
-            private static readonly nint NativeFieldInfoPtr_fmXDvFEaBZTASlaaCdUdxJuCZx;
+            private static readonly nint NativeFieldInfoPtr_ButtonStateHandler;
 
-            private static readonly nint NativeFieldInfoPtr_xCdCOuhHIwTJerWuexPYeujTQlQ;
+            private static readonly nint NativeFieldInfoPtr_StickStateHandler;
 
-            private static readonly nint NativeFieldInfoPtr_VRwKsNUFgIwKayEwhPOUwYWBrpU;
+            private static readonly nint NativeFieldInfoPtr_TriggerStateHandler;
 
             private static readonly nint connectionFieldPtr;
 
             private static readonly nint accelerometerFieldPtr;
 
-            private static readonly nint NativeFieldInfoPtr_ghClMhEtKjwKGWPwAfRKgecoMHpB;
+            private static readonly nint NativeFieldInfoPtr_GyroReader;
 
-            private static readonly nint NativeFieldInfoPtr_UWDlnyhmPSgAWSPaXtFhzNkERWn;
+            private static readonly nint NativeFieldInfoPtr_OrientationReader;
 
             /// <summary>
             /// Method info pointers, one per native member. The suffix in each name records

@@ -30,23 +30,23 @@ namespace Rewired.Platforms.PS4
                 playerIdFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "OnvHkzXTHEDKufztyeWqLnflvCO");
                 // Used by Handle, in the same way as the player id handle.
                 handleFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "saICgtCEHSRMivkwFZYtQHSkzCv");
-                NativeFieldInfoPtr_lDAhJVGtxIcAhUlNiLWNuGOrxGxD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "lDAhJVGtxIcAhUlNiLWNuGOrxGxD");
-                NativeFieldInfoPtr_uWetiCMfDSdTNxKldfqawBEYyHn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "uWetiCMfDSdTNxKldfqawBEYyHn");
+                NativeFieldInfoPtr_BaseKind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "lDAhJVGtxIcAhUlNiLWNuGOrxGxD");
+                NativeFieldInfoPtr_TouchState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "uWetiCMfDSdTNxKldfqawBEYyHn");
                 touchCountFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "rJdMPDDZQJiaSDMQvgweEFryYQwg");
-                NativeFieldInfoPtr_KejaeePgNLZDysJfLXmGcaPeoeg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "KejaeePgNLZDysJfLXmGcaPeoeg");
-                NativeFieldInfoPtr_rmZfshPJaZDZtGgNiNqYbIeoQprD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "rmZfshPJaZDZtGgNiNqYbIeoQprD");
-                NativeFieldInfoPtr_YKOOrfwOemVCNKJFDRTHAijBcCk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "YKOOrfwOemVCNKJFDRTHAijBcCk");
-                NativeFieldInfoPtr_kgLhPyKTLbLSJkfFXgeojyUzoHaM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "kgLhPyKTLbLSJkfFXgeojyUzoHaM");
-                NativeFieldInfoPtr_JPxyvciAkDNHrDkqpUzJaKNxswg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "JPxyvciAkDNHrDkqpUzJaKNxswg");
+                NativeFieldInfoPtr_AxisValues = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "KejaeePgNLZDysJfLXmGcaPeoeg");
+                NativeFieldInfoPtr_UserSession = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "rmZfshPJaZDZtGgNiNqYbIeoQprD");
+                NativeFieldInfoPtr_ControllerKind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "YKOOrfwOemVCNKJFDRTHAijBcCk");
+                NativeFieldInfoPtr_ButtonFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "kgLhPyKTLbLSJkfFXgeojyUzoHaM");
+                NativeFieldInfoPtr_AxisChangedHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "JPxyvciAkDNHrDkqpUzJaKNxswg");
                 touchChangedFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "CnFIBqjYllLmwqKdmIJRZKfLZMl");
-                NativeFieldInfoPtr_MaFomXjuNjGsqqaLnfyqzzlgcDq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "MaFomXjuNjGsqqaLnfyqzzlgcDq");
-                NativeFieldInfoPtr_fmXDvFEaBZTASlaaCdUdxJuCZx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "fmXDvFEaBZTASlaaCdUdxJuCZx");
-                NativeFieldInfoPtr_xCdCOuhHIwTJerWuexPYeujTQlQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "xCdCOuhHIwTJerWuexPYeujTQlQ");
-                NativeFieldInfoPtr_VRwKsNUFgIwKayEwhPOUwYWBrpU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "VRwKsNUFgIwKayEwhPOUwYWBrpU");
+                NativeFieldInfoPtr_ButtonPressedHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "MaFomXjuNjGsqqaLnfyqzzlgcDq");
+                NativeFieldInfoPtr_ButtonStateHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "fmXDvFEaBZTASlaaCdUdxJuCZx");
+                NativeFieldInfoPtr_StickStateHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "xCdCOuhHIwTJerWuexPYeujTQlQ");
+                NativeFieldInfoPtr_TriggerStateHandler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "VRwKsNUFgIwKayEwhPOUwYWBrpU");
                 connectionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "ELwRkPLBNRBxrGOCWlsKLhHGaJlq");
                 accelerometerFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "eGPXXDXvRHEXHXqHnWderBZQIJx");
-                NativeFieldInfoPtr_ghClMhEtKjwKGWPwAfRKgecoMHpB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "ghClMhEtKjwKGWPwAfRKgecoMHpB");
-                NativeFieldInfoPtr_UWDlnyhmPSgAWSPaXtFhzNkERWn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "UWDlnyhmPSgAWSPaXtFhzNkERWn");
+                NativeFieldInfoPtr_GyroReader = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "ghClMhEtKjwKGWPwAfRKgecoMHpB");
+                NativeFieldInfoPtr_OrientationReader = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "UWDlnyhmPSgAWSPaXtFhzNkERWn");
                 // Methods are resolved by metadata token, not by name. The tokens run in a
                 // consecutive block, one per method in declaration order. A token that no longer
                 // matches the native assembly binds the wrong method or none.

@@ -29,22 +29,22 @@ namespace Rewired.Platforms.PS4
             {
             }
             
-            private static readonly IntPtr NativeFieldInfoPtr_COwYacpRQjYEAyIiVhiXDyJBOOy;
-            private static readonly IntPtr NativeFieldInfoPtr_OalfPnqQwEHjokdavCfwjGnWNYsK;
-            private static readonly IntPtr NativeFieldInfoPtr_UJvcHOZeFXywraUqjSgWYZMKSMQ;
-            private static readonly IntPtr NativeFieldInfoPtr_YEOAamihgAllVyoIEKMCPrxefuO;
-            private static readonly IntPtr NativeFieldInfoPtr_wmumYwSbYMvpMaELKMWLqddzbcf;
-            private static readonly IntPtr NativeFieldInfoPtr_oAmHkTjMvIlafhqLcgtXhTUrNpFZ;
-            private static readonly IntPtr NativeFieldInfoPtr_DMRJQCEMxmakeqsKBxzUPKOzeXl;
-            private static readonly IntPtr NativeFieldInfoPtr_pkbptvBfsVfMfAqyBfuuVAWDHlt;
-            private static readonly IntPtr NativeFieldInfoPtr_ATrUvoIkYwNcvFGcrWKpYqdAqKK;
-            private static readonly IntPtr NativeFieldInfoPtr_tttDwJHKoSemvOtJvHLlWXeNBuuB;
-            private static readonly IntPtr NativeFieldInfoPtr_idxWMYegufdlFJkGfOiTmuNmOEM;
-            private static readonly IntPtr NativeFieldInfoPtr_KhcfuSivTHKJcEaVIHFAHqsMbane;
-            private static readonly IntPtr NativeFieldInfoPtr_YloakOciAhEjLThuCnbuHqWawTsG;
-            private static readonly IntPtr NativeFieldInfoPtr_EdaMOZrbmbrNeBLTIXZawWCnWVr;
-            private static readonly IntPtr NativeFieldInfoPtr_vExwtUUrMnFRyfbLQmJbjwyqbwN;
-            private static readonly IntPtr NativeFieldInfoPtr_xvNuvfFOfCLUDdbBQDBlkrAMJpgW;
+            private static readonly IntPtr NativeFieldInfoPtr_TouchCapacity;
+            private static readonly IntPtr NativeFieldInfoPtr_TouchpadWidth;
+            private static readonly IntPtr NativeFieldInfoPtr_TouchDensity;
+            private static readonly IntPtr NativeFieldInfoPtr_TouchpadHeight;
+            private static readonly IntPtr NativeFieldInfoPtr_ReportLength;
+            private static readonly IntPtr NativeFieldInfoPtr_LastTouchCount;
+            private static readonly IntPtr NativeFieldInfoPtr_LastTouchId;
+            private static readonly IntPtr NativeFieldInfoPtr_LastTouchPosition;
+            private static readonly IntPtr NativeFieldInfoPtr_TouchIndex;
+            private static readonly IntPtr NativeFieldInfoPtr_TouchOffset;
+            private static readonly IntPtr NativeFieldInfoPtr_CurrentTouch;
+            private static readonly IntPtr NativeFieldInfoPtr_ButtonState;
+            private static readonly IntPtr NativeFieldInfoPtr_ReportCounter;
+            private static readonly IntPtr NativeFieldInfoPtr_ErrorCode;
+            private static readonly IntPtr NativeFieldInfoPtr_StatusFlags;
+            private static readonly IntPtr NativeFieldInfoPtr_Scale;
             private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_Int32_Int32_Int32_0;
             private static readonly IntPtr NativeMethodInfoPtr_GetConnectionType_Public_Virtual_Final_New_Int32_0;
             private static readonly IntPtr NativeMethodInfoPtr_GetAnalogDeadZoneLeft_Public_Virtual_Final_New_Int32_0;
@@ -78,22 +78,22 @@ namespace Rewired.Platforms.PS4
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AnalogState>.NativeClassPtr);
                 // Each field handle is cached once here. The static getters and FieldAddress below
                 // rely on these pointers being set before first use.
-                AnalogState.NativeFieldInfoPtr_COwYacpRQjYEAyIiVhiXDyJBOOy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "COwYacpRQjYEAyIiVhiXDyJBOOy");
-                AnalogState.NativeFieldInfoPtr_OalfPnqQwEHjokdavCfwjGnWNYsK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "OalfPnqQwEHjokdavCfwjGnWNYsK");
-                AnalogState.NativeFieldInfoPtr_UJvcHOZeFXywraUqjSgWYZMKSMQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "UJvcHOZeFXywraUqjSgWYZMKSMQ");
-                AnalogState.NativeFieldInfoPtr_YEOAamihgAllVyoIEKMCPrxefuO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "YEOAamihgAllVyoIEKMCPrxefuO");
-                AnalogState.NativeFieldInfoPtr_wmumYwSbYMvpMaELKMWLqddzbcf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "wmumYwSbYMvpMaELKMWLqddzbcf");
-                AnalogState.NativeFieldInfoPtr_oAmHkTjMvIlafhqLcgtXhTUrNpFZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "oAmHkTjMvIlafhqLcgtXhTUrNpFZ");
-                AnalogState.NativeFieldInfoPtr_DMRJQCEMxmakeqsKBxzUPKOzeXl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "DMRJQCEMxmakeqsKBxzUPKOzeXl");
-                AnalogState.NativeFieldInfoPtr_pkbptvBfsVfMfAqyBfuuVAWDHlt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "pkbptvBfsVfMfAqyBfuuVAWDHlt");
-                AnalogState.NativeFieldInfoPtr_ATrUvoIkYwNcvFGcrWKpYqdAqKK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "ATrUvoIkYwNcvFGcrWKpYqdAqKK");
-                AnalogState.NativeFieldInfoPtr_tttDwJHKoSemvOtJvHLlWXeNBuuB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "tttDwJHKoSemvOtJvHLlWXeNBuuB");
-                AnalogState.NativeFieldInfoPtr_idxWMYegufdlFJkGfOiTmuNmOEM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "idxWMYegufdlFJkGfOiTmuNmOEM");
-                AnalogState.NativeFieldInfoPtr_KhcfuSivTHKJcEaVIHFAHqsMbane = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "KhcfuSivTHKJcEaVIHFAHqsMbane");
-                AnalogState.NativeFieldInfoPtr_YloakOciAhEjLThuCnbuHqWawTsG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "YloakOciAhEjLThuCnbuHqWawTsG");
-                AnalogState.NativeFieldInfoPtr_EdaMOZrbmbrNeBLTIXZawWCnWVr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "EdaMOZrbmbrNeBLTIXZawWCnWVr");
-                AnalogState.NativeFieldInfoPtr_vExwtUUrMnFRyfbLQmJbjwyqbwN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "vExwtUUrMnFRyfbLQmJbjwyqbwN");
-                AnalogState.NativeFieldInfoPtr_xvNuvfFOfCLUDdbBQDBlkrAMJpgW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "xvNuvfFOfCLUDdbBQDBlkrAMJpgW");
+                AnalogState.NativeFieldInfoPtr_TouchCapacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "COwYacpRQjYEAyIiVhiXDyJBOOy");
+                AnalogState.NativeFieldInfoPtr_TouchpadWidth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "OalfPnqQwEHjokdavCfwjGnWNYsK");
+                AnalogState.NativeFieldInfoPtr_TouchDensity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "UJvcHOZeFXywraUqjSgWYZMKSMQ");
+                AnalogState.NativeFieldInfoPtr_TouchpadHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "YEOAamihgAllVyoIEKMCPrxefuO");
+                AnalogState.NativeFieldInfoPtr_ReportLength = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "wmumYwSbYMvpMaELKMWLqddzbcf");
+                AnalogState.NativeFieldInfoPtr_LastTouchCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "oAmHkTjMvIlafhqLcgtXhTUrNpFZ");
+                AnalogState.NativeFieldInfoPtr_LastTouchId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "DMRJQCEMxmakeqsKBxzUPKOzeXl");
+                AnalogState.NativeFieldInfoPtr_LastTouchPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "pkbptvBfsVfMfAqyBfuuVAWDHlt");
+                AnalogState.NativeFieldInfoPtr_TouchIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "ATrUvoIkYwNcvFGcrWKpYqdAqKK");
+                AnalogState.NativeFieldInfoPtr_TouchOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "tttDwJHKoSemvOtJvHLlWXeNBuuB");
+                AnalogState.NativeFieldInfoPtr_CurrentTouch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "idxWMYegufdlFJkGfOiTmuNmOEM");
+                AnalogState.NativeFieldInfoPtr_ButtonState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "KhcfuSivTHKJcEaVIHFAHqsMbane");
+                AnalogState.NativeFieldInfoPtr_ReportCounter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "YloakOciAhEjLThuCnbuHqWawTsG");
+                AnalogState.NativeFieldInfoPtr_ErrorCode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "EdaMOZrbmbrNeBLTIXZawWCnWVr");
+                AnalogState.NativeFieldInfoPtr_StatusFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "vExwtUUrMnFRyfbLQmJbjwyqbwN");
+                AnalogState.NativeFieldInfoPtr_Scale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnalogState>.NativeClassPtr, "xvNuvfFOfCLUDdbBQDBlkrAMJpgW");
                 // Methods are looked up by metadata token rather than by name, so these numbers
                 // are tied to the exact native assembly build. A different build can bind a token
                 // to another method or to none.
@@ -137,7 +137,7 @@ namespace Rewired.Platforms.PS4
                     // The local is filled through its address by the runtime, so its type must
                     // match the native field's size. An int local reads exactly four bytes.
                     int value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_COwYacpRQjYEAyIiVhiXDyJBOOy, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TouchCapacity, &value);
                     return value;
                 }
             }
@@ -147,7 +147,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OalfPnqQwEHjokdavCfwjGnWNYsK, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TouchpadWidth, &value);
                     return value;
                 }
             }
@@ -159,7 +159,7 @@ namespace Rewired.Platforms.PS4
                     // Read as a float rather than an int. Declaring it with the wrong width would
                     // reinterpret the bits or overrun the local.
                     float value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UJvcHOZeFXywraUqjSgWYZMKSMQ, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TouchDensity, &value);
                     return value;
                 }
             }
@@ -169,7 +169,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_YEOAamihgAllVyoIEKMCPrxefuO, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TouchpadHeight, &value);
                     return value;
                 }
             }
@@ -179,7 +179,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_wmumYwSbYMvpMaELKMWLqddzbcf, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ReportLength, &value);
                     return value;
                 }
             }
@@ -190,14 +190,14 @@ namespace Rewired.Platforms.PS4
             /// </summary>
             public unsafe int LastTouchCount
             {
-                get => *(int*)FieldAddress(NativeFieldInfoPtr_oAmHkTjMvIlafhqLcgtXhTUrNpFZ);
-                set => *(int*)FieldAddress(NativeFieldInfoPtr_oAmHkTjMvIlafhqLcgtXhTUrNpFZ) = value;
+                get => *(int*)FieldAddress(NativeFieldInfoPtr_LastTouchCount);
+                set => *(int*)FieldAddress(NativeFieldInfoPtr_LastTouchCount) = value;
             }
             
             public unsafe int LastTouchId
             {
-                get => *(int*)FieldAddress(NativeFieldInfoPtr_DMRJQCEMxmakeqsKBxzUPKOzeXl);
-                set => *(int*)FieldAddress(NativeFieldInfoPtr_DMRJQCEMxmakeqsKBxzUPKOzeXl) = value;
+                get => *(int*)FieldAddress(NativeFieldInfoPtr_LastTouchId);
+                set => *(int*)FieldAddress(NativeFieldInfoPtr_LastTouchId) = value;
             }
             
             /// <summary>
@@ -206,20 +206,20 @@ namespace Rewired.Platforms.PS4
             /// </summary>
             public unsafe UnityEngine.Vector2 LastTouchPosition
             {
-                get => *(UnityEngine.Vector2*)FieldAddress(NativeFieldInfoPtr_pkbptvBfsVfMfAqyBfuuVAWDHlt);
-                set => *(UnityEngine.Vector2*)FieldAddress(NativeFieldInfoPtr_pkbptvBfsVfMfAqyBfuuVAWDHlt) = value;
+                get => *(UnityEngine.Vector2*)FieldAddress(NativeFieldInfoPtr_LastTouchPosition);
+                set => *(UnityEngine.Vector2*)FieldAddress(NativeFieldInfoPtr_LastTouchPosition) = value;
             }
             
             public unsafe int TouchIndex
             {
-                get => *(int*)FieldAddress(NativeFieldInfoPtr_ATrUvoIkYwNcvFGcrWKpYqdAqKK);
-                set => *(int*)FieldAddress(NativeFieldInfoPtr_ATrUvoIkYwNcvFGcrWKpYqdAqKK) = value;
+                get => *(int*)FieldAddress(NativeFieldInfoPtr_TouchIndex);
+                set => *(int*)FieldAddress(NativeFieldInfoPtr_TouchIndex) = value;
             }
             
             public unsafe UnityEngine.Vector2 TouchOffset
             {
-                get => *(UnityEngine.Vector2*)FieldAddress(NativeFieldInfoPtr_tttDwJHKoSemvOtJvHLlWXeNBuuB);
-                set => *(UnityEngine.Vector2*)FieldAddress(NativeFieldInfoPtr_tttDwJHKoSemvOtJvHLlWXeNBuuB) = value;
+                get => *(UnityEngine.Vector2*)FieldAddress(NativeFieldInfoPtr_TouchOffset);
+                set => *(UnityEngine.Vector2*)FieldAddress(NativeFieldInfoPtr_TouchOffset) = value;
             }
             
             /// <summary>
@@ -228,32 +228,32 @@ namespace Rewired.Platforms.PS4
             /// </summary>
             public unsafe PS4Joystick.TouchData3 CurrentTouch
             {
-                get => *(PS4Joystick.TouchData3*)FieldAddress(NativeFieldInfoPtr_idxWMYegufdlFJkGfOiTmuNmOEM);
-                set => *(PS4Joystick.TouchData3*)FieldAddress(NativeFieldInfoPtr_idxWMYegufdlFJkGfOiTmuNmOEM) = value;
+                get => *(PS4Joystick.TouchData3*)FieldAddress(NativeFieldInfoPtr_CurrentTouch);
+                set => *(PS4Joystick.TouchData3*)FieldAddress(NativeFieldInfoPtr_CurrentTouch) = value;
             }
             
             public unsafe int ButtonState
             {
-                get => *(int*)FieldAddress(NativeFieldInfoPtr_KhcfuSivTHKJcEaVIHFAHqsMbane);
-                set => *(int*)FieldAddress(NativeFieldInfoPtr_KhcfuSivTHKJcEaVIHFAHqsMbane) = value;
+                get => *(int*)FieldAddress(NativeFieldInfoPtr_ButtonState);
+                set => *(int*)FieldAddress(NativeFieldInfoPtr_ButtonState) = value;
             }
             
             public unsafe int ReportCounter
             {
-                get => *(int*)FieldAddress(NativeFieldInfoPtr_YloakOciAhEjLThuCnbuHqWawTsG);
-                set => *(int*)FieldAddress(NativeFieldInfoPtr_YloakOciAhEjLThuCnbuHqWawTsG) = value;
+                get => *(int*)FieldAddress(NativeFieldInfoPtr_ReportCounter);
+                set => *(int*)FieldAddress(NativeFieldInfoPtr_ReportCounter) = value;
             }
             
             public unsafe int ErrorCode
             {
-                get => *(int*)FieldAddress(NativeFieldInfoPtr_EdaMOZrbmbrNeBLTIXZawWCnWVr);
-                set => *(int*)FieldAddress(NativeFieldInfoPtr_EdaMOZrbmbrNeBLTIXZawWCnWVr) = value;
+                get => *(int*)FieldAddress(NativeFieldInfoPtr_ErrorCode);
+                set => *(int*)FieldAddress(NativeFieldInfoPtr_ErrorCode) = value;
             }
             
             public unsafe int StatusFlags
             {
-                get => *(int*)FieldAddress(NativeFieldInfoPtr_vExwtUUrMnFRyfbLQmJbjwyqbwN);
-                set => *(int*)FieldAddress(NativeFieldInfoPtr_vExwtUUrMnFRyfbLQmJbjwyqbwN) = value;
+                get => *(int*)FieldAddress(NativeFieldInfoPtr_StatusFlags);
+                set => *(int*)FieldAddress(NativeFieldInfoPtr_StatusFlags) = value;
             }
             
             /// <summary>

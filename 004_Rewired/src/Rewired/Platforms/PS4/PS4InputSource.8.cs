@@ -14,12 +14,12 @@ namespace Rewired.Platforms.PS4
                     byte* instance = (byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer();
                     // The field offset is measured from the start of the native object, object
                     // header included, so it is added to the raw object address.
-                    return *(float*)(instance + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xvNuvfFOfCLUDdbBQDBlkrAMJpgW));
+                    return *(float*)(instance + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Scale));
                 }
                 set
                 {
                     byte* instance = (byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer();
-                    *(float*)(instance + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xvNuvfFOfCLUDdbBQDBlkrAMJpgW)) = value;
+                    *(float*)(instance + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Scale)) = value;
                 }
             }
         }

@@ -27,7 +27,7 @@ namespace Rewired.Platforms.PS4
 					int result = default(int);
 					// Copies the native static int into a local; each read goes to the runtime, so
 					// the value can change between calls and is never cached here.
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_COwYacpRQjYEAyIiVhiXDyJBOOy, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ActiveCount, (void*)(&result));
 					return result;
 				}
 			}
@@ -37,7 +37,7 @@ namespace Rewired.Platforms.PS4
 				get
 				{
 					int result = default(int);
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OalfPnqQwEHjokdavCfwjGnWNYsK, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxCount, (void*)(&result));
 					return result;
 				}
 			}
@@ -49,7 +49,7 @@ namespace Rewired.Platforms.PS4
 					float result = default(float);
 					// The field is read as a 4-byte float; the local's type must match the native
 					// field's type or the copy reads the wrong bytes.
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UJvcHOZeFXywraUqjSgWYZMKSMQ, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Scale, (void*)(&result));
 					return result;
 				}
 			}
@@ -59,7 +59,7 @@ namespace Rewired.Platforms.PS4
 				get
 				{
 					int result = default(int);
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_YEOAamihgAllVyoIEKMCPrxefuO, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Flags, (void*)(&result));
 					return result;
 				}
 			}
@@ -74,10 +74,10 @@ namespace Rewired.Platforms.PS4
 				}
 			}
 
-			private static readonly IntPtr NativeFieldInfoPtr_COwYacpRQjYEAyIiVhiXDyJBOOy;
-			private static readonly IntPtr NativeFieldInfoPtr_OalfPnqQwEHjokdavCfwjGnWNYsK;
-			private static readonly IntPtr NativeFieldInfoPtr_UJvcHOZeFXywraUqjSgWYZMKSMQ;
-			private static readonly IntPtr NativeFieldInfoPtr_YEOAamihgAllVyoIEKMCPrxefuO;
+			private static readonly IntPtr NativeFieldInfoPtr_ActiveCount;
+			private static readonly IntPtr NativeFieldInfoPtr_MaxCount;
+			private static readonly IntPtr NativeFieldInfoPtr_Scale;
+			private static readonly IntPtr NativeFieldInfoPtr_Flags;
 
 			static PS4ElementValues()
 			{
@@ -87,10 +87,10 @@ namespace Rewired.Platforms.PS4
 				// Class init runs before any field lookup so the native static fields exist and
 				// hold their initial values when the property getters read them.
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PS4ElementValues>.NativeClassPtr);
-				NativeFieldInfoPtr_COwYacpRQjYEAyIiVhiXDyJBOOy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4ElementValues>.NativeClassPtr, "COwYacpRQjYEAyIiVhiXDyJBOOy");
-				NativeFieldInfoPtr_OalfPnqQwEHjokdavCfwjGnWNYsK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4ElementValues>.NativeClassPtr, "OalfPnqQwEHjokdavCfwjGnWNYsK");
-				NativeFieldInfoPtr_UJvcHOZeFXywraUqjSgWYZMKSMQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4ElementValues>.NativeClassPtr, "UJvcHOZeFXywraUqjSgWYZMKSMQ");
-				NativeFieldInfoPtr_YEOAamihgAllVyoIEKMCPrxefuO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4ElementValues>.NativeClassPtr, "YEOAamihgAllVyoIEKMCPrxefuO");
+				NativeFieldInfoPtr_ActiveCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4ElementValues>.NativeClassPtr, "COwYacpRQjYEAyIiVhiXDyJBOOy");
+				NativeFieldInfoPtr_MaxCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4ElementValues>.NativeClassPtr, "OalfPnqQwEHjokdavCfwjGnWNYsK");
+				NativeFieldInfoPtr_Scale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4ElementValues>.NativeClassPtr, "UJvcHOZeFXywraUqjSgWYZMKSMQ");
+				NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4ElementValues>.NativeClassPtr, "YEOAamihgAllVyoIEKMCPrxefuO");
 				nativeFourthIntValueField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PS4ElementValues>.NativeClassPtr, "wmumYwSbYMvpMaELKMWLqddzbcf");
 				// Methods are resolved by metadata token rather than by name, so these numbers
 				// must match the loaded native assembly.

@@ -17,11 +17,11 @@ namespace Rewired.Platforms.PS4
 				{
 					// Value-type field: the enum is read in place at this object's base address
 					// plus the field offset, so its size must match the native field's size.
-					return *(BaseControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lDAhJVGtxIcAhUlNiLWNuGOrxGxD));
+					return *(BaseControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseKind));
 				}
 				set
 				{
-					*(BaseControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lDAhJVGtxIcAhUlNiLWNuGOrxGxD)) = value;
+					*(BaseControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseKind)) = value;
 				}
 			}
 
@@ -34,7 +34,7 @@ namespace Rewired.Platforms.PS4
 					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// The offset is asked of the runtime on every access rather than cached, so it
 					// stays right even if the field handle was resolved late.
-					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uWetiCMfDSdTNxKldfqawBEYyHn);
+					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TouchState);
 					// Reads the raw object reference stored in the field; no ownership is taken,
 					// so the wrapper does not keep the native object alive on its own.
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
@@ -44,7 +44,7 @@ namespace Rewired.Platforms.PS4
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uWetiCMfDSdTNxKldfqawBEYyHn)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TouchState)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -67,7 +67,7 @@ namespace Rewired.Platforms.PS4
 				get
 				{
 					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KejaeePgNLZDysJfLXmGcaPeoeg);
+					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisValues);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					// The returned array wraps the same native storage, so element writes through
 					// it change this joystick's axis values directly.
@@ -75,7 +75,7 @@ namespace Rewired.Platforms.PS4
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KejaeePgNLZDysJfLXmGcaPeoeg)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisValues)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -84,13 +84,13 @@ namespace Rewired.Platforms.PS4
 				get
 				{
 					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rmZfshPJaZDZtGgNiNqYbIeoQprD);
+					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserSession);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					return (num2 != IntPtr.Zero) ? new LoggedInUser(num2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rmZfshPJaZDZtGgNiNqYbIeoQprD)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserSession)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -98,11 +98,11 @@ namespace Rewired.Platforms.PS4
 			{
 				get
 				{
-					return *(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YKOOrfwOemVCNKJFDRTHAijBcCk));
+					return *(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind));
 				}
 				set
 				{
-					*(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YKOOrfwOemVCNKJFDRTHAijBcCk)) = value;
+					*(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind)) = value;
 				}
 			}
 
@@ -111,7 +111,7 @@ namespace Rewired.Platforms.PS4
 				get
 				{
 					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kgLhPyKTLbLSJkfFXgeojyUzoHaM);
+					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonFilter);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					// Each get builds a fresh managed wrapper around the same native delegate, so
 					// two reads compare unequal by reference even when unchanged.
@@ -119,7 +119,7 @@ namespace Rewired.Platforms.PS4
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kgLhPyKTLbLSJkfFXgeojyUzoHaM)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonFilter)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -128,13 +128,13 @@ namespace Rewired.Platforms.PS4
 				get
 				{
 					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JPxyvciAkDNHrDkqpUzJaKNxswg);
+					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisChangedHandler);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					return (num2 != IntPtr.Zero) ? new Il2CppSystem.Action<int, int, int>(num2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JPxyvciAkDNHrDkqpUzJaKNxswg)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisChangedHandler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -160,13 +160,13 @@ namespace Rewired.Platforms.PS4
 				get
 				{
 					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaFomXjuNjGsqqaLnfyqzzlgcDq);
+					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonPressedHandler);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					return (num2 != IntPtr.Zero) ? new Il2CppSystem.Action<int>(num2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaFomXjuNjGsqqaLnfyqzzlgcDq)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonPressedHandler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -175,13 +175,13 @@ namespace Rewired.Platforms.PS4
 				get
 				{
 					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fmXDvFEaBZTASlaaCdUdxJuCZx);
+					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStateHandler);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					return (num2 != IntPtr.Zero) ? new Il2CppSystem.Action<int, bool>(num2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fmXDvFEaBZTASlaaCdUdxJuCZx)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStateHandler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -190,13 +190,13 @@ namespace Rewired.Platforms.PS4
 				get
 				{
 					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xCdCOuhHIwTJerWuexPYeujTQlQ);
+					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StickStateHandler);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					return (num2 != IntPtr.Zero) ? new Il2CppSystem.Action<int, bool>(num2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xCdCOuhHIwTJerWuexPYeujTQlQ)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StickStateHandler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -205,13 +205,13 @@ namespace Rewired.Platforms.PS4
 				get
 				{
 					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VRwKsNUFgIwKayEwhPOUwYWBrpU);
+					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TriggerStateHandler);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					return (num2 != IntPtr.Zero) ? new Il2CppSystem.Action<int, bool>(num2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VRwKsNUFgIwKayEwhPOUwYWBrpU)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TriggerStateHandler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -252,13 +252,13 @@ namespace Rewired.Platforms.PS4
 				get
 				{
 					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ghClMhEtKjwKGWPwAfRKgecoMHpB);
+					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GyroReader);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					return (num2 != IntPtr.Zero) ? new Il2CppSystem.Func<int, Vector3>(num2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ghClMhEtKjwKGWPwAfRKgecoMHpB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GyroReader)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -267,7 +267,7 @@ namespace Rewired.Platforms.PS4
 				get
 				{
 					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UWDlnyhmPSgAWSPaXtFhzNkERWn);
+					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OrientationReader);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					// Orientation comes back as a Vector4, unlike the Vector3 motion readers, so
 					// callers must not treat it as the same shape.
@@ -275,7 +275,7 @@ namespace Rewired.Platforms.PS4
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UWDlnyhmPSgAWSPaXtFhzNkERWn)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OrientationReader)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
