@@ -55,11 +55,11 @@ namespace Rewired.Utils.Classes.Data
 				}
 			}
 
-			private static readonly IntPtr NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW;
-			private static readonly IntPtr NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT;
-			private static readonly IntPtr NativeFieldInfoPtr_GCuZVojziUGjkZtztDMopMaSOHW;
-			private static readonly IntPtr NativeFieldInfoPtr_JtgcuXUfQFoYKICmoIgahnugLVqZ;
-			private static readonly IntPtr NativeFieldInfoPtr_kyiGeQjkjQqQiFtvJHVvrjgAwOAl;
+			private static readonly IntPtr NativeFieldInfoPtr_Dictionary;
+			private static readonly IntPtr NativeFieldInfoPtr_Version;
+			private static readonly IntPtr NativeFieldInfoPtr_Index;
+			private static readonly IntPtr NativeFieldInfoPtr_Current3;
+			private static readonly IntPtr NativeFieldInfoPtr_EnumeratorKind;
 
 			static Enumerator()
 			{
@@ -77,11 +77,11 @@ namespace Rewired.Utils.Classes.Data
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr);
 				NativeFieldInfoPtr_DictEntry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "DictEntry");
 				NativeFieldInfoPtr_KeyValuePair = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "KeyValuePair");
-				NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "hDfvtalDqKzLyFhvryGJwxoPEoW");
-				NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "NzdhPMfrWnPmUEsGdhtcOxmKWxuT");
-				NativeFieldInfoPtr_GCuZVojziUGjkZtztDMopMaSOHW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "GCuZVojziUGjkZtztDMopMaSOHW");
-				NativeFieldInfoPtr_JtgcuXUfQFoYKICmoIgahnugLVqZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "JtgcuXUfQFoYKICmoIgahnugLVqZ");
-				NativeFieldInfoPtr_kyiGeQjkjQqQiFtvJHVvrjgAwOAl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "kyiGeQjkjQqQiFtvJHVvrjgAwOAl");
+				NativeFieldInfoPtr_Dictionary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "hDfvtalDqKzLyFhvryGJwxoPEoW");
+				NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "NzdhPMfrWnPmUEsGdhtcOxmKWxuT");
+				NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "GCuZVojziUGjkZtztDMopMaSOHW");
+				NativeFieldInfoPtr_Current3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "JtgcuXUfQFoYKICmoIgahnugLVqZ");
+				NativeFieldInfoPtr_EnumeratorKind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "kyiGeQjkjQqQiFtvJHVvrjgAwOAl");
 				// Methods are resolved by metadata token, not by name, so these numbers must match
 				// the loaded game assembly exactly. A mismatch leaves a pointer that fails at the
 				// first invoke.
@@ -139,13 +139,13 @@ namespace Rewired.Utils.Classes.Data
 					// Reads the field in place at the object's base address plus the field's
 					// native offset. A zero pointer in the slot maps to null, not to a wrapper
 					// around address zero.
-					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW));
+					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dictionary));
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					return (intPtr2 != (IntPtr)0) ? new ADictionary<TKey, TValue>(intPtr2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+					*(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dictionary)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 				}
 			}
 
@@ -153,14 +153,14 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT));
+					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
 					// Read and written in place with no synchronization. A value set here is seen
 					// at once by native code that uses this enumerator.
 					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT)) = value;
+					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version)) = value;
 				}
 			}
 
@@ -168,12 +168,12 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GCuZVojziUGjkZtztDMopMaSOHW));
+					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GCuZVojziUGjkZtztDMopMaSOHW)) = value;
+					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 				}
 			}
 
@@ -185,7 +185,7 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JtgcuXUfQFoYKICmoIgahnugLVqZ));
+					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Current3));
 					// Boxes a copy of the struct stored inline in the enumerator. Changes made to
 					// the returned pair do not reach the enumerator, which is why this property
 					// has no setter.
@@ -197,12 +197,12 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kyiGeQjkjQqQiFtvJHVvrjgAwOAl));
+					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnumeratorKind));
 					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kyiGeQjkjQqQiFtvJHVvrjgAwOAl)) = value;
+					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnumeratorKind)) = value;
 				}
 			}
 		}

@@ -11,41 +11,41 @@ namespace Rewired.Utils.Classes.Data
 		/// TValue therefore keeps its own set; for example, ADictionary&lt;int, string&gt; and
 		/// ADictionary&lt;string, int&gt; never share handles.
 		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr_GCehhEyPLRNAUDdVVqHjjafwfCG;
+		private static readonly IntPtr NativeFieldInfoPtr_DefaultLabel;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_SglEQTCAwZCWGsCEfLVxTCAWDdH;
+		private static readonly IntPtr NativeFieldInfoPtr_DefaultTitle;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_GjydkGacOwkurdPvAkIuPivNxikT;
+		private static readonly IntPtr NativeFieldInfoPtr_DefaultCaption;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_OJvfCHpnuawIlwZYaVDeYiyIQuv;
+		private static readonly IntPtr NativeFieldInfoPtr_DefaultHint;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_EddcRMGZeIyfgtEFzoGwhMEKYGIS;
+		private static readonly IntPtr NativeFieldInfoPtr_Buckets;
 		
 		private static readonly IntPtr NativeFieldInfoPtr__entries;
 		
 		private static readonly IntPtr NativeFieldInfoPtr__count;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_YbPosIbolBGeXhlPFrmkUyJhCZv;
+		private static readonly IntPtr NativeFieldInfoPtr_Version;
 		
 		private static readonly IntPtr OpaqueFieldPtrG;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_biQkjVKJBReKfGPNvmfLjFaDwNWS;
+		private static readonly IntPtr NativeFieldInfoPtr_FreeCount;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_hZZIZWnSGgEyZQavlfyIGafUCxlf;
+		private static readonly IntPtr NativeFieldInfoPtr_Capacity;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_gBuRuvEajebwtFUlWtpWQONIuer;
+		private static readonly IntPtr NativeFieldInfoPtr_KeyComparer2;
 		
 		private static readonly IntPtr OpaqueFieldPtrK;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_rfiLnFlqVwcQyClpbTxPLQKvptNA;
+		private static readonly IntPtr NativeFieldInfoPtr_Keys2;
 		
 		private static readonly IntPtr OpaqueFieldPtrM;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_JJcesoplIEuxUzcoGegSgrRlmjw;
+		private static readonly IntPtr NativeFieldInfoPtr_SyncRoot;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_mXzciSDQOFTEaoTvqlruivQaAtUr;
+		private static readonly IntPtr NativeFieldInfoPtr_IsThreadSafe;
 		
-		private static readonly IntPtr NativeFieldInfoPtr_GAREHNMzqFfQhrMZIezXFdVLLIo;
+		private static readonly IntPtr NativeFieldInfoPtr_IsFixedSize;
 		
 		private static readonly IntPtr NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0;
 		
@@ -211,24 +211,24 @@ namespace Rewired.Utils.Classes.Data
 				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr))
 			})).TypeHandle.value);
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr);
-			NativeFieldInfoPtr_GCehhEyPLRNAUDdVVqHjjafwfCG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "GCehhEyPLRNAUDdVVqHjjafwfCG");
-			NativeFieldInfoPtr_SglEQTCAwZCWGsCEfLVxTCAWDdH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "SglEQTCAwZCWGsCEfLVxTCAWDdH");
-			NativeFieldInfoPtr_GjydkGacOwkurdPvAkIuPivNxikT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "GjydkGacOwkurdPvAkIuPivNxikT");
-			NativeFieldInfoPtr_OJvfCHpnuawIlwZYaVDeYiyIQuv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "OJvfCHpnuawIlwZYaVDeYiyIQuv");
-			NativeFieldInfoPtr_EddcRMGZeIyfgtEFzoGwhMEKYGIS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "EddcRMGZeIyfgtEFzoGwhMEKYGIS");
+			NativeFieldInfoPtr_DefaultLabel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "GCehhEyPLRNAUDdVVqHjjafwfCG");
+			NativeFieldInfoPtr_DefaultTitle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "SglEQTCAwZCWGsCEfLVxTCAWDdH");
+			NativeFieldInfoPtr_DefaultCaption = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "GjydkGacOwkurdPvAkIuPivNxikT");
+			NativeFieldInfoPtr_DefaultHint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "OJvfCHpnuawIlwZYaVDeYiyIQuv");
+			NativeFieldInfoPtr_Buckets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "EddcRMGZeIyfgtEFzoGwhMEKYGIS");
 			NativeFieldInfoPtr__entries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "_entries");
 			NativeFieldInfoPtr__count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "_count");
-			NativeFieldInfoPtr_YbPosIbolBGeXhlPFrmkUyJhCZv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "YbPosIbolBGeXhlPFrmkUyJhCZv");
+			NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "YbPosIbolBGeXhlPFrmkUyJhCZv");
 			OpaqueFieldPtrG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "OpaqueFieldPtrG");
-			NativeFieldInfoPtr_biQkjVKJBReKfGPNvmfLjFaDwNWS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "biQkjVKJBReKfGPNvmfLjFaDwNWS");
-			NativeFieldInfoPtr_hZZIZWnSGgEyZQavlfyIGafUCxlf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "hZZIZWnSGgEyZQavlfyIGafUCxlf");
-			NativeFieldInfoPtr_gBuRuvEajebwtFUlWtpWQONIuer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "gBuRuvEajebwtFUlWtpWQONIuer");
+			NativeFieldInfoPtr_FreeCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "biQkjVKJBReKfGPNvmfLjFaDwNWS");
+			NativeFieldInfoPtr_Capacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "hZZIZWnSGgEyZQavlfyIGafUCxlf");
+			NativeFieldInfoPtr_KeyComparer2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "gBuRuvEajebwtFUlWtpWQONIuer");
 			OpaqueFieldPtrK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "OpaqueFieldPtrK");
-			NativeFieldInfoPtr_rfiLnFlqVwcQyClpbTxPLQKvptNA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "rfiLnFlqVwcQyClpbTxPLQKvptNA");
+			NativeFieldInfoPtr_Keys2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "rfiLnFlqVwcQyClpbTxPLQKvptNA");
 			OpaqueFieldPtrM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "OpaqueFieldPtrM");
-			NativeFieldInfoPtr_JJcesoplIEuxUzcoGegSgrRlmjw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "JJcesoplIEuxUzcoGegSgrRlmjw");
-			NativeFieldInfoPtr_mXzciSDQOFTEaoTvqlruivQaAtUr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "mXzciSDQOFTEaoTvqlruivQaAtUr");
-			NativeFieldInfoPtr_GAREHNMzqFfQhrMZIezXFdVLLIo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "GAREHNMzqFfQhrMZIezXFdVLLIo");
+			NativeFieldInfoPtr_SyncRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "JJcesoplIEuxUzcoGegSgrRlmjw");
+			NativeFieldInfoPtr_IsThreadSafe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "mXzciSDQOFTEaoTvqlruivQaAtUr");
+			NativeFieldInfoPtr_IsFixedSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "GAREHNMzqFfQhrMZIezXFdVLLIo");
 			NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "get_Count", "System.Int32");
 			NativeMethodInfoPtr_get_TotalCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "get_TotalCount", "System.Int32");
 			NativeMethodInfoPtr_get_Keys_Public_get_KeyCollection_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, false, "get_Keys", "KeyCollection<TKey,TValue>");

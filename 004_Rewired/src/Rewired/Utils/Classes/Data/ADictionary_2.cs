@@ -35,14 +35,14 @@ namespace Rewired.Utils.Classes.Data
 				IntPtr intPtr;
 				// The native runtime copies the static string pointer into the local, which is
 				// then converted to a managed string.
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_GCehhEyPLRNAUDdVVqHjjafwfCG, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultLabel, (void*)(&intPtr));
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 			set
 			{
 				// Each assignment creates a new native string from the managed value and stores
 				// its pointer in the static field.
-				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_GCehhEyPLRNAUDdVVqHjjafwfCG, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultLabel, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -51,12 +51,12 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SglEQTCAwZCWGsCEfLVxTCAWDdH, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultTitle, (void*)(&intPtr));
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SglEQTCAwZCWGsCEfLVxTCAWDdH, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultTitle, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -65,12 +65,12 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_GjydkGacOwkurdPvAkIuPivNxikT, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultCaption, (void*)(&intPtr));
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_GjydkGacOwkurdPvAkIuPivNxikT, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultCaption, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -79,12 +79,12 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_OJvfCHpnuawIlwZYaVDeYiyIQuv, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultHint, (void*)(&intPtr));
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_OJvfCHpnuawIlwZYaVDeYiyIQuv, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultHint, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -95,12 +95,12 @@ namespace Rewired.Utils.Classes.Data
 				// This reads a reference field as a raw pointer at the field's offset from the
 				// native object. A zero pointer becomes null rather than a wrapper around address
 				// zero.
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_EddcRMGZeIyfgtEFzoGwhMEKYGIS));
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Buckets));
 				return (intPtr == (IntPtr)0) ? null : new Il2CppStructArray<int>(intPtr);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_EddcRMGZeIyfgtEFzoGwhMEKYGIS)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Buckets)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -136,12 +136,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_YbPosIbolBGeXhlPFrmkUyJhCZv));
+				IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Version));
 				return *(int*)(void*)obj;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_YbPosIbolBGeXhlPFrmkUyJhCZv)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Version)) = value;
 			}
 		}
 
@@ -162,12 +162,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_biQkjVKJBReKfGPNvmfLjFaDwNWS));
+				IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_FreeCount));
 				return *(int*)(void*)obj;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_biQkjVKJBReKfGPNvmfLjFaDwNWS)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_FreeCount)) = value;
 			}
 		}
 
@@ -175,12 +175,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_hZZIZWnSGgEyZQavlfyIGafUCxlf));
+				IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Capacity));
 				return *(int*)(void*)obj;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_hZZIZWnSGgEyZQavlfyIGafUCxlf)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Capacity)) = value;
 			}
 		}
 
@@ -188,14 +188,14 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_gBuRuvEajebwtFUlWtpWQONIuer));
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_KeyComparer2));
 				// A zero comparer pointer is returned as null, so callers need to handle a missing
 				// comparer.
 				return (intPtr == (IntPtr)0) ? null : new IEqualityComparer<TKey>(intPtr);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_gBuRuvEajebwtFUlWtpWQONIuer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_KeyComparer2)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -216,12 +216,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_rfiLnFlqVwcQyClpbTxPLQKvptNA));
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Keys2));
 				return (intPtr == (IntPtr)0) ? null : new ADictionary<TKey, TValue>.KeyCollection(intPtr);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_rfiLnFlqVwcQyClpbTxPLQKvptNA)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Keys2)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -242,12 +242,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_JJcesoplIEuxUzcoGegSgrRlmjw));
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SyncRoot));
 				return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_JJcesoplIEuxUzcoGegSgrRlmjw)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SyncRoot)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -258,7 +258,7 @@ namespace Rewired.Utils.Classes.Data
 				bool result;
 				// Static bools are copied out of the field into a local. There is no setter, so
 				// these values can only be read from managed code.
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_mXzciSDQOFTEaoTvqlruivQaAtUr, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_IsThreadSafe, (void*)(&result));
 				return result;
 			}
 		}
@@ -268,7 +268,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				bool result;
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_GAREHNMzqFfQhrMZIezXFdVLLIo, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_IsFixedSize, (void*)(&result));
 				return result;
 			}
 		}

@@ -331,7 +331,7 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW));
+					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_Dictionary));
 					IndexedDictionary<TKey, TValue> result;
 					// A zero stored pointer maps to null, matching the key collection's Dictionary
 					// property.
@@ -347,7 +347,7 @@ namespace Rewired.Utils.Classes.Data
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_Dictionary)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -357,11 +357,11 @@ namespace Rewired.Utils.Classes.Data
 				{
 					// Index and Version are plain ints in native memory, read with no conversion
 					// or range checking.
-					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT));
+					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_Index));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT)) = value;
+					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_Index)) = value;
 				}
 			}
 
@@ -384,7 +384,7 @@ namespace Rewired.Utils.Classes.Data
 					// The pair stored inline at the field offset is boxed into a new native
 					// object, so the returned wrapper is a copy and writing to it does not change
 					// the enumerator.
-					return new Il2CppSystem.Collections.Generic.KeyValuePair<TKey, TValue>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<TKey, TValue>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_JtgcuXUfQFoYKICmoIgahnugLVqZ))));
+					return new Il2CppSystem.Collections.Generic.KeyValuePair<TKey, TValue>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<TKey, TValue>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_Current4))));
 				}
 			}
 

@@ -37,7 +37,7 @@ namespace Rewired.Utils.Classes.Data
             {
                 // The same pattern applies here: the offset comes from the field handle, then the
                 // stored reference is read and wrapped.
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.NativeFieldInfoPtr_szzJxCohBLkZrgDpeAHBoEzMYMj));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.NativeFieldInfoPtr_Nodes));
                 IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
                 // Each get builds a new wrapper over the same native list, so two reads give
                 // distinct managed objects that share one native instance.
@@ -46,7 +46,7 @@ namespace Rewired.Utils.Classes.Data
             }
             set
             {
-                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.NativeFieldInfoPtr_szzJxCohBLkZrgDpeAHBoEzMYMj)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.NativeFieldInfoPtr_Nodes)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -56,7 +56,7 @@ namespace Rewired.Utils.Classes.Data
             {
                 // The key index maps each key to an int, which the type signature suggests is a
                 // position in Nodes; the two must be kept in step by whoever writes either one.
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.NativeFieldInfoPtr_EFnJNFHjuGEywcjLaKqlbOvwZnx));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.NativeFieldInfoPtr_KeyIndex));
                 IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
                 ADictionary<TKey, int> result = (intPtr2 == IntPtr.Zero) ? null : new ADictionary<TKey, int>(intPtr2);
                 return result;
@@ -65,7 +65,7 @@ namespace Rewired.Utils.Classes.Data
             // wrong entries, because nothing here checks that the two agree.
             set
             {
-                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.NativeFieldInfoPtr_EFnJNFHjuGEywcjLaKqlbOvwZnx)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.NativeFieldInfoPtr_KeyIndex)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -118,10 +118,10 @@ namespace Rewired.Utils.Classes.Data
 
                 NativeFieldInfoPtr_DictEntry = IL2CPP.GetIl2CppField(classPtr, "DictEntry");
                 NativeFieldInfoPtr_KeyValuePair = IL2CPP.GetIl2CppField(classPtr, "KeyValuePair");
-                NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW = IL2CPP.GetIl2CppField(classPtr, "hDfvtalDqKzLyFhvryGJwxoPEoW");
-                NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT = IL2CPP.GetIl2CppField(classPtr, "NzdhPMfrWnPmUEsGdhtcOxmKWxuT");
+                NativeFieldInfoPtr_Dictionary = IL2CPP.GetIl2CppField(classPtr, "hDfvtalDqKzLyFhvryGJwxoPEoW");
+                NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(classPtr, "NzdhPMfrWnPmUEsGdhtcOxmKWxuT");
                 nativeFieldInfoPtrVersion = IL2CPP.GetIl2CppField(classPtr, "GCuZVojziUGjkZtztDMopMaSOHW");
-                NativeFieldInfoPtr_JtgcuXUfQFoYKICmoIgahnugLVqZ = IL2CPP.GetIl2CppField(classPtr, "JtgcuXUfQFoYKICmoIgahnugLVqZ");
+                NativeFieldInfoPtr_Current4 = IL2CPP.GetIl2CppField(classPtr, "JtgcuXUfQFoYKICmoIgahnugLVqZ");
                 modeFieldPtr = IL2CPP.GetIl2CppField(classPtr, "kyiGeQjkjQqQiFtvJHVvrjgAwOAl");
 
                 // Methods are found by metadata token and not by name, so these numbers must match
@@ -309,13 +309,13 @@ namespace Rewired.Utils.Classes.Data
 
             private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_2;
 
-            private static readonly IntPtr NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW;
+            private static readonly IntPtr NativeFieldInfoPtr_Dictionary;
 
-            private static readonly IntPtr NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT;
+            private static readonly IntPtr NativeFieldInfoPtr_Index;
 
             private static readonly IntPtr nativeFieldInfoPtrVersion;
 
-            private static readonly IntPtr NativeFieldInfoPtr_JtgcuXUfQFoYKICmoIgahnugLVqZ;
+            private static readonly IntPtr NativeFieldInfoPtr_Current4;
 
             private static readonly IntPtr modeFieldPtr;
         }

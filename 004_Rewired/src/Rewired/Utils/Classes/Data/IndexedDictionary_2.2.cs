@@ -66,7 +66,7 @@ namespace Rewired.Utils.Classes.Data
                 }
                 
                 private static readonly IntPtr NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW;
-                private static readonly IntPtr NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT;
+                private static readonly IntPtr NativeFieldInfoPtr_Version;
 
                 static Enumerator()
                 {
@@ -90,7 +90,7 @@ namespace Rewired.Utils.Classes.Data
                     NativeIndexFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KeyCollection.Enumerator>.NativeClassPtr, "GCuZVojziUGjkZtztDMopMaSOHW");
                     
                     // System.Int32 Version
-                    NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KeyCollection.Enumerator>.NativeClassPtr, "NzdhPMfrWnPmUEsGdhtcOxmKWxuT");
+                    NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KeyCollection.Enumerator>.NativeClassPtr, "NzdhPMfrWnPmUEsGdhtcOxmKWxuT");
                     
                     // TKey CurrentKey
                     NativeCurrentKeyFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KeyCollection.Enumerator>.NativeClassPtr, "HnDPdTsZFyKAwOHXDDGHpRgaqgj");
@@ -164,11 +164,11 @@ namespace Rewired.Utils.Classes.Data
                     {
                         // Same in-place access as Index; the stored version is read and written
                         // without any comparison against the dictionary.
-                        return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT));
+                        return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Version));
                     }
                     set
                     {
-                        *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT)) = value;
+                        *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Version)) = value;
                     }
                 }
                 

@@ -13,8 +13,8 @@ public partial class IndexedDictionary<TKey, TValue> : Il2CppSystem.Object
     private static readonly IntPtr secondStaticFlagFieldPtr;
     private static readonly IntPtr keyEqualityComparerFieldPtr;
     private static readonly IntPtr comparerFieldPtr;
-    private static readonly IntPtr NativeFieldInfoPtr_szzJxCohBLkZrgDpeAHBoEzMYMj;
-    private static readonly IntPtr NativeFieldInfoPtr_EFnJNFHjuGEywcjLaKqlbOvwZnx;
+    private static readonly IntPtr NativeFieldInfoPtr_Nodes;
+    private static readonly IntPtr NativeFieldInfoPtr_KeyIndex;
     private static readonly IntPtr isLockedFieldPtr;
     private static readonly IntPtr countGetterMethodPtr;
     private static readonly IntPtr containsDuplicateKeysGetterMethodPtr;
@@ -107,8 +107,8 @@ public partial class IndexedDictionary<TKey, TValue> : Il2CppSystem.Object
         secondStaticFlagFieldPtr = IL2CPP.GetIl2CppField(classPtr, "GAREHNMzqFfQhrMZIezXFdVLLIo");
         keyEqualityComparerFieldPtr = IL2CPP.GetIl2CppField(classPtr, "gBuRuvEajebwtFUlWtpWQONIuer");
         comparerFieldPtr = IL2CPP.GetIl2CppField(classPtr, "MydKrXozcumjErPqLqiTXWQjhKH");
-        NativeFieldInfoPtr_szzJxCohBLkZrgDpeAHBoEzMYMj = IL2CPP.GetIl2CppField(classPtr, "szzJxCohBLkZrgDpeAHBoEzMYMj");
-        NativeFieldInfoPtr_EFnJNFHjuGEywcjLaKqlbOvwZnx = IL2CPP.GetIl2CppField(classPtr, "EFnJNFHjuGEywcjLaKqlbOvwZnx");
+        NativeFieldInfoPtr_Nodes = IL2CPP.GetIl2CppField(classPtr, "szzJxCohBLkZrgDpeAHBoEzMYMj");
+        NativeFieldInfoPtr_KeyIndex = IL2CPP.GetIl2CppField(classPtr, "EFnJNFHjuGEywcjLaKqlbOvwZnx");
         isLockedFieldPtr = IL2CPP.GetIl2CppField(classPtr, "lCQBWDCnjpQpKNWVpDkhCnuLIzdH");
 
         // Methods are resolved by metadata token rather than by name; the tokens only stay valid
