@@ -195,11 +195,11 @@ namespace Rewired.InputManagers
             {
                 private static readonly IntPtr nativeFieldInfoPtrMappings;
 
-                private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                private static readonly IntPtr NativeFieldInfoPtr_Count;
 
                 private static readonly IntPtr nativeFieldInfoPtrPriority;
 
-                private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+                private static readonly IntPtr NativeFieldInfoPtr_Parent;
 
                 private static readonly IntPtr nativeFieldInfoPtrAxisMap;
 

@@ -70,12 +70,12 @@ namespace Rewired.InputManagers
 				{
 					get
 					{
-						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
 						return *(int*)arg;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)) = value;
+						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count)) = value;
 					}
 				}
 
@@ -96,7 +96,7 @@ namespace Rewired.InputManagers
 				{
 					get
 					{
-						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent));
 						IntPtr intPtr = *(IntPtr*)arg;
 						ControllerList result;
 						if (intPtr == IntPtr.Zero)
@@ -111,7 +111,7 @@ namespace Rewired.InputManagers
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -243,9 +243,9 @@ namespace Rewired.InputManagers
 					// statics are in place when accessors read the instance.
 					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr);
 					nativeFieldInfoPtrMappings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-					NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+					NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
 					nativeFieldInfoPtrPriority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-					NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+					NativeFieldInfoPtr_Parent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
 					nativeFieldInfoPtrAxisMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "aHJAPbtGEuiBBgKjJqpXOPlBJkzb");
 					nativeFieldInfoPtrButtonMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "MVTcbcDXCpNzCmHQyQNzSkETbTg");
 					NativeFieldInfoPtr_CurrentValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerList.MappingEnumerator>.NativeClassPtr, "DDIfNwXcQgWWULmpVjgReaDsYJx");
