@@ -32,7 +32,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
             // native field's size, since the runtime writes the field's full width through this
             // pointer. The local starts at zero so that the returned value is defined before the
             // copy.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue01, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue01, &ret);
             return ret;
         }
     }
@@ -42,7 +42,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue02, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue02, &ret);
             return ret;
         }
     }
@@ -52,7 +52,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue03, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue03, &ret);
             return ret;
         }
     }
@@ -62,7 +62,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue04, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue04, &ret);
             return ret;
         }
     }
@@ -72,7 +72,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue05, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue05, &ret);
             return ret;
         }
     }
@@ -82,7 +82,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue06, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue06, &ret);
             return ret;
         }
     }
@@ -92,7 +92,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue07, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue07, &ret);
             return ret;
         }
     }
@@ -102,7 +102,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue08, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue08, &ret);
             return ret;
         }
     }
@@ -112,7 +112,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue09, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue09, &ret);
             return ret;
         }
     }
@@ -122,7 +122,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue10, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue10, &ret);
             return ret;
         }
     }
@@ -132,7 +132,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue11, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue11, &ret);
             return ret;
         }
     }
@@ -142,7 +142,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue12, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue12, &ret);
             return ret;
         }
     }
@@ -152,7 +152,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue13, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue13, &ret);
             return ret;
         }
     }
@@ -162,7 +162,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue14, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue14, &ret);
             return ret;
         }
     }
@@ -172,7 +172,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue15, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue15, &ret);
             return ret;
         }
     }
@@ -182,7 +182,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue16, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue16, &ret);
             return ret;
         }
     }
@@ -192,7 +192,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue17, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue17, &ret);
             return ret;
         }
     }
@@ -202,7 +202,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue18, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue18, &ret);
             return ret;
         }
     }
@@ -212,7 +212,7 @@ public class NativeCoreConstants : Il2CppSystem.Object
         get
         {
             ushort ret = default;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue19, (void*)(&ret));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticValue19, &ret);
             return ret;
         }
     }

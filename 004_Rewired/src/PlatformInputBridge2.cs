@@ -234,7 +234,7 @@ public partial class PlatformInputBridge2 : PlatformInputManager
 			bool result;
 			// The static field is copied straight into the local's memory. The local must
 			// therefore have the same size as the native field.
-			IL2CPP.il2cpp_field_static_get_value(PlatformInputBridge2.NativeFieldInfoPtr_IsAvailable, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(PlatformInputBridge2.NativeFieldInfoPtr_IsAvailable, &result);
 			return result;
 		}
 	}

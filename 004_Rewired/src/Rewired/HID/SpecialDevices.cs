@@ -51,7 +51,7 @@ namespace Rewired.HID {
 				System.Single value;
 				// Reads the static float straight from the native field into a local; no managed
 				// copy is cached, so each read sees the current native value.
-				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value ( NativeFieldInfoPtr_EventTimeout, (void*)&value );
+				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value ( NativeFieldInfoPtr_EventTimeout, &value);
 				return value;
 			}
 		}
@@ -59,7 +59,7 @@ namespace Rewired.HID {
 		public static unsafe UnhollowerBaseLib.Il2CppReferenceArray<SpecialDevices.AxisInfo> AxisInfos {
 			get {
 				nint arrayPtr;
-				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value ( NativeFieldInfoPtr_AxisInfos, (void*)&arrayPtr );
+				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value ( NativeFieldInfoPtr_AxisInfos, &arrayPtr);
 				// A zero pointer means the static array is unset; null is returned so callers
 				// never wrap a null native object.
 				if ( arrayPtr == 0 ) return null;

@@ -119,7 +119,7 @@ public class RailDriverDriver : HIDDeviceDriver
 			int result;
 			// result is written only by the native call. If the field pointer were zero, the value
 			// returned would be undefined.
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_LedBrightnessLimit, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_LedBrightnessLimit, &result);
 			return result;
 		}
 	}
@@ -129,7 +129,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_MaxReportLength, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_MaxReportLength, &result);
 			return result;
 		}
 	}
@@ -139,7 +139,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_DefaultPollRate, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_DefaultPollRate, &result);
 			return result;
 		}
 	}
@@ -149,7 +149,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_StatusFlagMask, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_StatusFlagMask, &result);
 			return result;
 		}
 	}
@@ -159,7 +159,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_ConnectionTimeout, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_ConnectionTimeout, &result);
 			return result;
 		}
 	}
@@ -169,7 +169,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_LeverCount, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_LeverCount, &result);
 			return result;
 		}
 	}
@@ -179,7 +179,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_PedalCount, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_PedalCount, &result);
 			return result;
 		}
 	}
@@ -189,7 +189,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_ThrottleRange, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_ThrottleRange, &result);
 			return result;
 		}
 	}
@@ -199,7 +199,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_BrakeRange, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_BrakeRange, &result);
 			return result;
 		}
 	}
@@ -209,7 +209,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_ReportIdCode, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_ReportIdCode, &result);
 			return result;
 		}
 	}
@@ -219,7 +219,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_DeviceVersion, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_DeviceVersion, &result);
 			return result;
 		}
 	}
@@ -229,7 +229,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_VendorCode, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_VendorCode, &result);
 			return result;
 		}
 	}
@@ -239,7 +239,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_ProductCode, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_ProductCode, &result);
 			return result;
 		}
 	}
@@ -249,7 +249,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_HatSwitchCount, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_HatSwitchCount, &result);
 			return result;
 		}
 	}
@@ -259,7 +259,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_AxisCount, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_AxisCount, &result);
 			return result;
 		}
 	}
@@ -269,7 +269,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_ButtonCount, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_ButtonCount, &result);
 			return result;
 		}
 	}
@@ -279,7 +279,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_LedCount, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_LedCount, &result);
 			return result;
 		}
 	}
@@ -289,7 +289,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_SegmentCount, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_SegmentCount, &result);
 			return result;
 		}
 	}
@@ -299,7 +299,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_DisplayMode, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_DisplayMode, &result);
 			return result;
 		}
 	}
@@ -309,7 +309,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_FrameCounter, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_FrameCounter, &result);
 			return result;
 		}
 	}
@@ -319,7 +319,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_RetryLimit, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_RetryLimit, &result);
 			return result;
 		}
 	}
@@ -329,7 +329,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_BufferOffset, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_BufferOffset, &result);
 			return result;
 		}
 	}
@@ -339,7 +339,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_PacketSize, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_PacketSize, &result);
 			return result;
 		}
 	}
@@ -349,7 +349,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_SequenceNumber, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_SequenceNumber, &result);
 			return result;
 		}
 	}
@@ -359,7 +359,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		get
 		{
 			int result;
-			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_ErrorCount, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(RailDriverDriver.NativeFieldInfoPtr_ErrorCount, &result);
 			return result;
 		}
 	}

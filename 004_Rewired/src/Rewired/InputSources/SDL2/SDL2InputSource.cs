@@ -467,7 +467,7 @@ namespace Rewired.InputSources.SDL2 {
                 int __ret;
                 // A static field has no instance base. The runtime copies its value into the local
                 // through the address passed.
-                IL2CPP.il2cpp_field_static_get_value(SDL2InputSource.NativeFieldInfoPtr_MaxJoystickCount, (void*)&__ret);
+                IL2CPP.il2cpp_field_static_get_value(SDL2InputSource.NativeFieldInfoPtr_MaxJoystickCount, &__ret);
                 return __ret;
             }
         }

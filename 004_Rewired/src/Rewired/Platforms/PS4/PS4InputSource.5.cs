@@ -125,7 +125,7 @@ namespace Rewired.Platforms.PS4
                     int result;
                     // The runtime copies the static field's raw bytes into the local. The local
                     // must match the native field's size, here 4 bytes for an int.
-                    IL2CPP.il2cpp_field_static_get_value(nextSystemIdFieldPtr, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(nextSystemIdFieldPtr, &result);
                     return result;
                 }
             }

@@ -27,7 +27,7 @@ namespace Rewired.Platforms.PS4
 					int result = default(int);
 					// Copies the native static int into a local; each read goes to the runtime, so
 					// the value can change between calls and is never cached here.
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ActiveCount, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ActiveCount, &result);
 					return result;
 				}
 			}
@@ -37,7 +37,7 @@ namespace Rewired.Platforms.PS4
 				get
 				{
 					int result = default(int);
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxCount, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxCount, &result);
 					return result;
 				}
 			}
@@ -49,7 +49,7 @@ namespace Rewired.Platforms.PS4
 					float result = default(float);
 					// The field is read as a 4-byte float; the local's type must match the native
 					// field's type or the copy reads the wrong bytes.
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Scale, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Scale, &result);
 					return result;
 				}
 			}
@@ -59,7 +59,7 @@ namespace Rewired.Platforms.PS4
 				get
 				{
 					int result = default(int);
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Flags, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Flags, &result);
 					return result;
 				}
 			}
@@ -69,7 +69,7 @@ namespace Rewired.Platforms.PS4
 				get
 				{
 					int result = default(int);
-					IL2CPP.il2cpp_field_static_get_value(nativeFourthIntValueField, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(nativeFourthIntValueField, &result);
 					return result;
 				}
 			}

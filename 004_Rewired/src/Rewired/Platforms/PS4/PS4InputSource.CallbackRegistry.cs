@@ -93,7 +93,7 @@ public sealed partial class PS4InputSource {
 				IntPtr ptr;
 				// Static fields live in class storage, not in the instance, so they are read
 				// through the runtime rather than by an offset from this object.
-				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OnConnected, (void*)(&ptr));
+				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OnConnected, &ptr);
 				IntPtr ptr2 = ptr;
 				Il2CppSystem.Func<ControllerState> result;
 				if (ptr2 == IntPtr.Zero) {
@@ -114,7 +114,7 @@ public sealed partial class PS4InputSource {
 		public static unsafe Il2CppSystem.Func<CallbackRegistry.ControllerState> DefaultStateFactory {
 			get {
 				IntPtr ptr;
-				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultStateFactory, (void*)(&ptr));
+				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultStateFactory, &ptr);
 				IntPtr ptr2 = ptr;
 				Il2CppSystem.Func<ControllerState> result;
 				if (ptr2 == IntPtr.Zero) {
@@ -135,7 +135,7 @@ public sealed partial class PS4InputSource {
 		public static unsafe Il2CppSystem.Func<CallbackRegistry.ControllerState> CustomStateFactory {
 			get {
 				IntPtr ptr;
-				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CustomStateFactory, (void*)(&ptr));
+				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CustomStateFactory, &ptr);
 				IntPtr ptr2 = ptr;
 				Il2CppSystem.Func<ControllerState> result;
 				if (ptr2 == IntPtr.Zero) {

@@ -60,7 +60,7 @@ namespace Rewired.Platforms.PS4
                     int result;
                     // The native side copies the field's raw bytes into the local. The local's
                     // type must match the native field's size: four bytes for these ints.
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeFirstIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeFirstIntValueField, &result);
                     return result;
                 }
             }
@@ -69,7 +69,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeSecondIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeSecondIntValueField, &result);
                     return result;
                 }
             }
@@ -80,7 +80,7 @@ namespace Rewired.Platforms.PS4
                     float result;
                     // Same copy as the int getters, but into a four-byte float. Reading this field
                     // through an int local would return the raw bit pattern rather than the scale.
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeScaleFloatValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeScaleFloatValueField, &result);
                     return result;
                 }
             }
@@ -89,7 +89,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeThirdIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeThirdIntValueField, &result);
                     return result;
                 }
             }
@@ -98,7 +98,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeFourthIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeFourthIntValueField, &result);
                     return result;
                 }
             }
@@ -179,7 +179,7 @@ namespace Rewired.Platforms.PS4
                     int result;
                     // Static on the native class: shared by all StateTwo instances and independent
                     // of StateOne's copy.
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeFirstIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeFirstIntValueField, &result);
                     return result;
                 }
             }
@@ -188,7 +188,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeSecondIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeSecondIntValueField, &result);
                     return result;
                 }
             }
@@ -198,7 +198,7 @@ namespace Rewired.Platforms.PS4
                 {
                     float result;
                     // This must be read into a float, for the same reason as in StateOne.
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeScaleFloatValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeScaleFloatValueField, &result);
                     return result;
                 }
             }
@@ -207,7 +207,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeThirdIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeThirdIntValueField, &result);
                     return result;
                 }
             }
@@ -216,7 +216,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeFourthIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeFourthIntValueField, &result);
                     return result;
                 }
             }
@@ -290,7 +290,7 @@ namespace Rewired.Platforms.PS4
                     int result;
                     // The value is shared by all StateThree instances because the native field is
                     // static.
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeFirstIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeFirstIntValueField, &result);
                     return result;
                 }
             }
@@ -299,7 +299,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeSecondIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeSecondIntValueField, &result);
                     return result;
                 }
             }
@@ -309,7 +309,7 @@ namespace Rewired.Platforms.PS4
                 {
                     float result;
                     // Four-byte float copy: the local's type must stay float.
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeScaleFloatValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeScaleFloatValueField, &result);
                     return result;
                 }
             }
@@ -318,7 +318,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeThirdIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeThirdIntValueField, &result);
                     return result;
                 }
             }
@@ -327,7 +327,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeFourthIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeFourthIntValueField, &result);
                     return result;
                 }
             }

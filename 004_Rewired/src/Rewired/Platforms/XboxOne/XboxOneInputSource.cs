@@ -98,7 +98,7 @@ namespace Rewired.Platforms.XboxOne
 			get
 			{
 				int result;
-				IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.NativeFieldInfoPtr_DefaultUserIndex, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.NativeFieldInfoPtr_DefaultUserIndex, &result);
 				return result;
 			}
 		}
@@ -417,7 +417,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeOne, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeOne, &result);
 					return result;
 				}
 			}
@@ -427,7 +427,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeTwo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeTwo, &result);
 					return result;
 				}
 			}
@@ -441,7 +441,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ControllerLabel, (void*)(&intPtr));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ControllerLabel, &intPtr);
 					return IL2CPP.Il2CppStringToManaged(intPtr);
 				}
 				set
@@ -457,7 +457,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_AxisCodeOne, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_AxisCodeOne, &result);
 					return result;
 				}
 			}
@@ -467,7 +467,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_AxisCodeTwo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_AxisCodeTwo, &result);
 					return result;
 				}
 			}
@@ -477,7 +477,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_AxisCodeThree, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_AxisCodeThree, &result);
 					return result;
 				}
 			}
@@ -487,7 +487,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_AxisCodeFour, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_AxisCodeFour, &result);
 					return result;
 				}
 			}
@@ -497,7 +497,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_HatCodeOne, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_HatCodeOne, &result);
 					return result;
 				}
 			}
@@ -507,7 +507,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_HatCodeTwo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_HatCodeTwo, &result);
 					return result;
 				}
 			}
@@ -517,7 +517,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_TriggerCodeOne, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_TriggerCodeOne, &result);
 					return result;
 				}
 			}
@@ -527,7 +527,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_TriggerCodeTwo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_TriggerCodeTwo, &result);
 					return result;
 				}
 			}
@@ -537,7 +537,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeThree, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeThree, &result);
 					return result;
 				}
 			}
@@ -547,7 +547,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeFour, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeFour, &result);
 					return result;
 				}
 			}
@@ -557,7 +557,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeFive, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeFive, &result);
 					return result;
 				}
 			}
@@ -567,7 +567,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeSix, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeSix, &result);
 					return result;
 				}
 			}
@@ -577,7 +577,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeSeven, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeSeven, &result);
 					return result;
 				}
 			}
@@ -587,7 +587,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeEight, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeEight, &result);
 					return result;
 				}
 			}
@@ -597,7 +597,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeNine, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeNine, &result);
 					return result;
 				}
 			}
@@ -607,7 +607,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeTen, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeTen, &result);
 					return result;
 				}
 			}
@@ -617,7 +617,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeEleven, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeEleven, &result);
 					return result;
 				}
 			}
@@ -627,7 +627,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeTwelve, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeTwelve, &result);
 					return result;
 				}
 			}
@@ -637,7 +637,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeThirteen, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeThirteen, &result);
 					return result;
 				}
 			}
@@ -647,7 +647,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeFourteen, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeFourteen, &result);
 					return result;
 				}
 			}

@@ -117,7 +117,7 @@ namespace Rewired.Utils.Classes.Data
 					int result;
 					// Static field, so the value is copied into a local through its address. The
 					// owning instance is not involved.
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DictEntry, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DictEntry, &result);
 					return result;
 				}
 			}
@@ -127,7 +127,7 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KeyValuePair, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KeyValuePair, &result);
 					return result;
 				}
 			}

@@ -35,7 +35,7 @@ namespace Rewired.Utils.Classes.Data
 				IntPtr intPtr;
 				// The native runtime copies the static string pointer into the local, which is
 				// then converted to a managed string.
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultLabel, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultLabel, &intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 			set
@@ -51,7 +51,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultTitle, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultTitle, &intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 			set
@@ -65,7 +65,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultCaption, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultCaption, &intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 			set
@@ -79,7 +79,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultHint, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultHint, &intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 			set
@@ -258,7 +258,7 @@ namespace Rewired.Utils.Classes.Data
 				bool result;
 				// Static bools are copied out of the field into a local. There is no setter, so
 				// these values can only be read from managed code.
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_IsThreadSafe, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_IsThreadSafe, &result);
 				return result;
 			}
 		}
@@ -268,7 +268,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				bool result;
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_IsFixedSize, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_IsFixedSize, &result);
 				return result;
 			}
 		}

@@ -272,7 +272,7 @@ namespace Rewired.Utils.Classes.Data
                     int result;
                     // These are static native fields, so the value is copied out through
                     // il2cpp_field_static_get_value and not read at an instance offset.
-                    IL2CPP.il2cpp_field_static_get_value(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_DictEntry, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_DictEntry, &result);
                     return result;
                 }
             }
@@ -282,7 +282,7 @@ namespace Rewired.Utils.Classes.Data
                 get
                 {
                     int result;
-                    IL2CPP.il2cpp_field_static_get_value(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_KeyValuePair, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_KeyValuePair, &result);
                     return result;
                 }
             }

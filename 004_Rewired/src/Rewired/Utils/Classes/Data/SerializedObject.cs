@@ -637,7 +637,7 @@ namespace Rewired.Utils.Classes.Data
 				IntPtr intPtr;
 				// Static fields live outside any instance, so they are read through the runtime
 				// rather than by offset. Every SerializedObject shares these caches.
-				IL2CPP.il2cpp_field_static_get_value(SerializedObject.NativeFieldInfoPtr_FieldInfoCache, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(SerializedObject.NativeFieldInfoPtr_FieldInfoCache, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Reflection.FieldInfo>>(intPtr2);
 			}
@@ -653,7 +653,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(SerializedObject.NativeFieldInfoPtr_PropertyInfoCache, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(SerializedObject.NativeFieldInfoPtr_PropertyInfoCache, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Reflection.PropertyInfo>>(intPtr2);
 			}
@@ -670,7 +670,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(SerializedObject.NativeFieldInfoPtr_FieldFilter, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(SerializedObject.NativeFieldInfoPtr_FieldFilter, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Func<Il2CppSystem.Reflection.FieldInfo, bool>(intPtr2);
 			}
@@ -687,7 +687,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(SerializedObject.NativeFieldInfoPtr_FieldNameSelector, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(SerializedObject.NativeFieldInfoPtr_FieldNameSelector, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Func<Il2CppSystem.Reflection.FieldInfo, string>(intPtr2);
 			}
@@ -702,7 +702,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(SerializedObject.NativeFieldInfoPtr_PropertyFilter, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(SerializedObject.NativeFieldInfoPtr_PropertyFilter, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Func<Il2CppSystem.Reflection.PropertyInfo, bool>(intPtr2);
 			}
@@ -717,7 +717,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(SerializedObject.NativeFieldInfoPtr_PropertyNameSelector, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(SerializedObject.NativeFieldInfoPtr_PropertyNameSelector, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Func<Il2CppSystem.Reflection.PropertyInfo, string>(intPtr2);
 			}
