@@ -30,7 +30,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns its int boxed, so the raw value is read from the unboxed
             // address.
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+            return *(int*)IL2CPP.il2cpp_object_unbox(ret);
         }
     }
 
@@ -47,7 +47,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr* param_data = null;
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(1), CachedScanResults(RefRangeStart = 756636, RefRangeEnd = 756637, XrefRangeStart = 756633, XrefRangeEnd = 756636, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
@@ -58,7 +58,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr* param_data = null;
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsConnected_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(1), CachedScanResults(RefRangeStart = 756643, RefRangeEnd = 756644, XrefRangeStart = 756640, XrefRangeEnd = 756643, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
@@ -69,7 +69,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr* param_data = null;
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAssigned_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(1), CachedScanResults(RefRangeStart = 756650, RefRangeEnd = 756651, XrefRangeStart = 756647, XrefRangeEnd = 756650, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
@@ -80,7 +80,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr* param_data = null;
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(1), CachedScanResults(RefRangeStart = 756657, RefRangeEnd = 756658, XrefRangeStart = 756654, XrefRangeEnd = 756657, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
@@ -91,7 +91,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr* param_data = null;
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAttached_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -110,7 +110,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         // instantiation than a list of the base type.
         var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Contains_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -122,7 +122,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -134,7 +134,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controllers);
         var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IsConnected_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -146,7 +146,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsConnected_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -158,7 +158,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controllers);
         var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IsAssigned_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -170,7 +170,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAssigned_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -182,7 +182,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controllers);
         var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IsEnabled_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -194,7 +194,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -206,7 +206,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controllers);
         var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IsAttached_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -218,7 +218,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAttached_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(3), CachedScanResults(RefRangeStart = 756680, RefRangeEnd = 756683, XrefRangeStart = 756661, XrefRangeEnd = 756680, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
@@ -260,7 +260,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The enum is read straight from the boxed value's memory. The managed
         // Rewired.ControllerType must have the same underlying size as the native one.
-        return *(Rewired.ControllerType*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(Rewired.ControllerType*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     /// <summary>

@@ -171,7 +171,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 			// MoveNext returns a boxed bool, so the result is unboxed and its first byte is read
 			// as the flag; any nonzero byte counts as true. A null result pointer here is not
 			// checked before unboxing.
-			return *(byte*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr) != 0;
+			return *(byte*)IL2CPP.il2cpp_object_unbox(resultPtr) != 0;
 		}
 
 		public unsafe global::Rewired.CustomController CurrentController

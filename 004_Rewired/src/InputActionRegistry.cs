@@ -1037,7 +1037,7 @@ public class InputActionRegistry : Il2CppSystem.Object
         {
             // Assigning here replaces the array for every registry instance, because the field is
             // static.
-            IL2CPP.il2cpp_field_static_set_value(InputActionRegistry.NativeFieldInfoPtr_ActionListeners, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(InputActionRegistry.NativeFieldInfoPtr_ActionListeners, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -1139,7 +1139,7 @@ public class InputActionRegistry : Il2CppSystem.Object
         set
         {
             // This stores the new delegate's native pointer into the static field.
-            IL2CPP.il2cpp_field_static_set_value(InputActionRegistry.NativeFieldInfoPtr_ListProvider, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(InputActionRegistry.NativeFieldInfoPtr_ListProvider, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

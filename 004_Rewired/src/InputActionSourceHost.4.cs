@@ -37,7 +37,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret);
                     // The runtime invoke hands back the double boxed as an object, so it is
                     // unboxed and read through a pointer rather than returned directly.
-                    return *(double*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+                    return *(double*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -55,7 +55,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
                     var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_get_vButtonTimeUnpressed_Internal_get_Double_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
 
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret);
-                    return *(double*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+                    return *(double*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -73,7 +73,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
                     var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_get_negativeVButtonTimePressed_Internal_get_Double_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
 
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret);
-                    return *(double*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+                    return *(double*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -90,7 +90,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
                     var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_get_negativeVButtonTimeUnpressed_Internal_get_Double_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
 
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret);
-                    return *(double*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+                    return *(double*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -107,7 +107,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
                     var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_get_vAxisTimeActive_Internal_get_Double_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
 
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret);
-                    return *(double*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+                    return *(double*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -124,7 +124,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
                     var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_get_vAxisTimeInactive_Internal_get_Double_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
 
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret);
-                    return *(double*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+                    return *(double*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -142,7 +142,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
                     var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_get_vAxisRawTimeActive_Internal_get_Double_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
 
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret);
-                    return *(double*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+                    return *(double*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -159,7 +159,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
                     var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.InputTypes.InputBehaviorProxy.NativeMethodInfoPtr_get_vAxisRawTimeInactive_Internal_get_Double_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
 
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret);
-                    return *(double*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+                    return *(double*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -221,7 +221,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret);
                 // Reading before the check would dereference an invalid result when the native
                 // call threw.
-                return *(bool*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+                return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
             }
 
             /// <summary>

@@ -137,11 +137,11 @@ public partial class InputBehaviorProxy : Il2CppSystem.Object
     public unsafe double TimingValue01 {
         // Converting the wrapper to its pointer throws on a null native object instead of
         // dereferencing address zero. The offset is queried on every access rather than cached.
-        get => *(double*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeTimingFieldPtr01));
+        get => *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeTimingFieldPtr01));
         // The write goes straight into native memory with no runtime write barrier. That is fine
         // for a plain double, but a field holding a managed reference would need a different
         // approach.
-        set => *(double*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeTimingFieldPtr01)) = value;
+        set => *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeTimingFieldPtr01)) = value;
     }
 }
 }

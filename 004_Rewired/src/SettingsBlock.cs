@@ -446,7 +446,7 @@ public class SettingsBlock : Il2CppSystem.Object
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native call returns a boxed bool, which is unboxed and read here; this
                 // assumes the call returned a non-null box.
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
 
             [CallerCount(0)]
@@ -475,7 +475,7 @@ public class SettingsBlock : Il2CppSystem.Object
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The result comes back boxed and is unboxed to an int, so an exception has to be
                 // raised above before this read.
-                return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
 
             /// <summary>

@@ -59,12 +59,12 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			// Field address is the object's base pointer plus the runtime field offset; the float
 			// is read in place.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timestamp));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timestamp));
 			return *(float*)num;
 		}
 		set
 		{
-			*(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timestamp)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timestamp)) = value;
 		}
 	}
 
@@ -73,7 +73,7 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		get
 		{
 			// Reference fields hold a pointer to the native array, not the array itself.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastRawValue));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastRawValue));
 			IntPtr intPtr = *(nint*)num;
 			// A zero pointer maps to null. Each read builds a fresh wrapper around the same native
 			// array, so writes through it change the element's own data.
@@ -81,7 +81,7 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		}
 		set
 		{
-			*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastRawValue)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastRawValue)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -91,12 +91,12 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			// Read straight from native memory; nothing here checks it against the length of the
 			// value arrays.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_valueLength));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_valueLength));
 			return *(int*)num;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_valueLength)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_valueLength)) = value;
 		}
 	}
 
@@ -105,13 +105,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		get
 		{
 			// Raw report bytes, kept as a native byte array; null when the field holds no array.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawBytes));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawBytes));
 			IntPtr intPtr = *(nint*)num;
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(intPtr);
 		}
 		set
 		{
-			*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawBytes)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawBytes)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -121,13 +121,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			// Same pattern as lastRawValue: null on a zero pointer, otherwise a wrapper over the
 			// shared native array.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FilteredValues));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FilteredValues));
 			IntPtr intPtr = *(nint*)num;
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<float>(intPtr);
 		}
 		set
 		{
-			*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FilteredValues)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FilteredValues)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -135,12 +135,12 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SampleCount));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SampleCount));
 			return *(int*)num;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SampleCount)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SampleCount)) = value;
 		}
 	}
 
@@ -148,12 +148,12 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChannelIndex));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChannelIndex));
 			return *(int*)num;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChannelIndex)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChannelIndex)) = value;
 		}
 	}
 
@@ -163,13 +163,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			// The delegate is wrapped from its native pointer; null when no callback is set.
 			// Invoking the wrapper calls into the runtime.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnValuesUpdated));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnValuesUpdated));
 			IntPtr intPtr = *(nint*)num;
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Action<Il2CppStructArray<byte>, Il2CppStructArray<float>>(intPtr);
 		}
 		set
 		{
-			*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnValuesUpdated)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnValuesUpdated)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -178,13 +178,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		get
 		{
 			// Null when no provider is set.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueProvider));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueProvider));
 			IntPtr intPtr = *(nint*)num;
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Func<float>(intPtr);
 		}
 		set
 		{
-			*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueProvider)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueProvider)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -265,12 +265,12 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			get
 			{
 				// Counter read and written in place on the native channel object.
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveCount));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveCount));
 				return *(int*)num;
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveCount)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveCount)) = value;
 			}
 		}
 
@@ -278,12 +278,12 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopCount));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopCount));
 				return *(int*)num;
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopCount)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopCount)) = value;
 			}
 		}
 
@@ -385,13 +385,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			{
 				// Null when the native buffer is unset; otherwise a fresh wrapper over the shared
 				// buffer.
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimarySamples));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimarySamples));
 				IntPtr intPtr = *(nint*)num;
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<float>(intPtr);
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimarySamples)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimarySamples)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -399,13 +399,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondarySamples));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondarySamples));
 				IntPtr intPtr = *(nint*)num;
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<float>(intPtr);
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondarySamples)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondarySamples)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -414,13 +414,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			get
 			{
 				// Event container for pending samples; null on a zero pointer.
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingEvents));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingEvents));
 				IntPtr intPtr = *(nint*)num;
 				return (intPtr == IntPtr.Zero) ? null : new ExpandableArray_DataContainer<GyroscopeSample>(intPtr);
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingEvents)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingEvents)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -428,13 +428,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveEvents));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveEvents));
 				IntPtr intPtr = *(nint*)num;
 				return (intPtr == IntPtr.Zero) ? null : new ExpandableArray_DataContainer<GyroscopeSample>(intPtr);
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveEvents)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveEvents)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -509,12 +509,12 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			{
 				// The Vector3 is copied out by value; changing the returned struct does not touch
 				// the native field until it is assigned back.
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset));
 				return *(Vector3*)num;
 			}
 			set
 			{
-				*(Vector3*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset)) = value;
+				*(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset)) = value;
 			}
 		}
 
@@ -522,13 +522,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight));
 				// Weight is read in place as a float.
 				return *(float*)num;
 			}
 			set
 			{
-				*(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)) = value;
+				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)) = value;
 			}
 		}
 
@@ -584,7 +584,7 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_GyroscopeSample_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Reads the unboxed bool from the boxed object's payload.
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 
 		[CallerCount(0)]
@@ -611,7 +611,7 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The int result is boxed by the runtime; it is unboxed and read as a 32-bit value.
 			// Sign follows the usual CompareTo rule: negative, zero or positive.
-			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(num2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 
 		static GyroscopeSample()

@@ -68,7 +68,7 @@ namespace Rewired.HID {
 			set {
 				// Writes the native pointer of the given array into the static field, so the table
 				// is replaced for every caller of the native library.
-				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value ( NativeFieldInfoPtr_AxisInfos, (void*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr ( value ) );
+				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value ( NativeFieldInfoPtr_AxisInfos, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -128,7 +128,7 @@ namespace Rewired.HID {
 			/// no native object, so every property below fails the same way.
 			/// </summary>
 			private unsafe byte* FieldAddress ( nint fieldInfo ) {
-				byte* objectPtr = (byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull ( this );
+				byte* objectPtr = (byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				return objectPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset ( fieldInfo );
 			}
 
@@ -195,7 +195,7 @@ namespace Rewired.HID {
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary ( exception );
 				// The native method returns its Boolean boxed; it is unboxed here, so a null
 				// result would be dereferenced.
-				return *(System.Boolean*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox ( result );
+				return *(System.Boolean*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 	}

@@ -309,7 +309,7 @@ namespace Rewired.InputManagers
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					// The runtime returns the int result boxed, so the getter unboxes it and reads
 					// 4 bytes.
-					return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();
+					return *(int*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
 				}
 			}
 
@@ -339,7 +339,7 @@ namespace Rewired.InputManagers
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native method decides what value means "not found". The result is passed
 				// through unchanged.
-				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
 			}
 
 			static ControllerList()

@@ -36,7 +36,7 @@ namespace Rewired.InputManagers
 					{
 						// Field offsets are read from native metadata on every access instead of
 						// being cached, so the layout always matches the loaded class.
-						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrMappings));
+						IntPtr arg = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrMappings));
 						IntPtr intPtr = *(IntPtr*)arg;
 						ControllerEntry result;
 						// A zero native pointer maps to null rather than to a wrapper around
@@ -58,7 +58,7 @@ namespace Rewired.InputManagers
 					// zero.
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrMappings)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrMappings)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -70,12 +70,12 @@ namespace Rewired.InputManagers
 				{
 					get
 					{
-						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
+						IntPtr arg = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
 						return *(int*)arg;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count)) = value;
 					}
 				}
 
@@ -83,12 +83,12 @@ namespace Rewired.InputManagers
 				{
 					get
 					{
-						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrPriority));
+						IntPtr arg = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrPriority));
 						return *(int*)arg;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrPriority)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrPriority)) = value;
 					}
 				}
 
@@ -96,7 +96,7 @@ namespace Rewired.InputManagers
 				{
 					get
 					{
-						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent));
+						IntPtr arg = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent));
 						IntPtr intPtr = *(IntPtr*)arg;
 						ControllerList result;
 						if (intPtr == IntPtr.Zero)
@@ -111,7 +111,7 @@ namespace Rewired.InputManagers
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -119,7 +119,7 @@ namespace Rewired.InputManagers
 				{
 					get
 					{
-						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrAxisMap));
+						IntPtr arg = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrAxisMap));
 						IntPtr intPtr = *(IntPtr*)arg;
 						ControllerAxisMap result;
 						if (intPtr == IntPtr.Zero)
@@ -134,7 +134,7 @@ namespace Rewired.InputManagers
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrAxisMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrAxisMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -146,7 +146,7 @@ namespace Rewired.InputManagers
 				{
 					get
 					{
-						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrButtonMap));
+						IntPtr arg = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrButtonMap));
 						IntPtr intPtr = *(IntPtr*)arg;
 						ControllerAxisMap result;
 						if (intPtr == IntPtr.Zero)
@@ -161,7 +161,7 @@ namespace Rewired.InputManagers
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrButtonMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrButtonMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -173,14 +173,14 @@ namespace Rewired.InputManagers
 				{
 					get
 					{
-						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue));
+						IntPtr arg = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue));
 						// Reinterprets the native bytes as MappingEntryValue, so the managed
 						// struct layout must match the native one exactly.
 						return *(MappingEntryValue*)arg;
 					}
 					set
 					{
-						*(MappingEntryValue*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue)) = value;
+						*(MappingEntryValue*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue)) = value;
 					}
 				}
 
@@ -188,12 +188,12 @@ namespace Rewired.InputManagers
 				{
 					get
 					{
-						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultValue));
+						IntPtr arg = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultValue));
 						return *(MappingEntryValue*)arg;
 					}
 					set
 					{
-						*(MappingEntryValue*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultValue)) = value;
+						*(MappingEntryValue*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultValue)) = value;
 					}
 				}
 
@@ -205,12 +205,12 @@ namespace Rewired.InputManagers
 				{
 					get
 					{
-						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
+						IntPtr arg = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 						return *(int*)arg;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 					}
 				}
 
@@ -221,12 +221,12 @@ namespace Rewired.InputManagers
 				{
 					get
 					{
-						IntPtr arg = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
+						IntPtr arg = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
 						return *(int*)arg;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)) = value;
 					}
 				}
 

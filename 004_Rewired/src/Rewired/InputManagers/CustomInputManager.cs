@@ -125,7 +125,7 @@ namespace Rewired.InputManagers
                 // The native getter returns a boxed int, so the value is read out of the box
                 // rather than from the returned pointer itself; a null result here would be
                 // dereferenced, since no zero check guards the unbox.
-                return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(obj));
+                return *(int*)IL2CPP.il2cpp_object_unbox(obj);
             }
         }
 
@@ -175,7 +175,7 @@ namespace Rewired.InputManagers
                 // Same unboxing as deviceCount: the enum comes back boxed and is read as
                 // InputSource straight from the box contents, so the managed enum must keep the
                 // same underlying size as the native one.
-                return *(InputSource*)((IntPtr)IL2CPP.il2cpp_object_unbox(obj));
+                return *(InputSource*)IL2CPP.il2cpp_object_unbox(obj);
             }
         }
 
@@ -307,7 +307,7 @@ namespace Rewired.InputManagers
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The count arrives boxed and is unboxed in place; there is no check for a null box
             // before the read.
-            return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(obj));
+            return *(int*)IL2CPP.il2cpp_object_unbox(obj);
         }
 
         [CallerCount(1)]
@@ -334,7 +334,7 @@ namespace Rewired.InputManagers
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native bool is boxed; reading it as a managed bool relies on both sides using a
             // one-byte value at the start of the box data.
-            return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(obj));
+            return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Rewired.InputSources.SDL2 {
                 // il2cpp_object_unbox gives the address of the payload inside that box, which is
                 // read as a bool. Reading the box pointer itself would return header bytes instead
                 // of the value.
-                return *(bool*)(IntPtr) IL2CPP.il2cpp_object_unbox(___retval);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(___retval);
             }
         }
 
@@ -477,47 +477,47 @@ namespace Rewired.InputSources.SDL2 {
                 // The field address is the object base plus the field offset, looked up on each
                 // access. For example, with a base of 0x1000 and an offset of 0x18, the bool is
                 // read from 0x1018.
-                return *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_InitializedFlag));
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_InitializedFlag));
             }
 
             set {
-                *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_InitializedFlag)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_InitializedFlag)) = value;
             }
         }
         public unsafe bool FirstOptionEnabled {
             get {
-                return *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_FirstOptionEnabled));
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_FirstOptionEnabled));
             }
 
             set {
-                *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_FirstOptionEnabled)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_FirstOptionEnabled)) = value;
             }
         }
         public unsafe bool SecondOptionEnabled {
             get {
-                return *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_SecondOptionEnabled));
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_SecondOptionEnabled));
             }
 
             set {
-                *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_SecondOptionEnabled)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_SecondOptionEnabled)) = value;
             }
         }
         public unsafe bool ThirdOptionEnabled {
             get {
-                return *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_ThirdOptionEnabled));
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_ThirdOptionEnabled));
             }
 
             set {
-                *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_ThirdOptionEnabled)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_ThirdOptionEnabled)) = value;
             }
         }
         public unsafe bool FourthOptionEnabled {
             get {
-                return *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_FourthOptionEnabled));
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_FourthOptionEnabled));
             }
 
             set {
-                *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_FourthOptionEnabled)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_FourthOptionEnabled)) = value;
             }
         }
         /// <summary>
@@ -526,24 +526,24 @@ namespace Rewired.InputSources.SDL2 {
         /// </summary>
         public unsafe Rewired.Utils.Classes.Data.ADictionary<int, JoystickRecord> JoystickRecords {
             get {
-                var __4 = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_JoystickRecords));
+                var __4 = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_JoystickRecords));
                 var __3 = __4 == IntPtr.Zero ? null : new Rewired.Utils.Classes.Data.ADictionary<int, JoystickRecord>(__4);
                 return __3;
             }
 
             set {
-                *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_JoystickRecords)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_JoystickRecords)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         public unsafe Rewired.Utils.Classes.Data.ADictionary<int, JoystickData> JoystickDataMap {
             get {
-                var __4 = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_JoystickDataMap));
+                var __4 = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_JoystickDataMap));
                 var __3 = __4 == IntPtr.Zero ? null : new Rewired.Utils.Classes.Data.ADictionary<int, JoystickData>(__4);
                 return __3;
             }
 
             set {
-                *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_JoystickDataMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_JoystickDataMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         /// <summary>
@@ -552,23 +552,23 @@ namespace Rewired.InputSources.SDL2 {
         /// </summary>
         public unsafe NativeTypeContainer.NestedNativeType23 NativeState {
             get {
-                return *(NativeTypeContainer.NestedNativeType23*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_NativeState));
+                return *(NativeTypeContainer.NestedNativeType23*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_NativeState));
             }
 
             set {
-                *(NativeTypeContainer.NestedNativeType23*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_NativeState)) = value;
+                *(NativeTypeContainer.NestedNativeType23*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_NativeState)) = value;
             }
         }
         public unsafe Rewired.Utils.Classes.Data.NativeBuffer EventBuffer {
             get {
                 // A zero field yields null; otherwise a fresh wrapper is created on each read.
-                var __4 = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_EventBuffer));
+                var __4 = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_EventBuffer));
                 var __3 = __4 == IntPtr.Zero ? null : new Rewired.Utils.Classes.Data.NativeBuffer(__4);
                 return __3;
             }
 
             set {
-                *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_EventBuffer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_EventBuffer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         /// <summary>
@@ -577,13 +577,13 @@ namespace Rewired.InputSources.SDL2 {
         /// </summary>
         public unsafe Il2CppSystem.Action DeviceChangedHandlers {
             get {
-                var __4 = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_DeviceChangedHandlers));
+                var __4 = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_DeviceChangedHandlers));
                 var __3 = __4 == IntPtr.Zero ? null : new Il2CppSystem.Action(__4);
                 return __3;
             }
 
             set {
-                *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_DeviceChangedHandlers)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_DeviceChangedHandlers)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         /// <summary>
@@ -592,11 +592,11 @@ namespace Rewired.InputSources.SDL2 {
         /// </summary>
         public unsafe bool PendingDeviceChange {
             get {
-                return *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_PendingDeviceChange));
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_PendingDeviceChange));
             }
 
             set {
-                *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_PendingDeviceChange)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SDL2InputSource.NativeFieldInfoPtr_PendingDeviceChange)) = value;
             }
         }
 

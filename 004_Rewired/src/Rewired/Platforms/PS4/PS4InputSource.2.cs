@@ -57,8 +57,8 @@ namespace Rewired.Platforms.PS4 {
             public unsafe int ControllerCount {
                 // Throws if this proxy wraps a zero pointer, because the NotNull conversion is
                 // used for the object itself.
-                get => *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_ControllerCount));
-                set => *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_ControllerCount)) = value;
+                get => *(int*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_ControllerCount));
+                set => *(int*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_ControllerCount)) = value;
             }
             
             public static nint nativeFieldPtr02;
@@ -69,14 +69,14 @@ namespace Rewired.Platforms.PS4 {
             /// </summary>
             public unsafe UnhollowerBaseLib.Il2CppStructArray<int> ButtonStates {
                 get {
-                    var value = *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.nativeFieldPtr02));
+                    var value = *(nint*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.nativeFieldPtr02));
                     // A native field that was never assigned reads as zero and comes back as null,
                     // not as an empty array.
                     return value == System.IntPtr.Zero ? null : new UnhollowerBaseLib.Il2CppStructArray<int>(value);
                 }
                 // Stores only the native pointer of the given array; assigning null writes zero,
                 // which the getter then reports as null.
-                set => *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.nativeFieldPtr02)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                set => *(nint*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.nativeFieldPtr02)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
             
             public static nint nativeFieldPtr03;
@@ -87,10 +87,10 @@ namespace Rewired.Platforms.PS4 {
             /// </summary>
             public unsafe UnhollowerBaseLib.Il2CppStructArray<int> AxisStates {
                 get {
-                    var value = *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.nativeFieldPtr03));
+                    var value = *(nint*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.nativeFieldPtr03));
                     return value == System.IntPtr.Zero ? null : new UnhollowerBaseLib.Il2CppStructArray<int>(value);
                 }
-                set => *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.nativeFieldPtr03)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                set => *(nint*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.nativeFieldPtr03)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
             
             public static nint NativeFieldInfoPtr_HatStates;
@@ -101,10 +101,10 @@ namespace Rewired.Platforms.PS4 {
             /// </summary>
             public unsafe UnhollowerBaseLib.Il2CppStructArray<int> HatStates {
                 get {
-                    var value = *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_HatStates));
+                    var value = *(nint*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_HatStates));
                     return value == System.IntPtr.Zero ? null : new UnhollowerBaseLib.Il2CppStructArray<int>(value);
                 }
-                set => *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_HatStates)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                set => *(nint*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_HatStates)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
             
             public static nint NativeFieldInfoPtr_ExternalTools;
@@ -115,11 +115,11 @@ namespace Rewired.Platforms.PS4 {
             /// </summary>
             public unsafe Rewired.Utils.Interfaces.IExternalTools ExternalTools {
                 get {
-                    var value = *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_ExternalTools));
+                    var value = *(nint*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_ExternalTools));
                     return value == System.IntPtr.Zero ? null : new Rewired.Utils.Interfaces.IExternalTools(value);
                 }
                 // Setting null clears the native field to zero.
-                set => *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_ExternalTools)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                set => *(nint*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_ExternalTools)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
             
             public static nint NativeFieldInfoPtr_ControllerHandles;
@@ -129,10 +129,10 @@ namespace Rewired.Platforms.PS4 {
             /// </summary>
             public unsafe UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CallbackRegistry.ControllerState> ControllerHandles {
                 get {
-                    var value = *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_ControllerHandles));
+                    var value = *(nint*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_ControllerHandles));
                     return value == System.IntPtr.Zero ? null : new UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CallbackRegistry.ControllerState>(value);
                 }
-                set => *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_ControllerHandles)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                set => *(nint*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_ControllerHandles)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
             
             public static nint NativeFieldInfoPtr_ConnectedHandles;
@@ -143,10 +143,10 @@ namespace Rewired.Platforms.PS4 {
             /// </summary>
             public unsafe UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CallbackRegistry.ControllerState> ConnectedHandles {
                 get {
-                    var value = *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_ConnectedHandles));
+                    var value = *(nint*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_ConnectedHandles));
                     return value == System.IntPtr.Zero ? null : new UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CallbackRegistry.ControllerState>(value);
                 }
-                set => *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_ConnectedHandles)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                set => *(nint*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_ConnectedHandles)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
             
             public static nint NativeFieldInfoPtr_DisconnectedHandles;
@@ -157,10 +157,10 @@ namespace Rewired.Platforms.PS4 {
             /// </summary>
             public unsafe UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CallbackRegistry.ControllerState> DisconnectedHandles {
                 get {
-                    var value = *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_DisconnectedHandles));
+                    var value = *(nint*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_DisconnectedHandles));
                     return value == System.IntPtr.Zero ? null : new UnhollowerBaseLib.Il2CppReferenceArray<PS4InputSource.CallbackRegistry.ControllerState>(value);
                 }
-                set => *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_DisconnectedHandles)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                set => *(nint*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.NativeFieldInfoPtr_DisconnectedHandles)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
             
             /// <summary>

@@ -281,7 +281,7 @@ namespace Rewired.Utils.Classes.Data
 					// comes back boxed and is unboxed on the next line.
 					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
+					return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
 				}
 			}
 
@@ -297,7 +297,7 @@ namespace Rewired.Utils.Classes.Data
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The native bool is read through the unboxed pointer. Only its first byte is
 					// read.
-					return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
 				}
 			}
 
@@ -345,7 +345,7 @@ namespace Rewired.Utils.Classes.Data
 					IntPtr* intPtr2 = null;
 					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
 				}
 			}
 

@@ -61,7 +61,7 @@ namespace Rewired.Utils.Classes.Data
 			// A bool result arrives boxed, so the value is read from the unboxed storage. This
 			// dereference has no null guard, so it relies on the native method always returning a
 			// boxed value when no exception was raised.
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>
@@ -93,7 +93,7 @@ namespace Rewired.Utils.Classes.Data
 				void** ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -107,7 +107,7 @@ namespace Rewired.Utils.Classes.Data
 				void** ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace Rewired.Utils.Classes.Data
 				void** ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -233,7 +233,7 @@ namespace Rewired.Utils.Classes.Data
 				void** ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -250,7 +250,7 @@ namespace Rewired.Utils.Classes.Data
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Int32_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>
@@ -266,7 +266,7 @@ namespace Rewired.Utils.Classes.Data
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_Object_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 }
