@@ -36,7 +36,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             // Assigning null stores a zero pointer in the field, because Il2CppObjectBaseToPtr
             // yields zero for a null object; the native side then sees the list as unset.
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomControllers));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -131,7 +131,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             // The setter writes the raw object pointer with no type check on the native side, so
             // the value given must be an object that implements the native interface.
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardSource));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -152,7 +152,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MouseSource));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -191,7 +191,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveMap));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -216,7 +216,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareSource));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -272,7 +272,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDataUpdated));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -293,7 +293,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChanged));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -319,7 +319,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerStatusChanged));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -340,7 +340,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerConnected));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -472,7 +472,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             set
             {
                 var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BehaviorsById));
-                *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+                *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -498,7 +498,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             set
             {
                 var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Behaviors2));
-                *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+                *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
     }

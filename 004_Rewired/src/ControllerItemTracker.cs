@@ -36,7 +36,7 @@ public unsafe class ControllerItemTracker<T> : Il2CppSystem.Object where T : cla
 		void** ptr = null;
 		// No arguments are passed, so the argument array stays null. Any native exception lands in
 		// zero and is rethrown as a managed exception on the next line.
-		IL2CPP.il2cpp_runtime_invoke(ControllerItemTracker<T>.NativeMethodInfoPtr_Method_Public_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ControllerItemTracker<T>.NativeMethodInfoPtr_Method_Public_Void_0, this.Pointer, ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

@@ -22,7 +22,7 @@ namespace Rewired.Utils.Classes.Data
 					// rather than the boxed object pointer. A non-zero intPtr after the call
 					// carries a native exception, which the next line rethrows on the managed
 					// side.
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_DictionaryEntry_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_DictionaryEntry_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return new DictionaryEntry(intPtr3);
 				}
@@ -35,7 +35,7 @@ namespace Rewired.Utils.Classes.Data
 				{
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* intPtr2 = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// A zero result means the native getter returned null, so no wrapper is made.
 					return (intPtr3 != (IntPtr)0) ? new Object(intPtr3) : null;
@@ -49,7 +49,7 @@ namespace Rewired.Utils.Classes.Data
 				{
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* intPtr2 = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_2, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_2, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return (intPtr3 != (IntPtr)0) ? new Object(intPtr3) : null;
 				}
@@ -139,13 +139,13 @@ namespace Rewired.Utils.Classes.Data
 					// Reads the field in place at the object's base address plus the field's
 					// native offset. A zero pointer in the slot maps to null, not to a wrapper
 					// around address zero.
-					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dictionary));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dictionary));
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					return (intPtr2 != (IntPtr)0) ? new ADictionary<TKey, TValue>(intPtr2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dictionary)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dictionary)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -153,14 +153,14 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
 					// Read and written in place with no synchronization. A value set here is seen
 					// at once by native code that uses this enumerator.
 					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version)) = value;
 				}
 			}
 
@@ -168,12 +168,12 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 				}
 			}
 
@@ -185,7 +185,7 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Current3));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Current3));
 					// Boxes a copy of the struct stored inline in the enumerator. Changes made to
 					// the returned pair do not reach the enumerator, which is why this property
 					// has no setter.
@@ -197,12 +197,12 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnumeratorKind));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnumeratorKind));
 					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnumeratorKind)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnumeratorKind)) = value;
 				}
 			}
 		}
@@ -249,7 +249,7 @@ namespace Rewired.Utils.Classes.Data
 				// passed as zero, and any failure is left to the native constructor to report.
 				IntPtr* intPtr2 = stackalloc IntPtr[1];
 				*(nint*)((nuint)intPtr2 + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)dictionary);
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_ADictionary_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_ADictionary_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -258,10 +258,10 @@ namespace Rewired.Utils.Classes.Data
 			{
 				// Throws early if this wrapper has no native object behind it. The pointer itself
 				// is fetched again for the call.
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The returned struct is wrapped by pointer as is, without unboxing. The wrapper
 				// relies on the runtime handing back a boxed value.
@@ -273,13 +273,13 @@ namespace Rewired.Utils.Classes.Data
 				[CallerCount(0)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* intPtr2 = null;
 					// Resolves the override on the object's actual native class before invoking,
 					// so a derived type's implementation is the one that runs. The int result
 					// comes back boxed and is unboxed on the next line.
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
 				}
@@ -290,10 +290,10 @@ namespace Rewired.Utils.Classes.Data
 				[CallerCount(0)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* intPtr2 = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The native bool is read through the unboxed pointer. Only its first byte is
 					// read.
@@ -304,20 +304,20 @@ namespace Rewired.Utils.Classes.Data
 			[CallerCount(0)]
 			public unsafe void Method_Private_Virtual_Final_New_Void_0()
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
 			[CallerCount(0)]
 			public unsafe IEnumerator<TKey> Method_Private_Virtual_Final_New_IEnumerator_1_TKey_0()
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_TKey_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_TKey_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A zero pointer maps to null. Otherwise the result is wrapped as the interface
 				// type, whatever the concrete native class is.
@@ -327,10 +327,10 @@ namespace Rewired.Utils.Classes.Data
 			[CallerCount(0)]
 			public unsafe IEnumerator Method_Private_Virtual_Final_New_IEnumerator_0()
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr3 != (IntPtr)0) ? new IEnumerator(intPtr3) : null;
 			}
@@ -340,10 +340,10 @@ namespace Rewired.Utils.Classes.Data
 				[CallerCount(0)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* intPtr2 = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
 				}
@@ -354,10 +354,10 @@ namespace Rewired.Utils.Classes.Data
 				[CallerCount(0)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* intPtr2 = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return (intPtr3 != (IntPtr)0) ? new Object(intPtr3) : null;
 				}
