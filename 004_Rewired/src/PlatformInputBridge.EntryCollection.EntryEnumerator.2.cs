@@ -14,7 +14,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 {
                     // The field offset is looked up from its IL2CPP field info on every access,
                     // and the value is read straight from the object's native memory.
-                    IntPtr handle = *(IntPtr*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(versionFieldInfoPtr))));
+                    IntPtr handle = *(IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(versionFieldInfoPtr)));
                     // A zero pointer gives null instead of a wrapper over address zero. Every
                     // non-null read builds a new wrapper, so two reads never return the same
                     // managed instance.
@@ -25,7 +25,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 [param: In]
                 set
                 {
-                    *(IntPtr*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(versionFieldInfoPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(versionFieldInfoPtr))) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -36,13 +36,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    IntPtr handle = *(IntPtr*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(currentFieldInfoPtr))));
+                    IntPtr handle = *(IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(currentFieldInfoPtr)));
                     return handle == IntPtr.Zero ? null : new ControllerDataEntry(handle);
                 }
                 [param: In]
                 set
                 {
-                    *(IntPtr*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(currentFieldInfoPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(currentFieldInfoPtr))) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 

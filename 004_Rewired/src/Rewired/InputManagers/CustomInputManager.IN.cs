@@ -19,7 +19,7 @@ namespace Rewired.InputManagers
                 // Zero-length because the method takes no arguments. The array pointer is still
                 // passed to the runtime.
                 var __params = stackalloc void*[0];
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
                 // This must run before __retval is read. A native exception is only recorded in
                 // __exception, and this rethrows it as a managed exception in the caller.
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -37,7 +37,7 @@ namespace Rewired.InputManagers
                 // Resolves the override for this object's runtime type before invoking, so a
                 // subclass implementation runs. The calls that pass the method pointer directly
                 // never dispatch virtually.
-                var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return __retval != IntPtr.Zero ? new BridgedController(__retval) : null;
             }
@@ -50,7 +50,7 @@ namespace Rewired.InputManagers
                 var __params = stackalloc void*[0];
                 // Dispatches virtually, like ToBridgedController, so the runtime type's override
                 // is the one called.
-                var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return __retval != IntPtr.Zero ? new ControllerDisconnectedEventArgs(__retval) : null;
             }
@@ -62,7 +62,7 @@ namespace Rewired.InputManagers
                 var __exception = IntPtr.Zero;
                 var __params = stackalloc void*[0];
                 // The return slot of a void method carries nothing useful and is not read.
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
             [CallerCount(1)]
@@ -72,7 +72,7 @@ namespace Rewired.InputManagers
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception = IntPtr.Zero;
                 var __params = stackalloc void*[0];
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
             [CallerCount(1)]
@@ -85,7 +85,7 @@ namespace Rewired.InputManagers
                 // Arguments travel as native object pointers. Unlike the receiver, the argument
                 // goes through the unchecked conversion, so a null button is not rejected here.
                 __params[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(button);
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsButtonDown_Private_Boolean_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsButtonDown_Private_Boolean_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The runtime returns the bool boxed, so it is unboxed and read through a typed
                 // pointer.
@@ -101,7 +101,7 @@ namespace Rewired.InputManagers
                 // The axis is passed like the button in IsButtonDown, without the not-null check
                 // used for the receiver.
                 __params[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(axis);
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The float result arrives boxed and is read after unboxing.
                 return *(float*) IL2CPP.il2cpp_object_unbox(__retval);
@@ -113,7 +113,7 @@ namespace Rewired.InputManagers
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception = IntPtr.Zero;
                 var __params = stackalloc void*[0];
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
             [CallerCount(0)]
@@ -123,7 +123,7 @@ namespace Rewired.InputManagers
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception = IntPtr.Zero;
                 var __params = stackalloc void*[0];
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shutdown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shutdown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
             [CallerCount(1)]
@@ -133,7 +133,7 @@ namespace Rewired.InputManagers
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception = IntPtr.Zero;
                 var __params = stackalloc void*[0];
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDescription_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDescription_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // Produces a managed copy of the native string, so later changes on the native
                 // side do not alter the returned value.
@@ -149,7 +149,7 @@ namespace Rewired.InputManagers
                 __params[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(left);
                 __params[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(right);
                 // Static methods are invoked with a zero instance pointer.
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Compare_Public_Static_Int32_XNWPBfNSGkVWNVmPvLhIVjsaxuH_XNWPBfNSGkVWNVmPvLhIVjsaxuH_0, IntPtr.Zero, (void**) __params, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Compare_Public_Static_Int32_XNWPBfNSGkVWNVmPvLhIVjsaxuH_XNWPBfNSGkVWNVmPvLhIVjsaxuH_0, IntPtr.Zero, __params, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The ordering value comes back boxed and is read as a 32-bit int.
                 return *(int*) IL2CPP.il2cpp_object_unbox(__retval);
@@ -163,7 +163,7 @@ namespace Rewired.InputManagers
                 __params[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(left);
                 __params[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(right);
                 // Static call with a zero instance, the same as Compare.
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComparePriority_Public_Static_Int32_XNWPBfNSGkVWNVmPvLhIVjsaxuH_XNWPBfNSGkVWNVmPvLhIVjsaxuH_0, IntPtr.Zero, (void**) __params, ref __exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComparePriority_Public_Static_Int32_XNWPBfNSGkVWNVmPvLhIVjsaxuH_XNWPBfNSGkVWNVmPvLhIVjsaxuH_0, IntPtr.Zero, __params, ref __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // Unboxed the same way as Compare, so the two can be used with the same sorting
                 // code.

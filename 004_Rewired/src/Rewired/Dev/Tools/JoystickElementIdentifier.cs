@@ -102,7 +102,7 @@ public sealed class JoystickElementIdentifier : MonoBehaviour
         {
             // The offset is queried at run time, so the read follows the native class layout
             // wherever the field lies.
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIdentifierTool));
+            IntPtr intPtr = *(IntPtr*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (nint)il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIdentifierTool));
             Rewired.Interfaces.IElementIdentifierTool result;
             // A zero native pointer is returned as null rather than wrapped.
             if (!(intPtr == IntPtr.Zero))
@@ -115,7 +115,7 @@ public sealed class JoystickElementIdentifier : MonoBehaviour
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIdentifierTool)) = Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (nint)il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIdentifierTool)) = Il2CppObjectBaseToPtr(value);
         }
     }
 

@@ -137,7 +137,7 @@ namespace Rewired.Platforms.XboxOne
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.NativeFieldInfoPtr_PendingEvents)));
+				IntPtr intPtr = *(IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.NativeFieldInfoPtr_PendingEvents));
 				// A zero pointer means the native field holds null, so null is returned instead of
 				// a wrapper around address zero; every access creates a fresh wrapper over the
 				// same native queue.
@@ -145,7 +145,7 @@ namespace Rewired.Platforms.XboxOne
 			}
 			set
 			{
-				*(IntPtr*)((IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.NativeFieldInfoPtr_PendingEvents))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.NativeFieldInfoPtr_PendingEvents)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -656,14 +656,14 @@ namespace Rewired.Platforms.XboxOne
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_InputSource)));
+					IntPtr intPtr = *(IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_InputSource));
 					// A zero field pointer gives null; otherwise the interface wrapper is built
 					// around the same native object.
 					return (intPtr != (IntPtr)0) ? new global::Rewired.Platforms.XboxOne.IXboxOneInputSource(intPtr) : null;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_InputSource))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_InputSource)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -698,14 +698,14 @@ namespace Rewired.Platforms.XboxOne
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonNames)));
+					IntPtr intPtr = *(IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonNames));
 					// A zero pointer yields null; a non-null result wraps the native array without
 					// copying its strings.
 					return (intPtr != (IntPtr)0) ? new Il2CppStringArray(intPtr) : null;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonNames))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonNames)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
