@@ -229,11 +229,10 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr* param_data = null;
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetController_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr val = ret;
         // A zero pointer means the native side returned no controller. It becomes null rather than
         // a wrapper around a zero pointer.
         if (ret != IntPtr.Zero)
-            return new Rewired.Controller(val);
+            return new Rewired.Controller(ret);
         return null;
     }
 

@@ -28,8 +28,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
                     new Il2CppSystem.Collections.Generic.IList<Rewired.CustomController>(intPtr);
             else
                 readOnlyCollection = null;
-            Il2CppSystem.Collections.Generic.IList<Rewired.CustomController> obj = readOnlyCollection;
-            return obj;
+            return readOnlyCollection;
         }
         set
         {
@@ -123,8 +122,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
                 keyboardSource = new Rewired.Interfaces.IUnifiedKeyboardSource(intPtr);
             else
                 keyboardSource = null;
-            Rewired.Interfaces.IUnifiedKeyboardSource obj = keyboardSource;
-            return obj;
+            return keyboardSource;
         }
         set
         {
@@ -146,8 +144,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
                 unifiedMouseSource = new Rewired.Interfaces.IUnifiedMouseSource(intPtr);
             else
                 unifiedMouseSource = null;
-            Rewired.Interfaces.IUnifiedMouseSource obj = unifiedMouseSource;
-            return obj;
+            return unifiedMouseSource;
         }
         set
         {
@@ -185,8 +182,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
                 actionCollection = new InputActionCollection(intPtr);
             else
                 actionCollection = null;
-            InputActionCollection obj = actionCollection;
-            return obj;
+            return actionCollection;
         }
         set
         {
@@ -210,8 +206,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
                 playerRegistry = new PlayerRegistry(intPtr);
             else
                 playerRegistry = null;
-            PlayerRegistry obj = playerRegistry;
-            return obj;
+            return playerRegistry;
         }
         set
         {
@@ -266,8 +261,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
                 action = null;
             // A zero pointer means no handler is stored; the getter returns null in that case, so
             // invoking the result without a null check can throw.
-            Il2CppSystem.Action<int, Rewired.ControllerDataUpdater> obj = action;
-            return obj;
+            return action;
         }
         set
         {
@@ -287,8 +281,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
                 action = new Il2CppSystem.Action<bool, int, int>(intPtr);
             else
                 action = null;
-            Il2CppSystem.Action<bool, int, int> obj = action;
-            return obj;
+            return action;
         }
         set
         {
@@ -313,8 +306,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
                 action = new Il2CppSystem.Action<Rewired.ControllerStatusChangedEventArgs>(intPtr);
             else
                 action = null;
-            Il2CppSystem.Action<Rewired.ControllerStatusChangedEventArgs> obj = action;
-            return obj;
+            return action;
         }
         set
         {
@@ -334,8 +326,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
                 action = new Il2CppSystem.Action<Rewired.ControllerType, int>(intPtr);
             else
                 action = null;
-            Il2CppSystem.Action<Rewired.ControllerType, int> obj = action;
-            return obj;
+            return action;
         }
         set
         {
@@ -466,8 +457,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
                     aDictionary = new Rewired.Utils.Classes.Data.ADictionary<int, Rewired.InputBehavior>(intPtr);
                 else
                     aDictionary = null;
-                Rewired.Utils.Classes.Data.ADictionary<int, Rewired.InputBehavior> obj = aDictionary;
-                return obj;
+                return aDictionary;
             }
             set
             {
@@ -492,8 +482,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
                         new Il2CppSystem.Collections.Generic.List<Rewired.InputBehavior>(intPtr);
                 else
                     readOnlyCollection = null;
-                Il2CppSystem.Collections.Generic.List<Rewired.InputBehavior> obj = readOnlyCollection;
-                return obj;
+                return readOnlyCollection;
             }
             set
             {

@@ -81,10 +81,9 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 				// through exc and rethrown as a managed exception on the next line.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentTarget, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr value = intPtr;
 				// Each call creates a fresh wrapper, so two reads of the same native view give
 				// distinct managed objects; compare underlying pointers, not references.
-				NativeVectorView result = ((intPtr == IntPtr.Zero) ? null : new NativeVectorView(value));
+				NativeVectorView result = ((intPtr == IntPtr.Zero) ? null : new NativeVectorView(intPtr));
 				return result;
 			}
 		}

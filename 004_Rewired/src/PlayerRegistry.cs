@@ -330,9 +330,8 @@ public class PlayerRegistry : Il2CppSystem.Object
 			// getter runs on every read.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllPlayersArray, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			var intPtr3 = intPtr2;
 			// A null native return maps to null. Otherwise a new wrapper is made on every call.
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Rewired.Player>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Rewired.Player>(intPtr2);
 		}
 	}
 
@@ -345,8 +344,7 @@ public class PlayerRegistry : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayersArray, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			var intPtr3 = intPtr2;
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Rewired.Player>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Rewired.Player>(intPtr2);
 		}
 	}
 
@@ -361,8 +359,7 @@ public class PlayerRegistry : Il2CppSystem.Object
 			// time, or null.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllPlayersList, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			var intPtr3 = intPtr2;
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<Player>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<Player>(intPtr2);
 		}
 	}
 
@@ -375,8 +372,7 @@ public class PlayerRegistry : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayersList, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			var intPtr3 = intPtr2;
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<Player>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<Player>(intPtr2);
 		}
 	}
 
@@ -429,9 +425,8 @@ public class PlayerRegistry : Il2CppSystem.Object
 		*(nint*)(intPtr2 + 0 / 4) = IL2CPP.ManagedStringToIl2Cpp(name);
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayerByName, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		var intPtr4 = intPtr3;
 		// A null result means the native lookup returned no player for that name.
-		return (intPtr3 == IntPtr.Zero) ? null : new Player(intPtr4);
+		return (intPtr3 == IntPtr.Zero) ? null : new Player(intPtr3);
 	}
 
 	[CallerCount(11)]
@@ -443,8 +438,7 @@ public class PlayerRegistry : Il2CppSystem.Object
 		// zero.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		var intPtr3 = intPtr2;
-		return (intPtr2 == IntPtr.Zero) ? null : new Player(intPtr3);
+		return (intPtr2 == IntPtr.Zero) ? null : new Player(intPtr2);
 	}
 
 	[CallerCount(1)]

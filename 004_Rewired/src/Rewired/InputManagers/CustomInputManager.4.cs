@@ -246,9 +246,8 @@ namespace Rewired.InputManagers
                     // as a managed exception. Without this check the failure would be silently
                     // ignored.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     // A native null is returned as null, not as a wrapper around address zero.
-                    return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerEntry>(intPtr3);
+                    return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerEntry>(intPtr2);
                 }
 
                 [CallerCount(0)]
@@ -261,8 +260,7 @@ namespace Rewired.InputManagers
                     // invoke and null rules.
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEnumerator), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
-                    return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr3);
+                    return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr2);
                 }
 
                 [CallerCount(0)]
@@ -295,10 +293,9 @@ namespace Rewired.InputManagers
                         IntPtr* exc = null;
                         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Current2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                        IntPtr intPtr3 = intPtr2;
                         // The entry wrapper points at the live native record, so setting its
                         // properties changes the game's data directly.
-                        return (intPtr2 == IntPtr.Zero) ? null : new ControllerEntry(intPtr3);
+                        return (intPtr2 == IntPtr.Zero) ? null : new ControllerEntry(intPtr2);
                     }
                 }
 
@@ -339,8 +336,7 @@ namespace Rewired.InputManagers
                         IntPtr* exc = null;
                         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Current), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                        IntPtr intPtr3 = intPtr2;
-                        return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
+                        return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
                     }
                 }
             }

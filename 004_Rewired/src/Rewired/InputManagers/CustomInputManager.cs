@@ -138,12 +138,11 @@ namespace Rewired.InputManagers
                 IntPtr exception = IntPtr.Zero;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomInputManager.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr2 = intPtr;
                 // A zero pointer means the native getter returned null, which maps to a managed
                 // null instead of a wrapper around nothing. A new wrapper object is made on each
                 // call, so two reads may not be the same managed reference even when they wrap the
                 // same native object.
-                return (intPtr == IntPtr.Zero) ? null : new PlatformInputManager(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : new PlatformInputManager(intPtr);
             }
         }
 
@@ -156,10 +155,9 @@ namespace Rewired.InputManagers
                 IntPtr exception = IntPtr.Zero;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomInputManager.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr2 = intPtr;
                 // Null maps to null; otherwise a fresh IInputSource wrapper is built around the
                 // native pointer on every read.
-                return (intPtr == IntPtr.Zero) ? null : new IInputSource(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : new IInputSource(intPtr);
             }
         }
 
@@ -211,9 +209,8 @@ namespace Rewired.InputManagers
             IntPtr exception = IntPtr.Zero;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomInputManager.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr2 = intPtr;
             // A native null delegate becomes a managed null; callers must check before invoking.
-            return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Action<int, ControllerDataUpdater>(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Action<int, ControllerDataUpdater>(intPtr);
         }
 
         [CallerCount(0)]
@@ -246,10 +243,9 @@ namespace Rewired.InputManagers
             IntPtr exception = IntPtr.Zero;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomInputManager.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr2 = intPtr;
             // Returns null when there is no native mouse source, so callers must allow for a
             // missing source.
-            return (intPtr == IntPtr.Zero) ? null : new IUnifiedMouseSource(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : new IUnifiedMouseSource(intPtr);
         }
 
         [CallerCount(58)]
@@ -259,10 +255,9 @@ namespace Rewired.InputManagers
             IntPtr exception = IntPtr.Zero;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomInputManager.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr2 = intPtr;
             // Returns null when there is no native keyboard source, so callers must allow for a
             // missing source.
-            return (intPtr == IntPtr.Zero) ? null : new IUnifiedKeyboardSource(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : new IUnifiedKeyboardSource(intPtr);
         }
 
         [CallerCount(1)]

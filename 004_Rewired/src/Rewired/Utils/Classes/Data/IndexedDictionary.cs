@@ -189,10 +189,9 @@ namespace Rewired.Utils.Classes.Data
                     void* ptr = null;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IndexedDictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), &ptr, ref intPtrObj);
                     Il2CppException.RaiseExceptionIfNecessary(intPtrObj);
-                    IntPtr intPtr2 = intPtr;
                     // A zero result becomes null instead of a wrapper around address zero, as with
                     // the object fields on the outer class.
-                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
+                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
                 }
             }
 
@@ -229,8 +228,7 @@ namespace Rewired.Utils.Classes.Data
                     void* ptr = null;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IndexedDictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), &ptr, ref intPtrObj);
                     Il2CppException.RaiseExceptionIfNecessary(intPtrObj);
-                    IntPtr intPtr2 = intPtr;
-                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
+                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
                 }
             }
 
@@ -243,8 +241,7 @@ namespace Rewired.Utils.Classes.Data
                     void* ptr = null;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IndexedDictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_2, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), &ptr, ref intPtrObj);
                     Il2CppException.RaiseExceptionIfNecessary(intPtrObj);
-                    IntPtr intPtr2 = intPtr;
-                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
+                    return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
                 }
             }
 
