@@ -33,11 +33,10 @@ public class ButtonInput : Il2CppSystem.Object
             // Throws if this wrapper holds no native object, before any native call is made.
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            void** args = null;
             // The exception slot starts at zero and is filled by the runtime only if the native
             // getter throws; it must be checked before the result is unboxed, because the returned
             // pointer is not usable after a throw.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_doublePressHold_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_doublePressHold_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
             // Rethrows a native exception as a managed one, so a failed call never reaches the
             // unbox below.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -55,8 +54,7 @@ public class ButtonInput : Il2CppSystem.Object
         {
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            void** args = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_doublePressUp_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_doublePressUp_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(sbyte*)IL2CPP.il2cpp_object_unbox(num) != 0;
         }
@@ -69,8 +67,7 @@ public class ButtonInput : Il2CppSystem.Object
         {
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            void** args = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_doublePressDown_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_doublePressDown_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(sbyte*)IL2CPP.il2cpp_object_unbox(num) != 0;
         }
@@ -83,8 +80,7 @@ public class ButtonInput : Il2CppSystem.Object
         {
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            void** args = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_speed_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_speed_Public_get_Single_0, Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // The native return value is a boxed float, so the value is copied out of the box
             // rather than read from the pointer itself.
@@ -99,8 +95,7 @@ public class ButtonInput : Il2CppSystem.Object
         {
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            void** args = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_singlePressHold_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_singlePressHold_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(sbyte*)IL2CPP.il2cpp_object_unbox(num) != 0;
         }
@@ -114,8 +109,7 @@ public class ButtonInput : Il2CppSystem.Object
         {
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            void** args = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_singlePressDown_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_singlePressDown_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(sbyte*)IL2CPP.il2cpp_object_unbox(num) != 0;
         }
@@ -129,8 +123,7 @@ public class ButtonInput : Il2CppSystem.Object
         {
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            void** args = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_singlePressUp_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_singlePressUp_Public_get_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(sbyte*)IL2CPP.il2cpp_object_unbox(num) != 0;
         }
@@ -142,10 +135,9 @@ public class ButtonInput : Il2CppSystem.Object
     {
         Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
-        void** args = null;
         // Reset takes no arguments, so a null argument array is passed; the returned pointer is
         // not used.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -332,8 +324,7 @@ public class ButtonInput : Il2CppSystem.Object
         {
             Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            void** args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispatch_Public_Void_1, Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispatch_Public_Void_1, Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -342,10 +333,9 @@ public class ButtonInput : Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ButtonState>.NativeClassPtr))
         {
             IntPtr zero = IntPtr.Zero;
-            void** args = null;
             // Invokes the parameterless native constructor on the new object; if it throws, the
             // exception is raised here after the allocation has already been made.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

@@ -23,8 +23,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // The native getter takes no arguments, so a null argument array is passed.
-            IntPtr* param_data = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
             // This must run before the unbox below. When exc is set, ret is not a usable boxed
             // value, so reading through it first would dereference an invalid pointer.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -44,8 +43,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -55,8 +53,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsConnected_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsConnected_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -66,8 +63,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAssigned_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAssigned_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -77,8 +73,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -88,8 +83,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAttached_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAttached_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -226,8 +220,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetController_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetController_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer means the native side returned no controller. It becomes null rather than
         // a wrapper around a zero pointer.
@@ -241,8 +234,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetController_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetController_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The conversion to T is left to the generic helper, so the result is wrapped as the
         // requested type rather than as the base Controller.
@@ -254,8 +246,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerType_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerType_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The enum is read straight from the boxed value's memory. The managed
         // Rewired.ControllerType must have the same underlying size as the native one.
@@ -296,8 +287,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -306,10 +296,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
         // The native method is private. It is reached through the runtime invoke with its method
         // pointer, the same way as the public ones.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -33,10 +33,9 @@ public unsafe class ControllerItemTracker<T> : Il2CppSystem.Object where T : cla
 	public ControllerItemTracker() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerItemTracker<T>>.NativeClassPtr))
 	{
 		IntPtr zero = IntPtr.Zero;
-		void** ptr = null;
 		// No arguments are passed, so the argument array stays null. Any native exception lands in
 		// zero and is rethrown as a managed exception on the next line.
-		IL2CPP.il2cpp_runtime_invoke(ControllerItemTracker<T>.NativeMethodInfoPtr_Method_Public_Void_0, this.Pointer, ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ControllerItemTracker<T>.NativeMethodInfoPtr_Method_Public_Void_0, this.Pointer, null, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -155,10 +154,9 @@ public unsafe class ControllerItemTracker<T> : Il2CppSystem.Object where T : cla
 		// before anything is invoked.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		void** ptr = null;
 		// Invokes the native Reset on this instance with no arguments; a native exception is
 		// surfaced by the following line.
-		IL2CPP.il2cpp_runtime_invoke(ControllerItemTracker<T>.NativeMethodInfoPtr_Reset_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ControllerItemTracker<T>.NativeMethodInfoPtr_Reset_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -167,10 +165,9 @@ public unsafe class ControllerItemTracker<T> : Il2CppSystem.Object where T : cla
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		void** ptr = null;
 		// Cleanup maps to a private native method yet is exposed publicly here; it is invoked the
 		// same way as Reset, with no arguments.
-		IL2CPP.il2cpp_runtime_invoke(ControllerItemTracker<T>.NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(ControllerItemTracker<T>.NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

@@ -12,8 +12,7 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            void** args = null;
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge2.ControllerProxy.NativeMethodInfoPtr_CreateHats_Private_ArrayOf_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge2.ControllerProxy.NativeMethodInfoPtr_CreateHats_Private_ArrayOf_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // Raise any native exception before touching resultPtr, since after a failed call the
             // pointer is not a valid result.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -24,10 +24,9 @@ public class HapticDevice : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             // A null argument array is passed because the native method takes no parameters.
-            IntPtr* intPtr2 = null;
             // IsValid uses the method pointer directly instead of a virtual lookup, so an override
             // in a derived native class is not dispatched here.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HapticDevice.NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HapticDevice.NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             // Turns a native exception reported through intPtr into a managed throw. Without this,
             // a native failure would return silently with an undefined result.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -42,10 +41,9 @@ public class HapticDevice : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
         // Looks up the override for the object's actual native type before invoking, so subclass
         // behaviour is respected. Members that skip this lookup call the base implementation only.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_RefreshState_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_RefreshState_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -55,8 +53,7 @@ public class HapticDevice : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_ResetState_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_ResetState_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -66,10 +63,9 @@ public class HapticDevice : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
         // ReleaseResources is private natively, so it is called directly, with no virtual
         // dispatch. The boxed result is unused because the method returns void.
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HapticDevice.NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(HapticDevice.NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -81,9 +77,8 @@ public class HapticDevice : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
             // Returns a native object pointer, or zero when the device has no joystick handle.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_NativeJoystick_Public_Virtual_Final_New_get_JoystickHandle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_NativeJoystick_Public_Virtual_Final_New_get_JoystickHandle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr4 = intPtr3;
             JoystickHandle result;
@@ -108,8 +103,7 @@ public class HapticDevice : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_SystemName_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_SystemName_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Converts the native string to a managed string. A null native string gives null.
             return IL2CPP.Il2CppStringToManaged(intPtr3);
@@ -123,8 +117,7 @@ public class HapticDevice : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_FriendlyName_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_FriendlyName_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr3);
         }
@@ -137,8 +130,7 @@ public class HapticDevice : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_VendorId_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_VendorId_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -151,8 +143,7 @@ public class HapticDevice : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_ProductId_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_ProductId_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -165,8 +156,7 @@ public class HapticDevice : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_PidVid_Public_Virtual_Final_New_get_PidVid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_PidVid_Public_Virtual_Final_New_get_PidVid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // PidVid is a value type. The unboxed bytes are copied into the managed struct, so the
             // managed layout must match the native one exactly.
@@ -181,8 +171,7 @@ public class HapticDevice : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_InstanceGuid_Public_Virtual_Final_New_get_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_InstanceGuid_Public_Virtual_Final_New_get_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Guid is copied by value from the boxed result, so later changes on the native side
             // are not reflected in the returned value.
@@ -197,8 +186,7 @@ public class HapticDevice : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_DeviceType_Public_Virtual_New_get_DeviceKind_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_DeviceType_Public_Virtual_New_get_DeviceKind_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The enum is read straight from the unboxed memory, so DeviceKind must share the
             // native enum's underlying size.
@@ -213,8 +201,7 @@ public class HapticDevice : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_IsBluetoothDevice_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_IsBluetoothDevice_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -227,8 +214,7 @@ public class HapticDevice : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_ControllerExtension_Public_Virtual_Final_New_get_Extension_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_ControllerExtension_Public_Virtual_Final_New_get_Extension_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr4 = intPtr3;
             Rewired.Controller.Extension result;
@@ -253,8 +239,7 @@ public class HapticDevice : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_SupportsVibration_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_SupportsVibration_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -267,8 +252,7 @@ public class HapticDevice : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_VibrationMotorCount_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_VibrationMotorCount_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -279,10 +263,9 @@ public class HapticDevice : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
         // UpdateFinished is abstract natively, so the virtual lookup is required. Invoking the
         // abstract slot itself would have no body to run.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_UpdateFinished_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_UpdateFinished_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -291,8 +274,7 @@ public class HapticDevice : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_Acquire_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_Acquire_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -301,8 +283,7 @@ public class HapticDevice : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_Unacquire_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_Unacquire_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -312,8 +293,7 @@ public class HapticDevice : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_IsAttached_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_IsAttached_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
     }
@@ -339,8 +319,7 @@ public class HapticDevice : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -350,10 +329,9 @@ public class HapticDevice : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
         // Dispose and Finalize both forward to native code. Calling this wrapper's Finalize does
         // not take part in managed finalization.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -363,8 +341,7 @@ public class HapticDevice : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -373,10 +350,9 @@ public class HapticDevice : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
         // InitializeHaptic and CloseDevice are protected abstract natively. Only the virtual
         // lookup reaches the implementation of the concrete subclass.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_InitializeHaptic_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_InitializeHaptic_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -385,8 +361,7 @@ public class HapticDevice : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_CloseDevice_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_CloseDevice_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

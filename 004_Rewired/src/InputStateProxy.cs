@@ -34,8 +34,7 @@ public class InputStateProxy : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = IntPtr.Zero;
             // The getter takes no arguments, so a null argument array is passed.
-            IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_state_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_state_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref obj);
             // Rethrows any native exception captured in obj as a managed exception, before the
             // return value is touched.
             Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -50,8 +49,7 @@ public class InputStateProxy : Il2CppSystem.Object
         // Throws on a null native pointer before invoking the parameterless native Reset.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj = IntPtr.Zero;
-        void* param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref obj);
         // Without this check, a native failure in Reset would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }

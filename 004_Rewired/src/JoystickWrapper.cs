@@ -19,10 +19,9 @@ public class JoystickWrapper : Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
             // The getter takes no arguments, so a null argument array is passed.
-            void* ptr2 = null;
             // The method is resolved against the object's runtime class before the call, so an
             // override in a native subclass is the one that runs, not the abstract slot itself.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_NativeJoystick_Public_Abstract_Virtual_New_get_JoystickHandle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_NativeJoystick_Public_Abstract_Virtual_New_get_JoystickHandle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
             // Must run before the result is read: when the native call throws, the returned
             // pointer carries no usable value, and this rethrows on the managed side instead.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -49,8 +48,7 @@ public class JoystickWrapper : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
-            void* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_JoystickId_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_JoystickId_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Value-type results come back boxed; unboxing yields a pointer to the raw data, which
             // is read as the declared type. The same pattern repeats in the other value getters,
@@ -66,8 +64,7 @@ public class JoystickWrapper : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
-            void* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_ButtonCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_ButtonCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -80,8 +77,7 @@ public class JoystickWrapper : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
-            void* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_AxisCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_AxisCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -94,8 +90,7 @@ public class JoystickWrapper : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
-            void* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_HatCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_HatCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -108,8 +103,7 @@ public class JoystickWrapper : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
-            void* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_BallCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_BallCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -122,8 +116,7 @@ public class JoystickWrapper : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
-            void* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_HasElements_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_HasElements_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The boxed bool is read as a single byte, the same layout the native side uses.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -137,8 +130,7 @@ public class JoystickWrapper : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
-            void* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_InputSource_Public_Abstract_Virtual_New_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_InputSource_Public_Abstract_Virtual_New_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Read at the size of the managed enum, which must match the native enum's underlying
             // type for this cast to be valid.
@@ -153,8 +145,7 @@ public class JoystickWrapper : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
-            void* ptr2 = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_HasEverReceivedInput_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_HasEverReceivedInput_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }

@@ -427,10 +427,9 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntryCollection>.NativeClassPtr))
 		{
 			IntPtr zero = IntPtr.Zero;
-			IntPtr* ptr = null;
 			// The constructor takes no arguments, so a null argument array is passed. The
 			// exception slot starts at zero and is set only if the native call throws.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
 			// Turns a native exception, if one was recorded, into a managed throw. The object is
 			// then left half-built.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -445,8 +444,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 				// Checks that this wrapper is non-null before any native call is made.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr* ptr = null;
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native getter returns the int boxed. Unboxing gives the address of the
 				// value, which is then read as 4 bytes.

@@ -193,8 +193,7 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* args = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEnumerator), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEnumerator), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr = value;
 				// A null result gives a null enumerator, so guard before iterating.
@@ -208,8 +207,7 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* args = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The runtime returns value types boxed, so the bool has to be unboxed before it
 				// can be read. A true result means CurrentDescriptor now refers to the next
@@ -225,8 +223,7 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IntPtr* args = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CurrentDescriptor), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CurrentDescriptor), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr = value;
 					// Each read makes a new wrapper around the native record, so two reads of the
@@ -242,10 +239,9 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* args = null;
 				// Reset returns nothing, so the invoke result is thrown away and only the
 				// exception slot is checked.
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -254,10 +250,9 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* args = null;
 				// Runs the native Dispose through the virtual table. The wrapper object itself
 				// stays usable as a managed reference afterwards.
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -269,8 +264,7 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IntPtr* args = null;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CurrentBoxed), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CurrentBoxed), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr = value;
 					// This is the non-generic view of the current element, wrapped as a plain

@@ -76,8 +76,7 @@ public class SettingsBlock : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = IntPtr.Zero;
         // The native method takes no arguments, so a null argument buffer is passed.
-        void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SettingsBlock.NativeMethodInfoPtr_ResetKeyboardState, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SettingsBlock.NativeMethodInfoPtr_ResetKeyboardState, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -317,8 +316,7 @@ public class SettingsBlock : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
-            void** ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SettingsBlock.KeyboardTracker.NativeMethodInfoPtr_ReleaseKeys, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SettingsBlock.KeyboardTracker.NativeMethodInfoPtr_ReleaseKeys, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -341,8 +339,7 @@ public class SettingsBlock : Il2CppSystem.Object
             // Null check only; the result is discarded.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
-            void** ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SettingsBlock.KeyboardTracker.NativeMethodInfoPtr_Update, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SettingsBlock.KeyboardTracker.NativeMethodInfoPtr_Update, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -455,8 +452,7 @@ public class SettingsBlock : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
-                void** ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SettingsBlock.KeyboardTracker.KeyEntry.NativeMethodInfoPtr_Clear), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SettingsBlock.KeyboardTracker.KeyEntry.NativeMethodInfoPtr_Clear), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -486,8 +482,7 @@ public class SettingsBlock : Il2CppSystem.Object
             public unsafe KeyEntry() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SettingsBlock.KeyboardTracker.KeyEntry>.NativeClassPtr))
             {
                 IntPtr intPtr = IntPtr.Zero;
-                void** ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SettingsBlock.KeyboardTracker.KeyEntry.NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SettingsBlock.KeyboardTracker.KeyEntry.NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
