@@ -89,9 +89,8 @@ namespace Rewired.HID
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					void* ptr = null;
 					// No arguments are passed, so the argument array pointer stays null.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeMethodInfoPtr_get_dataCount_Protected_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeMethodInfoPtr_get_dataCount_Protected_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
 					// A native exception comes back through the out parameter and is raised here
 					// before the return value is touched, since the value is not meaningful after
 					// a failure.
@@ -109,8 +108,7 @@ namespace Rewired.HID
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					void* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeMethodInfoPtr_get_updateLoopIndex_Protected_get_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeMethodInfoPtr_get_updateLoopIndex_Protected_get_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					IntPtr intPtr2 = intPtr;
 					Il2CppStructArray<int> result;
@@ -270,9 +268,8 @@ namespace Rewired.HID
 			public unsafe GyroscopeChannelBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HIDControllerElementWithDataSet.GyroscopeChannelBase>.NativeClassPtr))
 			{
 				IntPtr zero = IntPtr.Zero;
-				void* ptr = null;
 				// The constructor is invoked on the new object directly with no arguments.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -284,9 +281,8 @@ namespace Rewired.HID
 				// used.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				void* ptr = null;
 				// Refresh is invoked non-virtually through the stored method pointer.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeMethodInfoPtr_Refresh_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeMethodInfoPtr_Refresh_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -387,10 +383,9 @@ namespace Rewired.HID
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				void* ptr = null;
 				// Reset is resolved through the object's own virtual table, so the override of the
 				// runtime type runs; the other calls here invoke the method pointer directly.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HIDControllerElementWithDataSet.GyroscopeDataSetBase.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HIDControllerElementWithDataSet.GyroscopeDataSetBase.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 

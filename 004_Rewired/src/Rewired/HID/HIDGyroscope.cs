@@ -41,8 +41,7 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			// The getter takes no arguments, so a null argument array is passed.
-			nint* ptr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rawValue_Public_get_ArrayOf_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rawValue_Public_get_ArrayOf_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 			// A native exception is reported through num and rethrown here, before the result is
 			// used.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -196,10 +195,9 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint* ptr = null;
 			// Calls the native getter through its method handle rather than reading a field, so
 			// any logic in that getter runs.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_events_Public_get_ExpandableArray_DataContainer_1_GyroscopeSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_events_Public_get_ExpandableArray_DataContainer_1_GyroscopeSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint num2 = result;
 			return (num2 == 0) ? null : new ExpandableArray_DataContainer<GyroscopeSample>(num2);
@@ -299,10 +297,9 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default(nint);
-				nint* ptr = null;
 				// This resolves to the nested class's static, not HIDGyroscope's, because of name
 				// shadowing.
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rawValue_Public_get_ArrayOf_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rawValue_Public_get_ArrayOf_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				nint num2 = result;
 				return (num2 == 0) ? null : new Il2CppStructArray<float>(num2);
@@ -317,9 +314,8 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default(nint);
-				nint* ptr = null;
 				// Same shadowing: the channel's events getter handle is used.
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_events_Public_get_ExpandableArray_DataContainer_1_GyroscopeSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_events_Public_get_ExpandableArray_DataContainer_1_GyroscopeSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				nint num2 = result;
 				return (num2 == 0) ? null : new ExpandableArray_DataContainer<GyroscopeSample>(num2);
@@ -452,9 +448,8 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint* ptr = null;
 			// The return value is ignored; the method returns void.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -464,10 +459,9 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint* ptr = null;
 			// Dispatching through the runtime type makes an override in a derived native class run
 			// instead of the base method.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -551,9 +545,8 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GyroscopeSample>.NativeClassPtr))
 		{
 			nint num = default(nint);
-			nint* ptr = null;
 			// The constructor is invoked non-virtually, through the exact method handle.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -593,9 +586,8 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint* ptr = null;
 			// Virtual dispatch, so a derived class's Clear runs if it overrides it.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 

@@ -287,8 +287,7 @@ namespace Rewired.InputManagers
 			public unsafe ControllerList() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomInputManager.ControllerList>.NativeClassPtr))
 			{
 				IntPtr zero = IntPtr.Zero;
-				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.ControllerList.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.ControllerList.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 				// A native exception is reported through the out pointer instead of being thrown.
 				// This call turns it into a managed throw, and it must come before any result is
 				// used.
@@ -304,8 +303,7 @@ namespace Rewired.InputManagers
 					// Throws if this wrapper has no native object, before any invoke is attempted.
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					void** ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.ControllerList.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.ControllerList.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					// The runtime returns the int result boxed, so the getter unboxes it and reads
 					// 4 bytes.

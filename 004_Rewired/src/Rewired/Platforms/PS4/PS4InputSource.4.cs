@@ -46,8 +46,7 @@ namespace Rewired.Platforms.PS4
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                void* array = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PS4Joystick.NativeMethodInfoPtr_GetLastGyro_Public_Virtual_Final_New_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PS4Joystick.NativeMethodInfoPtr_GetLastGyro_Public_Virtual_Final_New_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -58,8 +57,7 @@ namespace Rewired.Platforms.PS4
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                void* array = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PS4Joystick.NativeMethodInfoPtr_GetLastGyroRaw_Public_Virtual_Final_New_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PS4Joystick.NativeMethodInfoPtr_GetLastGyroRaw_Public_Virtual_Final_New_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -70,8 +68,7 @@ namespace Rewired.Platforms.PS4
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                void* array = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PS4Joystick.NativeMethodInfoPtr_GetLastOrientation_Public_Virtual_Final_New_Quaternion_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PS4Joystick.NativeMethodInfoPtr_GetLastOrientation_Public_Virtual_Final_New_Quaternion_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The Quaternion is unboxed and copied the same way as the Vector3 readings.
                 return *(Quaternion*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -83,8 +80,7 @@ namespace Rewired.Platforms.PS4
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                void* array = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PS4Joystick.NativeMethodInfoPtr_GetLastOrientationRaw_Public_Virtual_Final_New_Quaternion_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PS4Joystick.NativeMethodInfoPtr_GetLastOrientationRaw_Public_Virtual_Final_New_Quaternion_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return *(Quaternion*)(void*)IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -95,10 +91,9 @@ namespace Rewired.Platforms.PS4
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                void* array = null;
                 // The returned pointer is not used because the native method returns void. Only
                 // the exception slot is checked.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PS4Joystick.NativeMethodInfoPtr_ResetLight_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PS4Joystick.NativeMethodInfoPtr_ResetLight_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
 
@@ -108,10 +103,9 @@ namespace Rewired.Platforms.PS4
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                void* array = null;
                 // Public here, but it invokes the native protected virtual method, so overrides on
                 // the runtime class are honoured.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PS4Joystick.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PS4Joystick.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
 
@@ -121,10 +115,9 @@ namespace Rewired.Platforms.PS4
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                void* array = null;
                 // Unlike the other wrappers, this passes its stored method info straight to the
                 // runtime with no virtual lookup.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PS4Joystick.NativeMethodInfoPtr_Refresh_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PS4Joystick.NativeMethodInfoPtr_Refresh_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }

@@ -192,8 +192,7 @@ public sealed partial class PS4InputSource {
 				IntPtr ptr = IntPtr.Zero;
 				// Refresh takes no arguments, so a null argument array is passed to the runtime
 				// invoke.
-				IntPtr* ptr2 = null;
-				IntPtr value = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(RefreshMethodInfo, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+				IntPtr value = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(RefreshMethodInfo, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 				// A managed exception thrown inside the native method comes back through ptr and
 				// is rethrown here; value is never read, since the method returns nothing.
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);

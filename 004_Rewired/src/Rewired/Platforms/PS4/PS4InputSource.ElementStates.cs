@@ -114,10 +114,9 @@ namespace Rewired.Platforms.PS4
                 // afterwards means the call completed normally.
                 IntPtr zero = IntPtr.Zero;
                 // The native method takes no arguments, so a null argument array is passed.
-                IntPtr* value = null;
                 // The virtual slot is looked up on the object's actual native class, so an
                 // override in a derived native type runs rather than this type's own body.
-                IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PS4InputSource.StateOne.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref zero);
+                IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PS4InputSource.StateOne.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                 // This turns a native exception left in the slot into a managed one. Skipping it
                 // would let a failed refresh go unnoticed while the element values stay stale.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -229,10 +228,9 @@ namespace Rewired.Platforms.PS4
                 // attempted.
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr* value = null;
                 // The call dispatches through the object's native virtual table, so overrides
                 // apply.
-                IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PS4InputSource.StateTwo.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref zero);
+                IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PS4InputSource.StateTwo.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                 // A native exception is rethrown here as managed.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
             }
@@ -339,10 +337,9 @@ namespace Rewired.Platforms.PS4
                 // This fails early on a wrapper whose native object is no longer reachable.
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr* value = null;
                 // The call dispatches virtually on the native object's real class, with no
                 // arguments.
-                IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PS4InputSource.StateThree.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref zero);
+                IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PS4InputSource.StateThree.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                 // A native exception from the refresh surfaces here as a managed exception.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
             }
@@ -393,10 +390,9 @@ namespace Rewired.Platforms.PS4
                 // This throws if the wrapper has no native object, before any native call is made.
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr* value = null;
                 // The call dispatches on the native object's own class with no arguments. Any
                 // exception is captured in the slot rather than thrown across the native boundary.
-                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PS4InputSource.PS4ElementValues.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref zero);
+                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PS4InputSource.PS4ElementValues.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                 // This rethrows a captured native exception so callers see a failed refresh.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
             }

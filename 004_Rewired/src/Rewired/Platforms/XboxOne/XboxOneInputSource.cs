@@ -14,11 +14,10 @@ namespace Rewired.Platforms.XboxOne
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* ptr = null;
 				// The method is resolved through the object's vtable so a native override is
 				// called rather than the base slot; the null argument array matches a method with
 				// no parameters.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.NativeMethodInfoPtr_get_isReady_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.NativeMethodInfoPtr_get_isReady_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The runtime returns a boxed bool; unboxing gives a pointer to its payload, which
 				// is read directly. If the native call threw, the exception check above stops
@@ -72,11 +71,10 @@ namespace Rewired.Platforms.XboxOne
 		public unsafe XboxOneInputSource() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr* ptr = null;
 			// The native object is allocated by the chained constructor first, then the native
 			// parameterless constructor runs on it; without this call the fields would keep their
 			// zeroed defaults.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -168,8 +166,7 @@ namespace Rewired.Platforms.XboxOne
 			// Throws if this wrapper no longer points to a native object, before any call is made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -179,10 +176,9 @@ namespace Rewired.Platforms.XboxOne
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr* ptr = null;
 			// Called directly rather than through the vtable because the native method is private
 			// and cannot be overridden.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.NativeMethodInfoPtr_ClearPendingState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.NativeMethodInfoPtr_ClearPendingState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -192,8 +188,7 @@ namespace Rewired.Platforms.XboxOne
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.NativeMethodInfoPtr_RefreshConnection_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.NativeMethodInfoPtr_RefreshConnection_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -203,10 +198,9 @@ namespace Rewired.Platforms.XboxOne
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr* ptr = null;
 			// Virtual dispatch, so a native override of Dispose runs; any native exception is
 			// rethrown as a managed one.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -215,10 +209,9 @@ namespace Rewired.Platforms.XboxOne
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr* ptr = null;
 			// Invokes the native finalizer explicitly; calling it while the object is still in use
 			// would run its cleanup early.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -368,10 +361,9 @@ namespace Rewired.Platforms.XboxOne
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* ptr = null;
 					// Called without vtable lookup; the boxed 64-bit result is unboxed and copied
 					// out.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_get_xboxControllerId_Public_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_get_xboxControllerId_Public_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -383,9 +375,8 @@ namespace Rewired.Platforms.XboxOne
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* ptr = null;
 				// Virtual dispatch so the native joystick's own Update override runs.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -395,8 +386,7 @@ namespace Rewired.Platforms.XboxOne
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_ReleaseJoystick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_ReleaseJoystick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -406,9 +396,8 @@ namespace Rewired.Platforms.XboxOne
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* ptr = null;
 				// Invoked directly because the native method is private.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_ResetInput_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_ResetInput_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 

@@ -17,12 +17,11 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* intPtr2 = null;
 					// Enumerator is a value type, so the invoke needs the unboxed data pointer
 					// rather than the boxed object pointer. A non-zero intPtr after the call
 					// carries a native exception, which the next line rethrows on the managed
 					// side.
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_DictionaryEntry_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_DictionaryEntry_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return new DictionaryEntry(intPtr3);
 				}
@@ -34,8 +33,7 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* intPtr2 = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// A zero result means the native getter returned null, so no wrapper is made.
 					return (intPtr3 != (IntPtr)0) ? new Object(intPtr3) : null;
@@ -48,8 +46,7 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* intPtr2 = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_2, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_2, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return (intPtr3 != (IntPtr)0) ? new Object(intPtr3) : null;
 				}
@@ -260,8 +257,7 @@ namespace Rewired.Utils.Classes.Data
 				// is fetched again for the call.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The returned struct is wrapped by pointer as is, without unboxing. The wrapper
 				// relies on the runtime handing back a boxed value.
@@ -275,11 +271,10 @@ namespace Rewired.Utils.Classes.Data
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* intPtr2 = null;
 					// Resolves the override on the object's actual native class before invoking,
 					// so a derived type's implementation is the one that runs. The int result
 					// comes back boxed and is unboxed on the next line.
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
 				}
@@ -292,8 +287,7 @@ namespace Rewired.Utils.Classes.Data
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* intPtr2 = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The native bool is read through the unboxed pointer. Only its first byte is
 					// read.
@@ -306,8 +300,7 @@ namespace Rewired.Utils.Classes.Data
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -316,8 +309,7 @@ namespace Rewired.Utils.Classes.Data
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_TKey_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_TKey_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A zero pointer maps to null. Otherwise the result is wrapped as the interface
 				// type, whatever the concrete native class is.
@@ -329,8 +321,7 @@ namespace Rewired.Utils.Classes.Data
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr3 != (IntPtr)0) ? new IEnumerator(intPtr3) : null;
 			}
@@ -342,8 +333,7 @@ namespace Rewired.Utils.Classes.Data
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* intPtr2 = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
 				}
@@ -356,8 +346,7 @@ namespace Rewired.Utils.Classes.Data
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* intPtr2 = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return (intPtr3 != (IntPtr)0) ? new Object(intPtr3) : null;
 				}

@@ -385,12 +385,11 @@ namespace Rewired.Utils.Classes.Data
 			public unsafe bool MoveNext()
 			{
 				IntPtr intPtr = default;
-				void* intPtr2 = null;
 				// The enumerator is a value type, so the native method gets a pointer to the
 				// unboxed data inside the boxed copy this wrapper holds. Advancing therefore
 				// changes that boxed copy in place. A managed copy of the wrapper made earlier
 				// shares the same box. The null argument list matches a method with no parameters.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 				// This check must run before the result is read. If the native call raised an
 				// exception, no boxed bool is returned to unbox.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -405,10 +404,9 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr ptr = default;
-					void* intPtr = null;
 					// The boxed KeyValuePair returned by the runtime is wrapped without a null
 					// check. The exception check above is what guards it.
-					IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_KeyValuePair_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref ptr);
+					IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_KeyValuePair_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 					return new KeyValuePair<TKey, TValue>(ptr2);
 				}
@@ -418,10 +416,9 @@ namespace Rewired.Utils.Classes.Data
 			public unsafe void Dispose()
 			{
 				IntPtr intPtr = default;
-				void* intPtr2 = null;
 				// Any exception the native Dispose raises is surfaced as a managed exception on
 				// the next line.
-				IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -431,10 +428,9 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr intPtr = default;
-					void* intPtr2 = null;
 					// This property may return a null native object, so a zero pointer is mapped
 					// to null before wrapping.
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return (intPtr3 == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr3);
 				}
@@ -444,8 +440,7 @@ namespace Rewired.Utils.Classes.Data
 			public unsafe void Method_Private_Virtual_Final_New_Void_0()
 			{
 				IntPtr intPtr = default;
-				void* intPtr2 = null;
-				IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 

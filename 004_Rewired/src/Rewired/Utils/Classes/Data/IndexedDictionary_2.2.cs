@@ -24,11 +24,10 @@ namespace Rewired.Utils.Classes.Data
                     get
                     {
                         IntPtr exceptionPtr = IntPtr.Zero;
-                        IntPtr* obj = null;
                         // The enumerator is a value type, so the native getter receives a pointer
                         // to the unboxed struct data, not the boxed object; passing the boxed
                         // pointer would make the method read the object header as fields.
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(KeyCollection.Enumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_TKey_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref exceptionPtr);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(KeyCollection.Enumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_TKey_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exceptionPtr);
                         // A native exception is reported only through exceptionPtr, so this check
                         // has to come right after the invoke or the failure is lost.
                         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -45,8 +44,7 @@ namespace Rewired.Utils.Classes.Data
                     get
                     {
                         IntPtr exceptionPtr = IntPtr.Zero;
-                        IntPtr* obj = null;
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(KeyCollection.Enumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref exceptionPtr);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(KeyCollection.Enumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exceptionPtr);
                         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                         // A zero return means the native method gave null; only a non-zero pointer
                         // is wrapped.
@@ -58,10 +56,9 @@ namespace Rewired.Utils.Classes.Data
                 public unsafe void Method_Private_Virtual_Final_New_Void_0()
                 {
                     IntPtr exceptionPtr = IntPtr.Zero;
-                    IntPtr* obj = null;
                     // Passes the unboxed struct pointer for the same reason as the Current getter,
                     // so the native method works on this enumerator's own field values.
-                    IL2CPP.il2cpp_runtime_invoke(KeyCollection.Enumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref exceptionPtr);
+                    IL2CPP.il2cpp_runtime_invoke(KeyCollection.Enumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 }
                 
@@ -250,10 +247,9 @@ namespace Rewired.Utils.Classes.Data
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exceptionPtr = IntPtr.Zero;
-                IntPtr* obj = null;
                 // GetEnumerator is called directly by method pointer, while the members below
                 // resolve the virtual slot first through il2cpp_object_get_virtual_method.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ValueCollection.NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exceptionPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ValueCollection.NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 // The returned pointer is wrapped without a zero check, unlike the members that
                 // return reference types.
@@ -267,10 +263,9 @@ namespace Rewired.Utils.Classes.Data
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionPtr = IntPtr.Zero;
-                    IntPtr* obj = null;
                     // Resolves the implementation for this object's actual class before invoking,
                     // then unboxes the returned int.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValueCollection.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exceptionPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValueCollection.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     // The boxed result is unboxed and read as a 4-byte int; this assumes the call
                     // succeeded, which the check above guarantees.
@@ -285,8 +280,7 @@ namespace Rewired.Utils.Classes.Data
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionPtr = IntPtr.Zero;
-                    IntPtr* obj = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValueCollection.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exceptionPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValueCollection.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     // The boxed result is read as a bool from its unboxed data.
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -298,8 +292,7 @@ namespace Rewired.Utils.Classes.Data
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exceptionPtr = IntPtr.Zero;
-                IntPtr* obj = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValueCollection.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exceptionPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValueCollection.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
             
@@ -308,8 +301,7 @@ namespace Rewired.Utils.Classes.Data
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exceptionPtr = IntPtr.Zero;
-                IntPtr* obj = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValueCollection.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exceptionPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValueCollection.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 // A zero pointer means the native method returned null, so no wrapper is made.
                 return (intPtr2 != IntPtr.Zero) ? new IEnumerator<TValue>(intPtr2) : null;
@@ -320,8 +312,7 @@ namespace Rewired.Utils.Classes.Data
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exceptionPtr = IntPtr.Zero;
-                IntPtr* obj = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValueCollection.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exceptionPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValueCollection.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 // Same null handling as the generic enumerator member above.
                 return (intPtr2 != IntPtr.Zero) ? new IEnumerator(intPtr2) : null;
@@ -334,8 +325,7 @@ namespace Rewired.Utils.Classes.Data
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionPtr = IntPtr.Zero;
-                    IntPtr* obj = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValueCollection.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exceptionPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValueCollection.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
@@ -348,8 +338,7 @@ namespace Rewired.Utils.Classes.Data
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionPtr = IntPtr.Zero;
-                    IntPtr* obj = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValueCollection.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exceptionPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValueCollection.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     // A zero pointer maps to null; otherwise the result is wrapped as a plain
                     // object.
