@@ -11,7 +11,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 753825, XrefRangeEnd = 753828, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void ResetStatics()
     {
-        IntPtr intPtr = (IntPtr)0;
+        IntPtr intPtr = IntPtr.Zero;
         // Static native methods take a zero instance pointer. The exception slot starts at zero;
         // any non-zero value after the call is a native exception, which the next line rethrows as
         // a managed one.
@@ -23,7 +23,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 753921, RefRangeEnd = 753922, XrefRangeStart = 753896, XrefRangeEnd = 753921, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void Recycle(PooledUpdateLoop instance)
     {
-        IntPtr intPtr = (IntPtr)0;
+        IntPtr intPtr = IntPtr.Zero;
         // One argument slot holds the instance pointer. A null instance is passed as zero rather
         // than rejected here, so null handling depends on the native method.
         void** ptr = stackalloc void*[1];
@@ -36,7 +36,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 753932, XrefRangeEnd = 753942, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe int CountPooled()
     {
-        IntPtr intPtr = (IntPtr)0;
+        IntPtr intPtr = IntPtr.Zero;
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountPooled_Private_Static_Int32_0, IntPtr.Zero, null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The runtime returns the int boxed, so the value is unboxed from the returned object. If
@@ -54,7 +54,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
             // This first call only checks the wrapper: it throws if the native pointer is zero
             // before any invoke is attempted. The value it returns is discarded.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = (IntPtr)0;
+            IntPtr intPtr = IntPtr.Zero;
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The boolean result arrives boxed and is read through the unbox pointer, the same as
@@ -67,7 +67,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 753964, XrefRangeEnd = 753977, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe PooledUpdateLoop() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PooledUpdateLoop>.NativeClassPtr))
     {
-        IntPtr intPtr = (IntPtr)0;
+        IntPtr intPtr = IntPtr.Zero;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -77,7 +77,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
     public unsafe void Unregister()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = (IntPtr)0;
+        IntPtr intPtr = IntPtr.Zero;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -86,20 +86,20 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 754009, XrefRangeEnd = 754024, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe PooledUpdateLoop Acquire()
     {
-        IntPtr intPtr = (IntPtr)0;
+        IntPtr intPtr = IntPtr.Zero;
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Acquire_Private_Static_PooledUpdateLoop_0, IntPtr.Zero, null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A zero return from the pool means no instance was produced, and null is returned instead
         // of a wrapper. Each call wraps the pointer in a new managed object, so two calls that
         // yield the same native instance give wrappers that are not reference-equal.
-        return (ptr == (IntPtr)0) ? null : new PooledUpdateLoop(ptr);
+        return (ptr == IntPtr.Zero) ? null : new PooledUpdateLoop(ptr);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 754024, XrefRangeEnd = 754035, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void Release(PooledUpdateLoop instance)
     {
-        IntPtr intPtr = (IntPtr)0;
+        IntPtr intPtr = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
         // Same argument layout as Recycle: a single pointer slot, with null sent as zero.
         ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(instance);
@@ -111,11 +111,11 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 754035, XrefRangeEnd = 754038, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe UpdateHandler GetHandler()
     {
-        IntPtr intPtr = (IntPtr)0;
+        IntPtr intPtr = IntPtr.Zero;
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHandler_Private_Static_UpdateHandler_0, IntPtr.Zero, null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Wraps the returned native handler, mapping zero to null in the same way as Acquire.
-        return (ptr == (IntPtr)0) ? null : new UpdateHandler(ptr);
+        return (ptr == IntPtr.Zero) ? null : new UpdateHandler(ptr);
     }
 
     static PooledUpdateLoop()
@@ -204,7 +204,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
         {
             IntPtr intPtr;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_InstancePool, &intPtr);
-            return (intPtr == (IntPtr)0) ? null : new ObjectPool<PooledUpdateLoop>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : new ObjectPool<PooledUpdateLoop>(intPtr);
         }
         set
         {
@@ -219,7 +219,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
         {
             IntPtr intPtr;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_InstanceArray, &intPtr);
-            return (intPtr == (IntPtr)0) ? null : new Il2CppReferenceArray<PooledUpdateLoop>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<PooledUpdateLoop>(intPtr);
         }
         set
         {
@@ -259,7 +259,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
             // A zero pointer in the native field becomes null here instead of a wrapper around
             // address zero. Every reference-typed accessor in this class follows the same rule.
             IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoopData));
-            return (intPtr == (IntPtr)0) ? null : new UpdateLoopDataSet<UpdateHandler>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : new UpdateLoopDataSet<UpdateHandler>(intPtr);
         }
         set
         {
@@ -273,7 +273,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
         {
             IntPtr intPtr;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CreateFunc, &intPtr);
-            return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Func<PooledUpdateLoop>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Func<PooledUpdateLoop>(intPtr);
         }
         set
         {
@@ -287,7 +287,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
         {
             IntPtr intPtr;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OnReleased, &intPtr);
-            return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Action<PooledUpdateLoop>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Action<PooledUpdateLoop>(intPtr);
         }
         set
         {
@@ -301,7 +301,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
         {
             IntPtr intPtr;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HandlerFactory, &intPtr);
-            return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Func<UpdateHandler>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Func<UpdateHandler>(intPtr);
         }
         set
         {
@@ -375,7 +375,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = (IntPtr)0;
+                IntPtr intPtr = IntPtr.Zero;
                 IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -387,7 +387,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
         public unsafe void Dispatch()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = (IntPtr)0;
+            IntPtr intPtr = IntPtr.Zero;
             // Uses the nested class's own Dispatch handle, which is separate from the outer
             // Dispatch that takes a loop type.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispatch_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
@@ -398,7 +398,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
         public unsafe void Clear()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = (IntPtr)0;
+            IntPtr intPtr = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -406,7 +406,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
         [CallerCount(2555)]
         public unsafe UpdateHandler() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UpdateHandler>.NativeClassPtr))
         {
-            IntPtr intPtr = (IntPtr)0;
+            IntPtr intPtr = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

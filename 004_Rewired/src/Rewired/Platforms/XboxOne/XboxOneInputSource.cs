@@ -139,7 +139,7 @@ namespace Rewired.Platforms.XboxOne
 				// A zero pointer means the native field holds null, so null is returned instead of
 				// a wrapper around address zero; every access creates a fresh wrapper over the
 				// same native queue.
-				return (intPtr != (IntPtr)0) ? new global::Il2CppSystem.Collections.Generic.Queue<global::Rewired.Platforms.XboxOne.XboxOneInputSource.IdHalves>(intPtr) : null;
+				return (intPtr != IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.Queue<global::Rewired.Platforms.XboxOne.XboxOneInputSource.IdHalves>(intPtr) : null;
 			}
 			set
 			{
@@ -648,7 +648,7 @@ namespace Rewired.Platforms.XboxOne
 					IntPtr intPtr = *(IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_InputSource));
 					// A zero field pointer gives null; otherwise the interface wrapper is built
 					// around the same native object.
-					return (intPtr != (IntPtr)0) ? new global::Rewired.Platforms.XboxOne.IXboxOneInputSource(intPtr) : null;
+					return (intPtr != IntPtr.Zero) ? new global::Rewired.Platforms.XboxOne.IXboxOneInputSource(intPtr) : null;
 				}
 				set
 				{
@@ -690,7 +690,7 @@ namespace Rewired.Platforms.XboxOne
 					IntPtr intPtr = *(IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonNames));
 					// A zero pointer yields null; a non-null result wraps the native array without
 					// copying its strings.
-					return (intPtr != (IntPtr)0) ? new Il2CppStringArray(intPtr) : null;
+					return (intPtr != IntPtr.Zero) ? new Il2CppStringArray(intPtr) : null;
 				}
 				set
 				{

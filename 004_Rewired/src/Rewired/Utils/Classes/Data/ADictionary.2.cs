@@ -36,7 +36,7 @@ namespace Rewired.Utils.Classes.Data
 					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// A zero result means the native getter returned null, so no wrapper is made.
-					return (intPtr3 != (IntPtr)0) ? new Object(intPtr3) : null;
+					return (intPtr3 != IntPtr.Zero) ? new Object(intPtr3) : null;
 				}
 			}
 
@@ -48,7 +48,7 @@ namespace Rewired.Utils.Classes.Data
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_2, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return (intPtr3 != (IntPtr)0) ? new Object(intPtr3) : null;
+					return (intPtr3 != IntPtr.Zero) ? new Object(intPtr3) : null;
 				}
 			}
 
@@ -138,7 +138,7 @@ namespace Rewired.Utils.Classes.Data
 					// around address zero.
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dictionary));
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
-					return (intPtr2 != (IntPtr)0) ? new ADictionary<TKey, TValue>(intPtr2) : null;
+					return (intPtr2 != IntPtr.Zero) ? new ADictionary<TKey, TValue>(intPtr2) : null;
 				}
 				set
 				{
@@ -313,7 +313,7 @@ namespace Rewired.Utils.Classes.Data
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A zero pointer maps to null. Otherwise the result is wrapped as the interface
 				// type, whatever the concrete native class is.
-				return (intPtr3 != (IntPtr)0) ? new IEnumerator<TKey>(intPtr3) : null;
+				return (intPtr3 != IntPtr.Zero) ? new IEnumerator<TKey>(intPtr3) : null;
 			}
 
 			[CallerCount(0)]
@@ -323,7 +323,7 @@ namespace Rewired.Utils.Classes.Data
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return (intPtr3 != (IntPtr)0) ? new IEnumerator(intPtr3) : null;
+				return (intPtr3 != IntPtr.Zero) ? new IEnumerator(intPtr3) : null;
 			}
 
 			public unsafe bool prop_Boolean_1
@@ -348,7 +348,7 @@ namespace Rewired.Utils.Classes.Data
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return (intPtr3 != (IntPtr)0) ? new Object(intPtr3) : null;
+					return (intPtr3 != IntPtr.Zero) ? new Object(intPtr3) : null;
 				}
 			}
 		}

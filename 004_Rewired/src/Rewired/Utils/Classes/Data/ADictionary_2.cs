@@ -96,7 +96,7 @@ namespace Rewired.Utils.Classes.Data
 				// native object. A zero pointer becomes null rather than a wrapper around address
 				// zero.
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Buckets));
-				return (intPtr == (IntPtr)0) ? null : new Il2CppStructArray<int>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<int>(intPtr);
 			}
 			set
 			{
@@ -109,7 +109,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr__entries));
-				return (intPtr == (IntPtr)0) ? null : new Il2CppReferenceArray<ADictionary<TKey, TValue>.Entry>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<ADictionary<TKey, TValue>.Entry>(intPtr);
 			}
 			set
 			{
@@ -191,7 +191,7 @@ namespace Rewired.Utils.Classes.Data
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_KeyComparer2));
 				// A zero comparer pointer is returned as null, so callers need to handle a missing
 				// comparer.
-				return (intPtr == (IntPtr)0) ? null : new IEqualityComparer<TKey>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new IEqualityComparer<TKey>(intPtr);
 			}
 			set
 			{
@@ -204,7 +204,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.OpaqueFieldPtrK));
-				return (intPtr == (IntPtr)0) ? null : new IEqualityComparer<TValue>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new IEqualityComparer<TValue>(intPtr);
 			}
 			set
 			{
@@ -217,7 +217,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Keys2));
-				return (intPtr == (IntPtr)0) ? null : new ADictionary<TKey, TValue>.KeyCollection(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new ADictionary<TKey, TValue>.KeyCollection(intPtr);
 			}
 			set
 			{
@@ -230,7 +230,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.OpaqueFieldPtrM));
-				return (intPtr == (IntPtr)0) ? null : new ADictionary<TKey, TValue>.ValueCollection(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new ADictionary<TKey, TValue>.ValueCollection(intPtr);
 			}
 			set
 			{
@@ -243,7 +243,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SyncRoot));
-				return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 			}
 			set
 			{
@@ -432,7 +432,7 @@ namespace Rewired.Utils.Classes.Data
 					// to null before wrapping.
 					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return (intPtr3 == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr3);
+					return (intPtr3 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
 				}
 			}
 
