@@ -23,14 +23,13 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // The native getter takes no arguments, so a null argument array is passed.
-            IntPtr* param_data = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
             // This must run before the unbox below. When exc is set, ret is not a usable boxed
             // value, so reading through it first would dereference an invalid pointer.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns its int boxed, so the raw value is read from the unboxed
             // address.
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+            return *(int*)IL2CPP.il2cpp_object_unbox(ret);
         }
     }
 
@@ -44,10 +43,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AgbueSMtUyzmJbWbayqjSnalHxN_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(1), CachedScanResults(RefRangeStart = 756636, RefRangeEnd = 756637, XrefRangeStart = 756633, XrefRangeEnd = 756636, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
@@ -55,10 +53,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IuCYHryOLNmPcveCcyogMzWWZM_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsConnected_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(1), CachedScanResults(RefRangeStart = 756643, RefRangeEnd = 756644, XrefRangeStart = 756640, XrefRangeEnd = 756643, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
@@ -66,10 +63,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oEjabVOqtuCPUyXzSMiPHdSzBREj_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAssigned_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(1), CachedScanResults(RefRangeStart = 756650, RefRangeEnd = 756651, XrefRangeStart = 756647, XrefRangeEnd = 756650, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
@@ -77,10 +73,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bxzeHODVrHdJIRZPSQqiLPEfPyM_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(1), CachedScanResults(RefRangeStart = 756657, RefRangeEnd = 756658, XrefRangeStart = 756654, XrefRangeEnd = 756657, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
@@ -88,10 +83,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wqxcaGZtliCbkmkULgxNfAycpkX_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAttached_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -108,9 +102,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         // The method pointer is looked up per T. Each closed MethodInfoStoreGeneric type holds its
         // own pointer, so a list of a derived controller type calls a different native
         // instantiation than a list of the base type.
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AgbueSMtUyzmJbWbayqjSnalHxN_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Contains_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -120,9 +114,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AgbueSMtUyzmJbWbayqjSnalHxN_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -132,9 +126,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controllers);
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IuCYHryOLNmPcveCcyogMzWWZM_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IsConnected_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -144,9 +138,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IuCYHryOLNmPcveCcyogMzWWZM_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsConnected_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -156,9 +150,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controllers);
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_oEjabVOqtuCPUyXzSMiPHdSzBREj_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IsAssigned_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -168,9 +162,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oEjabVOqtuCPUyXzSMiPHdSzBREj_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAssigned_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -180,9 +174,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controllers);
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_bxzeHODVrHdJIRZPSQqiLPEfPyM_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IsEnabled_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -192,9 +186,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bxzeHODVrHdJIRZPSQqiLPEfPyM_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -204,9 +198,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controllers);
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_wqxcaGZtliCbkmkULgxNfAycpkX_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IsAttached_Private_Boolean_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(0)]
@@ -216,9 +210,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wqxcaGZtliCbkmkULgxNfAycpkX_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAttached_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [CallerCount(3), CachedScanResults(RefRangeStart = 756680, RefRangeEnd = 756683, XrefRangeStart = 756661, XrefRangeEnd = 756680, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
@@ -226,14 +220,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uTDoVIdVwrUVRzFMOyBWmxkKiIV_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetController_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr val = ret;
         // A zero pointer means the native side returned no controller. It becomes null rather than
         // a wrapper around a zero pointer.
         if (ret != IntPtr.Zero)
-            return new Rewired.Controller(val);
+            return new Rewired.Controller(ret);
         return null;
     }
 
@@ -242,8 +234,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_uTDoVIdVwrUVRzFMOyBWmxkKiIV_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetController_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The conversion to T is left to the generic helper, so the result is wrapped as the
         // requested type rather than as the base Controller.
@@ -255,12 +246,11 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sBglwjTpFhYXzvDAOxRxCBuicej_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerType_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The enum is read straight from the boxed value's memory. The managed
         // Rewired.ControllerType must have the same underlying size as the native one.
-        return *(Rewired.ControllerType*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        return *(Rewired.ControllerType*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     /// <summary>
@@ -277,7 +267,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         // for as long as it is registered.
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(handler);
         // The native method returns void, so ret is not read. Only exc matters here.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iPUvZxSSxToWSlXVOgmLyGFIoiL_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddActiveControllerChangedHandler_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -288,7 +278,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* param_data = stackalloc IntPtr[1];
         param_data[0] = IL2CPP.Il2CppObjectBaseToPtr(handler);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oUrUpoaNlHcTjIhQYgsKkwnfawap_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveActiveControllerChangedHandler_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -297,8 +287,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VplfireuMalRGXHgOlSafYwEWZXt_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -307,10 +296,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* param_data = null;
         // The native method is private. It is reached through the runtime invoke with its method
         // pointer, the same way as the public ones.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JsJCIIhpaWtJduRTXUqXTZNIHxoQ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_data, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -18,7 +18,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         {
             // The field offset is looked up from the runtime on every access rather than cached,
             // so the address is always taken relative to this object's current native pointer.
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VRXeOEaweEDYZJjnpdmuYLaPUAiR));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomControllers));
             var intPtr = *(IntPtr*) (void*) ptr;
             Il2CppSystem.Collections.Generic.IList<Rewired.CustomController> readOnlyCollection;
             // A zero pointer in the native field means the list is unset; the getter then returns
@@ -28,15 +28,14 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
                     new Il2CppSystem.Collections.Generic.IList<Rewired.CustomController>(intPtr);
             else
                 readOnlyCollection = null;
-            Il2CppSystem.Collections.Generic.IList<Rewired.CustomController> obj = readOnlyCollection;
-            return obj;
+            return readOnlyCollection;
         }
         set
         {
             // Assigning null stores a zero pointer in the field, because Il2CppObjectBaseToPtr
             // yields zero for a null object; the native side then sees the list as unset.
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VRXeOEaweEDYZJjnpdmuYLaPUAiR));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomControllers));
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -48,14 +47,14 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iHbdDcfYiaeLPOeukzWPJHypLwrO));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerLimit));
             // The read width must match the native field type; reading an int field as any other
             // size would take bytes from neighbouring fields.
             return *(int*) (void*) ptr;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iHbdDcfYiaeLPOeukzWPJHypLwrO));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerLimit));
             *(int*) (void*) ptr = value;
         }
     }
@@ -68,12 +67,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_txiPPYIucEwpZGsKNieGwMTDIpX));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPollingEnabled));
             return *(bool*) (void*) ptr;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_txiPPYIucEwpZGsKNieGwMTDIpX));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPollingEnabled));
             *(bool*) (void*) ptr = value;
         }
     }
@@ -82,12 +81,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ybExDZPWfszPUJeDRAXVDngSjQV));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowDuplicateControllers));
             return *(bool*) (void*) ptr;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ybExDZPWfszPUJeDRAXVDngSjQV));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowDuplicateControllers));
             *(bool*) (void*) ptr = value;
         }
     }
@@ -96,12 +95,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uzQtAcRSoGNHYdAhbNdPETdiWhw));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDebugLogging));
             return *(bool*) (void*) ptr;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uzQtAcRSoGNHYdAhbNdPETdiWhw));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDebugLogging));
             *(bool*) (void*) ptr = value;
         }
     }
@@ -114,7 +113,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eDQEuXBzaDkitbFcVAiTGhkICFye));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardSource));
             var intPtr = *(IntPtr*) (void*) ptr;
             Rewired.Interfaces.IUnifiedKeyboardSource keyboardSource;
             // As with the other reference fields, a zero pointer is returned as null rather than
@@ -123,15 +122,14 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
                 keyboardSource = new Rewired.Interfaces.IUnifiedKeyboardSource(intPtr);
             else
                 keyboardSource = null;
-            Rewired.Interfaces.IUnifiedKeyboardSource obj = keyboardSource;
-            return obj;
+            return keyboardSource;
         }
         set
         {
             // The setter writes the raw object pointer with no type check on the native side, so
             // the value given must be an object that implements the native interface.
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eDQEuXBzaDkitbFcVAiTGhkICFye));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardSource));
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -139,20 +137,19 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LtdwCbURJZTQteJJOnEqMkvqiFE));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MouseSource));
             var intPtr = *(IntPtr*) (void*) ptr;
             Rewired.Interfaces.IUnifiedMouseSource unifiedMouseSource;
             if (intPtr != IntPtr.Zero)
                 unifiedMouseSource = new Rewired.Interfaces.IUnifiedMouseSource(intPtr);
             else
                 unifiedMouseSource = null;
-            Rewired.Interfaces.IUnifiedMouseSource obj = unifiedMouseSource;
-            return obj;
+            return unifiedMouseSource;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LtdwCbURJZTQteJJOnEqMkvqiFE));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MouseSource));
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -160,12 +157,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VAXVeDsYPtkdQOmXbOVCPHMUbCyE));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxJoystickCount));
             return *(int*) (void*) ptr;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VAXVeDsYPtkdQOmXbOVCPHMUbCyE));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxJoystickCount));
             *(int*) (void*) ptr = value;
         }
     }
@@ -178,20 +175,19 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZNONtIYVOHFiFPCJyBcNxrNvqkD));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveMap));
             var intPtr = *(IntPtr*) (void*) ptr;
             InputActionCollection actionCollection;
             if (intPtr != IntPtr.Zero)
                 actionCollection = new InputActionCollection(intPtr);
             else
                 actionCollection = null;
-            InputActionCollection obj = actionCollection;
-            return obj;
+            return actionCollection;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZNONtIYVOHFiFPCJyBcNxrNvqkD));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveMap));
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -203,20 +199,19 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unnTBYCNJGMPUhbnsSTiSYsPhPO));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareSource));
             var intPtr = *(IntPtr*) (void*) ptr;
             PlayerRegistry playerRegistry;
             if (intPtr != IntPtr.Zero)
                 playerRegistry = new PlayerRegistry(intPtr);
             else
                 playerRegistry = null;
-            PlayerRegistry obj = playerRegistry;
-            return obj;
+            return playerRegistry;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unnTBYCNJGMPUhbnsSTiSYsPhPO));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareSource));
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -224,12 +219,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DcfEpBILELjoehvfJcPuiBCylnf));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingRate));
             return *(int*) (void*) ptr;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DcfEpBILELjoehvfJcPuiBCylnf));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingRate));
             *(int*) (void*) ptr = value;
         }
     }
@@ -238,12 +233,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hAmKcbpiNMTyKdNRZPQKsdMyKBe));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetryCount));
             return *(int*) (void*) ptr;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hAmKcbpiNMTyKdNRZPQKsdMyKBe));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetryCount));
             *(int*) (void*) ptr = value;
         }
     }
@@ -257,7 +252,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oOtNnKUhRfPZCUaPFpcMpjeqRsr));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDataUpdated));
             var intPtr = *(IntPtr*) (void*) ptr;
             Il2CppSystem.Action<int, Rewired.ControllerDataUpdater> action;
             if (intPtr != IntPtr.Zero)
@@ -266,13 +261,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
                 action = null;
             // A zero pointer means no handler is stored; the getter returns null in that case, so
             // invoking the result without a null check can throw.
-            Il2CppSystem.Action<int, Rewired.ControllerDataUpdater> obj = action;
-            return obj;
+            return action;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oOtNnKUhRfPZCUaPFpcMpjeqRsr));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDataUpdated));
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -280,20 +274,19 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sbKCKRhzoktEfjtBmggXPGDAWWC));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChanged));
             var intPtr = *(IntPtr*) (void*) ptr;
             Il2CppSystem.Action<bool, int, int> action;
             if (intPtr != IntPtr.Zero)
                 action = new Il2CppSystem.Action<bool, int, int>(intPtr);
             else
                 action = null;
-            Il2CppSystem.Action<bool, int, int> obj = action;
-            return obj;
+            return action;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sbKCKRhzoktEfjtBmggXPGDAWWC));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChanged));
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -306,20 +299,19 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rIefFolbQcWhuQtZQVAzHYJmuYI));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerStatusChanged));
             var intPtr = *(IntPtr*) (void*) ptr;
             Il2CppSystem.Action<Rewired.ControllerStatusChangedEventArgs> action;
             if (intPtr != IntPtr.Zero)
                 action = new Il2CppSystem.Action<Rewired.ControllerStatusChangedEventArgs>(intPtr);
             else
                 action = null;
-            Il2CppSystem.Action<Rewired.ControllerStatusChangedEventArgs> obj = action;
-            return obj;
+            return action;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rIefFolbQcWhuQtZQVAzHYJmuYI));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerStatusChanged));
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -327,20 +319,19 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aLOqJtrnkyHlGGsYKUSqNGnJTqnN));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerConnected));
             var intPtr = *(IntPtr*) (void*) ptr;
             Il2CppSystem.Action<Rewired.ControllerType, int> action;
             if (intPtr != IntPtr.Zero)
                 action = new Il2CppSystem.Action<Rewired.ControllerType, int>(intPtr);
             else
                 action = null;
-            Il2CppSystem.Action<Rewired.ControllerType, int> obj = action;
-            return obj;
+            return action;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aLOqJtrnkyHlGGsYKUSqNGnJTqnN));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerConnected));
+            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -352,12 +343,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
     {
         get
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrhUTUFZceMeTwphTmhjByPGBZC));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized));
             return *(bool*) (void*) ptr;
         }
         set
         {
-            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrhUTUFZceMeTwphTmhjByPGBZC));
+            var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized));
             *(bool*) (void*) ptr = value;
         }
     }
@@ -368,9 +359,9 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         /// Field info handles for the nested class, filled once in the static constructor and then
         /// used to look up offsets on each access.
         /// </summary>
-        private static readonly IntPtr NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW;
+        private static readonly IntPtr NativeFieldInfoPtr_BehaviorsById;
 
-        private static readonly IntPtr NativeFieldInfoPtr_FnnpZRdxjlkXIGuuaNxdsnXMIcc;
+        private static readonly IntPtr NativeFieldInfoPtr_Behaviors2;
 
         private static readonly IntPtr NativeFieldInfoPtr_EqgnYDTSHMZGWZNcjuAhPorbyYI;
 
@@ -424,10 +415,10 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             // Runs the native static initialiser so that the class is ready before any object of
             // it is made or any of its fields is read.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BehaviorListHolder>.NativeClassPtr);
-            NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW =
+            NativeFieldInfoPtr_BehaviorsById =
                 IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BehaviorListHolder>.NativeClassPtr,
                     "hDfvtalDqKzLyFhvryGJwxoPEoW");
-            NativeFieldInfoPtr_FnnpZRdxjlkXIGuuaNxdsnXMIcc =
+            NativeFieldInfoPtr_Behaviors2 =
                 IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BehaviorListHolder>.NativeClassPtr,
                     "FnnpZRdxjlkXIGuuaNxdsnXMIcc");
             NativeFieldInfoPtr_EqgnYDTSHMZGWZNcjuAhPorbyYI =
@@ -459,20 +450,19 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         {
             get
             {
-                var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW));
+                var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BehaviorsById));
                 var intPtr = *(IntPtr*) (void*) ptr;
                 Rewired.Utils.Classes.Data.ADictionary<int, Rewired.InputBehavior> aDictionary;
                 if (intPtr != IntPtr.Zero)
                     aDictionary = new Rewired.Utils.Classes.Data.ADictionary<int, Rewired.InputBehavior>(intPtr);
                 else
                     aDictionary = null;
-                Rewired.Utils.Classes.Data.ADictionary<int, Rewired.InputBehavior> obj = aDictionary;
-                return obj;
+                return aDictionary;
             }
             set
             {
-                var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW));
-                *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+                var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BehaviorsById));
+                *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -484,7 +474,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         {
             get
             {
-                var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FnnpZRdxjlkXIGuuaNxdsnXMIcc));
+                var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Behaviors2));
                 var intPtr = *(IntPtr*) (void*) ptr;
                 Il2CppSystem.Collections.Generic.List<Rewired.InputBehavior> readOnlyCollection;
                 if (intPtr != IntPtr.Zero)
@@ -492,13 +482,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
                         new Il2CppSystem.Collections.Generic.List<Rewired.InputBehavior>(intPtr);
                 else
                     readOnlyCollection = null;
-                Il2CppSystem.Collections.Generic.List<Rewired.InputBehavior> obj = readOnlyCollection;
-                return obj;
+                return readOnlyCollection;
             }
             set
             {
-                var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FnnpZRdxjlkXIGuuaNxdsnXMIcc));
-                *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) value);
+                var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Behaviors2));
+                *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
     }

@@ -14,7 +14,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 {
                     // The field offset is looked up from its IL2CPP field info on every access,
                     // and the value is read straight from the object's native memory.
-                    IntPtr handle = *(IntPtr*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(versionFieldInfoPtr))));
+                    IntPtr handle = *(IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(versionFieldInfoPtr)));
                     // A zero pointer gives null instead of a wrapper over address zero. Every
                     // non-null read builds a new wrapper, so two reads never return the same
                     // managed instance.
@@ -25,7 +25,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 [param: In]
                 set
                 {
-                    *(IntPtr*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(versionFieldInfoPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(versionFieldInfoPtr))) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -36,13 +36,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    IntPtr handle = *(IntPtr*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(currentFieldInfoPtr))));
+                    IntPtr handle = *(IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(currentFieldInfoPtr)));
                     return handle == IntPtr.Zero ? null : new ControllerDataEntry(handle);
                 }
                 [param: In]
                 set
                 {
-                    *(IntPtr*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(currentFieldInfoPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(currentFieldInfoPtr))) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -54,12 +54,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    return *(NativeValue*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DDIfNwXcQgWWULmpVjgReaDsYJx)));
+                    return *(NativeValue*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateBlock)));
                 }
                 [param: In]
                 set
                 {
-                    *(NativeValue*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DDIfNwXcQgWWULmpVjgReaDsYJx)))) = value;
+                    *(NativeValue*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateBlock)))) = value;
                 }
             }
 
@@ -67,12 +67,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    return *(NativeValue*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_viPOWHvLQRJuuPoWHqhhwaeEvfL)));
+                    return *(NativeValue*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackupStateBlock)));
                 }
                 [param: In]
                 set
                 {
-                    *(NativeValue*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_viPOWHvLQRJuuPoWHqhhwaeEvfL)))) = value;
+                    *(NativeValue*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackupStateBlock)))) = value;
                 }
             }
 
@@ -96,12 +96,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    return *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sHrzNxYKbXCiDIyaxyaoJGPCIssC)));
+                    return *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)));
                 }
                 [param: In]
                 set
                 {
-                    *(int*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sHrzNxYKbXCiDIyaxyaoJGPCIssC)))) = value;
+                    *(int*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)))) = value;
                 }
             }
         }

@@ -41,8 +41,7 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			// The getter takes no arguments, so a null argument array is passed.
-			nint* ptr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rawValue_Public_get_ArrayOf_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rawValue_Public_get_ArrayOf_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 			// A native exception is reported through num and rethrown here, before the result is
 			// used.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -59,12 +58,12 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			// Field address is the object's base pointer plus the runtime field offset; the float
 			// is read in place.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timestamp));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timestamp));
 			return *(float*)num;
 		}
 		set
 		{
-			*(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timestamp)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timestamp)) = value;
 		}
 	}
 
@@ -73,7 +72,7 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		get
 		{
 			// Reference fields hold a pointer to the native array, not the array itself.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastRawValue));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastRawValue));
 			IntPtr intPtr = *(nint*)num;
 			// A zero pointer maps to null. Each read builds a fresh wrapper around the same native
 			// array, so writes through it change the element's own data.
@@ -81,7 +80,7 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		}
 		set
 		{
-			*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastRawValue)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastRawValue)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -91,12 +90,12 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			// Read straight from native memory; nothing here checks it against the length of the
 			// value arrays.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_valueLength));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_valueLength));
 			return *(int*)num;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_valueLength)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_valueLength)) = value;
 		}
 	}
 
@@ -105,13 +104,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		get
 		{
 			// Raw report bytes, kept as a native byte array; null when the field holds no array.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawBytes));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawBytes));
 			IntPtr intPtr = *(nint*)num;
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(intPtr);
 		}
 		set
 		{
-			*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawBytes)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawBytes)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -121,13 +120,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			// Same pattern as lastRawValue: null on a zero pointer, otherwise a wrapper over the
 			// shared native array.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FilteredValues));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FilteredValues));
 			IntPtr intPtr = *(nint*)num;
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<float>(intPtr);
 		}
 		set
 		{
-			*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FilteredValues)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FilteredValues)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -135,12 +134,12 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SampleCount));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SampleCount));
 			return *(int*)num;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SampleCount)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SampleCount)) = value;
 		}
 	}
 
@@ -148,12 +147,12 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChannelIndex));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChannelIndex));
 			return *(int*)num;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChannelIndex)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChannelIndex)) = value;
 		}
 	}
 
@@ -163,13 +162,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			// The delegate is wrapped from its native pointer; null when no callback is set.
 			// Invoking the wrapper calls into the runtime.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnValuesUpdated));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnValuesUpdated));
 			IntPtr intPtr = *(nint*)num;
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Action<Il2CppStructArray<byte>, Il2CppStructArray<float>>(intPtr);
 		}
 		set
 		{
-			*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnValuesUpdated)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnValuesUpdated)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -178,13 +177,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		get
 		{
 			// Null when no provider is set.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueProvider));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueProvider));
 			IntPtr intPtr = *(nint*)num;
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Func<float>(intPtr);
 		}
 		set
 		{
-			*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueProvider)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueProvider)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -196,10 +195,9 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint* ptr = null;
 			// Calls the native getter through its method handle rather than reading a field, so
 			// any logic in that getter runs.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_events_Public_get_ExpandableArray_DataContainer_1_GyroscopeSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_events_Public_get_ExpandableArray_DataContainer_1_GyroscopeSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint num2 = result;
 			return (num2 == 0) ? null : new ExpandableArray_DataContainer<GyroscopeSample>(num2);
@@ -265,12 +263,12 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			get
 			{
 				// Counter read and written in place on the native channel object.
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveCount));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveCount));
 				return *(int*)num;
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveCount)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveCount)) = value;
 			}
 		}
 
@@ -278,12 +276,12 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopCount));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopCount));
 				return *(int*)num;
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopCount)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopCount)) = value;
 			}
 		}
 
@@ -299,10 +297,9 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default(nint);
-				nint* ptr = null;
 				// This resolves to the nested class's static, not HIDGyroscope's, because of name
 				// shadowing.
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rawValue_Public_get_ArrayOf_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rawValue_Public_get_ArrayOf_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				nint num2 = result;
 				return (num2 == 0) ? null : new Il2CppStructArray<float>(num2);
@@ -317,9 +314,8 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default(nint);
-				nint* ptr = null;
 				// Same shadowing: the channel's events getter handle is used.
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_events_Public_get_ExpandableArray_DataContainer_1_GyroscopeSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_events_Public_get_ExpandableArray_DataContainer_1_GyroscopeSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				nint num2 = result;
 				return (num2 == 0) ? null : new ExpandableArray_DataContainer<GyroscopeSample>(num2);
@@ -385,13 +381,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			{
 				// Null when the native buffer is unset; otherwise a fresh wrapper over the shared
 				// buffer.
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimarySamples));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimarySamples));
 				IntPtr intPtr = *(nint*)num;
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<float>(intPtr);
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimarySamples)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimarySamples)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -399,13 +395,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondarySamples));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondarySamples));
 				IntPtr intPtr = *(nint*)num;
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<float>(intPtr);
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondarySamples)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondarySamples)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -414,13 +410,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			get
 			{
 				// Event container for pending samples; null on a zero pointer.
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingEvents));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingEvents));
 				IntPtr intPtr = *(nint*)num;
 				return (intPtr == IntPtr.Zero) ? null : new ExpandableArray_DataContainer<GyroscopeSample>(intPtr);
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingEvents)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingEvents)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -428,13 +424,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveEvents));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveEvents));
 				IntPtr intPtr = *(nint*)num;
 				return (intPtr == IntPtr.Zero) ? null : new ExpandableArray_DataContainer<GyroscopeSample>(intPtr);
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveEvents)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveEvents)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -452,9 +448,8 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint* ptr = null;
 			// The return value is ignored; the method returns void.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -464,10 +459,9 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint* ptr = null;
 			// Dispatching through the runtime type makes an override in a derived native class run
 			// instead of the base method.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -509,12 +503,12 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			{
 				// The Vector3 is copied out by value; changing the returned struct does not touch
 				// the native field until it is assigned back.
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset));
 				return *(Vector3*)num;
 			}
 			set
 			{
-				*(Vector3*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset)) = value;
+				*(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset)) = value;
 			}
 		}
 
@@ -522,13 +516,13 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight));
 				// Weight is read in place as a float.
 				return *(float*)num;
 			}
 			set
 			{
-				*(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)) = value;
+				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)) = value;
 			}
 		}
 
@@ -551,9 +545,8 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GyroscopeSample>.NativeClassPtr))
 		{
 			nint num = default(nint);
-			nint* ptr = null;
 			// The constructor is invoked non-virtually, through the exact method handle.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -584,7 +577,7 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_GyroscopeSample_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Reads the unboxed bool from the boxed object's payload.
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 
 		[CallerCount(0)]
@@ -593,9 +586,8 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint* ptr = null;
 			// Virtual dispatch, so a derived class's Clear runs if it overrides it.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -611,7 +603,7 @@ public class HIDGyroscope : HIDControllerElementWithDataSet
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The int result is boxed by the runtime; it is unboxed and read as a 32-bit value.
 			// Sign follows the usual CompareTo rule: negative, zero or positive.
-			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(num2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 
 		static GyroscopeSample()

@@ -51,7 +51,7 @@ namespace Rewired.HID {
 				System.Single value;
 				// Reads the static float straight from the native field into a local; no managed
 				// copy is cached, so each read sees the current native value.
-				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value ( NativeFieldInfoPtr_EventTimeout, (void*)&value );
+				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value ( NativeFieldInfoPtr_EventTimeout, &value);
 				return value;
 			}
 		}
@@ -59,7 +59,7 @@ namespace Rewired.HID {
 		public static unsafe UnhollowerBaseLib.Il2CppReferenceArray<SpecialDevices.AxisInfo> AxisInfos {
 			get {
 				nint arrayPtr;
-				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value ( NativeFieldInfoPtr_AxisInfos, (void*)&arrayPtr );
+				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value ( NativeFieldInfoPtr_AxisInfos, &arrayPtr);
 				// A zero pointer means the static array is unset; null is returned so callers
 				// never wrap a null native object.
 				if ( arrayPtr == 0 ) return null;
@@ -68,7 +68,7 @@ namespace Rewired.HID {
 			set {
 				// Writes the native pointer of the given array into the static field, so the table
 				// is replaced for every caller of the native library.
-				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value ( NativeFieldInfoPtr_AxisInfos, (void*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr ( value ) );
+				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value ( NativeFieldInfoPtr_AxisInfos, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -128,7 +128,7 @@ namespace Rewired.HID {
 			/// no native object, so every property below fails the same way.
 			/// </summary>
 			private unsafe byte* FieldAddress ( nint fieldInfo ) {
-				byte* objectPtr = (byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull ( this );
+				byte* objectPtr = (byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				return objectPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset ( fieldInfo );
 			}
 
@@ -195,7 +195,7 @@ namespace Rewired.HID {
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary ( exception );
 				// The native method returns its Boolean boxed; it is unboxed here, so a null
 				// result would be dereferenced.
-				return *(System.Boolean*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox ( result );
+				return *(System.Boolean*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 	}

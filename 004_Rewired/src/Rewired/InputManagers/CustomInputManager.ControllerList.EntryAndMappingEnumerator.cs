@@ -195,23 +195,23 @@ namespace Rewired.InputManagers
             {
                 private static readonly IntPtr nativeFieldInfoPtrMappings;
 
-                private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                private static readonly IntPtr NativeFieldInfoPtr_Count;
 
                 private static readonly IntPtr nativeFieldInfoPtrPriority;
 
-                private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+                private static readonly IntPtr NativeFieldInfoPtr_Parent;
 
                 private static readonly IntPtr nativeFieldInfoPtrAxisMap;
 
                 private static readonly IntPtr nativeFieldInfoPtrButtonMap;
 
-                private static readonly IntPtr NativeFieldInfoPtr_DDIfNwXcQgWWULmpVjgReaDsYJx;
+                private static readonly IntPtr NativeFieldInfoPtr_CurrentValue;
 
-                private static readonly IntPtr NativeFieldInfoPtr_viPOWHvLQRJuuPoWHqhhwaeEvfL;
+                private static readonly IntPtr NativeFieldInfoPtr_DefaultValue;
 
-                private static readonly IntPtr NativeFieldInfoPtr_MayHOzjKvyfUgWoNhgGyYFormrd;
+                private static readonly IntPtr NativeFieldInfoPtr_Index;
 
-                private static readonly IntPtr NativeFieldInfoPtr_cvqeTVbhYojeFHZonUEqeyEufca;
+                private static readonly IntPtr NativeFieldInfoPtr_Flags;
 
                 private static readonly IntPtr NativeMethodInfoPtr_GetGenericEnumerator;
 
@@ -238,17 +238,15 @@ namespace Rewired.InputManagers
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = IntPtr.Zero;
                     // The invoked method takes no arguments, so a null argument array is passed.
-                    IntPtr* exc = null;
                     // The method is resolved through the object's virtual table, so an override on
                     // the runtime type is the one that runs.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetGenericEnumerator), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetGenericEnumerator), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     // If the native call threw, that exception is stored in intPtr and raised here
                     // as a managed exception. Without this check the failure would be silently
                     // ignored.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     // A native null is returned as null, not as a wrapper around address zero.
-                    return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerEntry>(intPtr3);
+                    return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerEntry>(intPtr2);
                 }
 
                 [CallerCount(0)]
@@ -256,13 +254,11 @@ namespace Rewired.InputManagers
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = IntPtr.Zero;
-                    IntPtr* exc = null;
                     // This is the non-generic form of GetGenericEnumerator and follows the same
                     // invoke and null rules.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEnumerator), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEnumerator), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
-                    return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr3);
+                    return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr2);
                 }
 
                 [CallerCount(0)]
@@ -271,10 +267,9 @@ namespace Rewired.InputManagers
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = IntPtr.Zero;
-                    IntPtr* exc = null;
                     // MoveNext runs on the native enumerator and advances its state, so the
                     // managed proxy keeps no position of its own.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The native bool comes back boxed and is unboxed here. The result is true
                     // while another entry is available.
@@ -292,13 +287,11 @@ namespace Rewired.InputManagers
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = IntPtr.Zero;
-                        IntPtr* exc = null;
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Current2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Current2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                        IntPtr intPtr3 = intPtr2;
                         // The entry wrapper points at the live native record, so setting its
                         // properties changes the game's data directly.
-                        return (intPtr2 == IntPtr.Zero) ? null : new ControllerEntry(intPtr3);
+                        return (intPtr2 == IntPtr.Zero) ? null : new ControllerEntry(intPtr2);
                     }
                 }
 
@@ -308,10 +301,9 @@ namespace Rewired.InputManagers
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = IntPtr.Zero;
-                    IntPtr* exc = null;
                     // Reset and Dispose both return void, so the only thing to check afterwards is
                     // the exception slot.
-                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -320,8 +312,7 @@ namespace Rewired.InputManagers
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = IntPtr.Zero;
-                    IntPtr* exc = null;
-                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -336,11 +327,9 @@ namespace Rewired.InputManagers
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = IntPtr.Zero;
-                        IntPtr* exc = null;
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Current), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Current), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                        IntPtr intPtr3 = intPtr2;
-                        return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
+                        return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
                     }
                 }
             }

@@ -60,7 +60,7 @@ namespace Rewired.Platforms.PS4
                     int result;
                     // The native side copies the field's raw bytes into the local. The local's
                     // type must match the native field's size: four bytes for these ints.
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeFirstIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeFirstIntValueField, &result);
                     return result;
                 }
             }
@@ -69,7 +69,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeSecondIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeSecondIntValueField, &result);
                     return result;
                 }
             }
@@ -80,7 +80,7 @@ namespace Rewired.Platforms.PS4
                     float result;
                     // Same copy as the int getters, but into a four-byte float. Reading this field
                     // through an int local would return the raw bit pattern rather than the scale.
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeScaleFloatValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeScaleFloatValueField, &result);
                     return result;
                 }
             }
@@ -89,7 +89,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeThirdIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeThirdIntValueField, &result);
                     return result;
                 }
             }
@@ -98,7 +98,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeFourthIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateOne.nativeFourthIntValueField, &result);
                     return result;
                 }
             }
@@ -114,10 +114,9 @@ namespace Rewired.Platforms.PS4
                 // afterwards means the call completed normally.
                 IntPtr zero = IntPtr.Zero;
                 // The native method takes no arguments, so a null argument array is passed.
-                IntPtr* value = null;
                 // The virtual slot is looked up on the object's actual native class, so an
                 // override in a derived native type runs rather than this type's own body.
-                IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PS4InputSource.StateOne.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref zero);
+                IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PS4InputSource.StateOne.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                 // This turns a native exception left in the slot into a managed one. Skipping it
                 // would let a failed refresh go unnoticed while the element values stay stale.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -179,7 +178,7 @@ namespace Rewired.Platforms.PS4
                     int result;
                     // Static on the native class: shared by all StateTwo instances and independent
                     // of StateOne's copy.
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeFirstIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeFirstIntValueField, &result);
                     return result;
                 }
             }
@@ -188,7 +187,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeSecondIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeSecondIntValueField, &result);
                     return result;
                 }
             }
@@ -198,7 +197,7 @@ namespace Rewired.Platforms.PS4
                 {
                     float result;
                     // This must be read into a float, for the same reason as in StateOne.
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeScaleFloatValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeScaleFloatValueField, &result);
                     return result;
                 }
             }
@@ -207,7 +206,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeThirdIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeThirdIntValueField, &result);
                     return result;
                 }
             }
@@ -216,7 +215,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeFourthIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateTwo.nativeFourthIntValueField, &result);
                     return result;
                 }
             }
@@ -229,10 +228,9 @@ namespace Rewired.Platforms.PS4
                 // attempted.
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr* value = null;
                 // The call dispatches through the object's native virtual table, so overrides
                 // apply.
-                IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PS4InputSource.StateTwo.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref zero);
+                IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PS4InputSource.StateTwo.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                 // A native exception is rethrown here as managed.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
             }
@@ -290,7 +288,7 @@ namespace Rewired.Platforms.PS4
                     int result;
                     // The value is shared by all StateThree instances because the native field is
                     // static.
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeFirstIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeFirstIntValueField, &result);
                     return result;
                 }
             }
@@ -299,7 +297,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeSecondIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeSecondIntValueField, &result);
                     return result;
                 }
             }
@@ -309,7 +307,7 @@ namespace Rewired.Platforms.PS4
                 {
                     float result;
                     // Four-byte float copy: the local's type must stay float.
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeScaleFloatValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeScaleFloatValueField, &result);
                     return result;
                 }
             }
@@ -318,7 +316,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeThirdIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeThirdIntValueField, &result);
                     return result;
                 }
             }
@@ -327,7 +325,7 @@ namespace Rewired.Platforms.PS4
                 get
                 {
                     int result;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeFourthIntValueField, (void*)(&result));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(PS4InputSource.StateThree.nativeFourthIntValueField, &result);
                     return result;
                 }
             }
@@ -339,10 +337,9 @@ namespace Rewired.Platforms.PS4
                 // This fails early on a wrapper whose native object is no longer reachable.
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr* value = null;
                 // The call dispatches virtually on the native object's real class, with no
                 // arguments.
-                IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PS4InputSource.StateThree.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref zero);
+                IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PS4InputSource.StateThree.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                 // A native exception from the refresh surfaces here as a managed exception.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
             }
@@ -393,10 +390,9 @@ namespace Rewired.Platforms.PS4
                 // This throws if the wrapper has no native object, before any native call is made.
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr* value = null;
                 // The call dispatches on the native object's own class with no arguments. Any
                 // exception is captured in the slot rather than thrown across the native boundary.
-                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PS4InputSource.PS4ElementValues.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref zero);
+                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PS4InputSource.PS4ElementValues.NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                 // This rethrows a captured native exception so callers see a failed refresh.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
             }

@@ -14,11 +14,10 @@ namespace Rewired.Platforms.XboxOne
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* ptr = null;
 				// The method is resolved through the object's vtable so a native override is
 				// called rather than the base slot; the null argument array matches a method with
 				// no parameters.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.NativeMethodInfoPtr_get_isReady_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.NativeMethodInfoPtr_get_isReady_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The runtime returns a boxed bool; unboxing gives a pointer to its payload, which
 				// is read directly. If the native call threw, the exception check above stops
@@ -72,11 +71,10 @@ namespace Rewired.Platforms.XboxOne
 		public unsafe XboxOneInputSource() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XboxOneInputSource>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr* ptr = null;
 			// The native object is allocated by the chained constructor first, then the native
 			// parameterless constructor runs on it; without this call the fields would keep their
 			// zeroed defaults.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -98,7 +96,7 @@ namespace Rewired.Platforms.XboxOne
 			get
 			{
 				int result;
-				IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.NativeFieldInfoPtr_DefaultUserIndex, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.NativeFieldInfoPtr_DefaultUserIndex, &result);
 				return result;
 			}
 		}
@@ -137,15 +135,15 @@ namespace Rewired.Platforms.XboxOne
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.NativeFieldInfoPtr_PendingEvents)));
+				IntPtr intPtr = *(IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.NativeFieldInfoPtr_PendingEvents));
 				// A zero pointer means the native field holds null, so null is returned instead of
 				// a wrapper around address zero; every access creates a fresh wrapper over the
 				// same native queue.
-				return (intPtr != (IntPtr)0) ? new global::Il2CppSystem.Collections.Generic.Queue<global::Rewired.Platforms.XboxOne.XboxOneInputSource.IdHalves>(intPtr) : null;
+				return (intPtr != IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.Queue<global::Rewired.Platforms.XboxOne.XboxOneInputSource.IdHalves>(intPtr) : null;
 			}
 			set
 			{
-				*(IntPtr*)((IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.NativeFieldInfoPtr_PendingEvents))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.NativeFieldInfoPtr_PendingEvents)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -168,8 +166,7 @@ namespace Rewired.Platforms.XboxOne
 			// Throws if this wrapper no longer points to a native object, before any call is made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -179,10 +176,9 @@ namespace Rewired.Platforms.XboxOne
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr* ptr = null;
 			// Called directly rather than through the vtable because the native method is private
 			// and cannot be overridden.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.NativeMethodInfoPtr_ClearPendingState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.NativeMethodInfoPtr_ClearPendingState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -192,8 +188,7 @@ namespace Rewired.Platforms.XboxOne
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.NativeMethodInfoPtr_RefreshConnection_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.NativeMethodInfoPtr_RefreshConnection_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -203,10 +198,9 @@ namespace Rewired.Platforms.XboxOne
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr* ptr = null;
 			// Virtual dispatch, so a native override of Dispose runs; any native exception is
 			// rethrown as a managed one.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -215,10 +209,9 @@ namespace Rewired.Platforms.XboxOne
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr* ptr = null;
 			// Invokes the native finalizer explicitly; calling it while the object is still in use
 			// would run its cleanup early.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -368,10 +361,9 @@ namespace Rewired.Platforms.XboxOne
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* ptr = null;
 					// Called without vtable lookup; the boxed 64-bit result is unboxed and copied
 					// out.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_get_xboxControllerId_Public_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_get_xboxControllerId_Public_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -383,9 +375,8 @@ namespace Rewired.Platforms.XboxOne
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* ptr = null;
 				// Virtual dispatch so the native joystick's own Update override runs.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -395,8 +386,7 @@ namespace Rewired.Platforms.XboxOne
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_ReleaseJoystick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_ReleaseJoystick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -406,9 +396,8 @@ namespace Rewired.Platforms.XboxOne
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* ptr = null;
 				// Invoked directly because the native method is private.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_ResetInput_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_ResetInput_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -417,7 +406,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeOne, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeOne, &result);
 					return result;
 				}
 			}
@@ -427,7 +416,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeTwo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeTwo, &result);
 					return result;
 				}
 			}
@@ -441,7 +430,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ControllerLabel, (void*)(&intPtr));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ControllerLabel, &intPtr);
 					return IL2CPP.Il2CppStringToManaged(intPtr);
 				}
 				set
@@ -457,7 +446,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_AxisCodeOne, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_AxisCodeOne, &result);
 					return result;
 				}
 			}
@@ -467,7 +456,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_AxisCodeTwo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_AxisCodeTwo, &result);
 					return result;
 				}
 			}
@@ -477,7 +466,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_AxisCodeThree, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_AxisCodeThree, &result);
 					return result;
 				}
 			}
@@ -487,7 +476,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_AxisCodeFour, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_AxisCodeFour, &result);
 					return result;
 				}
 			}
@@ -497,7 +486,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_HatCodeOne, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_HatCodeOne, &result);
 					return result;
 				}
 			}
@@ -507,7 +496,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_HatCodeTwo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_HatCodeTwo, &result);
 					return result;
 				}
 			}
@@ -517,7 +506,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_TriggerCodeOne, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_TriggerCodeOne, &result);
 					return result;
 				}
 			}
@@ -527,7 +516,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_TriggerCodeTwo, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_TriggerCodeTwo, &result);
 					return result;
 				}
 			}
@@ -537,7 +526,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeThree, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeThree, &result);
 					return result;
 				}
 			}
@@ -547,7 +536,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeFour, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeFour, &result);
 					return result;
 				}
 			}
@@ -557,7 +546,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeFive, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeFive, &result);
 					return result;
 				}
 			}
@@ -567,7 +556,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeSix, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeSix, &result);
 					return result;
 				}
 			}
@@ -577,7 +566,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeSeven, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeSeven, &result);
 					return result;
 				}
 			}
@@ -587,7 +576,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeEight, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeEight, &result);
 					return result;
 				}
 			}
@@ -597,7 +586,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeNine, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeNine, &result);
 					return result;
 				}
 			}
@@ -607,7 +596,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeTen, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeTen, &result);
 					return result;
 				}
 			}
@@ -617,7 +606,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeEleven, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeEleven, &result);
 					return result;
 				}
 			}
@@ -627,7 +616,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeTwelve, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeTwelve, &result);
 					return result;
 				}
 			}
@@ -637,7 +626,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeThirteen, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeThirteen, &result);
 					return result;
 				}
 			}
@@ -647,7 +636,7 @@ namespace Rewired.Platforms.XboxOne
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeFourteen, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonCodeFourteen, &result);
 					return result;
 				}
 			}
@@ -656,14 +645,14 @@ namespace Rewired.Platforms.XboxOne
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_InputSource)));
+					IntPtr intPtr = *(IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_InputSource));
 					// A zero field pointer gives null; otherwise the interface wrapper is built
 					// around the same native object.
-					return (intPtr != (IntPtr)0) ? new global::Rewired.Platforms.XboxOne.IXboxOneInputSource(intPtr) : null;
+					return (intPtr != IntPtr.Zero) ? new global::Rewired.Platforms.XboxOne.IXboxOneInputSource(intPtr) : null;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_InputSource))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_InputSource)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -698,14 +687,14 @@ namespace Rewired.Platforms.XboxOne
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonNames)));
+					IntPtr intPtr = *(IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonNames));
 					// A zero pointer yields null; a non-null result wraps the native array without
 					// copying its strings.
-					return (intPtr != (IntPtr)0) ? new Il2CppStringArray(intPtr) : null;
+					return (intPtr != IntPtr.Zero) ? new Il2CppStringArray(intPtr) : null;
 				}
 				set
 				{
-					*(IntPtr*)((IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonNames))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)((IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(XboxOneInputSource.XboxOneJoystick.NativeFieldInfoPtr_ButtonNames)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 

@@ -17,12 +17,11 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* intPtr2 = null;
 					// Enumerator is a value type, so the invoke needs the unboxed data pointer
 					// rather than the boxed object pointer. A non-zero intPtr after the call
 					// carries a native exception, which the next line rethrows on the managed
 					// side.
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_DictionaryEntry_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_DictionaryEntry_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return new DictionaryEntry(intPtr3);
 				}
@@ -34,11 +33,10 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* intPtr2 = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// A zero result means the native getter returned null, so no wrapper is made.
-					return (intPtr3 != (IntPtr)0) ? new Object(intPtr3) : null;
+					return (intPtr3 != IntPtr.Zero) ? new Object(intPtr3) : null;
 				}
 			}
 
@@ -48,18 +46,17 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* intPtr2 = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_2, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_2, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return (intPtr3 != (IntPtr)0) ? new Object(intPtr3) : null;
+					return (intPtr3 != IntPtr.Zero) ? new Object(intPtr3) : null;
 				}
 			}
 
-			private static readonly IntPtr NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW;
-			private static readonly IntPtr NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT;
-			private static readonly IntPtr NativeFieldInfoPtr_GCuZVojziUGjkZtztDMopMaSOHW;
-			private static readonly IntPtr NativeFieldInfoPtr_JtgcuXUfQFoYKICmoIgahnugLVqZ;
-			private static readonly IntPtr NativeFieldInfoPtr_kyiGeQjkjQqQiFtvJHVvrjgAwOAl;
+			private static readonly IntPtr NativeFieldInfoPtr_Dictionary;
+			private static readonly IntPtr NativeFieldInfoPtr_Version;
+			private static readonly IntPtr NativeFieldInfoPtr_Index;
+			private static readonly IntPtr NativeFieldInfoPtr_Current3;
+			private static readonly IntPtr NativeFieldInfoPtr_EnumeratorKind;
 
 			static Enumerator()
 			{
@@ -77,11 +74,11 @@ namespace Rewired.Utils.Classes.Data
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr);
 				NativeFieldInfoPtr_DictEntry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "DictEntry");
 				NativeFieldInfoPtr_KeyValuePair = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "KeyValuePair");
-				NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "hDfvtalDqKzLyFhvryGJwxoPEoW");
-				NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "NzdhPMfrWnPmUEsGdhtcOxmKWxuT");
-				NativeFieldInfoPtr_GCuZVojziUGjkZtztDMopMaSOHW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "GCuZVojziUGjkZtztDMopMaSOHW");
-				NativeFieldInfoPtr_JtgcuXUfQFoYKICmoIgahnugLVqZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "JtgcuXUfQFoYKICmoIgahnugLVqZ");
-				NativeFieldInfoPtr_kyiGeQjkjQqQiFtvJHVvrjgAwOAl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "kyiGeQjkjQqQiFtvJHVvrjgAwOAl");
+				NativeFieldInfoPtr_Dictionary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "hDfvtalDqKzLyFhvryGJwxoPEoW");
+				NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "NzdhPMfrWnPmUEsGdhtcOxmKWxuT");
+				NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "GCuZVojziUGjkZtztDMopMaSOHW");
+				NativeFieldInfoPtr_Current3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "JtgcuXUfQFoYKICmoIgahnugLVqZ");
+				NativeFieldInfoPtr_EnumeratorKind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ADictionary<TKey, TValue>.Enumerator>.NativeClassPtr, "kyiGeQjkjQqQiFtvJHVvrjgAwOAl");
 				// Methods are resolved by metadata token, not by name, so these numbers must match
 				// the loaded game assembly exactly. A mismatch leaves a pointer that fails at the
 				// first invoke.
@@ -117,7 +114,7 @@ namespace Rewired.Utils.Classes.Data
 					int result;
 					// Static field, so the value is copied into a local through its address. The
 					// owning instance is not involved.
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DictEntry, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DictEntry, &result);
 					return result;
 				}
 			}
@@ -127,7 +124,7 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KeyValuePair, (void*)(&result));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_KeyValuePair, &result);
 					return result;
 				}
 			}
@@ -139,13 +136,13 @@ namespace Rewired.Utils.Classes.Data
 					// Reads the field in place at the object's base address plus the field's
 					// native offset. A zero pointer in the slot maps to null, not to a wrapper
 					// around address zero.
-					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dictionary));
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
-					return (intPtr2 != (IntPtr)0) ? new ADictionary<TKey, TValue>(intPtr2) : null;
+					return (intPtr2 != IntPtr.Zero) ? new ADictionary<TKey, TValue>(intPtr2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dictionary)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -153,14 +150,14 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
 					// Read and written in place with no synchronization. A value set here is seen
 					// at once by native code that uses this enumerator.
 					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NzdhPMfrWnPmUEsGdhtcOxmKWxuT)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version)) = value;
 				}
 			}
 
@@ -168,12 +165,12 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GCuZVojziUGjkZtztDMopMaSOHW));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GCuZVojziUGjkZtztDMopMaSOHW)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 				}
 			}
 
@@ -185,7 +182,7 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JtgcuXUfQFoYKICmoIgahnugLVqZ));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Current3));
 					// Boxes a copy of the struct stored inline in the enumerator. Changes made to
 					// the returned pair do not reach the enumerator, which is why this property
 					// has no setter.
@@ -197,12 +194,12 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kyiGeQjkjQqQiFtvJHVvrjgAwOAl));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnumeratorKind));
 					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kyiGeQjkjQqQiFtvJHVvrjgAwOAl)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnumeratorKind)) = value;
 				}
 			}
 		}
@@ -249,7 +246,7 @@ namespace Rewired.Utils.Classes.Data
 				// passed as zero, and any failure is left to the native constructor to report.
 				IntPtr* intPtr2 = stackalloc IntPtr[1];
 				*(nint*)((nuint)intPtr2 + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)dictionary);
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_ADictionary_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_ADictionary_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -258,10 +255,9 @@ namespace Rewired.Utils.Classes.Data
 			{
 				// Throws early if this wrapper has no native object behind it. The pointer itself
 				// is fetched again for the call.
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The returned struct is wrapped by pointer as is, without unboxing. The wrapper
 				// relies on the runtime handing back a boxed value.
@@ -273,15 +269,14 @@ namespace Rewired.Utils.Classes.Data
 				[CallerCount(0)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* intPtr2 = null;
 					// Resolves the override on the object's actual native class before invoking,
 					// so a derived type's implementation is the one that runs. The int result
 					// comes back boxed and is unboxed on the next line.
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
+					return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
 				}
 			}
 
@@ -290,49 +285,45 @@ namespace Rewired.Utils.Classes.Data
 				[CallerCount(0)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* intPtr2 = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The native bool is read through the unboxed pointer. Only its first byte is
 					// read.
-					return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
 				}
 			}
 
 			[CallerCount(0)]
 			public unsafe void Method_Private_Virtual_Final_New_Void_0()
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
 			[CallerCount(0)]
 			public unsafe IEnumerator<TKey> Method_Private_Virtual_Final_New_IEnumerator_1_TKey_0()
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_TKey_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_TKey_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A zero pointer maps to null. Otherwise the result is wrapped as the interface
 				// type, whatever the concrete native class is.
-				return (intPtr3 != (IntPtr)0) ? new IEnumerator<TKey>(intPtr3) : null;
+				return (intPtr3 != IntPtr.Zero) ? new IEnumerator<TKey>(intPtr3) : null;
 			}
 
 			[CallerCount(0)]
 			public unsafe IEnumerator Method_Private_Virtual_Final_New_IEnumerator_0()
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return (intPtr3 != (IntPtr)0) ? new IEnumerator(intPtr3) : null;
+				return (intPtr3 != IntPtr.Zero) ? new IEnumerator(intPtr3) : null;
 			}
 
 			public unsafe bool prop_Boolean_1
@@ -340,12 +331,11 @@ namespace Rewired.Utils.Classes.Data
 				[CallerCount(0)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* intPtr2 = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
 				}
 			}
 
@@ -354,12 +344,11 @@ namespace Rewired.Utils.Classes.Data
 				[CallerCount(0)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr* intPtr2 = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return (intPtr3 != (IntPtr)0) ? new Object(intPtr3) : null;
+					return (intPtr3 != IntPtr.Zero) ? new Object(intPtr3) : null;
 				}
 			}
 		}

@@ -35,14 +35,14 @@ namespace Rewired.Utils.Classes.Data
 				IntPtr intPtr;
 				// The native runtime copies the static string pointer into the local, which is
 				// then converted to a managed string.
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_GCehhEyPLRNAUDdVVqHjjafwfCG, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultLabel, &intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 			set
 			{
 				// Each assignment creates a new native string from the managed value and stores
 				// its pointer in the static field.
-				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_GCehhEyPLRNAUDdVVqHjjafwfCG, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultLabel, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -51,12 +51,12 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SglEQTCAwZCWGsCEfLVxTCAWDdH, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultTitle, &intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SglEQTCAwZCWGsCEfLVxTCAWDdH, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultTitle, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -65,12 +65,12 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_GjydkGacOwkurdPvAkIuPivNxikT, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultCaption, &intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_GjydkGacOwkurdPvAkIuPivNxikT, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultCaption, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -79,12 +79,12 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_OJvfCHpnuawIlwZYaVDeYiyIQuv, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultHint, &intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_OJvfCHpnuawIlwZYaVDeYiyIQuv, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultHint, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -95,12 +95,12 @@ namespace Rewired.Utils.Classes.Data
 				// This reads a reference field as a raw pointer at the field's offset from the
 				// native object. A zero pointer becomes null rather than a wrapper around address
 				// zero.
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_EddcRMGZeIyfgtEFzoGwhMEKYGIS));
-				return (intPtr == (IntPtr)0) ? null : new Il2CppStructArray<int>(intPtr);
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Buckets));
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<int>(intPtr);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_EddcRMGZeIyfgtEFzoGwhMEKYGIS)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Buckets)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -109,7 +109,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr__entries));
-				return (intPtr == (IntPtr)0) ? null : new Il2CppReferenceArray<ADictionary<TKey, TValue>.Entry>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<ADictionary<TKey, TValue>.Entry>(intPtr);
 			}
 			set
 			{
@@ -136,12 +136,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_YbPosIbolBGeXhlPFrmkUyJhCZv));
+				IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Version));
 				return *(int*)(void*)obj;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_YbPosIbolBGeXhlPFrmkUyJhCZv)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Version)) = value;
 			}
 		}
 
@@ -162,12 +162,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_biQkjVKJBReKfGPNvmfLjFaDwNWS));
+				IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_FreeCount));
 				return *(int*)(void*)obj;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_biQkjVKJBReKfGPNvmfLjFaDwNWS)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_FreeCount)) = value;
 			}
 		}
 
@@ -175,12 +175,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_hZZIZWnSGgEyZQavlfyIGafUCxlf));
+				IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Capacity));
 				return *(int*)(void*)obj;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_hZZIZWnSGgEyZQavlfyIGafUCxlf)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Capacity)) = value;
 			}
 		}
 
@@ -188,14 +188,14 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_gBuRuvEajebwtFUlWtpWQONIuer));
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_KeyComparer2));
 				// A zero comparer pointer is returned as null, so callers need to handle a missing
 				// comparer.
-				return (intPtr == (IntPtr)0) ? null : new IEqualityComparer<TKey>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new IEqualityComparer<TKey>(intPtr);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_gBuRuvEajebwtFUlWtpWQONIuer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_KeyComparer2)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.OpaqueFieldPtrK));
-				return (intPtr == (IntPtr)0) ? null : new IEqualityComparer<TValue>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new IEqualityComparer<TValue>(intPtr);
 			}
 			set
 			{
@@ -216,12 +216,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_rfiLnFlqVwcQyClpbTxPLQKvptNA));
-				return (intPtr == (IntPtr)0) ? null : new ADictionary<TKey, TValue>.KeyCollection(intPtr);
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Keys2));
+				return (intPtr == IntPtr.Zero) ? null : new ADictionary<TKey, TValue>.KeyCollection(intPtr);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_rfiLnFlqVwcQyClpbTxPLQKvptNA)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Keys2)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -230,7 +230,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.OpaqueFieldPtrM));
-				return (intPtr == (IntPtr)0) ? null : new ADictionary<TKey, TValue>.ValueCollection(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new ADictionary<TKey, TValue>.ValueCollection(intPtr);
 			}
 			set
 			{
@@ -242,12 +242,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_JJcesoplIEuxUzcoGegSgrRlmjw));
-				return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr);
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SyncRoot));
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_JJcesoplIEuxUzcoGegSgrRlmjw)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SyncRoot)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -258,7 +258,7 @@ namespace Rewired.Utils.Classes.Data
 				bool result;
 				// Static bools are copied out of the field into a local. There is no setter, so
 				// these values can only be read from managed code.
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_mXzciSDQOFTEaoTvqlruivQaAtUr, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_IsThreadSafe, &result);
 				return result;
 			}
 		}
@@ -268,7 +268,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				bool result;
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_GAREHNMzqFfQhrMZIezXFdVLLIo, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_IsFixedSize, &result);
 				return result;
 			}
 		}
@@ -385,12 +385,11 @@ namespace Rewired.Utils.Classes.Data
 			public unsafe bool MoveNext()
 			{
 				IntPtr intPtr = default;
-				void* intPtr2 = null;
 				// The enumerator is a value type, so the native method gets a pointer to the
 				// unboxed data inside the boxed copy this wrapper holds. Advancing therefore
 				// changes that boxed copy in place. A managed copy of the wrapper made earlier
 				// shares the same box. The null argument list matches a method with no parameters.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 				// This check must run before the result is read. If the native call raised an
 				// exception, no boxed bool is returned to unbox.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -405,10 +404,9 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr ptr = default;
-					void* intPtr = null;
 					// The boxed KeyValuePair returned by the runtime is wrapped without a null
 					// check. The exception check above is what guards it.
-					IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_KeyValuePair_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref ptr);
+					IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_KeyValuePair_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 					return new KeyValuePair<TKey, TValue>(ptr2);
 				}
@@ -418,10 +416,9 @@ namespace Rewired.Utils.Classes.Data
 			public unsafe void Dispose()
 			{
 				IntPtr intPtr = default;
-				void* intPtr2 = null;
 				// Any exception the native Dispose raises is surfaced as a managed exception on
 				// the next line.
-				IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -431,12 +428,11 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr intPtr = default;
-					void* intPtr2 = null;
 					// This property may return a null native object, so a zero pointer is mapped
 					// to null before wrapping.
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return (intPtr3 == (IntPtr)0) ? null : new Il2CppSystem.Object(intPtr3);
+					return (intPtr3 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
 				}
 			}
 
@@ -444,8 +440,7 @@ namespace Rewired.Utils.Classes.Data
 			public unsafe void Method_Private_Virtual_Final_New_Void_0()
 			{
 				IntPtr intPtr = default;
-				void* intPtr2 = null;
-				IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(ADictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 

@@ -20,10 +20,9 @@ namespace Rewired.Utils.Classes.Data
 			// below never receives a zero instance pointer.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** ptr = null;
 			// The argument array is null because the native method takes no arguments. The
 			// exception slot is passed by reference and stays zero unless the native call throws.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			// This must run before the result is read, because after a native exception the return
 			// pointer has no meaning.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -61,7 +60,7 @@ namespace Rewired.Utils.Classes.Data
 			// A bool result arrives boxed, so the value is read from the unboxed storage. This
 			// dereference has no null guard, so it relies on the native method always returning a
 			// boxed value when no exception was raised.
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>
@@ -73,8 +72,7 @@ namespace Rewired.Utils.Classes.Data
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IDictionaryEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IDictionaryEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.IDictionaryEnumerator(intPtr2) : null;
 		}
@@ -90,10 +88,9 @@ namespace Rewired.Utils.Classes.Data
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -104,10 +101,9 @@ namespace Rewired.Utils.Classes.Data
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -122,8 +118,7 @@ namespace Rewired.Utils.Classes.Data
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.ICollection(intPtr2) : null;
 			}
@@ -151,8 +146,7 @@ namespace Rewired.Utils.Classes.Data
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.ICollection(intPtr2) : null;
 			}
@@ -199,10 +193,9 @@ namespace Rewired.Utils.Classes.Data
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -213,8 +206,7 @@ namespace Rewired.Utils.Classes.Data
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
 			}
@@ -230,10 +222,9 @@ namespace Rewired.Utils.Classes.Data
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -250,7 +241,7 @@ namespace Rewired.Utils.Classes.Data
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Int32_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>
@@ -266,7 +257,7 @@ namespace Rewired.Utils.Classes.Data
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_Object_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 }
