@@ -59,7 +59,7 @@ public partial class LobbyManager : Il2CppSystem.Object
                 // This call only fails fast when this wrapper has no native object behind it. That
                 // check happens before any argument memory is prepared.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 // One slot per argument, in declared order. il2cpp_runtime_invoke reads exactly as
                 // many pointers as the target method takes, so the slot count must match the
                 // signature.
@@ -67,11 +67,11 @@ public partial class LobbyManager : Il2CppSystem.Object
                 *(IntPtr*)((ulong)ptr2 + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(result);
                 // The method is resolved against the object's own class before it is invoked, so
                 // an override in the runtime type is the one that runs. Any exception the runtime
-                // raises is only stored in ptr and is not thrown here.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DisconnectLobbyCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+                // raises is only stored in exception and is not thrown here.
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DisconnectLobbyCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
                 // This must follow the invoke. It turns a stored runtime exception into a managed
                 // throw, so a failed EndInvoke is never silently ignored.
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             /// <summary>
@@ -129,11 +129,11 @@ public partial class LobbyManager : Il2CppSystem.Object
             public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 void** ptr2 = stackalloc void*[1];
                 *(IntPtr*)((ulong)ptr2 + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DisconnectLobbyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DisconnectLobbyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             public DisconnectLobbyMethod(IntPtr pointer) : base(pointer)
@@ -191,14 +191,14 @@ public partial class LobbyManager : Il2CppSystem.Object
             public unsafe Result EndInvoke(ref Lobby lobby, Il2CppSystem.IAsyncResult result)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 // Two slots are needed here: the by-ref lobby first, then the async result,
                 // matching the EndInvoke signature.
                 void** ptr2 = stackalloc void*[2];
                 *(IntPtr*)((ulong)ptr2 + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby));
                 *(IntPtr*)((ulong)ptr2 + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_byref_Lobby_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_byref_Lobby_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime hands back the Result boxed, so it is unboxed and copied out here.
                 // This read depends on the managed Result having the same layout as the native
                 // one.
@@ -251,11 +251,11 @@ public partial class LobbyManager : Il2CppSystem.Object
             public unsafe Result EndInvoke(Il2CppSystem.IAsyncResult result)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 void** ptr2 = stackalloc void*[1];
                 *(IntPtr*)((ulong)ptr2 + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyActivitySecretMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyActivitySecretMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(Result*)(void*)IL2CPP.il2cpp_object_unbox(value);
             }
 
@@ -309,11 +309,11 @@ public partial class LobbyManager : Il2CppSystem.Object
             public unsafe Result EndInvoke(Il2CppSystem.IAsyncResult result)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 void** ptr2 = stackalloc void*[1];
                 *(IntPtr*)((ulong)ptr2 + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMetadataValueMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMetadataValueMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(Result*)(void*)IL2CPP.il2cpp_object_unbox(value);
             }
 
@@ -375,11 +375,11 @@ public partial class LobbyManager : Il2CppSystem.Object
             public unsafe Result EndInvoke(Il2CppSystem.IAsyncResult result)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 void** ptr2 = stackalloc void*[1];
                 *(IntPtr*)((ulong)ptr2 + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMetadataKeyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMetadataKeyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(Result*)(void*)IL2CPP.il2cpp_object_unbox(value);
             }
 
