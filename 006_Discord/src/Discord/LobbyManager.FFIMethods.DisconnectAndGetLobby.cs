@@ -63,12 +63,12 @@ public partial class LobbyManager : Il2CppSystem.Object
                 // One slot per argument, in declared order. il2cpp_runtime_invoke reads exactly as
                 // many pointers as the target method takes, so the slot count must match the
                 // signature.
-                void** ptr2 = stackalloc void*[1];
-                *(IntPtr*)((ulong)ptr2 + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(result);
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
                 // The method is resolved against the object's own class before it is invoked, so
                 // an override in the runtime type is the one that runs. Any exception the runtime
                 // raises is only stored in exception and is not thrown here.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DisconnectLobbyCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DisconnectLobbyCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 // This must follow the invoke. It turns a stored runtime exception into a managed
                 // throw, so a failed EndInvoke is never silently ignored.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -130,9 +130,9 @@ public partial class LobbyManager : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                void** ptr2 = stackalloc void*[1];
-                *(IntPtr*)((ulong)ptr2 + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DisconnectLobbyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DisconnectLobbyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -194,10 +194,10 @@ public partial class LobbyManager : Il2CppSystem.Object
                 IntPtr exception = IntPtr.Zero;
                 // Two slots are needed here: the by-ref lobby first, then the async result,
                 // matching the EndInvoke signature.
-                void** ptr2 = stackalloc void*[2];
-                *(IntPtr*)((ulong)ptr2 + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby));
-                *(IntPtr*)((ulong)ptr2 + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_byref_Lobby_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+                IntPtr* args = stackalloc IntPtr[2];
+                args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby));
+                args[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_byref_Lobby_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime hands back the Result boxed, so it is unboxed and copied out here.
                 // This read depends on the managed Result having the same layout as the native
@@ -252,9 +252,9 @@ public partial class LobbyManager : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                void** ptr2 = stackalloc void*[1];
-                *(IntPtr*)((ulong)ptr2 + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyActivitySecretMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyActivitySecretMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(Result*)(void*)IL2CPP.il2cpp_object_unbox(value);
             }
@@ -310,9 +310,9 @@ public partial class LobbyManager : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                void** ptr2 = stackalloc void*[1];
-                *(IntPtr*)((ulong)ptr2 + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMetadataValueMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMetadataValueMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(Result*)(void*)IL2CPP.il2cpp_object_unbox(value);
             }
@@ -376,9 +376,9 @@ public partial class LobbyManager : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                void** ptr2 = stackalloc void*[1];
-                *(IntPtr*)((ulong)ptr2 + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMetadataKeyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMetadataKeyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(Result*)(void*)IL2CPP.il2cpp_object_unbox(value);
             }
