@@ -68,7 +68,7 @@ public partial class LobbyManager : Il2CppSystem.Object
                 // The method is resolved against the object's own class before it is invoked, so
                 // an override in the runtime type is the one that runs. Any exception the runtime
                 // raises is only stored in exception and is not thrown here.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DisconnectLobbyCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DisconnectLobbyCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 // This must follow the invoke. It turns a stored runtime exception into a managed
                 // throw, so a failed EndInvoke is never silently ignored.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -132,7 +132,7 @@ public partial class LobbyManager : Il2CppSystem.Object
                 IntPtr exception = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DisconnectLobbyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DisconnectLobbyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
