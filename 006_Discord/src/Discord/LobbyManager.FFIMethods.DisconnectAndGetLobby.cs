@@ -197,12 +197,12 @@ public partial class LobbyManager : Il2CppSystem.Object
                 IntPtr* args = stackalloc IntPtr[2];
                 args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lobby));
                 args[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_byref_Lobby_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_byref_Lobby_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime hands back the Result boxed, so it is unboxed and copied out here.
                 // This read depends on the managed Result having the same layout as the native
                 // one.
-                return *(Result*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                return *(Result*)IL2CPP.il2cpp_object_unbox(ret);
             }
 
             public GetLobbyMethod(IntPtr pointer) : base(pointer)
@@ -254,9 +254,9 @@ public partial class LobbyManager : Il2CppSystem.Object
                 IntPtr exception = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyActivitySecretMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyActivitySecretMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(Result*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                return *(Result*)IL2CPP.il2cpp_object_unbox(ret);
             }
 
             public GetLobbyActivitySecretMethod(IntPtr pointer) : base(pointer)
@@ -312,9 +312,9 @@ public partial class LobbyManager : Il2CppSystem.Object
                 IntPtr exception = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMetadataValueMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMetadataValueMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(Result*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                return *(Result*)IL2CPP.il2cpp_object_unbox(ret);
             }
 
             public GetLobbyMetadataValueMethod(IntPtr pointer) : base(pointer)
@@ -378,9 +378,9 @@ public partial class LobbyManager : Il2CppSystem.Object
                 IntPtr exception = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMetadataKeyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetLobbyMetadataKeyMethod.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Result_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(Result*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                return *(Result*)IL2CPP.il2cpp_object_unbox(ret);
             }
 
             public GetLobbyMetadataKeyMethod(IntPtr pointer) : base(pointer)
