@@ -79,7 +79,7 @@ public partial class LobbyManager : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Out slot for a native exception object. It starts at zero so that "no exception"
 				// is the default.
-				IntPtr ptr3 = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				// The native calling convention takes arguments as an array of pointers. EndInvoke
 				// has one parameter, so one stack slot is enough and nothing is allocated on the
 				// heap.
@@ -92,12 +92,12 @@ public partial class LobbyManager : Il2CppSystem.Object
 				IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
 				// Dispatch goes through il2cpp_runtime_invoke with the resolved method, the
 				// non-null instance and the one-slot argument array. Any native exception lands in
-				// ptr3 rather than propagating. The returned pointer is unused because EndInvoke
+				// exception rather than propagating. The returned pointer is unused because EndInvoke
 				// returns void.
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr3);
-				// Turns a non-zero ptr3 into a managed exception. Without this call, a failure
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				// Turns a non-zero exception pointer into a managed exception. Without this call, a failure
 				// inside the native EndInvoke would pass silently.
-				Il2CppException.RaiseExceptionIfNecessary(ptr3);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			static MemberConnectHandler()
@@ -142,12 +142,12 @@ public partial class LobbyManager : Il2CppSystem.Object
 			public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr ptr3 = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr3);
-				Il2CppException.RaiseExceptionIfNecessary(ptr3);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			static MemberUpdateHandler()
@@ -189,12 +189,12 @@ public partial class LobbyManager : Il2CppSystem.Object
 			public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr ptr3 = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr3);
-				Il2CppException.RaiseExceptionIfNecessary(ptr3);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			static MemberDisconnectHandler()
@@ -240,12 +240,12 @@ public partial class LobbyManager : Il2CppSystem.Object
 			public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr ptr3 = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr3);
-				Il2CppException.RaiseExceptionIfNecessary(ptr3);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			static LobbyMessageHandler()
@@ -291,12 +291,12 @@ public partial class LobbyManager : Il2CppSystem.Object
 			public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr ptr3 = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr3);
-				Il2CppException.RaiseExceptionIfNecessary(ptr3);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			static SpeakingHandler()
@@ -349,12 +349,12 @@ public partial class LobbyManager : Il2CppSystem.Object
 			public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr ptr3 = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr3);
-				Il2CppException.RaiseExceptionIfNecessary(ptr3);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 	}
