@@ -83,10 +83,10 @@ public partial class LobbyManager : Il2CppSystem.Object
 				// The native calling convention takes arguments as an array of pointers. EndInvoke
 				// has one parameter, so one stack slot is enough and nothing is allocated on the
 				// heap.
-				IntPtr* ptr = stackalloc IntPtr[1];
+				IntPtr* args = stackalloc IntPtr[1];
 				// A null result is not rejected here; it is passed as a zero pointer, and the
 				// native EndInvoke decides what that means.
-				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				// Resolves the override for this instance's runtime class instead of calling the
 				// cached method directly. The cached pointer only identifies the slot.
 				IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
@@ -94,7 +94,7 @@ public partial class LobbyManager : Il2CppSystem.Object
 				// non-null instance and the one-slot argument array. Any native exception lands in
 				// exception rather than propagating. The returned pointer is unused because EndInvoke
 				// returns void.
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				// Turns a non-zero exception pointer into a managed exception. Without this call, a failure
 				// inside the native EndInvoke would pass silently.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -143,10 +143,10 @@ public partial class LobbyManager : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* ptr = stackalloc IntPtr[1];
-				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+				IntPtr* args = stackalloc IntPtr[1];
+				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -190,10 +190,10 @@ public partial class LobbyManager : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* ptr = stackalloc IntPtr[1];
-				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+				IntPtr* args = stackalloc IntPtr[1];
+				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -241,10 +241,10 @@ public partial class LobbyManager : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* ptr = stackalloc IntPtr[1];
-				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+				IntPtr* args = stackalloc IntPtr[1];
+				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -292,10 +292,10 @@ public partial class LobbyManager : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* ptr = stackalloc IntPtr[1];
-				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+				IntPtr* args = stackalloc IntPtr[1];
+				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -350,10 +350,10 @@ public partial class LobbyManager : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* ptr = stackalloc IntPtr[1];
-				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+				IntPtr* args = stackalloc IntPtr[1];
+				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
