@@ -94,7 +94,7 @@ public partial class LobbyManager : Il2CppSystem.Object
 				// non-null instance and the one-slot argument array. Any native exception lands in
 				// exception rather than propagating. The returned pointer is unused because EndInvoke
 				// returns void.
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				// Turns a non-zero exception pointer into a managed exception. Without this call, a failure
 				// inside the native EndInvoke would pass silently.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -146,7 +146,7 @@ public partial class LobbyManager : Il2CppSystem.Object
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -193,7 +193,7 @@ public partial class LobbyManager : Il2CppSystem.Object
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -244,7 +244,7 @@ public partial class LobbyManager : Il2CppSystem.Object
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -295,7 +295,7 @@ public partial class LobbyManager : Il2CppSystem.Object
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -353,7 +353,7 @@ public partial class LobbyManager : Il2CppSystem.Object
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
