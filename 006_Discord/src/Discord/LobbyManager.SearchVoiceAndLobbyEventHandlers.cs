@@ -86,12 +86,12 @@ namespace Discord
 				System.IntPtr exception = default(System.IntPtr);
 				// One slot, since EndInvoke takes exactly one argument; the runtime reads its
 				// arguments from this array of pointers.
-				System.IntPtr* ptr = stackalloc System.IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
+				System.IntPtr* args = stackalloc System.IntPtr[1];
+				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				// The return value is unused because EndInvoke returns void; any native exception
 				// comes back through the exception out-parameter, not as a thrown managed
 				// exception.
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.SearchHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.SearchHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				// Turns a non-zero native exception pointer into a managed exception, so skipping
 				// this line would make native failures silent.
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -148,9 +148,9 @@ namespace Discord
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exception = default(System.IntPtr);
-				System.IntPtr* ptr = stackalloc System.IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.ConnectVoiceHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				System.IntPtr* args = stackalloc System.IntPtr[1];
+				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.ConnectVoiceHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -201,9 +201,9 @@ namespace Discord
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exception = default(System.IntPtr);
-				System.IntPtr* ptr = stackalloc System.IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.DisconnectVoiceHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				System.IntPtr* args = stackalloc System.IntPtr[1];
+				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.DisconnectVoiceHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -254,9 +254,9 @@ namespace Discord
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exception = default(System.IntPtr);
-				System.IntPtr* ptr = stackalloc System.IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.LobbyUpdateHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				System.IntPtr* args = stackalloc System.IntPtr[1];
+				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.LobbyUpdateHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -310,9 +310,9 @@ namespace Discord
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exception = default(System.IntPtr);
-				System.IntPtr* ptr = stackalloc System.IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.LobbyDeleteHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				System.IntPtr* args = stackalloc System.IntPtr[1];
+				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.LobbyDeleteHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -367,9 +367,9 @@ namespace Discord
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exception = default(System.IntPtr);
-				System.IntPtr* ptr = stackalloc System.IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.MemberConnectHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				System.IntPtr* args = stackalloc System.IntPtr[1];
+				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.MemberConnectHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
