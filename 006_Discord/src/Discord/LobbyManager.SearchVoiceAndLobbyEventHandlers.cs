@@ -91,7 +91,7 @@ namespace Discord
 				// The return value is unused because EndInvoke returns void; any native exception
 				// comes back through the exception out-parameter, not as a thrown managed
 				// exception.
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.SearchHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.SearchHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				// Turns a non-zero native exception pointer into a managed exception, so skipping
 				// this line would make native failures silent.
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -150,7 +150,7 @@ namespace Discord
 				System.IntPtr exception = default(System.IntPtr);
 				System.IntPtr* args = stackalloc System.IntPtr[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.ConnectVoiceHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.ConnectVoiceHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -203,7 +203,7 @@ namespace Discord
 				System.IntPtr exception = default(System.IntPtr);
 				System.IntPtr* args = stackalloc System.IntPtr[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.DisconnectVoiceHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.DisconnectVoiceHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -256,7 +256,7 @@ namespace Discord
 				System.IntPtr exception = default(System.IntPtr);
 				System.IntPtr* args = stackalloc System.IntPtr[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.LobbyUpdateHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.LobbyUpdateHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -312,7 +312,7 @@ namespace Discord
 				System.IntPtr exception = default(System.IntPtr);
 				System.IntPtr* args = stackalloc System.IntPtr[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.LobbyDeleteHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.LobbyDeleteHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -369,7 +369,7 @@ namespace Discord
 				System.IntPtr exception = default(System.IntPtr);
 				System.IntPtr* args = stackalloc System.IntPtr[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.MemberConnectHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.MemberConnectHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
