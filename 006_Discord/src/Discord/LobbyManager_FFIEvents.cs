@@ -332,7 +332,7 @@ namespace Discord
                 [CallerCount(4)]
                 public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = IntPtr.Zero;
                     // The argument array lives on the stack and is only valid for the call that
                     // follows.
@@ -376,7 +376,7 @@ namespace Discord
                 [CallerCount(4)]
                 public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = IntPtr.Zero;
                     // One stack slot holds the native pointer of the result for the duration of
                     // the call.
