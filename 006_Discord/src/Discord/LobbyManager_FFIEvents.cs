@@ -336,12 +336,12 @@ namespace Discord
                     IntPtr exc = IntPtr.Zero;
                     // The argument array lives on the stack and is only valid for the call that
                     // follows.
-                    IntPtr* intPtr2 = stackalloc IntPtr[1];
+                    IntPtr* args = stackalloc IntPtr[1];
                     // A null result is passed as a zero pointer.
-                    intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+                    args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
                     // The virtual method is resolved against this object's runtime class, so an
                     // override in a derived native type is the one invoked.
-                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.FFIEvents.LobbyUpdateHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.FFIEvents.LobbyUpdateHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                     // A native exception is reported through exc and rethrown here as a managed
                     // exception. Without this check, a failure would go unnoticed.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -380,9 +380,9 @@ namespace Discord
                     IntPtr exc = IntPtr.Zero;
                     // One stack slot holds the native pointer of the result for the duration of
                     // the call.
-                    IntPtr* intPtr2 = stackalloc IntPtr[1];
-                    intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.FFIEvents.LobbyDeleteHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+                    IntPtr* args = stackalloc IntPtr[1];
+                    args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LobbyManager.FFIEvents.LobbyDeleteHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                     // Rethrows any exception the native call reported.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
