@@ -40,7 +40,7 @@ namespace Discord {
 				___args[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
 				// Unlike the network delegates, this calls the method pointer directly without a
 				// virtual lookup, and there is no return value to unbox.
-				var ret = IL2CPP.il2cpp_runtime_invoke(LobbyManager.CreateLobbyHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_Lobby_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(LobbyManager.CreateLobbyHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_Lobby_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref exc);
 				// Native exceptions are rethrown as managed ones.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
