@@ -28,7 +28,7 @@ namespace Discord {
 					// Native exceptions are raised before unboxing so a failed call never reads a
 					// garbage status.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return (*(Discord.Result*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret));
+					return *(Discord.Result*)IL2CPP.il2cpp_object_unbox(ret);
 				}
 				[System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")] public new static Il2CppSystem.Type Il2CppType {get {return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<LobbyManager.FFIMethods.FlushNetworkMethod>.NativeClassPtr));}}
 				/// <summary>

@@ -27,7 +27,7 @@ namespace Discord {
 					// Native failures become managed exceptions before the result is touched.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// Copies the status value out of the boxed return.
-					return (*(Discord.Result*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret));
+					return *(Discord.Result*)IL2CPP.il2cpp_object_unbox(ret);
 				}
 				[System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")] public new static Il2CppSystem.Type Il2CppType {get {return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<LobbyManager.FFIMethods.SendNetworkMessageMethod>.NativeClassPtr));}}
 				/// <summary>
