@@ -16,18 +16,18 @@ namespace Rewired
 
                 public partial class ButtonResetHandler : Element.ElementBase.ButtonStateBase
                 {
-                    private static readonly IntPtr NativeFieldInfoPtr_fChMZLwmntsFqljXOeotGKBhCeE;
-                    private static readonly IntPtr NativeFieldInfoPtr_xbrwBWhwrtWLDweIMDUDhCZSXEn;
-                    private static readonly IntPtr NativeFieldInfoPtr_wchkJEjrxesooFVFsRRUZbsSHMv;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsRecording;
+                    private static readonly IntPtr NativeFieldInfoPtr_StateRecorder;
+                    private static readonly IntPtr NativeFieldInfoPtr_ValueRecorder;
 
                     static ButtonResetHandler()
                     {
                         Il2CppClassPointerStore<ButtonResetHandler>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ButtonElement>.NativeClassPtr, "ButtonResetHandler");
                         IntPtr classPtr = Il2CppClassPointerStore<ButtonResetHandler>.NativeClassPtr;
                         IL2CPP.il2cpp_runtime_class_init(classPtr);
-                        NativeFieldInfoPtr_fChMZLwmntsFqljXOeotGKBhCeE = IL2CPP.GetIl2CppField(classPtr, "fChMZLwmntsFqljXOeotGKBhCeE");
-                        NativeFieldInfoPtr_xbrwBWhwrtWLDweIMDUDhCZSXEn = IL2CPP.GetIl2CppField(classPtr, "xbrwBWhwrtWLDweIMDUDhCZSXEn");
-                        NativeFieldInfoPtr_wchkJEjrxesooFVFsRRUZbsSHMv = IL2CPP.GetIl2CppField(classPtr, "wchkJEjrxesooFVFsRRUZbsSHMv");
+                        NativeFieldInfoPtr_IsRecording = IL2CPP.GetIl2CppField(classPtr, "fChMZLwmntsFqljXOeotGKBhCeE");
+                        NativeFieldInfoPtr_StateRecorder = IL2CPP.GetIl2CppField(classPtr, "xbrwBWhwrtWLDweIMDUDhCZSXEn");
+                        NativeFieldInfoPtr_ValueRecorder = IL2CPP.GetIl2CppField(classPtr, "wchkJEjrxesooFVFsRRUZbsSHMv");
                     }
 
                     public ButtonResetHandler(IntPtr pointer) : base(pointer)
@@ -42,7 +42,7 @@ namespace Rewired
                             // one byte here, so the offset still counts in bytes. Changing the
                             // cast to a wider type would scale the offset and read the wrong
                             // field.
-                            bool* booleanPtr = (bool*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_fChMZLwmntsFqljXOeotGKBhCeE);
+                            bool* booleanPtr = (bool*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_IsRecording);
                             // Reads the native field directly with no runtime call, so no
                             // managed-side validation or change notification happens.
                             return *booleanPtr;
@@ -50,7 +50,7 @@ namespace Rewired
 
                         set
                         {
-                            *((bool*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_fChMZLwmntsFqljXOeotGKBhCeE)) = value;
+                            *((bool*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_IsRecording)) = value;
                         }
                     }
 
@@ -60,7 +60,7 @@ namespace Rewired
                         {
                             // The field holds a reference to a native object, so the slot is read
                             // as a pointer rather than as the wrapper type.
-                            IntPtr* intPtrPtr = (IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_xbrwBWhwrtWLDweIMDUDhCZSXEn));
+                            IntPtr* intPtrPtr = (IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_StateRecorder));
                             IntPtr currentPtr = *intPtrPtr;
                             // A zero pointer maps to null. Otherwise every read builds a new
                             // wrapper, so two reads of the same field are never reference-equal
@@ -70,7 +70,7 @@ namespace Rewired
 
                         set
                         {
-                            *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_xbrwBWhwrtWLDweIMDUDhCZSXEn)) = IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppSystem.Object);
+                            *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_StateRecorder)) = IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppSystem.Object);
                         }
                     }
 
@@ -78,7 +78,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr* intPtrPtr = (IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_wchkJEjrxesooFVFsRRUZbsSHMv));
+                            IntPtr* intPtrPtr = (IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_ValueRecorder));
                             IntPtr currentPtr = *intPtrPtr;
                             // Same rule as StateRecorder: zero gives null, and each read builds a
                             // new ButtonInput wrapper.
@@ -87,7 +87,7 @@ namespace Rewired
 
                         set
                         {
-                            *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_wchkJEjrxesooFVFsRRUZbsSHMv)) = IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppSystem.Object);
+                            *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_ValueRecorder)) = IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppSystem.Object);
                         }
                     }
                 }
@@ -435,19 +435,19 @@ namespace Rewired
 
             private static readonly IntPtr NativeMethodInfoPtr_GetFreeIndex_Private_Int32_0;
 
-            private static readonly IntPtr NativeFieldInfoPtr_OBVAFWUUSQAUtNijyonslpZGibb;
+            private static readonly IntPtr NativeFieldInfoPtr_ElementIndex;
 
-            private static readonly IntPtr NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX;
+            private static readonly IntPtr NativeFieldInfoPtr_ElementName;
 
-            private static readonly IntPtr NativeFieldInfoPtr_YKOOrfwOemVCNKJFDRTHAijBcCk;
+            private static readonly IntPtr NativeFieldInfoPtr_ElementType;
 
-            private static readonly IntPtr NativeFieldInfoPtr_ooMBYwHPaHxBSwTnRiUHRuATQQJj;
+            private static readonly IntPtr NativeFieldInfoPtr_Capacity;
 
-            private static readonly IntPtr NativeFieldInfoPtr_dPcGurBTikZdctBVUCoYeHAHYlGS;
+            private static readonly IntPtr NativeFieldInfoPtr_Slots;
 
-            private static readonly IntPtr NativeFieldInfoPtr_bQmECbExqkWcPyXwRSsbzJGegfC;
+            private static readonly IntPtr NativeFieldInfoPtr_Owner;
 
-            private static readonly IntPtr NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug;
+            private static readonly IntPtr NativeFieldInfoPtr_Order;
 
             private static readonly IntPtr NativeMethodInfoPtr_iPxSNQfFnqEekbijDkMsNUQHoZSK_Internal_Element_Int32_0;
 

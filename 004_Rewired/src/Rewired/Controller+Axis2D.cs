@@ -182,8 +182,8 @@ public partial class Controller : Il2CppSystem.Object
 			// Runs the native class's static initializer so static fields such as the element
 			// count hold their values before they are read.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr);
-			NativeFieldInfoPtr_cxvIWdJRkiEXDeogkELoLdpliAcG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, "cxvIWdJRkiEXDeogkELoLdpliAcG");
-			NativeFieldInfoPtr_LvFEvtfVVuRErllpzReFmaCUJvJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, "LvFEvtfVVuRErllpzReFmaCUJvJ");
+			NativeFieldInfoPtr_StaticElementCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, "cxvIWdJRkiEXDeogkELoLdpliAcG");
+			NativeFieldInfoPtr_calibrationMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, "LvFEvtfVVuRErllpzReFmaCUJvJ");
 			// Methods are found by metadata token rather than by name. The tokens are valid only
 			// for the exact native assembly they were taken from.
 			NativeMethodInfoPtr_get_elementCapacity_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665329);
@@ -220,7 +220,7 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_cxvIWdJRkiEXDeogkELoLdpliAcG, &result);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticElementCount, &result);
 				return result;
 			}
 		}
@@ -233,7 +233,7 @@ public partial class Controller : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LvFEvtfVVuRErllpzReFmaCUJvJ));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_calibrationMap));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				CalibrationMap result;
 				// A null field yields null rather than a wrapper around address zero.
@@ -251,7 +251,7 @@ public partial class Controller : Il2CppSystem.Object
 			// written straight into the field.
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LvFEvtfVVuRErllpzReFmaCUJvJ)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_calibrationMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}

@@ -24,7 +24,7 @@ namespace Rewired
 		private static readonly IntPtr NativeFieldInfoPtr_GuidPredicate;
 		private static readonly IntPtr NativeFieldInfoPtr_TypePredicate;
 		private static readonly IntPtr NativeFieldInfoPtr_GuidFilter;
-		private static readonly IntPtr NativeFieldInfoPtr_fYAbvWbwglGdXcHenPBwdjsjHtau;
+		private static readonly IntPtr NativeFieldInfoPtr_ElementFilter;
 		private static readonly IntPtr NativeMethodInfoPtr_MuueclcoRvdmNVQfvlkPENRAlTAz_Internal_Virtual_New_Void_0;
 
 		static Controller()
@@ -60,7 +60,7 @@ namespace Rewired
 			NativeFieldInfoPtr_GuidPredicate = IL2CPP.GetIl2CppField(classPtr, "GuidPredicate");
 			NativeFieldInfoPtr_TypePredicate = IL2CPP.GetIl2CppField(classPtr, "TypePredicate");
 			NativeFieldInfoPtr_GuidFilter = IL2CPP.GetIl2CppField(classPtr, "GuidFilter");
-			NativeFieldInfoPtr_fYAbvWbwglGdXcHenPBwdjsjHtau = IL2CPP.GetIl2CppField(classPtr, "fYAbvWbwglGdXcHenPBwdjsjHtau");
+			NativeFieldInfoPtr_ElementFilter = IL2CPP.GetIl2CppField(classPtr, "fYAbvWbwglGdXcHenPBwdjsjHtau");
 			NativeMethodInfoPtr_GetAnyButtonUp_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAnyButtonUp", "System.Boolean");
 			NativeMethodInfoPtr_GetAnyButtonPrev_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAnyButtonPrev", "System.Boolean");
 			NativeMethodInfoPtr_GetAnyButtonChanged_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAnyButtonChanged", "System.Boolean");

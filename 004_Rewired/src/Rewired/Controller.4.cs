@@ -16,7 +16,7 @@ namespace Rewired
             {
                 IntPtr num;
                 
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_fYAbvWbwglGdXcHenPBwdjsjHtau, (void*)(&num));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ElementFilter, (void*)(&num));
                
                 IntPtr intPtr = num;
                 Il2CppSystem.Func<Controller, Il2CppSystem.Type, bool> result;
@@ -36,7 +36,7 @@ namespace Rewired
             {
                
                 // Assigning null stores a zero pointer, which clears the filter.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_fYAbvWbwglGdXcHenPBwdjsjHtau, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ElementFilter, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
                
             }
         }

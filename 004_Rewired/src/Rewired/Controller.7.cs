@@ -92,13 +92,13 @@ namespace Rewired
 				// looked up by its readable name, while the slot type above uses a native name.
 				Il2CppClassPointerStore<CompoundElement>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller>.NativeClassPtr, "CompoundElement");
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr);
-				CompoundElement.NativeFieldInfoPtr_OBVAFWUUSQAUtNijyonslpZGibb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, "OBVAFWUUSQAUtNijyonslpZGibb");
-				CompoundElement.NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, "krsgklDFTLlRlaOovZqbuIzHlmX");
-				CompoundElement.NativeFieldInfoPtr_YKOOrfwOemVCNKJFDRTHAijBcCk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, "YKOOrfwOemVCNKJFDRTHAijBcCk");
-				CompoundElement.NativeFieldInfoPtr_ooMBYwHPaHxBSwTnRiUHRuATQQJj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, "ooMBYwHPaHxBSwTnRiUHRuATQQJj");
-				CompoundElement.NativeFieldInfoPtr_dPcGurBTikZdctBVUCoYeHAHYlGS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, "dPcGurBTikZdctBVUCoYeHAHYlGS");
-				CompoundElement.NativeFieldInfoPtr_bQmECbExqkWcPyXwRSsbzJGegfC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, "bQmECbExqkWcPyXwRSsbzJGegfC");
-				CompoundElement.NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
+				CompoundElement.NativeFieldInfoPtr_ElementIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, "OBVAFWUUSQAUtNijyonslpZGibb");
+				CompoundElement.NativeFieldInfoPtr_ElementName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, "krsgklDFTLlRlaOovZqbuIzHlmX");
+				CompoundElement.NativeFieldInfoPtr_ElementType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, "YKOOrfwOemVCNKJFDRTHAijBcCk");
+				CompoundElement.NativeFieldInfoPtr_Capacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, "ooMBYwHPaHxBSwTnRiUHRuATQQJj");
+				CompoundElement.NativeFieldInfoPtr_Slots = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, "dPcGurBTikZdctBVUCoYeHAHYlGS");
+				CompoundElement.NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, "bQmECbExqkWcPyXwRSsbzJGegfC");
+				CompoundElement.NativeFieldInfoPtr_Order = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
 				// Method handles come from metadata tokens that follow on one after another; they
 				// hold only for the build the tokens were taken from.
 				CompoundElement.NativeMethodInfoPtr_get_id_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, 100665310);
@@ -141,12 +141,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_OBVAFWUUSQAUtNijyonslpZGibb));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementIndex));
 					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_OBVAFWUUSQAUtNijyonslpZGibb)) = value;
+					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementIndex)) = value;
 				}
 			}
 
@@ -154,14 +154,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementName));
 					// The native string is copied into a new managed string on each read, so
 					// changes made to the returned string never reach native memory.
 					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX)) = IL2CPP.ManagedStringToIl2Cpp(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementName)) = IL2CPP.ManagedStringToIl2Cpp(value);
 				}
 			}
 
@@ -169,14 +169,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_YKOOrfwOemVCNKJFDRTHAijBcCk));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementType));
 					// The enum is read straight from memory, so CompoundControllerElementType must
 					// have the same underlying size as the native enum.
 					return *(CompoundControllerElementType*)intPtr;
 				}
 				set
 				{
-					*(CompoundControllerElementType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_YKOOrfwOemVCNKJFDRTHAijBcCk)) = value;
+					*(CompoundControllerElementType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementType)) = value;
 				}
 			}
 
@@ -184,12 +184,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ooMBYwHPaHxBSwTnRiUHRuATQQJj));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Capacity));
 					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ooMBYwHPaHxBSwTnRiUHRuATQQJj)) = value;
+					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Capacity)) = value;
 				}
 			}
 
@@ -197,7 +197,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_dPcGurBTikZdctBVUCoYeHAHYlGS));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Slots));
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					// Each read wraps the same native array in a new managed wrapper; compare
 					// elements by their native pointers, not by wrapper identity.
@@ -205,7 +205,7 @@ namespace Rewired
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_dPcGurBTikZdctBVUCoYeHAHYlGS)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Slots)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -213,7 +213,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_bQmECbExqkWcPyXwRSsbzJGegfC));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Owner));
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					// Each read builds a new Controller wrapper over the owner's native pointer,
 					// and a null owner yields null.
@@ -221,7 +221,7 @@ namespace Rewired
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_bQmECbExqkWcPyXwRSsbzJGegfC)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Owner)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -229,12 +229,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Order));
 					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug)) = value;
+					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Order)) = value;
 				}
 			}
 
@@ -263,9 +263,9 @@ namespace Rewired
 		public sealed partial class Axis2D : Controller.CompoundElement
 		{
 			// Fields
-			private static readonly IntPtr NativeFieldInfoPtr_cxvIWdJRkiEXDeogkELoLdpliAcG;
+			private static readonly IntPtr NativeFieldInfoPtr_StaticElementCount;
 
-			private static readonly IntPtr NativeFieldInfoPtr_LvFEvtfVVuRErllpzReFmaCUJvJ;
+			private static readonly IntPtr NativeFieldInfoPtr_calibrationMap;
 
 			private static readonly IntPtr NativeMethodInfoPtr_get_elementCapacity_Public_Virtual_get_Int32_0;
 

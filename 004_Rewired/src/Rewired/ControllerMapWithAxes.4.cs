@@ -10,34 +10,34 @@ namespace Rewired
     {
 		public sealed partial class ConflictInfoEnumerator : Il2CppSystem.Object
 		{
-			private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+			private static readonly IntPtr NativeFieldInfoPtr_FirstInt;
 			private static readonly IntPtr nativeSecondIntFieldInfo;
-			private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+			private static readonly IntPtr NativeFieldInfoPtr_OwnerMap;
 			private static readonly IntPtr nativeCurrentMapPtr;
-			private static readonly IntPtr NativeFieldInfoPtr_kBfUIiYdDOjRkUrpmLWkcbxsCUA;
+			private static readonly IntPtr NativeFieldInfoPtr_PreviousMap;
 			private static readonly IntPtr nativeIsConflictingPtr;
-			private static readonly IntPtr NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb;
-			private static readonly IntPtr NativeFieldInfoPtr_ZWjNScVMYkjtONECsFLGKNgvamlg;
-			private static readonly IntPtr NativeFieldInfoPtr_QIcBjDTAQtXWsRSkOkcLHYErhHN;
-			private static readonly IntPtr NativeFieldInfoPtr_PiPUkADbtkczDjTyOCUGZVEZSin;
-			private static readonly IntPtr NativeFieldInfoPtr_fLoQNoXpveMbgATdthnmIxxpULi;
+			private static readonly IntPtr NativeFieldInfoPtr_IsComplete;
+			private static readonly IntPtr NativeFieldInfoPtr_ConflictInfo2;
+			private static readonly IntPtr NativeFieldInfoPtr_ConflictIndex;
+			private static readonly IntPtr NativeFieldInfoPtr_ReplacementMap;
+			private static readonly IntPtr NativeFieldInfoPtr_InnerEnumerator;
 
 			static ConflictInfoEnumerator()
 			{
 				Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, "ConflictInfoEnumerator");
 				IntPtr classPtr = Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr;
 				IL2CPP.il2cpp_runtime_class_init(classPtr);
-				NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+				NativeFieldInfoPtr_FirstInt = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
 				nativeSecondIntFieldInfo = IL2CPP.GetIl2CppField(classPtr, "SecondInt");
-				NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+				NativeFieldInfoPtr_OwnerMap = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
 				nativeCurrentMapPtr = IL2CPP.GetIl2CppField(classPtr, "CurrentMap");
-				NativeFieldInfoPtr_kBfUIiYdDOjRkUrpmLWkcbxsCUA = IL2CPP.GetIl2CppField(classPtr, "kBfUIiYdDOjRkUrpmLWkcbxsCUA");
+				NativeFieldInfoPtr_PreviousMap = IL2CPP.GetIl2CppField(classPtr, "kBfUIiYdDOjRkUrpmLWkcbxsCUA");
 				nativeIsConflictingPtr = IL2CPP.GetIl2CppField(classPtr, "IsConflicting");
-				NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb = IL2CPP.GetIl2CppField(classPtr, "VAdcXRntAFvSOVyOlKgoxZnGgcb");
-				NativeFieldInfoPtr_ZWjNScVMYkjtONECsFLGKNgvamlg = IL2CPP.GetIl2CppField(classPtr, "ZWjNScVMYkjtONECsFLGKNgvamlg");
-				NativeFieldInfoPtr_QIcBjDTAQtXWsRSkOkcLHYErhHN = IL2CPP.GetIl2CppField(classPtr, "QIcBjDTAQtXWsRSkOkcLHYErhHN");
-				NativeFieldInfoPtr_PiPUkADbtkczDjTyOCUGZVEZSin = IL2CPP.GetIl2CppField(classPtr, "PiPUkADbtkczDjTyOCUGZVEZSin");
-				NativeFieldInfoPtr_fLoQNoXpveMbgATdthnmIxxpULi = IL2CPP.GetIl2CppField(classPtr, "fLoQNoXpveMbgATdthnmIxxpULi");
+				NativeFieldInfoPtr_IsComplete = IL2CPP.GetIl2CppField(classPtr, "VAdcXRntAFvSOVyOlKgoxZnGgcb");
+				NativeFieldInfoPtr_ConflictInfo2 = IL2CPP.GetIl2CppField(classPtr, "ZWjNScVMYkjtONECsFLGKNgvamlg");
+				NativeFieldInfoPtr_ConflictIndex = IL2CPP.GetIl2CppField(classPtr, "QIcBjDTAQtXWsRSkOkcLHYErhHN");
+				NativeFieldInfoPtr_ReplacementMap = IL2CPP.GetIl2CppField(classPtr, "PiPUkADbtkczDjTyOCUGZVEZSin");
+				NativeFieldInfoPtr_InnerEnumerator = IL2CPP.GetIl2CppField(classPtr, "fLoQNoXpveMbgATdthnmIxxpULi");
 			}
 
 			public ConflictInfoEnumerator(IntPtr pointer) : base(pointer)
@@ -54,12 +54,12 @@ namespace Rewired
 				{
 					// Field offsets are looked up at each access rather than cached, so every read
 					// pays a runtime query; the address is the object base plus that offset.
-					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH);
+					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_FirstInt);
 					return *(int*)(void*)num;
 				}
 				set
 				{
-					*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)) = value;
+					*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_FirstInt)) = value;
 				}
 			}
 
@@ -80,7 +80,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko);
+					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_OwnerMap);
 					IntPtr intPtr = *(IntPtr*)(void*)num;
 					// A zero field reads as null; any other value gets a new wrapper on each read,
 					// so two reads of the same field give distinct managed objects over one native
@@ -89,7 +89,7 @@ namespace Rewired
 				}
 				set
 				{
-					*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_OwnerMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -111,13 +111,13 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_kBfUIiYdDOjRkUrpmLWkcbxsCUA);
+					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_PreviousMap);
 					IntPtr intPtr = *(IntPtr*)(void*)num;
 					return (intPtr == IntPtr.Zero) ? null : new ActionElementMap(intPtr);
 				}
 				set
 				{
-					*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_kBfUIiYdDOjRkUrpmLWkcbxsCUA)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_PreviousMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -139,12 +139,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb);
+					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_IsComplete);
 					return *(bool*)(void*)num;
 				}
 				set
 				{
-					*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb)) = value;
+					*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_IsComplete)) = value;
 				}
 			}
 
@@ -152,14 +152,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_ZWjNScVMYkjtONECsFLGKNgvamlg);
+					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_ConflictInfo2);
 					// The struct is read by raw copy, which relies on the managed
 					// ElementAssignmentConflictInfo having the same layout as the native one.
 					return *(ElementAssignmentConflictInfo*)(void*)num;
 				}
 				set
 				{
-					*(ElementAssignmentConflictInfo*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_ZWjNScVMYkjtONECsFLGKNgvamlg)) = value;
+					*(ElementAssignmentConflictInfo*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_ConflictInfo2)) = value;
 				}
 			}
 
@@ -167,12 +167,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_QIcBjDTAQtXWsRSkOkcLHYErhHN);
+					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_ConflictIndex);
 					return *(int*)(void*)num;
 				}
 				set
 				{
-					*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_QIcBjDTAQtXWsRSkOkcLHYErhHN)) = value;
+					*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_ConflictIndex)) = value;
 				}
 			}
 
@@ -180,13 +180,13 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_PiPUkADbtkczDjTyOCUGZVEZSin);
+					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_ReplacementMap);
 					IntPtr intPtr = *(IntPtr*)(void*)num;
 					return (intPtr == IntPtr.Zero) ? null : new ActionElementMap(intPtr);
 				}
 				set
 				{
-					*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_PiPUkADbtkczDjTyOCUGZVEZSin)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_ReplacementMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -198,13 +198,13 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_fLoQNoXpveMbgATdthnmIxxpULi);
+					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_InnerEnumerator);
 					IntPtr intPtr = *(IntPtr*)(void*)num;
 					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(intPtr);
 				}
 				set
 				{
-					*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_fLoQNoXpveMbgATdthnmIxxpULi)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_InnerEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 		}

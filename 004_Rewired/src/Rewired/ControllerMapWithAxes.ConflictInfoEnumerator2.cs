@@ -7,12 +7,12 @@ namespace Rewired
 	{
 		public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
 		{
-			private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
-			private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-			private static readonly IntPtr NativeFieldInfoPtr_QSFJOFWSaBNnyEKJRXGafpvoLKg;
-			private static readonly IntPtr NativeFieldInfoPtr_XtWDdziElmAfblKbZbAyfZlbbvex;
-			private static readonly IntPtr NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb;
-			private static readonly IntPtr NativeFieldInfoPtr_DIZAapHAtKljciCfeHSrFCDRNeWa;
+			private static readonly IntPtr NativeFieldInfoPtr_ConflictIndex;
+			private static readonly IntPtr NativeFieldInfoPtr_ParentMap;
+			private static readonly IntPtr NativeFieldInfoPtr_ConflictCheck;
+			private static readonly IntPtr NativeFieldInfoPtr_PendingCheck;
+			private static readonly IntPtr NativeFieldInfoPtr_IsActive;
+			private static readonly IntPtr NativeFieldInfoPtr_ConflictEnumerator;
 
 
 			/// <summary>
@@ -30,18 +30,18 @@ namespace Rewired
 				IL2CPP.il2cpp_runtime_class_init(classPtr);
 
 				conflictInfoFieldPtr = IL2CPP.GetIl2CppField(classPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-				NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+				NativeFieldInfoPtr_ConflictIndex = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
 				nativeSecondIntFieldInfo = IL2CPP.GetIl2CppField(classPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-				NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
-				NativeFieldInfoPtr_QSFJOFWSaBNnyEKJRXGafpvoLKg = IL2CPP.GetIl2CppField(classPtr, "QSFJOFWSaBNnyEKJRXGafpvoLKg");
-				NativeFieldInfoPtr_XtWDdziElmAfblKbZbAyfZlbbvex = IL2CPP.GetIl2CppField(classPtr, "XtWDdziElmAfblKbZbAyfZlbbvex");
+				NativeFieldInfoPtr_ParentMap = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+				NativeFieldInfoPtr_ConflictCheck = IL2CPP.GetIl2CppField(classPtr, "QSFJOFWSaBNnyEKJRXGafpvoLKg");
+				NativeFieldInfoPtr_PendingCheck = IL2CPP.GetIl2CppField(classPtr, "XtWDdziElmAfblKbZbAyfZlbbvex");
 				nativeIsFirstEnabledFieldInfo = IL2CPP.GetIl2CppField(classPtr, "WkJjQyRzDtpbJtadoIbghSQoIbCP");
-				NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb = IL2CPP.GetIl2CppField(classPtr, "VAdcXRntAFvSOVyOlKgoxZnGgcb");
+				NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(classPtr, "VAdcXRntAFvSOVyOlKgoxZnGgcb");
 				nativeThirdFieldInfo = IL2CPP.GetIl2CppField(classPtr, "pylBsjamjlWIGPbCzAOHvbWIrwZP");
 				assignmentFieldPtr = IL2CPP.GetIl2CppField(classPtr, "NpUJLrDWkJTjfqtMjNxhjJIJjxX");
 				maskFieldPtr = IL2CPP.GetIl2CppField(classPtr, "uHRJJHhcYVGCxqgvPxbdfTpsmms");
 				actionMapFieldPtr = IL2CPP.GetIl2CppField(classPtr, "IMJbzhaUOLrFyaCVxwkSUViqJlj");
-				NativeFieldInfoPtr_DIZAapHAtKljciCfeHSrFCDRNeWa = IL2CPP.GetIl2CppField(classPtr, "DIZAapHAtKljciCfeHSrFCDRNeWa");
+				NativeFieldInfoPtr_ConflictEnumerator = IL2CPP.GetIl2CppField(classPtr, "DIZAapHAtKljciCfeHSrFCDRNeWa");
 
 				// Methods are bound by metadata token rather than by name, so each handle is tied
 				// to one exact method definition.
@@ -97,8 +97,8 @@ namespace Rewired
 
 			public unsafe int ConflictIndex
 			{
-				get { return *(int*)FieldAddress(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH); }
-				set { *(int*)FieldAddress(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH) = value; }
+				get { return *(int*)FieldAddress(NativeFieldInfoPtr_ConflictIndex); }
+				set { *(int*)FieldAddress(NativeFieldInfoPtr_ConflictIndex) = value; }
 			}
 
 			public unsafe int Priority
@@ -115,23 +115,23 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr pointer = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko);
+					IntPtr pointer = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_ParentMap);
 					return pointer == IntPtr.Zero ? null : new ControllerMapWithAxes(pointer);
 				}
 				// Only the native pointer is stored. The managed wrapper passed in is not kept.
-				set { *(IntPtr*)FieldAddress(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+				set { *(IntPtr*)FieldAddress(NativeFieldInfoPtr_ParentMap) = IL2CPP.Il2CppObjectBaseToPtr(value); }
 			}
 
 			public unsafe ElementAssignmentConflictCheck ConflictCheck
 			{
-				get { return *(ElementAssignmentConflictCheck*)FieldAddress(NativeFieldInfoPtr_QSFJOFWSaBNnyEKJRXGafpvoLKg); }
-				set { *(ElementAssignmentConflictCheck*)FieldAddress(NativeFieldInfoPtr_QSFJOFWSaBNnyEKJRXGafpvoLKg) = value; }
+				get { return *(ElementAssignmentConflictCheck*)FieldAddress(NativeFieldInfoPtr_ConflictCheck); }
+				set { *(ElementAssignmentConflictCheck*)FieldAddress(NativeFieldInfoPtr_ConflictCheck) = value; }
 			}
 
 			public unsafe ElementAssignmentConflictCheck PendingCheck
 			{
-				get { return *(ElementAssignmentConflictCheck*)FieldAddress(NativeFieldInfoPtr_XtWDdziElmAfblKbZbAyfZlbbvex); }
-				set { *(ElementAssignmentConflictCheck*)FieldAddress(NativeFieldInfoPtr_XtWDdziElmAfblKbZbAyfZlbbvex) = value; }
+				get { return *(ElementAssignmentConflictCheck*)FieldAddress(NativeFieldInfoPtr_PendingCheck); }
+				set { *(ElementAssignmentConflictCheck*)FieldAddress(NativeFieldInfoPtr_PendingCheck) = value; }
 			}
 
 			/// <summary>
@@ -145,8 +145,8 @@ namespace Rewired
 
 			public unsafe bool IsActive
 			{
-				get { return *(bool*)FieldAddress(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb); }
-				set { *(bool*)FieldAddress(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb) = value; }
+				get { return *(bool*)FieldAddress(NativeFieldInfoPtr_IsActive); }
+				set { *(bool*)FieldAddress(NativeFieldInfoPtr_IsActive) = value; }
 			}
 
 			public unsafe ElementAssignmentConflictInfo PreviousConflict
@@ -185,10 +185,10 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr pointer = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_DIZAapHAtKljciCfeHSrFCDRNeWa);
+					IntPtr pointer = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_ConflictEnumerator);
 					return pointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(pointer);
 				}
-				set { *(IntPtr*)FieldAddress(NativeFieldInfoPtr_DIZAapHAtKljciCfeHSrFCDRNeWa) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+				set { *(IntPtr*)FieldAddress(NativeFieldInfoPtr_ConflictEnumerator) = IL2CPP.Il2CppObjectBaseToPtr(value); }
 			}
 		}
 	}

@@ -9,11 +9,11 @@ namespace Rewired
     {
         public partial class TemplateElement : Il2CppSystem.Object
         {
-            private static readonly IntPtr NativeFieldInfoPtr_zSvggQjOidFBYeQlsiisyKkPrnjo;
-            private static readonly IntPtr NativeFieldInfoPtr_PYlkVOlnmpLqQGqGnMxApkYWdwN;
-            private static readonly IntPtr NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX;
-            private static readonly IntPtr NativeFieldInfoPtr_YKOOrfwOemVCNKJFDRTHAijBcCk;
-            private static readonly IntPtr NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug;
+            private static readonly IntPtr NativeFieldInfoPtr_Parent2;
+            private static readonly IntPtr NativeFieldInfoPtr_Id;
+            private static readonly IntPtr NativeFieldInfoPtr_DescriptiveName2;
+            private static readonly IntPtr NativeFieldInfoPtr_ElementType;
+            private static readonly IntPtr NativeFieldInfoPtr_ElementCount2;
             private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_0;
             private static readonly IntPtr NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_Int32_0;
             private static readonly IntPtr NativeMethodInfoPtr_get_descriptiveName_Public_Virtual_Final_New_get_String_0;
@@ -34,7 +34,7 @@ namespace Rewired
                     IntPtr intPtr =
                         (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement
-                                     .NativeFieldInfoPtr_zSvggQjOidFBYeQlsiisyKkPrnjo));
+                                     .NativeFieldInfoPtr_Parent2));
                     // The field holds a pointer to the parent object, or zero when there is none.
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     IControllerTemplate result;
@@ -52,7 +52,7 @@ namespace Rewired
                     *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                IL2CPP.il2cpp_field_get_offset(
                                    ControllerTemplate.TemplateElement
-                                       .NativeFieldInfoPtr_zSvggQjOidFBYeQlsiisyKkPrnjo)) =
+                                       .NativeFieldInfoPtr_Parent2)) =
                         IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
@@ -64,7 +64,7 @@ namespace Rewired
                     IntPtr intPtr =
                         (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement
-                                     .NativeFieldInfoPtr_PYlkVOlnmpLqQGqGnMxApkYWdwN));
+                                     .NativeFieldInfoPtr_Id));
                     // Reads the int straight out of native memory, so no native getter runs.
                     return *(int*)(void*)intPtr;
                 }
@@ -74,7 +74,7 @@ namespace Rewired
                     *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             IL2CPP.il2cpp_field_get_offset(
                                 ControllerTemplate.TemplateElement
-                                    .NativeFieldInfoPtr_PYlkVOlnmpLqQGqGnMxApkYWdwN)) = value;
+                                    .NativeFieldInfoPtr_Id)) = value;
                 }
             }
 
@@ -85,7 +85,7 @@ namespace Rewired
                     IntPtr intPtr =
                         (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement
-                                     .NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX));
+                                     .NativeFieldInfoPtr_DescriptiveName2));
                     // The native string pointer is converted to a new managed string on every
                     // read.
                     return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
@@ -98,7 +98,7 @@ namespace Rewired
                     *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                IL2CPP.il2cpp_field_get_offset(
                                    ControllerTemplate.TemplateElement
-                                       .NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX)) =
+                                       .NativeFieldInfoPtr_DescriptiveName2)) =
                         IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
@@ -111,7 +111,7 @@ namespace Rewired
                         (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  IL2CPP.il2cpp_field_get_offset(
                                      ControllerTemplate.TemplateElement
-                                         .NativeFieldInfoPtr_YKOOrfwOemVCNKJFDRTHAijBcCk));
+                                         .NativeFieldInfoPtr_ElementType));
                     // Reading the field as the enum type assumes the managed enum has the same
                     // size as the native one.
                     return *(ControllerTemplateElementType*)(void*)intPtr;
@@ -122,7 +122,7 @@ namespace Rewired
                     *(ControllerTemplateElementType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                                       IL2CPP.il2cpp_field_get_offset(
                                                               ControllerTemplate.TemplateElement
-                                                                  .NativeFieldInfoPtr_YKOOrfwOemVCNKJFDRTHAijBcCk)) =
+                                                                  .NativeFieldInfoPtr_ElementType)) =
                         value;
                 }
             }
@@ -135,7 +135,7 @@ namespace Rewired
                         (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  IL2CPP.il2cpp_field_get_offset(
                                      ControllerTemplate.TemplateElement
-                                         .NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug));
+                                         .NativeFieldInfoPtr_ElementCount2));
                     // This reads the stored field directly, not the abstract get_elementCount
                     // method.
                     return *(int*)(void*)intPtr;
@@ -145,7 +145,7 @@ namespace Rewired
                 {
                     *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement
-                                .NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug)) = value;
+                                .NativeFieldInfoPtr_ElementCount2)) = value;
                 }
             }
 
@@ -216,18 +216,18 @@ namespace Rewired
                     Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr);
                 // Field handles resolve to an offset within the object at access time, so the
                 // getters and setters stay correct as long as the field name matches.
-                ControllerTemplate.TemplateElement.NativeFieldInfoPtr_zSvggQjOidFBYeQlsiisyKkPrnjo =
+                ControllerTemplate.TemplateElement.NativeFieldInfoPtr_Parent2 =
                     IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr, "zSvggQjOidFBYeQlsiisyKkPrnjo");
-                ControllerTemplate.TemplateElement.NativeFieldInfoPtr_PYlkVOlnmpLqQGqGnMxApkYWdwN =
+                ControllerTemplate.TemplateElement.NativeFieldInfoPtr_Id =
                     IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
                         "PYlkVOlnmpLqQGqGnMxApkYWdwN");
-                ControllerTemplate.TemplateElement.NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX =
+                ControllerTemplate.TemplateElement.NativeFieldInfoPtr_DescriptiveName2 =
                         IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
                             "krsgklDFTLlRlaOovZqbuIzHlmX");
-                ControllerTemplate.TemplateElement.NativeFieldInfoPtr_YKOOrfwOemVCNKJFDRTHAijBcCk =
+                ControllerTemplate.TemplateElement.NativeFieldInfoPtr_ElementType =
                     IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
                         "YKOOrfwOemVCNKJFDRTHAijBcCk");
-                ControllerTemplate.TemplateElement.NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug =
+                ControllerTemplate.TemplateElement.NativeFieldInfoPtr_ElementCount2 =
                     IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.TemplateElement>.NativeClassPtr,
                         "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
                 // Method handles are looked up by metadata token, not by name, so these numbers

@@ -129,10 +129,10 @@ namespace Rewired
                 }
             }
 
-            private static readonly IntPtr NativeFieldInfoPtr_CatecbdwOdlKwNaEWnmHZFnyuekl;
-            private static readonly IntPtr NativeFieldInfoPtr_zngwbYfKOERNhYRWTdDjrejCTdW;
-            private static readonly IntPtr NativeFieldInfoPtr_xlPqFyXSerJXSTtUCoiizGMZaZQ;
-            private static readonly IntPtr NativeFieldInfoPtr_OyBmfCXMweeArrMgLAUMyDSVbvr;
+            private static readonly IntPtr NativeFieldInfoPtr_DefaultMode;
+            private static readonly IntPtr NativeFieldInfoPtr_DefaultLimit;
+            private static readonly IntPtr NativeFieldInfoPtr_DefaultIndex;
+            private static readonly IntPtr NativeFieldInfoPtr_DefaultStep;
 
             private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_ArrayOf_kwLkmnhMownmqdbzCUNZfgEAvJm_0;
 
@@ -150,10 +150,10 @@ namespace Rewired
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AxisInput>.NativeClassPtr);
                 // Field handles are looked up by their native names. A name that does not match
                 // leaves a zero handle, and reading that property then fails.
-                NativeFieldInfoPtr_CatecbdwOdlKwNaEWnmHZFnyuekl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisInput>.NativeClassPtr, "CatecbdwOdlKwNaEWnmHZFnyuekl");
-                NativeFieldInfoPtr_zngwbYfKOERNhYRWTdDjrejCTdW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisInput>.NativeClassPtr, "zngwbYfKOERNhYRWTdDjrejCTdW");
-                NativeFieldInfoPtr_xlPqFyXSerJXSTtUCoiizGMZaZQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisInput>.NativeClassPtr, "xlPqFyXSerJXSTtUCoiizGMZaZQ");
-                NativeFieldInfoPtr_OyBmfCXMweeArrMgLAUMyDSVbvr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisInput>.NativeClassPtr, "OyBmfCXMweeArrMgLAUMyDSVbvr");
+                NativeFieldInfoPtr_DefaultMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisInput>.NativeClassPtr, "CatecbdwOdlKwNaEWnmHZFnyuekl");
+                NativeFieldInfoPtr_DefaultLimit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisInput>.NativeClassPtr, "zngwbYfKOERNhYRWTdDjrejCTdW");
+                NativeFieldInfoPtr_DefaultIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisInput>.NativeClassPtr, "xlPqFyXSerJXSTtUCoiizGMZaZQ");
+                NativeFieldInfoPtr_DefaultStep = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisInput>.NativeClassPtr, "OyBmfCXMweeArrMgLAUMyDSVbvr");
                 // Methods are resolved by metadata token rather than by name. The tokens must
                 // match the loaded native assembly, and each getter below is bound to exactly one
                 // token.
@@ -195,7 +195,7 @@ namespace Rewired
                     int value;
                     // The native call writes the field's value through the address of the local.
                     // The local must be a 32-bit int to match the field's width.
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CatecbdwOdlKwNaEWnmHZFnyuekl, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultMode, &value);
                     return value;
                 }
             }
@@ -205,7 +205,7 @@ namespace Rewired
                 get
                 {
                     int value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_zngwbYfKOERNhYRWTdDjrejCTdW, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultLimit, &value);
                     return value;
                 }
             }
@@ -215,7 +215,7 @@ namespace Rewired
                 get
                 {
                     int value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_xlPqFyXSerJXSTtUCoiizGMZaZQ, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultIndex, &value);
                     return value;
                 }
             }
@@ -225,7 +225,7 @@ namespace Rewired
                 get
                 {
                     int value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OyBmfCXMweeArrMgLAUMyDSVbvr, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultStep, &value);
                     return value;
                 }
             }

@@ -141,8 +141,8 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			return (ptr == 0) ? null : new ControllerElementBinding(ptr);
 		}
 
-		private static readonly IntPtr NativeFieldInfoPtr_NSqBrhIkoQHJXhtrpusNcdFCStuJ;
-		private static readonly IntPtr NativeFieldInfoPtr_TAZXRbCjowfrRGpyhKNCBNvToev;
+		private static readonly IntPtr NativeFieldInfoPtr_Element;
+		private static readonly IntPtr NativeFieldInfoPtr_Target;
 		private static readonly IntPtr NativeMethodInfoPtr_qDndSJCMHljLZyUHhLHlXYhsvOU_Public_Static_FORWCXQwBcryoRsSyhSxZpEEfvh_0;
 
 		static ControllerElementBinding()
@@ -154,8 +154,8 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			// The native class must be initialized before its fields and methods are looked up or
 			// invoked. Otherwise its static state in the runtime may not be set up yet.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr);
-			NativeFieldInfoPtr_NSqBrhIkoQHJXhtrpusNcdFCStuJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, "NSqBrhIkoQHJXhtrpusNcdFCStuJ");
-			NativeFieldInfoPtr_TAZXRbCjowfrRGpyhKNCBNvToev = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, "TAZXRbCjowfrRGpyhKNCBNvToev");
+			NativeFieldInfoPtr_Element = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, "NSqBrhIkoQHJXhtrpusNcdFCStuJ");
+			NativeFieldInfoPtr_Target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, "TAZXRbCjowfrRGpyhKNCBNvToev");
 			// Methods are resolved by metadata token rather than by name. The tokens 100665884 to
 			// 100665891 are consecutive and must line up with the getters and constructor they are
 			// stored under.
@@ -188,7 +188,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 				// Reads the native reference stored in the object at the field's runtime offset.
 				// The offset is looked up on every access, and a zero reference yields null rather
 				// than a wrapper around a zero pointer.
-				nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NSqBrhIkoQHJXhtrpusNcdFCStuJ));
+				nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Element));
 				// Each call returns a new managed wrapper over the same native object, so two
 				// reads are never reference-equal even when they point at the same element.
 				nint num = *(nint*)ptr;
@@ -196,7 +196,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NSqBrhIkoQHJXhtrpusNcdFCStuJ)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Element)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -204,13 +204,13 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 		{
 			get
 			{
-				nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TAZXRbCjowfrRGpyhKNCBNvToev));
+				nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target));
 				nint num = *(nint*)ptr;
 				return (num == 0) ? null : new IControllerElementTarget(num);
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TAZXRbCjowfrRGpyhKNCBNvToev)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}
@@ -221,9 +221,9 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 	/// </summary>
 	public class ControllerTemplateMapBinding : Il2CppSystem.Object
 	{
-		private static readonly nint NativeFieldInfoPtr_LIJxsKwOUPmkaLurcUqTiojCFYg;
+		private static readonly nint NativeFieldInfoPtr_Controller;
 
-		private static readonly nint NativeFieldInfoPtr_InlbxaMVfyxPDVKeuAVEGuHIhoO;
+		private static readonly nint NativeFieldInfoPtr_TemplateMap;
 
 		private static readonly nint NativeMethodInfoPtr_Method_Public_Void_Controller_IHardwareControllerTemplateMap_Internal_0;
 
@@ -248,8 +248,8 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			Il2CppClassPointerStore<ControllerTemplateMapBinding>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "lJRnkPxeTraMAJtjeCFzRoykgjnI");
 			// Class initialization has to come before the field and method lookups that follow.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerTemplateMapBinding>.NativeClassPtr);
-			NativeFieldInfoPtr_LIJxsKwOUPmkaLurcUqTiojCFYg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateMapBinding>.NativeClassPtr, "LIJxsKwOUPmkaLurcUqTiojCFYg");
-			NativeFieldInfoPtr_InlbxaMVfyxPDVKeuAVEGuHIhoO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateMapBinding>.NativeClassPtr, "InlbxaMVfyxPDVKeuAVEGuHIhoO");
+			NativeFieldInfoPtr_Controller = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateMapBinding>.NativeClassPtr, "LIJxsKwOUPmkaLurcUqTiojCFYg");
+			NativeFieldInfoPtr_TemplateMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateMapBinding>.NativeClassPtr, "InlbxaMVfyxPDVKeuAVEGuHIhoO");
 			NativeMethodInfoPtr_Method_Public_Void_Controller_IHardwareControllerTemplateMap_Internal_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateMapBinding>.NativeClassPtr, 100665892);
 		}
 
@@ -267,13 +267,13 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				// The field offset comes from the runtime, so the layout is never hard-coded here.
 				// A zero value reads back as null.
-				nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LIJxsKwOUPmkaLurcUqTiojCFYg));
+				nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller));
 				nint num = *(nint*)ptr;
 				return (num == 0) ? null : new Controller(num);
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LIJxsKwOUPmkaLurcUqTiojCFYg)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -281,13 +281,13 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 		{
 			get
 			{
-				nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InlbxaMVfyxPDVKeuAVEGuHIhoO));
+				nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TemplateMap));
 				nint num = *(nint*)ptr;
 				return (num == 0) ? null : new Rewired.Data.Mapping.IHardwareControllerTemplateMap_Internal(num);
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InlbxaMVfyxPDVKeuAVEGuHIhoO)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TemplateMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}

@@ -263,12 +263,12 @@ namespace Rewired {
 
         public partial class Element : Object {
             private static readonly IntPtr NativeFieldInfoPtr_defaultEnabled;
-            private static readonly IntPtr NativeFieldInfoPtr_zSvggQjOidFBYeQlsiisyKkPrnjo;
-            private static readonly IntPtr NativeFieldInfoPtr_GamXqfArFVJLEpSsCbJxCISyMHX;
-            private static readonly IntPtr NativeFieldInfoPtr_bMyviMYDZfpqNOHsJaMYHoDOGQpn;
-            private static readonly IntPtr NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX;
-            private static readonly IntPtr NativeFieldInfoPtr_fsCBQQqhRlQjNHRwnFEzgxLIVhN;
-            private static readonly IntPtr NativeFieldInfoPtr_pYUdnbVqvgMKyBIiMcCnEoGyAemK;
+            private static readonly IntPtr NativeFieldInfoPtr_ParentController;
+            private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+            private static readonly IntPtr NativeFieldInfoPtr_IsActive;
+            private static readonly IntPtr NativeFieldInfoPtr_ElementName;
+            private static readonly IntPtr NativeFieldInfoPtr_SourceTypeIds;
+            private static readonly IntPtr NativeFieldInfoPtr_CompoundTypeIds;
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PlayerController_Definition_0;
             private static readonly IntPtr NativeMethodInfoPtr_get_player_Protected_get_Player_0;
             private static readonly IntPtr NativeMethodInfoPtr_get_selfAndParentEnabled_Protected_get_Boolean_0;

@@ -49,7 +49,7 @@ namespace Rewired
                     // same managed object even though they point at the same native one.
                     var intPtr2 = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer +
                                              (int)IL2CPP.il2cpp_field_get_offset(
-                                                 NativeFieldInfoPtr_zSvggQjOidFBYeQlsiisyKkPrnjo));
+                                                 NativeFieldInfoPtr_ParentController));
 
                     PlayerController result;
                     // A zero pointer means no parent is set, and it is returned as null.
@@ -59,7 +59,7 @@ namespace Rewired
                 // The pointer is written straight into the field, and no native setter runs.
                 set =>
                     *(IntPtr*) ((byte*) ((Il2CppObjectBase) this).Pointer +
-                                (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zSvggQjOidFBYeQlsiisyKkPrnjo)) =
+                                (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentController)) =
                     IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
             }
 
@@ -67,22 +67,22 @@ namespace Rewired
             {
                 get
                 {
-                    var intPtr2 = (IntPtr) ((byte*) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GamXqfArFVJLEpSsCbJxCISyMHX));
+                    var intPtr2 = (IntPtr) ((byte*) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled));
                     // Native booleans take one byte here, and any nonzero byte reads as true.
                     return *(sbyte*) intPtr2 != 0;
                 }
                 // Only 1 or 0 is ever written, so the getter and native readers agree.
-                set => *(sbyte*) ((byte*) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GamXqfArFVJLEpSsCbJxCISyMHX)) = value ? (sbyte) 1 : (sbyte) 0;
+                set => *(sbyte*) ((byte*) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value ? (sbyte) 1 : (sbyte) 0;
             }
 
             public unsafe bool IsActive
             {
                 get
                 {
-                    var intPtr2 = (IntPtr) ((byte*) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bMyviMYDZfpqNOHsJaMYHoDOGQpn));
+                    var intPtr2 = (IntPtr) ((byte*) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive));
                     return *(sbyte*) intPtr2 != 0;
                 }
-                set => *(sbyte*) ((byte*) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bMyviMYDZfpqNOHsJaMYHoDOGQpn)) = value ? (sbyte) 1 : (sbyte) 0;
+                set => *(sbyte*) ((byte*) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive)) = value ? (sbyte) 1 : (sbyte) 0;
             }
 
             /// <summary>
@@ -95,7 +95,7 @@ namespace Rewired
                 {
                     var intPtr2 = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer +
                                              (int)IL2CPP.il2cpp_field_get_offset(
-                                                 NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX));
+                                                 NativeFieldInfoPtr_ElementName));
 
                     return IL2CPP.Il2CppStringToManaged(intPtr2);
                 }
@@ -103,7 +103,7 @@ namespace Rewired
                 // pointer.
                 set => *(IntPtr*) ((byte*) ((Il2CppObjectBase) this).Pointer +
                                                  (int) IL2CPP.il2cpp_field_get_offset(
-                                                     NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX)) =
+                                                     NativeFieldInfoPtr_ElementName)) =
                     IL2CPP.ManagedStringToIl2Cpp(value);
             }
 
@@ -116,7 +116,7 @@ namespace Rewired
                 get
                 {
                     IntPtr intPtr2;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_fsCBQQqhRlQjNHRwnFEzgxLIVhN,
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SourceTypeIds,
                         (void*) (&intPtr2));
                     // A null static array gives null rather than an empty array.
                     return intPtr2 == (IntPtr) 0 ? null : new Il2CppStructArray<int>(intPtr2);
@@ -124,7 +124,7 @@ namespace Rewired
                 // The new array's pointer replaces the static reference for every reader of this
                 // type.
                 set => IL2CPP.il2cpp_field_static_set_value(
-                    NativeFieldInfoPtr_fsCBQQqhRlQjNHRwnFEzgxLIVhN, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
+                    NativeFieldInfoPtr_SourceTypeIds, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
             }
 
             public static unsafe Il2CppStructArray<int> CompoundTypeIds
@@ -132,13 +132,13 @@ namespace Rewired
                 get
                 {
                     IntPtr intPtr2;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_pYUdnbVqvgMKyBIiMcCnEoGyAemK,
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompoundTypeIds,
                         (void*) (&intPtr2));
 
                     return intPtr2 == (IntPtr) 0 ? null : new Il2CppStructArray<int>(intPtr2);
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(
-                    NativeFieldInfoPtr_pYUdnbVqvgMKyBIiMcCnEoGyAemK, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
+                    NativeFieldInfoPtr_CompoundTypeIds, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
             }
             /// <summary>
             /// Order matters here. The class pointer must be resolved before any field or method
@@ -155,17 +155,17 @@ namespace Rewired
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Element>.NativeClassPtr);
                 NativeFieldInfoPtr_defaultEnabled =
                     IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Element>.NativeClassPtr, "defaultEnabled");
-                NativeFieldInfoPtr_zSvggQjOidFBYeQlsiisyKkPrnjo = IL2CPP.GetIl2CppField(
+                NativeFieldInfoPtr_ParentController = IL2CPP.GetIl2CppField(
                     Il2CppClassPointerStore<Element>.NativeClassPtr, "zSvggQjOidFBYeQlsiisyKkPrnjo");
-                NativeFieldInfoPtr_GamXqfArFVJLEpSsCbJxCISyMHX = IL2CPP.GetIl2CppField(
+                NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(
                     Il2CppClassPointerStore<Element>.NativeClassPtr, "GamXqfArFVJLEpSsCbJxCISyMHX");
-                NativeFieldInfoPtr_bMyviMYDZfpqNOHsJaMYHoDOGQpn = IL2CPP.GetIl2CppField(
+                NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(
                     Il2CppClassPointerStore<Element>.NativeClassPtr, "bMyviMYDZfpqNOHsJaMYHoDOGQpn");
-                NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX = IL2CPP.GetIl2CppField(
+                NativeFieldInfoPtr_ElementName = IL2CPP.GetIl2CppField(
                     Il2CppClassPointerStore<Element>.NativeClassPtr, "krsgklDFTLlRlaOovZqbuIzHlmX");
-                NativeFieldInfoPtr_fsCBQQqhRlQjNHRwnFEzgxLIVhN = IL2CPP.GetIl2CppField(
+                NativeFieldInfoPtr_SourceTypeIds = IL2CPP.GetIl2CppField(
                     Il2CppClassPointerStore<Element>.NativeClassPtr, "fsCBQQqhRlQjNHRwnFEzgxLIVhN");
-                NativeFieldInfoPtr_pYUdnbVqvgMKyBIiMcCnEoGyAemK = IL2CPP.GetIl2CppField(
+                NativeFieldInfoPtr_CompoundTypeIds = IL2CPP.GetIl2CppField(
                     Il2CppClassPointerStore<Element>.NativeClassPtr, "pYUdnbVqvgMKyBIiMcCnEoGyAemK");
                 // Methods are found by metadata token rather than by name. Each token must match
                 // the game's own metadata, or the lookup fails or resolves a different method.

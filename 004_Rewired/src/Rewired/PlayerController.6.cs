@@ -122,8 +122,8 @@ namespace Rewired
 				}
 			}
 
-			private static readonly IntPtr NativeFieldInfoPtr_HBEDTOEPAQJWQGThfaYrOqCCpwVx;
-			private static readonly IntPtr NativeFieldInfoPtr_HfhStOHlBvtcWZvDlUfWXCEWhRn;
+			private static readonly IntPtr NativeFieldInfoPtr_StateCodeTwo;
+			private static readonly IntPtr NativeFieldInfoPtr_StateCodeThree;
 
 			/// <summary>
 			/// Order matters: the class pointer must be found and the native class initialised
@@ -137,8 +137,8 @@ namespace Rewired
 				// Fields are looked up by their native names, which must stay exactly as written
 				// here.
 				PlayerController.Axis2D.stateCodeOneFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "JFLwzXqdZvwwnZrxEhFRyDPTYpJ");
-				PlayerController.Axis2D.NativeFieldInfoPtr_HBEDTOEPAQJWQGThfaYrOqCCpwVx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "HBEDTOEPAQJWQGThfaYrOqCCpwVx");
-				PlayerController.Axis2D.NativeFieldInfoPtr_HfhStOHlBvtcWZvDlUfWXCEWhRn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "HfhStOHlBvtcWZvDlUfWXCEWhRn");
+				PlayerController.Axis2D.NativeFieldInfoPtr_StateCodeTwo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "HBEDTOEPAQJWQGThfaYrOqCCpwVx");
+				PlayerController.Axis2D.NativeFieldInfoPtr_StateCodeThree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "HfhStOHlBvtcWZvDlUfWXCEWhRn");
 				// Methods are looked up by metadata token, so these numbers must match the loaded
 				// game assembly; a mismatch yields the wrong method or none.
 				PlayerController.Axis2D.NativeMethodInfoPtr_Method_Internal_Void_PlayerController_Definition_ArrayOf_Definition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, 100666211);
@@ -185,7 +185,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(PlayerController.Axis2D.NativeFieldInfoPtr_HBEDTOEPAQJWQGThfaYrOqCCpwVx, &result);
+					IL2CPP.il2cpp_field_static_get_value(PlayerController.Axis2D.NativeFieldInfoPtr_StateCodeTwo, &result);
 					return result;
 				}
 			}
@@ -195,7 +195,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(PlayerController.Axis2D.NativeFieldInfoPtr_HfhStOHlBvtcWZvDlUfWXCEWhRn, &result);
+					IL2CPP.il2cpp_field_static_get_value(PlayerController.Axis2D.NativeFieldInfoPtr_StateCodeThree, &result);
 					return result;
 				}
 			}
