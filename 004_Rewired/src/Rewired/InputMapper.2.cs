@@ -24,18 +24,18 @@ namespace Rewired
 				// Fields are resolved by their native names, which must match the compiled game
 				// exactly; a name that does not match yields no usable handle, and any accessor
 				// using it fails only when it is called.
-				NativeFieldInfoPtr_zSvggQjOidFBYeQlsiisyKkPrnjo = IL2CPP.GetIl2CppField(classPtr, "zSvggQjOidFBYeQlsiisyKkPrnjo");
-				NativeFieldInfoPtr_itBBfLwcUQFnPkkWVdVQZopRRtM = IL2CPP.GetIl2CppField(classPtr, "itBBfLwcUQFnPkkWVdVQZopRRtM");
-				NativeFieldInfoPtr_KqEnWowdEFJZcTDbCSYzWqrEvZx = IL2CPP.GetIl2CppField(classPtr, "KqEnWowdEFJZcTDbCSYzWqrEvZx");
-				NativeFieldInfoPtr_TgVxmlcIGzEoqmhnTgzTJwsUuFr = IL2CPP.GetIl2CppField(classPtr, "TgVxmlcIGzEoqmhnTgzTJwsUuFr");
-				NativeFieldInfoPtr_XikJGCgvLIohWspqNOqsVSupHyp = IL2CPP.GetIl2CppField(classPtr, "XikJGCgvLIohWspqNOqsVSupHyp");
-				NativeFieldInfoPtr_MsJnKgCkPfCImIWPlnGuczGWRxx = IL2CPP.GetIl2CppField(classPtr, "MsJnKgCkPfCImIWPlnGuczGWRxx");
-				NativeFieldInfoPtr_joxSnBtCQhzbVMsXauxFRGDYFZw = IL2CPP.GetIl2CppField(classPtr, "joxSnBtCQhzbVMsXauxFRGDYFZw");
-				NativeFieldInfoPtr_FURkCIXsepyOcwAjvjvQRATeZxY = IL2CPP.GetIl2CppField(classPtr, "FURkCIXsepyOcwAjvjvQRATeZxY");
-				NativeFieldInfoPtr_zoSZZDjzkCAKgDlybtpUxederuQ = IL2CPP.GetIl2CppField(classPtr, "zoSZZDjzkCAKgDlybtpUxederuQ");
-				NativeFieldInfoPtr_bwovESrdDFRGEsIEASAqzHmiEgl = IL2CPP.GetIl2CppField(classPtr, "bwovESrdDFRGEsIEASAqzHmiEgl");
-				NativeFieldInfoPtr_ALhjdEdKYanhokaHTlsiBZWzcnI = IL2CPP.GetIl2CppField(classPtr, "ALhjdEdKYanhokaHTlsiBZWzcnI");
-				NativeFieldInfoPtr_dYgZnraUBoKVDShtGzpgtlfdtCI = IL2CPP.GetIl2CppField(classPtr, "dYgZnraUBoKVDShtGzpgtlfdtCI");
+				NativeFieldInfoPtr_ParentMapper = IL2CPP.GetIl2CppField(classPtr, "zSvggQjOidFBYeQlsiisyKkPrnjo");
+				NativeFieldInfoPtr_MapperOptions = IL2CPP.GetIl2CppField(classPtr, "itBBfLwcUQFnPkkWVdVQZopRRtM");
+				NativeFieldInfoPtr_CurrentBinding = IL2CPP.GetIl2CppField(classPtr, "KqEnWowdEFJZcTDbCSYzWqrEvZx");
+				NativeFieldInfoPtr_HandlersByKey = IL2CPP.GetIl2CppField(classPtr, "TgVxmlcIGzEoqmhnTgzTJwsUuFr");
+				NativeFieldInfoPtr_HandlersByName = IL2CPP.GetIl2CppField(classPtr, "XikJGCgvLIohWspqNOqsVSupHyp");
+				NativeFieldInfoPtr_CurrentStatus = IL2CPP.GetIl2CppField(classPtr, "MsJnKgCkPfCImIWPlnGuczGWRxx");
+				NativeFieldInfoPtr_PollingPhase = IL2CPP.GetIl2CppField(classPtr, "joxSnBtCQhzbVMsXauxFRGDYFZw");
+				NativeFieldInfoPtr_HoldTime = IL2CPP.GetIl2CppField(classPtr, "FURkCIXsepyOcwAjvjvQRATeZxY");
+				NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(classPtr, "zoSZZDjzkCAKgDlybtpUxederuQ");
+				NativeFieldInfoPtr_Players = IL2CPP.GetIl2CppField(classPtr, "bwovESrdDFRGEsIEASAqzHmiEgl");
+				NativeFieldInfoPtr_PollingInfos = IL2CPP.GetIl2CppField(classPtr, "ALhjdEdKYanhokaHTlsiBZWzcnI");
+				NativeFieldInfoPtr_Assignment = IL2CPP.GetIl2CppField(classPtr, "dYgZnraUBoKVDShtGzpgtlfdtCI");
 
 				// Methods are resolved by metadata token rather than by name, because several
 				// native methods share a name and differ only in their parameters. The tokens are

@@ -276,29 +276,29 @@ namespace Rewired
 			/// handles to native fields and methods. Each name has to match its native member
 			/// exactly, or the lookup fails.
 			/// </summary>
-			private static readonly IntPtr NativeFieldInfoPtr_zSvggQjOidFBYeQlsiisyKkPrnjo;
+			private static readonly IntPtr NativeFieldInfoPtr_ParentMapper;
 
-			private static readonly IntPtr NativeFieldInfoPtr_itBBfLwcUQFnPkkWVdVQZopRRtM;
+			private static readonly IntPtr NativeFieldInfoPtr_MapperOptions;
 
-			private static readonly IntPtr NativeFieldInfoPtr_KqEnWowdEFJZcTDbCSYzWqrEvZx;
+			private static readonly IntPtr NativeFieldInfoPtr_CurrentBinding;
 
-			private static readonly IntPtr NativeFieldInfoPtr_TgVxmlcIGzEoqmhnTgzTJwsUuFr;
+			private static readonly IntPtr NativeFieldInfoPtr_HandlersByKey;
 
-			private static readonly IntPtr NativeFieldInfoPtr_XikJGCgvLIohWspqNOqsVSupHyp;
+			private static readonly IntPtr NativeFieldInfoPtr_HandlersByName;
 
-			private static readonly IntPtr NativeFieldInfoPtr_MsJnKgCkPfCImIWPlnGuczGWRxx;
+			private static readonly IntPtr NativeFieldInfoPtr_CurrentStatus;
 
-			private static readonly IntPtr NativeFieldInfoPtr_joxSnBtCQhzbVMsXauxFRGDYFZw;
+			private static readonly IntPtr NativeFieldInfoPtr_PollingPhase;
 
-			private static readonly IntPtr NativeFieldInfoPtr_FURkCIXsepyOcwAjvjvQRATeZxY;
+			private static readonly IntPtr NativeFieldInfoPtr_HoldTime;
 
-			private static readonly IntPtr NativeFieldInfoPtr_zoSZZDjzkCAKgDlybtpUxederuQ;
+			private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
 
-			private static readonly IntPtr NativeFieldInfoPtr_bwovESrdDFRGEsIEASAqzHmiEgl;
+			private static readonly IntPtr NativeFieldInfoPtr_Players;
 
-			private static readonly IntPtr NativeFieldInfoPtr_ALhjdEdKYanhokaHTlsiBZWzcnI;
+			private static readonly IntPtr NativeFieldInfoPtr_PollingInfos;
 
-			private static readonly IntPtr NativeFieldInfoPtr_dYgZnraUBoKVDShtGzpgtlfdtCI;
+			private static readonly IntPtr NativeFieldInfoPtr_Assignment;
 
 			/// <summary>
 			/// Each method pointer is bound to one native overload. Names that differ only in their

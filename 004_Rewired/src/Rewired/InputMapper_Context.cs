@@ -18,7 +18,7 @@ namespace Rewired
                 // Starts at zero so that an unset static field reads back as null instead of
                 // wrapping an invalid pointer.
                 IntPtr handle = IntPtr.Zero;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_uFnswqXvGrSnZLRkoaadKElzKGt, &handle);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ExceptionHandler, &handle);
                 // A zero handle means no delegate is stored. Any other value is wrapped in a new
                 // managed proxy on each read, so two reads give different wrapper objects for the
                 // same native delegate.
@@ -26,7 +26,7 @@ namespace Rewired
             }
             // A null value is converted to a zero pointer, which clears the handler on the native
             // side.
-            set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_uFnswqXvGrSnZLRkoaadKElzKGt, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ExceptionHandler, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
         }
         
         public partial class Context : Il2CppSystem.Object

@@ -23,93 +23,93 @@ namespace Rewired
 				get {
 					// Reference fields hold a raw object pointer. A zero pointer maps to null so
 					// callers never get a wrapper around address zero.
-					IntPtr ptr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_zSvggQjOidFBYeQlsiisyKkPrnjo);
+					IntPtr ptr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_ParentMapper);
 					return ptr == IntPtr.Zero ? null : new InputMapper(ptr);
 				}
 				// Writing null stores a zero pointer, which clears the field on the native side.
-				set => *(IntPtr*)FieldAddress(NativeFieldInfoPtr_zSvggQjOidFBYeQlsiisyKkPrnjo) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				set => *(IntPtr*)FieldAddress(NativeFieldInfoPtr_ParentMapper) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 
 			public unsafe Rewired.InputMapper.Options MapperOptions {
 				get {
-					IntPtr ptr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_itBBfLwcUQFnPkkWVdVQZopRRtM);
+					IntPtr ptr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_MapperOptions);
 					return ptr == IntPtr.Zero ? null : new Rewired.InputMapper.Options(ptr);
 				}
-				set => *(IntPtr*)FieldAddress(NativeFieldInfoPtr_itBBfLwcUQFnPkkWVdVQZopRRtM) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				set => *(IntPtr*)FieldAddress(NativeFieldInfoPtr_MapperOptions) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 
 			public unsafe Rewired.InputMapper.MappingSession.ActionBinding CurrentBinding {
 				get {
-					IntPtr ptr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_KqEnWowdEFJZcTDbCSYzWqrEvZx);
+					IntPtr ptr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_CurrentBinding);
 					return ptr == IntPtr.Zero ? null : new Rewired.InputMapper.MappingSession.ActionBinding(ptr);
 				}
-				set => *(IntPtr*)FieldAddress(NativeFieldInfoPtr_KqEnWowdEFJZcTDbCSYzWqrEvZx) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				set => *(IntPtr*)FieldAddress(NativeFieldInfoPtr_CurrentBinding) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 
 			public unsafe Il2CppSystem.Collections.Generic.Dictionary<Rewired.InputMapper.EventType, Rewired.Utils.SafeDelegate> HandlersByKey {
 				get {
-					IntPtr ptr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_TgVxmlcIGzEoqmhnTgzTJwsUuFr);
+					IntPtr ptr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_HandlersByKey);
 					return ptr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<Rewired.InputMapper.EventType, Rewired.Utils.SafeDelegate>(ptr);
 				}
-				set => *(IntPtr*)FieldAddress(NativeFieldInfoPtr_TgVxmlcIGzEoqmhnTgzTJwsUuFr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				set => *(IntPtr*)FieldAddress(NativeFieldInfoPtr_HandlersByKey) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 
 			public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, Rewired.Utils.SafeDelegate> HandlersByName {
 				get {
-					IntPtr ptr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_XikJGCgvLIohWspqNOqsVSupHyp);
+					IntPtr ptr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_HandlersByName);
 					return ptr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, Rewired.Utils.SafeDelegate>(ptr);
 				}
-				set => *(IntPtr*)FieldAddress(NativeFieldInfoPtr_XikJGCgvLIohWspqNOqsVSupHyp) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				set => *(IntPtr*)FieldAddress(NativeFieldInfoPtr_HandlersByName) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 
 			public unsafe Rewired.InputMapper.Status CurrentStatus {
 				// Enum and struct fields are read and written in place, so the wrapper's type must
 				// match the native field's layout exactly.
-				get => *(Rewired.InputMapper.Status*)FieldAddress(NativeFieldInfoPtr_MsJnKgCkPfCImIWPlnGuczGWRxx);
-				set => *(Rewired.InputMapper.Status*)FieldAddress(NativeFieldInfoPtr_MsJnKgCkPfCImIWPlnGuczGWRxx) = value;
+				get => *(Rewired.InputMapper.Status*)FieldAddress(NativeFieldInfoPtr_CurrentStatus);
+				set => *(Rewired.InputMapper.Status*)FieldAddress(NativeFieldInfoPtr_CurrentStatus) = value;
 			}
 
 			public unsafe Rewired.InputMapper.MappingSession.PollingState PollingPhase {
-				get => *(Rewired.InputMapper.MappingSession.PollingState*)FieldAddress(NativeFieldInfoPtr_joxSnBtCQhzbVMsXauxFRGDYFZw);
-				set => *(Rewired.InputMapper.MappingSession.PollingState*)FieldAddress(NativeFieldInfoPtr_joxSnBtCQhzbVMsXauxFRGDYFZw) = value;
+				get => *(Rewired.InputMapper.MappingSession.PollingState*)FieldAddress(NativeFieldInfoPtr_PollingPhase);
+				set => *(Rewired.InputMapper.MappingSession.PollingState*)FieldAddress(NativeFieldInfoPtr_PollingPhase) = value;
 			}
 
 			// double
 			public unsafe double HoldTime {
-				get => *(double*)FieldAddress(NativeFieldInfoPtr_FURkCIXsepyOcwAjvjvQRATeZxY);
-				set => *(double*)FieldAddress(NativeFieldInfoPtr_FURkCIXsepyOcwAjvjvQRATeZxY) = value;
+				get => *(double*)FieldAddress(NativeFieldInfoPtr_HoldTime);
+				set => *(double*)FieldAddress(NativeFieldInfoPtr_HoldTime) = value;
 			}
 
 			// bool
 			public unsafe bool IsEnabled {
-				get => *(bool*)FieldAddress(NativeFieldInfoPtr_zoSZZDjzkCAKgDlybtpUxederuQ);
-				set => *(bool*)FieldAddress(NativeFieldInfoPtr_zoSZZDjzkCAKgDlybtpUxederuQ) = value;
+				get => *(bool*)FieldAddress(NativeFieldInfoPtr_IsEnabled);
+				set => *(bool*)FieldAddress(NativeFieldInfoPtr_IsEnabled) = value;
 			}
 
 			// List<Player>
 			public unsafe Il2CppSystem.Collections.Generic.List<Player> Players {
 				get {
-					IntPtr ptr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_bwovESrdDFRGEsIEASAqzHmiEgl);
+					IntPtr ptr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_Players);
 					return ptr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Player>(ptr);
 				}
-				set => *(IntPtr*)FieldAddress(NativeFieldInfoPtr_bwovESrdDFRGEsIEASAqzHmiEgl) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				set => *(IntPtr*)FieldAddress(NativeFieldInfoPtr_Players) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 
 			// List<ControllerPollingInfo>
 			public unsafe Il2CppSystem.Collections.Generic.List<ControllerPollingInfo> PollingInfos {
 				get {
-					IntPtr ptr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_ALhjdEdKYanhokaHTlsiBZWzcnI);
+					IntPtr ptr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_PollingInfos);
 					return ptr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ControllerPollingInfo>(ptr);
 				}
-				set => *(IntPtr*)FieldAddress(NativeFieldInfoPtr_ALhjdEdKYanhokaHTlsiBZWzcnI) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				set => *(IntPtr*)FieldAddress(NativeFieldInfoPtr_PollingInfos) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 
 			// ElementAssignment
 			public unsafe ElementAssignment Assignment {
 				// This copies the whole struct out of the native field. Changing the returned
 				// value does not touch the session until it is written back through the setter.
-				get => *(ElementAssignment*)FieldAddress(NativeFieldInfoPtr_dYgZnraUBoKVDShtGzpgtlfdtCI);
-				set => *(ElementAssignment*)FieldAddress(NativeFieldInfoPtr_dYgZnraUBoKVDShtGzpgtlfdtCI) = value;
+				get => *(ElementAssignment*)FieldAddress(NativeFieldInfoPtr_Assignment);
+				set => *(ElementAssignment*)FieldAddress(NativeFieldInfoPtr_Assignment) = value;
 			}
 
 			public partial class ActionBinding : Il2CppSystem.Object

@@ -71,13 +71,13 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				return *(ElementAssignment*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 
-			private static readonly IntPtr NativeFieldInfoPtr_KjtwTFqiNxduLtyRCWVAHiYPJab;
-			private static readonly IntPtr NativeFieldInfoPtr_UWdFevASkBZaHrGbZxQUXGXUhHC;
-			private static readonly IntPtr NativeFieldInfoPtr_VZmeINFcHmCgugYACrcQAVcSjNAW;
-			private static readonly IntPtr NativeFieldInfoPtr_NKFTbTuzrDNbJBJQxUQZJwtuxja;
-			private static readonly IntPtr NativeFieldInfoPtr_RMXGWUASVskLMgGzqIvGrYWvNMz;
-			private static readonly IntPtr NativeFieldInfoPtr_FJgJYUajyPKbOiohyOoGGSmPhVk;
-			private static readonly IntPtr NativeFieldInfoPtr_yLAqKKnSxLjYDjZdKitGhcbbBoq;
+			private static readonly IntPtr NativeFieldInfoPtr_Player;
+			private static readonly IntPtr NativeFieldInfoPtr_ActionId;
+			private static readonly IntPtr NativeFieldInfoPtr_MappingContext;
+			private static readonly IntPtr NativeFieldInfoPtr_DeviceType;
+			private static readonly IntPtr NativeFieldInfoPtr_ControllerId;
+			private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
+			private static readonly IntPtr NativeFieldInfoPtr_Modifiers;
 			private static readonly IntPtr NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Public_Void_Player_Context_0;
 			private static readonly IntPtr NativeMethodInfoPtr_NAvyKNVvJLRmUbmUYzBShacSDXb_Public_Void_1;
 			private static readonly IntPtr NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_ControllerPollingInfo_0;
@@ -93,13 +93,13 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				// The class is initialised before any field offset or method is used, so native
 				// static state exists before the first call.
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr);
-				NativeFieldInfoPtr_KjtwTFqiNxduLtyRCWVAHiYPJab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "KjtwTFqiNxduLtyRCWVAHiYPJab");
-				NativeFieldInfoPtr_UWdFevASkBZaHrGbZxQUXGXUhHC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "UWdFevASkBZaHrGbZxQUXGXUhHC");
-				NativeFieldInfoPtr_VZmeINFcHmCgugYACrcQAVcSjNAW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "VZmeINFcHmCgugYACrcQAVcSjNAW");
-				NativeFieldInfoPtr_NKFTbTuzrDNbJBJQxUQZJwtuxja = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "NKFTbTuzrDNbJBJQxUQZJwtuxja");
-				NativeFieldInfoPtr_RMXGWUASVskLMgGzqIvGrYWvNMz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "RMXGWUASVskLMgGzqIvGrYWvNMz");
-				NativeFieldInfoPtr_FJgJYUajyPKbOiohyOoGGSmPhVk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "FJgJYUajyPKbOiohyOoGGSmPhVk");
-				NativeFieldInfoPtr_yLAqKKnSxLjYDjZdKitGhcbbBoq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "yLAqKKnSxLjYDjZdKitGhcbbBoq");
+				NativeFieldInfoPtr_Player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "KjtwTFqiNxduLtyRCWVAHiYPJab");
+				NativeFieldInfoPtr_ActionId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "UWdFevASkBZaHrGbZxQUXGXUhHC");
+				NativeFieldInfoPtr_MappingContext = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "VZmeINFcHmCgugYACrcQAVcSjNAW");
+				NativeFieldInfoPtr_DeviceType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "NKFTbTuzrDNbJBJQxUQZJwtuxja");
+				NativeFieldInfoPtr_ControllerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "RMXGWUASVskLMgGzqIvGrYWvNMz");
+				NativeFieldInfoPtr_PollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "FJgJYUajyPKbOiohyOoGGSmPhVk");
+				NativeFieldInfoPtr_Modifiers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "yLAqKKnSxLjYDjZdKitGhcbbBoq");
 				// Methods are found by metadata token, so these numbers must match the loaded
 				// native image exactly; a mismatch yields the wrong method or none.
 				NativeMethodInfoPtr_get_player_Public_get_Player_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671448);
@@ -137,7 +137,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				{
 					// The field holds a reference, so the stored pointer is read; a zero pointer
 					// maps to null rather than a wrapper around nothing.
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KjtwTFqiNxduLtyRCWVAHiYPJab));
+					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Player));
 					Player result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -151,7 +151,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KjtwTFqiNxduLtyRCWVAHiYPJab)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Player)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -161,11 +161,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				{
 					// The offset is looked up on each access; the value is read straight from
 					// native memory, so writes from native code show up at once.
-					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UWdFevASkBZaHrGbZxQUXGXUhHC));
+					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UWdFevASkBZaHrGbZxQUXGXUhHC)) = value;
+					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)) = value;
 				}
 			}
 
@@ -173,7 +173,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VZmeINFcHmCgugYACrcQAVcSjNAW));
+					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MappingContext));
 					Context result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -187,7 +187,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VZmeINFcHmCgugYACrcQAVcSjNAW)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MappingContext)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -195,11 +195,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				get
 				{
-					return *(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NKFTbTuzrDNbJBJQxUQZJwtuxja));
+					return *(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceType));
 				}
 				set
 				{
-					*(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NKFTbTuzrDNbJBJQxUQZJwtuxja)) = value;
+					*(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceType)) = value;
 				}
 			}
 
@@ -207,11 +207,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				get
 				{
-					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RMXGWUASVskLMgGzqIvGrYWvNMz));
+					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RMXGWUASVskLMgGzqIvGrYWvNMz)) = value;
+					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId)) = value;
 				}
 			}
 
@@ -222,7 +222,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					// This takes the field's address, not its contents, because the polling info
 					// is stored inline as a struct; boxing copies it, so changes to the returned
 					// object do not reach the binding.
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FJgJYUajyPKbOiohyOoGGSmPhVk));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfo));
 					return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
 				}
 			}
@@ -231,11 +231,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				get
 				{
-					return *(ModifierKeyFlags*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yLAqKKnSxLjYDjZdKitGhcbbBoq));
+					return *(ModifierKeyFlags*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Modifiers));
 				}
 				set
 				{
-					*(ModifierKeyFlags*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yLAqKKnSxLjYDjZdKitGhcbbBoq)) = value;
+					*(ModifierKeyFlags*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Modifiers)) = value;
 				}
 			}
 		}

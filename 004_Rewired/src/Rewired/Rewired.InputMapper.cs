@@ -12,7 +12,7 @@ namespace Rewired
 			Il2CppClassPointerStore<InputMapper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "InputMapper");
 			IntPtr classPtr = Il2CppClassPointerStore<InputMapper>.NativeClassPtr;
 			IL2CPP.il2cpp_runtime_class_init(classPtr);
-			NativeFieldInfoPtr_uFnswqXvGrSnZLRkoaadKElzKGt = IL2CPP.GetIl2CppField(classPtr, "uFnswqXvGrSnZLRkoaadKElzKGt");
+			NativeFieldInfoPtr_ExceptionHandler = IL2CPP.GetIl2CppField(classPtr, "uFnswqXvGrSnZLRkoaadKElzKGt");
 			NativeMethodInfoPtr_get_Default_Public_Static_get_InputMapper_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Default", "Rewired.InputMapper");
 			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void");
 			NativeMethodInfoPtr_ULmHyhNLqQBrmssawaiiScrfUmY_Private_Static_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ULmHyhNLqQBrmssawaiiScrfUmY", "System.Int32");
@@ -436,7 +436,7 @@ namespace Rewired
 
 		private static readonly IntPtr NativeFieldInfoPtr_fYAbvWbwglGdXcHenPBwdjsjHtau;
 
-		private static readonly IntPtr NativeFieldInfoPtr_uFnswqXvGrSnZLRkoaadKElzKGt;
+		private static readonly IntPtr NativeFieldInfoPtr_ExceptionHandler;
 
 		/// <summary>
 		/// Native method handles passed to il2cpp_runtime_invoke; a zero handle here would make the
