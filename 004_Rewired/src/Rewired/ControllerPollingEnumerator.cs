@@ -33,13 +33,13 @@ namespace Rewired
 						// first member is used.
 						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr);
 						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.currentPollingInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
 						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.pollIndexPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_QQsixjfLkKsDxlvWqaibaONUuQY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "QQsixjfLkKsDxlvWqaibaONUuQY");
-						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_DjSgPDiaPgeppFSjjqYLUYDZoKG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "DjSgPDiaPgeppFSjjqYLUYDZoKG");
-						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_LWlbfGixhHRSOFHIdSmlPoWPAlp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "LWlbfGixhHRSOFHIdSmlPoWPAlp");
-						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
-						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_eYycOLhejaEQzZZKhAJRdiMFBMth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "eYycOLhejaEQzZZKhAJRdiMFBMth");
+						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_Joysticks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "QQsixjfLkKsDxlvWqaibaONUuQY");
+						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_JoystickIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "DjSgPDiaPgeppFSjjqYLUYDZoKG");
+						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_PollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "LWlbfGixhHRSOFHIdSmlPoWPAlp");
+						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeFieldInfoPtr_InnerEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "eYycOLhejaEQzZZKhAJRdiMFBMth");
 						// Methods are looked up by metadata token rather than by name, so these
 						// numbers stay tied to the exact game assembly they came from; a different
 						// build can make them point at other methods or none.
@@ -88,14 +88,14 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_State));
 							// The field is read straight from native memory at its runtime offset;
 							// nothing is cached, so each read sees the current native value.
 							return *(int*)(void*)fieldAddress;
 						}
 						set
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_State));
 							*(int*)(void*)fieldAddress = value;
 						}
 					}
@@ -118,7 +118,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_QQsixjfLkKsDxlvWqaibaONUuQY));
+							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_Joysticks));
 							// Reference fields hold a native object pointer; a zero pointer is
 							// returned as null so callers never get a wrapper over address zero.
 							IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
@@ -135,7 +135,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_QQsixjfLkKsDxlvWqaibaONUuQY));
+							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_Joysticks));
 							*(IntPtr*)(void*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -144,12 +144,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_DjSgPDiaPgeppFSjjqYLUYDZoKG));
+							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_JoystickIndex));
 							return *(int*)(void*)fieldAddress;
 						}
 						set
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_DjSgPDiaPgeppFSjjqYLUYDZoKG));
+							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_JoystickIndex));
 							*(int*)(void*)fieldAddress = value;
 						}
 					}
@@ -158,7 +158,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_LWlbfGixhHRSOFHIdSmlPoWPAlp));
+							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_PollingInfo));
 							// Same boxing pattern as CurrentPollingInfo: the inline struct is
 							// copied into a fresh box on every read, so two reads give two
 							// independent objects rather than one shared view of the field.
@@ -170,7 +170,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_Owner));
 							IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
 							ReInput.ControllerHelper.PollingHelper result;
 							if (objectPointer == IntPtr.Zero)
@@ -185,7 +185,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_Owner));
 							*(IntPtr*)(void*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -194,7 +194,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_eYycOLhejaEQzZZKhAJRdiMFBMth));
+							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_InnerEnumerator));
 							IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
 							Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 							if (objectPointer == IntPtr.Zero)
@@ -209,7 +209,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_eYycOLhejaEQzZZKhAJRdiMFBMth));
+							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_InnerEnumerator));
 							*(IntPtr*)(void*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}

@@ -30,7 +30,7 @@ public sealed partial class ReInput
 				get
 				{
 					IntPtr num = default(IntPtr);
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR, &num);
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance3, &num);
 					IntPtr intPtr = num;
 					// Each read builds a fresh wrapper, so two reads are not reference-equal even
 					// for the same native object. A zero field gives null.
@@ -38,7 +38,7 @@ public sealed partial class ReInput
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance3, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 				}
 			}
 		}

@@ -205,7 +205,7 @@ namespace Rewired
             /// Native field and method handles. They are static readonly, so they are filled once
             /// when the type is initialized, and every call below depends on them being non-zero.
             /// </summary>
-            private static readonly global::System.IntPtr NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr_ActiveMappingHelper;
             private static readonly global::System.IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_MappingHelper_0;
             private static readonly global::System.IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
             private static readonly global::System.IntPtr NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0;

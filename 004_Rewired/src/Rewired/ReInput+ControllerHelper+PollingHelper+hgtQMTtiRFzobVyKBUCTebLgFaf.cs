@@ -128,12 +128,12 @@ namespace Rewired
                         // invoke.
                         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr);
                         NativePollingInfoFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-                        NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+                        NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
                         NativeVersionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-                        NativeFieldInfoPtr_GSyvXYNqqDiGRBcYkfHlPvMJSEr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, "GSyvXYNqqDiGRBcYkfHlPvMJSEr");
-                        NativeFieldInfoPtr_JrRCBsArqmadHsPPTqdQHGhnKELX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, "JrRCBsArqmadHsPPTqdQHGhnKELX");
-                        NativeFieldInfoPtr_ZCxCyUrcNJvRSTynsyFUWbomBne = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, "ZCxCyUrcNJvRSTynsyFUWbomBne");
-                        NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+                        NativeFieldInfoPtr_Controllers6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, "GSyvXYNqqDiGRBcYkfHlPvMJSEr");
+                        NativeFieldInfoPtr_ActiveCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, "JrRCBsArqmadHsPPTqdQHGhnKELX");
+                        NativeFieldInfoPtr_LastPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, "ZCxCyUrcNJvRSTynsyFUWbomBne");
+                        NativeFieldInfoPtr_Helper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
                         NativeEnumeratorFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, "zKXwCChXHAbVSWDpgsvuMtFaoIj");
                         // Methods are resolved by metadata token rather than by name; a token that
                         // does not match the loaded runtime image leaves the cached handle
@@ -184,7 +184,7 @@ namespace Rewired
                         {
                             // Int fields are read and written straight through a raw pointer at
                             // the field offset; no bounds or range check is made on the value.
-                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
                             return *(int*) unboxed_value;
                         }
                         set
@@ -192,7 +192,7 @@ namespace Rewired
                             // Writing goes into the runtime object's memory directly, so a caller
                             // can move the enumerator's position without the runtime enumerator
                             // itself being invoked.
-                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
                             *(int*) unboxed_value = value;
                         }
                     }
@@ -217,7 +217,7 @@ namespace Rewired
                     {
                         get
                         {
-                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GSyvXYNqqDiGRBcYkfHlPvMJSEr));
+                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controllers6));
                             // Reference fields hold a runtime pointer; zero becomes null and
                             // anything else is wrapped freshly on each read, so two reads give two
                             // different wrapper objects for the same runtime list.
@@ -225,7 +225,7 @@ namespace Rewired
                         }
                         set
                         {
-                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GSyvXYNqqDiGRBcYkfHlPvMJSEr));
+                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controllers6));
                             *(IntPtr*) unboxed_value = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
@@ -237,12 +237,12 @@ namespace Rewired
                             // ActiveCount is a plain int field with no tie, in this wrapper, to
                             // the actual size of Controllers6; keeping the two consistent is left
                             // to the runtime code.
-                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JrRCBsArqmadHsPPTqdQHGhnKELX));
+                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveCount));
                             return *(int*) unboxed_value;
                         }
                         set
                         {
-                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JrRCBsArqmadHsPPTqdQHGhnKELX));
+                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveCount));
                             *(int*) unboxed_value = value;
                         }
                     }
@@ -253,7 +253,7 @@ namespace Rewired
                         {
                             // Boxed copy of the inline struct at this offset, as with PollingInfo;
                             // read-only from this side.
-                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZCxCyUrcNJvRSTynsyFUWbomBne));
+                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastPollingInfo));
                             return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, unboxed_value));
                         }
                     }
@@ -262,14 +262,14 @@ namespace Rewired
                     {
                         get
                         {
-                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper));
                             // Returns a new PollingHelper wrapper around the stored pointer, or
                             // null when the field is empty.
                             return *(IntPtr*) unboxed_value == IntPtr.Zero ? null : new ReInput.ControllerHelper.PollingHelper(*(IntPtr*) unboxed_value);
                         }
                         set
                         {
-                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+                            var unboxed_value = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper));
                             *(IntPtr*) unboxed_value = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }

@@ -20,7 +20,7 @@ namespace Rewired
 					Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, "PollingHelper");
 					IntPtr classPtr = Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr;
 					IL2CPP.il2cpp_runtime_class_init(classPtr);
-					NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR = IL2CPP.GetIl2CppField(classPtr, "WeYdaVMtTfVYuuwRGhAPUxIdjqR");
+					NativeFieldInfoPtr_Instance3 = IL2CPP.GetIl2CppField(classPtr, "WeYdaVMtTfVYuuwRGhAPUxIdjqR");
 					NativeMethodInfoPtr_hXiizFNKuJkgFxVWqTnGOEmFIds_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "hXiizFNKuJkgFxVWqTnGOEmFIds", "Rewired.ControllerPollingInfo");
 					NativeMethodInfoPtr_YYUHglxAnOcpbkWHxskxgzlorNAV_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "YYUHglxAnOcpbkWHxskxgzlorNAV", "Rewired.ControllerPollingInfo");
 					NativeMethodInfoPtr_DcJXWFVvpCqjJiUlgJebqpzvZku_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DcJXWFVvpCqjJiUlgJebqpzvZku", "Rewired.ControllerPollingInfo");
@@ -73,7 +73,7 @@ namespace Rewired
 				/// Handle for a native field of this class. Reading or writing it would go through
 				/// the native field API rather than an ordinary managed field.
 				/// </summary>
-				private static readonly IntPtr NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR;
+				private static readonly IntPtr NativeFieldInfoPtr_Instance3;
 
 				/// <summary>
 				/// Each handle below is passed unchanged to il2cpp_runtime_invoke. It must identify

@@ -12,16 +12,16 @@ namespace Rewired {
 
                 public sealed partial class ControllerPollingIterator : Il2CppSystem.Object {
 
-                    private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
-                    private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-                    private static readonly IntPtr NativeFieldInfoPtr_UjyZNFgSpuGriioaIDSYYqJaahMj;
-                    private static readonly IntPtr NativeFieldInfoPtr_hkkKmsCROiBkFaAofzDgwLrJwTt;
-                    private static readonly IntPtr NativeFieldInfoPtr_wntHNYHnVxdodByebjdDRTUyasv;
-                    private static readonly IntPtr NativeFieldInfoPtr_GLEcKyUztmRkkQdpgVThdtJtOzx;
-                    private static readonly IntPtr NativeFieldInfoPtr_PjreKyjJnNdSrxAjIlcqwaRBsAZk;
-                    private static readonly IntPtr NativeFieldInfoPtr_SRBWbNleZMFPlsfPLKRLseXcwvL;
-                    private static readonly IntPtr NativeFieldInfoPtr_qiCxMhPHTSuNoGwPXUwPnNsRrbb;
-                    private static readonly IntPtr NativeFieldInfoPtr_JNEWaJSDzVTzVaDOsCGFaaidWcnR;
+                    private static readonly IntPtr NativeFieldInfoPtr_PollingIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_OwnerHelper;
+                    private static readonly IntPtr NativeFieldInfoPtr_LastPollingInfo;
+                    private static readonly IntPtr NativeFieldInfoPtr_PendingPollingInfo;
+                    private static readonly IntPtr NativeFieldInfoPtr_CachedPollingInfo;
+                    private static readonly IntPtr NativeFieldInfoPtr_DefaultPollingInfo;
+                    private static readonly IntPtr NativeFieldInfoPtr_InfoEnumerator;
+                    private static readonly IntPtr NativeFieldInfoPtr_ControllerEnumerator;
+                    private static readonly IntPtr NativeFieldInfoPtr_SourceEnumerator;
+                    private static readonly IntPtr NativeFieldInfoPtr_TargetEnumerator;
 
 
                     static ControllerPollingIterator() {
@@ -38,17 +38,17 @@ namespace Rewired {
                         // Each field handle is resolved once here and reused by the accessors,
                         // which add its offset to the object address on every read or write.
                         nativeCurrentPollingInfoField = IL2CPP.GetIl2CppField(classPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-                        NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+                        NativeFieldInfoPtr_PollingIndex = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
                         nativePollingStateField = IL2CPP.GetIl2CppField(classPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-                        NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
-                        NativeFieldInfoPtr_UjyZNFgSpuGriioaIDSYYqJaahMj = IL2CPP.GetIl2CppField(classPtr, "UjyZNFgSpuGriioaIDSYYqJaahMj");
-                        NativeFieldInfoPtr_hkkKmsCROiBkFaAofzDgwLrJwTt = IL2CPP.GetIl2CppField(classPtr, "hkkKmsCROiBkFaAofzDgwLrJwTt");
-                        NativeFieldInfoPtr_wntHNYHnVxdodByebjdDRTUyasv = IL2CPP.GetIl2CppField(classPtr, "wntHNYHnVxdodByebjdDRTUyasv");
-                        NativeFieldInfoPtr_GLEcKyUztmRkkQdpgVThdtJtOzx = IL2CPP.GetIl2CppField(classPtr, "GLEcKyUztmRkkQdpgVThdtJtOzx");
-                        NativeFieldInfoPtr_PjreKyjJnNdSrxAjIlcqwaRBsAZk = IL2CPP.GetIl2CppField(classPtr, "PjreKyjJnNdSrxAjIlcqwaRBsAZk");
-                        NativeFieldInfoPtr_SRBWbNleZMFPlsfPLKRLseXcwvL = IL2CPP.GetIl2CppField(classPtr, "SRBWbNleZMFPlsfPLKRLseXcwvL");
-                        NativeFieldInfoPtr_qiCxMhPHTSuNoGwPXUwPnNsRrbb = IL2CPP.GetIl2CppField(classPtr, "qiCxMhPHTSuNoGwPXUwPnNsRrbb");
-                        NativeFieldInfoPtr_JNEWaJSDzVTzVaDOsCGFaaidWcnR = IL2CPP.GetIl2CppField(classPtr, "JNEWaJSDzVTzVaDOsCGFaaidWcnR");
+                        NativeFieldInfoPtr_OwnerHelper = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+                        NativeFieldInfoPtr_LastPollingInfo = IL2CPP.GetIl2CppField(classPtr, "UjyZNFgSpuGriioaIDSYYqJaahMj");
+                        NativeFieldInfoPtr_PendingPollingInfo = IL2CPP.GetIl2CppField(classPtr, "hkkKmsCROiBkFaAofzDgwLrJwTt");
+                        NativeFieldInfoPtr_CachedPollingInfo = IL2CPP.GetIl2CppField(classPtr, "wntHNYHnVxdodByebjdDRTUyasv");
+                        NativeFieldInfoPtr_DefaultPollingInfo = IL2CPP.GetIl2CppField(classPtr, "GLEcKyUztmRkkQdpgVThdtJtOzx");
+                        NativeFieldInfoPtr_InfoEnumerator = IL2CPP.GetIl2CppField(classPtr, "PjreKyjJnNdSrxAjIlcqwaRBsAZk");
+                        NativeFieldInfoPtr_ControllerEnumerator = IL2CPP.GetIl2CppField(classPtr, "SRBWbNleZMFPlsfPLKRLseXcwvL");
+                        NativeFieldInfoPtr_SourceEnumerator = IL2CPP.GetIl2CppField(classPtr, "qiCxMhPHTSuNoGwPXUwPnNsRrbb");
+                        NativeFieldInfoPtr_TargetEnumerator = IL2CPP.GetIl2CppField(classPtr, "JNEWaJSDzVTzVaDOsCGFaaidWcnR");
 
                         // Method tokens are fixed numbers tied to this build of the native
                         // assembly; they identify the methods directly because the method names
@@ -127,10 +127,10 @@ namespace Rewired {
                     /// </summary>
                     public unsafe int PollingIndex {
                         get {
-                            return *(int*)GetFieldAddress(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH);
+                            return *(int*)GetFieldAddress(NativeFieldInfoPtr_PollingIndex);
                         }
                         set {
-                            *(int*)GetFieldAddress(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH) = value;
+                            *(int*)GetFieldAddress(NativeFieldInfoPtr_PollingIndex) = value;
                         }
                     }
 
@@ -153,11 +153,11 @@ namespace Rewired {
                     /// </summary>
                     public unsafe PollingHelper OwnerHelper {
                         get {
-                            nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko);
+                            nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_OwnerHelper);
                             return pointer == 0 ? null : new PollingHelper(pointer);
                         }
                         set {
-                            WriteObject(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko, value);
+                            WriteObject(NativeFieldInfoPtr_OwnerHelper, value);
                         }
                     }
 
@@ -167,25 +167,25 @@ namespace Rewired {
                     /// </summary>
                     public ControllerPollingInfo LastPollingInfo {
                         get {
-                            return ReadPollingInfo(NativeFieldInfoPtr_UjyZNFgSpuGriioaIDSYYqJaahMj);
+                            return ReadPollingInfo(NativeFieldInfoPtr_LastPollingInfo);
                         }
                     }
 
                     public ControllerPollingInfo PendingPollingInfo {
                         get {
-                            return ReadPollingInfo(NativeFieldInfoPtr_hkkKmsCROiBkFaAofzDgwLrJwTt);
+                            return ReadPollingInfo(NativeFieldInfoPtr_PendingPollingInfo);
                         }
                     }
 
                     public ControllerPollingInfo CachedPollingInfo {
                         get {
-                            return ReadPollingInfo(NativeFieldInfoPtr_wntHNYHnVxdodByebjdDRTUyasv);
+                            return ReadPollingInfo(NativeFieldInfoPtr_CachedPollingInfo);
                         }
                     }
 
                     public ControllerPollingInfo DefaultPollingInfo {
                         get {
-                            return ReadPollingInfo(NativeFieldInfoPtr_GLEcKyUztmRkkQdpgVThdtJtOzx);
+                            return ReadPollingInfo(NativeFieldInfoPtr_DefaultPollingInfo);
                         }
                     }
 
@@ -194,37 +194,37 @@ namespace Rewired {
                     /// </summary>
                     public Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> InfoEnumerator {
                         get {
-                            return ReadEnumerator(NativeFieldInfoPtr_PjreKyjJnNdSrxAjIlcqwaRBsAZk);
+                            return ReadEnumerator(NativeFieldInfoPtr_InfoEnumerator);
                         }
                         set {
-                            WriteObject(NativeFieldInfoPtr_PjreKyjJnNdSrxAjIlcqwaRBsAZk, value);
+                            WriteObject(NativeFieldInfoPtr_InfoEnumerator, value);
                         }
                     }
 
                     public Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> ControllerEnumerator {
                         get {
-                            return ReadEnumerator(NativeFieldInfoPtr_SRBWbNleZMFPlsfPLKRLseXcwvL);
+                            return ReadEnumerator(NativeFieldInfoPtr_ControllerEnumerator);
                         }
                         set {
-                            WriteObject(NativeFieldInfoPtr_SRBWbNleZMFPlsfPLKRLseXcwvL, value);
+                            WriteObject(NativeFieldInfoPtr_ControllerEnumerator, value);
                         }
                     }
 
                     public Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> SourceEnumerator {
                         get {
-                            return ReadEnumerator(NativeFieldInfoPtr_qiCxMhPHTSuNoGwPXUwPnNsRrbb);
+                            return ReadEnumerator(NativeFieldInfoPtr_SourceEnumerator);
                         }
                         set {
-                            WriteObject(NativeFieldInfoPtr_qiCxMhPHTSuNoGwPXUwPnNsRrbb, value);
+                            WriteObject(NativeFieldInfoPtr_SourceEnumerator, value);
                         }
                     }
 
                     public Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> TargetEnumerator {
                         get {
-                            return ReadEnumerator(NativeFieldInfoPtr_JNEWaJSDzVTzVaDOsCGFaaidWcnR);
+                            return ReadEnumerator(NativeFieldInfoPtr_TargetEnumerator);
                         }
                         set {
-                            WriteObject(NativeFieldInfoPtr_JNEWaJSDzVTzVaDOsCGFaaidWcnR, value);
+                            WriteObject(NativeFieldInfoPtr_TargetEnumerator, value);
                         }
                     }
                 }

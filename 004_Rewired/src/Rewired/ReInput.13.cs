@@ -11,17 +11,17 @@ namespace Rewired {
                 [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
                 public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr));
                 private static readonly IntPtr FirstPollingInfoFieldPtr;
-                private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                private static readonly IntPtr NativeFieldInfoPtr_State;
                 private static readonly IntPtr SecondIntFieldPtr;
-                private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-                private static readonly IntPtr NativeFieldInfoPtr_oLZAweEDDTfSarQCKsxXCsIUXtY;
-                private static readonly IntPtr NativeFieldInfoPtr_BbbkaMMYnWsDCwwGCqAvMOSABnAb;
-                private static readonly IntPtr NativeFieldInfoPtr_hPFkqCEFivjuZUUCIvCjWdBHLkb;
-                private static readonly IntPtr NativeFieldInfoPtr_mFgfCZmjalxmoHYnYHtwRLlnfFu;
-                private static readonly IntPtr NativeFieldInfoPtr_pXMrXrJxAVESehlkabBvKsifAqJe;
-                private static readonly IntPtr NativeFieldInfoPtr_IcQraPAZPFhyAhvAbEPmJnAIRJL;
+                private static readonly IntPtr NativeFieldInfoPtr_Owner;
+                private static readonly IntPtr NativeFieldInfoPtr_FirstPollingInfo;
+                private static readonly IntPtr NativeFieldInfoPtr_SecondPollingInfo;
+                private static readonly IntPtr NativeFieldInfoPtr_ThirdPollingInfo;
+                private static readonly IntPtr NativeFieldInfoPtr_FourthPollingInfo;
+                private static readonly IntPtr NativeFieldInfoPtr_FirstEnumerator;
+                private static readonly IntPtr NativeFieldInfoPtr_SecondEnumerator;
                 private static readonly IntPtr ThirdEnumeratorFieldPtr;
-                private static readonly IntPtr NativeFieldInfoPtr_hYdaAvqWQGCegrHllTlmRGluZjM;
+                private static readonly IntPtr NativeFieldInfoPtr_FourthEnumerator;
 
                 private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
                 private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
@@ -48,17 +48,17 @@ namespace Rewired {
                    // Field handles are looked up once here; each accessor below turns a handle
                    // into a byte offset from the object start on every call.
                    FirstPollingInfoFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-                   NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+                   NativeFieldInfoPtr_State = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
                    SecondIntFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-                   NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
-                   NativeFieldInfoPtr_oLZAweEDDTfSarQCKsxXCsIUXtY = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "oLZAweEDDTfSarQCKsxXCsIUXtY");
-                   NativeFieldInfoPtr_BbbkaMMYnWsDCwwGCqAvMOSABnAb = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "BbbkaMMYnWsDCwwGCqAvMOSABnAb");
-                   NativeFieldInfoPtr_hPFkqCEFivjuZUUCIvCjWdBHLkb = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "hPFkqCEFivjuZUUCIvCjWdBHLkb");
-                   NativeFieldInfoPtr_mFgfCZmjalxmoHYnYHtwRLlnfFu = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "mFgfCZmjalxmoHYnYHtwRLlnfFu");
-                   NativeFieldInfoPtr_pXMrXrJxAVESehlkabBvKsifAqJe = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "pXMrXrJxAVESehlkabBvKsifAqJe");
-                   NativeFieldInfoPtr_IcQraPAZPFhyAhvAbEPmJnAIRJL = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "IcQraPAZPFhyAhvAbEPmJnAIRJL");
+                   NativeFieldInfoPtr_Owner = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+                   NativeFieldInfoPtr_FirstPollingInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "oLZAweEDDTfSarQCKsxXCsIUXtY");
+                   NativeFieldInfoPtr_SecondPollingInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "BbbkaMMYnWsDCwwGCqAvMOSABnAb");
+                   NativeFieldInfoPtr_ThirdPollingInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "hPFkqCEFivjuZUUCIvCjWdBHLkb");
+                   NativeFieldInfoPtr_FourthPollingInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "mFgfCZmjalxmoHYnYHtwRLlnfFu");
+                   NativeFieldInfoPtr_FirstEnumerator = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "pXMrXrJxAVESehlkabBvKsifAqJe");
+                   NativeFieldInfoPtr_SecondEnumerator = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "IcQraPAZPFhyAhvAbEPmJnAIRJL");
                    ThirdEnumeratorFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "kxQGsaDLGqLBgFBDjhxMiafBzHlH");
-                   NativeFieldInfoPtr_hYdaAvqWQGCegrHllTlmRGluZjM = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "hYdaAvqWQGCegrHllTlmRGluZjM");
+                   NativeFieldInfoPtr_FourthEnumerator = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingIterator>.NativeClassPtr, "hYdaAvqWQGCegrHllTlmRGluZjM");
                    // Methods are resolved by metadata token, not by name. The tokens run
                    // consecutively, from 100673444 to 100673455, one for each method pointer in
                    // the order they are assigned.
@@ -96,13 +96,13 @@ namespace Rewired {
                 /// </summary>
                 public unsafe int State {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
                       // The value is read directly from native memory on every access, so two
                       // reads can differ if native code runs in between.
                       return *(int*)(void*)intPtr;
                    }
                    // The write goes straight into the native object, with no range check.
-                   set => *(int*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)) = value;
+                   set => *(int*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
                 }
                 /// <summary>
                 /// This uses the same raw int access as State, on the field found through
@@ -121,7 +121,7 @@ namespace Rewired {
                 /// </summary>
                 public unsafe PollingHelper Owner {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                       IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                       // Each read builds a new managed wrapper, so two reads return different
                       // wrapper instances for the same native object.
@@ -129,7 +129,7 @@ namespace Rewired {
                    }
                    // Assigning null stores a zero pointer. Otherwise the native address behind the
                    // wrapper is stored, and the wrapper itself is not kept.
-                   set => *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                   set => *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
                 /// <summary>
                 /// This is the same boxed-copy pattern as CurrentPollingInfo, so it is read-only
@@ -137,7 +137,7 @@ namespace Rewired {
                 /// </summary>
                 public unsafe ControllerPollingInfo FirstPollingInfo {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oLZAweEDDTfSarQCKsxXCsIUXtY));
+                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstPollingInfo));
                       return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
                    }
                 }
@@ -147,7 +147,7 @@ namespace Rewired {
                 /// </summary>
                 public unsafe ControllerPollingInfo SecondPollingInfo {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BbbkaMMYnWsDCwwGCqAvMOSABnAb));
+                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondPollingInfo));
                       return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
                    }
                 }
@@ -157,7 +157,7 @@ namespace Rewired {
                 /// </summary>
                 public unsafe ControllerPollingInfo ThirdPollingInfo {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hPFkqCEFivjuZUUCIvCjWdBHLkb));
+                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThirdPollingInfo));
                       return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
                    }
                 }
@@ -167,7 +167,7 @@ namespace Rewired {
                 /// </summary>
                 public unsafe ControllerPollingInfo FourthPollingInfo {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mFgfCZmjalxmoHYnYHtwRLlnfFu));
+                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FourthPollingInfo));
                       return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
                    }
                 }
@@ -177,7 +177,7 @@ namespace Rewired {
                 /// </summary>
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> FirstEnumerator {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pXMrXrJxAVESehlkabBvKsifAqJe));
+                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstEnumerator));
                       IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                       // The pointer is wrapped as the interface type with no check that the native
                       // object implements it.
@@ -185,7 +185,7 @@ namespace Rewired {
                    }
                    // Setting null clears the native reference. Otherwise the wrapped object's
                    // native pointer is stored.
-                   set => *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pXMrXrJxAVESehlkabBvKsifAqJe)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                   set => *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstEnumerator)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
                 /// <summary>
                 /// This uses the same null-to-zero mapping and fresh wrapper per read as
@@ -193,11 +193,11 @@ namespace Rewired {
                 /// </summary>
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> SecondEnumerator {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IcQraPAZPFhyAhvAbEPmJnAIRJL));
+                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondEnumerator));
                       IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                       return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr2);
                    }
-                   set => *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IcQraPAZPFhyAhvAbEPmJnAIRJL)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                   set => *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondEnumerator)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
                 /// <summary>
                 /// The field handle comes from ThirdEnumeratorFieldPtr. The null handling matches
@@ -217,11 +217,11 @@ namespace Rewired {
                 /// </summary>
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> FourthEnumerator {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hYdaAvqWQGCegrHllTlmRGluZjM));
+                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FourthEnumerator));
                       IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                       return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr2);
                    }
-                   set => *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hYdaAvqWQGCegrHllTlmRGluZjM)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                   set => *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FourthEnumerator)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
              }
           }

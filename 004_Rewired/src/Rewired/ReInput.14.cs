@@ -213,8 +213,8 @@ namespace Rewired
                 {
                     private static readonly IntPtr nativeFieldInfoIndex;
                     private static readonly IntPtr nativeFieldInfoCachedPollingInfo;
-                    private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-                    private static readonly IntPtr NativeFieldInfoPtr_CTYidbtwuJoXhclYBMdRhFlHbhNF;
+                    private static readonly IntPtr NativeFieldInfoPtr_Helper;
+                    private static readonly IntPtr NativeFieldInfoPtr_Enumerator;
 
                     static PollingHelperState()
                     {
@@ -223,8 +223,8 @@ namespace Rewired
                         IL2CPP.il2cpp_runtime_class_init(nativeClass);
                         nativeFieldInfoIndex = IL2CPP.GetIl2CppField(nativeClass, "Index");
                         nativeFieldInfoCachedPollingInfo = IL2CPP.GetIl2CppField(nativeClass, "CachedPollingInfo");
-                        NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(nativeClass, "SRPGvkjxQBowromjdOoCyEYDgko");
-                        NativeFieldInfoPtr_CTYidbtwuJoXhclYBMdRhFlHbhNF = IL2CPP.GetIl2CppField(nativeClass, "CTYidbtwuJoXhclYBMdRhFlHbhNF");
+                        NativeFieldInfoPtr_Helper = IL2CPP.GetIl2CppField(nativeClass, "SRPGvkjxQBowromjdOoCyEYDgko");
+                        NativeFieldInfoPtr_Enumerator = IL2CPP.GetIl2CppField(nativeClass, "CTYidbtwuJoXhclYBMdRhFlHbhNF");
                     }
 
                     public PollingHelperState(IntPtr pointer) : base(pointer)
@@ -261,12 +261,12 @@ namespace Rewired
                         get
                         {
                             // The field holds a raw object reference; zero is reported as null.
-                            IntPtr value = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko).ToPointer();
+                            IntPtr value = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_Helper).ToPointer();
                             return value == IntPtr.Zero ? null : new PollingHelper(value);
                         }
                         set
                         {
-                            *(IntPtr*)FieldAddress(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)FieldAddress(NativeFieldInfoPtr_Helper).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
 
@@ -276,12 +276,12 @@ namespace Rewired
                         {
                             // Same pattern as Helper: zero maps to null and a wrapper is made
                             // around any other pointer.
-                            IntPtr value = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_CTYidbtwuJoXhclYBMdRhFlHbhNF).ToPointer();
+                            IntPtr value = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_Enumerator).ToPointer();
                             return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(value);
                         }
                         set
                         {
-                            *(IntPtr*)FieldAddress(NativeFieldInfoPtr_CTYidbtwuJoXhclYBMdRhFlHbhNF).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)FieldAddress(NativeFieldInfoPtr_Enumerator).ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
 

@@ -52,8 +52,8 @@ namespace Rewired {
                     }
 
                     private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_dReZZoENILaVxIZBpVISRxfncTD;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_ViExItaEqguhYDXEIJhFuQrLyLk;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Controllers4;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Mode;
                     private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
                     private static readonly System.IntPtr NativeMethodInfoPtr_MfDIGrPWXWWWrTuBsFDALpNHryU_Private_Void_0;
 
@@ -74,8 +74,8 @@ namespace Rewired {
                         NativeFieldInfoPtr_PollingInfo = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingSnapshot>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
                         NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingSnapshot>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
                         NativeFieldInfoPtr_Priority = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingSnapshot>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-                        NativeFieldInfoPtr_dReZZoENILaVxIZBpVISRxfncTD = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingSnapshot>.NativeClassPtr, "dReZZoENILaVxIZBpVISRxfncTD");
-                        NativeFieldInfoPtr_ViExItaEqguhYDXEIJhFuQrLyLk = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingSnapshot>.NativeClassPtr, "ViExItaEqguhYDXEIJhFuQrLyLk");
+                        NativeFieldInfoPtr_Controllers4 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingSnapshot>.NativeClassPtr, "dReZZoENILaVxIZBpVISRxfncTD");
+                        NativeFieldInfoPtr_Mode = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingSnapshot>.NativeClassPtr, "ViExItaEqguhYDXEIJhFuQrLyLk");
                         NativeFieldInfoPtr_LastPollingInfo = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingSnapshot>.NativeClassPtr, "aetHtQfDbclxNnLhqczZWSWPBQB");
                         NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingSnapshot>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
                         NativeFieldInfoPtr_Results = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingSnapshot>.NativeClassPtr, "tJxGeUiPwqCQPNrosnEJyFhpWgfc");
@@ -180,7 +180,7 @@ namespace Rewired {
                         {
                             unsafe
                             {
-                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_dReZZoENILaVxIZBpVISRxfncTD));
+                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Controllers4));
                                 global::System.IntPtr pointer = *(global::System.IntPtr*)(void*)fieldPtr;
                                 return (pointer == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.IList<CustomController>(pointer);
                             }
@@ -191,7 +191,7 @@ namespace Rewired {
                         {
                             unsafe
                             {
-                                *(global::System.IntPtr*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_dReZZoENILaVxIZBpVISRxfncTD)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                                *(global::System.IntPtr*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Controllers4)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                             }
                         }
                     }
@@ -206,7 +206,7 @@ namespace Rewired {
                         {
                             unsafe
                             {
-                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_ViExItaEqguhYDXEIJhFuQrLyLk));
+                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Mode));
                                 return *(int*)(void*)fieldPtr;
                             }
                         }
@@ -214,7 +214,7 @@ namespace Rewired {
                         {
                             unsafe
                             {
-                                *(int*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_ViExItaEqguhYDXEIJhFuQrLyLk)) = value;
+                                *(int*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Mode)) = value;
                             }
                         }
                     }

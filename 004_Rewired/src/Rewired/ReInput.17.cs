@@ -9,10 +9,10 @@ namespace Rewired
 				public sealed partial class PollingEnumerator : Il2CppSystem.Object
 				{
 					private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
-					private static readonly System.IntPtr NativeFieldInfoPtr_PspbyvqkaPAiAUgvJGhXAGVkqbi;
-					private static readonly System.IntPtr NativeFieldInfoPtr_QauQDROgXcgriCpsrfkJSFXrDvO;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Controllers3;
+					private static readonly System.IntPtr NativeFieldInfoPtr_PollState;
 					private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-					private static readonly System.IntPtr NativeFieldInfoPtr_WfVHOMftTWSTKYCdcjprYtfavyi;
+					private static readonly System.IntPtr NativeFieldInfoPtr_PollingEnumerator2;
 					private static readonly System.IntPtr NativeMethodInfoPtr_iLDgOfKvzYzjAbhBthhcVfnjCcbt_Private_Void_0;
 
 					/// <summary>
@@ -32,11 +32,11 @@ namespace Rewired
 					    ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_PollingInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
 					    ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
 					    ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_Priority = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-					    ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_PspbyvqkaPAiAUgvJGhXAGVkqbi = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator>.NativeClassPtr, "PspbyvqkaPAiAUgvJGhXAGVkqbi");
-					    ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_QauQDROgXcgriCpsrfkJSFXrDvO = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator>.NativeClassPtr, "QauQDROgXcgriCpsrfkJSFXrDvO");
+					    ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_Controllers3 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator>.NativeClassPtr, "PspbyvqkaPAiAUgvJGhXAGVkqbi");
+					    ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_PollState = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator>.NativeClassPtr, "QauQDROgXcgriCpsrfkJSFXrDvO");
 					    ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_Buffer = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator>.NativeClassPtr, "uwKDfqLyUHjYmLciEWytUIXlBCV");
 					    ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
-					    ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_WfVHOMftTWSTKYCdcjprYtfavyi = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator>.NativeClassPtr, "WfVHOMftTWSTKYCdcjprYtfavyi");
+					    ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_PollingEnumerator2 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator>.NativeClassPtr, "WfVHOMftTWSTKYCdcjprYtfavyi");
 					    // Methods are looked up by metadata token rather than by name, so these
 					    // numbers only hold for the exact native build they were taken from.
 					    ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator>.NativeClassPtr, 100673551);
@@ -124,7 +124,7 @@ namespace Rewired
 					{
 					    get
 					    {
-					        nint fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PspbyvqkaPAiAUgvJGhXAGVkqbi);
+					        nint fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controllers3);
 					        nint objectPointer = *(nint*)fieldAddress;
 					        if (objectPointer == 0)
 					            return null;
@@ -135,7 +135,7 @@ namespace Rewired
 					        // A null value stores a zero pointer, clearing the native reference;
 					        // the field is written directly, with no write barrier call shown
 					        // here.
-					        nint fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PspbyvqkaPAiAUgvJGhXAGVkqbi);
+					        nint fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controllers3);
 					        *(nint*)fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 					    }
 					}
@@ -144,12 +144,12 @@ namespace Rewired
 					{
 					    get
 					    {
-					        nint fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QauQDROgXcgriCpsrfkJSFXrDvO);
+					        nint fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollState);
 					        return *(int*)fieldAddress;
 					    }
 					    set
 					    {
-					        nint fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QauQDROgXcgriCpsrfkJSFXrDvO);
+					        nint fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollState);
 					        *(int*)fieldAddress = value;
 					    }
 					}
@@ -195,7 +195,7 @@ namespace Rewired
 					{
 					    get
 					    {
-					        nint fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WfVHOMftTWSTKYCdcjprYtfavyi);
+					        nint fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingEnumerator2);
 					        nint objectPointer = *(nint*)fieldAddress;
 					        if (objectPointer == 0)
 					            return null;
@@ -203,7 +203,7 @@ namespace Rewired
 					    }
 					    set
 					    {
-					        nint fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WfVHOMftTWSTKYCdcjprYtfavyi);
+					        nint fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingEnumerator2);
 					        *(nint*)fieldAddress = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 					    }
 					}
@@ -286,12 +286,12 @@ namespace Rewired
 					/// filled in by its own static setup, not by the one above.
 					/// </summary>
 					private static readonly nint NativePollingInfoFieldPtr;
-					private static readonly nint NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+					private static readonly nint NativeFieldInfoPtr_Index;
 					private static readonly nint NativeVersionFieldPtr;
-					private static readonly nint NativeFieldInfoPtr_GSyvXYNqqDiGRBcYkfHlPvMJSEr;
-					private static readonly nint NativeFieldInfoPtr_JrRCBsArqmadHsPPTqdQHGhnKELX;
-					private static readonly nint NativeFieldInfoPtr_ZCxCyUrcNJvRSTynsyFUWbomBne;
-					private static readonly nint NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+					private static readonly nint NativeFieldInfoPtr_Controllers6;
+					private static readonly nint NativeFieldInfoPtr_ActiveCount;
+					private static readonly nint NativeFieldInfoPtr_LastPollingInfo;
+					private static readonly nint NativeFieldInfoPtr_Helper;
 					private static readonly nint NativeEnumeratorFieldPtr;
 					private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
 					private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;

@@ -37,7 +37,7 @@ namespace Rewired
 						IntPtr intPtr;
 						// The static field is copied into a local through its address, so the read
 						// only sees the pointer value at this moment.
-						IL2CPP.il2cpp_field_static_get_value(ReInput.ControllerHelper.ConflictCheckingHelper.NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR, &intPtr);
+						IL2CPP.il2cpp_field_static_get_value(ReInput.ControllerHelper.ConflictCheckingHelper.NativeFieldInfoPtr_SharedInstance, &intPtr);
 						IntPtr intPtr2 = intPtr;
 						ReInput.ControllerHelper.ConflictCheckingHelper result;
 						// A zero pointer means the field is unset and yields null rather than a
@@ -57,7 +57,7 @@ namespace Rewired
 					set
 					{
 						// Stores the native pointer behind the wrapper, not the wrapper itself.
-						IL2CPP.il2cpp_field_static_set_value(ReInput.ControllerHelper.ConflictCheckingHelper.NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_field_static_set_value(ReInput.ControllerHelper.ConflictCheckingHelper.NativeFieldInfoPtr_SharedInstance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 

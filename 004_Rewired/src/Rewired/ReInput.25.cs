@@ -33,7 +33,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				IntPtr value;
 				// The static field is read into a local pointer-sized slot; the native field must
 				// hold an object reference for this read to be meaningful.
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR, &value);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ActiveMappingHelper, &value);
 				IntPtr intPtr = value;
 				// A fresh wrapper is created on every read, so two reads of the same native object
 				// give distinct managed instances; compare by pointer, not by reference.
@@ -42,7 +42,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			set
 			{
 				// Assigning null passes a zero pointer and clears the native static field.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ActiveMappingHelper, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -13,9 +13,9 @@ namespace Rewired {
             /// depends on them having been filled elsewhere before first use. A zero method pointer
             /// would be handed straight to il2cpp_runtime_invoke.
             /// </summary>
-            private static readonly IntPtr NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR;
-            private static readonly IntPtr NativeFieldInfoPtr_kpwWPeNCqCuMNQqNkSTehMdWcNd;
-            private static readonly IntPtr NativeFieldInfoPtr_DILGauTIFYivqlkqLJyeGEsNEQU;
+            private static readonly IntPtr NativeFieldInfoPtr_Instance2;
+            private static readonly IntPtr NativeFieldInfoPtr_AbsoluteAxisPollingDeadZone;
+            private static readonly IntPtr NativeFieldInfoPtr_RelativeAxisPollingDeadZone;
             /// <summary>
             /// Only the getter of Instance is wrapped here, so its matching setter pointer is
             /// absent; the property is read-only from managed code.

@@ -34,7 +34,7 @@ namespace Rewired
 					// Copies the static field's pointer-sized value into a local. The field holds
 					// an object reference, so a zero pointer means no instance has been stored
 					// yet.
-					IL2CPP.il2cpp_field_static_get_value(ReInput.ConfigHelper.NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR, (void*)(&value));
+					IL2CPP.il2cpp_field_static_get_value(ReInput.ConfigHelper.NativeFieldInfoPtr_Instance2, (void*)(&value));
 					IntPtr intPtr = value;
 					ReInput.ConfigHelper result;
 					// A zero pointer maps to null instead of a wrapper around an empty handle.
@@ -55,7 +55,7 @@ namespace Rewired
 					// Assigning null stores a zero pointer, which clears the shared instance, and
 					// the getter then returns null. Non-null values must be live wrappers of
 					// native objects.
-					IL2CPP.il2cpp_field_static_set_value(ReInput.ConfigHelper.NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(ReInput.ConfigHelper.NativeFieldInfoPtr_Instance2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -67,11 +67,11 @@ namespace Rewired
 					// offset. The offset is looked up on every access rather than cached, and the
 					// null-checking pointer conversion fails on a wrapper with no native object
 					// instead of reading from address zero plus the offset.
-					return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ConfigHelper.NativeFieldInfoPtr_kpwWPeNCqCuMNQqNkSTehMdWcNd));
+					return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ConfigHelper.NativeFieldInfoPtr_AbsoluteAxisPollingDeadZone));
 				}
 				set
 				{
-					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ConfigHelper.NativeFieldInfoPtr_kpwWPeNCqCuMNQqNkSTehMdWcNd)) = value;
+					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ConfigHelper.NativeFieldInfoPtr_AbsoluteAxisPollingDeadZone)) = value;
 				}
 			}
 
@@ -82,11 +82,11 @@ namespace Rewired
 					// Same layout rule as the absolute dead zone: a four-byte float at the field
 					// offset inside the native object. If the native field changes type, this read
 					// returns garbage, because nothing here checks the field's type.
-					return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ConfigHelper.NativeFieldInfoPtr_DILGauTIFYivqlkqLJyeGEsNEQU));
+					return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ConfigHelper.NativeFieldInfoPtr_RelativeAxisPollingDeadZone));
 				}
 				set
 				{
-					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ConfigHelper.NativeFieldInfoPtr_DILGauTIFYivqlkqLJyeGEsNEQU)) = value;
+					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ConfigHelper.NativeFieldInfoPtr_RelativeAxisPollingDeadZone)) = value;
 				}
 			}
 
@@ -100,9 +100,9 @@ namespace Rewired
 				// resolved or used, so the native static constructor has already set the static
 				// instance field before Instance2 reads it.
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReInput.ConfigHelper>.NativeClassPtr);
-				ReInput.ConfigHelper.NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ConfigHelper>.NativeClassPtr, "WeYdaVMtTfVYuuwRGhAPUxIdjqR");
-				ReInput.ConfigHelper.NativeFieldInfoPtr_kpwWPeNCqCuMNQqNkSTehMdWcNd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ConfigHelper>.NativeClassPtr, "kpwWPeNCqCuMNQqNkSTehMdWcNd");
-				ReInput.ConfigHelper.NativeFieldInfoPtr_DILGauTIFYivqlkqLJyeGEsNEQU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ConfigHelper>.NativeClassPtr, "DILGauTIFYivqlkqLJyeGEsNEQU");
+				ReInput.ConfigHelper.NativeFieldInfoPtr_Instance2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ConfigHelper>.NativeClassPtr, "WeYdaVMtTfVYuuwRGhAPUxIdjqR");
+				ReInput.ConfigHelper.NativeFieldInfoPtr_AbsoluteAxisPollingDeadZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ConfigHelper>.NativeClassPtr, "kpwWPeNCqCuMNQqNkSTehMdWcNd");
+				ReInput.ConfigHelper.NativeFieldInfoPtr_RelativeAxisPollingDeadZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ConfigHelper>.NativeClassPtr, "DILGauTIFYivqlkqLJyeGEsNEQU");
 				// Methods are resolved by metadata token, not by name. Each token must match the
 				// native build exactly; a mismatch binds a different method or none at all, with
 				// no error reported here.

@@ -75,12 +75,12 @@ namespace Rewired
 					}
 
 					private static readonly IntPtr currentPollingInfoPtr;
-					private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+					private static readonly IntPtr NativeFieldInfoPtr_PollCount;
 					private static readonly IntPtr nativeFieldCursor;
-					private static readonly IntPtr NativeFieldInfoPtr_XNeFkEdfwRpMXCvqeaNAPvXDqrYn;
+					private static readonly IntPtr NativeFieldInfoPtr_Joysticks3;
 					private static readonly IntPtr nativeFieldSlotB;
-					private static readonly IntPtr NativeFieldInfoPtr_wEfyIOspQxYeuCdupucgJABygYme;
-					private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+					private static readonly IntPtr NativeFieldInfoPtr_LastPollingInfo;
+					private static readonly IntPtr NativeFieldInfoPtr_OwnerHelper;
 					private static readonly IntPtr nativeFieldHelperRef;
 					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
 					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
@@ -103,12 +103,12 @@ namespace Rewired
 						// used, so the offsets read later belong to an initialized class.
 						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr);
 						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.currentPollingInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_PollCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
 						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldCursor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_XNeFkEdfwRpMXCvqeaNAPvXDqrYn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "XNeFkEdfwRpMXCvqeaNAPvXDqrYn");
+						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "XNeFkEdfwRpMXCvqeaNAPvXDqrYn");
 						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldSlotB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "lJcGZqbgfIUyQcxXbQisQAKsNvxk");
-						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_wEfyIOspQxYeuCdupucgJABygYme = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "wEfyIOspQxYeuCdupucgJABygYme");
-						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_LastPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "wEfyIOspQxYeuCdupucgJABygYme");
+						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_OwnerHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
 						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldHelperRef = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "lpXvyWCdyvEGhzXqxcUFIYVZmhY");
 						// Methods are bound by metadata token rather than by name; a token that no
 						// longer matches the native image leaves the handle invalid and calls
@@ -166,7 +166,7 @@ namespace Rewired
 						get
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)));
+							IntPtr intPtr = (IntPtr)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_PollCount)));
 							// Reads the 32-bit integer stored inline at the field address; the
 							// getter has no bounds or null checks beyond the object pointer
 							// itself.
@@ -175,7 +175,7 @@ namespace Rewired
 						set
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)));
+							IntPtr intPtr = (IntPtr)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_PollCount)));
 							*(int*)(void*)intPtr = value;
 						}
 					}
@@ -203,7 +203,7 @@ namespace Rewired
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// Reference fields hold a pointer at the offset, so it is dereferenced
 							// once to get the list object.
-							IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_XNeFkEdfwRpMXCvqeaNAPvXDqrYn)));
+							IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks3)));
 							// A null native reference yields null rather than a wrapper around a
 							// zero pointer.
 							if (intPtr == (IntPtr)0)
@@ -217,7 +217,7 @@ namespace Rewired
 							// Stores the raw pointer of the new value; passing null writes zero,
 							// which the getter then reports as null.
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							*(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_XNeFkEdfwRpMXCvqeaNAPvXDqrYn))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks3))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -242,7 +242,7 @@ namespace Rewired
 						get
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)((void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_wEfyIOspQxYeuCdupucgJABygYme))));
+							IntPtr intPtr = (IntPtr)(void*)((IntPtr)((void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_LastPollingInfo))));
 							// Same boxing as CurrentPollingInfo, so this is also a copy of the
 							// stored value.
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
@@ -258,7 +258,7 @@ namespace Rewired
 						get
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)));
+							IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_OwnerHelper)));
 							if (intPtr == IntPtr.Zero)
 							{
 								return null;
@@ -268,7 +268,7 @@ namespace Rewired
 						set
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							*(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_OwnerHelper))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -354,19 +354,19 @@ namespace Rewired
 					/// </summary>
 					private static readonly IntPtr currentPollingInfoPtr;
 
-					private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+					private static readonly IntPtr NativeFieldInfoPtr_State;
 
 					private static readonly IntPtr pollIndexPtr;
 
-					private static readonly IntPtr NativeFieldInfoPtr_QQsixjfLkKsDxlvWqaibaONUuQY;
+					private static readonly IntPtr NativeFieldInfoPtr_Joysticks;
 
-					private static readonly IntPtr NativeFieldInfoPtr_DjSgPDiaPgeppFSjjqYLUYDZoKG;
+					private static readonly IntPtr NativeFieldInfoPtr_JoystickIndex;
 
-					private static readonly IntPtr NativeFieldInfoPtr_LWlbfGixhHRSOFHIdSmlPoWPAlp;
+					private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
 
-					private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+					private static readonly IntPtr NativeFieldInfoPtr_Owner;
 
-					private static readonly IntPtr NativeFieldInfoPtr_eYycOLhejaEQzZZKhAJRdiMFBMth;
+					private static readonly IntPtr NativeFieldInfoPtr_InnerEnumerator;
 
 					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
 

@@ -22,7 +22,7 @@ namespace Rewired
 				// The field is found by its native name, not by the managed name of the field
 				// pointer. Renaming the managed side changes nothing, but this string must match
 				// the runtime field exactly, character for character.
-				NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, "WeYdaVMtTfVYuuwRGhAPUxIdjqR");
+				NativeFieldInfoPtr_ActiveMappingHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, "WeYdaVMtTfVYuuwRGhAPUxIdjqR");
 				// From here on, methods are bound by metadata token, not by name. Overloads that
 				// share a name can only be told apart this way. The tokens run one apart in the
 				// same order as these lines, 100673711 through 100673815, which is 105 methods and

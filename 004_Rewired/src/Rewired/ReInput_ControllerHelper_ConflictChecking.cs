@@ -17,7 +17,7 @@ namespace Rewired
                     Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, "ConflictCheckingHelper");
                     IntPtr classPtr = Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr;
                     IL2CPP.il2cpp_runtime_class_init(classPtr);
-                    NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR = IL2CPP.GetIl2CppField(classPtr, "WeYdaVMtTfVYuuwRGhAPUxIdjqR");
+                    NativeFieldInfoPtr_SharedInstance = IL2CPP.GetIl2CppField(classPtr, "WeYdaVMtTfVYuuwRGhAPUxIdjqR");
                     NativeMethodInfoPtr_get_Instance_Internal_Static_get_ConflictCheckingHelper_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Instance", "Rewired.ConflictCheckingHelper");
                     NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void");
                     NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DoesAnyElementAssignmentConflict", "System.Boolean");
@@ -27,7 +27,7 @@ namespace Rewired
                 /// Native field handle for the managed Instance field. No getter in this class
                 /// reads it: Instance goes through the native getter method instead.
                 /// </summary>
-                private static readonly IntPtr NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR;
+                private static readonly IntPtr NativeFieldInfoPtr_SharedInstance;
 
                 /// <summary>
                 /// Each call returns a fresh managed wrapper around the native singleton. Two reads
