@@ -25,21 +25,21 @@ namespace Rewired
                 System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ActionMapIterator>.NativeClassPtr;
                 IL2CPP.il2cpp_runtime_class_init(classPtr);
                 fieldPtr13 = IL2CPP.GetIl2CppField(classPtr, "field13");
-                NativeFieldInfoPtr_CGcLPnsewZhpIzGZseQwdQjUyaW = IL2CPP.GetIl2CppField(classPtr, "CGcLPnsewZhpIzGZseQwdQjUyaW");
-                NativeFieldInfoPtr_DrpTzNrfPraLYYpjlyCEazgTnct = IL2CPP.GetIl2CppField(classPtr, "DrpTzNrfPraLYYpjlyCEazgTnct");
-                NativeFieldInfoPtr_PkAeQmWVNcEnuKOyxlOrFhCvnEI = IL2CPP.GetIl2CppField(classPtr, "PkAeQmWVNcEnuKOyxlOrFhCvnEI");
-                NativeFieldInfoPtr_sMLJzZXoXrHPoYxXARYWkEzkPhN = IL2CPP.GetIl2CppField(classPtr, "sMLJzZXoXrHPoYxXARYWkEzkPhN");
-                NativeFieldInfoPtr_sPxxwguWcvoLyJdPYyTXpNCyGvt = IL2CPP.GetIl2CppField(classPtr, "sPxxwguWcvoLyJdPYyTXpNCyGvt");
-                NativeFieldInfoPtr_wWiFlOaOWfBbPpqVxikwmAsMDRa = IL2CPP.GetIl2CppField(classPtr, "wWiFlOaOWfBbPpqVxikwmAsMDRa");
+                NativeFieldInfoPtr_ControllerTemplate = IL2CPP.GetIl2CppField(classPtr, "CGcLPnsewZhpIzGZseQwdQjUyaW");
+                NativeFieldInfoPtr_ActiveMap = IL2CPP.GetIl2CppField(classPtr, "DrpTzNrfPraLYYpjlyCEazgTnct");
+                NativeFieldInfoPtr_ElementSequence = IL2CPP.GetIl2CppField(classPtr, "PkAeQmWVNcEnuKOyxlOrFhCvnEI");
+                NativeFieldInfoPtr_ElementCount = IL2CPP.GetIl2CppField(classPtr, "sMLJzZXoXrHPoYxXARYWkEzkPhN");
+                NativeFieldInfoPtr_PrimaryElement = IL2CPP.GetIl2CppField(classPtr, "sPxxwguWcvoLyJdPYyTXpNCyGvt");
+                NativeFieldInfoPtr_PlayerId = IL2CPP.GetIl2CppField(classPtr, "wWiFlOaOWfBbPpqVxikwmAsMDRa");
             }
 
             private static readonly System.IntPtr fieldPtr13;
-            private static readonly System.IntPtr NativeFieldInfoPtr_CGcLPnsewZhpIzGZseQwdQjUyaW;
-            private static readonly System.IntPtr NativeFieldInfoPtr_sMLJzZXoXrHPoYxXARYWkEzkPhN;
-            private static readonly System.IntPtr NativeFieldInfoPtr_wWiFlOaOWfBbPpqVxikwmAsMDRa;
-            private static readonly System.IntPtr NativeFieldInfoPtr_DrpTzNrfPraLYYpjlyCEazgTnct;
-            private static readonly System.IntPtr NativeFieldInfoPtr_sPxxwguWcvoLyJdPYyTXpNCyGvt;
-            private static readonly System.IntPtr NativeFieldInfoPtr_PkAeQmWVNcEnuKOyxlOrFhCvnEI;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ControllerTemplate;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ElementCount;
+            private static readonly System.IntPtr NativeFieldInfoPtr_PlayerId;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ActiveMap;
+            private static readonly System.IntPtr NativeFieldInfoPtr_PrimaryElement;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ElementSequence;
 
             public ActionMapIterator(System.IntPtr pointer) : base(pointer)
             {
@@ -73,7 +73,7 @@ namespace Rewired
             get
             {
               IntPtr o1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CGcLPnsewZhpIzGZseQwdQjUyaW);
+              IntPtr field = o1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerTemplate);
               IntPtr value = *(IntPtr*) field;
               MapLayout result;
               // A zero pointer in the native field maps to null instead of a wrapper around
@@ -97,7 +97,7 @@ namespace Rewired
               // is used for the value rather than the NotNull variant, so null is stored as a zero
               // pointer and clears the field.
               IntPtr o2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CGcLPnsewZhpIzGZseQwdQjUyaW);
+              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerTemplate);
               *(IntPtr*) field = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
           }
@@ -111,13 +111,13 @@ namespace Rewired
             get
             {
               IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = value + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sMLJzZXoXrHPoYxXARYWkEzkPhN);
+              IntPtr field = value + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount);
               return *(Int32*) field;
             }
             set
             {
               IntPtr o2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sMLJzZXoXrHPoYxXARYWkEzkPhN);
+              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount);
               *(Int32*) field = value;
             }
           }
@@ -127,13 +127,13 @@ namespace Rewired
             get
             {
               IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = value + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wWiFlOaOWfBbPpqVxikwmAsMDRa);
+              IntPtr field = value + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId);
               return *(Int32*) field;
             }
             set
             {
               IntPtr o2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wWiFlOaOWfBbPpqVxikwmAsMDRa);
+              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId);
               *(Int32*) field = value;
             }
           }
@@ -143,7 +143,7 @@ namespace Rewired
             get
             {
               IntPtr o1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DrpTzNrfPraLYYpjlyCEazgTnct);
+              IntPtr field = o1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveMap);
               IntPtr value = *(IntPtr*) field;
               ControllerMap result;
               // Same null mapping as the template: an iterator with no active map yields null, not
@@ -161,7 +161,7 @@ namespace Rewired
             set
             {
               IntPtr o2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DrpTzNrfPraLYYpjlyCEazgTnct);
+              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveMap);
               *(IntPtr*) field = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
           }
@@ -175,7 +175,7 @@ namespace Rewired
             get
             {
               IntPtr o1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sPxxwguWcvoLyJdPYyTXpNCyGvt);
+              IntPtr field = o1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryElement);
               IntPtr value = *(IntPtr*) field;
               ActionElementMap result;
               if (value == IntPtr.Zero)
@@ -191,7 +191,7 @@ namespace Rewired
             set
             {
               IntPtr o2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sPxxwguWcvoLyJdPYyTXpNCyGvt);
+              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryElement);
               *(IntPtr*) field = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
           }
@@ -206,7 +206,7 @@ namespace Rewired
             get
             {
               IntPtr o1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PkAeQmWVNcEnuKOyxlOrFhCvnEI);
+              IntPtr field = o1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementSequence);
               IntPtr value = *(IntPtr*) field;
               Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
               if (value == IntPtr.Zero)
@@ -224,7 +224,7 @@ namespace Rewired
             set
             {
               IntPtr o2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PkAeQmWVNcEnuKOyxlOrFhCvnEI);
+              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementSequence);
               *(IntPtr*) field = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
           }

@@ -38,7 +38,7 @@ namespace Rewired
                     {
                         // The field offset is looked up at runtime from the field info rather than
                         // fixed, so the read follows the native class layout as loaded.
-                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AQYaORppmgiAxMBvzYcPdPtrgkMk));
+                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapSettings));
                         nint valuePointer = *(nint*)fieldAddress;
                         // A zero slot maps to null; otherwise a new wrapper is made over the same
                         // native object on every read, so two reads give distinct wrappers for one
@@ -49,7 +49,7 @@ namespace Rewired
                     // zero.
                     set
                     {
-                        *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AQYaORppmgiAxMBvzYcPdPtrgkMk)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapSettings)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
 
@@ -57,13 +57,13 @@ namespace Rewired
                 {
                     get
                     {
-                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl));
+                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerPlayer));
                         nint valuePointer = *(nint*)fieldAddress;
                         return valuePointer == 0 ? null : new Player(valuePointer);
                     }
                     set
                     {
-                        *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerPlayer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
 
@@ -71,13 +71,13 @@ namespace Rewired
                 {
                     get
                     {
-                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG));
+                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentControllerHelper));
                         nint valuePointer = *(nint*)fieldAddress;
                         return valuePointer == 0 ? null : new ControllerHelper(valuePointer);
                     }
                     set
                     {
-                        *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentControllerHelper)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
 
@@ -85,13 +85,13 @@ namespace Rewired
                 {
                     get
                     {
-                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ANTJwoACDeblgtLfTxpuafucXfH));
+                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapEnabler));
                         nint valuePointer = *(nint*)fieldAddress;
                         return valuePointer == 0 ? null : new ControllerMapEnabler(valuePointer);
                     }
                     set
                     {
-                        *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ANTJwoACDeblgtLfTxpuafucXfH)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapEnabler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
 
@@ -113,7 +113,7 @@ namespace Rewired
                 {
                     get
                     {
-                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug));
+                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayIndex));
                         // A value field, read in place as a 32-bit int with no null case.
                         return *(int*)fieldAddress;
                     }
@@ -121,7 +121,7 @@ namespace Rewired
                     // it.
                     set
                     {
-                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayIndex)) = value;
                     }
                 }
 

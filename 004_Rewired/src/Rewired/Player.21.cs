@@ -244,7 +244,7 @@ namespace Rewired
 
 					private static readonly IntPtr NativeFieldInfoPtr_AyoTlhiekZiIiAolhInaBHpemNv;
 
-					private static readonly IntPtr NativeFieldInfoPtr_TKONZgJoBtQBNnJAqlmdifonzTw;
+					private static readonly IntPtr NativeFieldInfoPtr_Map;
 
 					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0;
 
@@ -284,7 +284,7 @@ namespace Rewired
 							// loaded metadata.
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_gfKdpAKBKFEBZCUxRsPffbujGlqY));
+									.NativeFieldInfoPtr_PrimaryLayout));
 							// The slot holds a raw pointer to a native MapLayout, or zero when no
 							// layout is set.
 							IntPtr value = *(IntPtr*)(void*)ptr;
@@ -304,7 +304,7 @@ namespace Rewired
 						{
 							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_gfKdpAKBKFEBZCUxRsPffbujGlqY));
+									.NativeFieldInfoPtr_PrimaryLayout));
 							// A null value is stored as a zero pointer, which clears the slot. A
 							// non-null wrapper stores the native object it wraps, so the record
 							// then shares that object rather than a copy.
@@ -319,14 +319,14 @@ namespace Rewired
 						{
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_FnxmYfcortbgRGCBIjEmLMMeEby));
+									.NativeFieldInfoPtr_Index));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
 							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_FnxmYfcortbgRGCBIjEmLMMeEby));
+									.NativeFieldInfoPtr_Index));
 							*(int*)(void*)num = value;
 						}
 					}
@@ -341,7 +341,7 @@ namespace Rewired
 						{
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_FRrDhfuoFqgPBNbeMPfrNTEZkNp));
+									.NativeFieldInfoPtr_CurrentMap));
 							IntPtr value = *(IntPtr*)(void*)ptr;
 							ControllerMap result;
 							if (value == (IntPtr)0L)
@@ -359,7 +359,7 @@ namespace Rewired
 						{
 							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_FRrDhfuoFqgPBNbeMPfrNTEZkNp));
+									.NativeFieldInfoPtr_CurrentMap));
 							// Assigning a map wrapper shares its native object with this record.
 							// Later changes made through either side are visible to both.
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
@@ -373,14 +373,14 @@ namespace Rewired
 						{
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_AZgCSESrbXduTYUAxHhCBeFxiMK));
+									.NativeFieldInfoPtr_Position));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
 							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_AZgCSESrbXduTYUAxHhCBeFxiMK));
+									.NativeFieldInfoPtr_Position));
 							*(int*)(void*)num = value;
 						}
 					}
@@ -395,7 +395,7 @@ namespace Rewired
 						{
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_UUTJfGKHwRsLZToHMgvPxtPMiJxA));
+									.NativeFieldInfoPtr_Handle));
 							IntPtr value = *(IntPtr*)(void*)ptr;
 							Player.ControllerHelper.ControllerMapHandle result;
 							if (value == (IntPtr)0L)
@@ -413,7 +413,7 @@ namespace Rewired
 						{
 							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_UUTJfGKHwRsLZToHMgvPxtPMiJxA));
+									.NativeFieldInfoPtr_Handle));
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 							*(IntPtr*)(void*)intPtr = value2;
 						}
@@ -425,14 +425,14 @@ namespace Rewired
 						{
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_lmwlAVAmoJdTQcYpBZOwJsNqVBi));
+									.NativeFieldInfoPtr_Limit));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
 							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_lmwlAVAmoJdTQcYpBZOwJsNqVBi));
+									.NativeFieldInfoPtr_Limit));
 							*(int*)(void*)num = value;
 						}
 					}
@@ -443,14 +443,14 @@ namespace Rewired
 						{
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_IlfPvBMROfxtSCIGnkCRarCGNDt));
+									.NativeFieldInfoPtr_Step));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
 							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_IlfPvBMROfxtSCIGnkCRarCGNDt));
+									.NativeFieldInfoPtr_Step));
 							*(int*)(void*)num = value;
 						}
 					}
@@ -465,7 +465,7 @@ namespace Rewired
 						{
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_mBANEMdzBwbVOGbtdLITIRJSLmu));
+									.NativeFieldInfoPtr_SecondaryLayout));
 							IntPtr value = *(IntPtr*)(void*)ptr;
 							MapLayout result;
 							if (value == (IntPtr)0L)
@@ -483,7 +483,7 @@ namespace Rewired
 						{
 							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_mBANEMdzBwbVOGbtdLITIRJSLmu));
+									.NativeFieldInfoPtr_SecondaryLayout));
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 							*(IntPtr*)(void*)intPtr = value2;
 						}
@@ -495,14 +495,14 @@ namespace Rewired
 						{
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_kRUSsNieSTfGIcpGRWxkakpdaRdu));
+									.NativeFieldInfoPtr_Offset));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
 							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_kRUSsNieSTfGIcpGRWxkakpdaRdu));
+									.NativeFieldInfoPtr_Offset));
 							*(int*)(void*)num = value;
 						}
 					}
@@ -513,14 +513,14 @@ namespace Rewired
 						{
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_yaXkcpkaumWFZpbtlHfUNhpQRY));
+									.NativeFieldInfoPtr_Cursor));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
 							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_yaXkcpkaumWFZpbtlHfUNhpQRY));
+									.NativeFieldInfoPtr_Cursor));
 							*(int*)(void*)num = value;
 						}
 					}
@@ -534,7 +534,7 @@ namespace Rewired
 						{
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_BoHljDYImxgTvqBbERLyubDVigr));
+									.NativeFieldInfoPtr_Source));
 							// The value is converted through the generic helper because T is only
 							// known as some ControllerMap subtype. That lets the field be returned
 							// as T rather than as the base wrapper type.

@@ -22,7 +22,7 @@ namespace Rewired
                         Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper>.NativeClassPtr, "ControllerMapEnumerator2");
                         System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ControllerMapEnumerator2>.NativeClassPtr;
                         IL2CPP.il2cpp_runtime_class_init(classPtr);
-                        NativeFieldInfoPtr_TKONZgJoBtQBNnJAqlmdifonzTw = IL2CPP.GetIl2CppField(classPtr, "TKONZgJoBtQBNnJAqlmdifonzTw");
+                        NativeFieldInfoPtr_Map = IL2CPP.GetIl2CppField(classPtr, "TKONZgJoBtQBNnJAqlmdifonzTw");
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_get_ControllerMap_0", "Rewired.ControllerMap");
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_get_Object_0", "System.Object");
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_IEnumerator_0", "System.Collections.IEnumerator");
@@ -45,7 +45,7 @@ namespace Rewired
                             // is the one stored in the live native object.
                             var il2cppFieldAddr =
                                 (IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) +
-                                IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TKONZgJoBtQBNnJAqlmdifonzTw));
+                                IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Map));
                              // The field holds a reference to a native object; an empty reference
                              // comes back as null instead of a wrapper around a zero pointer.
                              var ptr = *(IntPtr*)il2cppFieldAddr;
@@ -58,7 +58,7 @@ namespace Rewired
                         set
                         {
                             *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                            IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TKONZgJoBtQBNnJAqlmdifonzTw)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Map)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                 }

@@ -12,18 +12,18 @@ namespace Rewired
 			{
 				public sealed partial class ControllerMapEnumerator5 : Il2CppSystem.Object
 				{
-					private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
-					private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-					private static readonly System.IntPtr NativeFieldInfoPtr_ecaFvbvUxpaOuiSFLTIfNDmhWNJm;
-					private static readonly System.IntPtr NativeFieldInfoPtr_piNuKYlUpJslaBdBMjaMGfOxpXBw;
-					private static readonly System.IntPtr NativeFieldInfoPtr_ezutLCvIOOPRMpszsbgeIKCyfjPd;
-					private static readonly System.IntPtr NativeFieldInfoPtr_txMbXTjpiEbUMessAUEQiyOtDGVj;
-					private static readonly System.IntPtr NativeFieldInfoPtr_BSchIDsazJkwXhseioMbNDRajqk;
-					private static readonly System.IntPtr NativeFieldInfoPtr_ohrHAbHMGuIpHgffvHrsZvwJRLb;
-					private static readonly System.IntPtr NativeFieldInfoPtr_TlQkMxPUchzOJTyRgegMrVmnXob;
-					private static readonly System.IntPtr NativeFieldInfoPtr_yOlYgItvCJYxALIAkYkofNhLkEJ;
-					private static readonly System.IntPtr NativeFieldInfoPtr_PZBYqvooEXoHPWoSqPltyMdtcda;
-					private static readonly System.IntPtr NativeFieldInfoPtr_SnhRzgJWJggFAEgEdXOlyDFBHcY;
+					private static readonly System.IntPtr NativeFieldInfoPtr_State;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ControllerKind;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ControllerKindArgument;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ControllerId;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ControllerIdArgument;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Id;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ItemCount;
+					private static readonly System.IntPtr NativeFieldInfoPtr_MapHandle;
+					private static readonly System.IntPtr NativeFieldInfoPtr_HandleIndex;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Maps;
+					private static readonly System.IntPtr NativeFieldInfoPtr_MapIndex;
 
 					static ControllerMapEnumerator5()
 					{
@@ -41,19 +41,19 @@ namespace Rewired
 						// Field handles are resolved by their native names. A name that no longer
 						// matches the loaded assembly yields a handle the accessors cannot use.
 						nativeFieldInfoControllerMap = IL2CPP.GetIl2CppField(classPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-						NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+						NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
 						nativeFieldInfoIntValueB = IL2CPP.GetIl2CppField(classPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-						NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
-						NativeFieldInfoPtr_ecaFvbvUxpaOuiSFLTIfNDmhWNJm = IL2CPP.GetIl2CppField(classPtr, "ecaFvbvUxpaOuiSFLTIfNDmhWNJm");
-						NativeFieldInfoPtr_piNuKYlUpJslaBdBMjaMGfOxpXBw = IL2CPP.GetIl2CppField(classPtr, "piNuKYlUpJslaBdBMjaMGfOxpXBw");
-						NativeFieldInfoPtr_ezutLCvIOOPRMpszsbgeIKCyfjPd = IL2CPP.GetIl2CppField(classPtr, "ezutLCvIOOPRMpszsbgeIKCyfjPd");
-						NativeFieldInfoPtr_txMbXTjpiEbUMessAUEQiyOtDGVj = IL2CPP.GetIl2CppField(classPtr, "txMbXTjpiEbUMessAUEQiyOtDGVj");
-						NativeFieldInfoPtr_BSchIDsazJkwXhseioMbNDRajqk = IL2CPP.GetIl2CppField(classPtr, "BSchIDsazJkwXhseioMbNDRajqk");
-						NativeFieldInfoPtr_ohrHAbHMGuIpHgffvHrsZvwJRLb = IL2CPP.GetIl2CppField(classPtr, "ohrHAbHMGuIpHgffvHrsZvwJRLb");
-						NativeFieldInfoPtr_TlQkMxPUchzOJTyRgegMrVmnXob = IL2CPP.GetIl2CppField(classPtr, "TlQkMxPUchzOJTyRgegMrVmnXob");
-						NativeFieldInfoPtr_yOlYgItvCJYxALIAkYkofNhLkEJ = IL2CPP.GetIl2CppField(classPtr, "yOlYgItvCJYxALIAkYkofNhLkEJ");
-						NativeFieldInfoPtr_PZBYqvooEXoHPWoSqPltyMdtcda = IL2CPP.GetIl2CppField(classPtr, "PZBYqvooEXoHPWoSqPltyMdtcda");
-						NativeFieldInfoPtr_SnhRzgJWJggFAEgEdXOlyDFBHcY = IL2CPP.GetIl2CppField(classPtr, "SnhRzgJWJggFAEgEdXOlyDFBHcY");
+						NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+						NativeFieldInfoPtr_ControllerKind = IL2CPP.GetIl2CppField(classPtr, "ecaFvbvUxpaOuiSFLTIfNDmhWNJm");
+						NativeFieldInfoPtr_ControllerKindArgument = IL2CPP.GetIl2CppField(classPtr, "piNuKYlUpJslaBdBMjaMGfOxpXBw");
+						NativeFieldInfoPtr_ControllerId = IL2CPP.GetIl2CppField(classPtr, "ezutLCvIOOPRMpszsbgeIKCyfjPd");
+						NativeFieldInfoPtr_ControllerIdArgument = IL2CPP.GetIl2CppField(classPtr, "txMbXTjpiEbUMessAUEQiyOtDGVj");
+						NativeFieldInfoPtr_Id = IL2CPP.GetIl2CppField(classPtr, "BSchIDsazJkwXhseioMbNDRajqk");
+						NativeFieldInfoPtr_ItemCount = IL2CPP.GetIl2CppField(classPtr, "ohrHAbHMGuIpHgffvHrsZvwJRLb");
+						NativeFieldInfoPtr_MapHandle = IL2CPP.GetIl2CppField(classPtr, "TlQkMxPUchzOJTyRgegMrVmnXob");
+						NativeFieldInfoPtr_HandleIndex = IL2CPP.GetIl2CppField(classPtr, "yOlYgItvCJYxALIAkYkofNhLkEJ");
+						NativeFieldInfoPtr_Maps = IL2CPP.GetIl2CppField(classPtr, "PZBYqvooEXoHPWoSqPltyMdtcda");
+						NativeFieldInfoPtr_MapIndex = IL2CPP.GetIl2CppField(classPtr, "SnhRzgJWJggFAEgEdXOlyDFBHcY");
 						// Method handles are looked up by metadata token rather than by name. They
 						// stay valid only while the tokens match the loaded assembly. No accessor
 						// in this class calls them.
@@ -93,13 +93,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State);
 							// The raw 32-bit value is returned as stored, with no range check.
 							return *(int*)intPtr;
 						}
 						set
 						{
-							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)) = value;
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
 						}
 					}
 
@@ -128,7 +128,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							MapHelper result;
 							if (intPtr2 == IntPtr.Zero)
@@ -143,7 +143,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 						}
 					}
 
@@ -155,12 +155,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ecaFvbvUxpaOuiSFLTIfNDmhWNJm);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind);
 							return *(ControllerType*)intPtr;
 						}
 						set
 						{
-							*(ControllerType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ecaFvbvUxpaOuiSFLTIfNDmhWNJm)) = value;
+							*(ControllerType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind)) = value;
 						}
 					}
 
@@ -172,12 +172,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_piNuKYlUpJslaBdBMjaMGfOxpXBw);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKindArgument);
 							return *(ControllerType*)intPtr;
 						}
 						set
 						{
-							*(ControllerType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_piNuKYlUpJslaBdBMjaMGfOxpXBw)) = value;
+							*(ControllerType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKindArgument)) = value;
 						}
 					}
 
@@ -189,12 +189,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ezutLCvIOOPRMpszsbgeIKCyfjPd);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId);
 							return *(int*)intPtr;
 						}
 						set
 						{
-							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ezutLCvIOOPRMpszsbgeIKCyfjPd)) = value;
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId)) = value;
 						}
 					}
 
@@ -206,12 +206,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_txMbXTjpiEbUMessAUEQiyOtDGVj);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerIdArgument);
 							return *(int*)intPtr;
 						}
 						set
 						{
-							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_txMbXTjpiEbUMessAUEQiyOtDGVj)) = value;
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerIdArgument)) = value;
 						}
 					}
 
@@ -219,12 +219,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BSchIDsazJkwXhseioMbNDRajqk);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id);
 							return *(int*)intPtr;
 						}
 						set
 						{
-							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BSchIDsazJkwXhseioMbNDRajqk)) = value;
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)) = value;
 						}
 					}
 
@@ -236,12 +236,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ohrHAbHMGuIpHgffvHrsZvwJRLb);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItemCount);
 							return *(int*)intPtr;
 						}
 						set
 						{
-							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ohrHAbHMGuIpHgffvHrsZvwJRLb)) = value;
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItemCount)) = value;
 						}
 					}
 
@@ -253,7 +253,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TlQkMxPUchzOJTyRgegMrVmnXob);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapHandle);
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							ControllerMapHandle result;
 							if (intPtr2 == IntPtr.Zero)
@@ -268,7 +268,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TlQkMxPUchzOJTyRgegMrVmnXob)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapHandle)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 						}
 					}
 
@@ -279,12 +279,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yOlYgItvCJYxALIAkYkofNhLkEJ);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HandleIndex);
 							return *(int*)intPtr;
 						}
 						set
 						{
-							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yOlYgItvCJYxALIAkYkofNhLkEJ)) = value;
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HandleIndex)) = value;
 						}
 					}
 
@@ -296,7 +296,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PZBYqvooEXoHPWoSqPltyMdtcda);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maps);
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							Il2CppSystem.Collections.Generic.IList<ControllerMap> result;
 							if (intPtr2 == IntPtr.Zero)
@@ -313,7 +313,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PZBYqvooEXoHPWoSqPltyMdtcda)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maps)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 						}
 					}
 
@@ -325,12 +325,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SnhRzgJWJggFAEgEdXOlyDFBHcY);
+							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapIndex);
 							return *(int*)intPtr;
 						}
 						set
 						{
-							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SnhRzgJWJggFAEgEdXOlyDFBHcY)) = value;
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapIndex)) = value;
 						}
 					}
 				}

@@ -28,8 +28,8 @@ namespace Rewired
                     {
                         // Reads and writes go straight to native memory with no type check, so the
                         // pointer type here has to match the field's real size.
-                        get { return *(int*)GetFieldAddress(NativeFieldInfoPtr_egVAXsomYbdUMHertmEvSyPtTXi); }
-                        set { *(int*)GetFieldAddress(NativeFieldInfoPtr_egVAXsomYbdUMHertmEvSyPtTXi) = value; }
+                        get { return *(int*)GetFieldAddress(NativeFieldInfoPtr_State); }
+                        set { *(int*)GetFieldAddress(NativeFieldInfoPtr_State) = value; }
                     }
 
                     /// <summary>
@@ -43,8 +43,8 @@ namespace Rewired
 
                     public unsafe bool IsDirty
                     {
-                        get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb); }
-                        set { *(bool*)GetFieldAddress(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb) = value; }
+                        get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr_IsDirty); }
+                        set { *(bool*)GetFieldAddress(NativeFieldInfoPtr_IsDirty) = value; }
                     }
 
                     public unsafe Controller ActiveController
@@ -54,12 +54,12 @@ namespace Rewired
                             // A reference field holds a native object pointer. Zero means null and
                             // becomes a managed null; any other value gets a new wrapper on each
                             // read, so two reads never return the same managed instance.
-                            IntPtr pointer = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_WswSiZJihrFBQIyNedwoNqQRZTGg);
+                            IntPtr pointer = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_ActiveController);
                             return pointer != IntPtr.Zero ? new Controller(pointer) : null;
                         }
                         // Writing null stores a zero pointer. The raw pointer is written directly,
                         // with no write barrier through the runtime.
-                        set { *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_WswSiZJihrFBQIyNedwoNqQRZTGg) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_ActiveController) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe ControllerMapHandle MapSelection
@@ -74,24 +74,24 @@ namespace Rewired
 
                     public unsafe int CategoryId
                     {
-                        get { return *(int*)GetFieldAddress(NativeFieldInfoPtr_SLFfpkmOaGQlioPlwbCBLdZNAbg); }
-                        set { *(int*)GetFieldAddress(NativeFieldInfoPtr_SLFfpkmOaGQlioPlwbCBLdZNAbg) = value; }
+                        get { return *(int*)GetFieldAddress(NativeFieldInfoPtr_CategoryId); }
+                        set { *(int*)GetFieldAddress(NativeFieldInfoPtr_CategoryId) = value; }
                     }
 
                     public unsafe int LayoutId
                     {
-                        get { return *(int*)GetFieldAddress(NativeFieldInfoPtr_zOPPFWnDmfSMqFuvsJzeqMilsne); }
-                        set { *(int*)GetFieldAddress(NativeFieldInfoPtr_zOPPFWnDmfSMqFuvsJzeqMilsne) = value; }
+                        get { return *(int*)GetFieldAddress(NativeFieldInfoPtr_LayoutId); }
+                        set { *(int*)GetFieldAddress(NativeFieldInfoPtr_LayoutId) = value; }
                     }
 
                     public unsafe MapLayout CurrentBinding
                     {
                         get
                         {
-                            IntPtr pointer = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_FoKndDVzzhaLgqqGouBlspIhWdR);
+                            IntPtr pointer = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_CurrentBinding);
                             return pointer != IntPtr.Zero ? new MapLayout(pointer) : null;
                         }
-                        set { *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_FoKndDVzzhaLgqqGouBlspIhWdR) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_CurrentBinding) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     /// <summary>
@@ -102,32 +102,32 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr pointer = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_QqFbwOgjHnVyZcgYccRIaNJArizf);
+                            IntPtr pointer = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_ControllerMaps);
                             return pointer != IntPtr.Zero ? new IList<ControllerMap>(pointer) : null;
                         }
-                        set { *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_QqFbwOgjHnVyZcgYccRIaNJArizf) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_ControllerMaps) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe int ElementIndex
                     {
-                        get { return *(int*)GetFieldAddress(NativeFieldInfoPtr_MfuZzIftUbhaVZieYmtbjadBtxX); }
-                        set { *(int*)GetFieldAddress(NativeFieldInfoPtr_MfuZzIftUbhaVZieYmtbjadBtxX) = value; }
+                        get { return *(int*)GetFieldAddress(NativeFieldInfoPtr_ElementIndex); }
+                        set { *(int*)GetFieldAddress(NativeFieldInfoPtr_ElementIndex) = value; }
                     }
 
                     public unsafe int MapCount
                     {
-                        get { return *(int*)GetFieldAddress(NativeFieldInfoPtr_KtlcWnHBUNWmckqrzAeWHTioKCU); }
-                        set { *(int*)GetFieldAddress(NativeFieldInfoPtr_KtlcWnHBUNWmckqrzAeWHTioKCU) = value; }
+                        get { return *(int*)GetFieldAddress(NativeFieldInfoPtr_MapCount); }
+                        set { *(int*)GetFieldAddress(NativeFieldInfoPtr_MapCount) = value; }
                     }
 
                     public unsafe ControllerMap CurrentMap
                     {
                         get
                         {
-                            IntPtr pointer = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_zQfXGrpEeDSCDEgrzLDNZbosIwe);
+                            IntPtr pointer = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_CurrentMap);
                             return pointer != IntPtr.Zero ? new ControllerMap(pointer) : null;
                         }
-                        set { *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_zQfXGrpEeDSCDEgrzLDNZbosIwe) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_CurrentMap) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     /// <summary>
@@ -137,36 +137,36 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr pointer = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_zwLdxhVmCjdlLryPOhaNCHOKCFD);
+                            IntPtr pointer = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_PooledElementMaps);
                             return pointer != IntPtr.Zero ? new TList<ActionElementMap>(pointer) : null;
                         }
-                        set { *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_zwLdxhVmCjdlLryPOhaNCHOKCFD) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_PooledElementMaps) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe List<ActionElementMap> ElementMapList
                     {
                         get
                         {
-                            IntPtr pointer = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_YGUkcRApTAGuoIMDjUdtERjDknc);
+                            IntPtr pointer = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_ElementMapList);
                             return pointer != IntPtr.Zero ? new List<ActionElementMap>(pointer) : null;
                         }
-                        set { *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_YGUkcRApTAGuoIMDjUdtERjDknc) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_ElementMapList) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe bool HasConflicts
                     {
-                        get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr_TbcKLBOHsLbWLJzHUMAsGzkwBVe); }
-                        set { *(bool*)GetFieldAddress(NativeFieldInfoPtr_TbcKLBOHsLbWLJzHUMAsGzkwBVe) = value; }
+                        get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr_HasConflicts); }
+                        set { *(bool*)GetFieldAddress(NativeFieldInfoPtr_HasConflicts) = value; }
                     }
 
                     public unsafe ActionElementMap SelectedElementMap
                     {
                         get
                         {
-                            IntPtr pointer = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_gLQaxlBzMsimTWBriDBAAGxAppn);
+                            IntPtr pointer = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_SelectedElementMap);
                             return pointer != IntPtr.Zero ? new ActionElementMap(pointer) : null;
                         }
-                        set { *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_gLQaxlBzMsimTWBriDBAAGxAppn) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_SelectedElementMap) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     /// <summary>
@@ -181,7 +181,7 @@ namespace Rewired
                         {
                             // This is the inline address of the struct, not a pointer loaded from
                             // the field.
-                            IntPtr address = GetFieldAddress(NativeFieldInfoPtr_GXZkNHbtvwFDIEZnHMlVmvmuERC);
+                            IntPtr address = GetFieldAddress(NativeFieldInfoPtr_ElementMapEnumerator);
                             return new List<ActionElementMap>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<List<ActionElementMap>.Enumerator>.NativeClassPtr, address));
                         }
                     }

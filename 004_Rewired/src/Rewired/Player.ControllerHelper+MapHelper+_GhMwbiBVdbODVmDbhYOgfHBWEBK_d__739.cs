@@ -10,25 +10,25 @@ namespace Rewired
             {
                 public sealed partial class ActionElementMapEnumerator5 : Il2CppSystem.Object
                 {
-                    private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_FWBcrkEibDtCydhJXQKQUDorzvrI;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_cDotwkgzotweUMtRIBjMvDtZDBz;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_egVAXsomYbdUMHertmEvSyPtTXi;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_WswSiZJihrFBQIyNedwoNqQRZTGg;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_SLFfpkmOaGQlioPlwbCBLdZNAbg;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_zOPPFWnDmfSMqFuvsJzeqMilsne;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_FoKndDVzzhaLgqqGouBlspIhWdR;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_QqFbwOgjHnVyZcgYccRIaNJArizf;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_MfuZzIftUbhaVZieYmtbjadBtxX;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_KtlcWnHBUNWmckqrzAeWHTioKCU;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_zQfXGrpEeDSCDEgrzLDNZbosIwe;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_zwLdxhVmCjdlLryPOhaNCHOKCFD;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_YGUkcRApTAGuoIMDjUdtERjDknc;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_TbcKLBOHsLbWLJzHUMAsGzkwBVe;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_gLQaxlBzMsimTWBriDBAAGxAppn;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_GXZkNHbtvwFDIEZnHMlVmvmuERC;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Started;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Disposed;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_State;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsDirty;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ActiveController;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_CategoryId;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_LayoutId;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_CurrentBinding;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ControllerMaps;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ElementIndex;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_MapCount;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_CurrentMap;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_PooledElementMaps;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ElementMapList;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_HasConflicts;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SelectedElementMap;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ElementMapEnumerator;
                     private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ActionElementMap_0;
@@ -57,31 +57,31 @@ namespace Rewired
                       // not match gives a zero handle, and the property using it then reads at a
                       // wrong offset instead of failing early.
                       nativeFieldInfoPtrField01 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-                      NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+                      NativeFieldInfoPtr_Index = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
                       nativeFieldInfoPtrField03 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-                      NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+                      NativeFieldInfoPtr_Owner = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
                       nativeFieldInfoPtrField05 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "bWesXtoVgrHpgTZnukhhaFNLRJJ");
                       nativeFieldInfoPtrField06 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "NIUETHXXLcwXfYvKofJTDvXkaGC");
-                      NativeFieldInfoPtr_FWBcrkEibDtCydhJXQKQUDorzvrI = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "FWBcrkEibDtCydhJXQKQUDorzvrI");
-                      NativeFieldInfoPtr_cDotwkgzotweUMtRIBjMvDtZDBz = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "cDotwkgzotweUMtRIBjMvDtZDBz");
+                      NativeFieldInfoPtr_Started = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "FWBcrkEibDtCydhJXQKQUDorzvrI");
+                      NativeFieldInfoPtr_Disposed = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "cDotwkgzotweUMtRIBjMvDtZDBz");
                       nativeFieldInfoPtrField09 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "oWsGQKzfTzqjUvNGXuGDtCLaJjM");
-                      NativeFieldInfoPtr_egVAXsomYbdUMHertmEvSyPtTXi = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "egVAXsomYbdUMHertmEvSyPtTXi");
+                      NativeFieldInfoPtr_State = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "egVAXsomYbdUMHertmEvSyPtTXi");
                       nativeFieldInfoPtrField11 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "WkJjQyRzDtpbJtadoIbghSQoIbCP");
-                      NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "VAdcXRntAFvSOVyOlKgoxZnGgcb");
-                      NativeFieldInfoPtr_WswSiZJihrFBQIyNedwoNqQRZTGg = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "WswSiZJihrFBQIyNedwoNqQRZTGg");
+                      NativeFieldInfoPtr_IsDirty = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "VAdcXRntAFvSOVyOlKgoxZnGgcb");
+                      NativeFieldInfoPtr_ActiveController = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "WswSiZJihrFBQIyNedwoNqQRZTGg");
                       nativeFieldInfoPtrField14 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "XuljsXnMllOHDBwWNLgVPsQIKBD");
-                      NativeFieldInfoPtr_SLFfpkmOaGQlioPlwbCBLdZNAbg = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "SLFfpkmOaGQlioPlwbCBLdZNAbg");
-                      NativeFieldInfoPtr_zOPPFWnDmfSMqFuvsJzeqMilsne = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "zOPPFWnDmfSMqFuvsJzeqMilsne");
-                      NativeFieldInfoPtr_FoKndDVzzhaLgqqGouBlspIhWdR = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "FoKndDVzzhaLgqqGouBlspIhWdR");
-                      NativeFieldInfoPtr_QqFbwOgjHnVyZcgYccRIaNJArizf = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "QqFbwOgjHnVyZcgYccRIaNJArizf");
-                      NativeFieldInfoPtr_MfuZzIftUbhaVZieYmtbjadBtxX = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "MfuZzIftUbhaVZieYmtbjadBtxX");
-                      NativeFieldInfoPtr_KtlcWnHBUNWmckqrzAeWHTioKCU = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "KtlcWnHBUNWmckqrzAeWHTioKCU");
-                      NativeFieldInfoPtr_zQfXGrpEeDSCDEgrzLDNZbosIwe = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "zQfXGrpEeDSCDEgrzLDNZbosIwe");
-                      NativeFieldInfoPtr_zwLdxhVmCjdlLryPOhaNCHOKCFD = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "zwLdxhVmCjdlLryPOhaNCHOKCFD");
-                      NativeFieldInfoPtr_YGUkcRApTAGuoIMDjUdtERjDknc = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "YGUkcRApTAGuoIMDjUdtERjDknc");
-                      NativeFieldInfoPtr_TbcKLBOHsLbWLJzHUMAsGzkwBVe = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "TbcKLBOHsLbWLJzHUMAsGzkwBVe");
-                      NativeFieldInfoPtr_gLQaxlBzMsimTWBriDBAAGxAppn = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "gLQaxlBzMsimTWBriDBAAGxAppn");
-                      NativeFieldInfoPtr_GXZkNHbtvwFDIEZnHMlVmvmuERC = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "GXZkNHbtvwFDIEZnHMlVmvmuERC");
+                      NativeFieldInfoPtr_CategoryId = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "SLFfpkmOaGQlioPlwbCBLdZNAbg");
+                      NativeFieldInfoPtr_LayoutId = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "zOPPFWnDmfSMqFuvsJzeqMilsne");
+                      NativeFieldInfoPtr_CurrentBinding = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "FoKndDVzzhaLgqqGouBlspIhWdR");
+                      NativeFieldInfoPtr_ControllerMaps = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "QqFbwOgjHnVyZcgYccRIaNJArizf");
+                      NativeFieldInfoPtr_ElementIndex = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "MfuZzIftUbhaVZieYmtbjadBtxX");
+                      NativeFieldInfoPtr_MapCount = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "KtlcWnHBUNWmckqrzAeWHTioKCU");
+                      NativeFieldInfoPtr_CurrentMap = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "zQfXGrpEeDSCDEgrzLDNZbosIwe");
+                      NativeFieldInfoPtr_PooledElementMaps = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "zwLdxhVmCjdlLryPOhaNCHOKCFD");
+                      NativeFieldInfoPtr_ElementMapList = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "YGUkcRApTAGuoIMDjUdtERjDknc");
+                      NativeFieldInfoPtr_HasConflicts = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "TbcKLBOHsLbWLJzHUMAsGzkwBVe");
+                      NativeFieldInfoPtr_SelectedElementMap = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "gLQaxlBzMsimTWBriDBAAGxAppn");
+                      NativeFieldInfoPtr_ElementMapEnumerator = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "GXZkNHbtvwFDIEZnHMlVmvmuERC");
                       // Methods are found by metadata token, not by name, so these numbers are
                       // valid only for the exact native binary they were taken from. Overloads
                       // that share a shape are told apart by the trailing index in their names.
@@ -179,7 +179,7 @@ namespace Rewired
                             IntPtr Ptr_Field;
                             unsafe
                             {
-                                Ptr_Field = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+                                Ptr_Field = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
                             }
                             int __result;
                             unsafe
@@ -194,7 +194,7 @@ namespace Rewired
                             IntPtr Ptr_Field;
                             unsafe
                             {
-                                Ptr_Field = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+                                Ptr_Field = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
                             }
                             unsafe
                             {
@@ -249,7 +249,7 @@ namespace Rewired
                             IntPtr Ptr_Field;
                             unsafe
                             {
-                                Ptr_Field = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+                                Ptr_Field = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                             }
                             IntPtr __result;
                             unsafe
@@ -266,7 +266,7 @@ namespace Rewired
                             IntPtr Ptr_Field;
                             unsafe
                             {
-                                Ptr_Field = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+                                Ptr_Field = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                             }
                             IntPtr __value1;
                             __value1 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -366,7 +366,7 @@ namespace Rewired
                             IntPtr Ptr_Field;
                             unsafe
                             {
-                                Ptr_Field = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FWBcrkEibDtCydhJXQKQUDorzvrI));
+                                Ptr_Field = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Started));
                             }
                             bool __result;
                             unsafe
@@ -381,7 +381,7 @@ namespace Rewired
                             IntPtr Ptr_Field;
                             unsafe
                             {
-                                Ptr_Field = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FWBcrkEibDtCydhJXQKQUDorzvrI));
+                                Ptr_Field = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Started));
                             }
                             unsafe
                             {
@@ -401,7 +401,7 @@ namespace Rewired
                             IntPtr Ptr_Field;
                             unsafe
                             {
-                                Ptr_Field = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cDotwkgzotweUMtRIBjMvDtZDBz));
+                                Ptr_Field = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Disposed));
                             }
                             bool __result;
                             unsafe
@@ -416,7 +416,7 @@ namespace Rewired
                             IntPtr Ptr_Field;
                             unsafe
                             {
-                                Ptr_Field = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cDotwkgzotweUMtRIBjMvDtZDBz));
+                                Ptr_Field = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Disposed));
                             }
                             unsafe
                             {

@@ -9,28 +9,28 @@ public sealed partial class Player : Il2CppSystem.Object
             public sealed partial class MapRecord<T> : Il2CppSystem.Object where T : ControllerMap
             {
                 private static readonly System.IntPtr NativeFieldInfoPtr_UBlmqAbkfMzqYqJLtpuPjqQFsSY;
-                private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
-                private static readonly System.IntPtr NativeFieldInfoPtr_vZcaQvEqpGGaXunmdXlVpEyYDgqa;
-                private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-                private static readonly System.IntPtr NativeFieldInfoPtr_BSchIDsazJkwXhseioMbNDRajqk;
-                private static readonly System.IntPtr NativeFieldInfoPtr_ohrHAbHMGuIpHgffvHrsZvwJRLb;
-                private static readonly System.IntPtr NativeFieldInfoPtr_cXURjvOYThCqiXOldKhuQPfKWRW;
-                private static readonly System.IntPtr NativeFieldInfoPtr_NwpFFfBlvpeBDfvGDLqSFLBAUqS;
-                private static readonly System.IntPtr NativeFieldInfoPtr_DZdgFuzYixEOMSUdYCLrqgCFkyD;
-                private static readonly System.IntPtr NativeFieldInfoPtr_CtcboicHHULfUOmBdVBTlHlpiKZ;
-                private static readonly System.IntPtr NativeFieldInfoPtr_gfKdpAKBKFEBZCUxRsPffbujGlqY;
+                private static readonly System.IntPtr NativeFieldInfoPtr_State;
+                private static readonly System.IntPtr NativeFieldInfoPtr_InitialThreadId;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Id;
+                private static readonly System.IntPtr NativeFieldInfoPtr_IdParameter;
+                private static readonly System.IntPtr NativeFieldInfoPtr_MapControllerType;
+                private static readonly System.IntPtr NativeFieldInfoPtr_MapHandle;
+                private static readonly System.IntPtr NativeFieldInfoPtr_LoopIndex;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Count;
+                private static readonly System.IntPtr NativeFieldInfoPtr_PrimaryLayout;
                 private static readonly System.IntPtr NativeFieldInfoPtr_KQTNzBVRQbwPaoDLySgRoKdEFLsf;
-                private static readonly System.IntPtr NativeFieldInfoPtr_FnxmYfcortbgRGCBIjEmLMMeEby;
-                private static readonly System.IntPtr NativeFieldInfoPtr_FRrDhfuoFqgPBNbeMPfrNTEZkNp;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                private static readonly System.IntPtr NativeFieldInfoPtr_CurrentMap;
                 private static readonly System.IntPtr NativeFieldInfoPtr_UQYComEoBanXyEdTLMVwJnPIFPs;
-                private static readonly System.IntPtr NativeFieldInfoPtr_AZgCSESrbXduTYUAxHhCBeFxiMK;
-                private static readonly System.IntPtr NativeFieldInfoPtr_UUTJfGKHwRsLZToHMgvPxtPMiJxA;
-                private static readonly System.IntPtr NativeFieldInfoPtr_lmwlAVAmoJdTQcYpBZOwJsNqVBi;
-                private static readonly System.IntPtr NativeFieldInfoPtr_IlfPvBMROfxtSCIGnkCRarCGNDt;
-                private static readonly System.IntPtr NativeFieldInfoPtr_mBANEMdzBwbVOGbtdLITIRJSLmu;
-                private static readonly System.IntPtr NativeFieldInfoPtr_kRUSsNieSTfGIcpGRWxkakpdaRdu;
-                private static readonly System.IntPtr NativeFieldInfoPtr_yaXkcpkaumWFZpbtlHfUNhpQRY;
-                private static readonly System.IntPtr NativeFieldInfoPtr_BoHljDYImxgTvqBbERLyubDVigr;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Position;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Handle;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Limit;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Step;
+                private static readonly System.IntPtr NativeFieldInfoPtr_SecondaryLayout;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Offset;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Cursor;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Source;
 
                 /// <summary>
                 /// Binds this wrapper to its native generic class once per closed T. Every accessor
@@ -54,28 +54,28 @@ public sealed partial class Player : Il2CppSystem.Object
                     // name that is not found leaves a zero pointer, and only the accessor that
                     // uses it fails, at the time it is called.
                     NativeFieldInfoPtr_UBlmqAbkfMzqYqJLtpuPjqQFsSY = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-                    NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
-                    NativeFieldInfoPtr_vZcaQvEqpGGaXunmdXlVpEyYDgqa = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-                    NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
-                    NativeFieldInfoPtr_BSchIDsazJkwXhseioMbNDRajqk = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "BSchIDsazJkwXhseioMbNDRajqk");
-                    NativeFieldInfoPtr_ohrHAbHMGuIpHgffvHrsZvwJRLb = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "ohrHAbHMGuIpHgffvHrsZvwJRLb");
-                    NativeFieldInfoPtr_cXURjvOYThCqiXOldKhuQPfKWRW = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "cXURjvOYThCqiXOldKhuQPfKWRW");
-                    NativeFieldInfoPtr_NwpFFfBlvpeBDfvGDLqSFLBAUqS = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "NwpFFfBlvpeBDfvGDLqSFLBAUqS");
-                    NativeFieldInfoPtr_DZdgFuzYixEOMSUdYCLrqgCFkyD = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "DZdgFuzYixEOMSUdYCLrqgCFkyD");
-                    NativeFieldInfoPtr_CtcboicHHULfUOmBdVBTlHlpiKZ = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "CtcboicHHULfUOmBdVBTlHlpiKZ");
-                    NativeFieldInfoPtr_gfKdpAKBKFEBZCUxRsPffbujGlqY = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "gfKdpAKBKFEBZCUxRsPffbujGlqY");
+                    NativeFieldInfoPtr_State = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+                    NativeFieldInfoPtr_InitialThreadId = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
+                    NativeFieldInfoPtr_Owner = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+                    NativeFieldInfoPtr_Id = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "BSchIDsazJkwXhseioMbNDRajqk");
+                    NativeFieldInfoPtr_IdParameter = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "ohrHAbHMGuIpHgffvHrsZvwJRLb");
+                    NativeFieldInfoPtr_MapControllerType = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "cXURjvOYThCqiXOldKhuQPfKWRW");
+                    NativeFieldInfoPtr_MapHandle = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "NwpFFfBlvpeBDfvGDLqSFLBAUqS");
+                    NativeFieldInfoPtr_LoopIndex = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "DZdgFuzYixEOMSUdYCLrqgCFkyD");
+                    NativeFieldInfoPtr_Count = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "CtcboicHHULfUOmBdVBTlHlpiKZ");
+                    NativeFieldInfoPtr_PrimaryLayout = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "gfKdpAKBKFEBZCUxRsPffbujGlqY");
                     NativeFieldInfoPtr_KQTNzBVRQbwPaoDLySgRoKdEFLsf = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "KQTNzBVRQbwPaoDLySgRoKdEFLsf");
-                    NativeFieldInfoPtr_FnxmYfcortbgRGCBIjEmLMMeEby = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "FnxmYfcortbgRGCBIjEmLMMeEby");
-                    NativeFieldInfoPtr_FRrDhfuoFqgPBNbeMPfrNTEZkNp = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "FRrDhfuoFqgPBNbeMPfrNTEZkNp");
+                    NativeFieldInfoPtr_Index = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "FnxmYfcortbgRGCBIjEmLMMeEby");
+                    NativeFieldInfoPtr_CurrentMap = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "FRrDhfuoFqgPBNbeMPfrNTEZkNp");
                     NativeFieldInfoPtr_UQYComEoBanXyEdTLMVwJnPIFPs = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "UQYComEoBanXyEdTLMVwJnPIFPs");
-                    NativeFieldInfoPtr_AZgCSESrbXduTYUAxHhCBeFxiMK = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "AZgCSESrbXduTYUAxHhCBeFxiMK");
-                    NativeFieldInfoPtr_UUTJfGKHwRsLZToHMgvPxtPMiJxA = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "UUTJfGKHwRsLZToHMgvPxtPMiJxA");
-                    NativeFieldInfoPtr_lmwlAVAmoJdTQcYpBZOwJsNqVBi = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "lmwlAVAmoJdTQcYpBZOwJsNqVBi");
-                    NativeFieldInfoPtr_IlfPvBMROfxtSCIGnkCRarCGNDt = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "IlfPvBMROfxtSCIGnkCRarCGNDt");
-                    NativeFieldInfoPtr_mBANEMdzBwbVOGbtdLITIRJSLmu = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "mBANEMdzBwbVOGbtdLITIRJSLmu");
-                    NativeFieldInfoPtr_kRUSsNieSTfGIcpGRWxkakpdaRdu = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "kRUSsNieSTfGIcpGRWxkakpdaRdu");
-                    NativeFieldInfoPtr_yaXkcpkaumWFZpbtlHfUNhpQRY = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "yaXkcpkaumWFZpbtlHfUNhpQRY");
-                    NativeFieldInfoPtr_BoHljDYImxgTvqBbERLyubDVigr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "BoHljDYImxgTvqBbERLyubDVigr");
+                    NativeFieldInfoPtr_Position = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "AZgCSESrbXduTYUAxHhCBeFxiMK");
+                    NativeFieldInfoPtr_Handle = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "UUTJfGKHwRsLZToHMgvPxtPMiJxA");
+                    NativeFieldInfoPtr_Limit = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "lmwlAVAmoJdTQcYpBZOwJsNqVBi");
+                    NativeFieldInfoPtr_Step = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "IlfPvBMROfxtSCIGnkCRarCGNDt");
+                    NativeFieldInfoPtr_SecondaryLayout = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "mBANEMdzBwbVOGbtdLITIRJSLmu");
+                    NativeFieldInfoPtr_Offset = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "kRUSsNieSTfGIcpGRWxkakpdaRdu");
+                    NativeFieldInfoPtr_Cursor = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "yaXkcpkaumWFZpbtlHfUNhpQRY");
+                    NativeFieldInfoPtr_Source = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<MapRecord<T>>.NativeClassPtr, "BoHljDYImxgTvqBbERLyubDVigr");
                     // Methods are resolved by metadata token rather than by name. The tokens
                     // follow one another in declaration order, so each cached pointer depends on
                     // its token still naming the same method in the native class.
@@ -118,12 +118,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_State));
                         return *(int*)num;
                     }
                     set
                     {
-                        *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)) = value;
+                        *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_State)) = value;
                     }
                 }
 
@@ -135,12 +135,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_vZcaQvEqpGGaXunmdXlVpEyYDgqa));
+                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_InitialThreadId));
                         return *(int*)num;
                     }
                     set
                     {
-                        *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_vZcaQvEqpGGaXunmdXlVpEyYDgqa)) = value;
+                        *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_InitialThreadId)) = value;
                     }
                 }
 
@@ -153,7 +153,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_Owner));
                         nint num2 = *(nint*)num;
                         Player.ControllerHelper.MapHelper result;
                         if (num2 == 0)
@@ -171,7 +171,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // the field rather than throwing.
                     set
                     {
-                        *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_Owner)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
 
@@ -183,12 +183,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_BSchIDsazJkwXhseioMbNDRajqk));
+                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_Id));
                         return *(int*)num;
                     }
                     set
                     {
-                        *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_BSchIDsazJkwXhseioMbNDRajqk)) = value;
+                        *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_Id)) = value;
                     }
                 }
 
@@ -196,12 +196,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_ohrHAbHMGuIpHgffvHrsZvwJRLb));
+                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_IdParameter));
                         return *(int*)num;
                     }
                     set
                     {
-                        *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_ohrHAbHMGuIpHgffvHrsZvwJRLb)) = value;
+                        *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_IdParameter)) = value;
                     }
                 }
 
@@ -213,12 +213,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_cXURjvOYThCqiXOldKhuQPfKWRW));
+                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_MapControllerType));
                         return *(ControllerType*)num;
                     }
                     set
                     {
-                        *(ControllerType*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_cXURjvOYThCqiXOldKhuQPfKWRW)) = value;
+                        *(ControllerType*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_MapControllerType)) = value;
                     }
                 }
 
@@ -229,7 +229,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_NwpFFfBlvpeBDfvGDLqSFLBAUqS));
+                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_MapHandle));
                         nint num2 = *(nint*)num;
                         Player.ControllerHelper.ControllerMapHandle result;
                         if (num2 == 0)
@@ -244,7 +244,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     }
                     set
                     {
-                        *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_NwpFFfBlvpeBDfvGDLqSFLBAUqS)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_MapHandle)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
 
@@ -257,12 +257,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_DZdgFuzYixEOMSUdYCLrqgCFkyD));
+                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_LoopIndex));
                         return *(int*)num;
                     }
                     set
                     {
-                        *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_DZdgFuzYixEOMSUdYCLrqgCFkyD)) = value;
+                        *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_LoopIndex)) = value;
                     }
                 }
 
@@ -274,12 +274,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_CtcboicHHULfUOmBdVBTlHlpiKZ));
+                        nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_Count));
                         return *(int*)num;
                     }
                     set
                     {
-                        *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_CtcboicHHULfUOmBdVBTlHlpiKZ)) = value;
+                        *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>.NativeFieldInfoPtr_Count)) = value;
                     }
                 }
             }

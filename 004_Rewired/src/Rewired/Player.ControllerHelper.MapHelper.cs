@@ -10,11 +10,11 @@ namespace Rewired
         {
             public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
             {
-                private static readonly IntPtr NativeFieldInfoPtr_ANTJwoACDeblgtLfTxpuafucXfH;
-                private static readonly IntPtr NativeFieldInfoPtr_AQYaORppmgiAxMBvzYcPdPtrgkMk;
-                private static readonly IntPtr NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl;
-                private static readonly IntPtr NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG;
-                private static readonly IntPtr NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug;
+                private static readonly IntPtr NativeFieldInfoPtr_MapEnabler;
+                private static readonly IntPtr NativeFieldInfoPtr_MapSettings;
+                private static readonly IntPtr NativeFieldInfoPtr_OwnerPlayer;
+                private static readonly IntPtr NativeFieldInfoPtr_ParentControllerHelper;
+                private static readonly IntPtr NativeFieldInfoPtr_DisplayIndex;
                 private static readonly IntPtr nativeFieldInfoPtrLayoutManager;
                 private static readonly IntPtr NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_Int32_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_String_String_0;
@@ -89,11 +89,11 @@ namespace Rewired
                     Il2CppClassPointerStore<MapHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "MapHelper");
                     IntPtr classPtr = Il2CppClassPointerStore<MapHelper>.NativeClassPtr;
                     IL2CPP.il2cpp_runtime_class_init(classPtr);
-                    NativeFieldInfoPtr_ANTJwoACDeblgtLfTxpuafucXfH = IL2CPP.GetIl2CppField(classPtr, "ANTJwoACDeblgtLfTxpuafucXfH");
-                    NativeFieldInfoPtr_AQYaORppmgiAxMBvzYcPdPtrgkMk = IL2CPP.GetIl2CppField(classPtr, "AQYaORppmgiAxMBvzYcPdPtrgkMk");
-                    NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl = IL2CPP.GetIl2CppField(classPtr, "KzEpGDbSRozvJeacSfiJfFMOgfOl");
-                    NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG = IL2CPP.GetIl2CppField(classPtr, "iNsBtMdebHSrNGIHDuNDGSxBNebG");
-                    NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug = IL2CPP.GetIl2CppField(classPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
+                    NativeFieldInfoPtr_MapEnabler = IL2CPP.GetIl2CppField(classPtr, "ANTJwoACDeblgtLfTxpuafucXfH");
+                    NativeFieldInfoPtr_MapSettings = IL2CPP.GetIl2CppField(classPtr, "AQYaORppmgiAxMBvzYcPdPtrgkMk");
+                    NativeFieldInfoPtr_OwnerPlayer = IL2CPP.GetIl2CppField(classPtr, "KzEpGDbSRozvJeacSfiJfFMOgfOl");
+                    NativeFieldInfoPtr_ParentControllerHelper = IL2CPP.GetIl2CppField(classPtr, "iNsBtMdebHSrNGIHDuNDGSxBNebG");
+                    NativeFieldInfoPtr_DisplayIndex = IL2CPP.GetIl2CppField(classPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
                     nativeFieldInfoPtrLayoutManager = IL2CPP.GetIl2CppField(classPtr, "LayoutManager");
                     NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "AddEmptyMap", "System.Void", "System.Int32", "System.Int32", "System.Int32");
                     NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "AddEmptyMap", "System.Void", "System.Int32", "System.String", "System.String");

@@ -27,34 +27,34 @@ namespace Rewired
                         GenericFieldPtr06 = IL2CPP.GetIl2CppField(classPtr, "Generic06");
                         GenericFieldPtr15 = IL2CPP.GetIl2CppField(classPtr, "Generic15");
                         GenericFieldPtr19 = IL2CPP.GetIl2CppField(classPtr, "Generic19");
-                        NativeFieldInfoPtr_AfQrotAaIsewYQoKcfWbufwmmPp = IL2CPP.GetIl2CppField(classPtr, "AfQrotAaIsewYQoKcfWbufwmmPp");
-                        NativeFieldInfoPtr_bQHKdarKaEOocxAIAaprmwzSQAg = IL2CPP.GetIl2CppField(classPtr, "bQHKdarKaEOocxAIAaprmwzSQAg");
-                        NativeFieldInfoPtr_CKmzdYWTzurtrtbbZOpNVlDmEloG = IL2CPP.GetIl2CppField(classPtr, "CKmzdYWTzurtrtbbZOpNVlDmEloG");
-                        NativeFieldInfoPtr_CTCeADmXRpQdxpaVtwGuIhJVwIt = IL2CPP.GetIl2CppField(classPtr, "CTCeADmXRpQdxpaVtwGuIhJVwIt");
-                        NativeFieldInfoPtr_EbQeqsJTqZAOiPSAdEtuthzTXKC = IL2CPP.GetIl2CppField(classPtr, "EbQeqsJTqZAOiPSAdEtuthzTXKC");
-                        NativeFieldInfoPtr_FwsHYtcBnSPJrVyjDvqeXNyteBK = IL2CPP.GetIl2CppField(classPtr, "FwsHYtcBnSPJrVyjDvqeXNyteBK");
-                        NativeFieldInfoPtr_pPdkDjmOCPBtTvSGLoCkCyTBmae = IL2CPP.GetIl2CppField(classPtr, "pPdkDjmOCPBtTvSGLoCkCyTBmae");
-                        NativeFieldInfoPtr_pptPymAOwZuWMAJaWGogasqxRNr = IL2CPP.GetIl2CppField(classPtr, "pptPymAOwZuWMAJaWGogasqxRNr");
-                        NativeFieldInfoPtr_sahIssGrHfwsMGcUfXghJnVtNLWr = IL2CPP.GetIl2CppField(classPtr, "sahIssGrHfwsMGcUfXghJnVtNLWr");
-                        NativeFieldInfoPtr_SpkoEsAtxWpwIOfECQwEtUQbaeH = IL2CPP.GetIl2CppField(classPtr, "SpkoEsAtxWpwIOfECQwEtUQbaeH");
-                        NativeFieldInfoPtr_VDzDFeUTOzyUAmNWATQeAeNDEeok = IL2CPP.GetIl2CppField(classPtr, "VDzDFeUTOzyUAmNWATQeAeNDEeok");
-                        NativeFieldInfoPtr_xHjpSZpMGsNbIbBoFihjKfYsODj = IL2CPP.GetIl2CppField(classPtr, "xHjpSZpMGsNbIbBoFihjKfYsODj");
-                        NativeFieldInfoPtr_ZYCZFfYxRJtAywIrrcNxcSusnFJ = IL2CPP.GetIl2CppField(classPtr, "ZYCZFfYxRJtAywIrrcNxcSusnFJ");
+                        NativeFieldInfoPtr_Length = IL2CPP.GetIl2CppField(classPtr, "AfQrotAaIsewYQoKcfWbufwmmPp");
+                        NativeFieldInfoPtr_Target = IL2CPP.GetIl2CppField(classPtr, "bQHKdarKaEOocxAIAaprmwzSQAg");
+                        NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(classPtr, "CKmzdYWTzurtrtbbZOpNVlDmEloG");
+                        NativeFieldInfoPtr_Header = IL2CPP.GetIl2CppField(classPtr, "CTCeADmXRpQdxpaVtwGuIhJVwIt");
+                        NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(classPtr, "EbQeqsJTqZAOiPSAdEtuthzTXKC");
+                        NativeFieldInfoPtr_Capacity = IL2CPP.GetIl2CppField(classPtr, "FwsHYtcBnSPJrVyjDvqeXNyteBK");
+                        NativeFieldInfoPtr_Value2 = IL2CPP.GetIl2CppField(classPtr, "pPdkDjmOCPBtTvSGLoCkCyTBmae");
+                        NativeFieldInfoPtr_ControllerKind = IL2CPP.GetIl2CppField(classPtr, "pptPymAOwZuWMAJaWGogasqxRNr");
+                        NativeFieldInfoPtr_Mode = IL2CPP.GetIl2CppField(classPtr, "sahIssGrHfwsMGcUfXghJnVtNLWr");
+                        NativeFieldInfoPtr_Group = IL2CPP.GetIl2CppField(classPtr, "SpkoEsAtxWpwIOfECQwEtUQbaeH");
+                        NativeFieldInfoPtr_Serial = IL2CPP.GetIl2CppField(classPtr, "VDzDFeUTOzyUAmNWATQeAeNDEeok");
+                        NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(classPtr, "xHjpSZpMGsNbIbBoFihjKfYsODj");
+                        NativeFieldInfoPtr_Offset = IL2CPP.GetIl2CppField(classPtr, "ZYCZFfYxRJtAywIrrcNxcSusnFJ");
                     }
 
-                    private static readonly System.IntPtr NativeFieldInfoPtr_pptPymAOwZuWMAJaWGogasqxRNr;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_EbQeqsJTqZAOiPSAdEtuthzTXKC;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_CKmzdYWTzurtrtbbZOpNVlDmEloG;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_SpkoEsAtxWpwIOfECQwEtUQbaeH;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_xHjpSZpMGsNbIbBoFihjKfYsODj;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_FwsHYtcBnSPJrVyjDvqeXNyteBK;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_AfQrotAaIsewYQoKcfWbufwmmPp;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_ZYCZFfYxRJtAywIrrcNxcSusnFJ;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_bQHKdarKaEOocxAIAaprmwzSQAg;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_VDzDFeUTOzyUAmNWATQeAeNDEeok;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_CTCeADmXRpQdxpaVtwGuIhJVwIt;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_sahIssGrHfwsMGcUfXghJnVtNLWr;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_pPdkDjmOCPBtTvSGLoCkCyTBmae;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ControllerKind;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Priority;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Group;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Flags;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Capacity;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Length;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Offset;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Target;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Serial;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Header;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Mode;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Value2;
 
                     public ControllerMapEnumerator(System.IntPtr pointer) : base(pointer)
                     {
@@ -75,8 +75,8 @@ namespace Rewired
                     {
                         // The native field is read and written in place as a ControllerType, so it
                         // must have that type's size and layout.
-                        get { return *(ControllerType*)FieldAddress(NativeFieldInfoPtr_pptPymAOwZuWMAJaWGogasqxRNr); }
-                        set { *(ControllerType*)FieldAddress(NativeFieldInfoPtr_pptPymAOwZuWMAJaWGogasqxRNr) = value; }
+                        get { return *(ControllerType*)FieldAddress(NativeFieldInfoPtr_ControllerKind); }
+                        set { *(ControllerType*)FieldAddress(NativeFieldInfoPtr_ControllerKind) = value; }
                     }
 
                     public unsafe Player.ControllerHelper.ControllerMapHandle MapHandle
@@ -95,58 +95,58 @@ namespace Rewired
 
                     public unsafe int Index
                     {
-                        get { return *(int*)FieldAddress(NativeFieldInfoPtr_EbQeqsJTqZAOiPSAdEtuthzTXKC); }
-                        set { *(int*)FieldAddress(NativeFieldInfoPtr_EbQeqsJTqZAOiPSAdEtuthzTXKC) = value; }
+                        get { return *(int*)FieldAddress(NativeFieldInfoPtr_Index); }
+                        set { *(int*)FieldAddress(NativeFieldInfoPtr_Index) = value; }
                     }
 
                     public unsafe int Priority
                     {
-                        get { return *(int*)FieldAddress(NativeFieldInfoPtr_CKmzdYWTzurtrtbbZOpNVlDmEloG); }
-                        set { *(int*)FieldAddress(NativeFieldInfoPtr_CKmzdYWTzurtrtbbZOpNVlDmEloG) = value; }
+                        get { return *(int*)FieldAddress(NativeFieldInfoPtr_Priority); }
+                        set { *(int*)FieldAddress(NativeFieldInfoPtr_Priority) = value; }
                     }
 
                     public unsafe MapBinding Group
                     {
                         get
                         {
-                            nint pointer = *(nint*)FieldAddress(NativeFieldInfoPtr_SpkoEsAtxWpwIOfECQwEtUQbaeH);
+                            nint pointer = *(nint*)FieldAddress(NativeFieldInfoPtr_Group);
                             return pointer == 0 ? null : new MapBinding(pointer);
                         }
-                        set { *(nint*)FieldAddress(NativeFieldInfoPtr_SpkoEsAtxWpwIOfECQwEtUQbaeH) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(nint*)FieldAddress(NativeFieldInfoPtr_Group) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe int Flags
                     {
-                        get { return *(int*)FieldAddress(NativeFieldInfoPtr_xHjpSZpMGsNbIbBoFihjKfYsODj); }
-                        set { *(int*)FieldAddress(NativeFieldInfoPtr_xHjpSZpMGsNbIbBoFihjKfYsODj) = value; }
+                        get { return *(int*)FieldAddress(NativeFieldInfoPtr_Flags); }
+                        set { *(int*)FieldAddress(NativeFieldInfoPtr_Flags) = value; }
                     }
 
                     public unsafe int Capacity
                     {
-                        get { return *(int*)FieldAddress(NativeFieldInfoPtr_FwsHYtcBnSPJrVyjDvqeXNyteBK); }
-                        set { *(int*)FieldAddress(NativeFieldInfoPtr_FwsHYtcBnSPJrVyjDvqeXNyteBK) = value; }
+                        get { return *(int*)FieldAddress(NativeFieldInfoPtr_Capacity); }
+                        set { *(int*)FieldAddress(NativeFieldInfoPtr_Capacity) = value; }
                     }
 
                     public unsafe int Length
                     {
-                        get { return *(int*)FieldAddress(NativeFieldInfoPtr_AfQrotAaIsewYQoKcfWbufwmmPp); }
-                        set { *(int*)FieldAddress(NativeFieldInfoPtr_AfQrotAaIsewYQoKcfWbufwmmPp) = value; }
+                        get { return *(int*)FieldAddress(NativeFieldInfoPtr_Length); }
+                        set { *(int*)FieldAddress(NativeFieldInfoPtr_Length) = value; }
                     }
 
                     public unsafe int Offset
                     {
-                        get { return *(int*)FieldAddress(NativeFieldInfoPtr_ZYCZFfYxRJtAywIrrcNxcSusnFJ); }
-                        set { *(int*)FieldAddress(NativeFieldInfoPtr_ZYCZFfYxRJtAywIrrcNxcSusnFJ) = value; }
+                        get { return *(int*)FieldAddress(NativeFieldInfoPtr_Offset); }
+                        set { *(int*)FieldAddress(NativeFieldInfoPtr_Offset) = value; }
                     }
 
                     public unsafe Player.ControllerHelper.ControllerMapHandle Target
                     {
                         get
                         {
-                            nint pointer = *(nint*)FieldAddress(NativeFieldInfoPtr_bQHKdarKaEOocxAIAaprmwzSQAg);
+                            nint pointer = *(nint*)FieldAddress(NativeFieldInfoPtr_Target);
                             return pointer == 0 ? null : new Player.ControllerHelper.ControllerMapHandle(pointer);
                         }
-                        set { *(nint*)FieldAddress(NativeFieldInfoPtr_bQHKdarKaEOocxAIAaprmwzSQAg) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(nint*)FieldAddress(NativeFieldInfoPtr_Target) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe int Revision
@@ -157,24 +157,24 @@ namespace Rewired
 
                     public unsafe int Serial
                     {
-                        get { return *(int*)FieldAddress(NativeFieldInfoPtr_VDzDFeUTOzyUAmNWATQeAeNDEeok); }
-                        set { *(int*)FieldAddress(NativeFieldInfoPtr_VDzDFeUTOzyUAmNWATQeAeNDEeok) = value; }
+                        get { return *(int*)FieldAddress(NativeFieldInfoPtr_Serial); }
+                        set { *(int*)FieldAddress(NativeFieldInfoPtr_Serial) = value; }
                     }
 
                     public unsafe MapBinding Header
                     {
                         get
                         {
-                            nint pointer = *(nint*)FieldAddress(NativeFieldInfoPtr_CTCeADmXRpQdxpaVtwGuIhJVwIt);
+                            nint pointer = *(nint*)FieldAddress(NativeFieldInfoPtr_Header);
                             return pointer == 0 ? null : new MapBinding(pointer);
                         }
-                        set { *(nint*)FieldAddress(NativeFieldInfoPtr_CTCeADmXRpQdxpaVtwGuIhJVwIt) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(nint*)FieldAddress(NativeFieldInfoPtr_Header) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe int Mode
                     {
-                        get { return *(int*)FieldAddress(NativeFieldInfoPtr_sahIssGrHfwsMGcUfXghJnVtNLWr); }
-                        set { *(int*)FieldAddress(NativeFieldInfoPtr_sahIssGrHfwsMGcUfXghJnVtNLWr) = value; }
+                        get { return *(int*)FieldAddress(NativeFieldInfoPtr_Mode); }
+                        set { *(int*)FieldAddress(NativeFieldInfoPtr_Mode) = value; }
                     }
 
                     public unsafe int State
@@ -188,7 +188,7 @@ namespace Rewired
                         // The field holds a T inline, so its address is handed over rather than a
                         // pointer read from it; the two flags are passed as they stand and govern
                         // how the value is wrapped.
-                        get { return IL2CPP.PointerToValueGeneric<T>((nint)FieldAddress(NativeFieldInfoPtr_pPdkDjmOCPBtTvSGLoCkCyTBmae), true, false); }
+                        get { return IL2CPP.PointerToValueGeneric<T>((nint)FieldAddress(NativeFieldInfoPtr_Value2), true, false); }
                     }
                 }
 

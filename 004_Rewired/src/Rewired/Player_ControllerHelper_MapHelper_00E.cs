@@ -21,7 +21,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						// Throws if this wrapper has no native object behind it, rather than
 						// reading from address zero.
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper);
 						IntPtr pointer = *(IntPtr*)fieldAddress.ToPointer();
 						// A zero native pointer comes back as null; otherwise a new managed
 						// wrapper is made on every read, so two reads are not the same reference.
@@ -30,7 +30,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						// Assigning null stores a zero pointer in the native field.
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper);
 						*(IntPtr*)fieldAddress.ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
@@ -62,12 +62,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerIndex);
 						return *(int*)fieldAddress.ToPointer();
 					}
 					set
 					{
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerIndex);
 						*(int*)fieldAddress.ToPointer() = value;
 					}
 				}
@@ -90,12 +90,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ltDvOAydiSzDdGUAZsZzGkPAsOO);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex);
 						return *(int*)fieldAddress.ToPointer();
 					}
 					set
 					{
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ltDvOAydiSzDdGUAZsZzGkPAsOO);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex);
 						*(int*)fieldAddress.ToPointer() = value;
 					}
 				}
@@ -104,12 +104,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aSKFCVzRQpBoBMHVabRMjLrMZQUN);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionIndex);
 						return *(int*)fieldAddress.ToPointer();
 					}
 					set
 					{
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aSKFCVzRQpBoBMHVabRMjLrMZQUN);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionIndex);
 						*(int*)fieldAddress.ToPointer() = value;
 					}
 				}
@@ -137,12 +137,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tcADYXyXiABAgHxGOnbIiqjwZDw);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlotIndex);
 						return *(int*)fieldAddress.ToPointer();
 					}
 					set
 					{
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tcADYXyXiABAgHxGOnbIiqjwZDw);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlotIndex);
 						*(int*)fieldAddress.ToPointer() = value;
 					}
 				}
@@ -151,12 +151,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxAhcuhiQorpBBgNjgIhrfhgKZEG);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RowIndex);
 						return *(int*)fieldAddress.ToPointer();
 					}
 					set
 					{
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxAhcuhiQorpBBgNjgIhrfhgKZEG);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RowIndex);
 						*(int*)fieldAddress.ToPointer() = value;
 					}
 				}
@@ -169,13 +169,13 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_miTJVOpkoiBpHWpQUYovfgOkpzu);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapGroup);
 						IntPtr pointer = *(IntPtr*)fieldAddress.ToPointer();
 						return pointer == IntPtr.Zero ? null : new MapLayout(pointer);
 					}
 					set
 					{
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_miTJVOpkoiBpHWpQUYovfgOkpzu);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapGroup);
 						*(IntPtr*)fieldAddress.ToPointer() = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
@@ -184,12 +184,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DTxzKxnGDIzzKcyJrfSLThICaSG);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ColumnIndex);
 						return *(int*)fieldAddress.ToPointer();
 					}
 					set
 					{
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DTxzKxnGDIzzKcyJrfSLThICaSG);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ColumnIndex);
 						*(int*)fieldAddress.ToPointer() = value;
 					}
 				}
@@ -198,12 +198,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XGWInoEtJfciMdoaYAkKaalCwvfP);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FlagIndex);
 						return *(int*)fieldAddress.ToPointer();
 					}
 					set
 					{
-						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XGWInoEtJfciMdoaYAkKaalCwvfP);
+						IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FlagIndex);
 						*(int*)fieldAddress.ToPointer() = value;
 					}
 				}
@@ -221,15 +221,15 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 				}
 
-				private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
-				private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-				private static readonly System.IntPtr NativeFieldInfoPtr_ltDvOAydiSzDdGUAZsZzGkPAsOO;
-				private static readonly System.IntPtr NativeFieldInfoPtr_aSKFCVzRQpBoBMHVabRMjLrMZQUN;
-				private static readonly System.IntPtr NativeFieldInfoPtr_tcADYXyXiABAgHxGOnbIiqjwZDw;
-				private static readonly System.IntPtr NativeFieldInfoPtr_AxAhcuhiQorpBBgNjgIhrfhgKZEG;
-				private static readonly System.IntPtr NativeFieldInfoPtr_miTJVOpkoiBpHWpQUYovfgOkpzu;
-				private static readonly System.IntPtr NativeFieldInfoPtr_DTxzKxnGDIzzKcyJrfSLThICaSG;
-				private static readonly System.IntPtr NativeFieldInfoPtr_XGWInoEtJfciMdoaYAkKaalCwvfP;
+				private static readonly System.IntPtr NativeFieldInfoPtr_ControllerIndex;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Helper;
+				private static readonly System.IntPtr NativeFieldInfoPtr_ElementIndex;
+				private static readonly System.IntPtr NativeFieldInfoPtr_ActionIndex;
+				private static readonly System.IntPtr NativeFieldInfoPtr_SlotIndex;
+				private static readonly System.IntPtr NativeFieldInfoPtr_RowIndex;
+				private static readonly System.IntPtr NativeFieldInfoPtr_MapGroup;
+				private static readonly System.IntPtr NativeFieldInfoPtr_ColumnIndex;
+				private static readonly System.IntPtr NativeFieldInfoPtr_FlagIndex;
 
 				/// <summary>
 				/// Order matters: the nested class pointer must be stored before any field or
@@ -246,17 +246,17 @@ public sealed partial class Player : Il2CppSystem.Object
 					// is fetched from it.
 					IL2CPP.il2cpp_runtime_class_init(classPtr);
 					CurrentMapFieldPtr = IL2CPP.GetIl2CppField(classPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-					NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+					NativeFieldInfoPtr_ControllerIndex = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
 					MapIndexFieldPtr = IL2CPP.GetIl2CppField(classPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-					NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
-					NativeFieldInfoPtr_ltDvOAydiSzDdGUAZsZzGkPAsOO = IL2CPP.GetIl2CppField(classPtr, "ltDvOAydiSzDdGUAZsZzGkPAsOO");
-					NativeFieldInfoPtr_aSKFCVzRQpBoBMHVabRMjLrMZQUN = IL2CPP.GetIl2CppField(classPtr, "aSKFCVzRQpBoBMHVabRMjLrMZQUN");
+					NativeFieldInfoPtr_Helper = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+					NativeFieldInfoPtr_ElementIndex = IL2CPP.GetIl2CppField(classPtr, "ltDvOAydiSzDdGUAZsZzGkPAsOO");
+					NativeFieldInfoPtr_ActionIndex = IL2CPP.GetIl2CppField(classPtr, "aSKFCVzRQpBoBMHVabRMjLrMZQUN");
 					MapSetFieldPtr = IL2CPP.GetIl2CppField(classPtr, "uVqgVGZOnYmfffOGCnMfhsdXJto");
-					NativeFieldInfoPtr_tcADYXyXiABAgHxGOnbIiqjwZDw = IL2CPP.GetIl2CppField(classPtr, "tcADYXyXiABAgHxGOnbIiqjwZDw");
-					NativeFieldInfoPtr_AxAhcuhiQorpBBgNjgIhrfhgKZEG = IL2CPP.GetIl2CppField(classPtr, "AxAhcuhiQorpBBgNjgIhrfhgKZEG");
-					NativeFieldInfoPtr_miTJVOpkoiBpHWpQUYovfgOkpzu = IL2CPP.GetIl2CppField(classPtr, "miTJVOpkoiBpHWpQUYovfgOkpzu");
-					NativeFieldInfoPtr_DTxzKxnGDIzzKcyJrfSLThICaSG = IL2CPP.GetIl2CppField(classPtr, "DTxzKxnGDIzzKcyJrfSLThICaSG");
-					NativeFieldInfoPtr_XGWInoEtJfciMdoaYAkKaalCwvfP = IL2CPP.GetIl2CppField(classPtr, "XGWInoEtJfciMdoaYAkKaalCwvfP");
+					NativeFieldInfoPtr_SlotIndex = IL2CPP.GetIl2CppField(classPtr, "tcADYXyXiABAgHxGOnbIiqjwZDw");
+					NativeFieldInfoPtr_RowIndex = IL2CPP.GetIl2CppField(classPtr, "AxAhcuhiQorpBBgNjgIhrfhgKZEG");
+					NativeFieldInfoPtr_MapGroup = IL2CPP.GetIl2CppField(classPtr, "miTJVOpkoiBpHWpQUYovfgOkpzu");
+					NativeFieldInfoPtr_ColumnIndex = IL2CPP.GetIl2CppField(classPtr, "DTxzKxnGDIzzKcyJrfSLThICaSG");
+					NativeFieldInfoPtr_FlagIndex = IL2CPP.GetIl2CppField(classPtr, "XGWInoEtJfciMdoaYAkKaalCwvfP");
 					// Method handles are found by metadata token rather than by name; each token
 					// must match the exact native method it is stored for.
 					NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672407);

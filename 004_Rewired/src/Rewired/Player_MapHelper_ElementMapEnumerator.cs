@@ -16,15 +16,15 @@ namespace Rewired
 			{
 				public sealed partial class ElementMapEnumerator : Il2CppSystem.Object
 				{
-					private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
-					private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-					private static readonly System.IntPtr NativeFieldInfoPtr_ecaFvbvUxpaOuiSFLTIfNDmhWNJm;
-					private static readonly System.IntPtr NativeFieldInfoPtr_piNuKYlUpJslaBdBMjaMGfOxpXBw;
-					private static readonly System.IntPtr NativeFieldInfoPtr_egVAXsomYbdUMHertmEvSyPtTXi;
-					private static readonly System.IntPtr NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb;
-					private static readonly System.IntPtr NativeFieldInfoPtr_NYaCFKRakiCbhNHYTKWUMDnlFdl;
-					private static readonly System.IntPtr NativeFieldInfoPtr_BEiPAfUoSbDTmXcstvriJpQDJtK;
-					private static readonly System.IntPtr NativeFieldInfoPtr_rDhKdEPazcIrICGUnUxzgOLSnji;
+					private static readonly System.IntPtr NativeFieldInfoPtr_State;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ControllerKind;
+					private static readonly System.IntPtr NativeFieldInfoPtr_TargetControllerKind;
+					private static readonly System.IntPtr NativeFieldInfoPtr_InitialCategoryId;
+					private static readonly System.IntPtr NativeFieldInfoPtr_IsDone;
+					private static readonly System.IntPtr NativeFieldInfoPtr_MapHandle;
+					private static readonly System.IntPtr NativeFieldInfoPtr_MapIndex;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Maps;
 					private static readonly System.IntPtr NativeMethodInfoPtr_yzrGooIexeLPJWlRkaLSlmuDaQJ_Private_Void_0;
 
 					static ElementMapEnumerator()
@@ -39,18 +39,18 @@ namespace Rewired
 						// Each field handle is resolved once here; the accessors below ask the
 						// runtime for the byte offset on every access instead of caching it.
 						FieldInfoPtr01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-						NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+						NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
 						FieldInfoPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-						NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
-						NativeFieldInfoPtr_ecaFvbvUxpaOuiSFLTIfNDmhWNJm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "ecaFvbvUxpaOuiSFLTIfNDmhWNJm");
-						NativeFieldInfoPtr_piNuKYlUpJslaBdBMjaMGfOxpXBw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "piNuKYlUpJslaBdBMjaMGfOxpXBw");
+						NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+						NativeFieldInfoPtr_ControllerKind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "ecaFvbvUxpaOuiSFLTIfNDmhWNJm");
+						NativeFieldInfoPtr_TargetControllerKind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "piNuKYlUpJslaBdBMjaMGfOxpXBw");
 						FieldInfoPtr07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "oWsGQKzfTzqjUvNGXuGDtCLaJjM");
-						NativeFieldInfoPtr_egVAXsomYbdUMHertmEvSyPtTXi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "egVAXsomYbdUMHertmEvSyPtTXi");
+						NativeFieldInfoPtr_InitialCategoryId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "egVAXsomYbdUMHertmEvSyPtTXi");
 						FieldInfoPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "WkJjQyRzDtpbJtadoIbghSQoIbCP");
-						NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "VAdcXRntAFvSOVyOlKgoxZnGgcb");
-						NativeFieldInfoPtr_NYaCFKRakiCbhNHYTKWUMDnlFdl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "NYaCFKRakiCbhNHYTKWUMDnlFdl");
-						NativeFieldInfoPtr_BEiPAfUoSbDTmXcstvriJpQDJtK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "BEiPAfUoSbDTmXcstvriJpQDJtK");
-						NativeFieldInfoPtr_rDhKdEPazcIrICGUnUxzgOLSnji = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "rDhKdEPazcIrICGUnUxzgOLSnji");
+						NativeFieldInfoPtr_IsDone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "VAdcXRntAFvSOVyOlKgoxZnGgcb");
+						NativeFieldInfoPtr_MapHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "NYaCFKRakiCbhNHYTKWUMDnlFdl");
+						NativeFieldInfoPtr_MapIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "BEiPAfUoSbDTmXcstvriJpQDJtK");
+						NativeFieldInfoPtr_Maps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "rDhKdEPazcIrICGUnUxzgOLSnji");
 						FieldInfoPtr14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "bWVTWZiZkdosdZhIXKPlmxUvwCq");
 						ElementMapFieldPointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "ZFmRhbYRmlhlTVkQveYIdLjnBJT");
 						ElementMapEnumeratorFieldPointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, "LpdicvzQnmwAzPNWstMWXsBVDpa");
@@ -108,12 +108,12 @@ namespace Rewired
 						{
 							// Address is the object base plus the runtime-reported offset; the
 							// value is then read through an Int32 pointer.
-							IntPtr address = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+							IntPtr address = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
 							return *(Int32*) address;
 						}
 						set
 						{
-							*(Int32*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)) = value;
+							*(Int32*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
 						}
 					}
 					
@@ -138,12 +138,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+							IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 							return (pointer == IntPtr.Zero) ? null : new Player.ControllerHelper.MapHelper(pointer);
 						}
 						set
 						{
-							*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 					
@@ -155,12 +155,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr address = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ecaFvbvUxpaOuiSFLTIfNDmhWNJm));
+							IntPtr address = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind));
 							return *(ControllerType*) address;
 						}
 						set
 						{
-							*(ControllerType*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ecaFvbvUxpaOuiSFLTIfNDmhWNJm)) = value;
+							*(ControllerType*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind)) = value;
 						}
 					}
 					
@@ -172,12 +172,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr address = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_piNuKYlUpJslaBdBMjaMGfOxpXBw));
+							IntPtr address = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetControllerKind));
 							return *(ControllerType*) address;
 						}
 						set
 						{
-							*(ControllerType*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_piNuKYlUpJslaBdBMjaMGfOxpXBw)) = value;
+							*(ControllerType*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetControllerKind)) = value;
 						}
 					}
 					
@@ -204,12 +204,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr address = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_egVAXsomYbdUMHertmEvSyPtTXi));
+							IntPtr address = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialCategoryId));
 							return *(Int32*) address;
 						}
 						set
 						{
-							*(Int32*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_egVAXsomYbdUMHertmEvSyPtTXi)) = value;
+							*(Int32*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialCategoryId)) = value;
 						}
 					}
 					
@@ -237,12 +237,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr address = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb));
+							IntPtr address = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDone));
 							return *(bool*) address;
 						}
 						set
 						{
-							*(bool*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb)) = value;
+							*(bool*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDone)) = value;
 						}
 					}
 					
@@ -254,12 +254,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NYaCFKRakiCbhNHYTKWUMDnlFdl));
+							IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapHandle));
 							return (pointer == IntPtr.Zero) ? null : new Player.ControllerHelper.ControllerMapHandle(pointer);
 						}
 						set
 						{
-							*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NYaCFKRakiCbhNHYTKWUMDnlFdl)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapHandle)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 					
@@ -270,12 +270,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr address = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BEiPAfUoSbDTmXcstvriJpQDJtK));
+							IntPtr address = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapIndex));
 							return *(Int32*) address;
 						}
 						set
 						{
-							*(Int32*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BEiPAfUoSbDTmXcstvriJpQDJtK)) = value;
+							*(Int32*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapIndex)) = value;
 						}
 					}
 					
@@ -289,12 +289,12 @@ namespace Rewired
 						{
 							// A zero pointer yields null rather than an empty list, so callers
 							// must check for null before enumerating.
-							IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rDhKdEPazcIrICGUnUxzgOLSnji));
+							IntPtr pointer = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maps));
 							return (pointer == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<ControllerMap>(pointer);
 						}
 						set
 						{
-							*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rDhKdEPazcIrICGUnUxzgOLSnji)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maps)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 				}
