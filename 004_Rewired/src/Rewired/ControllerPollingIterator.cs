@@ -74,7 +74,7 @@ namespace Rewired
                     /// Reads and writes the int directly in native memory at the field offset, with
                     /// no bounds or range check on the stored value.
                     /// </summary>
-                    public unsafe int PollIndex { get => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)); set => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)) = value; }
+                    public unsafe int PollIndex { get => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex)); set => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex)) = value; }
 
                     public unsafe int RetryCount { get => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(retryCountFieldInfoPtr)); set => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(retryCountFieldInfoPtr)) = value; }
 
@@ -89,18 +89,18 @@ namespace Rewired
                     /// written without a write barrier, so the native collector is not told about
                     /// the new reference.
                     /// </summary>
-                    public unsafe Player.ControllerHelper.PollingHelper NextHelper { get { var r = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)); return r == IntPtr.Zero ? null : new Player.ControllerHelper.PollingHelper(r); } set => *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                    public unsafe Player.ControllerHelper.PollingHelper NextHelper { get { var r = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextHelper)); return r == IntPtr.Zero ? null : new Player.ControllerHelper.PollingHelper(r); } set => *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextHelper)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
 
                     public unsafe int Priority { get => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(priorityFieldInfoPtr)); set => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(priorityFieldInfoPtr)) = value; }
 
-                    public unsafe int Interval { get => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sbZyTyzakwliCmhnnYvRSHPCzD)); set => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sbZyTyzakwliCmhnnYvRSHPCzD)) = value; }
+                    public unsafe int Interval { get => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Interval)); set => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Interval)) = value; }
 
                     /// <summary>
                     /// Same null mapping and raw pointer store as NextHelper; a new Joystick
                     /// wrapper is created on every read, so two reads are never the same managed
                     /// instance.
                     /// </summary>
-                    public unsafe Joystick ActiveJoystick { get { var r = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WPvPSArCetaezgiMCBYQugzyCut)); return r == IntPtr.Zero ? null : new Joystick(r); } set => *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WPvPSArCetaezgiMCBYQugzyCut)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                    public unsafe Joystick ActiveJoystick { get { var r = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveJoystick)); return r == IntPtr.Zero ? null : new Joystick(r); } set => *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveJoystick)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
 
                     /// <summary>
                     /// Like PollingInfoValue, this returns a boxed copy, not a live view of the
@@ -112,13 +112,13 @@ namespace Rewired
                     /// Boxed copy of the saved entry; the setter is absent, so it can only be
                     /// changed from native code.
                     /// </summary>
-                    public unsafe ControllerPollingInfo SavedPollingInfo => new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lroJomaiqUmtczaONIUgerPDDNYM)));
+                    public unsafe ControllerPollingInfo SavedPollingInfo => new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SavedPollingInfo)));
 
                     /// <summary>
                     /// The enumerator is held natively; a zero pointer means no result sequence is
                     /// attached and null is returned.
                     /// </summary>
-                    public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> PollingResults { get { var r = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bKWufYZAzAfVXGsEKqVwInKrUVq)); return r == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(r); } set => *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bKWufYZAzAfVXGsEKqVwInKrUVq)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                    public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> PollingResults { get { var r = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingResults)); return r == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(r); } set => *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingResults)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
 
                     /// <summary>
                     /// Calls the non-generic current-item getter through virtual dispatch; a zero
@@ -128,12 +128,12 @@ namespace Rewired
 
                     // Static constructor
 
-                    private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_sbZyTyzakwliCmhnnYvRSHPCzD;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_WPvPSArCetaezgiMCBYQugzyCut;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_lroJomaiqUmtczaONIUgerPDDNYM;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_bKWufYZAzAfVXGsEKqVwInKrUVq;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_PollIndex;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_NextHelper;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Interval;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ActiveJoystick;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SavedPollingInfo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_PollingResults;
                     private static readonly System.IntPtr NativeMethodInfoPtr_hPvYXxIyaapYNpZMNiFkLleDtVe_Private_Void_0;
 
                     static ControllerPollingIterator()
@@ -150,15 +150,15 @@ namespace Rewired
                         // accessor; the property names do not match the native field names, so
                         // each pairing must be kept exactly as written.
                         pollingInfoValueFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-                        NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+                        NativeFieldInfoPtr_PollIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
                         retryCountFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-                        NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+                        NativeFieldInfoPtr_NextHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
                         priorityFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, "ajiUsjoJdhcMISvZBpGnMktgPmC");
-                        NativeFieldInfoPtr_sbZyTyzakwliCmhnnYvRSHPCzD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, "sbZyTyzakwliCmhnnYvRSHPCzD");
-                        NativeFieldInfoPtr_WPvPSArCetaezgiMCBYQugzyCut = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, "WPvPSArCetaezgiMCBYQugzyCut");
+                        NativeFieldInfoPtr_Interval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, "sbZyTyzakwliCmhnnYvRSHPCzD");
+                        NativeFieldInfoPtr_ActiveJoystick = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, "WPvPSArCetaezgiMCBYQugzyCut");
                         lastPollingInfoFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, "uQNwDLgJjliiPHcutCcHJSxUfjjX");
-                        NativeFieldInfoPtr_lroJomaiqUmtczaONIUgerPDDNYM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, "lroJomaiqUmtczaONIUgerPDDNYM");
-                        NativeFieldInfoPtr_bKWufYZAzAfVXGsEKqVwInKrUVq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, "bKWufYZAzAfVXGsEKqVwInKrUVq");
+                        NativeFieldInfoPtr_SavedPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, "lroJomaiqUmtczaONIUgerPDDNYM");
+                        NativeFieldInfoPtr_PollingResults = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, "bKWufYZAzAfVXGsEKqVwInKrUVq");
                         // Methods are bound by metadata token rather than name, so these numbers
                         // hold only for the exact native assembly they were taken from.
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, 100672654);

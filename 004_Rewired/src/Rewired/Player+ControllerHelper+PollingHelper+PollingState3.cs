@@ -35,7 +35,7 @@ namespace Rewired
                         // do not reach this object, and a later read can differ from an earlier
                         // one.
                         get => new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
-                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_UBlmqAbkfMzqYqJLtpuPjqQFsSY))));
+                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_ControllerInfo))));
                     }
                     public unsafe int PollingIndex
                     {
@@ -43,49 +43,49 @@ namespace Rewired
                         // object. The int type here has to match the native field, or neighbouring
                         // fields get read or overwritten.
                         get => *(int*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
-                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)));
+                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_PollingIndex)));
                         set => *(int*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
-                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH))) = value;
+                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_PollingIndex))) = value;
                     }
                     public unsafe int PollCount
                     {
                         get => *(int*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
-                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_vZcaQvEqpGGaXunmdXlVpEyYDgqa)));
+                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_PollCount)));
                         set => *(int*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
-                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_vZcaQvEqpGGaXunmdXlVpEyYDgqa))) = value;
+                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_PollCount))) = value;
                     }
                     public unsafe Player.ControllerHelper.PollingHelper
                         Helper
                     {
                         get
                         { var __0 = *(IntPtr*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
-                              (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko))); return __0 == IntPtr.Zero ? null : new Player.ControllerHelper.PollingHelper(__0); }
+                              (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_Helper))); return __0 == IntPtr.Zero ? null : new Player.ControllerHelper.PollingHelper(__0); }
                         // Stores the raw native pointer only. Assigning null writes zero, and the
                         // native side sees no helper.
                         set => *(IntPtr*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
-                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_Helper))) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                     public unsafe int StepIndex
                     {
                         get => *(int*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
-                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_ajiUsjoJdhcMISvZBpGnMktgPmC)));
+                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_StepIndex)));
                         set => *(int*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
-                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_ajiUsjoJdhcMISvZBpGnMktgPmC))) = value;
+                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_StepIndex))) = value;
                     }
                     public unsafe int State
                     {
                         get => *(int*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
-                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_sbZyTyzakwliCmhnnYvRSHPCzD)));
+                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_State)));
                         set => *(int*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
-                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_sbZyTyzakwliCmhnnYvRSHPCzD))) = value;
+                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_State))) = value;
                     }
                     public unsafe Joystick Joystick
                     {
                         get
                         { var __0 = *(IntPtr*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
-                              (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_pvlCBYrpbrkfGClCNsAidQsdRNx))); return __0 == IntPtr.Zero ? null : new Joystick(__0); }
+                              (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_Joystick))); return __0 == IntPtr.Zero ? null : new Joystick(__0); }
                         set => *(IntPtr*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
-                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_pvlCBYrpbrkfGClCNsAidQsdRNx))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_Joystick))) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                     public unsafe ControllerPollingInfo
                         ResultInfo
@@ -93,7 +93,7 @@ namespace Rewired
                         // Same boxing as ControllerInfo: a copy of the field at the moment of the
                         // call, never a live view.
                         get => new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
-                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_GmFgjSeZurfoFsQUpxoQpcYGpEu))));
+                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_ResultInfo))));
                     }
                     public unsafe ControllerPollingInfo
                         PendingInfo
@@ -101,7 +101,7 @@ namespace Rewired
                         // Same boxing as ControllerInfo: a copy of the field at the moment of the
                         // call, never a live view.
                         get => new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
-                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_BMxsykqewlirLZMyWpHndjJEdjn))));
+                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_PendingInfo))));
                     }
                     public unsafe Il2CppSystem.Collections.Generic.
                         IEnumerator<ControllerPollingInfo>
@@ -109,20 +109,20 @@ namespace Rewired
                     {
                         get
                         { var __0 = *(IntPtr*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
-                              (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_adSBvARJIdEMuejVfFpVLHdOOPSW))); return __0 == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(__0); }
+                              (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_Source))); return __0 == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(__0); }
                         set => *(IntPtr*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset
-                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_adSBvARJIdEMuejVfFpVLHdOOPSW))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            (Player.ControllerHelper.PollingHelper.PollingState3.NativeFieldInfoPtr_Source))) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
-                    private static readonly System.IntPtr NativeFieldInfoPtr_UBlmqAbkfMzqYqJLtpuPjqQFsSY;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_vZcaQvEqpGGaXunmdXlVpEyYDgqa;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_ajiUsjoJdhcMISvZBpGnMktgPmC;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_sbZyTyzakwliCmhnnYvRSHPCzD;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_pvlCBYrpbrkfGClCNsAidQsdRNx;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_GmFgjSeZurfoFsQUpxoQpcYGpEu;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_BMxsykqewlirLZMyWpHndjJEdjn;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_adSBvARJIdEMuejVfFpVLHdOOPSW;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ControllerInfo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_PollingIndex;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_PollCount;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Helper;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_StepIndex;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_State;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Joystick;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ResultInfo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_PendingInfo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Source;
                     private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
@@ -146,16 +146,16 @@ namespace Rewired
                         // its field's offset from these handles on each access, so a name that no
                         // longer matches yields a bad handle and every read or write through it
                         // lands at the wrong place.
-                        NativeFieldInfoPtr_UBlmqAbkfMzqYqJLtpuPjqQFsSY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
-NativeFieldInfoPtr_vZcaQvEqpGGaXunmdXlVpEyYDgqa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
-NativeFieldInfoPtr_ajiUsjoJdhcMISvZBpGnMktgPmC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "ajiUsjoJdhcMISvZBpGnMktgPmC");
-NativeFieldInfoPtr_sbZyTyzakwliCmhnnYvRSHPCzD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "sbZyTyzakwliCmhnnYvRSHPCzD");
-NativeFieldInfoPtr_pvlCBYrpbrkfGClCNsAidQsdRNx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "pvlCBYrpbrkfGClCNsAidQsdRNx");
-NativeFieldInfoPtr_GmFgjSeZurfoFsQUpxoQpcYGpEu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "GmFgjSeZurfoFsQUpxoQpcYGpEu");
-NativeFieldInfoPtr_BMxsykqewlirLZMyWpHndjJEdjn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "BMxsykqewlirLZMyWpHndjJEdjn");
-NativeFieldInfoPtr_adSBvARJIdEMuejVfFpVLHdOOPSW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "adSBvARJIdEMuejVfFpVLHdOOPSW");
+                        NativeFieldInfoPtr_ControllerInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
+NativeFieldInfoPtr_PollingIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+NativeFieldInfoPtr_PollCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
+NativeFieldInfoPtr_Helper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+NativeFieldInfoPtr_StepIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "ajiUsjoJdhcMISvZBpGnMktgPmC");
+NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "sbZyTyzakwliCmhnnYvRSHPCzD");
+NativeFieldInfoPtr_Joystick = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "pvlCBYrpbrkfGClCNsAidQsdRNx");
+NativeFieldInfoPtr_ResultInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "GmFgjSeZurfoFsQUpxoQpcYGpEu");
+NativeFieldInfoPtr_PendingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "BMxsykqewlirLZMyWpHndjJEdjn");
+NativeFieldInfoPtr_Source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, "adSBvARJIdEMuejVfFpVLHdOOPSW");
 // Methods are looked up by metadata token rather than by name. The tokens only stay correct while
 // the native assembly is the exact one they were taken from.
 NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingState3>.NativeClassPtr, 100672645);

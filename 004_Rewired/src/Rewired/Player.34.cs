@@ -230,31 +230,31 @@ namespace Rewired
                     {
                         // Reads the raw object reference stored at the field offset; a zero
                         // pointer becomes null rather than a Player wrapping address zero.
-                        IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl));
+                        IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerPlayer));
                         return (value == IntPtr.Zero) ? null : new Player(value);
                     }
                     // Writes the native pointer of the given Player straight into the field;
                     // assigning null stores zero. No write barrier is issued, so the garbage
                     // collector is not told of the new reference.
-                    set => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    set => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerPlayer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
 
                 public unsafe ControllerHelper ParentHelper
                 {
                     get
                     {
-                        IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG));
+                        IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentHelper));
                         return (value == IntPtr.Zero) ? null : new ControllerHelper(value);
                     }
                     // Same raw pointer store as OwnerPlayer; null clears the parent reference.
-                    set => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    set => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentHelper)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
 
                 /// <summary>
                 /// Plain int read and write at the field offset; no range is enforced here, so any
                 /// value the native code does not expect is stored as given.
                 /// </summary>
-                public unsafe int PollingState { get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug)); set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug)) = value; }
+                public unsafe int PollingState { get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingState)); set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingState)) = value; }
             }
         }
     }

@@ -121,11 +121,11 @@ namespace Rewired
 				{
 					private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
 					private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-					private static readonly System.IntPtr NativeFieldInfoPtr_raYHjOBgwtQQMFVoBuxsevWXJnwB;
-					private static readonly System.IntPtr NativeFieldInfoPtr_bybDxFXAoGFGNpgUtGlVjMMScLv;
-					private static readonly System.IntPtr NativeFieldInfoPtr_SvfaPTfdVOBOaMOicyzRFOZlSnyG;
-					private static readonly System.IntPtr NativeFieldInfoPtr_BItYgEMPltceepWIgYaIKhpGyhc;
-					private static readonly System.IntPtr NativeFieldInfoPtr_sAZvfBpIpsICwsasZvmtjUuLUyC;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Joysticks;
+					private static readonly System.IntPtr NativeFieldInfoPtr_PollingMode;
+					private static readonly System.IntPtr NativeFieldInfoPtr_PreviousPollingInfo;
+					private static readonly System.IntPtr NativeFieldInfoPtr_DefaultPollingInfo;
+					private static readonly System.IntPtr NativeFieldInfoPtr_PollingInfos;
 					private static readonly System.IntPtr NativeMethodInfoPtr_iXVORgWkNBDVwaUmwBdIluuSzaV_Private_Void_0;
 
 					/// <summary>
@@ -145,12 +145,12 @@ namespace Rewired
 						NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
 						NativeFieldInfoPtr_PollCount = IL2CPP.GetIl2CppField(classPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
 						NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
-						NativeFieldInfoPtr_raYHjOBgwtQQMFVoBuxsevWXJnwB = IL2CPP.GetIl2CppField(classPtr, "raYHjOBgwtQQMFVoBuxsevWXJnwB");
+						NativeFieldInfoPtr_Joysticks = IL2CPP.GetIl2CppField(classPtr, "raYHjOBgwtQQMFVoBuxsevWXJnwB");
 						NativeFieldInfoPtr_JoystickCount = IL2CPP.GetIl2CppField(classPtr, "pGWiPRpUBKhNQhMVRGQdmxsjDf");
-						NativeFieldInfoPtr_bybDxFXAoGFGNpgUtGlVjMMScLv = IL2CPP.GetIl2CppField(classPtr, "bybDxFXAoGFGNpgUtGlVjMMScLv");
-						NativeFieldInfoPtr_SvfaPTfdVOBOaMOicyzRFOZlSnyG = IL2CPP.GetIl2CppField(classPtr, "SvfaPTfdVOBOaMOicyzRFOZlSnyG");
-						NativeFieldInfoPtr_BItYgEMPltceepWIgYaIKhpGyhc = IL2CPP.GetIl2CppField(classPtr, "BItYgEMPltceepWIgYaIKhpGyhc");
-						NativeFieldInfoPtr_sAZvfBpIpsICwsasZvmtjUuLUyC = IL2CPP.GetIl2CppField(classPtr, "sAZvfBpIpsICwsasZvmtjUuLUyC");
+						NativeFieldInfoPtr_PollingMode = IL2CPP.GetIl2CppField(classPtr, "bybDxFXAoGFGNpgUtGlVjMMScLv");
+						NativeFieldInfoPtr_PreviousPollingInfo = IL2CPP.GetIl2CppField(classPtr, "SvfaPTfdVOBOaMOicyzRFOZlSnyG");
+						NativeFieldInfoPtr_DefaultPollingInfo = IL2CPP.GetIl2CppField(classPtr, "BItYgEMPltceepWIgYaIKhpGyhc");
+						NativeFieldInfoPtr_PollingInfos = IL2CPP.GetIl2CppField(classPtr, "sAZvfBpIpsICwsasZvmtjUuLUyC");
 						// Methods are looked up by metadata token, so these numbers must match the
 						// loaded assembly; a wrong token gives the wrong method or none.
 						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672681);
@@ -255,7 +255,7 @@ namespace Rewired
 						{
 							// Same reference-field pattern as Owner: a zero pointer gives null,
 							// otherwise the pointer is wrapped as a list.
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_raYHjOBgwtQQMFVoBuxsevWXJnwB));
+							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_Joysticks));
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							IList<Joystick> joysticks;
 							if (intPtr2 == IntPtr.Zero)
@@ -270,7 +270,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_raYHjOBgwtQQMFVoBuxsevWXJnwB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_Joysticks)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -294,12 +294,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_bybDxFXAoGFGNpgUtGlVjMMScLv));
+							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollingMode));
 							return *(int*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_bybDxFXAoGFGNpgUtGlVjMMScLv)) = value;
+							*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollingMode)) = value;
 						}
 					}
 
@@ -307,7 +307,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_SvfaPTfdVOBOaMOicyzRFOZlSnyG));
+							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PreviousPollingInfo));
 							// Returns a boxed copy of the stored struct, as CurrentPollingInfo
 							// does; edits to the result do not reach the native object.
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
@@ -318,7 +318,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_BItYgEMPltceepWIgYaIKhpGyhc));
+							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_DefaultPollingInfo));
 							// Also a copy, and read-only, so this value can only be set from
 							// native code.
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
@@ -332,7 +332,7 @@ namespace Rewired
 							// Holds a reference to a native enumerator, so its iteration state is
 							// shared with whatever native code advances it; reading it here does
 							// not reset it.
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_sAZvfBpIpsICwsasZvmtjUuLUyC));
+							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollingInfos));
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							IEnumerator<ControllerPollingInfo> pollingInfos;
 							if (intPtr2 == IntPtr.Zero)
@@ -347,7 +347,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_sAZvfBpIpsICwsasZvmtjUuLUyC)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollingInfos)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 				}

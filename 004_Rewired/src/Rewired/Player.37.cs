@@ -11,15 +11,15 @@ namespace Rewired
                 public sealed partial class sybuPupLLIEaBUQfiAkgjSdiMVlF : Il2CppSystem.Object
                 {
                     private static readonly System.IntPtr NativeFieldInfoPtr_LastInfo;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_PollIndex;
                     private static readonly System.IntPtr NativeFieldInfoPtr_Attempts;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_mUReMaiGwHOJiCSaBYwUGEjsEtQo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Joysticks;
                     private static readonly System.IntPtr NativeFieldInfoPtr_JoystickIndex;
                     private static readonly System.IntPtr NativeFieldInfoPtr_RetryCount;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_dLssfUyXLfKpUeIODjhbNmdDmyG;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_PendingInfo;
                     private static readonly System.IntPtr NativeFieldInfoPtr_ResultInfo;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_UtRJngUMWYzryKehwwSkBGaEENoj;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Polls;
                     private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
@@ -44,15 +44,15 @@ namespace Rewired
                         // wrapper property names. This one backs LastInfo. Renaming the property
                         // is harmless, but changing the string breaks the lookup.
                         NativeFieldInfoPtr_LastInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<sybuPupLLIEaBUQfiAkgjSdiMVlF>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-                        NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<sybuPupLLIEaBUQfiAkgjSdiMVlF>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+                        NativeFieldInfoPtr_PollIndex = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<sybuPupLLIEaBUQfiAkgjSdiMVlF>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
                         NativeFieldInfoPtr_Attempts = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<sybuPupLLIEaBUQfiAkgjSdiMVlF>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-                        NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<sybuPupLLIEaBUQfiAkgjSdiMVlF>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
-                        NativeFieldInfoPtr_mUReMaiGwHOJiCSaBYwUGEjsEtQo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<sybuPupLLIEaBUQfiAkgjSdiMVlF>.NativeClassPtr, "mUReMaiGwHOJiCSaBYwUGEjsEtQo");
+                        NativeFieldInfoPtr_Owner = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<sybuPupLLIEaBUQfiAkgjSdiMVlF>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+                        NativeFieldInfoPtr_Joysticks = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<sybuPupLLIEaBUQfiAkgjSdiMVlF>.NativeClassPtr, "mUReMaiGwHOJiCSaBYwUGEjsEtQo");
                         NativeFieldInfoPtr_JoystickIndex = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<sybuPupLLIEaBUQfiAkgjSdiMVlF>.NativeClassPtr, "SdgdwRSMSGCGLDgphqaAzWSFAXa");
                         NativeFieldInfoPtr_RetryCount = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<sybuPupLLIEaBUQfiAkgjSdiMVlF>.NativeClassPtr, "HzmzRgYSdZuqzchHzOZjNxFyVdz");
-                        NativeFieldInfoPtr_dLssfUyXLfKpUeIODjhbNmdDmyG = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<sybuPupLLIEaBUQfiAkgjSdiMVlF>.NativeClassPtr, "dLssfUyXLfKpUeIODjhbNmdDmyG");
+                        NativeFieldInfoPtr_PendingInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<sybuPupLLIEaBUQfiAkgjSdiMVlF>.NativeClassPtr, "dLssfUyXLfKpUeIODjhbNmdDmyG");
                         NativeFieldInfoPtr_ResultInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<sybuPupLLIEaBUQfiAkgjSdiMVlF>.NativeClassPtr, "vkLgetBpCMYTtfyZqSHrCmXZPvq");
-                        NativeFieldInfoPtr_UtRJngUMWYzryKehwwSkBGaEENoj = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<sybuPupLLIEaBUQfiAkgjSdiMVlF>.NativeClassPtr, "UtRJngUMWYzryKehwwSkBGaEENoj");
+                        NativeFieldInfoPtr_Polls = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<sybuPupLLIEaBUQfiAkgjSdiMVlF>.NativeClassPtr, "UtRJngUMWYzryKehwwSkBGaEENoj");
                         // Methods are found by metadata token, not by name. The tokens only stay
                         // valid while the native assembly they were taken from is unchanged.
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<sybuPupLLIEaBUQfiAkgjSdiMVlF>.NativeClassPtr, 100672690);
@@ -186,12 +186,12 @@ namespace Rewired
                             // Reads the native int at the field offset directly. No range check is
                             // made here or in the setter, so any int value passes through
                             // unchanged.
-                            return *(System.Int32*)((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)));
+                            return *(System.Int32*)((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex)));
                         }
 
                         set
                         {
-                            *(System.Int32*)((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH))) = value;
+                            *(System.Int32*)((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex))) = value;
                         }
                     }
 
@@ -216,7 +216,7 @@ namespace Rewired
                         {
                             // Reads the reference stored in the field. A zero pointer is returned
                             // as null.
-                            IntPtr returnValue = *(IntPtr*)((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)));
+                            IntPtr returnValue = *(IntPtr*)((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)));
                             return returnValue == IntPtr.Zero ? null : new global::Rewired.Player.ControllerHelper.PollingHelper(returnValue);
                         }
 
@@ -224,7 +224,7 @@ namespace Rewired
                         // value stores a zero pointer.
                         set
                         {
-                            *(IntPtr*)((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
 
@@ -235,14 +235,14 @@ namespace Rewired
                             // Only the list reference is read. Each call wraps the same native
                             // list again, so changes made through the wrapper are seen by native
                             // code.
-                            IntPtr returnValue = *(IntPtr*)((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mUReMaiGwHOJiCSaBYwUGEjsEtQo)));
+                            IntPtr returnValue = *(IntPtr*)((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks)));
                             return returnValue == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IList<Rewired.Joystick>(returnValue);
                         }
 
                         // Replaces the list reference in place. The native list is not copied.
                         set
                         {
-                            *(IntPtr*)((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mUReMaiGwHOJiCSaBYwUGEjsEtQo))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
 
@@ -280,7 +280,7 @@ namespace Rewired
                         {
                             // Like LastInfo, this is an inline value field. The boxed copy does
                             // not track later native changes.
-                            IntPtr returnValue = ((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dLssfUyXLfKpUeIODjhbNmdDmyG)));
+                            IntPtr returnValue = ((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingInfo)));
                             return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, returnValue));
                         }
                     }
@@ -302,7 +302,7 @@ namespace Rewired
                         {
                             // Holds an enumerator reference. A zero pointer means none is stored
                             // and is returned as null.
-                            IntPtr returnValue = *(IntPtr*)((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UtRJngUMWYzryKehwwSkBGaEENoj)));
+                            IntPtr returnValue = *(IntPtr*)((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Polls)));
                             return returnValue == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(returnValue);
                         }
 
@@ -310,7 +310,7 @@ namespace Rewired
                         // field to zero.
                         set
                         {
-                            *(IntPtr*)((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UtRJngUMWYzryKehwwSkBGaEENoj))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Polls))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                 }

@@ -24,26 +24,26 @@ namespace Rewired {
                         Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr, "PollingEnumerator3");
                         System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator3>.NativeClassPtr;
                         IL2CPP.il2cpp_runtime_class_init(classPtr);
-                        NativeFieldInfoPtr_cQIYqzHmJkUZFFTVfASAbQCwbLh = IL2CPP.GetIl2CppField(classPtr, "cQIYqzHmJkUZFFTVfASAbQCwbLh");
-                        NativeFieldInfoPtr_JpeBYYcQJRsxafSOYpZyhXoneey = IL2CPP.GetIl2CppField(classPtr, "JpeBYYcQJRsxafSOYpZyhXoneey");
-                        NativeFieldInfoPtr_kYPYgeYTqeaRLmxMdfQpynIyhpS = IL2CPP.GetIl2CppField(classPtr, "kYPYgeYTqeaRLmxMdfQpynIyhpS");
-                        NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg = IL2CPP.GetIl2CppField(classPtr, "pooGhgcMvhAXLjGewBOfXTfHRXgg");
-                        NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
-                        NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
-                        NativeFieldInfoPtr_VdiNcDbmOglGNZryBrzLMeGoKHS = IL2CPP.GetIl2CppField(classPtr, "VdiNcDbmOglGNZryBrzLMeGoKHS");
+                        NativeFieldInfoPtr_PreviousInfo = IL2CPP.GetIl2CppField(classPtr, "cQIYqzHmJkUZFFTVfASAbQCwbLh");
+                        NativeFieldInfoPtr_Controller = IL2CPP.GetIl2CppField(classPtr, "JpeBYYcQJRsxafSOYpZyhXoneey");
+                        NativeFieldInfoPtr_Infos = IL2CPP.GetIl2CppField(classPtr, "kYPYgeYTqeaRLmxMdfQpynIyhpS");
+                        NativeFieldInfoPtr_Stage = IL2CPP.GetIl2CppField(classPtr, "pooGhgcMvhAXLjGewBOfXTfHRXgg");
+                        NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+                        NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+                        NativeFieldInfoPtr_NextInfo = IL2CPP.GetIl2CppField(classPtr, "VdiNcDbmOglGNZryBrzLMeGoKHS");
                         nativeStepFieldPtr = IL2CPP.GetIl2CppField(classPtr, "Step");
                         nativeTotalFieldPtr = IL2CPP.GetIl2CppField(classPtr, "Total");
                     }
 
-                    private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Position;
                     private static readonly System.IntPtr nativeTotalFieldPtr;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
                     private static readonly System.IntPtr nativeStepFieldPtr;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_JpeBYYcQJRsxafSOYpZyhXoneey;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_VdiNcDbmOglGNZryBrzLMeGoKHS;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_cQIYqzHmJkUZFFTVfASAbQCwbLh;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_kYPYgeYTqeaRLmxMdfQpynIyhpS;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Stage;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Controller;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_NextInfo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_PreviousInfo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Infos;
 
                     public PollingEnumerator3(System.IntPtr pointer) : base(pointer)
                     {
@@ -56,8 +56,8 @@ namespace Rewired {
                         // The field offset is looked up again on every access. The value is read
                         // and written directly in native memory, so an assignment runs no range
                         // check and no native logic.
-                        get { return *(Int32*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)); }
-                        set { *(Int32*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)) = value; }
+                        get { return *(Int32*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)); }
+                        set { *(Int32*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value; }
                     }
 
                     /// <summary>
@@ -74,14 +74,14 @@ namespace Rewired {
                     {
                         get
                         {
-                            var ptr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+                            var ptr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                             // A zero pointer maps to null. Any other value gets a new wrapper on
                             // each read, so two reads of the same owner never return the same
                             // wrapper instance.
                             return ptr == IntPtr.Zero ? null : new PollingHelper(ptr);
                         }
                         // Stores the native pointer of the given wrapper into the field.
-                        set { *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe int Step
@@ -92,20 +92,20 @@ namespace Rewired {
 
                     public unsafe int Stage
                     {
-                        get { return *(Int32*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg)); }
-                        set { *(Int32*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg)) = value; }
+                        get { return *(Int32*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Stage)); }
+                        set { *(Int32*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Stage)) = value; }
                     }
 
                     public unsafe CustomController Controller
                     {
                         get
                         {
-                            var ptr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JpeBYYcQJRsxafSOYpZyhXoneey));
+                            var ptr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller));
                             // Same null rule as Owner: zero gives null, otherwise each read builds
                             // a new CustomController wrapper.
                             return ptr == IntPtr.Zero ? null : new CustomController(ptr);
                         }
-                        set { *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JpeBYYcQJRsxafSOYpZyhXoneey)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe ControllerPollingInfo NextInfo
@@ -113,26 +113,26 @@ namespace Rewired {
                         // il2cpp_value_box copies the struct out of the enumerator's field into a
                         // new boxed object, so the returned value is a snapshot. Changing it never
                         // reaches the enumerator, and there is no setter to write it back.
-                        get { return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VdiNcDbmOglGNZryBrzLMeGoKHS)))); }
+                        get { return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextInfo)))); }
                     }
 
                     public unsafe ControllerPollingInfo PreviousInfo
                     {
                         // Same snapshot rule as NextInfo: each read boxes a fresh copy of the
                         // previous polling result.
-                        get { return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cQIYqzHmJkUZFFTVfASAbQCwbLh)))); }
+                        get { return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousInfo)))); }
                     }
 
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> Infos
                     {
                         get
                         {
-                            var ptr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kYPYgeYTqeaRLmxMdfQpynIyhpS));
+                            var ptr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Infos));
                             // Zero gives null. Otherwise the wrapper shares the native enumerator
                             // stored in this field, so advancing it advances that enumerator.
                             return ptr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(ptr);
                         }
-                        set { *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kYPYgeYTqeaRLmxMdfQpynIyhpS)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Infos)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
                     #endregion
                 }
@@ -147,15 +147,15 @@ namespace Rewired {
                     /// targets.
                     /// </summary>
                     private static readonly IntPtr currentPollingInfoPtr;
-                    private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+                    private static readonly IntPtr NativeFieldInfoPtr_Index;
                     private static readonly IntPtr stepPtr;
-                    private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+                    private static readonly IntPtr NativeFieldInfoPtr_Owner;
                     private static readonly IntPtr pollCountPtr;
-                    private static readonly IntPtr NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg;
+                    private static readonly IntPtr NativeFieldInfoPtr_Attempt;
                     private static readonly IntPtr controllerPtr;
-                    private static readonly IntPtr NativeFieldInfoPtr_MOgOkIcsMnvocdGUZxSbemHhpHS;
-                    private static readonly IntPtr NativeFieldInfoPtr_wBBGpmpRkIrNbVgXklSfzpomyJI;
-                    private static readonly IntPtr NativeFieldInfoPtr_rRDEqhZyRxwCcgHbSurJTPKKcNe;
+                    private static readonly IntPtr NativeFieldInfoPtr_PreviousPollingInfo;
+                    private static readonly IntPtr NativeFieldInfoPtr_InitialPollingInfo;
+                    private static readonly IntPtr NativeFieldInfoPtr_Enumerator;
 
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
                     private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;

@@ -104,10 +104,10 @@ public sealed partial class Player : Il2CppSystem.Object
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
-				private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
-				private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-				private static readonly System.IntPtr NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg;
-				private static readonly System.IntPtr NativeFieldInfoPtr_HwTGgShwhuFsEqcNvkeBQFXoDtUm;
+				private static readonly System.IntPtr NativeFieldInfoPtr_PollIndex;
+				private static readonly System.IntPtr NativeFieldInfoPtr_NextHelper;
+				private static readonly System.IntPtr NativeFieldInfoPtr_SampleCount;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Controller;
 				private static readonly System.IntPtr NativeMethodInfoPtr_NRFffYelAcGgizIZGDLQKcoCEbp_Private_Void_0;
 
 				/// <summary>
@@ -122,12 +122,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "fDTnpbdSQUgCeXLLyHVxcmvIUorM");
 					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr);
 					currentPollingInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-					NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+					NativeFieldInfoPtr_PollIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
 					nativeFieldPollInterval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-					NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+					NativeFieldInfoPtr_NextHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
 					nativeFieldStateIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "fDKGEfWmCMuhofjjkxzBhzUgBem");
-					NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "pooGhgcMvhAXLjGewBOfXTfHRXgg");
-					NativeFieldInfoPtr_HwTGgShwhuFsEqcNvkeBQFXoDtUm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "HwTGgShwhuFsEqcNvkeBQFXoDtUm");
+					NativeFieldInfoPtr_SampleCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "pooGhgcMvhAXLjGewBOfXTfHRXgg");
+					NativeFieldInfoPtr_Controller = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "HwTGgShwhuFsEqcNvkeBQFXoDtUm");
 					nativeFieldLastPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "BRRjkRNJOnHJyhMhrcSJtmhCNkmP");
 					flagFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "CjkFwrnWLpFHWNjkqiEkneWCzbl");
 					extraFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "RvpBRQaBoykpBKCPSjSgiWKrkuqS");
@@ -177,12 +177,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex));
 						*(int*)(void*)intPtr = value;
 					}
 				}
@@ -209,7 +209,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextHelper));
 						IntPtr value = *(IntPtr*)(void*)intPtr;
 						if (value != IntPtr.Zero)
 						{
@@ -219,7 +219,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextHelper));
 						*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
@@ -242,12 +242,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg));
+						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SampleCount));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg));
+						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SampleCount));
 						*(int*)(void*)intPtr = value;
 					}
 				}
@@ -256,7 +256,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HwTGgShwhuFsEqcNvkeBQFXoDtUm));
+						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller));
 						IntPtr value = *(IntPtr*)(void*)intPtr;
 						if (value != IntPtr.Zero)
 						{
@@ -266,7 +266,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HwTGgShwhuFsEqcNvkeBQFXoDtUm));
+						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller));
 						*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}

@@ -21,17 +21,17 @@ namespace Rewired
                         Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingSnapshot>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr, "PollingSnapshot");
                         System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingSnapshot>.NativeClassPtr;
                         IL2CPP.il2cpp_runtime_class_init(classPtr);
-                        NativeFieldInfoPtr_aOuLAEJaTbbjydpRoUGXBjTxpIr = IL2CPP.GetIl2CppField(classPtr, "aOuLAEJaTbbjydpRoUGXBjTxpIr");
-                        NativeFieldInfoPtr_gZHZQPWqSEgDMorrgjTGVNghaCo = IL2CPP.GetIl2CppField(classPtr, "gZHZQPWqSEgDMorrgjTGVNghaCo");
-                        NativeFieldInfoPtr_LaysQcJTdddmWDCrORkBuCbQrhB = IL2CPP.GetIl2CppField(classPtr, "LaysQcJTdddmWDCrORkBuCbQrhB");
-                        NativeFieldInfoPtr_TIIBFqIgEVqTjyqcDajErkuPZBs = IL2CPP.GetIl2CppField(classPtr, "TIIBFqIgEVqTjyqcDajErkuPZBs");
+                        NativeFieldInfoPtr_PollIndex = IL2CPP.GetIl2CppField(classPtr, "aOuLAEJaTbbjydpRoUGXBjTxpIr");
+                        NativeFieldInfoPtr_PollCount = IL2CPP.GetIl2CppField(classPtr, "gZHZQPWqSEgDMorrgjTGVNghaCo");
+                        NativeFieldInfoPtr_CurrentPollingInfo = IL2CPP.GetIl2CppField(classPtr, "LaysQcJTdddmWDCrORkBuCbQrhB");
+                        NativeFieldInfoPtr_LastPollingInfo = IL2CPP.GetIl2CppField(classPtr, "TIIBFqIgEVqTjyqcDajErkuPZBs");
                         nativeFieldInfoPtrPollingInfos = IL2CPP.GetIl2CppField(classPtr, "PollingInfos");
                     }
 
-                    private static readonly System.IntPtr NativeFieldInfoPtr_aOuLAEJaTbbjydpRoUGXBjTxpIr;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_gZHZQPWqSEgDMorrgjTGVNghaCo;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_LaysQcJTdddmWDCrORkBuCbQrhB;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_TIIBFqIgEVqTjyqcDajErkuPZBs;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_PollIndex;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_PollCount;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_CurrentPollingInfo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_LastPollingInfo;
                     private static readonly System.IntPtr nativeFieldInfoPtrPollingInfos;
 
                     public PollingSnapshot(System.IntPtr pointer) : base(pointer)
@@ -46,12 +46,12 @@ namespace Rewired
                     {
                         get
                         {
-                            byte* fieldAddress = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aOuLAEJaTbbjydpRoUGXBjTxpIr);
+                            byte* fieldAddress = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex);
                             return *(int*) fieldAddress;
                         }
                         set
                         {
-                            *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aOuLAEJaTbbjydpRoUGXBjTxpIr)) = value;
+                            *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex)) = value;
                         }
                     }
 
@@ -62,12 +62,12 @@ namespace Rewired
                     {
                         get
                         {
-                            byte* fieldAddress = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gZHZQPWqSEgDMorrgjTGVNghaCo);
+                            byte* fieldAddress = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollCount);
                             return *(int*) fieldAddress;
                         }
                         set
                         {
-                            *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gZHZQPWqSEgDMorrgjTGVNghaCo)) = value;
+                            *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollCount)) = value;
                         }
                     }
 
@@ -79,7 +79,7 @@ namespace Rewired
                     {
                         get
                         {
-                            byte* fieldAddress = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LaysQcJTdddmWDCrORkBuCbQrhB);
+                            byte* fieldAddress = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentPollingInfo);
                             return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (System.IntPtr) fieldAddress));
                         }
                     }
@@ -92,7 +92,7 @@ namespace Rewired
                     {
                         get
                         {
-                            byte* fieldAddress = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TIIBFqIgEVqTjyqcDajErkuPZBs);
+                            byte* fieldAddress = (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastPollingInfo);
                             return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (System.IntPtr) fieldAddress));
                         }
                     }

@@ -23,9 +23,9 @@ public sealed partial class Player : Il2CppSystem.Object
 				Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper>.NativeClassPtr, "PollingHelper");
 				System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr;
 				IL2CPP.il2cpp_runtime_class_init(classPtr);
-				NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG = IL2CPP.GetIl2CppField(classPtr, "iNsBtMdebHSrNGIHDuNDGSxBNebG");
-				NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl = IL2CPP.GetIl2CppField(classPtr, "KzEpGDbSRozvJeacSfiJfFMOgfOl");
-				NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug = IL2CPP.GetIl2CppField(classPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
+				NativeFieldInfoPtr_ParentHelper = IL2CPP.GetIl2CppField(classPtr, "iNsBtMdebHSrNGIHDuNDGSxBNebG");
+				NativeFieldInfoPtr_OwnerPlayer = IL2CPP.GetIl2CppField(classPtr, "KzEpGDbSRozvJeacSfiJfFMOgfOl");
+				NativeFieldInfoPtr_PollingState = IL2CPP.GetIl2CppField(classPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
 				NativeMethodInfoPtr_AjNXDSTKMzgPOCfMZiKUbURtfvze_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AjNXDSTKMzgPOCfMZiKUbURtfvze", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
 				NativeMethodInfoPtr_CkkOOsulUeWWATdEptjSLCSFAqWH_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CkkOOsulUeWWATdEptjSLCSFAqWH", "Rewired.ControllerPollingInfo");
 				NativeMethodInfoPtr_DcJXWFVvpCqjJiUlgJebqpzvZku_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DcJXWFVvpCqjJiUlgJebqpzvZku", "Rewired.ControllerPollingInfo");
@@ -68,11 +68,11 @@ public sealed partial class Player : Il2CppSystem.Object
 			/// only be assigned during type initialization, so all of them are fixed before any
 			/// wrapper here runs.
 			/// </summary>
-			private static readonly IntPtr NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl;
+			private static readonly IntPtr NativeFieldInfoPtr_OwnerPlayer;
 
-			private static readonly IntPtr NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG;
+			private static readonly IntPtr NativeFieldInfoPtr_ParentHelper;
 
-			private static readonly IntPtr NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug;
+			private static readonly IntPtr NativeFieldInfoPtr_PollingState;
 
 			/// <summary>
 			/// Handle for the native constructor that takes a Player and a ControllerHelper. Only

@@ -7,16 +7,16 @@ namespace Rewired {
         public sealed partial class ControllerHelper {
             public sealed partial class PollingHelper {
 public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
-	private static readonly IntPtr NativeFieldInfoPtr_UBlmqAbkfMzqYqJLtpuPjqQFsSY;
-	private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
-	private static readonly IntPtr NativeFieldInfoPtr_vZcaQvEqpGGaXunmdXlVpEyYDgqa;
-	private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-	private static readonly IntPtr NativeFieldInfoPtr_tfTGTOJHPopAyPSiIkXlFZQIKcpS;
-	private static readonly IntPtr NativeFieldInfoPtr_dhlZsJUJRzoPCypggErHIYewWja;
-	private static readonly IntPtr NativeFieldInfoPtr_MYfcbEpVIvezeFHpxzvLfYLONwiF;
-	private static readonly IntPtr NativeFieldInfoPtr_kNFZjGFniEveuLBuQJbctnnWSAs;
-	private static readonly IntPtr NativeFieldInfoPtr_YkglhMtBiZCkzakZtLJYqzTIqDah;
-	private static readonly IntPtr NativeFieldInfoPtr_FdeQXoPmdzAKLdzmqFkzFoMYDGK;
+	private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
+	private static readonly IntPtr NativeFieldInfoPtr_PollingIndex;
+	private static readonly IntPtr NativeFieldInfoPtr_PollingDelay;
+	private static readonly IntPtr NativeFieldInfoPtr_LinkedHelper;
+	private static readonly IntPtr NativeFieldInfoPtr_Controllers8;
+	private static readonly IntPtr NativeFieldInfoPtr_ControllerCount;
+	private static readonly IntPtr NativeFieldInfoPtr_PollingFlags;
+	private static readonly IntPtr NativeFieldInfoPtr_LastPollingInfo;
+	private static readonly IntPtr NativeFieldInfoPtr_PreviousPollingInfo;
+	private static readonly IntPtr NativeFieldInfoPtr_InfoEnumerator;
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
 	private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
@@ -173,16 +173,16 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr);
 		// Field handles are resolved once per type by exact name. Instance accessors later turn
 		// them into offsets.
-		NativeFieldInfoPtr_UBlmqAbkfMzqYqJLtpuPjqQFsSY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-		NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
-		NativeFieldInfoPtr_vZcaQvEqpGGaXunmdXlVpEyYDgqa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-		NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
-		NativeFieldInfoPtr_tfTGTOJHPopAyPSiIkXlFZQIKcpS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "tfTGTOJHPopAyPSiIkXlFZQIKcpS");
-		NativeFieldInfoPtr_dhlZsJUJRzoPCypggErHIYewWja = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "dhlZsJUJRzoPCypggErHIYewWja");
-		NativeFieldInfoPtr_MYfcbEpVIvezeFHpxzvLfYLONwiF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "MYfcbEpVIvezeFHpxzvLfYLONwiF");
-		NativeFieldInfoPtr_kNFZjGFniEveuLBuQJbctnnWSAs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "kNFZjGFniEveuLBuQJbctnnWSAs");
-		NativeFieldInfoPtr_YkglhMtBiZCkzakZtLJYqzTIqDah = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "YkglhMtBiZCkzakZtLJYqzTIqDah");
-		NativeFieldInfoPtr_FdeQXoPmdzAKLdzmqFkzFoMYDGK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FdeQXoPmdzAKLdzmqFkzFoMYDGK");
+		NativeFieldInfoPtr_PollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
+		NativeFieldInfoPtr_PollingIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+		NativeFieldInfoPtr_PollingDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
+		NativeFieldInfoPtr_LinkedHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+		NativeFieldInfoPtr_Controllers8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "tfTGTOJHPopAyPSiIkXlFZQIKcpS");
+		NativeFieldInfoPtr_ControllerCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "dhlZsJUJRzoPCypggErHIYewWja");
+		NativeFieldInfoPtr_PollingFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "MYfcbEpVIvezeFHpxzvLfYLONwiF");
+		NativeFieldInfoPtr_LastPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "kNFZjGFniEveuLBuQJbctnnWSAs");
+		NativeFieldInfoPtr_PreviousPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "YkglhMtBiZCkzakZtLJYqzTIqDah");
+		NativeFieldInfoPtr_InfoEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FdeQXoPmdzAKLdzmqFkzFoMYDGK");
 		// Method handles are resolved by metadata token. The tokens are consecutive and tie each
 		// wrapper to one specific native method.
 		NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, 100672771);

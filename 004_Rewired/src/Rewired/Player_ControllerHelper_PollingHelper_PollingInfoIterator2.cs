@@ -27,15 +27,15 @@ namespace Rewired
 						// Field handles are fetched once here; every property below adds the
 						// field's offset to the object address on each access.
 						currentPollingInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-						NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+						NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
 						stepPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-						NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+						NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
 						pollCountPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "fDKGEfWmCMuhofjjkxzBhzUgBem");
-						NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "pooGhgcMvhAXLjGewBOfXTfHRXgg");
+						NativeFieldInfoPtr_Attempt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "pooGhgcMvhAXLjGewBOfXTfHRXgg");
 						controllerPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "NhtrtzwVhjBXDzYGddPuHpDBrGZ");
-						NativeFieldInfoPtr_MOgOkIcsMnvocdGUZxSbemHhpHS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "MOgOkIcsMnvocdGUZxSbemHhpHS");
-						NativeFieldInfoPtr_wBBGpmpRkIrNbVgXklSfzpomyJI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "wBBGpmpRkIrNbVgXklSfzpomyJI");
-						NativeFieldInfoPtr_rRDEqhZyRxwCcgHbSurJTPKKcNe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "rRDEqhZyRxwCcgHbSurJTPKKcNe");
+						NativeFieldInfoPtr_PreviousPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "MOgOkIcsMnvocdGUZxSbemHhpHS");
+						NativeFieldInfoPtr_InitialPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "wBBGpmpRkIrNbVgXklSfzpomyJI");
+						NativeFieldInfoPtr_Enumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "rRDEqhZyRxwCcgHbSurJTPKKcNe");
 						// Methods are found by metadata token rather than by name; a token that no
 						// longer matches the native build leaves a zero handle here, and nothing
 						// is checked until the method is called.
@@ -78,7 +78,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 							// Reads a 32-bit int in place; the field must really be 4 bytes wide
 							// on the native side or neighbouring data is read.
 							return *(int*)(void*)intPtr;
@@ -87,7 +87,7 @@ namespace Rewired
 						{
 							// Writes straight into native memory with no range check, so any int,
 							// negative ones included, is stored as given.
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 							*(int*)(void*)intPtr = value;
 						}
 					}
@@ -110,7 +110,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 							// A zero native reference maps to null instead of a wrapper around
 							// address zero.
@@ -120,7 +120,7 @@ namespace Rewired
 						{
 							// Writes the raw native pointer straight into the field; assigning
 							// null stores zero.
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 							*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -143,12 +143,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attempt));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attempt));
 							*(int*)(void*)intPtr = value;
 						}
 					}
@@ -172,7 +172,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MOgOkIcsMnvocdGUZxSbemHhpHS));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousPollingInfo));
 							// Like CurrentPollingInfo, this returns a boxed copy taken at the
 							// moment of the read.
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
@@ -183,7 +183,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wBBGpmpRkIrNbVgXklSfzpomyJI));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialPollingInfo));
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
 						}
 					}
@@ -192,7 +192,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rRDEqhZyRxwCcgHbSurJTPKKcNe));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 							// The wrapper is built over whatever object the field holds; a zero
 							// field gives null.
@@ -200,7 +200,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rRDEqhZyRxwCcgHbSurJTPKKcNe));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
 							*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}

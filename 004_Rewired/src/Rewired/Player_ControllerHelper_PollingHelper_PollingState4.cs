@@ -17,17 +17,17 @@ public sealed partial class PollingState4 : Il2CppSystem.Object {
         System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingState4>.NativeClassPtr;
         IL2CPP.il2cpp_runtime_class_init(classPtr);
         NativeFieldInfoPtr_FirstPollingInfo = IL2CPP.GetIl2CppField(classPtr, "FirstPollingInfo");
-        NativeFieldInfoPtr_MjEGJAWOmPGfmspvoUKrTOOveawF = IL2CPP.GetIl2CppField(classPtr, "MjEGJAWOmPGfmspvoUKrTOOveawF");
-        NativeFieldInfoPtr_NUisjTRknpOnUkXkBBwWBtkuQaP = IL2CPP.GetIl2CppField(classPtr, "NUisjTRknpOnUkXkBBwWBtkuQaP");
-        NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg = IL2CPP.GetIl2CppField(classPtr, "pooGhgcMvhAXLjGewBOfXTfHRXgg");
-        NativeFieldInfoPtr_SshotoilYGbdDJKVtzMCUvbeMTE = IL2CPP.GetIl2CppField(classPtr, "SshotoilYGbdDJKVtzMCUvbeMTE");
+        NativeFieldInfoPtr_PollingEnumerator = IL2CPP.GetIl2CppField(classPtr, "MjEGJAWOmPGfmspvoUKrTOOveawF");
+        NativeFieldInfoPtr_LastPollingInfo = IL2CPP.GetIl2CppField(classPtr, "NUisjTRknpOnUkXkBBwWBtkuQaP");
+        NativeFieldInfoPtr_PollingIndex = IL2CPP.GetIl2CppField(classPtr, "pooGhgcMvhAXLjGewBOfXTfHRXgg");
+        NativeFieldInfoPtr_ActiveController = IL2CPP.GetIl2CppField(classPtr, "SshotoilYGbdDJKVtzMCUvbeMTE");
     }
 
-    private static readonly System.IntPtr NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg;
-    private static readonly System.IntPtr NativeFieldInfoPtr_SshotoilYGbdDJKVtzMCUvbeMTE;
+    private static readonly System.IntPtr NativeFieldInfoPtr_PollingIndex;
+    private static readonly System.IntPtr NativeFieldInfoPtr_ActiveController;
     private static readonly System.IntPtr NativeFieldInfoPtr_FirstPollingInfo;
-    private static readonly System.IntPtr NativeFieldInfoPtr_NUisjTRknpOnUkXkBBwWBtkuQaP;
-    private static readonly System.IntPtr NativeFieldInfoPtr_MjEGJAWOmPGfmspvoUKrTOOveawF;
+    private static readonly System.IntPtr NativeFieldInfoPtr_LastPollingInfo;
+    private static readonly System.IntPtr NativeFieldInfoPtr_PollingEnumerator;
 
     public PollingState4(System.IntPtr pointer) : base(pointer)
     {
@@ -39,12 +39,12 @@ public sealed partial class PollingState4 : Il2CppSystem.Object {
 	/// </summary>
 	public unsafe int PollingIndex {
 		get {
-			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg));
+			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingIndex));
 			return *(int*)num;
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingIndex)) = value;
 		}
 	}
 
@@ -56,13 +56,13 @@ public sealed partial class PollingState4 : Il2CppSystem.Object {
 	{
 		get
 		{
-			IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SshotoilYGbdDJKVtzMCUvbeMTE));
+			IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveController));
 			return (val == IntPtr.Zero) ? null : new CustomController(val);
 		}
 		// Assigning null stores a zero pointer, so the getter then returns null.
 		set
 		{
-			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SshotoilYGbdDJKVtzMCUvbeMTE)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveController)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 		}
 	}
 
@@ -82,7 +82,7 @@ public sealed partial class PollingState4 : Il2CppSystem.Object {
 	/// </summary>
 	public unsafe ControllerPollingInfo LastPollingInfo {
 		get {
-			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NUisjTRknpOnUkXkBBwWBtkuQaP));
+			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastPollingInfo));
 			return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, num));
 		}
 	}
@@ -94,12 +94,12 @@ public sealed partial class PollingState4 : Il2CppSystem.Object {
 	{
 		get
 		{
-			IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MjEGJAWOmPGfmspvoUKrTOOveawF));
+			IntPtr val = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingEnumerator));
 			return (val == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(val);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MjEGJAWOmPGfmspvoUKrTOOveawF)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 		}
 	}
 }
