@@ -16,9 +16,9 @@ namespace Rewired
                 /// trailing index, so every overload gets its own handle. Changing a managed
                 /// signature means using the handle whose name matches the new parameter list.
                 /// </summary>
-                private static readonly System.IntPtr NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl;
-                private static readonly System.IntPtr NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG;
-                private static readonly System.IntPtr NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug;
+                private static readonly System.IntPtr NativeFieldInfoPtr_TargetPlayer;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Controller;
+                private static readonly System.IntPtr NativeFieldInfoPtr_ConflictCount;
                 private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_Player_ControllerHelper_0;
                 /// <summary>
                 /// The public overloads come in three input forms (ControllerType, controller id
@@ -148,9 +148,9 @@ namespace Rewired
                     Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "ConflictCheckingHelper");
                     System.IntPtr classPtr = Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr;
                     IL2CPP.il2cpp_runtime_class_init(classPtr);
-                    NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl = IL2CPP.GetIl2CppField(classPtr, "KzEpGDbSRozvJeacSfiJfFMOgfOl");
-                    NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG = IL2CPP.GetIl2CppField(classPtr, "iNsBtMdebHSrNGIHDuNDGSxBNebG");
-                    NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug = IL2CPP.GetIl2CppField(classPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
+                    NativeFieldInfoPtr_TargetPlayer = IL2CPP.GetIl2CppField(classPtr, "KzEpGDbSRozvJeacSfiJfFMOgfOl");
+                    NativeFieldInfoPtr_Controller = IL2CPP.GetIl2CppField(classPtr, "iNsBtMdebHSrNGIHDuNDGSxBNebG");
+                    NativeFieldInfoPtr_ConflictCount = IL2CPP.GetIl2CppField(classPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
                     NativeMethodInfoPtr_Method_Internal_Void_Player_ControllerHelper_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Internal_Void_Player_ControllerHelper_0", "System.Void", "Rewired.Player", "Rewired.Player.ControllerHelper");
                     NativeMethodInfoPtr_HasCategoryConflict_Private_Boolean_InputMapCategory_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "HasCategoryConflict", "System.Boolean", "Rewired.InputMapCategory", "Rewired.ControllerMap");
                     NativeMethodInfoPtr_DoesMapConflict_Private_Boolean_ControllerType_Int32_T_Boolean_Boolean_ConflictInfoList_T_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "DoesMapConflict", "System.Boolean", "Rewired.ControllerType", "System.Int32", "T", "System.Boolean", "System.Boolean", "ControllerMapCollection<T>");

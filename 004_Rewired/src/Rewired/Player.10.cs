@@ -23,12 +23,12 @@ namespace Rewired
             {
                 public sealed partial class ConflictCheckState3 : Il2CppSystem.Object
                 {
-                    private static readonly System.IntPtr NativeFieldInfoPtr_eFiBfhJhxlVCmfbmdqEBLaUdEUZp;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_RrUNUWKEnQbxQuYTehWpRlVTUT;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_XmwQVbadjRSMSvKgLTMAzQXYUzU;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_HxPYZFDXAkkLZmXZALAiDknIvWS;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_CustomMap;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SecondaryElementMap;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsReplacing;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ShowConflicts;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_LastConflict;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ConflictEnumerator;
 
                     public ConflictCheckState3(System.IntPtr pointer) : base(pointer)
                     {
@@ -50,14 +50,14 @@ namespace Rewired
                             // A zero pointer means the native field holds null; a new wrapper is
                             // made on each read, so two reads give distinct managed objects over
                             // the same native one.
-                            nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_eFiBfhJhxlVCmfbmdqEBLaUdEUZp);
+                            nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_CustomMap);
                             return pointer == 0 ? null : new CustomControllerMap(pointer);
                         }
                         // Stores the native pointer of the value; assigning null writes zero into
                         // the native field.
                         set
                         {
-                            *(nint*)GetFieldAddress(NativeFieldInfoPtr_eFiBfhJhxlVCmfbmdqEBLaUdEUZp) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(nint*)GetFieldAddress(NativeFieldInfoPtr_CustomMap) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
 
@@ -78,12 +78,12 @@ namespace Rewired
                     {
                         get
                         {
-                            nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_RrUNUWKEnQbxQuYTehWpRlVTUT);
+                            nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_SecondaryElementMap);
                             return pointer == 0 ? null : new ActionElementMap(pointer);
                         }
                         set
                         {
-                            *(nint*)GetFieldAddress(NativeFieldInfoPtr_RrUNUWKEnQbxQuYTehWpRlVTUT) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(nint*)GetFieldAddress(NativeFieldInfoPtr_SecondaryElementMap) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
 
@@ -95,14 +95,14 @@ namespace Rewired
 
                     public unsafe bool IsReplacing
                     {
-                        get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb); }
-                        set { *(bool*)GetFieldAddress(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb) = value; }
+                        get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr_IsReplacing); }
+                        set { *(bool*)GetFieldAddress(NativeFieldInfoPtr_IsReplacing) = value; }
                     }
 
                     public unsafe bool ShowConflicts
                     {
-                        get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe); }
-                        set { *(bool*)GetFieldAddress(NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe) = value; }
+                        get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr_ShowConflicts); }
+                        set { *(bool*)GetFieldAddress(NativeFieldInfoPtr_ShowConflicts) = value; }
                     }
 
                     public unsafe bool AllowDuplicates
@@ -138,8 +138,8 @@ namespace Rewired
                     {
                         // The conflict info is a struct stored inline in the native object, so it
                         // is copied whole on read and overwritten whole on write.
-                        get { return *(ElementAssignmentConflictInfo*)GetFieldAddress(NativeFieldInfoPtr_XmwQVbadjRSMSvKgLTMAzQXYUzU); }
-                        set { *(ElementAssignmentConflictInfo*)GetFieldAddress(NativeFieldInfoPtr_XmwQVbadjRSMSvKgLTMAzQXYUzU) = value; }
+                        get { return *(ElementAssignmentConflictInfo*)GetFieldAddress(NativeFieldInfoPtr_LastConflict); }
+                        set { *(ElementAssignmentConflictInfo*)GetFieldAddress(NativeFieldInfoPtr_LastConflict) = value; }
                     }
 
                     /// <summary>
@@ -150,12 +150,12 @@ namespace Rewired
                     {
                         get
                         {
-                            nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_HxPYZFDXAkkLZmXZALAiDknIvWS);
+                            nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_ConflictEnumerator);
                             return pointer == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(pointer);
                         }
                         set
                         {
-                            *(nint*)GetFieldAddress(NativeFieldInfoPtr_HxPYZFDXAkkLZmXZALAiDknIvWS) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(nint*)GetFieldAddress(NativeFieldInfoPtr_ConflictEnumerator) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                 }

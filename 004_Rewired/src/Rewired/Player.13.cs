@@ -30,14 +30,14 @@ namespace Rewired
                         conflictInfosFieldPtr = IL2CPP.GetIl2CppField(classPtr, "conflictInfos");
                         isConflictCheckingEnabledFieldPtr = IL2CPP.GetIl2CppField(classPtr, "isConflictCheckingEnabled");
                         isConflictDialogOpenFieldPtr = IL2CPP.GetIl2CppField(classPtr, "isConflictDialogOpen");
-                        NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg = IL2CPP.GetIl2CppField(classPtr, "hsoBKcXdReVAXyimdGEahMXXMcXg");
-                        NativeFieldInfoPtr_IBOFIEikdBZNlYCTjZZvqFMuMYW = IL2CPP.GetIl2CppField(classPtr, "IBOFIEikdBZNlYCTjZZvqFMuMYW");
-                        NativeFieldInfoPtr_IKPwDdVpAvHvvEZjDvOfptrxTjf = IL2CPP.GetIl2CppField(classPtr, "IKPwDdVpAvHvvEZjDvOfptrxTjf");
-                        NativeFieldInfoPtr_IyPqBcnUJzUckoAzaxpManAdGQz = IL2CPP.GetIl2CppField(classPtr, "IyPqBcnUJzUckoAzaxpManAdGQz");
-                        NativeFieldInfoPtr_NTmmHLwaGMjhSSKJrfIJomBWZol = IL2CPP.GetIl2CppField(classPtr, "NTmmHLwaGMjhSSKJrfIJomBWZol");
-                        NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe = IL2CPP.GetIl2CppField(classPtr, "owNLaUwjsJegzfFEZSKRucameEe");
-                        NativeFieldInfoPtr_rZDtwfistFdLvEJUfoyuCkVgolx = IL2CPP.GetIl2CppField(classPtr, "rZDtwfistFdLvEJUfoyuCkVgolx");
-                        NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb = IL2CPP.GetIl2CppField(classPtr, "VAdcXRntAFvSOVyOlKgoxZnGgcb");
+                        NativeFieldInfoPtr_PendingConflicts = IL2CPP.GetIl2CppField(classPtr, "hsoBKcXdReVAXyimdGEahMXXMcXg");
+                        NativeFieldInfoPtr_ConflictInfoIterator = IL2CPP.GetIl2CppField(classPtr, "IBOFIEikdBZNlYCTjZZvqFMuMYW");
+                        NativeFieldInfoPtr_ConflictCategory = IL2CPP.GetIl2CppField(classPtr, "IKPwDdVpAvHvvEZjDvOfptrxTjf");
+                        NativeFieldInfoPtr_ConflictingMap = IL2CPP.GetIl2CppField(classPtr, "IyPqBcnUJzUckoAzaxpManAdGQz");
+                        NativeFieldInfoPtr_LastConflictInfo = IL2CPP.GetIl2CppField(classPtr, "NTmmHLwaGMjhSSKJrfIJomBWZol");
+                        NativeFieldInfoPtr_IsDuplicateAllowed = IL2CPP.GetIl2CppField(classPtr, "owNLaUwjsJegzfFEZSKRucameEe");
+                        NativeFieldInfoPtr_PendingConflictInfo = IL2CPP.GetIl2CppField(classPtr, "rZDtwfistFdLvEJUfoyuCkVgolx");
+                        NativeFieldInfoPtr_IsConflictResolved = IL2CPP.GetIl2CppField(classPtr, "VAdcXRntAFvSOVyOlKgoxZnGgcb");
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0", "Rewired.ElementAssignmentConflictInfo");
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_get_Object_0", "System.Object");
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_IEnumerator_0", "System.Collections.IEnumerator");
@@ -48,14 +48,14 @@ namespace Rewired
                         NativeMethodInfoPtr_RefreshConflicts_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RefreshConflicts", "System.Void");
                     }
 
-                    private static readonly System.IntPtr NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_IKPwDdVpAvHvvEZjDvOfptrxTjf;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_IyPqBcnUJzUckoAzaxpManAdGQz;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_NTmmHLwaGMjhSSKJrfIJomBWZol;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_rZDtwfistFdLvEJUfoyuCkVgolx;
-                    private static readonly System.IntPtr NativeFieldInfoPtr_IBOFIEikdBZNlYCTjZZvqFMuMYW;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsConflictResolved;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsDuplicateAllowed;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_PendingConflicts;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ConflictCategory;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ConflictingMap;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_LastConflictInfo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_PendingConflictInfo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ConflictInfoIterator;
 
                     /// <summary>
                     /// Value-typed fields are read and written in place through raw pointers, so
@@ -70,14 +70,14 @@ namespace Rewired
 
                     public unsafe bool IsConflictResolved
                     {
-                        get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb); }
-                        set { *(bool*)GetFieldAddress(NativeFieldInfoPtr_VAdcXRntAFvSOVyOlKgoxZnGgcb) = value; }
+                        get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr_IsConflictResolved); }
+                        set { *(bool*)GetFieldAddress(NativeFieldInfoPtr_IsConflictResolved) = value; }
                     }
 
                     public unsafe bool IsDuplicateAllowed
                     {
-                        get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe); }
-                        set { *(bool*)GetFieldAddress(NativeFieldInfoPtr_owNLaUwjsJegzfFEZSKRucameEe) = value; }
+                        get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr_IsDuplicateAllowed); }
+                        set { *(bool*)GetFieldAddress(NativeFieldInfoPtr_IsDuplicateAllowed) = value; }
                     }
 
                     public unsafe bool IsConflictDialogOpen
@@ -103,20 +103,20 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr pointer = GetObjectPointer(NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg);
+                            IntPtr pointer = GetObjectPointer(NativeFieldInfoPtr_PendingConflicts);
                             return pointer == IntPtr.Zero ? null : new ControllerMapCollection<T>(pointer);
                         }
-                        set { SetObjectPointer(NativeFieldInfoPtr_hsoBKcXdReVAXyimdGEahMXXMcXg, value); }
+                        set { SetObjectPointer(NativeFieldInfoPtr_PendingConflicts, value); }
                     }
 
                     public InputMapCategory ConflictCategory
                     {
                         get
                         {
-                            IntPtr pointer = GetObjectPointer(NativeFieldInfoPtr_IKPwDdVpAvHvvEZjDvOfptrxTjf);
+                            IntPtr pointer = GetObjectPointer(NativeFieldInfoPtr_ConflictCategory);
                             return pointer == IntPtr.Zero ? null : new InputMapCategory(pointer);
                         }
-                        set { SetObjectPointer(NativeFieldInfoPtr_IKPwDdVpAvHvvEZjDvOfptrxTjf, value); }
+                        set { SetObjectPointer(NativeFieldInfoPtr_ConflictCategory, value); }
                     }
 
                     public unsafe int ConflictCount2
@@ -129,10 +129,10 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr pointer = GetObjectPointer(NativeFieldInfoPtr_IyPqBcnUJzUckoAzaxpManAdGQz);
+                            IntPtr pointer = GetObjectPointer(NativeFieldInfoPtr_ConflictingMap);
                             return pointer == IntPtr.Zero ? null : new ControllerMap(pointer);
                         }
-                        set { SetObjectPointer(NativeFieldInfoPtr_IyPqBcnUJzUckoAzaxpManAdGQz, value); }
+                        set { SetObjectPointer(NativeFieldInfoPtr_ConflictingMap, value); }
                     }
 
                     /// <summary>
@@ -142,24 +142,24 @@ namespace Rewired
                     /// </summary>
                     public unsafe ElementAssignmentConflictInfo LastConflictInfo
                     {
-                        get { return *(ElementAssignmentConflictInfo*)GetFieldAddress(NativeFieldInfoPtr_NTmmHLwaGMjhSSKJrfIJomBWZol); }
-                        set { *(ElementAssignmentConflictInfo*)GetFieldAddress(NativeFieldInfoPtr_NTmmHLwaGMjhSSKJrfIJomBWZol) = value; }
+                        get { return *(ElementAssignmentConflictInfo*)GetFieldAddress(NativeFieldInfoPtr_LastConflictInfo); }
+                        set { *(ElementAssignmentConflictInfo*)GetFieldAddress(NativeFieldInfoPtr_LastConflictInfo) = value; }
                     }
 
                     public unsafe ElementAssignmentConflictInfo PendingConflictInfo
                     {
-                        get { return *(ElementAssignmentConflictInfo*)GetFieldAddress(NativeFieldInfoPtr_rZDtwfistFdLvEJUfoyuCkVgolx); }
-                        set { *(ElementAssignmentConflictInfo*)GetFieldAddress(NativeFieldInfoPtr_rZDtwfistFdLvEJUfoyuCkVgolx) = value; }
+                        get { return *(ElementAssignmentConflictInfo*)GetFieldAddress(NativeFieldInfoPtr_PendingConflictInfo); }
+                        set { *(ElementAssignmentConflictInfo*)GetFieldAddress(NativeFieldInfoPtr_PendingConflictInfo) = value; }
                     }
 
                     public IEnumerator<ElementAssignmentConflictInfo> ConflictInfoIterator
                     {
                         get
                         {
-                            IntPtr pointer = GetObjectPointer(NativeFieldInfoPtr_IBOFIEikdBZNlYCTjZZvqFMuMYW);
+                            IntPtr pointer = GetObjectPointer(NativeFieldInfoPtr_ConflictInfoIterator);
                             return pointer == IntPtr.Zero ? null : new IEnumerator<ElementAssignmentConflictInfo>(pointer);
                         }
-                        set { SetObjectPointer(NativeFieldInfoPtr_IBOFIEikdBZNlYCTjZZvqFMuMYW, value); }
+                        set { SetObjectPointer(NativeFieldInfoPtr_ConflictInfoIterator, value); }
                     }
 
                     private IntPtr GetFieldAddress(IntPtr field)

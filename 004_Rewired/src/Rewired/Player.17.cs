@@ -22,14 +22,14 @@ namespace Rewired
                     {
                         // The field offset is asked of the runtime on every access rather than
                         // cached, so the address always follows the loaded class layout.
-                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dPcGurBTikZdctBVUCoYeHAHYlGS));
+                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries));
                         nint value = *(nint*)fieldAddress;
                         // A zero pointer means the native list is null; it maps to null instead of
                         // a wrapper around address zero.
                         return value == 0 ? null : new Il2CppSystem.Collections.Generic.List<Player.ControllerHelper.ControllerCollection<TController, TMap>.ControllerBinding>(value);
                     }
                     // Assigning null writes a zero pointer, clearing the native field.
-                    set => *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dPcGurBTikZdctBVUCoYeHAHYlGS)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    set => *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
 
                 [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
@@ -138,7 +138,7 @@ namespace Rewired
                 /// Wraps an existing native object pointer; it does not create a native collection.
                 /// </summary>
                 public ControllerCollection(nint a) : base(a) { }
-                private static readonly System.IntPtr NativeFieldInfoPtr_dPcGurBTikZdctBVUCoYeHAHYlGS;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Entries;
                 private static readonly System.IntPtr NativeFieldInfoPtr_vfDAqSeEZfBgyNvYtvWPOKIMSGG;
                 private static readonly System.IntPtr NativeMethodInfoPtr_get_Item_Public_get_yqNiqfSPzafnzOfGebLGvDzeiCt_TController_TMap_Int32_0;
                 private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
@@ -166,7 +166,7 @@ namespace Rewired
                     // Runs the native static constructor before any field or method lookup, so
                     // native static state exists before the first call through this wrapper.
                     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TMap>>.NativeClassPtr);
-                    NativeFieldInfoPtr_dPcGurBTikZdctBVUCoYeHAHYlGS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TMap>>.NativeClassPtr, "dPcGurBTikZdctBVUCoYeHAHYlGS");
+                    NativeFieldInfoPtr_Entries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TMap>>.NativeClassPtr, "dPcGurBTikZdctBVUCoYeHAHYlGS");
                     // ControllerFieldInfo and NameFieldInfo are cached here but are not read by
                     // the members shown in this file.
                     ControllerFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TMap>>.NativeClassPtr, "WAEbcBhjprkwtuxLzhsSDSfYKvvB");

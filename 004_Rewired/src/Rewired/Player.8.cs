@@ -126,7 +126,7 @@ namespace Rewired
                         Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckIterator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckIterator");
                         System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckIterator>.NativeClassPtr;
                         IL2CPP.il2cpp_runtime_class_init(classPtr);
-                        NativeFieldInfoPtr_vmmHxdetdcnnmasYSvaBLjyqFkY = IL2CPP.GetIl2CppField(classPtr, "vmmHxdetdcnnmasYSvaBLjyqFkY");
+                        NativeFieldInfoPtr_ConflictEnumerator = IL2CPP.GetIl2CppField(classPtr, "vmmHxdetdcnnmasYSvaBLjyqFkY");
                         NativeMethodInfoPtr_ClearCachedState_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClearCachedState", "System.Void");
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0", "Rewired.ElementAssignmentConflictInfo");
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Virtual_Final_New_get_Object_0", "System.Object");

@@ -20,7 +20,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					// The field offset is looked up from the native field info on every access, so
 					// the read follows the native class layout rather than a fixed number.
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl));
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetPlayer));
 					// A zero pointer in the field means no player is set, and it is returned as
 					// null instead of a wrapper.
 					if (!(value == IntPtr.Zero))
@@ -32,7 +32,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				// Assigning null stores a zero pointer, which the getter then reads back as null.
 				set
 				{
-					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetPlayer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -40,7 +40,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG));
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller));
 					if (!(value == IntPtr.Zero))
 					{
 						return new Player.ControllerHelper(value);
@@ -49,7 +49,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				}
 				set
 				{
-					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -59,11 +59,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					// The count is read as a raw int from the native object, so it reflects
 					// whatever the native code last wrote, with no range check on this side.
-					return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug));
+					return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
 				}
 				set
 				{
-					*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug)) = value;
+					*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
 				}
 			}
 

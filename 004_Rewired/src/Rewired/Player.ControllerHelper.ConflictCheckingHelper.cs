@@ -16,7 +16,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ConflictCheckIterator : Il2CppSystem.Object
 			{
-				private static readonly System.IntPtr NativeFieldInfoPtr_vmmHxdetdcnnmasYSvaBLjyqFkY;
+				private static readonly System.IntPtr NativeFieldInfoPtr_ConflictEnumerator;
 
 				public unsafe IEnumerator<ElementAssignmentConflictInfo> ConflictEnumerator
 				{
@@ -25,7 +25,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// The field's byte offset is looked up at run time and added to the native
 						// object address, so the read tracks the native layout rather than any
 						// managed field.
-						i intPtr = (i)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vmmHxdetdcnnmasYSvaBLjyqFkY));
+						i intPtr = (i)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator));
 						i intPtr2 = *(i*)intPtr;
 						IEnumerator<ElementAssignmentConflictInfo> result;
 						// A zero pointer in the native field means no enumerator is held, and the
@@ -42,7 +42,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						*(i*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vmmHxdetdcnnmasYSvaBLjyqFkY)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(i*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 			}

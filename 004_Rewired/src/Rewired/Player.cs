@@ -14,13 +14,13 @@ namespace Rewired
     /// the wrong native member, so keep each handle paired with the wrapper that spells out the
     /// same name.
     /// </summary>
-    private static readonly IntPtr NativeFieldInfoPtr_aiETLBGoERgBPivXCghTNHqCaqn;
-    private static readonly IntPtr NativeFieldInfoPtr_SBqdpLarIzkkVQGQmEylQJCubMJ;
-    private static readonly IntPtr NativeFieldInfoPtr_PYlkVOlnmpLqQGqGnMxApkYWdwN;
-    private static readonly IntPtr NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX;
-    private static readonly IntPtr NativeFieldInfoPtr_LfCJraOdQjkNPuuEkpCaPFpROHv;
-    private static readonly IntPtr NativeFieldInfoPtr_pOvXltJWdHcOvlnjwtwdILzOfsD;
-    private static readonly IntPtr NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug;
+    private static readonly IntPtr NativeFieldInfoPtr_ActiveLayout;
+    private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+    private static readonly IntPtr NativeFieldInfoPtr_PlayerId;
+    private static readonly IntPtr NativeFieldInfoPtr_Name;
+    private static readonly IntPtr NativeFieldInfoPtr_Tag;
+    private static readonly IntPtr NativeFieldInfoPtr_IsLocked;
+    private static readonly IntPtr NativeFieldInfoPtr_SlotIndex;
     /// <summary>
     /// This handle sits beside the field handles above and is matched to the native field by the
     /// name it carries, not by its position in this list.
@@ -278,13 +278,13 @@ namespace Rewired
       Il2CppClassPointerStore<Player>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "Player");
       IntPtr classPtr = Il2CppClassPointerStore<Player>.NativeClassPtr;
       IL2CPP.il2cpp_runtime_class_init(classPtr);
-      NativeFieldInfoPtr_aiETLBGoERgBPivXCghTNHqCaqn = IL2CPP.GetIl2CppField(classPtr, "aiETLBGoERgBPivXCghTNHqCaqn");
-      NativeFieldInfoPtr_SBqdpLarIzkkVQGQmEylQJCubMJ = IL2CPP.GetIl2CppField(classPtr, "SBqdpLarIzkkVQGQmEylQJCubMJ");
-      NativeFieldInfoPtr_PYlkVOlnmpLqQGqGnMxApkYWdwN = IL2CPP.GetIl2CppField(classPtr, "PYlkVOlnmpLqQGqGnMxApkYWdwN");
-      NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX = IL2CPP.GetIl2CppField(classPtr, "krsgklDFTLlRlaOovZqbuIzHlmX");
-      NativeFieldInfoPtr_LfCJraOdQjkNPuuEkpCaPFpROHv = IL2CPP.GetIl2CppField(classPtr, "LfCJraOdQjkNPuuEkpCaPFpROHv");
-      NativeFieldInfoPtr_pOvXltJWdHcOvlnjwtwdILzOfsD = IL2CPP.GetIl2CppField(classPtr, "pOvXltJWdHcOvlnjwtwdILzOfsD");
-      NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug = IL2CPP.GetIl2CppField(classPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
+      NativeFieldInfoPtr_ActiveLayout = IL2CPP.GetIl2CppField(classPtr, "aiETLBGoERgBPivXCghTNHqCaqn");
+      NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(classPtr, "SBqdpLarIzkkVQGQmEylQJCubMJ");
+      NativeFieldInfoPtr_PlayerId = IL2CPP.GetIl2CppField(classPtr, "PYlkVOlnmpLqQGqGnMxApkYWdwN");
+      NativeFieldInfoPtr_Name = IL2CPP.GetIl2CppField(classPtr, "krsgklDFTLlRlaOovZqbuIzHlmX");
+      NativeFieldInfoPtr_Tag = IL2CPP.GetIl2CppField(classPtr, "LfCJraOdQjkNPuuEkpCaPFpROHv");
+      NativeFieldInfoPtr_IsLocked = IL2CPP.GetIl2CppField(classPtr, "pOvXltJWdHcOvlnjwtwdILzOfsD");
+      NativeFieldInfoPtr_SlotIndex = IL2CPP.GetIl2CppField(classPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
       NativeFieldInfoPtr_controllers = IL2CPP.GetIl2CppField(classPtr, "controllers");
       NativeMethodInfoPtr_get_id_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_id", "System.Int32");
       NativeMethodInfoPtr_get_name_Public_get_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_name", "System.String");
