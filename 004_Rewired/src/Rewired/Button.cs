@@ -467,7 +467,7 @@ namespace Rewired
 
             private static readonly IntPtr NativeMethodInfoPtr_OKUwKkCvzNjPMZitpUdkYqHLUvt_Private_Boolean_Int32_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_BgHdbwgxGbuNKlrtdmWeMwXuHHI_Private_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ReadElementTotal_Private_Int32_0;
         }
 
     }

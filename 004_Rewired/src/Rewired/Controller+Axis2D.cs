@@ -135,7 +135,7 @@ public partial class Controller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RliIuDaSpULIbTJQNtOPdPYaJGa_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -150,7 +150,7 @@ public partial class Controller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
-			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UayIBtOchtcFgePurYAWaavcVtD_Private_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDelta_Private_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(source);
 		}
@@ -166,7 +166,7 @@ public partial class Controller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
-			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IIVaOwGbaPjqKYzRcffwDiZeSuq_Private_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCalibratedValue_Private_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(source);
 		}
@@ -194,9 +194,9 @@ public partial class Controller : Il2CppSystem.Object
 			NativeMethodInfoPtr_get_valueRaw_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665334);
 			NativeMethodInfoPtr_get_valueRawPrev_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665335);
 			NativeMethodInfoPtr_Method_Internal_Void_Controller_Int32_String_Axis_Axis_Int32_Int32_CalibrationMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665336);
-			NativeMethodInfoPtr_RliIuDaSpULIbTJQNtOPdPYaJGa_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665337);
-			NativeMethodInfoPtr_UayIBtOchtcFgePurYAWaavcVtD_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665338);
-			NativeMethodInfoPtr_IIVaOwGbaPjqKYzRcffwDiZeSuq_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665339);
+			NativeMethodInfoPtr_ResetState_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665337);
+			NativeMethodInfoPtr_GetDelta_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665338);
+			NativeMethodInfoPtr_GetCalibratedValue_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665339);
 		}
 
 		/// <summary>

@@ -118,7 +118,7 @@ namespace Rewired
 				CompoundElement.NativeMethodInfoPtr_hoFfikGpTKipXMANBjOwMZNxBjv_Private_Int32_Element_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, 100665324);
 				CompoundElement.NativeMethodInfoPtr_pXeBYrfjZvRYrqDhHSlAMyxcmsV_Private_Boolean_Element_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, 100665325);
 				CompoundElement.NativeMethodInfoPtr_OKUwKkCvzNjPMZitpUdkYqHLUvt_Private_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, 100665326);
-				CompoundElement.NativeMethodInfoPtr_BgHdbwgxGbuNKlrtdmWeMwXuHHI_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, 100665327);
+				CompoundElement.NativeMethodInfoPtr_ReadElementTotal_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, 100665327);
 			}
 
 			// Native constructor
@@ -249,7 +249,7 @@ namespace Rewired
 				IntPtr exception = IntPtr.Zero;
 				// The native method takes no arguments, so a null argument array is passed.
 				System.IntPtr* args = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.CompoundElement.NativeMethodInfoPtr_BgHdbwgxGbuNKlrtdmWeMwXuHHI_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.CompoundElement.NativeMethodInfoPtr_ReadElementTotal_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				// A native exception is raised here as a managed exception before the boxed result
 				// is read, because the result pointer is not valid then.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -283,11 +283,11 @@ namespace Rewired
 
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Controller_Int32_String_Axis_Axis_Int32_Int32_CalibrationMap_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_RliIuDaSpULIbTJQNtOPdPYaJGa_Internal_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_ResetState_Internal_Void_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_UayIBtOchtcFgePurYAWaavcVtD_Private_Vector2_0;
+			private static readonly IntPtr NativeMethodInfoPtr_GetDelta_Private_Vector2_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_IIVaOwGbaPjqKYzRcffwDiZeSuq_Private_Vector2_0;
+			private static readonly IntPtr NativeMethodInfoPtr_GetCalibratedValue_Private_Vector2_0;
 
 			// Properties
 			public unsafe int elementCapacity

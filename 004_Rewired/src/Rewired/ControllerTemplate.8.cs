@@ -136,14 +136,14 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			nint arg = 0;
 			nint* args = null;
 			// This is a static call, so the instance pointer is 0. A zero result becomes null.
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qDndSJCMHljLZyUHhLHlXYhsvOU_Public_Static_FORWCXQwBcryoRsSyhSxZpEEfvh_0, 0, (void**)args, ref arg);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_FORWCXQwBcryoRsSyhSxZpEEfvh_0, 0, (void**)args, ref arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return (ptr == 0) ? null : new ControllerElementBinding(ptr);
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr_Element;
 		private static readonly IntPtr NativeFieldInfoPtr_Target;
-		private static readonly IntPtr NativeMethodInfoPtr_qDndSJCMHljLZyUHhLHlXYhsvOU_Public_Static_FORWCXQwBcryoRsSyhSxZpEEfvh_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetInstance_Public_Static_FORWCXQwBcryoRsSyhSxZpEEfvh_0;
 
 		static ControllerElementBinding()
 		{
@@ -166,7 +166,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			NativeMethodInfoPtr_get_justReleased_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, 100665888);
 			NativeMethodInfoPtr_get_floatValue_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, 100665889);
 			NativeMethodInfoPtr_get_floatValuePrev_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, 100665890);
-			NativeMethodInfoPtr_qDndSJCMHljLZyUHhLHlXYhsvOU_Public_Static_FORWCXQwBcryoRsSyhSxZpEEfvh_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, 100665891);
+			NativeMethodInfoPtr_GetInstance_Public_Static_FORWCXQwBcryoRsSyhSxZpEEfvh_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, 100665891);
 		}
 
 		/// <summary>
