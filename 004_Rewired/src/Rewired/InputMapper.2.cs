@@ -49,10 +49,10 @@ namespace Rewired
 				// types, which keeps overloads with the same native name apart.
 				NativeMethodInfoPtr_Method_Public_Void_InputMapper_Dictionary_2_sBFAnVoEiiMbDaUUWOrsOnepRFq_SafeDelegate_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671403);
 				NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671404);
-				NativeMethodInfoPtr_jNjPjsQhshwJfhOYIZwIDgnDSTs_Public_Void_Context_Options_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671405);
-				NativeMethodInfoPtr_pgRMhWyJsjymeJYrNRxMdTcebsI_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671406);
+				NativeMethodInfoPtr_Configure_Public_Void_Context_Options_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671405);
+				NativeMethodInfoPtr_SetLabel_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671406);
 				NativeMethodInfoPtr_efTSUFctbDytAAGbLXWabmkFBGS_Private_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671407);
-				NativeMethodInfoPtr_wrKnrfZAWSZesutKYnLPqRLkzro_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671408);
+				NativeMethodInfoPtr_Poll_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671408);
 				NativeMethodInfoPtr_afUCrGKdXXDyuPrRHaYMXdjTKPuQ_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671409);
 				NativeMethodInfoPtr_HwmoyBbakAHpgYXaDRqXAbwQFiN_Private_wPWWhvkIYyhOsqelGgfnJgceBOF_byref_ElementAssignment_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671410);
 				NativeMethodInfoPtr_NIeBPdFnpfXHocwSipgroppYOuHp_Private_Boolean_byref_IEnumerable_1_ControllerPollingInfo_byref_ModifierKeyFlags_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671411);
@@ -62,8 +62,8 @@ namespace Rewired
 				// it, with extra byref Boolean and String parameters; each resolves to its own
 				// token.
 				NativeMethodInfoPtr_ysbFOJIbrHwcdVmhDwAQRYqinoz_Private_Static_ControllerPollingInfo_Options_byref_Boolean_byref_ModifierKeyFlags_byref_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671414);
-				NativeMethodInfoPtr_xVmgixcONHOEMpfccdtCsVPwcTh_Private_Static_Boolean_ControllerPollingInfo_Options_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671415);
-				NativeMethodInfoPtr_cLrfnnpoahOlJsmxCJDMIMuxEAY_Private_Static_Boolean_pThxtuVqMaBEYvaVZSoCzBClUDb_ControllerPollingInfo_Options_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671416);
+				NativeMethodInfoPtr_IsPollingAllowed_Private_Static_Boolean_ControllerPollingInfo_Options_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671415);
+				NativeMethodInfoPtr_ValidateAssignment_Private_Static_Boolean_pThxtuVqMaBEYvaVZSoCzBClUDb_ControllerPollingInfo_Options_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671416);
 				NativeMethodInfoPtr_CSCCCEghqcCvjzLtnGgQFyYBJCEh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671417);
 				NativeMethodInfoPtr_IIZMfFaKhLJDAWeqYMqOLyfVpHm_Private_wPWWhvkIYyhOsqelGgfnJgceBOF_ElementAssignment_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671418);
 				NativeMethodInfoPtr_coQSvWyHGLkrNtyKfPBClgwGvod_Private_Static_Boolean_pThxtuVqMaBEYvaVZSoCzBClUDb_ElementAssignment_List_1_Player_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671419);

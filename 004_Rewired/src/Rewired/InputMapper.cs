@@ -193,7 +193,7 @@ namespace Rewired
 				IntPtr* arguments = stackalloc IntPtr[2];
 				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(context);
 				arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
-				IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_jNjPjsQhshwJfhOYIZwIDgnDSTs_Public_Void_Context_Options_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_Configure_Public_Void_Context_Options_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -207,7 +207,7 @@ namespace Rewired
 				// This converts the managed string into a new native string. A null label is
 				// passed on as it is.
 				arguments[0] = IL2CPP.ManagedStringToIl2Cpp(label);
-				IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_pgRMhWyJsjymeJYrNRxMdTcebsI_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_SetLabel_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -220,7 +220,7 @@ namespace Rewired
 				// here.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_wrKnrfZAWSZesutKYnLPqRLkzro_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_Poll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -247,7 +247,7 @@ namespace Rewired
 				arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pollingInfo));
 				arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 				// This is a static method, so a zero instance pointer is passed in place of this.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_xVmgixcONHOEMpfccdtCsVPwcTh_Private_Static_Boolean_ControllerPollingInfo_Options_0, (IntPtr)0, (void**)arguments, ref intPtr);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_IsPollingAllowed_Private_Static_Boolean_ControllerPollingInfo_Options_0, (IntPtr)0, (void**)arguments, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -266,7 +266,7 @@ namespace Rewired
 				arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
 				// The static call takes a zero instance pointer. The result is a boxed bool that
 				// is unboxed below, and only after any native exception has been raised.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_cLrfnnpoahOlJsmxCJDMIMuxEAY_Private_Static_Boolean_pThxtuVqMaBEYvaVZSoCzBClUDb_ControllerPollingInfo_Options_0, (IntPtr)0, (void**)arguments, ref intPtr);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_ValidateAssignment_Private_Static_Boolean_pThxtuVqMaBEYvaVZSoCzBClUDb_ControllerPollingInfo_Options_0, (IntPtr)0, (void**)arguments, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -316,13 +316,13 @@ namespace Rewired
 
 			private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_jNjPjsQhshwJfhOYIZwIDgnDSTs_Public_Void_Context_Options_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Configure_Public_Void_Context_Options_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_pgRMhWyJsjymeJYrNRxMdTcebsI_Public_Void_String_0;
+			private static readonly IntPtr NativeMethodInfoPtr_SetLabel_Public_Void_String_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_efTSUFctbDytAAGbLXWabmkFBGS_Private_Void_UpdateLoopType_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_wrKnrfZAWSZesutKYnLPqRLkzro_Private_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Poll_Private_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_afUCrGKdXXDyuPrRHaYMXdjTKPuQ_Private_Void_0;
 
@@ -336,9 +336,9 @@ namespace Rewired
 
 			private static readonly IntPtr NativeMethodInfoPtr_ysbFOJIbrHwcdVmhDwAQRYqinoz_Private_Static_ControllerPollingInfo_Options_byref_Boolean_byref_ModifierKeyFlags_byref_String_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_xVmgixcONHOEMpfccdtCsVPwcTh_Private_Static_Boolean_ControllerPollingInfo_Options_0;
+			private static readonly IntPtr NativeMethodInfoPtr_IsPollingAllowed_Private_Static_Boolean_ControllerPollingInfo_Options_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_cLrfnnpoahOlJsmxCJDMIMuxEAY_Private_Static_Boolean_pThxtuVqMaBEYvaVZSoCzBClUDb_ControllerPollingInfo_Options_0;
+			private static readonly IntPtr NativeMethodInfoPtr_ValidateAssignment_Private_Static_Boolean_pThxtuVqMaBEYvaVZSoCzBClUDb_ControllerPollingInfo_Options_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_CSCCCEghqcCvjzLtnGgQFyYBJCEh_Private_Void_0;
 

@@ -97,7 +97,7 @@ namespace Rewired
             // AddEventListeners and Initialize call native methods whose names are unreadable;
             // they are tied to these wrappers only by the method pointer, so the pointer field
             // must stay matched to the intended native method.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BfZCpUuqHPoppvGVojlpzgjDqhK_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEventListeners_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(11353)]
@@ -106,7 +106,7 @@ namespace Rewired
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pswDQdAmnpswGGXBBPipNxdRrvT_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(1)]
@@ -160,7 +160,7 @@ namespace Rewired
             // CanStart forwards to a private native method; its result is only the native answer,
             // and this wrapper adds no check of context or options, so a null for either is passed
             // on as a zero pointer.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jNjPjsQhshwJfhOYIZwIDgnDSTs_Private_Boolean_Context_Options_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanStart_Private_Boolean_Context_Options_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }

@@ -23,7 +23,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				IntPtr* param = null;
 				// No arguments are passed, so a null argument array is enough.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NAvyKNVvJLRmUbmUYzBShacSDXb_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 				// A managed exception raised on the native side is rethrown here, so callers see
 				// failures as ordinary exceptions.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -40,7 +40,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				IntPtr* ptr = stackalloc IntPtr[(int)(2u * (uint)sizeof(IntPtr) / (uint)sizeof(IntPtr))];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(b);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Public_Void_Player_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyToPlayer_Public_Void_Player_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -51,7 +51,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* param = null;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementAssignment_Public_ElementAssignment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native call returns the struct boxed; unboxing and dereferencing copies it
 				// out, so the result does not alias the boxed object.
@@ -66,7 +66,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				IntPtr* x = stackalloc IntPtr[(int)(1u * (uint)sizeof(IntPtr) / (uint)sizeof(IntPtr))];
 				*x = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)x, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementAssignment_Public_ElementAssignment_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)x, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(ElementAssignment*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -78,10 +78,10 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			private static readonly IntPtr NativeFieldInfoPtr_ControllerId;
 			private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
 			private static readonly IntPtr NativeFieldInfoPtr_Modifiers;
-			private static readonly IntPtr NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Public_Void_Player_Context_0;
-			private static readonly IntPtr NativeMethodInfoPtr_NAvyKNVvJLRmUbmUYzBShacSDXb_Public_Void_1;
-			private static readonly IntPtr NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_ControllerPollingInfo_0;
-			private static readonly IntPtr NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_0;
+			private static readonly IntPtr NativeMethodInfoPtr_ApplyToPlayer_Public_Void_Player_Context_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Void_1;
+			private static readonly IntPtr NativeMethodInfoPtr_GetElementAssignment_Public_ElementAssignment_ControllerPollingInfo_0;
+			private static readonly IntPtr NativeMethodInfoPtr_GetElementAssignment_Public_ElementAssignment_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_ControllerPollingInfo_ModifierKeyFlags_0;
 
@@ -112,11 +112,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				NativeMethodInfoPtr_get_axisRange_Public_get_AxisRange_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671455);
 				NativeMethodInfoPtr_get_elementName_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671456);
 				NativeMethodInfoPtr_Constructor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671457);
-				NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Public_Void_Player_Context_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671458);
-				NativeMethodInfoPtr_NAvyKNVvJLRmUbmUYzBShacSDXb_Public_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671459);
-				NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671460);
+				NativeMethodInfoPtr_ApplyToPlayer_Public_Void_Player_Context_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671458);
+				NativeMethodInfoPtr_Refresh_Public_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671459);
+				NativeMethodInfoPtr_GetElementAssignment_Public_ElementAssignment_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671460);
 				NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_ControllerPollingInfo_ModifierKeyFlags_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671461);
-				NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671462);
+				NativeMethodInfoPtr_GetElementAssignment_Public_ElementAssignment_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671462);
 			}
 
 			/// <summary>

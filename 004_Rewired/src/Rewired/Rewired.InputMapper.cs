@@ -38,12 +38,12 @@ namespace Rewired
 			NativeMethodInfoPtr_remove_ConflictFoundEvent_Public_rem_Void_Action_1_ConflictFoundEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_ConflictFoundEvent", "System.Void", "System.Action<Rewired.ConflictFoundEventData>");
 			NativeMethodInfoPtr_RemoveEventListeners_Public_Void_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveEventListeners", "System.Void", "System.Object");
 			NativeMethodInfoPtr_RemoveAllEventListeners_Public_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveAllEventListeners", "System.Void");
-			NativeMethodInfoPtr_BfZCpUuqHPoppvGVojlpzgjDqhK_Internal_Void_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BfZCpUuqHPoppvGVojlpzgjDqhK", "System.Void", "System.Object");
-			NativeMethodInfoPtr_pswDQdAmnpswGGXBBPipNxdRrvT_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "pswDQdAmnpswGGXBBPipNxdRrvT", "System.Void");
+			NativeMethodInfoPtr_AddEventListeners_Internal_Void_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BfZCpUuqHPoppvGVojlpzgjDqhK", "System.Void", "System.Object");
+			NativeMethodInfoPtr_Initialize_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "pswDQdAmnpswGGXBBPipNxdRrvT", "System.Void");
 			NativeMethodInfoPtr_Start_Public_Boolean_Context_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Start", "System.Boolean", "Rewired.Context");
 			NativeMethodInfoPtr_Stop_Public_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "Stop", "System.Void");
 			NativeMethodInfoPtr_Clear_Public_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "Clear", "System.Void");
-			NativeMethodInfoPtr_jNjPjsQhshwJfhOYIZwIDgnDSTs_Private_Boolean_Context_Options_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "jNjPjsQhshwJfhOYIZwIDgnDSTs", "System.Boolean", "Rewired.Context", "Rewired.Options");
+			NativeMethodInfoPtr_CanStart_Private_Boolean_Context_Options_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "jNjPjsQhshwJfhOYIZwIDgnDSTs", "System.Boolean", "Rewired.Context", "Rewired.Options");
 			NativeMethodInfoPtr_BVBifaCMdhgaNaqvaGLeRANYQCbK_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BVBifaCMdhgaNaqvaGLeRANYQCbK", "System.Void", "System.Exception");
 			NativeMethodInfoPtr_skrxiXVqsJoRGJwYwaOdhbycNem_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "skrxiXVqsJoRGJwYwaOdhbycNem", "System.Void", "System.Exception");
 			NativeMethodInfoPtr_HdVFKcXXPUCzWBfaydWRFrYSBbSf_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "HdVFKcXXPUCzWBfaydWRFrYSBbSf", "System.Void", "System.Exception");
@@ -494,9 +494,9 @@ namespace Rewired
 
 		private static readonly IntPtr NativeMethodInfoPtr_RemoveAllEventListeners_Public_Void_1;
 
-		private static readonly IntPtr NativeMethodInfoPtr_BfZCpUuqHPoppvGVojlpzgjDqhK_Internal_Void_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AddEventListeners_Internal_Void_Object_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_pswDQdAmnpswGGXBBPipNxdRrvT_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Initialize_Internal_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Boolean_Context_0;
 
@@ -504,7 +504,7 @@ namespace Rewired
 
 		private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Void_1;
 
-		private static readonly IntPtr NativeMethodInfoPtr_jNjPjsQhshwJfhOYIZwIDgnDSTs_Private_Boolean_Context_Options_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CanStart_Private_Boolean_Context_Options_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_BVBifaCMdhgaNaqvaGLeRANYQCbK_Private_Static_Void_Exception_0;
 
