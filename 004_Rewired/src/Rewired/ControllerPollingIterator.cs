@@ -52,7 +52,7 @@ namespace Rewired
                         // directly, with no virtual lookup, so no override is considered.
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exception = default;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hPvYXxIyaapYNpZMNiFkLleDtVe_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishPolling_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 
@@ -134,7 +134,7 @@ namespace Rewired
                     private static readonly System.IntPtr NativeFieldInfoPtr_ActiveJoystick;
                     private static readonly System.IntPtr NativeFieldInfoPtr_SavedPollingInfo;
                     private static readonly System.IntPtr NativeFieldInfoPtr_PollingResults;
-                    private static readonly System.IntPtr NativeMethodInfoPtr_hPvYXxIyaapYNpZMNiFkLleDtVe_Private_Void_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_FinishPolling_Private_Void_0;
 
                     static ControllerPollingIterator()
                     {
@@ -169,7 +169,7 @@ namespace Rewired
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, 100672659);
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, 100672660);
                         NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, 100672661);
-                        NativeMethodInfoPtr_hPvYXxIyaapYNpZMNiFkLleDtVe_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, 100672662);
+                        NativeMethodInfoPtr_FinishPolling_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingIterator>.NativeClassPtr, 100672662);
                     }
                 }
             }

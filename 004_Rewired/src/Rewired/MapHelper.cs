@@ -86,7 +86,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IntPtr value = IntPtr.Zero;
                 // Takes no arguments, so no argument array is allocated.
                 void** ptr = null;
-                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_Refresh_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
             }
 
@@ -166,7 +166,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 ptr[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                 // Nothing is returned, so only the exception slot tells the caller the update
                 // failed.
-                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_MgVYdbUfxfjGAucBoqKDzghbwMY_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_UpdateMap_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
             }
 
@@ -182,7 +182,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 ptr[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                 // Same argument layout as UpdateMap but a different native method. Keep the
                 // method-info fields distinct when editing either one.
-                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_sQCwWtbQeyfpICCKVIvgfLnPYgw_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_SetMapCategory_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
             }
 
@@ -197,7 +197,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(map);
                 // This overload removes by map object. RemoveMapByName below calls a native
                 // overload with the same name that takes category and layout strings instead.
-                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_YQBqVfvYbapPMZcNgEkOAvPPzxoe_Private_Void_Controller_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_RemoveMap_Private_Void_Controller_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
             }
 
@@ -211,7 +211,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
                 ptr[1] = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                 ptr[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
-                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_YQBqVfvYbapPMZcNgEkOAvPPzxoe_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_RemoveMapByName_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
             }
 
@@ -225,7 +225,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
                 ptr[1] = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                 ptr[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_LdWHbfbSGTbJMwvSCKlhEYUQwpTb_Private_ControllerMap_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_FindMapInCategory_Private_ControllerMap_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 IntPtr valuePtr = intPtr;
                 // Null means no map matched the category and layout for this controller.
@@ -241,7 +241,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IntPtr* ptr = stackalloc IntPtr[2];
                 ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
                 ptr[1] = IL2CPP.ManagedStringToIl2Cpp(mapName);
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_UevMHMwaBMxJUreHlcqXqcgNJNM_Private_ControllerMap_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_FindMapByName_Private_ControllerMap_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 IntPtr valuePtr = intPtr;
                 // Null means no map with that name was found for this controller.
@@ -261,7 +261,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // native method fills that list in place, so the caller must supply a live list,
                 // not a copy.
                 ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(results);
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_DkkubVcsoxHZAoQWCqPXXQVbaC_Private_Int32_Controller_String_List_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_FillMapList_Private_Int32_Controller_String_List_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 // The int comes back boxed like the bool above. It is unboxed only after the
                 // exception check, for the same reason.

@@ -93,7 +93,7 @@ namespace Rewired
                     IntPtr exc = IntPtr.Zero;
                     // Called without a virtual lookup, so the method at this exact pointer always
                     // runs.
-                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QNMpvBaFsTMcBVnyrNaxnGQqBlp_Public_Void_yqNiqfSPzafnzOfGebLGvDzeiCt_TController_TMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMapEntry_Public_Void_yqNiqfSPzafnzOfGebLGvDzeiCt_TController_TMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 

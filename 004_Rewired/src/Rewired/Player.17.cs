@@ -142,7 +142,7 @@ namespace Rewired
                 private static readonly System.IntPtr NativeFieldInfoPtr_vfDAqSeEZfBgyNvYtvWPOKIMSGG;
                 private static readonly System.IntPtr NativeMethodInfoPtr_get_Item_Public_get_yqNiqfSPzafnzOfGebLGvDzeiCt_TController_TMap_Int32_0;
                 private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
-                private static readonly System.IntPtr NativeMethodInfoPtr_QNMpvBaFsTMcBVnyrNaxnGQqBlp_Public_Void_yqNiqfSPzafnzOfGebLGvDzeiCt_TController_TMap_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_AddMapEntry_Public_Void_yqNiqfSPzafnzOfGebLGvDzeiCt_TController_TMap_0;
                 private static readonly System.IntPtr NativeMethodInfoPtr_vAPKGYOPYXSqEMGKcFrTIMVcmNAH_Public_Void_TController_0;
                 private static readonly System.IntPtr NativeMethodInfoPtr_BYHekfIySoWwgNxkFSarUaMzFTSu_Public_TController_Int32_0;
                 private static readonly System.IntPtr NativeMethodInfoPtr_qmVfTukySlMovqgBpOSCJsFcYLL_Public_Boolean_TController_0;
@@ -181,7 +181,7 @@ namespace Rewired
                     NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TMap>>.NativeClassPtr, 100672028);
                     SetPairAtInfo = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TMap>>.NativeClassPtr, 100672029);
                     SetPairForControllerInfo = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TMap>>.NativeClassPtr, 100672030);
-                    NativeMethodInfoPtr_QNMpvBaFsTMcBVnyrNaxnGQqBlp_Public_Void_yqNiqfSPzafnzOfGebLGvDzeiCt_TController_TMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TMap>>.NativeClassPtr, 100672031);
+                    NativeMethodInfoPtr_AddMapEntry_Public_Void_yqNiqfSPzafnzOfGebLGvDzeiCt_TController_TMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TMap>>.NativeClassPtr, 100672031);
                     NativeMethodInfoPtr_RemoveController_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TMap>>.NativeClassPtr, 100672032);
                     NativeMethodInfoPtr_vAPKGYOPYXSqEMGKcFrTIMVcmNAH_Public_Void_TController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TMap>>.NativeClassPtr, 100672033);
                     NativeMethodInfoPtr_RemoveAt_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerCollection<TController, TMap>>.NativeClassPtr, 100672034);

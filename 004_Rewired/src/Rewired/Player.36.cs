@@ -126,7 +126,7 @@ namespace Rewired
 					private static readonly System.IntPtr NativeFieldInfoPtr_PreviousPollingInfo;
 					private static readonly System.IntPtr NativeFieldInfoPtr_DefaultPollingInfo;
 					private static readonly System.IntPtr NativeFieldInfoPtr_PollingInfos;
-					private static readonly System.IntPtr NativeMethodInfoPtr_iXVORgWkNBDVwaUmwBdIluuSzaV_Private_Void_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_ReleaseEnumerator_Private_Void_0;
 
 					/// <summary>
 					/// Resolves the nested class and every field and method handle once, before any
@@ -161,7 +161,7 @@ namespace Rewired
 						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672686);
 						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672687);
 						NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672688);
-						NativeMethodInfoPtr_iXVORgWkNBDVwaUmwBdIluuSzaV_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672689);
+						NativeMethodInfoPtr_ReleaseEnumerator_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672689);
 					}
 
 					public PollingState2(IntPtr a) : base(a)

@@ -277,7 +277,7 @@ namespace Rewired {
                         // Unlike the other calls, this passes the method handle straight to the
                         // runtime with no virtual lookup, so the exact method in the handle runs
                         // whatever the object's runtime type.
-                        var __temp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BXKZtEaHsdLMqtHwIucecHomMPF_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
+                        var __temp = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
                         Il2CppException.RaiseExceptionIfNecessary(__exception);
                     }
 

@@ -36,8 +36,8 @@ namespace Rewired
                     private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
                     private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
-                    private static readonly System.IntPtr NativeMethodInfoPtr_ShRKzBTPplqEvLAWtqLyvuwKevk_Private_Void_0;
-                    private static readonly System.IntPtr NativeMethodInfoPtr_DRMOxDSJiziCqcKbNeWIMEunEge_Private_Void_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_ReleaseResources_Private_Void_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_ReleaseHandles_Private_Void_0;
 
                     /// <summary>
                     /// Runs once, before the first use of this type, and binds the wrapper to its
@@ -96,8 +96,8 @@ namespace Rewired
                       // which is the usual shape for constructing a native enumerator state object
                       // with its starting state value.
                       NativeMethodInfoPtr_Method_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, 100672559);
-                      NativeMethodInfoPtr_ShRKzBTPplqEvLAWtqLyvuwKevk_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, 100672560);
-                      NativeMethodInfoPtr_DRMOxDSJiziCqcKbNeWIMEunEge_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, 100672561);
+                      NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, 100672560);
+                      NativeMethodInfoPtr_ReleaseHandles_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, 100672561);
                     }
 
                     /// <summary>

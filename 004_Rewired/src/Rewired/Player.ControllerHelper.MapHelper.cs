@@ -28,7 +28,7 @@ namespace Rewired
                 private static readonly IntPtr NativeMethodInfoPtr_ClearMaps_Public_Void_Boolean_0;
                 private static readonly IntPtr NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0;
                 private static readonly IntPtr NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0;
-                private static readonly IntPtr NativeMethodInfoPtr_DkkubVcsoxHZAoQWCqPXXQVbaC_Private_Int32_Controller_String_List_1_ControllerMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_FillMapList_Private_Int32_Controller_String_List_1_ControllerMap_0;
                 private static readonly IntPtr NativeMethodInfoPtr_FJMyRHPMUTNXMqskNsNyNoBbbsw_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0;
                 private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0;
                 private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_Int32_0;
@@ -60,25 +60,25 @@ namespace Rewired
                 private static readonly IntPtr NativeMethodInfoPtr_GjHrsNMGdvssbzcCfgmwflGKHpRd_Private_IList_1_T_Controller_0;
                 private static readonly IntPtr NativeMethodInfoPtr_JDLujhOotnPknvlUxIMgOfqsDBg_Private_Void_Int32_Int32_Int32_BoolOption_0;
                 private static readonly IntPtr NativeMethodInfoPtr_JDLujhOotnPknvlUxIMgOfqsDBg_Private_Void_Int32_String_String_BoolOption_0;
-                private static readonly IntPtr NativeMethodInfoPtr_LdWHbfbSGTbJMwvSCKlhEYUQwpTb_Private_ControllerMap_Controller_String_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_FindMapInCategory_Private_ControllerMap_Controller_String_String_0;
                 private static readonly IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_Boolean_0;
                 private static readonly IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_0;
                 private static readonly IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_Boolean_0;
                 private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Player_ControllerHelper_xdVYMgLlyCkqWNDdulGCznPhwTl_StartingSettings_vrGnYZEorpCYRrAlyIThsXEkhaLc_0;
-                private static readonly IntPtr NativeMethodInfoPtr_MgVYdbUfxfjGAucBoqKDzghbwMY_Private_Void_Controller_String_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_UpdateMap_Private_Void_Controller_String_String_0;
                 private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_String_String_0;
-                private static readonly IntPtr NativeMethodInfoPtr_UevMHMwaBMxJUreHlcqXqcgNJNM_Private_ControllerMap_Controller_String_0;
-                private static readonly IntPtr NativeMethodInfoPtr_YQBqVfvYbapPMZcNgEkOAvPPzxoe_Private_Void_Controller_ControllerMap_0;
-                private static readonly IntPtr NativeMethodInfoPtr_YQBqVfvYbapPMZcNgEkOAvPPzxoe_Private_Void_Controller_String_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_FindMapByName_Private_ControllerMap_Controller_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Private_Void_Controller_ControllerMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveMapByName_Private_Void_Controller_String_String_0;
                 private static readonly IntPtr NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0;
                 private static readonly IntPtr NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0;
                 private static readonly IntPtr NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0;
-                private static readonly IntPtr NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Internal_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Refresh_Internal_Void_0;
                 private static readonly IntPtr NativeMethodInfoPtr_odhXcglfrlJeAItTWFtkMmzVorS_Internal_Void_Controller_ControllerMap_0;
-                private static readonly IntPtr NativeMethodInfoPtr_sQCwWtbQeyfpICCKVIvgfLnPYgw_Private_Void_Controller_String_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_SetMapCategory_Private_Void_Controller_String_String_0;
 
                 /// <summary>
                 /// Finds the native class nested in ControllerHelper, its fields by native name and, for the
@@ -107,7 +107,7 @@ namespace Rewired
                     NativeMethodInfoPtr_ClearMaps_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ClearMaps", "System.Void", "System.Boolean");
                     NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ContainsMapInCategory", "System.Boolean", "Rewired.InputMapCategory");
                     NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ContainsMapInCategory", "System.Boolean", "System.String");
-                    NativeMethodInfoPtr_DkkubVcsoxHZAoQWCqPXXQVbaC_Private_Int32_Controller_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DkkubVcsoxHZAoQWCqPXXQVbaC", "System.Int32", "Rewired.Controller", "System.String", "System.Collections.Generic.List<Rewired.ControllerMap>");
+                    NativeMethodInfoPtr_FillMapList_Private_Int32_Controller_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DkkubVcsoxHZAoQWCqPXXQVbaC", "System.Int32", "Rewired.Controller", "System.String", "System.Collections.Generic.List<Rewired.ControllerMap>");
                     NativeMethodInfoPtr_FJMyRHPMUTNXMqskNsNyNoBbbsw_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "FJMyRHPMUTNXMqskNsNyNoBbbsw", "Rewired.Player.ControllerHelper.ControllerMapHandle");
                     NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAllMapsInCategory", "System.Collections.Generic.IEnumerable<Rewired.ControllerMap>", "System.String");
                     NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetAllMapsInCategory", "System.Collections.Generic.IEnumerable<T>", "System.Int32");
@@ -139,25 +139,25 @@ namespace Rewired
                     NativeMethodInfoPtr_GjHrsNMGdvssbzcCfgmwflGKHpRd_Private_IList_1_T_Controller_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GjHrsNMGdvssbzcCfgmwflGKHpRd", "System.Collections.Generic.IList<T>", "Rewired.Controller");
                     NativeMethodInfoPtr_JDLujhOotnPknvlUxIMgOfqsDBg_Private_Void_Int32_Int32_Int32_BoolOption_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "JDLujhOotnPknvlUxIMgOfqsDBg", "System.Void", "System.Int32", "System.Int32", "System.Int32", "Rewired.BoolOption");
                     NativeMethodInfoPtr_JDLujhOotnPknvlUxIMgOfqsDBg_Private_Void_Int32_String_String_BoolOption_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "JDLujhOotnPknvlUxIMgOfqsDBg", "System.Void", "System.Int32", "System.String", "System.String", "Rewired.BoolOption");
-                    NativeMethodInfoPtr_LdWHbfbSGTbJMwvSCKlhEYUQwpTb_Private_ControllerMap_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LdWHbfbSGTbJMwvSCKlhEYUQwpTb", "Rewired.ControllerMap", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_FindMapInCategory_Private_ControllerMap_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LdWHbfbSGTbJMwvSCKlhEYUQwpTb", "Rewired.ControllerMap", "Rewired.Controller", "System.String", "System.String");
                     NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "LoadMap", "System.Void", "System.Int32", "System.Int32", "System.Int32");
                     NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "LoadMap", "System.Void", "System.Int32", "System.Int32", "System.Int32", "System.Boolean");
                     NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "LoadMap", "System.Void", "System.Int32", "System.String", "System.String");
                     NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "LoadMap", "System.Void", "System.Int32", "System.String", "System.String", "System.Boolean");
                     NativeMethodInfoPtr_Method_Internal_Void_Player_ControllerHelper_xdVYMgLlyCkqWNDdulGCznPhwTl_StartingSettings_vrGnYZEorpCYRrAlyIThsXEkhaLc_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Internal_Void_Player_ControllerHelper_xdVYMgLlyCkqWNDdulGCznPhwTl_StartingSettings_vrGnYZEorpCYRrAlyIThsXEkhaLc_0", "System.Void", "Rewired.Player", "Rewired.Player.ControllerHelper", "ControllerMapSettings", "Rewired.ControllerMapLayoutManager.StartingSettings", "Rewired.vrGnYZEorpCYRrAlyIThsXEkhaLc");
-                    NativeMethodInfoPtr_MgVYdbUfxfjGAucBoqKDzghbwMY_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MgVYdbUfxfjGAucBoqKDzghbwMY", "System.Void", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_UpdateMap_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MgVYdbUfxfjGAucBoqKDzghbwMY", "System.Void", "Rewired.Controller", "System.String", "System.String");
                     NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RemoveMap", "System.Void", "System.Int32", "System.Int32");
                     NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RemoveMap", "System.Void", "System.Int32", "System.Int32", "System.Int32");
                     NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RemoveMap", "System.Void", "System.Int32", "System.String", "System.String");
-                    NativeMethodInfoPtr_UevMHMwaBMxJUreHlcqXqcgNJNM_Private_ControllerMap_Controller_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UevMHMwaBMxJUreHlcqXqcgNJNM", "Rewired.ControllerMap", "Rewired.Controller", "System.String");
-                    NativeMethodInfoPtr_YQBqVfvYbapPMZcNgEkOAvPPzxoe_Private_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "YQBqVfvYbapPMZcNgEkOAvPPzxoe", "System.Void", "Rewired.Controller", "Rewired.ControllerMap");
-                    NativeMethodInfoPtr_YQBqVfvYbapPMZcNgEkOAvPPzxoe_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "YQBqVfvYbapPMZcNgEkOAvPPzxoe", "System.Void", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_FindMapByName_Private_ControllerMap_Controller_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UevMHMwaBMxJUreHlcqXqcgNJNM", "Rewired.ControllerMap", "Rewired.Controller", "System.String");
+                    NativeMethodInfoPtr_RemoveMap_Private_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "YQBqVfvYbapPMZcNgEkOAvPPzxoe", "System.Void", "Rewired.Controller", "Rewired.ControllerMap");
+                    NativeMethodInfoPtr_RemoveMapByName_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "YQBqVfvYbapPMZcNgEkOAvPPzxoe", "System.Void", "Rewired.Controller", "System.String", "System.String");
                     NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_InputBehaviors", "System.Collections.Generic.IList<Rewired.InputBehavior>");
                     NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_layoutManager", "Rewired.ControllerMapLayoutManager");
                     NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_mapEnabler", "Rewired.ControllerMapEnabler");
-                    NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "oDzKEHmAxKnIDHxXsKPwGTbwRms", "System.Void");
+                    NativeMethodInfoPtr_Refresh_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "oDzKEHmAxKnIDHxXsKPwGTbwRms", "System.Void");
                     NativeMethodInfoPtr_odhXcglfrlJeAItTWFtkMmzVorS_Internal_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "odhXcglfrlJeAItTWFtkMmzVorS", "System.Void", "Rewired.Controller", "Rewired.ControllerMap");
-                    NativeMethodInfoPtr_sQCwWtbQeyfpICCKVIvgfLnPYgw_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "sQCwWtbQeyfpICCKVIvgfLnPYgw", "System.Void", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_SetMapCategory_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "sQCwWtbQeyfpICCKVIvgfLnPYgw", "System.Void", "Rewired.Controller", "System.String", "System.String");
                 }
 
                 /// <summary>

@@ -100,7 +100,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NRFffYelAcGgizIZGDLQKcoCEbp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AdvancePolling_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -108,7 +108,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				private static readonly System.IntPtr NativeFieldInfoPtr_NextHelper;
 				private static readonly System.IntPtr NativeFieldInfoPtr_SampleCount;
 				private static readonly System.IntPtr NativeFieldInfoPtr_Controller;
-				private static readonly System.IntPtr NativeMethodInfoPtr_NRFffYelAcGgizIZGDLQKcoCEbp_Private_Void_0;
+				private static readonly System.IntPtr NativeMethodInfoPtr_AdvancePolling_Private_Void_0;
 
 				/// <summary>
 				/// Order matters: the class pointer must be resolved and the class initialised
@@ -141,7 +141,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, 100672758);
 					NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, 100672759);
 					NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, 100672760);
-					NativeMethodInfoPtr_NRFffYelAcGgizIZGDLQKcoCEbp_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, 100672761);
+					NativeMethodInfoPtr_AdvancePolling_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, 100672761);
 				}
 
 				/// <summary>

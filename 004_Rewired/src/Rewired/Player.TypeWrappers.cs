@@ -148,7 +148,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // This call passes the method pointer as it is, with no
                     // il2cpp_object_get_virtual_method lookup, so it always runs the method that
                     // pointer names and never an override on the runtime class.
-                    IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_iXVORgWkNBDVwaUmwBdIluuSzaV_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ptr);
+                    IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_ReleaseEnumerator_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                 }
             }

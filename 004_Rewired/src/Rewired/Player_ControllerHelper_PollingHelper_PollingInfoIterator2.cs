@@ -14,7 +14,7 @@ namespace Rewired
 			{
 				public sealed partial class PollingInfoIterator2 : Il2CppSystem.Object
 				{
-					private static readonly System.IntPtr NativeMethodInfoPtr_BXKZtEaHsdLMqtHwIucecHomMPF_Private_Void_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_Release_Private_Void_0;
 
 					static PollingInfoIterator2()
 					{
@@ -47,7 +47,7 @@ namespace Rewired
 						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, 100672749);
 						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, 100672750);
 						NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, 100672751);
-						NativeMethodInfoPtr_BXKZtEaHsdLMqtHwIucecHomMPF_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, 100672752);
+						NativeMethodInfoPtr_Release_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, 100672752);
 					}
 
 					/// <summary>

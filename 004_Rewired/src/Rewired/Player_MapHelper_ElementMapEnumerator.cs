@@ -25,7 +25,7 @@ namespace Rewired
 					private static readonly System.IntPtr NativeFieldInfoPtr_MapHandle;
 					private static readonly System.IntPtr NativeFieldInfoPtr_MapIndex;
 					private static readonly System.IntPtr NativeFieldInfoPtr_Maps;
-					private static readonly System.IntPtr NativeMethodInfoPtr_yzrGooIexeLPJWlRkaLSlmuDaQJ_Private_Void_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Private_Void_0;
 
 					static ElementMapEnumerator()
 					{
@@ -64,7 +64,7 @@ namespace Rewired
 						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, 100672521);
 						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, 100672522);
 						NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, 100672523);
-						NativeMethodInfoPtr_yzrGooIexeLPJWlRkaLSlmuDaQJ_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, 100672524);
+						NativeMethodInfoPtr_Initialize_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, 100672524);
 					}
 					
 					/// <summary>

@@ -183,7 +183,7 @@ namespace Rewired
                         IntPtr exc = default;
                         // Passing the method pointer straight in means a native subclass cannot
                         // override this step.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yzrGooIexeLPJWlRkaLSlmuDaQJ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
                 }

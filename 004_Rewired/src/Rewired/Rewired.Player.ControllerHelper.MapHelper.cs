@@ -338,7 +338,7 @@ namespace Rewired
 						// Unlike the members above, this invokes the method handle directly with
 						// no virtual lookup, so exactly this class's implementation runs whatever
 						// the runtime type is.
-						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_ShRKzBTPplqEvLAWtqLyvuwKevk_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -351,7 +351,7 @@ namespace Rewired
 						// Also called without virtual dispatch. ReleaseResources and
 						// ReleaseHandles are separate calls, and nothing shown here orders them or
 						// runs one from the other.
-						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_DRMOxDSJiziCqcKbNeWIMEunEge_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_ReleaseHandles_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 				}
