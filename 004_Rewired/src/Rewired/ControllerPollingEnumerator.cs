@@ -51,7 +51,7 @@ namespace Rewired
 						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100673502);
 						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100673503);
 						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100673504);
-						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_IWdCfQDGQRrGObQbokudwQrtoGT_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100673505);
+						ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_DisposeCurrent_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, 100673505);
 					}
 
 					/// <summary>
@@ -315,7 +315,7 @@ namespace Rewired
 						// Unlike the other calls, this one invokes the method pointer directly
 						// with no virtual lookup, because it is a private non-virtual method on
 						// this class.
-						IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_IWdCfQDGQRrGObQbokudwQrtoGT_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+						IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_DisposeCurrent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 					}
 				}

@@ -270,7 +270,7 @@ namespace Rewired
             /// or a String.
             /// </summary>
             private static readonly global::System.IntPtr NativeMethodInfoPtr_fCGqZQEqGKtwxMGhAIvvLiSpkEX_Internal_InputBehavior_Int32_0;
-            private static readonly global::System.IntPtr NativeMethodInfoPtr_fCGqZQEqGKtwxMGhAIvvLiSpkEX_Internal_InputBehavior_String_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_GetInputBehavior_Internal_InputBehavior_String_0;
             private static readonly global::System.IntPtr NativeMethodInfoPtr_GetControllerMap_Public_ControllerMap_Int32_0;
             private static readonly global::System.IntPtr NativeMethodInfoPtr_GetActionElementMap_Public_ActionElementMap_Int32_0;
             private static readonly global::System.IntPtr NativeMethodInfoPtr_GetControllerMapInstance_Public_ControllerMap_Controller_Int32_Int32_0;

@@ -111,7 +111,7 @@ namespace Rewired
                         var ___exception_ptr = IntPtr.Zero;
                         // Unlike the methods above, this invokes the cached method handle directly
                         // with no virtual lookup, so a runtime override is never used here.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kVIvGckeFTMDiiQbaboFjxOyCKX_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exception_ptr);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exception_ptr);
                         Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
                     }
 
@@ -146,7 +146,7 @@ namespace Rewired
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, 100673565);
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, 100673566);
                         NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, 100673567);
-                        NativeMethodInfoPtr_kVIvGckeFTMDiiQbaboFjxOyCKX_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, 100673568);
+                        NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.ControllerPollingEnumerator2>.NativeClassPtr, 100673568);
                     }
 
                     /// <summary>

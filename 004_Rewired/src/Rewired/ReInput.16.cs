@@ -46,7 +46,7 @@ namespace Rewired {
                             // Unlike the Target getter, this call uses the cached method pointer
                             // directly with no virtual lookup, so an override in a derived runtime
                             // type would not be reached.
-                            global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerPollingSnapshot.NativeMethodInfoPtr_MfDIGrPWXWWWrTuBsFDALpNHryU_Private_Void_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+                            global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerPollingSnapshot.NativeMethodInfoPtr_Refresh_Private_Void_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
                             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
                         }
                     }
@@ -55,7 +55,7 @@ namespace Rewired {
                     private static readonly System.IntPtr NativeFieldInfoPtr_Controllers4;
                     private static readonly System.IntPtr NativeFieldInfoPtr_Mode;
                     private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-                    private static readonly System.IntPtr NativeMethodInfoPtr_MfDIGrPWXWWWrTuBsFDALpNHryU_Private_Void_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Refresh_Private_Void_0;
 
                     /// <summary>
                     /// The class pointer must be set and the class initialised before any field or
@@ -90,7 +90,7 @@ namespace Rewired {
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingSnapshot>.NativeClassPtr, 100673547);
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingSnapshot>.NativeClassPtr, 100673548);
                         NativeMethodInfoPtr_Method_Public_Void_Int32_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingSnapshot>.NativeClassPtr, 100673549);
-                        NativeMethodInfoPtr_MfDIGrPWXWWWrTuBsFDALpNHryU_Private_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingSnapshot>.NativeClassPtr, 100673550);
+                        NativeMethodInfoPtr_Refresh_Private_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingSnapshot>.NativeClassPtr, 100673550);
                     }
 
                     /// <summary>

@@ -13,7 +13,7 @@ namespace Rewired
 					private static readonly System.IntPtr NativeFieldInfoPtr_PollState;
 					private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
 					private static readonly System.IntPtr NativeFieldInfoPtr_PollingEnumerator2;
-					private static readonly System.IntPtr NativeMethodInfoPtr_iLDgOfKvzYzjAbhBthhcVfnjCcbt_Private_Void_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_ClearPollingState_Private_Void_0;
 
 					/// <summary>
 					/// Resolves the native class, its fields and its methods once, before any
@@ -47,7 +47,7 @@ namespace Rewired
 					    ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator>.NativeClassPtr, 100673556);
 					    ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator>.NativeClassPtr, 100673557);
 					    ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeMethodInfoPtr_Method_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator>.NativeClassPtr, 100673558);
-					    ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeMethodInfoPtr_iLDgOfKvzYzjAbhBthhcVfnjCcbt_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator>.NativeClassPtr, 100673559);
+					    ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeMethodInfoPtr_ClearPollingState_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator>.NativeClassPtr, 100673559);
 					}
 					
 					[System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -274,7 +274,7 @@ namespace Rewired
 					    nint exc = default;
 					    // This method is private and not virtual, so it is invoked directly
 					    // through its stored method pointer with no virtual lookup.
-					    UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeMethodInfoPtr_iLDgOfKvzYzjAbhBthhcVfnjCcbt_Private_Void_0, instance, (void**)null, ref exc);
+					    UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingEnumerator.NativeMethodInfoPtr_ClearPollingState_Private_Void_0, instance, (void**)null, ref exc);
 					    UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 					}
 					
@@ -301,7 +301,7 @@ namespace Rewired
 					private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
 					private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
 					private static readonly nint NativeMethodInfoPtr_Method_Public_Void_Int32_0;
-					private static readonly nint NativeMethodInfoPtr_kVIvGckeFTMDiiQbaboFjxOyCKX_Private_Void_0;
+					private static readonly nint NativeMethodInfoPtr_ReleaseResources_Private_Void_0;
 					
 					[UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
 					[UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 779599, XrefRangeEnd = 779606, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -336,7 +336,7 @@ namespace Rewired
                 IntPtr intPtr = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 ptr[0] = IL2CPP.ManagedStringToIl2Cpp(behaviorName);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_fCGqZQEqGKtwxMGhAIvvLiSpkEX_Internal_InputBehavior_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetInputBehavior_Internal_InputBehavior_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 InputBehavior result;

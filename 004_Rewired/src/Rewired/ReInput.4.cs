@@ -490,7 +490,7 @@ namespace Rewired
 			ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(controllerDataFiles);
 			ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(userData);
 			// Static call, so the instance pointer is IntPtr.Zero.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_InitializeManagers_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_0, IntPtr.Zero, (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -504,7 +504,7 @@ namespace Rewired
 		{
 			IntPtr intPtr = default(IntPtr);
 			// A null argument array is valid because the native method has no parameters.
-			IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_jNjPjsQhshwJfhOYIZwIDgnDSTs_Internal_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_UpdateInputState_Internal_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -519,7 +519,7 @@ namespace Rewired
 			IntPtr intPtr = default(IntPtr);
 			// Parameterless static call: null arguments and zero instance, with failure reported
 			// only through intPtr.
-			IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_EUdcWWwSLBclOdfmayYijLQuJIsv_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_RefreshPlatformState_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}

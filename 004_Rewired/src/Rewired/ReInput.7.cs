@@ -147,9 +147,9 @@ namespace Rewired
             NativeMethodInfoPtr_set_controllerAssigner_Internal_Static_set_Void_IControllerAssigner_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_controllerAssigner", "System.Void", "Rewired.IControllerAssigner");
             NativeMethodInfoPtr_get_rewiredVersion_Internal_Static_get_RewiredVersion_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_rewiredVersion", "Rewired.RewiredVersion");
             NativeMethodInfoPtr_get_timeScalePauseChangedCount_Internal_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_timeScalePauseChangedCount", "System.Int32");
-            NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "oDzKEHmAxKnIDHxXsKPwGTbwRms", "System.Void", "Rewired.InputManager_Base", "System.Func<Rewired.ConfigVars,System.Object>", "Rewired.ConfigVars", "Rewired.ControllerDataFiles", "Rewired.UserData");
-            NativeMethodInfoPtr_jNjPjsQhshwJfhOYIZwIDgnDSTs_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "jNjPjsQhshwJfhOYIZwIDgnDSTs", "System.Void");
-            NativeMethodInfoPtr_EUdcWWwSLBclOdfmayYijLQuJIsv_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EUdcWWwSLBclOdfmayYijLQuJIsv", "System.Void");
+            NativeMethodInfoPtr_InitializeManagers_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "oDzKEHmAxKnIDHxXsKPwGTbwRms", "System.Void", "Rewired.InputManager_Base", "System.Func<Rewired.ConfigVars,System.Object>", "Rewired.ConfigVars", "Rewired.ControllerDataFiles", "Rewired.UserData");
+            NativeMethodInfoPtr_UpdateInputState_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "jNjPjsQhshwJfhOYIZwIDgnDSTs", "System.Void");
+            NativeMethodInfoPtr_RefreshPlatformState_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EUdcWWwSLBclOdfmayYijLQuJIsv", "System.Void");
             NativeMethodInfoPtr_InitializeNativeServices_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InitializeNativeServices", "System.Void");
             NativeMethodInfoPtr_EditorUpdate_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "EditorUpdate", "System.Void");
             NativeMethodInfoPtr_ShutdownNativeServices_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ShutdownNativeServices", "System.Void");

@@ -70,7 +70,7 @@ namespace Rewired
 						IntPtr zero = IntPtr.Zero;
 						// Unlike the virtual calls above, this invokes the stored method handle
 						// directly with no virtual lookup.
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeMethodInfoPtr_HcbtjoPsXelVhjwaVwVhKVkgGtI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeMethodInfoPtr_Advance_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 						Il2CppException.RaiseExceptionIfNecessary(zero);
 					}
 
@@ -84,7 +84,7 @@ namespace Rewired
 					private static readonly IntPtr nativeFieldHelperRef;
 					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
 					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
-					private static readonly IntPtr NativeMethodInfoPtr_HcbtjoPsXelVhjwaVwVhKVkgGtI_Private_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Advance_Private_Void_0;
 
 					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
 					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
@@ -121,7 +121,7 @@ namespace Rewired
 						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, 100673493);
 						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, 100673494);
 						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, 100673495);
-						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeMethodInfoPtr_HcbtjoPsXelVhjwaVwVhKVkgGtI_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, 100673496);
+						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeMethodInfoPtr_Advance_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, 100673496);
 					}
 
 					/// <summary>
@@ -384,7 +384,7 @@ namespace Rewired
 
 					private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
 
-					private static readonly IntPtr NativeMethodInfoPtr_IWdCfQDGQRrGObQbokudwQrtoGT_Private_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_DisposeCurrent_Private_Void_0;
 				}
 			}
 		}

@@ -111,7 +111,7 @@ namespace Rewired
 				// reachable through these pointers even though they are not public on the runtime
 				// side.
 				NativeMethodInfoPtr_fCGqZQEqGKtwxMGhAIvvLiSpkEX_Internal_InputBehavior_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673770);
-				NativeMethodInfoPtr_fCGqZQEqGKtwxMGhAIvvLiSpkEX_Internal_InputBehavior_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673771);
+				NativeMethodInfoPtr_GetInputBehavior_Internal_InputBehavior_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673771);
 				NativeMethodInfoPtr_GetControllerMap_Public_ControllerMap_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673772);
 				NativeMethodInfoPtr_GetActionElementMap_Public_ActionElementMap_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, 100673773);
 				// The controller-map overloads come in two argument shapes: a pair of Int32 ids,
