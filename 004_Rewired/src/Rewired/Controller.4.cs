@@ -36,7 +36,7 @@ namespace Rewired
             {
                
                 // Assigning null stores a zero pointer, which clears the filter.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ElementFilter, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ElementFilter, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                
             }
         }
@@ -75,13 +75,13 @@ namespace Rewired
                     // Fields are read straight from native memory: the object pointer plus the
                     // field offset reported by the runtime. Il2CppObjectBaseToPtrNotNull throws if
                     // this wrapper no longer points at a native object.
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id));
                     return *(int*)(void*)ptr;
                 }
                 set
                 {
                    
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id));
                     *(int*)(void*)ptr = value;
                 }
             }
@@ -91,7 +91,7 @@ namespace Rewired
                 get
                 {
                    
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name));
                     // The native field holds a string pointer, which is turned into a new managed
                     // string on every read.
                     return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
@@ -99,7 +99,7 @@ namespace Rewired
                 set
                 {
                    
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name));
                     *(IntPtr*)(void*)ptr = IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
@@ -109,7 +109,7 @@ namespace Rewired
                 get
                 {
                    
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
                     // The enum is read as raw memory, so ControllerElementType must keep the same
                     // size and values as the native enum.
                     return *(ControllerElementType*)(void*)ptr;
@@ -117,7 +117,7 @@ namespace Rewired
                 set
                 {
                    
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
                     *(ControllerElementType*)(void*)ptr = value;
                 }
             }
@@ -133,7 +133,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var ___res = (IntPtr)0;
                     void** __args = null;
-                    var __retval = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_elementIdentifier_Public_get_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
+                    var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_elementIdentifier_Public_get_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
                     // A native exception from the invoked getter is rethrown here as a managed
                     // exception before the return value is used.
                     Il2CppException.RaiseExceptionIfNecessary(___res);
@@ -162,10 +162,10 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var ___res = (IntPtr)0;
                     void** __args = null;
-                    var __retval = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isMemberElement_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
+                    var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isMemberElement_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
                     Il2CppException.RaiseExceptionIfNecessary(___res);
                     // The native getter returns a boxed bool, which is unboxed to read the value.
-                    return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox((IntPtr)__retval);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
                 }
                
             }
@@ -175,7 +175,7 @@ namespace Rewired
                 get
                 {
                    
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeUpdateLoopFieldPtr));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeUpdateLoopFieldPtr));
                     // A zero pointer in the field maps to null; otherwise a new wrapper is created
                     // on each read, so two reads give different managed objects around the same
                     // native object.
@@ -194,7 +194,7 @@ namespace Rewired
                 set
                 {
                    
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeUpdateLoopFieldPtr));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeUpdateLoopFieldPtr));
                     *(IntPtr*)(void*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
@@ -204,13 +204,13 @@ namespace Rewired
                 get
                 {
                    
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeSequenceFieldPtr));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeSequenceFieldPtr));
                     return *(int*)(void*)ptr;
                 }
                 set
                 {
                    
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeSequenceFieldPtr));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeSequenceFieldPtr));
                     *(int*)(void*)ptr = value;
                 }
             }
@@ -220,7 +220,7 @@ namespace Rewired
                 get
                 {
                    
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeOwnerFieldPtr));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeOwnerFieldPtr));
                     IntPtr intPtr = *(IntPtr*)(void*)ptr;
                     Controller result;
                     if (intPtr == (IntPtr)0)
@@ -236,7 +236,7 @@ namespace Rewired
                 set
                 {
                    
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeOwnerFieldPtr));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeOwnerFieldPtr));
                     *(IntPtr*)(void*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
@@ -246,13 +246,13 @@ namespace Rewired
                 get
                 {
                    
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeOrderFieldPtr));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeOrderFieldPtr));
                     return *(int*)(void*)ptr;
                 }
                 set
                 {
                    
-                    IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeOrderFieldPtr));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeOrderFieldPtr));
                     *(int*)(void*)ptr = value;
                 }
             }
@@ -268,7 +268,7 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___res = (IntPtr)0;
                 void** __args = null;
-                var __retval = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
                 Il2CppException.RaiseExceptionIfNecessary(___res);
             }
            
@@ -283,7 +283,7 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___res = (IntPtr)0;
                 void** __args = null;
-                var __retval = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
                 Il2CppException.RaiseExceptionIfNecessary(___res);
             }
            
@@ -294,7 +294,7 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___res = (IntPtr)0;
                 void** __args = null;
-                var __retval = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
                 Il2CppException.RaiseExceptionIfNecessary(___res);
             }
 
@@ -372,7 +372,7 @@ namespace Rewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         var ___res = (IntPtr)0;
                         void** __args = null;
-                        var __retval = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_IList_1_ButtonStateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
+                        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_IList_1_ButtonStateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
                         Il2CppException.RaiseExceptionIfNecessary(___res);
                         IntPtr intPtr = __retval;
                         Il2CppSystem.Collections.Generic.IList<Controller.Element.ElementBase.ButtonStateBase> result;
@@ -400,7 +400,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var ___res = (IntPtr)0;
                     void** __args = null;
-                    var __retval = (IntPtr)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
+                    var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
                     Il2CppException.RaiseExceptionIfNecessary(___res);
                 }
 

@@ -79,7 +79,7 @@ namespace Rewired
                             // A null or collected wrapper throws at this point, before any pointer
                             // arithmetic. The field address is the object base plus the runtime
                             // offset.
-                            System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr1));
+                            System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr1));
                             // Boxing copies the struct's bytes into a new object. The value
                             // returned is a snapshot, and changing it does not change the
                             // enumerator. That is also why this property has no setter.
@@ -91,7 +91,7 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr2));
+                            System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr2));
                             // The int is read directly from the native field, so the value is
                             // whatever the native code last stored there. No range is checked.
                             return *(int*)(void*)ptr;
@@ -100,7 +100,7 @@ namespace Rewired
                         {
                             // The write goes straight into native memory. Nothing here checks that
                             // the index is valid for the native enumerator's current state.
-                            System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr2));
+                            System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr2));
                             *(int*)(void*)ptr = value;
                         }
                     }
@@ -109,12 +109,12 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr3));
+                            System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr3));
                             return *(int*)(void*)ptr;
                         }
                         set
                         {
-                            System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr3));
+                            System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr3));
                             *(int*)(void*)ptr = value;
                         }
                     }
@@ -126,7 +126,7 @@ namespace Rewired
                             // The field holds a raw object reference. It is read as a pointer and
                             // wrapped again on every access, so two reads give two separate
                             // wrapper instances.
-                            System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr4));
+                            System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr4));
                             System.IntPtr ptr2 = *(System.IntPtr*)(void*)ptr;
                             // A zero pointer in the native field is returned as null rather than
                             // as a wrapper around address zero.
@@ -136,7 +136,7 @@ namespace Rewired
                         {
                             // Null is stored as a zero pointer. Otherwise the native pointer
                             // behind the managed wrapper is stored.
-                            System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr4));
+                            System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr4));
                             *(System.IntPtr*)(void*)ptr = ((value == null) ? System.IntPtr.Zero : UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
@@ -148,7 +148,7 @@ namespace Rewired
                             // This reads the joystick list reference. The list itself is not
                             // copied, so changes made through the returned wrapper act on the
                             // native list.
-                            System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr5));
+                            System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr5));
                             System.IntPtr ptr2 = *(System.IntPtr*)(void*)ptr;
                             // A zero reference means no list is assigned, and it maps to null.
                             return ptr2 == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IList<Joystick>(ptr2);
@@ -157,7 +157,7 @@ namespace Rewired
                         {
                             // Assigning null clears the native reference. Assigning a list makes
                             // the enumerator share that same native list.
-                            System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr5));
+                            System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr5));
                             *(System.IntPtr*)(void*)ptr = ((value == null) ? System.IntPtr.Zero : UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
@@ -168,12 +168,12 @@ namespace Rewired
                         {
                             // This is a plain int field at its resolved offset, with the same
                             // direct-memory access as the other int fields.
-                            System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr6));
+                            System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr6));
                             return *(int*)(void*)ptr;
                         }
                         set
                         {
-                            System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr6));
+                            System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr6));
                             *(int*)(void*)ptr = value;
                         }
                     }
@@ -184,14 +184,14 @@ namespace Rewired
                         {
                             // The value is read as stored. Nothing stops it from being negative or
                             // from being out of step with the joystick list.
-                            System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr7));
+                            System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr7));
                             return *(int*)(void*)ptr;
                         }
                         set
                         {
                             // Writing here changes the native state directly and bypasses any
                             // bookkeeping in the native methods.
-                            System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr7));
+                            System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr7));
                             *(int*)(void*)ptr = value;
                         }
                     }
@@ -203,7 +203,7 @@ namespace Rewired
                             // This is a boxed copy, like CurrentPollingInfo. Reading it does not
                             // affect the enumerator, and there is no way to write it back from
                             // here.
-                            System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr8));
+                            System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr8));
                             return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, ptr));
                         }
                     }
@@ -214,7 +214,7 @@ namespace Rewired
                         {
                             // This is another boxed snapshot of a struct field, taken at the
                             // moment of the call.
-                            System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr9));
+                            System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr9));
                             return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, ptr));
                         }
                     }
@@ -225,7 +225,7 @@ namespace Rewired
                         {
                             // This is the inner enumerator reference. A zero pointer means none
                             // has been created yet, or it has been cleared.
-                            System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr10));
+                            System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr10));
                             System.IntPtr ptr2 = *(System.IntPtr*)(void*)ptr;
                             // The wrapper shares the native enumerator, so advancing it also
                             // advances the state this object reads.
@@ -235,7 +235,7 @@ namespace Rewired
                         {
                             // Null clears the inner enumerator reference. Any other value is
                             // stored as its native pointer.
-                            System.IntPtr ptr = (System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr10));
+                            System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr10));
                             *(System.IntPtr*)(void*)ptr = ((value == null) ? System.IntPtr.Zero : UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }

@@ -20,14 +20,14 @@ namespace Rewired
 				{
 					// This throws if the wrapper no longer points at a native object, so a dead
 					// wrapper fails before any native call is attempted.
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
 					// The method pointer is invoked directly, with no virtual lookup, so a native
 					// subclass override of this getter is not reached through this property.
 					// Passing null as the argument array is valid because the getter takes no
 					// parameters.
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_floatValuePrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_floatValuePrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					// Any exception raised on the native side is written to value. It is rethrown
 					// here as a managed exception before the return pointer is touched, because
 					// that pointer is not meaningful after a failure.
@@ -35,7 +35,7 @@ namespace Rewired
 					// The native call returns a boxed Single. Unboxing yields a pointer to its
 					// payload, which is read as a float. This depends on the native getter always
 					// returning a boxed value rather than null.
-					return *(float*)((IntPtr)IL2CPP.il2cpp_object_unbox(value2));
+					return *(float*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
 			}
 
@@ -49,15 +49,15 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 734035, RefRangeEnd = 734037, XrefRangeStart = 734032, XrefRangeEnd = 734035, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
 					// This is a direct, non-virtual invocation of the native boolValue getter.
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_boolValue_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_boolValue_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					// The boxed Boolean is read through its unboxed payload. BoolValuePrev follows
 					// the same pattern for the previous value.
-					return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(value2));
+					return *(bool*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
 			}
 
@@ -67,14 +67,14 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 734040, RefRangeEnd = 734042, XrefRangeStart = 734037, XrefRangeEnd = 734040, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
 					// Like FloatValuePrev, this uses the method pointer directly with no virtual
 					// lookup.
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_boolValuePrev_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_boolValuePrev_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
-					return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(value2));
+					return *(bool*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
 			}
 
@@ -87,14 +87,14 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734042, XrefRangeEnd = 734044, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
 					// The method is resolved against the object's runtime class before invoking,
 					// so an override in a derived native type answers instead of the base body.
 					// The result is a native string pointer and is converted to a managed string
 					// here.
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return IL2CPP.Il2CppStringToManaged(value2);
 				}
@@ -106,12 +106,12 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734044, XrefRangeEnd = 734046, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
 					// Title goes through a different virtual slot from Name2, so the two strings
 					// can differ even though both are text.
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_String_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_String_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return IL2CPP.Il2CppStringToManaged(value2);
 				}
@@ -123,14 +123,14 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734046, XrefRangeEnd = 734051, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
 					// Deadzone, Sensitivity, Weight and Offset each go through their own virtual
 					// slot. They all unbox a Single the same way.
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
-					return *(float*)((IntPtr)IL2CPP.il2cpp_object_unbox(value2));
+					return *(float*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
 			}
 
@@ -140,12 +140,12 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734051, XrefRangeEnd = 734056, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Single_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Single_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
-					return *(float*)((IntPtr)IL2CPP.il2cpp_object_unbox(value2));
+					return *(float*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
 			}
 
@@ -159,12 +159,12 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734056, XrefRangeEnd = 734058, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
 					// The getter is looked up through the object's virtual table. The axis source
 					// that comes back depends on the element's actual native type.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IControllerTemplateAxisSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IControllerTemplateAxisSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					IntPtr intPtr2 = intPtr;
 					// A zero pointer means the native getter returned null, and it maps to a
@@ -180,15 +180,15 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734060, XrefRangeEnd = 734063, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
 					// IsInverted, IsEnabled, IsVisible, IsSelected and IsActive each use a
 					// separate Boolean slot. Keep each property paired with its own slot pointer
 					// when you edit them.
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
-					return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(value2));
+					return *(bool*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
 			}
 
@@ -198,12 +198,12 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734063, XrefRangeEnd = 734068, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
-					return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(value2));
+					return *(bool*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
 			}
 
@@ -213,12 +213,12 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734068, XrefRangeEnd = 734072, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_2), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
-					return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(value2));
+					return *(bool*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
 			}
 
@@ -228,12 +228,12 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734072, XrefRangeEnd = 734076, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_3), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
-					return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(value2));
+					return *(bool*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
 			}
 
@@ -243,12 +243,12 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734076, XrefRangeEnd = 734080, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_4), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
-					return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(value2));
+					return *(bool*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
 			}
 
@@ -258,12 +258,12 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734080, XrefRangeEnd = 734085, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Single_2), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Single_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
-					return *(float*)((IntPtr)IL2CPP.il2cpp_object_unbox(value2));
+					return *(float*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
 			}
 
@@ -273,12 +273,12 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734085, XrefRangeEnd = 734090, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Single_3), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Single_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
-					return *(float*)((IntPtr)IL2CPP.il2cpp_object_unbox(value2));
+					return *(float*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
 			}
 
@@ -292,10 +292,10 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734090, XrefRangeEnd = 734092, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IControllerTemplateButtonSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IControllerTemplateButtonSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					IntPtr intPtr2 = intPtr;
 					// A native null yields a managed null. A nonzero pointer is wrapped anew on
@@ -313,10 +313,10 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734092, XrefRangeEnd = 734094, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					IntPtr intPtr2 = intPtr;
 					// A null source from the native side stays null here, so callers must check
@@ -334,16 +334,16 @@ namespace Rewired
 				[CallerCount(58)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
 					// This is dispatched virtually, so each native element type reports its own
 					// count.
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_elementCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_elementCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					// The boxed Int32 result is unboxed and read as an int. A count of zero is
 					// passed through unchanged.
-					return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(value2));
+					return *(int*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
 			}
 
@@ -356,10 +356,10 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734133, XrefRangeEnd = 734135, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_AsAxis_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_AsAxis_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					IntPtr intPtr2 = intPtr;
 					// Null means the element does not present itself as an axis. The property is a
@@ -377,10 +377,10 @@ namespace Rewired
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734135, XrefRangeEnd = 734137, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				get
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					void* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_AsButton_Public_Virtual_Final_New_get_IControllerTemplateButton_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref value);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_AsButton_Public_Virtual_Final_New_get_IControllerTemplateButton_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					IntPtr intPtr2 = intPtr;
 					// Null means the element does not present itself as a button. A non-null

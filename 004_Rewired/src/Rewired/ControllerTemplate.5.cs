@@ -23,8 +23,8 @@ namespace Rewired
                 // Two slots, one per argument, handed to il2cpp_runtime_invoke as a void** array;
                 // the count must match the native signature or the runtime reads past the buffer.
                 IntPtr* ptr = stackalloc IntPtr[2];
-                *(IntPtr*)(ptr + 0) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
-                *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(b);
+                *(ptr + 0) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
+                *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(b);
                 // A static native method takes IntPtr.Zero as its instance; any exception raised
                 // inside the runtime lands in ex instead of unwinding through managed frames.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSameTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0, IntPtr.Zero, (void**)ptr, ref ex);
@@ -180,7 +180,7 @@ namespace Rewired
             {
                 IntPtr ex = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(a);
+                *(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(a);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFromTemplate_Internal_Static_TemplateAxisElement_IControllerTemplate_0, IntPtr.Zero, (void**)ptr, ref ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // A zero result becomes null, so callers must handle a missing element without an
@@ -218,7 +218,7 @@ namespace Rewired
             {
                 IntPtr ex = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(a);
+                *(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(a);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFromTemplate_Internal_Static_TemplateButtonElement_IControllerTemplate_0, IntPtr.Zero, (void**)ptr, ref ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // A zero result is returned as null rather than wrapped.

@@ -19,7 +19,7 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734328, XrefRangeEnd = 734342, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     // This stays zero unless the native call throws. In that case it holds the
                     // native exception object.
                     IntPtr exc = default(IntPtr);
@@ -27,7 +27,7 @@ namespace Rewired
                     // The native getter takes no arguments, so a null argument array is passed.
                     // The instance pointer is fetched with the not-null check, so a wrapper whose
                     // native object is gone throws before the invoke.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector3_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector3_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     // This runs before the result is touched. If the native getter threw, its
                     // exception is raised here in managed code and the returned pointer is never
                     // read.
@@ -49,10 +49,10 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734342, XrefRangeEnd = 734344, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
@@ -81,10 +81,10 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734344, XrefRangeEnd = 734346, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
@@ -110,10 +110,10 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734346, XrefRangeEnd = 734348, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_depth_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_depth_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
@@ -301,10 +301,10 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734348, XrefRangeEnd = 734362, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_position_Public_Virtual_Final_New_get_Vector3_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_position_Public_Virtual_Final_New_get_Vector3_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Copies the unboxed struct. A null boxed result would fail here, because no
                     // zero check is made on the Vector3 paths.
@@ -322,10 +322,10 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734362, XrefRangeEnd = 734376, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionPrev_Public_Virtual_Final_New_get_Vector3_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionPrev_Public_Virtual_Final_New_get_Vector3_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(global::UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
@@ -340,10 +340,10 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734376, XrefRangeEnd = 734390, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_Vector3_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_Vector3_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(global::UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
@@ -358,10 +358,10 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734390, XrefRangeEnd = 734404, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotationPrev_Public_Virtual_Final_New_get_Vector3_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotationPrev_Public_Virtual_Final_New_get_Vector3_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(global::UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
@@ -377,10 +377,10 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734404, XrefRangeEnd = 734406, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
@@ -405,10 +405,10 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734406, XrefRangeEnd = 734408, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
@@ -433,10 +433,10 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734408, XrefRangeEnd = 734410, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
@@ -461,10 +461,10 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734410, XrefRangeEnd = 734412, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotationX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotationX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;

@@ -188,7 +188,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 				// Reads the native reference stored in the object at the field's runtime offset.
 				// The offset is looked up on every access, and a zero reference yields null rather
 				// than a wrapper around a zero pointer.
-				nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Element));
+				nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Element));
 				// Each call returns a new managed wrapper over the same native object, so two
 				// reads are never reference-equal even when they point at the same element.
 				nint num = *(nint*)ptr;
@@ -196,7 +196,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Element)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Element)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -204,13 +204,13 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 		{
 			get
 			{
-				nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target));
+				nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target));
 				nint num = *(nint*)ptr;
 				return (num == 0) ? null : new IControllerElementTarget(num);
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}
@@ -267,13 +267,13 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				// The field offset comes from the runtime, so the layout is never hard-coded here.
 				// A zero value reads back as null.
-				nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller));
+				nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller));
 				nint num = *(nint*)ptr;
 				return (num == 0) ? null : new Controller(num);
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -281,13 +281,13 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 		{
 			get
 			{
-				nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TemplateMap));
+				nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TemplateMap));
 				nint num = *(nint*)ptr;
 				return (num == 0) ? null : new Rewired.Data.Mapping.IHardwareControllerTemplateMap_Internal(num);
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TemplateMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TemplateMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}

@@ -81,7 +81,7 @@ namespace Rewired
             IntPtr exception = IntPtr.Zero;
             // One slot per native parameter; the array lives on the stack only for the duration of
             // this call.
-            IntPtr* intPtr = stackalloc IntPtr[(int) 1];
+            IntPtr* intPtr = stackalloc IntPtr[1];
             *(IntPtr*) ((ulong) intPtr + (ulong) 0 * (ulong) sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(payload);
             // The base constructor allocates the native object first, then this call runs the
             // native constructor on it; the return value is unused because constructors return
@@ -97,7 +97,7 @@ namespace Rewired
         public unsafe ControllerTemplate(ControllerTemplate.ControllerTemplateMapBinding initializer) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtr = stackalloc IntPtr[(int) 1];
+            IntPtr* intPtr = stackalloc IntPtr[1];
             *(IntPtr*) ((ulong) intPtr + (ulong) 0 * (ulong) sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(initializer);
             // Runs the native constructor that takes a map binding; the binding may be null since
             // the plain conversion is used.
@@ -117,7 +117,7 @@ namespace Rewired
                 IntPtr exception = IntPtr.Zero;
                 // Looked up through the virtual table so a derived template's own getter is
                 // invoked instead of this class's slot.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ControllerTemplate.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Controller_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Controller_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr num = obj;
                 // A null native result maps to a managed null, never to a wrapper around
@@ -134,7 +134,7 @@ namespace Rewired
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ControllerTemplate.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is copied into a managed string; a null native string gives
                 // null.
@@ -150,12 +150,12 @@ namespace Rewired
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ControllerTemplate.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native getter returns the Guid boxed, so the pointer is unboxed and the
                 // struct copied out; a null return would fault here rather than yield an empty
                 // Guid.
-                return *(Il2CppSystem.Guid*) (IntPtr) IL2CPP.il2cpp_object_unbox(obj);
+                return *(Il2CppSystem.Guid*) IL2CPP.il2cpp_object_unbox(obj);
             }
         }
 
@@ -167,7 +167,7 @@ namespace Rewired
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ControllerTemplate.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IList_1_IControllerTemplateElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IList_1_IControllerTemplateElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr num = obj;
                 // The wrapper shares the native list, so changes made through it are seen by the
@@ -184,11 +184,11 @@ namespace Rewired
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ControllerTemplate.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The count comes back boxed as an Int32 and is read straight from the unboxed
                 // storage; this assumes a non-null boxed result.
-                return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(obj);
+                return *(int*) IL2CPP.il2cpp_object_unbox(obj);
             }
         }
 
@@ -198,16 +198,16 @@ namespace Rewired
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtr = stackalloc IntPtr[(int) 2];
+            IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + (ulong) 0 * (ulong) sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(target));
             *(IntPtr*) ((ulong) intPtr + (ulong) 1 * (ulong) sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(results);
             // The method is resolved through the object's virtual table at call time, so an
             // override in a derived native class is the one that runs.
-            IntPtr returnVal = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ControllerTemplate.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Int32_ControllerElementTarget_IList_1_ControllerTemplateElementTarget_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            IntPtr returnVal = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Int32_ControllerElementTarget_IList_1_ControllerTemplateElementTarget_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native method returns its Int32 boxed; the value is read from the unboxed
             // pointer, so a null return is not handled here.
-            return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(returnVal);
+            return *(int*) IL2CPP.il2cpp_object_unbox(returnVal);
         }
 
         [CallerCount(1)]
@@ -215,7 +215,7 @@ namespace Rewired
         public static unsafe Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ControllerElementBinding> GetElements(Controller controller, IControllerTemplateAxisSource axisSource)
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtr = stackalloc IntPtr[(int) 2];
+            IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + (ulong) 0 * (ulong) sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(controller);
             *(IntPtr*) ((ulong) intPtr + (ulong) 1 * (ulong) sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(axisSource);
             // Static native method, so no instance pointer is passed; both arguments may be null
@@ -233,7 +233,7 @@ namespace Rewired
         public static unsafe Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ControllerElementBinding> GetElements(Controller controller, IControllerTemplateButtonSource buttonSource)
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtr = stackalloc IntPtr[(int) 2];
+            IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + (ulong) 0 * (ulong) sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(controller);
             *(IntPtr*) ((ulong) intPtr + (ulong) 1 * (ulong) sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(buttonSource);
             // Same static call shape as the axis overload, differing only in the native method it
@@ -249,7 +249,7 @@ namespace Rewired
         public static unsafe Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ControllerElementBinding> GetElements(Controller controller, IControllerElementTarget elementTarget)
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtr = stackalloc IntPtr[(int) 2];
+            IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + (ulong) 0 * (ulong) sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(controller);
             *(IntPtr*) ((ulong) intPtr + (ulong) 1 * (ulong) sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(elementTarget);
             // Same as the other overloads, but for an element target; the second argument is

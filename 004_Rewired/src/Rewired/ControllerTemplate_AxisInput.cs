@@ -43,7 +43,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The Vector3 is copied out of the native box; changing the copy leaves the
                     // native element unchanged.
-                    return *(Vector3*)(nint)IL2CPP.il2cpp_object_unbox(result);
+                    return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
         }

@@ -47,7 +47,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The boxed native bool is read in place; the box pointer is only used for
                     // this read and is not kept.
-                    return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(result);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -78,7 +78,7 @@ namespace Rewired
                     nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerElement.NativeMethodInfoPtr_get_elementCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Unboxes the native int count; callers walk child elements with it.
-                    return *(int*)(nint)IL2CPP.il2cpp_object_unbox(result);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -119,12 +119,12 @@ namespace Rewired
                 {
                     // The field lives at a fixed offset from the native object's start; reading it
                     // this way calls no native code.
-                    nint address = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerElement.elementIndexFieldPtr));
+                    nint address = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerElement.elementIndexFieldPtr));
                     return *(int*)address;
                 }
                 set
                 {
-                    *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerElement.elementIndexFieldPtr)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerElement.elementIndexFieldPtr)) = value;
                 }
             }
 
@@ -132,7 +132,7 @@ namespace Rewired
             {
                 get
                 {
-                    nint address = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerElement.elementsFieldPtr));
+                    nint address = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerElement.elementsFieldPtr));
                     nint arrayPtr = *(nint*)address;
                     // A zero pointer maps to null; otherwise a fresh array wrapper is made on each
                     // read, so two reads do not give the same wrapper instance.
@@ -140,7 +140,7 @@ namespace Rewired
                 }
                 set
                 {
-                    *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerElement.elementsFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerElement.elementsFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
         }

@@ -44,7 +44,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The Vector2 is copied out of the native box, so changes to it do not reach
                     // the native value.
-                    return *(Vector2*)(nint)IL2CPP.il2cpp_object_unbox(result);
+                    return *(Vector2*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -61,7 +61,7 @@ namespace Rewired
                     // both gives the change since the last read.
                     nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.PressSourceBase.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(Vector2*)(nint)IL2CPP.il2cpp_object_unbox(result);
+                    return *(Vector2*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 

@@ -100,7 +100,7 @@ namespace Rewired
                     // The runtime returns value types boxed, so the result is unboxed and read
                     // with the getter's own type: one byte for bool, four for float, eight for
                     // double.
-                    return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -118,7 +118,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_value_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -136,7 +136,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_pressure_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+                    return *(float*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -150,7 +150,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_pressurePrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+                    return *(float*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -164,7 +164,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_isPressureSensitive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -183,7 +183,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_justPressed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -197,7 +197,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_justReleased_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -211,7 +211,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_justChangedState_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -229,7 +229,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_doublePressedAndHeld_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -243,7 +243,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_justDoublePressed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -263,7 +263,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Reading with the getter's return type matters: reading a double result as
                     // float would take only half of the eight bytes.
-                    return *(double*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+                    return *(double*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -277,7 +277,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_timeUnpressed_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(double*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+                    return *(double*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -295,7 +295,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Button.NativeMethodInfoPtr_get_lastTimePressed_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(double*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+                    return *(double*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
         }
