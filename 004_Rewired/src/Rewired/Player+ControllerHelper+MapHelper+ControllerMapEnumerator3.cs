@@ -57,7 +57,7 @@ namespace Rewired
                         {
                             // Throws before any memory is touched if this wrapper has no native
                             // object. The runtime is asked for the offset on every access.
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id2));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id2));
                             // This is a raw 4-byte read with no range check, so whatever the
                             // native side stored comes back unchanged.
                             return *(System.Int32*)val;
@@ -66,7 +66,7 @@ namespace Rewired
                         {
                             // Uses the same address as the getter. The value is stored as given,
                             // and negative or large numbers are not rejected here.
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id2));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id2));
                             *(System.Int32*)val = value;
                         }
                     }
@@ -74,12 +74,12 @@ namespace Rewired
                     {
                         get
                         {
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
                             return *(System.Int32*)val;
                         }
                         set
                         {
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
                             *(System.Int32*)val = value;
                         }
                     }
@@ -91,7 +91,7 @@ namespace Rewired
                     {
                         get
                         {
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Group));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Group));
                             var nativeClass = *(System.IntPtr*)val;
                             // A zero pointer becomes null. Otherwise each read builds a new
                             // wrapper, so two reads of an unchanged field give different managed
@@ -103,7 +103,7 @@ namespace Rewired
                         {
                             // Assigning null stores a zero pointer and clears the field. Any other
                             // value stores the pointer of the native object it wraps.
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Group));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Group));
                             *(System.IntPtr*)val = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
                         }
                     }
@@ -111,12 +111,12 @@ namespace Rewired
                     {
                         get
                         {
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order));
                             return *(System.Int32*)val;
                         }
                         set
                         {
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Order));
                             *(System.Int32*)val = value;
                         }
                     }
@@ -124,12 +124,12 @@ namespace Rewired
                     {
                         get
                         {
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
                             return *(System.Int32*)val;
                         }
                         set
                         {
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
                             *(System.Int32*)val = value;
                         }
                     }
@@ -138,7 +138,7 @@ namespace Rewired
                         get
                         {
                             // This field also holds a pointer, read the same way as Group.
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source));
                             var nativeClass = *(System.IntPtr*)val;
                             // Follows the same rule as Group: a zero pointer gives null, and any
                             // other value gives a new wrapper on every read.
@@ -147,7 +147,7 @@ namespace Rewired
                         set
                         {
                             // Assigning null clears the field, as with Group.
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source));
                             *(System.IntPtr*)val = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
                         }
                     }
@@ -155,12 +155,12 @@ namespace Rewired
                     {
                         get
                         {
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version2));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version2));
                             return *(System.Int32*)val;
                         }
                         set
                         {
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version2));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version2));
                             *(System.Int32*)val = value;
                         }
                     }
@@ -172,12 +172,12 @@ namespace Rewired
                     {
                         get
                         {
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length));
                             return *(System.Int32*)val;
                         }
                         set
                         {
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length));
                             *(System.Int32*)val = value;
                         }
                     }
@@ -186,7 +186,7 @@ namespace Rewired
                         get
                         {
                             // This field holds a pointer to the native map object.
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Map2));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Map2));
                             var nativeClass = *(System.IntPtr*)val;
                             // A zero pointer gives null, and each read wraps the map anew, so the
                             // same map can come back as distinct wrappers.
@@ -196,7 +196,7 @@ namespace Rewired
                         {
                             // Assigning null stores zero. Otherwise the wrapped map's native
                             // pointer is written directly.
-                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Map2));
+                            var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Map2));
                             *(System.IntPtr*)val = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
                         }
                     }

@@ -122,13 +122,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 						// before any memory is touched.
 						var num = currentIndexFieldPtr;
 						return *(ElementAssignmentConflictInfo*)
-							(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+							(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 							        (int)IL2CPP.il2cpp_field_get_offset(num));
 					}
 					set
 					{
 						var num = currentIndexFieldPtr;
-						*(ElementAssignmentConflictInfo*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(ElementAssignmentConflictInfo*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                                        (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
 					}
 				}
@@ -138,13 +138,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						var num = stateFieldPtr;
-						return *(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                      (int)IL2CPP.il2cpp_field_get_offset(num));
 					}
 					set
 					{
 						var num = stateFieldPtr;
-						*(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
 					}
 				}
@@ -159,13 +159,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						var num = versionFieldPtr;
-						return *(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                      (int)IL2CPP.il2cpp_field_get_offset(num));
 					}
 					set
 					{
 						var num = versionFieldPtr;
-						*(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
 					}
 				}
@@ -180,7 +180,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						var num = ownerFieldPtr;
-						var value = *(IntPtr*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						var value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                              (int)IL2CPP.il2cpp_field_get_offset(num));
 						Player.ControllerHelper.ConflictCheckingHelper conflictCheckingHelper;
 						if (value == IntPtr.Zero) conflictCheckingHelper = null;
@@ -191,7 +191,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					set
 					{
 						var num = ownerFieldPtr;
-						*(IntPtr*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                  (int)IL2CPP.il2cpp_field_get_offset(num)) =
 							IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
@@ -204,13 +204,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					{
 						var num = conflictCheckFieldPtr;
 						return *(ElementAssignmentConflictCheck*)
-							(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+							(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 							        (int)IL2CPP.il2cpp_field_get_offset(num));
 					}
 					set
 					{
 						var num = conflictCheckFieldPtr;
-						*(ElementAssignmentConflictCheck*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(ElementAssignmentConflictCheck*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                                         (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
 					}
 				}
@@ -222,13 +222,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					{
 						var num = pendingCheckFieldPtr;
 						return *(ElementAssignmentConflictCheck*)
-							(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+							(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 							        (int)IL2CPP.il2cpp_field_get_offset(num));
 					}
 					set
 					{
 						var num = pendingCheckFieldPtr;
-						*(ElementAssignmentConflictCheck*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(ElementAssignmentConflictCheck*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                                         (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
 					}
 				}
@@ -241,13 +241,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						var num = hasConflictsFieldPtr;
-						return *(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                       (int)IL2CPP.il2cpp_field_get_offset(num));
 					}
 					set
 					{
 						var num = hasConflictsFieldPtr;
-						*(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
 					}
 				}
@@ -257,13 +257,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						var num = conflictFoundFieldPtr;
-						return *(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                       (int)IL2CPP.il2cpp_field_get_offset(num));
 					}
 					set
 					{
 						var num = conflictFoundFieldPtr;
-						*(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
 					}
 				}
@@ -273,13 +273,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						var num = isDisposedFieldPtr;
-						return *(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                       (int)IL2CPP.il2cpp_field_get_offset(num));
 					}
 					set
 					{
 						var num = isDisposedFieldPtr;
-						*(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
 					}
 				}
@@ -292,13 +292,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						var num = allowDuplicatesFieldPtr;
-						return *(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                       (int)IL2CPP.il2cpp_field_get_offset(num));
 					}
 					set
 					{
 						var num = allowDuplicatesFieldPtr;
-						*(bool*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
 					}
 				}
@@ -311,13 +311,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						var num = stateFlagFieldPtr;
-						return *(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                      (int)IL2CPP.il2cpp_field_get_offset(num));
 					}
 					set
 					{
 						var num = stateFlagFieldPtr;
-						*(int*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
 					}
 				}
@@ -331,7 +331,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						var num = controllerFieldPtr;
-						var value = *(IntPtr*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						var value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                              (int)IL2CPP.il2cpp_field_get_offset(num));
 						CustomController customController;
 						if (value == IntPtr.Zero) customController = null;
@@ -341,7 +341,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					set
 					{
 						var num = controllerFieldPtr;
-						*(IntPtr*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                  (int)IL2CPP.il2cpp_field_get_offset(num)) =
 							IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
@@ -358,13 +358,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					{
 						var num = elementFieldPtr;
 						return *(ElementAssignmentConflictInfo*)
-							(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+							(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 							        (int)IL2CPP.il2cpp_field_get_offset(num));
 					}
 					set
 					{
 						var num = elementFieldPtr;
-						*(ElementAssignmentConflictInfo*)(void*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(ElementAssignmentConflictInfo*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                                        (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
 					}
 				}

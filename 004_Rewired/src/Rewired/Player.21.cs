@@ -33,17 +33,17 @@ namespace Rewired
 						// This call only makes a disposed or null wrapper throw before any native
 						// call is made. Its return value is discarded, and the pointer is fetched
 						// again below for the actual invoke.
-						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						// The method is looked up virtually on the live native object, so the
 						// override of its runtime type runs. The enumerator takes no arguments, so
 						// the argument array is null, and any native exception is written into
 						// intPtr.
 						IntPtr obj = IL2CPP.il2cpp_runtime_invoke(
-							IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+							IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
 								ControllerMapEnumerator2
 									.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0),
-							IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+							IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						// The exception is raised here, before the return pointer is used. On
 						// failure, obj must not be wrapped or returned.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -70,13 +70,13 @@ namespace Rewired
 					public unsafe Il2CppSystem.Collections.IEnumerator
 						GetEnumeratorUntyped()
 					{
-						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						IntPtr obj = IL2CPP.il2cpp_runtime_invoke(
-							IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+							IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
 								ControllerMapEnumerator2
 									.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0),
-							IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+							IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr intPtr2 = obj;
 						Il2CppSystem.Collections.IEnumerator result;
@@ -97,13 +97,13 @@ namespace Rewired
 						MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 					public unsafe bool MoveNext()
 					{
-						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
-							IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+							IL2CPP.Il2CppObjectBaseToPtr(this),
 							ControllerMapEnumerator2
 								.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0),
-							IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+							IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// The native MoveNext returns its bool boxed, so the result is read by
 						// unboxing the returned object and dereferencing it as a bool. The
@@ -122,16 +122,16 @@ namespace Rewired
 						[CallerCount(64)]
 						get
 						{
-							IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = default(IntPtr);
 							// The read is delegated to the native getter on every access. The
 							// value reflects the enumerator's position after the latest MoveNext
 							// or Reset, and nothing is cached on the managed side.
 							IntPtr obj = IL2CPP.il2cpp_runtime_invoke(
-								IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+								IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
 									ControllerMapEnumerator2
 										.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerMap_0),
-								IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+								IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							IntPtr intPtr2 = obj;
 							ControllerMap result;
@@ -158,12 +158,12 @@ namespace Rewired
 						MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 					public unsafe void Reset()
 					{
-						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
-							IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+							IL2CPP.Il2CppObjectBaseToPtr(this),
 							ControllerMapEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0),
-							IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+							IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -174,12 +174,12 @@ namespace Rewired
 					[CallerCount(11353)]
 					public unsafe void Dispose()
 					{
-						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
-							IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+							IL2CPP.Il2CppObjectBaseToPtr(this),
 							ControllerMapEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1),
-							IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+							IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -193,13 +193,13 @@ namespace Rewired
 						[CallerCount(64)]
 						get
 						{
-							IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = default(IntPtr);
 							IntPtr obj = IL2CPP.il2cpp_runtime_invoke(
-								IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+								IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
 									ControllerMapEnumerator2
 										.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0),
-								IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+								IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							IntPtr intPtr2 = obj;
 							Il2CppSystem.Object result;
@@ -282,7 +282,7 @@ namespace Rewired
 							// 0x1000 and an offset of 0x18 read the pointer stored at 0x1018. The
 							// offset is not hard-coded, so the layout is always taken from the
 							// loaded metadata.
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_PrimaryLayout));
 							// The slot holds a raw pointer to a native MapLayout, or zero when no
@@ -302,7 +302,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_PrimaryLayout));
 							// A null value is stored as a zero pointer, which clears the slot. A
@@ -317,14 +317,14 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Index));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
-							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Index));
 							*(int*)(void*)num = value;
@@ -339,7 +339,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_CurrentMap));
 							IntPtr value = *(IntPtr*)(void*)ptr;
@@ -357,7 +357,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_CurrentMap));
 							// Assigning a map wrapper shares its native object with this record.
@@ -371,14 +371,14 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Position));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
-							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Position));
 							*(int*)(void*)num = value;
@@ -393,7 +393,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Handle));
 							IntPtr value = *(IntPtr*)(void*)ptr;
@@ -411,7 +411,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Handle));
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
@@ -423,14 +423,14 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Limit));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
-							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Limit));
 							*(int*)(void*)num = value;
@@ -441,14 +441,14 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Step));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
-							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Step));
 							*(int*)(void*)num = value;
@@ -463,7 +463,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_SecondaryLayout));
 							IntPtr value = *(IntPtr*)(void*)ptr;
@@ -481,7 +481,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_SecondaryLayout));
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
@@ -493,14 +493,14 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Offset));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
-							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Offset));
 							*(int*)(void*)num = value;
@@ -511,14 +511,14 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Cursor));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
-							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Cursor));
 							*(int*)(void*)num = value;
@@ -532,7 +532,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Source));
 							// The value is converted through the generic helper because T is only

@@ -23,21 +23,21 @@ namespace Rewired
                             // rather than cached, so the read always follows the native object's
                             // layout; the base pointer throws if this wrapper no longer points at
                             // a native object.
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot14));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot14));
                             // Reads the raw 32-bit value straight from native memory; no bounds
                             // are checked, so any int, including negatives, comes back as stored.
                             return *(int*)((void*)intPtr);
                         }
                         set
                         {
-                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot14)) = value;
+                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot14)) = value;
                         }
                     }
                     public unsafe Rewired.ActionElementMap ElementMap
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot15));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot15));
                             IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                             Rewired.ActionElementMap result;
                             // A zero native reference maps to null rather than to a wrapper around
@@ -61,7 +61,7 @@ namespace Rewired
                         // not kept by the field.
                         set
                         {
-                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot15)) = (value != null) ? value.Pointer : IntPtr.Zero;
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot15)) = (value != null) ? value.Pointer : IntPtr.Zero;
                         }
                     }
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap> ElementMapEnumerator
@@ -70,7 +70,7 @@ namespace Rewired
                         {
                             // Same offset lookup as the other fields; this slot holds the inner
                             // enumerator that the native object steps through.
-                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot16));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot16));
                             IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                             Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap> result;
                             if (intPtr2 == IntPtr.Zero)
@@ -87,7 +87,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot16)) = (value != null) ? value.Pointer : IntPtr.Zero;
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot16)) = (value != null) ? value.Pointer : IntPtr.Zero;
                         }
                     }
                 }

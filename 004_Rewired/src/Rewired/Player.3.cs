@@ -40,7 +40,7 @@ namespace Rewired
             // il2cpp_runtime_invoke returns value-type results boxed, so the double is read from
             // the unboxed payload. The read type must match the Double in the method-info name, or
             // the bytes are misinterpreted.
-            return *(double*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonTimeUnpressed_Public_Double_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(double*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxis_Public_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxisRaw_Public_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxisPrev_Public_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         [CallerCount(0)]
@@ -121,7 +121,7 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxisRawPrev_Public_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxisDelta_Public_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         [CallerCount(0)]
@@ -151,7 +151,7 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxisRawDelta_Public_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace Rewired
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Vector2 is read straight from the boxed payload, so the managed struct layout must
             // match the native one (two floats, x then y).
-            return *(Vector2*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace Rewired
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(yAxisActionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxis2DPrev_Public_Vector2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Vector2*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>
@@ -209,7 +209,7 @@ namespace Rewired
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(yAxisActionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxis2DRaw_Public_Vector2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Vector2*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         [CallerCount(0)]
@@ -223,7 +223,7 @@ namespace Rewired
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(yAxisActionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxis2DRawPrev_Public_Vector2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(Vector2*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>
@@ -240,7 +240,7 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxisTimeActive_Public_Double_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(double*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>
@@ -256,7 +256,7 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxisTimeInactive_Public_Double_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(double*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         [CallerCount(0)]
@@ -269,7 +269,7 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxisRawTimeActive_Public_Double_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(double*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         [CallerCount(0)]
@@ -282,7 +282,7 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxisRawTimeInactive_Public_Double_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(double*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace Rewired
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The enum is read straight from the boxed payload, so the managed AxisCoordinateMode
             // must keep the same underlying type as the native one.
-            return *(AxisCoordinateMode*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(AxisCoordinateMode*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         [CallerCount(0)]
@@ -314,7 +314,7 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxisRawCoordinateMode_Public_AxisCoordinateMode_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(AxisCoordinateMode*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(AxisCoordinateMode*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         [CallerCount(0)]
@@ -327,7 +327,7 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxisCoordinateModePrev_Public_AxisCoordinateMode_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(AxisCoordinateMode*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(AxisCoordinateMode*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         [CallerCount(0)]
@@ -340,7 +340,7 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxisRawCoordinateModePrev_Public_AxisCoordinateMode_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(AxisCoordinateMode*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(AxisCoordinateMode*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>

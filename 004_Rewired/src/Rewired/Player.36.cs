@@ -188,7 +188,7 @@ namespace Rewired
 							// Value-type field read in place: the address is this object's pointer
 							// plus the field offset, and boxing copies the struct, so changes to
 							// the returned wrapper do not write back into this state object.
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_CurrentPollingInfo));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_CurrentPollingInfo));
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
 						}
 					}
@@ -197,7 +197,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
 							// The int is read straight from object memory at the field offset,
 							// with no range check; any value the native side stored comes through
 							// as it is.
@@ -205,7 +205,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)) = value;
 						}
 					}
 
@@ -213,12 +213,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollCount));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollCount));
 							return *(int*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollCount)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollCount)) = value;
 						}
 					}
 
@@ -228,7 +228,7 @@ namespace Rewired
 						{
 							// The field holds an object reference, so the pointer stored at the
 							// offset is read first and then wrapped.
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							Player.ControllerHelper.PollingHelper pollingHelper;
 							// A zero reference becomes null, so callers must handle a missing
@@ -245,7 +245,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -255,7 +255,7 @@ namespace Rewired
 						{
 							// Same reference-field pattern as Owner: a zero pointer gives null,
 							// otherwise the pointer is wrapped as a list.
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_Joysticks));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_Joysticks));
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							IList<Joystick> joysticks;
 							if (intPtr2 == IntPtr.Zero)
@@ -270,7 +270,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_Joysticks)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_Joysticks)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -281,12 +281,12 @@ namespace Rewired
 							// This count is stored separately from the list above. Nothing here
 							// keeps it equal to Joysticks.Count; it is read and written only as a
 							// plain int.
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_JoystickCount));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_JoystickCount));
 							return *(int*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_JoystickCount)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_JoystickCount)) = value;
 						}
 					}
 
@@ -294,12 +294,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollingMode));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollingMode));
 							return *(int*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollingMode)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollingMode)) = value;
 						}
 					}
 
@@ -307,7 +307,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PreviousPollingInfo));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PreviousPollingInfo));
 							// Returns a boxed copy of the stored struct, as CurrentPollingInfo
 							// does; edits to the result do not reach the native object.
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
@@ -318,7 +318,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_DefaultPollingInfo));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_DefaultPollingInfo));
 							// Also a copy, and read-only, so this value can only be set from
 							// native code.
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
@@ -332,7 +332,7 @@ namespace Rewired
 							// Holds a reference to a native enumerator, so its iteration state is
 							// shared with whatever native code advances it; reading it here does
 							// not reset it.
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollingInfos));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollingInfos));
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							IEnumerator<ControllerPollingInfo> pollingInfos;
 							if (intPtr2 == IntPtr.Zero)
@@ -347,7 +347,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollingInfos)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollingInfos)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 				}

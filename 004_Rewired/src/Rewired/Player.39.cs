@@ -56,8 +56,8 @@ namespace Rewired {
                         // The field offset is looked up again on every access. The value is read
                         // and written directly in native memory, so an assignment runs no range
                         // check and no native logic.
-                        get { return *(Int32*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)); }
-                        set { *(Int32*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value; }
+                        get { return *(Int32*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)); }
+                        set { *(Int32*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value; }
                     }
 
                     /// <summary>
@@ -66,46 +66,46 @@ namespace Rewired {
                     /// </summary>
                     public unsafe int Total
                     {
-                        get { return *(Int32*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeTotalFieldPtr)); }
-                        set { *(Int32*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeTotalFieldPtr)) = value; }
+                        get { return *(Int32*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeTotalFieldPtr)); }
+                        set { *(Int32*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeTotalFieldPtr)) = value; }
                     }
 
                     public unsafe PollingHelper Owner
                     {
                         get
                         {
-                            var ptr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
+                            var ptr = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                             // A zero pointer maps to null. Any other value gets a new wrapper on
                             // each read, so two reads of the same owner never return the same
                             // wrapper instance.
                             return ptr == IntPtr.Zero ? null : new PollingHelper(ptr);
                         }
                         // Stores the native pointer of the given wrapper into the field.
-                        set { *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe int Step
                     {
-                        get { return *(Int32*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeStepFieldPtr)); }
-                        set { *(Int32*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeStepFieldPtr)) = value; }
+                        get { return *(Int32*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeStepFieldPtr)); }
+                        set { *(Int32*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(nativeStepFieldPtr)) = value; }
                     }
 
                     public unsafe int Stage
                     {
-                        get { return *(Int32*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Stage)); }
-                        set { *(Int32*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Stage)) = value; }
+                        get { return *(Int32*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Stage)); }
+                        set { *(Int32*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Stage)) = value; }
                     }
 
                     public unsafe CustomController Controller
                     {
                         get
                         {
-                            var ptr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller));
+                            var ptr = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller));
                             // Same null rule as Owner: zero gives null, otherwise each read builds
                             // a new CustomController wrapper.
                             return ptr == IntPtr.Zero ? null : new CustomController(ptr);
                         }
-                        set { *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
 
                     public unsafe ControllerPollingInfo NextInfo
@@ -127,12 +127,12 @@ namespace Rewired {
                     {
                         get
                         {
-                            var ptr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Infos));
+                            var ptr = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Infos));
                             // Zero gives null. Otherwise the wrapper shares the native enumerator
                             // stored in this field, so advancing it advances that enumerator.
                             return ptr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(ptr);
                         }
-                        set { *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Infos)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                        set { *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Infos)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
                     }
                     #endregion
                 }

@@ -30,7 +30,7 @@ namespace Rewired {
                 // The field offset is looked up from native field metadata on every access, not
                 // cached, so the address stays correct for whatever layout the running game was
                 // built with; the this pointer must be non-null or the access throws.
-                byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveLayout);
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveLayout);
                 // The field holds a native object reference; zero means null, and a non-zero value
                 // is wrapped in a new managed wrapper on each read, so two reads give distinct
                 // wrapper objects for the same native object.
@@ -40,40 +40,40 @@ namespace Rewired {
             set {
                 // Writing stores the raw pointer directly into the field without a
                 // garbage-collector write barrier call; a null value writes zero.
-                byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveLayout);
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveLayout);
                 *(nint*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
         public unsafe bool IsEnabled {
             get {
-                byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
                 // The bool is read as one byte at the field offset, matching the native bool
                 // layout.
                 return *(bool*)field;
             }
             set {
-                byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
                 *(bool*)field = value;
             }
         }
 
         public unsafe int PlayerId {
             get {
-                byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId);
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId);
                 return *(int*)field;
             }
             set {
                 // The id is written straight into native memory with no range check; any int value
                 // is stored as is.
-                byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId);
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId);
                 *(int*)field = value;
             }
         }
 
         public unsafe string Name {
             get {
-                byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
                 // The stored native string is converted into a new managed string on each read, so
                 // changing the returned string does not alter the player's field.
                 return IL2CPP.Il2CppStringToManaged(*(nint*)field);
@@ -81,42 +81,42 @@ namespace Rewired {
             set {
                 // The managed string is copied into a newly allocated native string whose pointer
                 // replaces the old one; the previous native string is not touched here.
-                byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
                 *(nint*)field = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
         public unsafe string Tag {
             get {
-                byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tag);
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tag);
                 return IL2CPP.Il2CppStringToManaged(*(nint*)field);
             }
             set {
-                byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tag);
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tag);
                 *(nint*)field = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
         public unsafe bool IsLocked {
             get {
-                byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked);
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked);
                 return *(bool*)field;
             }
             set {
-                byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked);
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked);
                 *(bool*)field = value;
             }
         }
 
         public unsafe int SlotIndex {
             get {
-                byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlotIndex);
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlotIndex);
                 return *(int*)field;
             }
             set {
                 // The slot index is stored unvalidated, so negative or out-of-range values reach
                 // native code unchanged.
-                byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlotIndex);
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlotIndex);
                 *(int*)field = value;
             }
         }
@@ -127,12 +127,12 @@ namespace Rewired {
         /// </summary>
         public unsafe ControllerHelper controllers {
             get {
-                byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controllers);
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controllers);
                 nint value = *(nint*)field;
                 return value == 0 ? null : new ControllerHelper(value);
             }
             set {
-                byte* field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controllers);
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controllers);
                 *(nint*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }

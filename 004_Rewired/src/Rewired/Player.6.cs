@@ -50,16 +50,16 @@ namespace Rewired {
             /// </summary>
             public int Index { get { return _index; } set { _index = value; } }
             public unsafe MapHelper maps {
-                get { nint p = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maps)); return p == 0 ? null : new MapHelper(p); }
-                set { *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maps)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                get { nint p = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maps)); return p == 0 ? null : new MapHelper(p); }
+                set { *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maps)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
             }
             public unsafe ConflictCheckingHelper conflictChecking {
-                get { nint p = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conflictChecking)); return p == 0 ? null : new ConflictCheckingHelper(p); }
-                set { *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conflictChecking)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                get { nint p = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conflictChecking)); return p == 0 ? null : new ConflictCheckingHelper(p); }
+                set { *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conflictChecking)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
             }
             public unsafe PollingHelper polling {
-                get { nint p = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_polling)); return p == 0 ? null : new PollingHelper(p); }
-                set { *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_polling)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                get { nint p = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_polling)); return p == 0 ? null : new PollingHelper(p); }
+                set { *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_polling)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
             }
             /// <summary>
             /// Static, so one callback is shared by every ControllerHelper of every Player.

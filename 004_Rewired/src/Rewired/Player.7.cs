@@ -96,12 +96,12 @@ namespace Rewired
 						{
 							// The address is the object base plus the field offset. For example, a
 							// base of 0x1000 with an offset of 0x18 gives 0x1018.
-							System.IntPtr value = (System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Current);
+							System.IntPtr value = this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Current);
 							return *(ElementAssignmentConflictInfo*)value;
 						}
 						set
 						{
-							*(Rewired.ElementAssignmentConflictInfo*)((System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Current)) = value;
+							*(Rewired.ElementAssignmentConflictInfo*)(this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Current)) = value;
 						}
 					}
 
@@ -113,12 +113,12 @@ namespace Rewired
 					{
 						get
 						{
-							System.IntPtr value = (System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position);
+							System.IntPtr value = this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position);
 							return *(int*)value;
 						}
 						set
 						{
-							*(int*)((System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value;
+							*(int*)(this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value;
 						}
 					}
 
@@ -126,12 +126,12 @@ namespace Rewired
 					{
 						get
 						{
-							System.IntPtr value = (System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length);
+							System.IntPtr value = this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length);
 							return *(int*)value;
 						}
 						set
 						{
-							*(int*)((System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length)) = value;
+							*(int*)(this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length)) = value;
 						}
 					}
 
@@ -144,7 +144,7 @@ namespace Rewired
 					{
 						get
 						{
-							System.IntPtr value = (System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper);
+							System.IntPtr value = this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper);
 							System.IntPtr pointer = *(System.IntPtr*)value;
 							if (pointer == System.IntPtr.Zero)
 							{
@@ -157,7 +157,7 @@ namespace Rewired
 						// to Il2CppObjectBaseToPtr as is.
 						set
 						{
-							*(System.IntPtr*)((System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(System.IntPtr*)(this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -169,12 +169,12 @@ namespace Rewired
 					{
 						get
 						{
-							System.IntPtr value = (System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version);
+							System.IntPtr value = this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version);
 							return *(int*)value;
 						}
 						set
 						{
-							*(int*)((System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version)) = value;
+							*(int*)(this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version)) = value;
 						}
 					}
 
@@ -182,12 +182,12 @@ namespace Rewired
 					{
 						get
 						{
-							System.IntPtr value = (System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount);
+							System.IntPtr value = this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount);
 							return *(int*)value;
 						}
 						set
 						{
-							*(int*)((System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
+							*(int*)(this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
 						}
 					}
 
@@ -199,7 +199,7 @@ namespace Rewired
 					{
 						get
 						{
-							System.IntPtr value = (System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryJoystick);
+							System.IntPtr value = this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryJoystick);
 							System.IntPtr pointer = *(System.IntPtr*)value;
 							if (pointer == System.IntPtr.Zero)
 							{
@@ -209,7 +209,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(System.IntPtr*)((System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryJoystick)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(System.IntPtr*)(this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryJoystick)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -217,7 +217,7 @@ namespace Rewired
 					{
 						get
 						{
-							System.IntPtr value = (System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryJoystick);
+							System.IntPtr value = this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryJoystick);
 							System.IntPtr pointer = *(System.IntPtr*)value;
 							if (pointer == System.IntPtr.Zero)
 							{
@@ -227,7 +227,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(System.IntPtr*)((System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryJoystick)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(System.IntPtr*)(this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryJoystick)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -240,7 +240,7 @@ namespace Rewired
 					{
 						get
 						{
-							System.IntPtr value = (System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryElementMap);
+							System.IntPtr value = this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryElementMap);
 							System.IntPtr pointer = *(System.IntPtr*)value;
 							if (pointer == System.IntPtr.Zero)
 							{
@@ -250,7 +250,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(System.IntPtr*)((System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryElementMap)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(System.IntPtr*)(this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryElementMap)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -258,7 +258,7 @@ namespace Rewired
 					{
 						get
 						{
-							System.IntPtr value = (System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryElementMap);
+							System.IntPtr value = this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryElementMap);
 							System.IntPtr pointer = *(System.IntPtr*)value;
 							if (pointer == System.IntPtr.Zero)
 							{
@@ -268,7 +268,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(System.IntPtr*)((System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryElementMap)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(System.IntPtr*)(this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryElementMap)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -280,12 +280,12 @@ namespace Rewired
 					{
 						get
 						{
-							System.IntPtr value = (System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
+							System.IntPtr value = this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
 							return *(bool*)value;
 						}
 						set
 						{
-							*(bool*)((System.IntPtr)this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive)) = value;
+							*(bool*)(this.Pointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive)) = value;
 						}
 					}
 

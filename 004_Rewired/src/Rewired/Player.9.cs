@@ -33,12 +33,12 @@ public sealed partial class Player : Il2CppSystem.Object
 						// The offset is looked up again on every access. The resulting pointer
 						// points into the native object, so it is valid only while that object is
 						// alive and must not be kept past this statement.
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr01));
+						IntPtr value = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr01));
 						return *(ElementAssignmentConflictInfo*)value;
 					}
 					set
 					{
-						*(ElementAssignmentConflictInfo*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr01)) = value;
+						*(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr01)) = value;
 					}
 				}
 
@@ -50,12 +50,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr02));
+						IntPtr value = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr02));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr02)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr02)) = value;
 					}
 				}
 
@@ -63,12 +63,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr03));
+						IntPtr value = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr03));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr03)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr03)) = value;
 					}
 				}
 
@@ -82,7 +82,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr04));
+						IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr04));
 						Player.ControllerHelper.ConflictCheckingHelper result;
 						if (!(intPtr == IntPtr.Zero))
 						{
@@ -94,7 +94,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr04)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr04)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -102,12 +102,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr05));
+						IntPtr value = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr05));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr05)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr05)) = value;
 					}
 				}
 
@@ -115,12 +115,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr06));
+						IntPtr value = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr06));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr06)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr06)) = value;
 					}
 				}
 
@@ -132,7 +132,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr07));
+						IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr07));
 						CustomControllerMap result;
 						if (!(intPtr == IntPtr.Zero))
 						{
@@ -144,7 +144,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr07)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr07)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -156,7 +156,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr08));
+						IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr08));
 						CustomControllerMap result;
 						if (!(intPtr == IntPtr.Zero))
 						{
@@ -168,7 +168,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr08)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr08)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -179,12 +179,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr09));
+						IntPtr value = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr09));
 						return *(bool*)value;
 					}
 					set
 					{
-						*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr09)) = value;
+						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr09)) = value;
 					}
 				}
 
@@ -192,12 +192,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr10));
+						IntPtr value = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr10));
 						return *(bool*)value;
 					}
 					set
 					{
-						*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr10)) = value;
+						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr10)) = value;
 					}
 				}
 
@@ -205,12 +205,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr11));
+						IntPtr value = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr11));
 						return *(bool*)value;
 					}
 					set
 					{
-						*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr11)) = value;
+						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr11)) = value;
 					}
 				}
 
@@ -218,12 +218,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr12));
+						IntPtr value = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr12));
 						return *(bool*)value;
 					}
 					set
 					{
-						*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr12)) = value;
+						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr12)) = value;
 					}
 				}
 
@@ -231,12 +231,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr13));
+						IntPtr value = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr13));
 						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr13)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr13)) = value;
 					}
 				}
 
@@ -247,7 +247,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr14));
+						IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr14));
 						CustomController result;
 						if (!(intPtr == IntPtr.Zero))
 						{
@@ -259,7 +259,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr14)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr14)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -271,12 +271,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr15));
+						IntPtr value = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr15));
 						return *(ElementAssignmentConflictInfo*)value;
 					}
 					set
 					{
-						*(ElementAssignmentConflictInfo*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr15)) = value;
+						*(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr15)) = value;
 					}
 				}
 
@@ -288,7 +288,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr16));
+						IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr16));
 						Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
 						if (!(intPtr == IntPtr.Zero))
 						{
@@ -300,7 +300,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr16)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoIterator2.fieldPtr16)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 			}
@@ -396,15 +396,15 @@ public sealed partial class Player : Il2CppSystem.Object
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 766929, XrefRangeEnd = 766942, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> GetConflictEnumerator()
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
 					// The lookup uses the object's runtime class, so an override in a derived
 					// native class is the one that runs.
-					IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetConflictEnumerator);
+					IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetConflictEnumerator);
 					// No arguments are passed. A native exception comes back through exception
 					// instead of being thrown, so the next line has to run before the result is
 					// used; otherwise a failed call would look like a null result.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// A zero result maps to null instead of a wrapper that points at nothing.
 					if (intPtr == IntPtr.Zero)
@@ -417,12 +417,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				[CallerCount(0)]
 				public unsafe Il2CppSystem.Collections.IEnumerator GetEnumerator()
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetEnumerator);
+					IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEnumerator);
 					// Same dispatch and exception order as GetConflictEnumerator. Here the result
 					// is wrapped in the non-generic enumerator interface.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					if (intPtr == IntPtr.Zero)
 					{
@@ -439,10 +439,10 @@ public sealed partial class Player : Il2CppSystem.Object
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 766942, XrefRangeEnd = 766946, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				public unsafe bool MoveNext()
 				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_MoveNext);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+					IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The runtime returns the bool boxed. It is unboxed and copied out here.
 					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -453,10 +453,10 @@ public sealed partial class Player : Il2CppSystem.Object
 					[CallerCount(0)]
 					get
 					{
-						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exception = IntPtr.Zero;
-						IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Current);
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+						IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Current);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						// The struct also comes back boxed. Dereferencing it copies the value, so
 						// later MoveNext calls do not change a value already returned.

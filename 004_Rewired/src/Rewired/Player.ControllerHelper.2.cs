@@ -199,7 +199,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					// MoveNext unboxes the returned pointer with no zero check, so it relies on
 					// the native method always returning a boxed bool; a null result here would be
 					// read as memory rather than mapped to false.
-					return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 
 				public unsafe ElementAssignmentConflictInfo Current
@@ -214,7 +214,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// Current copies the struct out of the boxed native value, so the caller
 						// gets a snapshot that does not follow later changes to the iterator's
 						// state.
-						return *(ElementAssignmentConflictInfo*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+						return *(ElementAssignmentConflictInfo*)IL2CPP.il2cpp_object_unbox(intPtr);
 					}
 				}
 

@@ -23,7 +23,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_State);
 							// The native field is read as a 32-bit int. The value is copied out,
 							// so later changes to the native field do not affect the returned
@@ -32,7 +32,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_State);
 							*(int*)((byte*)intPtr + il2cpp_field_get_offset) = value;
 						}
@@ -42,13 +42,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_Timeout);
 							return *(int*)((byte*)intPtr + il2cpp_field_get_offset);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_Timeout);
 							*(int*)((byte*)intPtr + il2cpp_field_get_offset) = value;
 						}
@@ -61,7 +61,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_Helper);
 							IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + il2cpp_field_get_offset);
 							PollingHelper result;
@@ -85,7 +85,7 @@ namespace Rewired
 							// The target object must be non-null. The assigned value may be null,
 							// because the plain conversion below is used for it and writes a zero
 							// reference.
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_Helper);
 							*(IntPtr*)((byte*)intPtr + il2cpp_field_get_offset) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
@@ -95,13 +95,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_Flags);
 							return *(int*)((byte*)intPtr + il2cpp_field_get_offset);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_Flags);
 							*(int*)((byte*)intPtr + il2cpp_field_get_offset) = value;
 						}
@@ -177,7 +177,7 @@ namespace Rewired
 						// The exception check must come before the unbox. If the call failed, the
 						// returned pointer is not a valid boxed bool.
 						Il2CppException.RaiseExceptionIfNecessary(value);
-						return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(obj));
+						return *(bool*)(IL2CPP.il2cpp_object_unbox(obj));
 					}
 
 					public unsafe ControllerPollingInfo LatestInfo
@@ -258,7 +258,7 @@ namespace Rewired
 						{
 							// The polling info is stored inline as a struct in the native object,
 							// not as a reference.
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_PollingInfo);
 							// Boxing copies the struct at the field's address into a new object.
 							// Changes made through the returned wrapper are not written back into

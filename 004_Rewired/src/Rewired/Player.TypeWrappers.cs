@@ -45,12 +45,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     // This fails early when the wrapper has no native object, before any pointer
                     // is handed to the runtime.
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = IntPtr.Zero;
                     // il2cpp_object_get_virtual_method resolves the method against the runtime
                     // class of this object before the call. Any native exception is written to ptr
                     // instead of unwinding through managed code.
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ptr);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
                     // This must run before result is used. When ptr is nonzero it throws the
                     // native exception as a managed one, and result is not meaningful then.
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -62,9 +62,9 @@ public sealed partial class Player : Il2CppSystem.Object
                 [CallerCount(0)]
                 public unsafe Il2CppSystem.Collections.IEnumerator Method_Private_Virtual_Final_New_IEnumerator_0()
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = IntPtr.Zero;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ptr);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                     // Like the generic accessor, this maps a zero pointer to null.
                     return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(result);
@@ -74,13 +74,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 771827, XrefRangeEnd = 771851, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 public unsafe bool MoveNext()
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = IntPtr.Zero;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ptr);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                     // The native method returns its bool boxed, so the result is unboxed and only
                     // its first byte is read; any nonzero byte counts as true.
-                    return *(byte*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2) != 0;
+                    return *(byte*)IL2CPP.il2cpp_object_unbox(ptr2) != 0;
                 }
 
                 public unsafe ControllerPollingInfo Current
@@ -88,9 +88,9 @@ public sealed partial class Player : Il2CppSystem.Object
                     [CallerCount(0)]
                     get
                     {
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ptr = IntPtr.Zero;
-                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ptr);
+                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
                         Il2CppException.RaiseExceptionIfNecessary(ptr);
                         // The result is wrapped without a zero check, unlike the
                         // reference-returning members. The value comes back boxed because
@@ -103,11 +103,11 @@ public sealed partial class Player : Il2CppSystem.Object
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 771851, XrefRangeEnd = 771857, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 public unsafe void Method_Private_Virtual_Final_New_Void_0()
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = IntPtr.Zero;
                     // The invoke result is discarded because the native method returns nothing.
                     // The exception check after it still matters.
-                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ptr);
+                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                 }
 
@@ -115,9 +115,9 @@ public sealed partial class Player : Il2CppSystem.Object
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 771857, XrefRangeEnd = 771859, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 public unsafe void Method_Private_Virtual_Final_New_Void_1()
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = IntPtr.Zero;
-                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ptr);
+                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                 }
 
@@ -131,9 +131,9 @@ public sealed partial class Player : Il2CppSystem.Object
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 771859, XrefRangeEnd = 771861, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                     get
                     {
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ptr = IntPtr.Zero;
-                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ptr);
+                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
                         Il2CppException.RaiseExceptionIfNecessary(ptr);
                         return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(result);
                     }
@@ -143,12 +143,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 [CachedScanResults(RefRangeStart = 771872, RefRangeEnd = 771874, XrefRangeStart = 771868, XrefRangeEnd = 771872, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 public unsafe void ReleaseEnumerator()
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = IntPtr.Zero;
                     // This call passes the method pointer as it is, with no
                     // il2cpp_object_get_virtual_method lookup, so it always runs the method that
                     // pointer names and never an override on the runtime class.
-                    IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_ReleaseEnumerator_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ptr);
+                    IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingState2.NativeMethodInfoPtr_ReleaseEnumerator_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                 }
             }
@@ -162,7 +162,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         // The field address is the native object address plus the field offset.
                         // With the object at 0x1000 and an offset of 0x18, the struct starts at
                         // 0x1018. The struct is stored inline, not behind a reference.
-                        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeUBlmqFieldPtr));
+                        IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeUBlmqFieldPtr));
                         // Boxing copies the inline struct into a new object, so the returned
                         // wrapper is a snapshot. Changes made to it never reach this iterator, and
                         // there is no setter.
@@ -176,14 +176,14 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         // This reads a raw 32-bit int at the field offset, with no range check.
                         // Any value the native side stored comes back unchanged.
-                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeStateFieldPtr));
+                        IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeStateFieldPtr));
                         return *(int*)(void*)ptr;
                     }
                     set
                     {
                         // The write goes straight into native memory. The native code sees the new
                         // value on its next read.
-                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeStateFieldPtr));
+                        IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeStateFieldPtr));
                         *(int*)(void*)ptr = value;
                     }
                 }
@@ -192,12 +192,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeVZcaFieldPtr));
+                        IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeVZcaFieldPtr));
                         return *(int*)(void*)ptr;
                     }
                     set
                     {
-                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeVZcaFieldPtr));
+                        IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeVZcaFieldPtr));
                         *(int*)(void*)ptr = value;
                     }
                 }
@@ -206,7 +206,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOwnerFieldPtr));
+                        IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOwnerFieldPtr));
                         // A reference field holds a native object pointer. Zero means the field is
                         // empty.
                         IntPtr intPtr = *(IntPtr*)(void*)ptr;
@@ -218,7 +218,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // getter turns back into null.
                     set
                     {
-                        *(IntPtr*)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOwnerFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                        *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOwnerFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
                     }
                 }
 
@@ -226,12 +226,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAjiUFieldPtr));
+                        IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAjiUFieldPtr));
                         return *(int*)(void*)ptr;
                     }
                     set
                     {
-                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAjiUFieldPtr));
+                        IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAjiUFieldPtr));
                         *(int*)(void*)ptr = value;
                     }
                 }
@@ -240,12 +240,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeCounterFieldPtr));
+                        IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeCounterFieldPtr));
                         return *(int*)(void*)ptr;
                     }
                     set
                     {
-                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeCounterFieldPtr));
+                        IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeCounterFieldPtr));
                         *(int*)(void*)ptr = value;
                     }
                 }
@@ -254,7 +254,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAuxFieldPtr1));
+                        IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAuxFieldPtr1));
                         IntPtr intPtr = *(IntPtr*)(void*)ptr;
                         return (!(intPtr == IntPtr.Zero)) ? new Joystick(intPtr) : null;
                     }
@@ -262,7 +262,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // read of ActiveJoystick gives null.
                     set
                     {
-                        *(IntPtr*)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAuxFieldPtr1)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                        *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAuxFieldPtr1)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
                     }
                 }
 
@@ -273,7 +273,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         // This is a copy like PollingInfo, taken from its own inline field.
                         // Reading it twice can give different values if the native side changes
                         // the field in between.
-                        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAuxFieldPtr2));
+                        IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAuxFieldPtr2));
                         return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, value));
                     }
                 }
@@ -283,7 +283,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     get
                     {
                         // This is also a snapshot. It is read-only through this wrapper.
-                        IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeHKJtFieldPtr));
+                        IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeHKJtFieldPtr));
                         return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, value));
                     }
                 }
@@ -292,7 +292,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOKqpFieldPtr));
+                        IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOKqpFieldPtr));
                         IntPtr intPtr = *(IntPtr*)(void*)ptr;
                         // A zero field gives null. Callers must check for null before calling
                         // MoveNext on the result.
@@ -302,7 +302,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // releases or disposes the previous one.
                     set
                     {
-                        *(IntPtr*)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOKqpFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                        *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOKqpFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
                     }
                 }
             }

@@ -12,15 +12,14 @@ namespace Rewired {
                 // Each property reads or writes the native object's field in place: the object's
                 // base pointer plus the field offset the runtime reports. A zero pointer in the
                 // field becomes null instead of an empty wrapper.
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_Elements);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_Elements);
                 IntPtr valuePtr = *(IntPtr *) fieldPtr;
                 // The wrapper is built around the native pointer each time it is read, so two
                 // reads give distinct managed objects over the same native collection.
                 return valuePtr == IntPtr.Zero ? null : new ReadOnlyCollection<PlayerController.Element>(valuePtr);
             }
             set =>
-                *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)
-                               this) +
+                *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                            (int)
                            IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_Elements)) =
                     IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
@@ -28,13 +27,12 @@ namespace Rewired {
 
         public unsafe ReadOnlyCollection<PlayerController.Button> Buttons {
             get {
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_Buttons);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_Buttons);
                 IntPtr valuePtr = *(IntPtr *) fieldPtr;
                 return valuePtr == IntPtr.Zero ? null : new ReadOnlyCollection<PlayerController.Button>(valuePtr);
             }
             set =>
-                *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)
-                                  this) +
+                *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                            (int)
                            IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_Buttons)) =
                     IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
@@ -42,13 +40,12 @@ namespace Rewired {
 
         public unsafe ReadOnlyCollection<PlayerController.Axis> Axes {
             get {
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.nativeAxesField);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.nativeAxesField);
                 IntPtr valuePtr = *(IntPtr *) fieldPtr;
                 return valuePtr == IntPtr.Zero ? null : new ReadOnlyCollection<PlayerController.Axis>(valuePtr);
             }
             set =>
-                *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)
-                               this) +
+                *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                            (int)
                            IL2CPP.il2cpp_field_get_offset(PlayerController
                                .nativeAxesField)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
@@ -58,13 +55,12 @@ namespace Rewired {
             get {
                 // This is a mutable native List, unlike the read-only collections above, so
                 // changes through it reach the native object directly.
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ElementRecords);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ElementRecords);
                 IntPtr valuePtr = *(IntPtr *) fieldPtr;
                 return valuePtr == IntPtr.Zero ? null : new List<PlayerController.Element.ElementRecord>(valuePtr);
             }
             set =>
-                *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)
-                               this) +
+                *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                            (int)
                            IL2CPP.il2cpp_field_get_offset(PlayerController
                                .NativeFieldInfoPtr_ElementRecords)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
@@ -72,15 +68,14 @@ namespace Rewired {
 
         public unsafe Action<int, bool> EnabledChanged {
             get {
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_EnabledChanged);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_EnabledChanged);
                 IntPtr valuePtr = *(IntPtr *) fieldPtr;
                 // The native delegate is wrapped per read; assigning replaces the whole native
                 // delegate in the field rather than adding a handler to it.
                 return valuePtr == IntPtr.Zero ? null : new Action<int, bool>(valuePtr);
             }
             set =>
-                *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)
-                               this) +
+                *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                            (int)
                            IL2CPP.il2cpp_field_get_offset(PlayerController
                                .NativeFieldInfoPtr_EnabledChanged)) =
@@ -89,13 +84,12 @@ namespace Rewired {
 
         public unsafe Action<int, float> AxisChanged {
             get {
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_AxisChanged);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_AxisChanged);
                 IntPtr valuePtr = *(IntPtr *) fieldPtr;
                 return valuePtr == IntPtr.Zero ? null : new Action<int, float>(valuePtr);
             }
             set =>
-                *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)
-                               this) +
+                *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                            (int)
                            IL2CPP.il2cpp_field_get_offset(PlayerController
                                .NativeFieldInfoPtr_AxisChanged)) =
@@ -104,13 +98,12 @@ namespace Rewired {
 
         public unsafe Action<bool> StateChanged {
             get {
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.nativeFieldInfoPtr13);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.nativeFieldInfoPtr13);
                 IntPtr valuePtr = *(IntPtr *) fieldPtr;
                 return valuePtr == IntPtr.Zero ? null : new Action<bool>(valuePtr);
             }
             set =>
-                *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)
-                               this) +
+                *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                            (int)
                            IL2CPP.il2cpp_field_get_offset(PlayerController
                                .nativeFieldInfoPtr13)) =
@@ -134,7 +127,7 @@ namespace Rewired {
                 Il2CppClassPointerStore<PlayerController.Definition>.NativeClassPtr)) {
                 IntPtr exception = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(PlayerController.Definition.NativeMethodInfoPtr_Method_Public_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void **)null, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)null, ref exception);
                 // Any exception thrown by native code is captured in this pointer and rethrown
                 // here as a managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -179,30 +172,27 @@ namespace Rewired {
 
             public unsafe bool enabled {
                 get =>
-                    *(byte *) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_enabled)) != 0;
-                set => *(byte *) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)
-                                                               this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_enabled)) = value ? (byte) 1 : (byte) 0;
+                    *(byte *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_enabled)) != 0;
+                set => *(byte *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_enabled)) = value ? (byte) 1 : (byte) 0;
             }
 
             public unsafe int playerId {
-                get => *(int *) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                get => *(int *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  (int)
                                  IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_playerId));
                 set =>
-                    *(int *) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)
-                                                           this) +
+                    *(int *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (int)
                               IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_playerId)) = value;
             }
 
             public unsafe ICollection<PlayerController.Element.Definition> elements {
                 get {
-                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_elements);
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_elements);
                     IntPtr valuePtr = *(IntPtr *) fieldPtr;
                     return valuePtr == IntPtr.Zero ? null : new ICollection<PlayerController.Element.Definition>(valuePtr);
                 }
-                set => *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)
-                                                               this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_elements)) =
+                set => *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_elements)) =
                     IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
             }
         }
@@ -302,7 +292,7 @@ namespace Rewired {
                 };
                 IL2CPP.il2cpp_runtime_invoke(PlayerController.Element
                         .NativeMethodInfoPtr_Method_Internal_Void_PlayerController_Definition_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void **) objPtr, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) objPtr, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -313,11 +303,11 @@ namespace Rewired {
                 get {
                     // This call keeps the null check for a collected or missing native object
                     // ahead of the invoke; its result is unused.
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
                     IntPtr num = IL2CPP.il2cpp_runtime_invoke(PlayerController.Element
                             .NativeMethodInfoPtr_get_player_Protected_get_Player_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void **) null, ref exception);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) null, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     IntPtr ptr = num;
                     // A zero pointer from native code maps to a null Player.
@@ -333,11 +323,11 @@ namespace Rewired {
                 [CachedScanResults(RefRangeStart = 735881, RefRangeEnd = 735883, XrefRangeStart = 735881,
                     XrefRangeEnd = 735881, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 get {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
                     IntPtr num = IL2CPP.il2cpp_runtime_invoke(PlayerController.Element
                             .NativeMethodInfoPtr_get_selfAndParentEnabled_Protected_get_Boolean_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void **) null, ref exception);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) null, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The native getter returns a boxed bool, so the result is unboxed and its
                     // first byte compared with zero; a null return here would be dereferenced
@@ -349,11 +339,11 @@ namespace Rewired {
             public unsafe bool isMemberElement {
                 [CallerCount(0)]
                 get {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
                     IntPtr num = IL2CPP.il2cpp_runtime_invoke(PlayerController.Element
                             .NativeMethodInfoPtr_get_isMemberElement_Internal_get_Boolean_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void **) null, ref exception);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) null, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // Same unboxing as selfAndParentEnabled: any nonzero byte reads as true, and
                     // the call relies on the native getter never returning a null box.
@@ -364,11 +354,11 @@ namespace Rewired {
             public unsafe bool enabled {
                 [CallerCount(0)]
                 get {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
                     IntPtr num = IL2CPP.il2cpp_runtime_invoke(PlayerController.Element
                             .NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void **) null, ref exception);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) null, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The native bool comes back boxed; only its first byte is read, and any
                     // nonzero value counts as true.
@@ -379,11 +369,11 @@ namespace Rewired {
             public unsafe string name {
                 [CallerCount(11)]
                 get {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
                     IntPtr num = IL2CPP.il2cpp_runtime_invoke(PlayerController.Element
                             .NativeMethodInfoPtr_get_name_Public_get_String_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void **) null, ref exception);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) null, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The native string is converted to a new managed string on each read; a zero
                     // pointer gives null.
@@ -391,7 +381,7 @@ namespace Rewired {
                 }
                 [CallerCount(0)]
                 set {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
                     IntPtr* objPtr = stackalloc IntPtr[1]
                     {
@@ -399,20 +389,20 @@ namespace Rewired {
                     };
                     IL2CPP.il2cpp_runtime_invoke(PlayerController.Element
                             .NativeMethodInfoPtr_set_name_Public_set_Void_String_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void **) objPtr, ref exception);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) objPtr, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
             }
 
             [CallerCount(11353)]
             public unsafe void Update() {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(
                     IL2CPP.il2cpp_object_get_virtual_method(
-                        IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this),
+                        IL2CPP.Il2CppObjectBaseToPtr(this),
                         PlayerController.Element.NativeMethodInfoPtr_Update_Internal_Virtual_New_Void_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void **) null, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -47,7 +47,7 @@ namespace Rewired
                     // The field holds a reference, so the value at the offset is itself a pointer.
                     // Each read builds a new wrapper, so two reads of the same parent are not the
                     // same managed object even though they point at the same native one.
-                    var intPtr2 = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer +
+                    var intPtr2 = *(IntPtr*)((byte*)(this).Pointer +
                                              (int)IL2CPP.il2cpp_field_get_offset(
                                                  NativeFieldInfoPtr_ParentController));
 
@@ -58,7 +58,7 @@ namespace Rewired
                 }
                 // The pointer is written straight into the field, and no native setter runs.
                 set =>
-                    *(IntPtr*) ((byte*) ((Il2CppObjectBase) this).Pointer +
+                    *(IntPtr*) ((byte*) (this).Pointer +
                                 (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentController)) =
                     IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
             }
@@ -67,22 +67,22 @@ namespace Rewired
             {
                 get
                 {
-                    var intPtr2 = (IntPtr) ((byte*) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled));
+                    var intPtr2 = (IntPtr) ((byte*) (this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled));
                     // Native booleans take one byte here, and any nonzero byte reads as true.
                     return *(sbyte*) intPtr2 != 0;
                 }
                 // Only 1 or 0 is ever written, so the getter and native readers agree.
-                set => *(sbyte*) ((byte*) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value ? (sbyte) 1 : (sbyte) 0;
+                set => *(sbyte*) ((byte*) (this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value ? (sbyte) 1 : (sbyte) 0;
             }
 
             public unsafe bool IsActive
             {
                 get
                 {
-                    var intPtr2 = (IntPtr) ((byte*) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive));
+                    var intPtr2 = (IntPtr) ((byte*) (this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive));
                     return *(sbyte*) intPtr2 != 0;
                 }
-                set => *(sbyte*) ((byte*) ((Il2CppObjectBase) this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive)) = value ? (sbyte) 1 : (sbyte) 0;
+                set => *(sbyte*) ((byte*) (this).Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive)) = value ? (sbyte) 1 : (sbyte) 0;
             }
 
             /// <summary>
@@ -93,7 +93,7 @@ namespace Rewired
             {
                 get
                 {
-                    var intPtr2 = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer +
+                    var intPtr2 = *(IntPtr*)((byte*)(this).Pointer +
                                              (int)IL2CPP.il2cpp_field_get_offset(
                                                  NativeFieldInfoPtr_ElementName));
 
@@ -101,7 +101,7 @@ namespace Rewired
                 }
                 // Each set converts the managed string into a new native string and stores its
                 // pointer.
-                set => *(IntPtr*) ((byte*) ((Il2CppObjectBase) this).Pointer +
+                set => *(IntPtr*) ((byte*) (this).Pointer +
                                                  (int) IL2CPP.il2cpp_field_get_offset(
                                                      NativeFieldInfoPtr_ElementName)) =
                     IL2CPP.ManagedStringToIl2Cpp(value);
@@ -222,7 +222,7 @@ namespace Rewired
                 public unsafe Definition() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Definition>.NativeClassPtr))
                 {
                     var exception = default(IntPtr);
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, ((Il2CppObjectBase) this).Pointer, (void**) null, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, (this).Pointer, (void**) null, ref exception);
                     // Any exception thrown by the native constructor is rethrown here as a managed
                     // exception, so a half-built wrapper is never returned silently.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -241,14 +241,14 @@ namespace Rewired
                     {
                         // Same one-byte layout as Element's flags, so any nonzero byte means
                         // enabled.
-                        var b = (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enabled));
+                        var b = (IntPtr)((byte*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enabled));
                         return *(sbyte*)b != 0;
                     }
                     set
                     {
                         // Normalized to exactly 1 or 0 before it is stored.
                         byte b2 = value ? (byte)1 : (byte)0;
-                        var b = (IntPtr)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enabled));
+                        var b = (IntPtr)((byte*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enabled));
                         *(sbyte*)b = (sbyte)b2;
                     }
                 }
@@ -259,7 +259,7 @@ namespace Rewired
                     {
                         // The field stores a string reference, so it is dereferenced before
                         // conversion.
-                        var b = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name));
+                        var b = *(IntPtr*)((byte*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name));
                         return IL2CPP.Il2CppStringToManaged(b);
                     }
                     set
@@ -267,7 +267,7 @@ namespace Rewired
                         // A new native string is created on every set, and the field is pointed at
                         // it.
                         var value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-                        var ptr = (byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name);
+                        var ptr = (byte*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name);
                         *(IntPtr*)ptr = value2;
                     }
                 }
@@ -275,7 +275,7 @@ namespace Rewired
                 [CallerCount(0)]
                 public unsafe Element CreateElement(PlayerController parent)
                 {
-                    var pointer = ((Il2CppObjectBase) this).Pointer;
+                    var pointer = (this).Pointer;
                     var exception = default(IntPtr);
                     // One argument slot, holding the parent pointer in the position the native
                     // signature expects.
@@ -352,7 +352,7 @@ namespace Rewired
                 var array = stackalloc IntPtr[2];
                 *array = IL2CPP.Il2CppObjectBaseToPtr(parent);
                 array[1] = IL2CPP.Il2CppObjectBaseToPtr(definition);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_PlayerController_Definition_0, ((Il2CppObjectBase) this).Pointer, (void**) array, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_PlayerController_Definition_0, (this).Pointer, (void**) array, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -370,7 +370,7 @@ namespace Rewired
                     // unboxed before it can be read.
                     var result = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_get_actionId_Public_get_Int32_0,
-                        ((Il2CppObjectBase) this).Pointer, (void**) null, ref exception);
+                        (this).Pointer, (void**) null, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // This reads the four bytes inside the boxed object.
                     return *(int*) IL2CPP.il2cpp_object_unbox(result);
@@ -388,7 +388,7 @@ namespace Rewired
                     // without unboxing.
                     var result = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_get_actionName_Public_get_String_0,
-                        ((Il2CppObjectBase) this).Pointer, (void**) null, ref exception);
+                        (this).Pointer, (void**) null, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return IL2CPP.Il2CppStringToManaged(result);
                 }
@@ -400,7 +400,7 @@ namespace Rewired
                     var exception = default(IntPtr);
                     var array = stackalloc IntPtr[1];
                     *array = IL2CPP.ManagedStringToIl2Cpp(value);
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_actionName_Public_set_Void_String_0, ((Il2CppObjectBase) this).Pointer, (void**) array, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_actionName_Public_set_Void_String_0, (this).Pointer, (void**) array, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
             }

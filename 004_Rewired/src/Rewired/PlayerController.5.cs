@@ -44,9 +44,9 @@ public partial class PlayerController : Il2CppSystem.Object {
 			// the duration of the invoke call.
 			IntPtr* ptr = stackalloc IntPtr[2];
 			IntPtr* ptr2 = ptr;
-			*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(parent);
+			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(parent);
 			ptr2 = ptr + 1;
-			*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(definition);
+			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(definition);
 			// The native constructor runs on an object already allocated by il2cpp_object_new in
 			// the chained constructor. Argument slots follow the native signature: parent first,
 			// then definition.
@@ -139,7 +139,7 @@ public partial class PlayerController : Il2CppSystem.Object {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 				// CreateElement is virtual natively, so it is resolved through this object's
 				// vtable before invoking.
 				IntPtr e = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.MouseAxis.Definition.NativeMethodInfoPtr_CreateElement_Internal_Virtual_Element_PlayerController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -192,11 +192,11 @@ public partial class PlayerController : Il2CppSystem.Object {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[3];
 			IntPtr* ptr2 = ptr;
-			*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(parent);
+			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(parent);
 			ptr2 = ptr + 1;
-			*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(definition);
+			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(definition);
 			ptr2 = ptr + 2;
-			*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(elementDefinitions);
+			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(elementDefinitions);
 			// Argument order must match the native constructor: parent, this element's definition,
 			// then the child definitions.
 			IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.CompoundElement.NativeMethodInfoPtr_Method_Internal_Void_PlayerController_Definition_ArrayOf_Definition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -226,7 +226,7 @@ public partial class PlayerController : Il2CppSystem.Object {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 			// Passes the managed list's native pointer. A null list passes zero, and how that is
 			// handled is left to the native method.
 			IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.CompoundElement.NativeMethodInfoPtr_SetElements_Internal_Void_List_1_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -239,7 +239,7 @@ public partial class PlayerController : Il2CppSystem.Object {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 			// Forwards a single element to the native AddElement and rethrows any native exception
 			// raised there.
 			IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.CompoundElement.NativeMethodInfoPtr_AddElement_Internal_Void_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -361,11 +361,11 @@ public partial class PlayerController : Il2CppSystem.Object {
 			// pointer. A null argument becomes zero.
 			IntPtr* ptr = stackalloc IntPtr[3];
 			IntPtr* ptr2 = ptr;
-			*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(parent);
+			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(parent);
 			ptr2 = ptr + 1;
-			*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(definition);
+			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(definition);
 			ptr2 = ptr + 2;
-			*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(definitions);
+			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(definitions);
 			// Argument order is parent, definition, then definitions. This uses the Axis2D
 			// overload of the three-argument constructor, not the CompoundElement one.
 			IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.Axis2D.NativeMethodInfoPtr_Method_Internal_Void_PlayerController_Definition_ArrayOf_Definition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);

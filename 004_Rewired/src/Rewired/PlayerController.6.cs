@@ -102,7 +102,7 @@ namespace Rewired
 					// The native getter returns the Vector2 boxed; unboxing yields a pointer into
 					// that box, and dereferencing copies the struct out before the box can be
 					// collected.
-					return *(Vector2*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr)).ToPointer();
+					return *(Vector2*)(IL2CPP.il2cpp_object_unbox(ptr)).ToPointer();
 				}
 			}
 
@@ -118,7 +118,7 @@ namespace Rewired
 					// unprocessed reading in derived native types are honoured.
 					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.Axis2D.NativeMethodInfoPtr_get_valueRaw_Public_Virtual_New_get_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return *(Vector2*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr)).ToPointer();
+					return *(Vector2*)(IL2CPP.il2cpp_object_unbox(ptr)).ToPointer();
 				}
 			}
 

@@ -104,7 +104,7 @@ namespace Rewired {
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				// The native getter returns a boxed System.Boolean; unboxing yields a pointer to
 				// its one-byte payload, and any nonzero byte reads as true.
-				return *(byte*)((IntPtr)IL2CPP.il2cpp_object_unbox(num)).ToPointer() != 0;
+				return *(byte*)(IL2CPP.il2cpp_object_unbox(num)).ToPointer() != 0;
 			}
 		}
 
@@ -118,7 +118,7 @@ namespace Rewired {
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				// The boxed Int32 payload is read as four bytes; num is assumed non-null because
 				// the native getter returns a value type, which is always boxed.
-				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(num)).ToPointer();
+				return *(int*)(IL2CPP.il2cpp_object_unbox(num)).ToPointer();
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace Rewired {
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				// The count comes straight from the native object and is not checked against the
 				// length of buttons.
-				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(num)).ToPointer();
+				return *(int*)(IL2CPP.il2cpp_object_unbox(num)).ToPointer();
 			}
 		}
 
@@ -186,7 +186,7 @@ namespace Rewired {
 				IntPtr val = IntPtr.Zero;
 				IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_get_axisCount_Public_Virtual_Final_New_get_Int32_0), self, (void**)null, ref val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
-				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(num)).ToPointer();
+				return *(int*)(IL2CPP.il2cpp_object_unbox(num)).ToPointer();
 			}
 		}
 
@@ -198,7 +198,7 @@ namespace Rewired {
 				IntPtr val = IntPtr.Zero;
 				IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_get_elementCount_Public_Virtual_Final_New_get_Int32_0), self, (void**)null, ref val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
-				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(num)).ToPointer();
+				return *(int*)(IL2CPP.il2cpp_object_unbox(num)).ToPointer();
 			}
 		}
 

@@ -32,12 +32,12 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 	{
 		// The result is discarded. The call only makes the method throw early when this wrapper
 		// has no native object.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** parameters = null;
 		// Dispatch goes through the object's virtual method lookup, so an override in the runtime
 		// type is the one invoked.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), parameters, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref zero);
 		// A native exception is written into zero rather than returned. It must be rethrown here,
 		// before the return value is used.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -53,10 +53,10 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 	[CallerCount(0)]
 	public unsafe Il2CppSystem.Collections.IEnumerator Method_Private_Virtual_Final_New_IEnumerator_0()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** parameters = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), parameters, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		IntPtr value = intPtr;
 		return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.IEnumerator(value) : null;
@@ -66,14 +66,14 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 772237, XrefRangeEnd = 772259, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool MoveNext()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** parameters = null;
 		// With no arguments, parameters stays null. The boolean result comes back boxed.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), parameters, ref zero);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// Only reached when no exception was raised, so value holds a boxed bool to unbox.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 	}
 
 	/// <summary>
@@ -86,10 +86,10 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 		get
 		{
 			// Used only for the null-pointer throw, the same as in the other calls.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** parameters = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), parameters, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return new ControllerPollingInfo(intPtr);
 		}
@@ -103,10 +103,10 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 772259, XrefRangeEnd = 772265, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Method_Private_Virtual_Final_New_Void_0()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), parameters, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -118,10 +118,10 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 772265, XrefRangeEnd = 772268, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Method_Private_Virtual_Final_New_Void_1()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), parameters, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -134,10 +134,10 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 772268, XrefRangeEnd = 772270, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** parameters = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), parameters, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			IntPtr value = intPtr;
 			return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Object(value) : null;
@@ -152,11 +152,11 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 	[CachedScanResults(RefRangeStart = 772272, RefRangeEnd = 772273, XrefRangeStart = 772270, XrefRangeEnd = 772272, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Finish()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** parameters = null;
 		// A null parameter array is used because the method takes no arguments.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finish_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), parameters, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finish_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
