@@ -51,7 +51,7 @@ namespace Rewired
                             // stays correct as long as the field info pointer matches the loaded
                             // native class.
                             global::System.IntPtr* intPtr = (global::System.IntPtr*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictState));
-                            global::System.IntPtr intPtr2 = *(nint*)intPtr;
+                            global::System.IntPtr intPtr2 = *intPtr;
                             global::Il2CppSystem.Collections.Generic.IList<Player> result;
                             // A zero pointer in the slot means the native field is null. Null is
                             // returned here, because constructing a wrapper around a zero pointer
@@ -119,7 +119,7 @@ namespace Rewired
                         get
                         {
                             global::System.IntPtr* intPtr = (global::System.IntPtr*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_NextChecker));
-                            global::System.IntPtr intPtr2 = *(nint*)intPtr;
+                            global::System.IntPtr intPtr2 = *intPtr;
                             ReInput.ControllerHelper.ConflictCheckingHelper result;
                             if (intPtr2 == global::System.IntPtr.Zero)
                             {
@@ -148,7 +148,7 @@ namespace Rewired
                         get
                         {
                             global::System.IntPtr* intPtr = (global::System.IntPtr*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictEnumerator));
-                            global::System.IntPtr intPtr2 = *(nint*)intPtr;
+                            global::System.IntPtr intPtr2 = *intPtr;
                             global::Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
                             if (intPtr2 == global::System.IntPtr.Zero)
                             {
@@ -407,7 +407,7 @@ namespace Rewired
                 // One stack slot holds the single argument. It lives only for this call, which is
                 // all the runtime invoke needs.
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *(IntPtr*)(nint)((nuint)ptr + checked((nuint)0u * (nuint)((nuint)sizeof(IntPtr)))) = IL2CPP.ManagedStringToIl2Cpp(name);
+                *(IntPtr*)(nint)((nuint)ptr + checked((nuint)0u * (nuint)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(name);
                 // Passing a string means converting it into a new native string first. A null name
                 // is handed to ManagedStringToIl2Cpp as is, and how that is handled depends on
                 // that call and on the native method.

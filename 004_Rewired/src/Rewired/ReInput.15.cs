@@ -248,7 +248,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 						// Value-type fields are read by adding the field offset to the object's
 						// address; boxing copies the struct, so changes made through the returned
 						// wrapper do not reach this field.
-						IntPtr value = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_PollingInfo));
+						IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_PollingInfo));
 						// There is no setter because the struct is exposed only as a boxed copy.
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, value));
 					}
@@ -258,14 +258,14 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_ButtonCount));
+						IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_ButtonCount));
 						// Reads the int in place at the field offset; the setter writes there
 						// directly, with no range check.
 						return *(int*)(void*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_ButtonCount)) = value;
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_ButtonCount)) = value;
 					}
 				}
 
@@ -273,12 +273,12 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_AxisCount));
+						IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_AxisCount));
 						return *(int*)(void*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_AxisCount)) = value;
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_AxisCount)) = value;
 					}
 				}
 
@@ -286,7 +286,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr ptr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Controllers5));
+						IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Controllers5));
 						// Reference fields hold a raw object pointer; a zero pointer is returned
 						// as null rather than wrapped.
 						IntPtr intPtr = *(IntPtr*)(void*)ptr;
@@ -305,7 +305,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					// pointer.
 					set
 					{
-						*(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Controllers5)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Controllers5)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -315,12 +315,12 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					{
 						// Read and written in place with no bounds check against the length of the
 						// controller list.
-						IntPtr value = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Index));
+						IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Index));
 						return *(int*)(void*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Index)) = value;
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Index)) = value;
 					}
 				}
 
@@ -328,7 +328,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_LastPollingInfo));
+						IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_LastPollingInfo));
 						// Same boxed-copy rule as PollingInfo: the caller gets a snapshot, not a
 						// live view of the field.
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, value));
@@ -342,7 +342,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 						// Null when the native field is empty; otherwise a new wrapper is made on
 						// every read, so two reads give distinct managed objects for the same
 						// native object.
-						IntPtr ptr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Helper));
+						IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Helper));
 						IntPtr intPtr = *(IntPtr*)(void*)ptr;
 						Rewired.ReInput.ControllerHelper.PollingHelper result;
 						if (!(intPtr == IntPtr.Zero))
@@ -357,7 +357,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Helper)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Helper)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -367,7 +367,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					{
 						// The enumerator is wrapped on each read; advancing it through the wrapper
 						// moves the native enumerator shared with this object.
-						IntPtr ptr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_InfoEnumerator));
+						IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_InfoEnumerator));
 						IntPtr intPtr = *(IntPtr*)(void*)ptr;
 						Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 						if (!(intPtr == IntPtr.Zero))
@@ -382,7 +382,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_InfoEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_InfoEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 			}

@@ -101,7 +101,7 @@ namespace Rewired
                         // and writes straight into the native object's memory;
                         // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object
                         // behind it.
-                        return (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr);
+                        return (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr);
                     }
 
                     public unsafe ElementAssignmentConflictInfo ConflictInfo2

@@ -134,7 +134,7 @@ namespace Rewired
 
 						set
 						{
-							*(ElementAssignmentConflictInfo*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictInfo)) = value;
+							*(ElementAssignmentConflictInfo*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictInfo)) = value;
 						}
 					}
 
@@ -152,7 +152,7 @@ namespace Rewired
 
 						set
 						{
-							*(Int32*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
+							*(Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
 						}
 					}
 
@@ -171,7 +171,7 @@ namespace Rewired
 
 						set
 						{
-							*(Int32*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId)) = value;
+							*(Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId)) = value;
 						}
 					}
 
@@ -185,7 +185,7 @@ namespace Rewired
 
 						set
 						{
-							*(Int32*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)) = value;
+							*(Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)) = value;
 						}
 					}
 
@@ -199,7 +199,7 @@ namespace Rewired
 
 						set
 						{
-							*(Int32*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementId)) = value;
+							*(Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementId)) = value;
 						}
 					}
 
@@ -213,7 +213,7 @@ namespace Rewired
 
 						set
 						{
-							*(Int32*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryId)) = value;
+							*(Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryId)) = value;
 						}
 					}
 
@@ -227,7 +227,7 @@ namespace Rewired
 
 						set
 						{
-							*(Int32*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId)) = value;
+							*(Int32*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId)) = value;
 						}
 					}
 
@@ -247,7 +247,7 @@ namespace Rewired
 
 						set
 						{
-							*(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryJoystickMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryJoystickMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -264,7 +264,7 @@ namespace Rewired
 
 						set
 						{
-							*(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryJoystickMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryJoystickMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 				}

@@ -153,7 +153,7 @@ namespace Rewired
 							// The field address is the object base plus the offset the runtime
 							// reports for the field; the value lives inline in the object rather
 							// than behind a pointer.
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)((void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.currentPollingInfoPtr))));
+							IntPtr intPtr = (IntPtr)(void*)((IntPtr)((void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.currentPollingInfoPtr))));
 							// Boxing copies the struct out of the object, so the returned wrapper
 							// is a snapshot and changes made to it do not write back into this
 							// enumerator.
@@ -166,7 +166,7 @@ namespace Rewired
 						get
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_PollCount)));
+							IntPtr intPtr = (IntPtr)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_PollCount));
 							// Reads the 32-bit integer stored inline at the field address; the
 							// getter has no bounds or null checks beyond the object pointer
 							// itself.
@@ -175,7 +175,7 @@ namespace Rewired
 						set
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_PollCount)));
+							IntPtr intPtr = (IntPtr)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_PollCount));
 							*(int*)(void*)intPtr = value;
 						}
 					}
@@ -185,13 +185,13 @@ namespace Rewired
 						get
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldCursor)));
+							IntPtr intPtr = (IntPtr)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldCursor));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldCursor)));
+							IntPtr intPtr = (IntPtr)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldCursor));
 							*(int*)(void*)intPtr = value;
 						}
 					}
@@ -203,7 +203,7 @@ namespace Rewired
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// Reference fields hold a pointer at the offset, so it is dereferenced
 							// once to get the list object.
-							IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks3)));
+							IntPtr intPtr = *(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks3));
 							// A null native reference yields null rather than a wrapper around a
 							// zero pointer.
 							if (intPtr == (IntPtr)0)
@@ -217,7 +217,7 @@ namespace Rewired
 							// Stores the raw pointer of the new value; passing null writes zero,
 							// which the getter then reports as null.
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							*(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks3))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks3)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -226,13 +226,13 @@ namespace Rewired
 						get
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldSlotB)));
+							IntPtr intPtr = (IntPtr)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldSlotB));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldSlotB)));
+							IntPtr intPtr = (IntPtr)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldSlotB));
 							*(int*)(void*)intPtr = value;
 						}
 					}
@@ -242,7 +242,7 @@ namespace Rewired
 						get
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)((void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_LastPollingInfo))));
+							IntPtr intPtr = (IntPtr)(void*)((IntPtr)((void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_LastPollingInfo))));
 							// Same boxing as CurrentPollingInfo, so this is also a copy of the
 							// stored value.
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
@@ -258,7 +258,7 @@ namespace Rewired
 						get
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_OwnerHelper)));
+							IntPtr intPtr = *(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_OwnerHelper));
 							if (intPtr == IntPtr.Zero)
 							{
 								return null;
@@ -268,7 +268,7 @@ namespace Rewired
 						set
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							*(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_OwnerHelper))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_OwnerHelper)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -282,7 +282,7 @@ namespace Rewired
 						get
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldHelperRef)));
+							IntPtr intPtr = *(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldHelperRef));
 							if (intPtr == (IntPtr)0)
 							{
 								return null;
@@ -292,7 +292,7 @@ namespace Rewired
 						set
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							*(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldHelperRef))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldHelperRef)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 				}

@@ -48,7 +48,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			// il2cpp_runtime_invoke hands value-type results back boxed, so the box is unwrapped
 			// and the bool read from its payload; unlike the reference-returning methods there is
 			// no zero check before this read.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -61,7 +61,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(customController);
 			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyCustomController_Public_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -148,7 +148,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
 			// This uses the same unboxing as the bool methods, but the payload is read as
 			// ControllerType, so the managed enum's underlying size has to match the native one.
-			return *(global::Rewired.ControllerType*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(global::Rewired.ControllerType*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -198,7 +198,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			IntPtr* parms = null;
 			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButton_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -210,7 +210,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			IntPtr* parms = null;
 			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonDown_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -222,7 +222,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			IntPtr* parms = null;
 			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonUp_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -234,7 +234,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			IntPtr* parms = null;
 			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonChanged_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -246,7 +246,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			IntPtr* parms = null;
 			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(1)]
@@ -259,7 +259,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(joystick);
 			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoAssignJoystick_Public_Boolean_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]

@@ -20,7 +20,7 @@ namespace Rewired
 							// runtime-reported offset of ConflictInfo; resolving the offset on
 							// every access keeps it correct for whatever layout the loaded class
 							// has. A null wrapper throws here before any memory is touched.
-							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.ConflictInfoFieldPtr));
+							IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.ConflictInfoFieldPtr));
 							// ElementAssignmentConflictInfo is stored inline as a struct, so this
 							// copies it out; changing the returned value does not change the
 							// stored one.
@@ -31,7 +31,7 @@ namespace Rewired
 						{
 							// Writing goes through the same offset, so the setter overwrites the
 							// stored struct in place and the whole value is replaced at once.
-							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.ConflictInfoFieldPtr));
+							IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.ConflictInfoFieldPtr));
 							*(global::Rewired.ElementAssignmentConflictInfo*)ptr = value;
 						}
 					}
@@ -40,7 +40,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Helper));
+							IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Helper));
 							IntPtr intPtr = *(IntPtr*)ptr;
 							global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper result;
 							// A zero native pointer means the field holds no object, and it maps
@@ -62,7 +62,7 @@ namespace Rewired
 						{
 							// The setter stores the raw native pointer; passing null stores zero,
 							// which the getter reads back as null.
-							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Helper));
+							IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Helper));
 							*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -73,7 +73,7 @@ namespace Rewired
 						{
 							// Conflicts is a reference field, so only the pointer is read here;
 							// the sequence itself is not copied or advanced.
-							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Conflicts));
+							IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Conflicts));
 							IntPtr intPtr = *(IntPtr*)ptr;
 							Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ElementAssignmentConflictInfo> result;
 							// An unset sequence reads back as null, so callers must check for null
@@ -90,7 +90,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Conflicts));
+							IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Conflicts));
 							*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
