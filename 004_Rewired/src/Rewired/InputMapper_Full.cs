@@ -32,7 +32,7 @@ namespace Rewired
             IntPtr* args = stackalloc IntPtr[1];
             // A null delegate is passed to the native side as a zero pointer rather than being
             // rejected here, so what happens on null is decided by the native remove accessor.
-            args[(int)0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_StoppedEvent_Public_rem_Void_Action_1_StoppedEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -46,7 +46,7 @@ namespace Rewired
             IntPtr* args = stackalloc IntPtr[1];
             // The managed delegate is handed over by its native pointer, so removing it later must
             // pass the same delegate object, not a new one wrapping the same method.
-            args[(int)0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ConflictFoundEvent_Public_add_Void_Action_1_ConflictFoundEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -58,7 +58,7 @@ namespace Rewired
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
-            args[(int)0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ConflictFoundEvent_Public_rem_Void_Action_1_ConflictFoundEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -71,7 +71,7 @@ namespace Rewired
             IntPtr* args = stackalloc IntPtr[1];
             // The argument may be a listener or its parent; which one it is, and which listeners
             // are dropped, is decided on the native side.
-            args[(int)0] = IL2CPP.Il2CppObjectBaseToPtr(listenerOrParent);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(listenerOrParent);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveEventListeners_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -93,7 +93,7 @@ namespace Rewired
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
-            args[(int)0] = IL2CPP.Il2CppObjectBaseToPtr(listener);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(listener);
             // AddEventListeners and Initialize call native methods whose names are unreadable;
             // they are tied to these wrappers only by the method pointer, so the pointer field
             // must stay matched to the intended native method.
@@ -118,7 +118,7 @@ namespace Rewired
             IntPtr* args = stackalloc IntPtr[1];
             // The mapping context is passed by pointer; a null context reaches the native Start as
             // zero, and the boolean result reports whether the session started.
-            args[(int)0] = IL2CPP.Il2CppObjectBaseToPtr(mappingContext);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(mappingContext);
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Boolean_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the bool boxed, so it is unboxed and read in place; if the
@@ -155,8 +155,8 @@ namespace Rewired
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
-            args[(int)0] = IL2CPP.Il2CppObjectBaseToPtr(context);
-            args[(int)1] = IL2CPP.Il2CppObjectBaseToPtr(options);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(context);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
             // CanStart forwards to a private native method; its result is only the native answer,
             // and this wrapper adds no check of context or options, so a null for either is passed
             // on as a zero pointer.
@@ -172,7 +172,7 @@ namespace Rewired
             IntPtr* args = stackalloc IntPtr[1];
             // The same exception object is forwarded to the native handler; each of these static
             // helpers differs only in which native method pointer it invokes.
-            args[(int)0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
             // Static native methods are invoked with a zero instance pointer, so no object check
             // is made before the call.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BVBifaCMdhgaNaqvaGLeRANYQCbK_Private_Static_Void_Exception_0, IntPtr.Zero, (void**)args, ref exc);
@@ -184,7 +184,7 @@ namespace Rewired
         {
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
-            args[(int)0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_skrxiXVqsJoRGJwYwaOdhbycNem_Private_Static_Void_Exception_0, IntPtr.Zero, (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -194,7 +194,7 @@ namespace Rewired
         {
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
-            args[(int)0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HdVFKcXXPUCzWBfaydWRFrYSBbSf_Private_Static_Void_Exception_0, IntPtr.Zero, (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -204,7 +204,7 @@ namespace Rewired
         {
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
-            args[(int)0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cLIcWmRLFqFKDaYbnQdcSLnUwEc_Private_Static_Void_Exception_0, IntPtr.Zero, (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -214,7 +214,7 @@ namespace Rewired
         {
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
-            args[(int)0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SbofbThjdTpcdejAdpqVcocaJgIW_Private_Static_Void_Exception_0, IntPtr.Zero, (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -224,7 +224,7 @@ namespace Rewired
         {
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
-            args[(int)0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QDSSYfsYJunKnzfeJHxVBPvUcmgA_Private_Static_Void_Exception_0, IntPtr.Zero, (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -234,7 +234,7 @@ namespace Rewired
         {
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
-            args[(int)0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MHgJQwKIDPlSYpjuiZMqbJaSPJM_Private_Static_Void_Exception_0, IntPtr.Zero, (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -144,7 +144,7 @@ namespace Rewired
 				// One-slot argument array on the stack; the native call reads the argument
 				// pointers from it.
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_set_options_Public_set_Void_Options_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 			}
@@ -239,7 +239,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_add_InputMappedEvent_Public_add_Void_Action_1_InputMappedEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -256,7 +256,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_remove_InputMappedEvent_Public_rem_Void_Action_1_InputMappedEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -273,7 +273,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_add_ErrorEvent_Public_add_Void_Action_1_ErrorEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -289,7 +289,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_remove_ErrorEvent_Public_rem_Void_Action_1_ErrorEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -305,7 +305,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_add_CanceledEvent_Public_add_Void_Action_1_CanceledEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -321,7 +321,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_remove_CanceledEvent_Public_rem_Void_Action_1_CanceledEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -337,7 +337,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_add_TimedOutEvent_Public_add_Void_Action_1_TimedOutEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -353,7 +353,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_remove_TimedOutEvent_Public_rem_Void_Action_1_TimedOutEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -369,7 +369,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_add_StartedEvent_Public_add_Void_Action_1_StartedEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -385,7 +385,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_remove_StartedEvent_Public_rem_Void_Action_1_StartedEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -401,7 +401,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_add_StoppedEvent_Public_add_Void_Action_1_StoppedEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
