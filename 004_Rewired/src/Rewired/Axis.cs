@@ -14,7 +14,7 @@ namespace Rewired
 				{
 					// The field address is the object base plus the offset reported by the
 					// runtime. For example, a base of 0x1000 with an offset of 0x20 gives 0x1020.
-					IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareAxis));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareAxis));
 					IntPtr objectPointer = *(IntPtr*)fieldAddress;
 					// A zero pointer means the native field is unset, so the getter returns null
 					// instead of wrapping an address of zero.
@@ -22,7 +22,7 @@ namespace Rewired
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareAxis)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareAxis)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -145,11 +145,11 @@ namespace Rewired
 						{
 							// The instance field is read directly at its runtime offset, with no
 							// native call. The float layout must match the native field type.
-							return *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeWeightFieldPtr));
+							return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeWeightFieldPtr));
 						}
 						set
 						{
-							*(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeWeightFieldPtr)) = value;
+							*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeWeightFieldPtr)) = value;
 						}
 					}
 
@@ -157,11 +157,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIntensityFieldPtr));
+							return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIntensityFieldPtr));
 						}
 						set
 						{
-							*(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIntensityFieldPtr)) = value;
+							*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIntensityFieldPtr)) = value;
 						}
 					}
 

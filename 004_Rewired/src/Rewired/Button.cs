@@ -338,7 +338,7 @@ namespace Rewired
                 IntPtr exceptionStore = default(IntPtr);
                 // One pointer-sized slot holds the single argument. A null element is passed as a
                 // zero pointer, and the native side decides what that means.
-                void** exceptionStorePtr = stackalloc void*[(int) 1 * sizeof(void*)];
+                void** exceptionStorePtr = stackalloc void*[1 * sizeof(void*)];
                 *(IntPtr*) exceptionStorePtr = IL2CPP.Il2CppObjectBaseToPtr(element);
                 // The argument array must outlive the call, which the stack allocation guarantees
                 // within this method.
@@ -368,7 +368,7 @@ namespace Rewired
                 IntPtr exceptionStore = default(IntPtr);
                 // Same one-slot argument layout as ContainsElement. Keep this slot count in step
                 // with the native parameter count.
-                void** exceptionStorePtr = stackalloc void*[(int) 1 * sizeof(void*)];
+                void** exceptionStorePtr = stackalloc void*[1 * sizeof(void*)];
                 *(IntPtr*) exceptionStorePtr = IL2CPP.Il2CppObjectBaseToPtr(element);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_hoFfikGpTKipXMANBjOwMZNxBjv_Private_Int32_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), exceptionStorePtr, ref exceptionStore);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionStore);

@@ -76,7 +76,7 @@ namespace Rewired
                 // The managed runtime returns the double boxed; unboxing yields a pointer to the
                 // raw value, which is read directly. The same pattern applies to every double
                 // getter here.
-                return *(double*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+                return *(double*)(IL2CPP.il2cpp_object_unbox(result));
             }
         }
 
@@ -89,7 +89,7 @@ namespace Rewired
                 IntPtr num = default(IntPtr);
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_timeUnpressed_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                return *(double*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+                return *(double*)(IL2CPP.il2cpp_object_unbox(result));
             }
         }
 
@@ -102,7 +102,7 @@ namespace Rewired
                 IntPtr num = default(IntPtr);
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_lastTimePressed_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                return *(double*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+                return *(double*)(IL2CPP.il2cpp_object_unbox(result));
             }
         }
 
@@ -115,7 +115,7 @@ namespace Rewired
                 IntPtr num = default(IntPtr);
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_lastTimeUnpressed_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                return *(double*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+                return *(double*)(IL2CPP.il2cpp_object_unbox(result));
             }
         }
 
@@ -128,7 +128,7 @@ namespace Rewired
                 IntPtr num = default(IntPtr);
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_lastTimeStateChangedToPressed_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                return *(double*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+                return *(double*)(IL2CPP.il2cpp_object_unbox(result));
             }
         }
 
@@ -141,7 +141,7 @@ namespace Rewired
                 IntPtr num = default(IntPtr);
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_lastTimeStateChangedToUnpressed_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                return *(double*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+                return *(double*)(IL2CPP.il2cpp_object_unbox(result));
             }
         }
 
@@ -154,7 +154,7 @@ namespace Rewired
                 IntPtr num = default(IntPtr);
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_lastTimeStateChanged_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                return *(double*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+                return *(double*)(IL2CPP.il2cpp_object_unbox(result));
             }
         }
 

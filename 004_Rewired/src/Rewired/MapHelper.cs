@@ -53,7 +53,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IntPtr value = IntPtr.Zero;
                     // No parameters, so a null argument array is passed instead of allocating one.
                     void** ptr = null;
-                    IntPtr valuePtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                    IntPtr valuePtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
                     Il2CppException.RaiseExceptionIfNecessary(value);
                     IntPtr valuePtr2 = valuePtr;
                     // A zero pointer maps to null rather than to a wrapper around a null native
@@ -86,7 +86,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IntPtr value = IntPtr.Zero;
                 // Takes no arguments, so no argument array is allocated.
                 void** ptr = null;
-                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_Refresh_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_Refresh_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
             }
 
@@ -99,7 +99,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // The native generic method has a separate method-info pointer for each T. The
                 // generic store is resolved per type argument, so a call for one T never invokes
                 // another's instantiation.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FJMyRHPMUTNXMqskNsNyNoBbbsw_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FJMyRHPMUTNXMqskNsNyNoBbbsw_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 IntPtr valuePtr = intPtr;
                 return (intPtr == IntPtr.Zero) ? null : new ControllerMapHandle(valuePtr);
