@@ -21,7 +21,7 @@ namespace Rewired
                 IntPtr intPtr = num;
                 Il2CppSystem.Func<Controller, Il2CppSystem.Type, bool> result;
                 // A zero static field value means no filter is set and is returned as null.
-                if (intPtr == (IntPtr)0)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -131,7 +131,7 @@ namespace Rewired
                     // This first call only checks that the native object exists; its result is
                     // discarded and the call is made again for the invoke.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var ___res = (IntPtr)0;
+                    var ___res = IntPtr.Zero;
                     void** __args = null;
                     var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_elementIdentifier_Public_get_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
                     // A native exception from the invoked getter is rethrown here as a managed
@@ -140,7 +140,7 @@ namespace Rewired
                     IntPtr intPtr = __retval;
                     ControllerElementIdentifier result;
                     // A null native result yields null instead of a wrapper around address zero.
-                    if (__retval == (IntPtr)0)
+                    if (__retval == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -160,7 +160,7 @@ namespace Rewired
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var ___res = (IntPtr)0;
+                    var ___res = IntPtr.Zero;
                     void** __args = null;
                     var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isMemberElement_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
                     Il2CppException.RaiseExceptionIfNecessary(___res);
@@ -181,7 +181,7 @@ namespace Rewired
                     // native object.
                     IntPtr intPtr = *(IntPtr*)(void*)ptr;
                     Controller.Element.ElementBase result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -223,7 +223,7 @@ namespace Rewired
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeOwnerFieldPtr));
                     IntPtr intPtr = *(IntPtr*)(void*)ptr;
                     Controller result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -266,7 +266,7 @@ namespace Rewired
             public unsafe void Reset()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ___res = (IntPtr)0;
+                var ___res = IntPtr.Zero;
                 void** __args = null;
                 var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
                 Il2CppException.RaiseExceptionIfNecessary(___res);
@@ -281,7 +281,7 @@ namespace Rewired
             public unsafe void Refresh()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ___res = (IntPtr)0;
+                var ___res = IntPtr.Zero;
                 void** __args = null;
                 var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
                 Il2CppException.RaiseExceptionIfNecessary(___res);
@@ -292,7 +292,7 @@ namespace Rewired
             public unsafe void Validate()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ___res = (IntPtr)0;
+                var ___res = IntPtr.Zero;
                 void** __args = null;
                 var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
                 Il2CppException.RaiseExceptionIfNecessary(___res);
@@ -370,13 +370,13 @@ namespace Rewired
                     get
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        var ___res = (IntPtr)0;
+                        var ___res = IntPtr.Zero;
                         void** __args = null;
                         var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_IList_1_ButtonStateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
                         Il2CppException.RaiseExceptionIfNecessary(___res);
                         IntPtr intPtr = __retval;
                         Il2CppSystem.Collections.Generic.IList<Controller.Element.ElementBase.ButtonStateBase> result;
-                        if (__retval == (IntPtr)0)
+                        if (__retval == IntPtr.Zero)
                         {
                             result = null;
                         }
@@ -398,7 +398,7 @@ namespace Rewired
                 public unsafe void ApplyUpdate()
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var ___res = (IntPtr)0;
+                    var ___res = IntPtr.Zero;
                     void** __args = null;
                     var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
                     Il2CppException.RaiseExceptionIfNecessary(___res);

@@ -37,7 +37,7 @@ namespace Rewired
 						// A native null field maps to a managed null instead of a wrapper around
 						// address zero. Callers must therefore check for null before using the
 						// array.
-						if (intPtr == (IntPtr)0)
+						if (intPtr == IntPtr.Zero)
 						{
 							result = null;
 						}
@@ -63,7 +63,7 @@ namespace Rewired
 						Il2CppReferenceArray<ElementBase.ButtonStateBase> result;
 						// Same rule as Indices: an empty native slot yields null, not an empty
 						// array.
-						if (intPtr == (IntPtr)0)
+						if (intPtr == IntPtr.Zero)
 						{
 							result = null;
 						}
@@ -90,7 +90,7 @@ namespace Rewired
                         IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeCurrentItemFieldPtr));
 						IntPtr intPtr = *(IntPtr*)(void*)ptr;
                         ElementBase.ButtonStateBase result;
-						if (intPtr == (IntPtr)0)
+						if (intPtr == IntPtr.Zero)
 						{
 							result = null;
 						}
@@ -146,7 +146,7 @@ namespace Rewired
 						IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeChildrenFieldPtr));
 						IntPtr intPtr = *(IntPtr*)(void*)ptr;
                         Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<ElementBase.ButtonStateBase> result;
-						if (intPtr == (IntPtr)0)
+						if (intPtr == IntPtr.Zero)
 						{
 							result = null;
 						}

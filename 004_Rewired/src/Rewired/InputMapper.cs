@@ -17,7 +17,7 @@ namespace Rewired
 					// layout. A zero pointer means the native field holds null.
 					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMapper.ConflictFoundEventData.NativeFieldInfoPtr_assignment));
 					ElementAssignmentInfo result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -44,7 +44,7 @@ namespace Rewired
 					// rather than to an empty list.
 					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMapper.ConflictFoundEventData.NativeFieldInfoPtr_conflicts));
 					Il2CppSystem.Collections.Generic.IList<ElementAssignmentConflictInfo> result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -129,7 +129,7 @@ namespace Rewired
 					IntPtr intPtr3 = intPtr2;
 					InputMapper.Context result;
 					// A zero pointer from the getter means no context, and it surfaces as null.
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -247,7 +247,7 @@ namespace Rewired
 				arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pollingInfo));
 				arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 				// This is a static method, so a zero instance pointer is passed in place of this.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_IsPollingAllowed_Private_Static_Boolean_ControllerPollingInfo_Options_0, (IntPtr)0, (void**)arguments, ref intPtr);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_IsPollingAllowed_Private_Static_Boolean_ControllerPollingInfo_Options_0, IntPtr.Zero, (void**)arguments, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -266,7 +266,7 @@ namespace Rewired
 				arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
 				// The static call takes a zero instance pointer. The result is a boxed bool that
 				// is unboxed below, and only after any native exception has been raised.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_ValidateAssignment_Private_Static_Boolean_pThxtuVqMaBEYvaVZSoCzBClUDb_ControllerPollingInfo_Options_0, (IntPtr)0, (void**)arguments, ref intPtr);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_ValidateAssignment_Private_Static_Boolean_pThxtuVqMaBEYvaVZSoCzBClUDb_ControllerPollingInfo_Options_0, IntPtr.Zero, (void**)arguments, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 			}

@@ -45,7 +45,7 @@ namespace Rewired
                         Il2CppStructArray<ControllerType> result;
                         // A zero slot in native memory maps to a managed null rather than a
                         // wrapper around a null pointer.
-                        if (intPtr2 == (IntPtr)0)
+                        if (intPtr2 == IntPtr.Zero)
                         {
                             result = null;
                         }
@@ -75,7 +75,7 @@ namespace Rewired
                         IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.BindingTable.elementsFieldInfoPtr));
                         IntPtr intPtr2 = *(IntPtr*)intPtr;
                         Il2CppReferenceArray<Player.ControllerHelper.ControllerMapHandle> result;
-                        if (intPtr2 == (IntPtr)0)
+                        if (intPtr2 == IntPtr.Zero)
                         {
                             result = null;
                         }
@@ -253,7 +253,7 @@ namespace Rewired
                         IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.NativeFieldInfoPtr_AxisMappings));
                         IntPtr intPtr2 = *(IntPtr*)intPtr;
                         Il2CppSystem.Collections.Generic.List<Player.ControllerHelper.ControllerBinder.AxisMapping> result;
-                        if (intPtr2 == (IntPtr)0)
+                        if (intPtr2 == IntPtr.Zero)
                         {
                             result = null;
                         }
@@ -281,7 +281,7 @@ namespace Rewired
                         IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.NativeFieldInfoPtr_Owner));
                         IntPtr intPtr2 = *(IntPtr*)intPtr;
                         Player result;
-                        if (intPtr2 == (IntPtr)0)
+                        if (intPtr2 == IntPtr.Zero)
                         {
                             result = null;
                         }
@@ -360,7 +360,7 @@ namespace Rewired
                             IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.AxisMapping.NativeFieldInfoPtr_Map));
                             IntPtr intPtr2 = *(IntPtr*)intPtr;
                             ControllerMapCollection<JoystickMap> result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }

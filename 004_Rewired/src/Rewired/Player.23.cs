@@ -80,7 +80,7 @@ namespace Rewired {
                             // A zero native reference maps to null; otherwise a new managed
                             // wrapper is created around the same native object on each read, so
                             // two reads give distinct wrapper instances for one native map.
-                            return (intPtr == (IntPtr)0) ? null : new ActionElementMap(intPtr);
+                            return (intPtr == IntPtr.Zero) ? null : new ActionElementMap(intPtr);
                         }
                         // Stores the raw native pointer of the wrapper, so assigning null writes a
                         // zero reference into the native field.
@@ -115,7 +115,7 @@ namespace Rewired {
                     public unsafe MapHelper Owner {
                         get {
                             IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr4));
-                            return (intPtr == (IntPtr)0) ? null : new MapHelper(intPtr);
+                            return (intPtr == IntPtr.Zero) ? null : new MapHelper(intPtr);
                         }
                         set {
                             *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr4)) = IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -180,7 +180,7 @@ namespace Rewired {
                     public unsafe ControllerMapHandle Controller {
                         get {
                             IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr11));
-                            return (intPtr == (IntPtr)0) ? null : new ControllerMapHandle(intPtr);
+                            return (intPtr == IntPtr.Zero) ? null : new ControllerMapHandle(intPtr);
                         }
                         set {
                             *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldInfoPtr11)) = IL2CPP.Il2CppObjectBaseToPtr(value);

@@ -363,7 +363,7 @@ namespace Rewired
             Il2CppSystem.Collections.Generic.IList<InputActionSourceData> result;
             // A reference result comes back as an object pointer, not boxed. A zero pointer
             // becomes null rather than a wrapper around nothing, so callers must check for null.
-            if (intPtr == (IntPtr)0)
+            if (intPtr == IntPtr.Zero)
             {
                 result = null;
             }

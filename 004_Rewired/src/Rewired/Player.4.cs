@@ -15,7 +15,7 @@ namespace Rewired
       // discarded and fetched again for the call itself.
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Receives any exception raised on the native side and stays zero when the call succeeds.
-      IntPtr intPtr = (IntPtr)0;
+      IntPtr intPtr = IntPtr.Zero;
       // Holds one pointer per parameter in the native signature's order, so actionName goes first
       // and controller second.
       void** ptr = stackalloc void*[2];
@@ -35,7 +35,7 @@ namespace Rewired
     public unsafe void RemoveInputEventDelegate(Il2CppSystem.Action<InputActionEventData> callback)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr intPtr = (IntPtr)0;
+      IntPtr intPtr = IntPtr.Zero;
       void** ptr = stackalloc void*[1];
       *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
       IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Action_1_InputActionEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
@@ -47,7 +47,7 @@ namespace Rewired
     public unsafe void RemoveInputEventDelegate(Il2CppSystem.Action<InputActionEventData> callback, string actionName)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr intPtr = (IntPtr)0;
+      IntPtr intPtr = IntPtr.Zero;
       void** ptr = stackalloc void*[2];
       *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
       // The callback comes first and actionName second; swapping them would bind the arguments to
@@ -62,7 +62,7 @@ namespace Rewired
     public unsafe void ClearInputEventDelegates()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr intPtr = (IntPtr)0;
+      IntPtr intPtr = IntPtr.Zero;
       // A method with no parameters takes a null argument array.
       void** ptr = null;
       IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_ClearInputEventDelegates_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
@@ -74,7 +74,7 @@ namespace Rewired
     public unsafe void StopVibration()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr intPtr = (IntPtr)0;
+      IntPtr intPtr = IntPtr.Zero;
       void** ptr = null;
       IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_StopVibration_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
       Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -85,7 +85,7 @@ namespace Rewired
     public unsafe void ExecuteInternalStep()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr intPtr = (IntPtr)0;
+      IntPtr intPtr = IntPtr.Zero;
       void** ptr = null;
       IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_eBFfFrPRQXkWGrkzPoKQTlGPlvw_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
       Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -95,7 +95,7 @@ namespace Rewired
     public unsafe void ExecutePrivateStep()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr intPtr = (IntPtr)0;
+      IntPtr intPtr = IntPtr.Zero;
       void** ptr = null;
       IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
       Il2CppException.RaiseExceptionIfNecessary(intPtr);

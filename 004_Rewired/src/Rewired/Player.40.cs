@@ -87,7 +87,7 @@ namespace Rewired
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             // A zero pointer becomes null instead of a wrapper around address
                             // zero. Callers must handle null.
-                            return (intPtr2 == (IntPtr)0) ? (null) : (new ControllerHelper.PollingHelper(intPtr2));
+                            return (intPtr2 == IntPtr.Zero) ? (null) : (new ControllerHelper.PollingHelper(intPtr2));
                         }
                         // Stores the raw native pointer of the given wrapper into the field,
                         // replacing the linked helper the native object uses.
@@ -110,7 +110,7 @@ namespace Rewired
                             // Returns null when the list field is unset. Otherwise a new wrapper
                             // is built on each read, so two reads give equal pointers but distinct
                             // wrapper objects.
-                            return (intPtr2 == (IntPtr)0) ? (null) : (new Il2CppSystem.Collections.Generic.IList<CustomController>(intPtr2));
+                            return (intPtr2 == IntPtr.Zero) ? (null) : (new Il2CppSystem.Collections.Generic.IList<CustomController>(intPtr2));
                         }
                         set
                         {
@@ -199,7 +199,7 @@ namespace Rewired
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_InfoEnumerator));
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             // A zero pointer means no inner enumerator is stored and maps to null.
-                            return (intPtr2 == (IntPtr)0) ? (null) : (new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr2));
+                            return (intPtr2 == IntPtr.Zero) ? (null) : (new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr2));
                         }
                         set
                         {
@@ -321,7 +321,7 @@ namespace Rewired
                         // here as a managed exception. This must come before the result is used.
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // The returned enumerator reference is wrapped only when it is non-zero.
-                        return (intPtr == (IntPtr)0) ? (null) : (new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr));
+                        return (intPtr == IntPtr.Zero) ? (null) : (new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr));
                     }
 
                     #endregion
@@ -337,7 +337,7 @@ namespace Rewired
                         IntPtr exception = IntPtr.Zero;
                         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingIterator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
-                        return (intPtr == (IntPtr)0) ? (null) : (new Il2CppSystem.Collections.IEnumerator(intPtr));
+                        return (intPtr == IntPtr.Zero) ? (null) : (new Il2CppSystem.Collections.IEnumerator(intPtr));
                     }
 
                     #endregion
@@ -438,7 +438,7 @@ namespace Rewired
                             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingIterator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                             Il2CppException.RaiseExceptionIfNecessary(exception);
                             // A zero result maps to null.
-                            return (intPtr == (IntPtr)0) ? (null) : (new Il2CppSystem.Object(intPtr));
+                            return (intPtr == IntPtr.Zero) ? (null) : (new Il2CppSystem.Object(intPtr));
                         }
                     }
 

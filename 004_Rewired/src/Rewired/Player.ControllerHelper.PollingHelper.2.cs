@@ -67,7 +67,7 @@ namespace Rewired
 							PollingHelper result;
 							// A zero reference in the native field maps to null rather than to a
 							// wrapper around address zero.
-							if (intPtr2 == (IntPtr)0)
+							if (intPtr2 == IntPtr.Zero)
 							{
 								result = null;
 							}
@@ -129,7 +129,7 @@ namespace Rewired
 						Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 						// A null enumerator from the native side is returned as null rather than
 						// wrapped.
-						if (intPtr2 == (IntPtr)0)
+						if (intPtr2 == IntPtr.Zero)
 						{
 							result = null;
 						}
@@ -153,7 +153,7 @@ namespace Rewired
 						Il2CppException.RaiseExceptionIfNecessary(value);
 						IntPtr il2cpp_object = intPtr2;
 						Il2CppSystem.Collections.IEnumerator result;
-						if (intPtr2 == (IntPtr)0)
+						if (intPtr2 == IntPtr.Zero)
 						{
 							result = null;
 						}
@@ -214,7 +214,7 @@ namespace Rewired
 							Il2CppSystem.Object result;
 							// A null current item is returned as null, so callers must check it
 							// before use.
-							if (intPtr2 == (IntPtr)0)
+							if (intPtr2 == IntPtr.Zero)
 							{
 								result = null;
 							}

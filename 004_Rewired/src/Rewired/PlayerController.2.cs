@@ -73,7 +73,7 @@ namespace Rewired
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.nativeFieldInfoPtr4));
 				// Returns null for an unset list, otherwise a new wrapper around the same native
 				// list, so changes made through the wrapper show up on the native side.
-				return (intPtr == (IntPtr)0) ? null : new AList<PlayerController.Element>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new AList<PlayerController.Element>(intPtr);
 			}
 			set
 			{
@@ -92,7 +92,7 @@ namespace Rewired
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ButtonBuffer));
 				// Same null handling as ElementBuffer: zero becomes null, otherwise a fresh
 				// wrapper each call.
-				return (intPtr == (IntPtr)0) ? null : new AList<PlayerController.Button>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new AList<PlayerController.Button>(intPtr);
 			}
 			set
 			{
@@ -110,7 +110,7 @@ namespace Rewired
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.nativeFieldInfoPtr6));
 				// Same null handling as the other buffers; each read allocates a new wrapper, so
 				// compare contents, not wrapper identity.
-				return (intPtr == (IntPtr)0) ? null : new AList<PlayerController.Axis>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new AList<PlayerController.Axis>(intPtr);
 			}
 			set
 			{
@@ -139,7 +139,7 @@ namespace Rewired
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr4 = intPtr3;
 				// A zero result means the controller has no player, and null is returned.
-				return (intPtr3 == (IntPtr)0) ? null : new Player(intPtr4);
+				return (intPtr3 == IntPtr.Zero) ? null : new Player(intPtr4);
 			}
 		}
 

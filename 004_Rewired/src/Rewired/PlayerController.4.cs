@@ -53,7 +53,7 @@ namespace Rewired
 
                     PlayerController result;
                     // A zero pointer means no parent is set, and it is returned as null.
-                    result = intPtr2 == (IntPtr) 0 ? (PlayerController) null : new PlayerController(intPtr2);
+                    result = intPtr2 == IntPtr.Zero ? (PlayerController) null : new PlayerController(intPtr2);
                     return result;
                 }
                 // The pointer is written straight into the field, and no native setter runs.
@@ -119,7 +119,7 @@ namespace Rewired
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SourceTypeIds,
                         (void*) (&intPtr2));
                     // A null static array gives null rather than an empty array.
-                    return intPtr2 == (IntPtr) 0 ? null : new Il2CppStructArray<int>(intPtr2);
+                    return intPtr2 == IntPtr.Zero ? null : new Il2CppStructArray<int>(intPtr2);
                 }
                 // The new array's pointer replaces the static reference for every reader of this
                 // type.
@@ -135,7 +135,7 @@ namespace Rewired
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CompoundTypeIds,
                         (void*) (&intPtr2));
 
-                    return intPtr2 == (IntPtr) 0 ? null : new Il2CppStructArray<int>(intPtr2);
+                    return intPtr2 == IntPtr.Zero ? null : new Il2CppStructArray<int>(intPtr2);
                 }
                 set => IL2CPP.il2cpp_field_static_set_value(
                     NativeFieldInfoPtr_CompoundTypeIds, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -294,7 +294,7 @@ namespace Rewired
                     // object is a subclass such as ElementWithSource. Rewrap the same pointer to
                     // get at subclass members. A zero pointer gives null rather than a wrapper
                     // around nothing.
-                    return intPtr3 == (IntPtr) 0 ? (Element) null : new Element(intPtr3);
+                    return intPtr3 == IntPtr.Zero ? (Element) null : new Element(intPtr3);
                 }
 
                 static Definition()

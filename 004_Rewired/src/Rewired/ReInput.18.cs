@@ -42,7 +42,7 @@ namespace Rewired
 						ReInput.ControllerHelper.ConflictCheckingHelper result;
 						// A zero pointer means the field is unset and yields null rather than a
 						// wrapper around zero.
-						if (intPtr2 == (IntPtr)0)
+						if (intPtr2 == IntPtr.Zero)
 						{
 							result = null;
 						}
@@ -111,7 +111,7 @@ namespace Rewired
 						IntPtr intPtr2 = intPtr;
 						Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
 						// A zero result maps to null instead of a wrapper around a zero pointer.
-						if (intPtr == (IntPtr)0)
+						if (intPtr == IntPtr.Zero)
 						{
 							result = null;
 						}
@@ -131,7 +131,7 @@ namespace Rewired
 						Il2CppException.RaiseExceptionIfNecessary(ex);
 						IntPtr intPtr2 = intPtr;
 						Il2CppSystem.Collections.IEnumerator result;
-						if (intPtr == (IntPtr)0)
+						if (intPtr == IntPtr.Zero)
 						{
 							result = null;
 						}
@@ -205,7 +205,7 @@ namespace Rewired
 							Il2CppException.RaiseExceptionIfNecessary(ex);
 							IntPtr intPtr2 = intPtr;
 							Il2CppSystem.Object result;
-							if (intPtr == (IntPtr)0)
+							if (intPtr == IntPtr.Zero)
 							{
 								result = null;
 							}

@@ -206,7 +206,7 @@ namespace Rewired
 							IntPtr intPtr = *(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks3));
 							// A null native reference yields null rather than a wrapper around a
 							// zero pointer.
-							if (intPtr == (IntPtr)0)
+							if (intPtr == IntPtr.Zero)
 							{
 								return null;
 							}
@@ -283,7 +283,7 @@ namespace Rewired
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = *(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldHelperRef));
-							if (intPtr == (IntPtr)0)
+							if (intPtr == IntPtr.Zero)
 							{
 								return null;
 							}

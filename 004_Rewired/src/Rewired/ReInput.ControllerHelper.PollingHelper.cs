@@ -36,7 +36,7 @@ namespace Rewired
 					// A zero pointer means the native routine returned null, and it comes back as
 					// a null reference rather than as a wrapper around an empty handle, so callers
 					// must check for null as well as for an empty sequence.
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -66,7 +66,7 @@ namespace Rewired
 					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// A null native result is passed through as null, never as an empty sequence.
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -90,7 +90,7 @@ namespace Rewired
 					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// A null native result becomes a null return here too.
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -115,7 +115,7 @@ namespace Rewired
 					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Zero maps to null, not to an empty wrapper.
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -140,7 +140,7 @@ namespace Rewired
 					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Null is returned as is; callers iterating the result must guard against it.
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -164,7 +164,7 @@ namespace Rewired
 					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Zero pointer from the runtime means a null sequence.
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -189,7 +189,7 @@ namespace Rewired
 					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Null result is passed straight through.
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -213,7 +213,7 @@ namespace Rewired
 					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// A zero pointer gives a null return.
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -237,7 +237,7 @@ namespace Rewired
 					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Zero pointer maps to null.
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -262,7 +262,7 @@ namespace Rewired
 					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Zero pointer maps to a null return, so callers must handle null here too.
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}

@@ -45,7 +45,7 @@ namespace Rewired
 							global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper result;
 							// A zero native pointer means the field holds no object, and it maps
 							// to null instead of a wrapper around address zero.
-							if (intPtr == (IntPtr)0)
+							if (intPtr == IntPtr.Zero)
 							{
 								result = null;
 							}
@@ -78,7 +78,7 @@ namespace Rewired
 							Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ElementAssignmentConflictInfo> result;
 							// An unset sequence reads back as null, so callers must check for null
 							// before enumerating.
-							if (intPtr == (IntPtr)0)
+							if (intPtr == IntPtr.Zero)
 							{
 								result = null;
 							}
@@ -165,7 +165,7 @@ namespace Rewired
 						IntPtr intPtr3 = intPtr2;
 						Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ElementAssignmentConflictInfo> result;
 						// A zero return means the call gave back null, and no wrapper is built.
-						if (intPtr2 == (IntPtr)0)
+						if (intPtr2 == IntPtr.Zero)
 						{
 							result = null;
 						}
@@ -188,7 +188,7 @@ namespace Rewired
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr intPtr3 = intPtr2;
 						Il2CppSystem.Collections.IEnumerator result;
-						if (intPtr2 == (IntPtr)0)
+						if (intPtr2 == IntPtr.Zero)
 						{
 							result = null;
 						}
@@ -275,7 +275,7 @@ namespace Rewired
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							IntPtr intPtr3 = intPtr2;
 							Il2CppSystem.Object result;
-							if (intPtr2 == (IntPtr)0)
+							if (intPtr2 == IntPtr.Zero)
 							{
 								result = null;
 							}

@@ -25,7 +25,7 @@ namespace Rewired
                             // native field is null and must not be wrapped.
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             ActionElementMap result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }
@@ -56,7 +56,7 @@ namespace Rewired
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_SecondElementMap);
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             ActionElementMap result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }
@@ -166,7 +166,7 @@ namespace Rewired
                             Il2CppSystem.Collections.Generic.IList<Player> result;
                             // A zero pointer means no list has been set, and the getter returns
                             // null rather than an empty list.
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }
@@ -227,7 +227,7 @@ namespace Rewired
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_HelperReference);
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             ReInput.ControllerHelper.ConflictCheckingHelper result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }
@@ -256,7 +256,7 @@ namespace Rewired
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictInfoCursor);
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }
@@ -331,7 +331,7 @@ namespace Rewired
                         Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
                         // A zero result means the native method returned null, and the wrapper
                         // passes that on.
-                        if (value == (IntPtr)0)
+                        if (value == IntPtr.Zero)
                         {
                             result = null;
                         }
@@ -357,7 +357,7 @@ namespace Rewired
                         global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
                         IntPtr intPtr = value;
                         Il2CppSystem.Collections.IEnumerator result;
-                        if (value == (IntPtr)0)
+                        if (value == IntPtr.Zero)
                         {
                             result = null;
                         }
