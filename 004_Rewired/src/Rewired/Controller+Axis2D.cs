@@ -34,13 +34,12 @@ public partial class Controller : Il2CppSystem.Object
 				// Rethrows any exception raised inside the native getter as a managed exception,
 				// before the returned pointer is used.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Controller.Axis result;
 				// A zero pointer means the native side returned null; wrapping it would produce a
 				// wrapper around address zero.
 				if (intPtr != IntPtr.Zero)
 				{
-					result = new Controller.Axis(intPtr2);
+					result = new Controller.Axis(intPtr);
 					return result;
 				}
 				result = null;

@@ -157,12 +157,11 @@ public partial class Controller : Il2CppSystem.Object
 				void** ptr = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Buttons_Public_get_IList_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.Generic.IList<Controller.Button> result;
 				// Null from the native side gives a null list, never an empty one.
 				if (intPtr != IntPtr.Zero)
 				{
-					result = new Il2CppSystem.Collections.Generic.IList<Controller.Button>(intPtr2);
+					result = new Il2CppSystem.Collections.Generic.IList<Controller.Button>(intPtr);
 					return result;
 				}
 				result = null;
@@ -185,11 +184,10 @@ public partial class Controller : Il2CppSystem.Object
 				void** ptr = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonUp_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Controller.Button result;
 				if (intPtr != IntPtr.Zero)
 				{
-					result = new Controller.Button(intPtr2);
+					result = new Controller.Button(intPtr);
 					return result;
 				}
 				result = null;
@@ -211,11 +209,10 @@ public partial class Controller : Il2CppSystem.Object
 				void** ptr = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonRight_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Controller.Button result;
 				if (intPtr != IntPtr.Zero)
 				{
-					result = new Controller.Button(intPtr2);
+					result = new Controller.Button(intPtr);
 					return result;
 				}
 				result = null;
@@ -237,11 +234,10 @@ public partial class Controller : Il2CppSystem.Object
 				void** ptr = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonDown_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Controller.Button result;
 				if (intPtr != IntPtr.Zero)
 				{
-					result = new Controller.Button(intPtr2);
+					result = new Controller.Button(intPtr);
 					return result;
 				}
 				result = null;
@@ -263,11 +259,10 @@ public partial class Controller : Il2CppSystem.Object
 				void** ptr = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonLeft_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Controller.Button result;
 				if (intPtr != IntPtr.Zero)
 				{
-					result = new Controller.Button(intPtr2);
+					result = new Controller.Button(intPtr);
 					return result;
 				}
 				result = null;

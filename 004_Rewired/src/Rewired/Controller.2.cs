@@ -91,7 +91,6 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.NativeMethodInfoPtr_get_Elements_Public_get_IList_1_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Collections.Generic.IList<Controller.Element> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -101,7 +100,7 @@ namespace Rewired
 				{
 					// The wrapper only holds the native pointer, so reads go through to the native
 					// list.
-					result = new Il2CppSystem.Collections.Generic.IList<Controller.Element>(intPtr3);
+					result = new Il2CppSystem.Collections.Generic.IList<Controller.Element>(intPtr2);
 				}
 				return result;
 			}
@@ -119,7 +118,6 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.NativeMethodInfoPtr_get_Buttons_Public_get_IList_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Collections.Generic.IList<Controller.Button> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -127,7 +125,7 @@ namespace Rewired
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.IList<Controller.Button>(intPtr3);
+					result = new Il2CppSystem.Collections.Generic.IList<Controller.Button>(intPtr2);
 				}
 				return result;
 			}
@@ -145,7 +143,6 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.NativeMethodInfoPtr_get_extension_Public_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Controller.Extension result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -153,7 +150,7 @@ namespace Rewired
 				}
 				else
 				{
-					result = new Controller.Extension(intPtr3);
+					result = new Controller.Extension(intPtr2);
 				}
 				return result;
 			}
@@ -238,7 +235,6 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.NativeMethodInfoPtr_get_ElementIdentifiers_Public_get_IList_1_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Collections.Generic.IList<ControllerElementIdentifier> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -246,7 +242,7 @@ namespace Rewired
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.IList<ControllerElementIdentifier>(intPtr3);
+					result = new Il2CppSystem.Collections.Generic.IList<ControllerElementIdentifier>(intPtr2);
 				}
 				return result;
 			}
@@ -264,7 +260,6 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.NativeMethodInfoPtr_get_ButtonElementIdentifiers_Public_get_IList_1_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Collections.Generic.IList<ControllerElementIdentifier> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -272,7 +267,7 @@ namespace Rewired
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.IList<ControllerElementIdentifier>(intPtr3);
+					result = new Il2CppSystem.Collections.Generic.IList<ControllerElementIdentifier>(intPtr2);
 				}
 				return result;
 			}
@@ -337,7 +332,6 @@ namespace Rewired
 			// A zero pointer gives null, not an empty sequence. Check for null before enumerating.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Controller.NativeMethodInfoPtr_PollForAllElements_Public_Virtual_New_IEnumerable_1_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -347,7 +341,7 @@ namespace Rewired
 			{
 				// The wrapper holds the native enumerable, so enumeration runs against native
 				// state when it is iterated, not when this returns.
-				result = new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr3);
+				result = new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr2);
 			}
 			return result;
 		}
@@ -361,7 +355,6 @@ namespace Rewired
 			// This follows the same null rule as PollForAllElements.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Controller.NativeMethodInfoPtr_PollForAllElementsDown_Public_Virtual_New_IEnumerable_1_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -369,7 +362,7 @@ namespace Rewired
 			}
 			else
 			{
-				result = new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr3);
+				result = new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr2);
 			}
 			return result;
 		}

@@ -137,7 +137,6 @@ namespace Rewired
                     // A native exception from the invoked getter is rethrown here as a managed
                     // exception before the return value is used.
                     Il2CppException.RaiseExceptionIfNecessary(___res);
-                    IntPtr intPtr = __retval;
                     ControllerElementIdentifier result;
                     // A null native result yields null instead of a wrapper around address zero.
                     if (__retval == IntPtr.Zero)
@@ -146,7 +145,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new ControllerElementIdentifier(intPtr);
+                        result = new ControllerElementIdentifier(__retval);
                     }
                     return result;
                 }
@@ -374,7 +373,6 @@ namespace Rewired
                         void** __args = null;
                         var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_IList_1_ButtonStateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
                         Il2CppException.RaiseExceptionIfNecessary(___res);
-                        IntPtr intPtr = __retval;
                         Il2CppSystem.Collections.Generic.IList<Controller.Element.ElementBase.ButtonStateBase> result;
                         if (__retval == IntPtr.Zero)
                         {
@@ -382,7 +380,7 @@ namespace Rewired
                         }
                         else
                         {
-                            result = new Il2CppSystem.Collections.Generic.IList<Controller.Element.ElementBase.ButtonStateBase>(intPtr);
+                            result = new Il2CppSystem.Collections.Generic.IList<Controller.Element.ElementBase.ButtonStateBase>(__retval);
                         }
                         return result;
                     }

@@ -320,10 +320,9 @@ namespace Rewired
 					// The getter is called directly by its method handle with no virtual lookup.
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis2D.NativeMethodInfoPtr_get_xAxis_Public_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
 					// A null native axis gives a managed null; otherwise a new Axis wrapper is
 					// made on each call.
-					return (!(intPtr2 == IntPtr.Zero)) ? new Controller.Axis(intPtr3) : null;
+					return (!(intPtr2 == IntPtr.Zero)) ? new Controller.Axis(intPtr2) : null;
 				}
 			}
 		}

@@ -223,9 +223,8 @@ namespace Rewired
 				// Any managed exception thrown on the native side comes back through intPtr2 and
 				// is rethrown here before the result is touched.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-				IntPtr pointer = intPtr;
 				// A zero result maps to null; callers must check before use.
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(pointer);
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(intPtr);
 			}
 
 			[CallerCount(0)]
@@ -235,8 +234,7 @@ namespace Rewired
 				IntPtr intPtr2 = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerMapWithAxes.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-				IntPtr pointer = intPtr;
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(pointer);
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr);
 			}
 
 			[CallerCount(0)]
@@ -303,10 +301,9 @@ namespace Rewired
 					IntPtr intPtr2 = default(IntPtr);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerMapWithAxes.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-					IntPtr pointer = intPtr;
 					// A zero result gives null, and any other value is wrapped as a plain
 					// Il2CppSystem.Object with no type check.
-					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(pointer);
+					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 				}
 			}
 

@@ -43,7 +43,6 @@ namespace Rewired
                 IntPtr intPtr = IntPtr.Zero;
                 IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr_get_AxisMaps_Public_get_IList_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr2 = returnValue;
                 Il2CppSystem.Collections.Generic.IList<ActionElementMap> result;
                 // A zero native pointer means the native getter returned null. The caller then
                 // gets null rather than a wrapper around address zero.
@@ -55,7 +54,7 @@ namespace Rewired
                 {
                     // This wraps the native list without copying it. Changes made through either
                     // side are seen by both.
-                    result = new Il2CppSystem.Collections.Generic.IList<ActionElementMap>(intPtr2);
+                    result = new Il2CppSystem.Collections.Generic.IList<ActionElementMap>(returnValue);
                 }
                 return result;
             }
@@ -133,7 +132,6 @@ namespace Rewired
             // overrides are not dispatched here.
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr_GetAxisMaps_Public_ArrayOf_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr2 = returnValue;
             Il2CppReferenceArray<ActionElementMap> result;
             // A native null array comes back as null, not as an empty array. Callers must check
             // for it.
@@ -145,7 +143,7 @@ namespace Rewired
             {
                 // The reference array wraps the native array in place, and its elements are
                 // wrapped as they are read.
-                result = new Il2CppReferenceArray<ActionElementMap>(intPtr2);
+                result = new Il2CppReferenceArray<ActionElementMap>(returnValue);
             }
             return result;
         }
@@ -160,7 +158,6 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr_GetAxisMapsWithAction_Public_ArrayOf_ActionElementMap_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr2 = returnValue;
             Il2CppReferenceArray<ActionElementMap> result;
             if (returnValue == IntPtr.Zero)
             {
@@ -168,7 +165,7 @@ namespace Rewired
             }
             else
             {
-                result = new Il2CppReferenceArray<ActionElementMap>(intPtr2);
+                result = new Il2CppReferenceArray<ActionElementMap>(returnValue);
             }
             return result;
         }
@@ -203,7 +200,6 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr_AxisMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr2 = returnValue;
             Il2CppSystem.Collections.Generic.IEnumerable<ActionElementMap> result;
             if (returnValue == IntPtr.Zero)
             {
@@ -213,7 +209,7 @@ namespace Rewired
             {
                 // Only the native enumerable is wrapped here. Nothing is enumerated until the
                 // caller iterates it.
-                result = new Il2CppSystem.Collections.Generic.IEnumerable<ActionElementMap>(intPtr2);
+                result = new Il2CppSystem.Collections.Generic.IEnumerable<ActionElementMap>(returnValue);
             }
             return result;
         }
@@ -228,7 +224,6 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr_GetFirstAxisMapWithAction_Public_ActionElementMap_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr2 = returnValue;
             ActionElementMap result;
             // A zero result means no axis map matched the action name, so null is returned.
             if (returnValue == IntPtr.Zero)
@@ -237,7 +232,7 @@ namespace Rewired
             }
             else
             {
-                result = new ActionElementMap(intPtr2);
+                result = new ActionElementMap(returnValue);
             }
             return result;
         }
@@ -254,7 +249,6 @@ namespace Rewired
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(predicate);
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr_GetFirstAxisMapMatch_Public_ActionElementMap_Predicate_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr2 = returnValue;
             ActionElementMap result;
             // When no map satisfies the predicate, the native side returns null, and that is
             // passed through as null.
@@ -264,7 +258,7 @@ namespace Rewired
             }
             else
             {
-                result = new ActionElementMap(intPtr2);
+                result = new ActionElementMap(returnValue);
             }
             return result;
         }

@@ -289,7 +289,6 @@ namespace Rewired
 							void** args = null;
 							IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 							Il2CppException.RaiseExceptionIfNecessary(exception);
-							IntPtr pointer = returned;
 							Il2CppSystem.Object result;
 							// A zero pointer from native code maps to null rather than to a
 							// wrapper around nothing.
@@ -299,7 +298,7 @@ namespace Rewired
 							}
 							else
 							{
-								result = new Il2CppSystem.Object(pointer);
+								result = new Il2CppSystem.Object(returned);
 							}
 							return result;
 						}

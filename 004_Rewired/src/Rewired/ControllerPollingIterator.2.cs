@@ -84,10 +84,9 @@ public sealed partial class ReInput
 					// A native exception is captured in num and rethrown here as a managed one.
 					// This must come before the result is used.
 					Il2CppException.RaiseExceptionIfNecessary(num);
-					IntPtr intPtr2 = intPtr;
 					// A zero pointer means the native method returned null. It maps to a managed
 					// null, not a wrapper around zero.
-					return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr2) : null;
+					return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr) : null;
 				}
 
 				[CallerCount(0)]
@@ -98,8 +97,7 @@ public sealed partial class ReInput
 					IntPtr* arg = null;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref num);
 					Il2CppException.RaiseExceptionIfNecessary(num);
-					IntPtr intPtr2 = intPtr;
-					return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.IEnumerator(intPtr2) : null;
+					return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.IEnumerator(intPtr) : null;
 				}
 
 				[CallerCount(0)]
@@ -165,8 +163,7 @@ public sealed partial class ReInput
 						IntPtr* arg = null;
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref num);
 						Il2CppException.RaiseExceptionIfNecessary(num);
-						IntPtr intPtr2 = intPtr;
-						return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
+						return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr) : null;
 					}
 				}
 

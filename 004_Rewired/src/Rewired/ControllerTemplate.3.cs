@@ -169,14 +169,13 @@ namespace Rewired
                     // A native exception is reported only through intPtr; this turns it into a
                     // managed throw before the return value is trusted.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     IControllerTemplateElementSource result;
                     // A zero pointer becomes null instead of a wrapper around address zero, so
                     // callers can test for a missing source.
                     if (intPtr2 == IntPtr.Zero)
                         result = null;
                     else
-                        result = new IControllerTemplateElementSource(intPtr3);
+                        result = new IControllerTemplateElementSource(intPtr2);
                     return result;
                 }
             }

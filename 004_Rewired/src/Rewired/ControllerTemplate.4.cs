@@ -166,11 +166,10 @@ namespace Rewired
 					// that comes back depends on the element's actual native type.
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IControllerTemplateAxisSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
-					IntPtr intPtr2 = intPtr;
 					// A zero pointer means the native getter returned null, and it maps to a
 					// managed null. Any other pointer gets a fresh wrapper around the same native
 					// object on each read, so two reads are not reference-equal.
-					return (intPtr == IntPtr.Zero) ? null : new IControllerTemplateAxisSource(intPtr2);
+					return (intPtr == IntPtr.Zero) ? null : new IControllerTemplateAxisSource(intPtr);
 				}
 			}
 
@@ -297,10 +296,9 @@ namespace Rewired
 					void* ptr = null;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IControllerTemplateButtonSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
-					IntPtr intPtr2 = intPtr;
 					// A native null yields a managed null. A nonzero pointer is wrapped anew on
 					// every access, so compare wrappers by their native pointer, not by reference.
-					return (intPtr == IntPtr.Zero) ? null : new IControllerTemplateButtonSource(intPtr2);
+					return (intPtr == IntPtr.Zero) ? null : new IControllerTemplateButtonSource(intPtr);
 				}
 			}
 
@@ -318,10 +316,9 @@ namespace Rewired
 					void* ptr = null;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
-					IntPtr intPtr2 = intPtr;
 					// A null source from the native side stays null here, so callers must check
 					// for null before they use the result.
-					return (intPtr == IntPtr.Zero) ? null : new IControllerTemplateElementSource(intPtr2);
+					return (intPtr == IntPtr.Zero) ? null : new IControllerTemplateElementSource(intPtr);
 				}
 			}
 
@@ -361,10 +358,9 @@ namespace Rewired
 					void* ptr = null;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_AsAxis_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
-					IntPtr intPtr2 = intPtr;
 					// Null means the element does not present itself as an axis. The property is a
 					// view onto the same native object, not a copy.
-					return (intPtr == IntPtr.Zero) ? null : new IControllerTemplateAxis(intPtr2);
+					return (intPtr == IntPtr.Zero) ? null : new IControllerTemplateAxis(intPtr);
 				}
 			}
 
@@ -382,10 +378,9 @@ namespace Rewired
 					void* ptr = null;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_AsButton_Public_Virtual_Final_New_get_IControllerTemplateButton_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
-					IntPtr intPtr2 = intPtr;
 					// Null means the element does not present itself as a button. A non-null
 					// result wraps the same native object that this proxy wraps.
-					return (intPtr == IntPtr.Zero) ? null : new IControllerTemplateButton(intPtr2);
+					return (intPtr == IntPtr.Zero) ? null : new IControllerTemplateButton(intPtr);
 				}
 			}
 		}

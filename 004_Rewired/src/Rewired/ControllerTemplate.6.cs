@@ -54,7 +54,6 @@ namespace Rewired
                     IntPtr* intPtr = (IntPtr*)(void*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
                     // A zero pointer means the native getter returned null. It maps to a managed
                     // null rather than a wrapper around an empty pointer.
@@ -66,7 +65,7 @@ namespace Rewired
                     {
                         // The wrapper only holds the native pointer. Reading it calls back into
                         // the runtime each time and does not keep a copied snapshot.
-                        result = new global::Rewired.IControllerTemplateAxis(intPtr3);
+                        result = new global::Rewired.IControllerTemplateAxis(intPtr2);
                     }
                     return result;
                 }
@@ -86,7 +85,6 @@ namespace Rewired
                     IntPtr* intPtr = (IntPtr*)(void*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -94,7 +92,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.IControllerTemplateAxis(intPtr3);
+                        result = new global::Rewired.IControllerTemplateAxis(intPtr2);
                     }
                     return result;
                 }
@@ -115,7 +113,6 @@ namespace Rewired
                     IntPtr* intPtr = (IntPtr*)(void*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_depth_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -123,7 +120,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.IControllerTemplateAxis(intPtr3);
+                        result = new global::Rewired.IControllerTemplateAxis(intPtr2);
                     }
                     return result;
                 }
@@ -382,7 +379,6 @@ namespace Rewired
                     IntPtr* intPtr = (IntPtr*)(void*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -390,7 +386,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.IControllerTemplateAxis(intPtr3);
+                        result = new global::Rewired.IControllerTemplateAxis(intPtr2);
                     }
                     return result;
                 }
@@ -410,7 +406,6 @@ namespace Rewired
                     IntPtr* intPtr = (IntPtr*)(void*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -418,7 +413,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.IControllerTemplateAxis(intPtr3);
+                        result = new global::Rewired.IControllerTemplateAxis(intPtr2);
                     }
                     return result;
                 }
@@ -438,7 +433,6 @@ namespace Rewired
                     IntPtr* intPtr = (IntPtr*)(void*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -446,7 +440,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.IControllerTemplateAxis(intPtr3);
+                        result = new global::Rewired.IControllerTemplateAxis(intPtr2);
                     }
                     return result;
                 }
@@ -466,7 +460,6 @@ namespace Rewired
                     IntPtr* intPtr = (IntPtr*)(void*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotationX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -474,7 +467,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.IControllerTemplateAxis(intPtr3);
+                        result = new global::Rewired.IControllerTemplateAxis(intPtr2);
                     }
                     return result;
                 }

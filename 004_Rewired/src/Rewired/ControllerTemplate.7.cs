@@ -228,10 +228,9 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				// Rethrows a native exception as a managed one before the return value is used, so
 				// a failed call never yields a wrapper.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				// A null native result maps to null rather than to a wrapper around a zero
 				// pointer.
-				return (intPtr2 == IntPtr.Zero) ? null : new IControllerTemplateAxis(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : new IControllerTemplateAxis(intPtr2);
 			}
 		}
 
@@ -246,9 +245,8 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				// Same virtual dispatch pattern as Rotation, using the push-pull method handle.
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_pushPull_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				// A null native result maps to null, so callers must check for a missing axis.
-				return (intPtr2 == IntPtr.Zero) ? null : new IControllerTemplateAxis(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : new IControllerTemplateAxis(intPtr2);
 			}
 		}
 

@@ -119,10 +119,9 @@ namespace Rewired
                 // invoked instead of this class's slot.
                 IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Controller_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr num = obj;
                 // A null native result maps to a managed null, never to a wrapper around
                 // IntPtr.Zero.
-                return obj != IntPtr.Zero ? new Controller(num) : (Controller) null;
+                return obj != IntPtr.Zero ? new Controller(obj) : (Controller) null;
             }
         }
 
@@ -169,10 +168,9 @@ namespace Rewired
                 IntPtr exception = IntPtr.Zero;
                 IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IList_1_IControllerTemplateElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr num = obj;
                 // The wrapper shares the native list, so changes made through it are seen by the
                 // native template and the reverse.
-                return obj != IntPtr.Zero ? new Il2CppSystem.Collections.Generic.IList<IControllerTemplateElement>(num) : (Il2CppSystem.Collections.Generic.IList<IControllerTemplateElement>) null;
+                return obj != IntPtr.Zero ? new Il2CppSystem.Collections.Generic.IList<IControllerTemplateElement>(obj) : (Il2CppSystem.Collections.Generic.IList<IControllerTemplateElement>) null;
             }
         }
 
@@ -222,10 +220,9 @@ namespace Rewired
             // since the plain conversion is used for each.
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_GetElements_Private_Static_IList_1_ControllerElementBinding_Controller_IControllerTemplateAxisSource_0, IntPtr.Zero, (void**) intPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr num = obj;
             // Each call wraps a fresh native list; null comes back when the native method returns
             // none.
-            return obj != IntPtr.Zero ? new Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ControllerElementBinding>(num) : (Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ControllerElementBinding>) null;
+            return obj != IntPtr.Zero ? new Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ControllerElementBinding>(obj) : (Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ControllerElementBinding>) null;
         }
 
         [CallerCount(0)]
@@ -240,8 +237,7 @@ namespace Rewired
             // targets.
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_GetElements_Private_Static_IList_1_ControllerElementBinding_Controller_IControllerTemplateButtonSource_0, IntPtr.Zero, (void**) intPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr num = obj;
-            return obj != IntPtr.Zero ? new Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ControllerElementBinding>(num) : (Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ControllerElementBinding>) null;
+            return obj != IntPtr.Zero ? new Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ControllerElementBinding>(obj) : (Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ControllerElementBinding>) null;
         }
 
         [CallerCount(3)]
@@ -256,8 +252,7 @@ namespace Rewired
             // passed by reference, not unboxed.
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_GetElements_Private_Static_IList_1_ControllerElementBinding_Controller_IControllerElementTarget_0, IntPtr.Zero, (void**) intPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr num = obj;
-            return obj != IntPtr.Zero ? new Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ControllerElementBinding>(num) : (Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ControllerElementBinding>) null;
+            return obj != IntPtr.Zero ? new Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ControllerElementBinding>(obj) : (Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ControllerElementBinding>) null;
         }
     }
 }

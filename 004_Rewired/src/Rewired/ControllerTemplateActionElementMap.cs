@@ -261,7 +261,6 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 		IntPtr arg = default(IntPtr);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSerializedObject_Internal_SerializedObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
-		IntPtr val = intPtr;
 		SerializedObject result;
 		// The native call may return no object; null is returned then instead of a wrapper over a
 		// zero pointer.
@@ -271,8 +270,7 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 		}
 		else
 		{
-			IntPtr pointer = val;
-			result = new SerializedObject(pointer);
+			result = new SerializedObject(intPtr);
 		}
 		return result;
 	}
@@ -327,7 +325,6 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 		// A native failure is raised as a managed exception before the returned pointer is looked
 		// at.
 		Il2CppException.RaiseExceptionIfNecessary(arg);
-		IntPtr val = intPtr;
 		ControllerTemplateActionElementMap result;
 		// A zero pointer from the runtime becomes null rather than a wrapper around nothing;
 		// callers must handle a null result.
@@ -337,8 +334,7 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 		}
 		else
 		{
-			IntPtr pointer = val;
-			result = new ControllerTemplateActionElementMap(pointer);
+			result = new ControllerTemplateActionElementMap(intPtr);
 		}
 		return result;
 	}
@@ -355,7 +351,6 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 		*(IntPtr*)((byte*)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(actionElementMap);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateForTarget_Internal_Static_ControllerTemplateActionElementMap_ControllerTemplateElementTarget_ActionElementMap_0, IntPtr.Zero, ptr, ref arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
-		IntPtr val = intPtr;
 		ControllerTemplateActionElementMap result;
 		// No object from the runtime gives null, so callers of CreateForTarget must check the
 		// result.
@@ -365,8 +360,7 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 		}
 		else
 		{
-			IntPtr pointer = val;
-			result = new ControllerTemplateActionElementMap(pointer);
+			result = new ControllerTemplateActionElementMap(intPtr);
 		}
 		return result;
 	}
@@ -380,7 +374,6 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 		*(IntPtr*)((byte*)ptr + (nint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(actionElementMap);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFromMap_Internal_Static_ControllerTemplateActionElementMap_ActionElementMap_0, IntPtr.Zero, ptr, ref arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
-		IntPtr val = intPtr;
 		ControllerTemplateActionElementMap result;
 		// As with the other factories, a zero pointer yields null rather than an empty wrapper.
 		if (intPtr == IntPtr.Zero)
@@ -389,8 +382,7 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 		}
 		else
 		{
-			IntPtr pointer = val;
-			result = new ControllerTemplateActionElementMap(pointer);
+			result = new ControllerTemplateActionElementMap(intPtr);
 		}
 		return result;
 	}
