@@ -120,16 +120,14 @@ public sealed partial class Player : global::Il2CppSystem.Object
 						// The offset is looked up on every access rather than cached;
 						// Il2CppObjectBaseToPtrNotNull rejects a wrapper with no native object
 						// before any memory is touched.
-						var num = currentIndexFieldPtr;
 						return *(ElementAssignmentConflictInfo*)
 							(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-							        (int)IL2CPP.il2cpp_field_get_offset(num));
+							        (int)IL2CPP.il2cpp_field_get_offset(currentIndexFieldPtr));
 					}
 					set
 					{
-						var num = currentIndexFieldPtr;
 						*(ElementAssignmentConflictInfo*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                                        (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+						                                        (int)IL2CPP.il2cpp_field_get_offset(currentIndexFieldPtr)) = value;
 					}
 				}
 
@@ -137,15 +135,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						var num = stateFieldPtr;
 						return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                      (int)IL2CPP.il2cpp_field_get_offset(num));
+						                      (int)IL2CPP.il2cpp_field_get_offset(stateFieldPtr));
 					}
 					set
 					{
-						var num = stateFieldPtr;
 						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+						                (int)IL2CPP.il2cpp_field_get_offset(stateFieldPtr)) = value;
 					}
 				}
 
@@ -158,15 +154,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						var num = versionFieldPtr;
 						return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                      (int)IL2CPP.il2cpp_field_get_offset(num));
+						                      (int)IL2CPP.il2cpp_field_get_offset(versionFieldPtr));
 					}
 					set
 					{
-						var num = versionFieldPtr;
 						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+						                (int)IL2CPP.il2cpp_field_get_offset(versionFieldPtr)) = value;
 					}
 				}
 
@@ -179,9 +173,8 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						var num = ownerFieldPtr;
 						var value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                              (int)IL2CPP.il2cpp_field_get_offset(num));
+						                              (int)IL2CPP.il2cpp_field_get_offset(ownerFieldPtr));
 						Player.ControllerHelper.ConflictCheckingHelper conflictCheckingHelper;
 						if (value == IntPtr.Zero) conflictCheckingHelper = null;
 						else conflictCheckingHelper = new Player.ControllerHelper.ConflictCheckingHelper(value);
@@ -190,9 +183,8 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					// Stores the raw pointer directly; assigning null writes zero.
 					set
 					{
-						var num = ownerFieldPtr;
 						*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                  (int)IL2CPP.il2cpp_field_get_offset(num)) =
+						                  (int)IL2CPP.il2cpp_field_get_offset(ownerFieldPtr)) =
 							IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
@@ -202,16 +194,14 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						var num = conflictCheckFieldPtr;
 						return *(ElementAssignmentConflictCheck*)
 							(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-							        (int)IL2CPP.il2cpp_field_get_offset(num));
+							        (int)IL2CPP.il2cpp_field_get_offset(conflictCheckFieldPtr));
 					}
 					set
 					{
-						var num = conflictCheckFieldPtr;
 						*(ElementAssignmentConflictCheck*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                                         (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+						                                         (int)IL2CPP.il2cpp_field_get_offset(conflictCheckFieldPtr)) = value;
 					}
 				}
 
@@ -220,16 +210,14 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						var num = pendingCheckFieldPtr;
 						return *(ElementAssignmentConflictCheck*)
 							(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-							        (int)IL2CPP.il2cpp_field_get_offset(num));
+							        (int)IL2CPP.il2cpp_field_get_offset(pendingCheckFieldPtr));
 					}
 					set
 					{
-						var num = pendingCheckFieldPtr;
 						*(ElementAssignmentConflictCheck*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                                         (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+						                                         (int)IL2CPP.il2cpp_field_get_offset(pendingCheckFieldPtr)) = value;
 					}
 				}
 
@@ -240,15 +228,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						var num = hasConflictsFieldPtr;
 						return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                       (int)IL2CPP.il2cpp_field_get_offset(num));
+						                       (int)IL2CPP.il2cpp_field_get_offset(hasConflictsFieldPtr));
 					}
 					set
 					{
-						var num = hasConflictsFieldPtr;
 						*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+						                (int)IL2CPP.il2cpp_field_get_offset(hasConflictsFieldPtr)) = value;
 					}
 				}
 
@@ -256,15 +242,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						var num = conflictFoundFieldPtr;
 						return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                       (int)IL2CPP.il2cpp_field_get_offset(num));
+						                       (int)IL2CPP.il2cpp_field_get_offset(conflictFoundFieldPtr));
 					}
 					set
 					{
-						var num = conflictFoundFieldPtr;
 						*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+						                (int)IL2CPP.il2cpp_field_get_offset(conflictFoundFieldPtr)) = value;
 					}
 				}
 
@@ -272,15 +256,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						var num = isDisposedFieldPtr;
 						return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                       (int)IL2CPP.il2cpp_field_get_offset(num));
+						                       (int)IL2CPP.il2cpp_field_get_offset(isDisposedFieldPtr));
 					}
 					set
 					{
-						var num = isDisposedFieldPtr;
 						*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+						                (int)IL2CPP.il2cpp_field_get_offset(isDisposedFieldPtr)) = value;
 					}
 				}
 
@@ -291,15 +273,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						var num = allowDuplicatesFieldPtr;
 						return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                       (int)IL2CPP.il2cpp_field_get_offset(num));
+						                       (int)IL2CPP.il2cpp_field_get_offset(allowDuplicatesFieldPtr));
 					}
 					set
 					{
-						var num = allowDuplicatesFieldPtr;
 						*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+						                (int)IL2CPP.il2cpp_field_get_offset(allowDuplicatesFieldPtr)) = value;
 					}
 				}
 
@@ -310,15 +290,13 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						var num = stateFlagFieldPtr;
 						return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                      (int)IL2CPP.il2cpp_field_get_offset(num));
+						                      (int)IL2CPP.il2cpp_field_get_offset(stateFlagFieldPtr));
 					}
 					set
 					{
-						var num = stateFlagFieldPtr;
 						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+						                (int)IL2CPP.il2cpp_field_get_offset(stateFlagFieldPtr)) = value;
 					}
 				}
 
@@ -330,9 +308,8 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						var num = controllerFieldPtr;
 						var value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                              (int)IL2CPP.il2cpp_field_get_offset(num));
+						                              (int)IL2CPP.il2cpp_field_get_offset(controllerFieldPtr));
 						CustomController customController;
 						if (value == IntPtr.Zero) customController = null;
 						else customController = new CustomController(value);
@@ -340,9 +317,8 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					}
 					set
 					{
-						var num = controllerFieldPtr;
 						*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                  (int)IL2CPP.il2cpp_field_get_offset(num)) =
+						                  (int)IL2CPP.il2cpp_field_get_offset(controllerFieldPtr)) =
 							IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
@@ -356,16 +332,14 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						var num = elementFieldPtr;
 						return *(ElementAssignmentConflictInfo*)
 							(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-							        (int)IL2CPP.il2cpp_field_get_offset(num));
+							        (int)IL2CPP.il2cpp_field_get_offset(elementFieldPtr));
 					}
 					set
 					{
-						var num = elementFieldPtr;
 						*(ElementAssignmentConflictInfo*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-						                                        (int)IL2CPP.il2cpp_field_get_offset(num)) = value;
+						                                        (int)IL2CPP.il2cpp_field_get_offset(elementFieldPtr)) = value;
 					}
 				}
 			}

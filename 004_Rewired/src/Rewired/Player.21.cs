@@ -47,7 +47,6 @@ namespace Rewired
 						// The exception is raised here, before the return pointer is used. On
 						// failure, obj must not be wrapped or returned.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr intPtr2 = obj;
 						Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap> result;
 						// A zero pointer becomes a managed null instead of a wrapper over address
 						// zero. Callers must handle null as a normal result.
@@ -60,7 +59,7 @@ namespace Rewired
 							// The typed wrapper is built over the returned native enumerator.
 							// Enumeration therefore runs on the native object, and this wrapper
 							// only translates the calls.
-							result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap>(intPtr2);
+							result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap>(obj);
 						}
 
 						return result;
@@ -78,7 +77,6 @@ namespace Rewired
 									.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0),
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr intPtr2 = obj;
 						Il2CppSystem.Collections.IEnumerator result;
 						if (obj == (IntPtr)0L)
 						{
@@ -86,7 +84,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.IEnumerator(intPtr2);
+							result = new Il2CppSystem.Collections.IEnumerator(obj);
 						}
 
 						return result;
@@ -133,7 +131,6 @@ namespace Rewired
 										.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerMap_0),
 								IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
-							IntPtr intPtr2 = obj;
 							ControllerMap result;
 							if (obj == (IntPtr)0L)
 							{
@@ -141,7 +138,7 @@ namespace Rewired
 							}
 							else
 							{
-								result = new ControllerMap(intPtr2);
+								result = new ControllerMap(obj);
 							}
 
 							return result;
@@ -201,7 +198,6 @@ namespace Rewired
 										.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0),
 								IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
-							IntPtr intPtr2 = obj;
 							Il2CppSystem.Object result;
 							if (obj == (IntPtr)0L)
 							{
@@ -209,7 +205,7 @@ namespace Rewired
 							}
 							else
 							{
-								result = new Il2CppSystem.Object(intPtr2);
+								result = new Il2CppSystem.Object(obj);
 							}
 
 							return result;

@@ -134,7 +134,6 @@ namespace Rewired
                         // Any native exception reported through the out slot is rethrown here as a
                         // managed exception, before the return value is used.
                         Il2CppException.RaiseExceptionIfNecessary(zero);
-                        IntPtr intPtr2 = intPtr;
                         Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap> result;
                         // A null native result maps to null rather than to an empty wrapper.
                         if (intPtr == IntPtr.Zero)
@@ -143,7 +142,7 @@ namespace Rewired
                         }
                         else
                         {
-                            result = new Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap>(intPtr2);
+                            result = new Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap>(intPtr);
                         }
                         return result;
                     }
@@ -157,7 +156,6 @@ namespace Rewired
                         // as the non-generic enumerator interface.
                         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
                         Il2CppException.RaiseExceptionIfNecessary(zero);
-                        IntPtr intPtr2 = intPtr;
                         Il2CppSystem.Collections.IEnumerator result;
                         if (intPtr == IntPtr.Zero)
                         {
@@ -165,7 +163,7 @@ namespace Rewired
                         }
                         else
                         {
-                            result = new Il2CppSystem.Collections.IEnumerator(intPtr2);
+                            result = new Il2CppSystem.Collections.IEnumerator(intPtr);
                         }
                         return result;
                     }
@@ -198,7 +196,6 @@ namespace Rewired
                             void** ptr = (void**)IntPtr.Zero.ToPointer();
                             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
                             Il2CppException.RaiseExceptionIfNecessary(zero);
-                            IntPtr intPtr2 = intPtr;
                             Rewired.ActionElementMap result;
                             // Returns null when the native current item is null, for example
                             // before the first advance or after the end, as far as the native side
@@ -209,7 +206,7 @@ namespace Rewired
                             }
                             else
                             {
-                                result = new Rewired.ActionElementMap(intPtr2);
+                                result = new Rewired.ActionElementMap(intPtr);
                             }
                             return result;
                         }
@@ -250,7 +247,6 @@ namespace Rewired
                             // base object type whatever its real native type is.
                             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
                             Il2CppException.RaiseExceptionIfNecessary(zero);
-                            IntPtr intPtr2 = intPtr;
                             Il2CppSystem.Object result;
                             if (intPtr == IntPtr.Zero)
                             {
@@ -258,7 +254,7 @@ namespace Rewired
                             }
                             else
                             {
-                                result = new Il2CppSystem.Object(intPtr2);
+                                result = new Il2CppSystem.Object(intPtr);
                             }
                             return result;
                         }

@@ -233,7 +233,6 @@ namespace Rewired
 						// Must run before the result is used, since the returned pointer is not
 						// meaningful when the native call threw.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr value = intPtr2;
 						Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
 						if (intPtr2 == IntPtr.Zero)
 						{
@@ -241,7 +240,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>(value);
+							result = new Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>(intPtr2);
 						}
 						return result;
 					}
@@ -254,7 +253,6 @@ namespace Rewired
 						void** ptr2 = null;
 						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr value = intPtr2;
 						Il2CppSystem.Collections.IEnumerator result;
 						if (intPtr2 == IntPtr.Zero)
 						{
@@ -262,7 +260,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.IEnumerator(value);
+							result = new Il2CppSystem.Collections.IEnumerator(intPtr2);
 						}
 						return result;
 					}
@@ -295,7 +293,6 @@ namespace Rewired
 							// comes back as a null wrapper.
 							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
-							IntPtr value = intPtr2;
 							ActionElementMap result;
 							if (intPtr2 == IntPtr.Zero)
 							{
@@ -303,7 +300,7 @@ namespace Rewired
 							}
 							else
 							{
-								result = new ActionElementMap(value);
+								result = new ActionElementMap(intPtr2);
 							}
 							return result;
 						}
@@ -345,7 +342,6 @@ namespace Rewired
 							// without any cast to ActionElementMap.
 							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
-							IntPtr instance = intPtr2;
 							Il2CppSystem.Object result;
 							if (intPtr2 == IntPtr.Zero)
 							{
@@ -353,7 +349,7 @@ namespace Rewired
 							}
 							else
 							{
-								result = new Il2CppSystem.Object(instance);
+								result = new Il2CppSystem.Object(intPtr2);
 							}
 							return result;
 						}

@@ -357,9 +357,6 @@ namespace Rewired
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetCurrentInputSources_Public_IList_1_InputActionSourceData_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            // This copy of the pointer is what gets wrapped. The zero check below uses the
-            // original, and the two values are always equal.
-            IntPtr intPtr2 = intPtr;
             Il2CppSystem.Collections.Generic.IList<InputActionSourceData> result;
             // A reference result comes back as an object pointer, not boxed. A zero pointer
             // becomes null rather than a wrapper around nothing, so callers must check for null.
@@ -371,7 +368,7 @@ namespace Rewired
             {
                 // The wrapper holds the native pointer. Nothing is unboxed here because the list
                 // is a reference type.
-                result = new Il2CppSystem.Collections.Generic.IList<InputActionSourceData>(intPtr2);
+                result = new Il2CppSystem.Collections.Generic.IList<InputActionSourceData>(intPtr);
             }
             return result;
         }

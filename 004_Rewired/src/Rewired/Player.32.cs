@@ -36,13 +36,10 @@ public sealed partial class Player : Il2CppSystem.Object
 				// turned into a managed throw before the returned pointer is touched, because
 				// after a failure that pointer is not a valid result.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-				// A copy of the raw result. Only the zero test below decides between a wrapper and
-				// null.
-				nint intPtr4 = intPtr3;
 				// A zero pointer means the native side returned null. It is passed on as a managed
 				// null instead of a wrapper around nothing, so callers must null-check before
 				// enumerating.
-				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr4) : null;
+				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr3) : null;
 			}
 
 			/// <summary>
@@ -59,10 +56,9 @@ public sealed partial class Player : Il2CppSystem.Object
 				nint intPtr2 = new nint(0);
 				nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oFpzQlbbofiFZsQrFnUSYfLLUrI_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-				nint intPtr4 = intPtr3;
 				// Zero becomes null here too, so an empty native result never reaches the wrapper
 				// constructor.
-				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr4) : null;
+				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr3) : null;
 			}
 
 			/// <summary>
@@ -154,8 +150,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				nint intPtr2 = default(nint);
 				nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nCuCxlBuECUcohgFFsngHxokyZC_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-				nint intPtr4 = intPtr3;
-				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr4) : null;
+				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr3) : null;
 			}
 
 			/// <summary>
@@ -169,8 +164,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				nint intPtr2 = default(nint);
 				nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zJmqZBUBfTqDeVomEeTdwLxnrHj_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-				nint intPtr4 = intPtr3;
-				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr4) : null;
+				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr3) : null;
 			}
 
 			/// <summary>
@@ -184,8 +178,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				nint intPtr2 = default(nint);
 				nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QQLSvqOxWFVagXutkXWRknaCVlx_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-				nint intPtr4 = intPtr3;
-				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr4) : null;
+				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr3) : null;
 			}
 
 			/// <summary>
@@ -199,8 +192,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				nint intPtr2 = default(nint);
 				nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eIRgILgJOAMjLSoamacoAJXDIrSN_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-				nint intPtr4 = intPtr3;
-				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr4) : null;
+				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr3) : null;
 			}
 
 			/// <summary>
@@ -214,8 +206,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				nint intPtr2 = new nint(0);
 				nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kkCemdtanbPNVxKgSHGURIbRcfd_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-				nint intPtr4 = intPtr3;
-				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr4) : null;
+				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr3) : null;
 			}
 
 			/// <summary>
@@ -302,8 +293,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				nint intPtr2 = new nint(0);
 				nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JCXMyHXIwjdoZznLucSHYqmSaUcH_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-				nint intPtr4 = intPtr3;
-				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr4) : null;
+				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr3) : null;
 			}
 
 			/// <summary>
@@ -317,8 +307,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				nint intPtr2 = new nint(0);
 				nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hYyXUEkpjPfNscvSPKRCDnNlSsFE_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-				nint intPtr4 = intPtr3;
-				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr4) : null;
+				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr3) : null;
 			}
 
 			/// <summary>
@@ -332,8 +321,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				nint intPtr2 = new nint(0);
 				nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mKCETFAIsxGaaowjoFonMEfdsvo_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-				nint intPtr4 = intPtr3;
-				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr4) : null;
+				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr3) : null;
 			}
 
 			/// <summary>
@@ -348,8 +336,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				nint intPtr2 = new nint(0);
 				nint intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WGONnyzHAsGwWDQfmmIsBnUDzKc_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-				nint intPtr4 = intPtr3;
-				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr4) : null;
+				return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr3) : null;
 			}
 		}
 	}

@@ -99,7 +99,6 @@ namespace Rewired
 						// thrown. It must be raised here, before the return pointer is used,
 						// because the return value is not meaningful after a failure.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr intPtr3 = intPtr2;
 						Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> enumerator;
 						// A zero return is mapped to null so callers never get a wrapper around a
 						// null native object.
@@ -109,7 +108,7 @@ namespace Rewired
 						}
 						else
 						{
-							enumerator = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr3);
+							enumerator = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr2);
 						}
 						return enumerator;
 					}
@@ -222,7 +221,6 @@ namespace Rewired
 							// wrapper. Null is returned when the native side yields zero.
 							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
-							IntPtr intPtr3 = intPtr2;
 							Il2CppSystem.Object @object;
 							if (intPtr2 == IntPtr.Zero)
 							{
@@ -230,7 +228,7 @@ namespace Rewired
 							}
 							else
 							{
-								@object = new Il2CppSystem.Object(intPtr3);
+								@object = new Il2CppSystem.Object(intPtr2);
 							}
 							return @object;
 						}

@@ -171,10 +171,9 @@ public sealed partial class Player : Il2CppSystem.Object
 					// exc; rethrowing here must come before the result is used, because intPtr is
 					// not meaningful after a failure.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					// A zero pointer from the native side becomes null rather than a wrapper
 					// around address zero, so callers must check for null.
-					return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(intPtr2) : null;
+					return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(intPtr) : null;
 				}
 
 				[CallerCount(0)]
@@ -184,8 +183,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr exc = default(IntPtr);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
-					return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.IEnumerator(intPtr2) : null;
+					return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.IEnumerator(intPtr) : null;
 				}
 
 				[CallerCount(0)]
@@ -248,8 +246,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						IntPtr exc = default(IntPtr);
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						IntPtr intPtr2 = intPtr;
-						return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
+						return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr) : null;
 					}
 				}
 

@@ -117,7 +117,6 @@ public sealed partial class Player : Il2CppSystem.Object
 					// A native exception is rethrown here as a managed one, before the return
 					// value is used.
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
-					i intPtr2 = intPtr;
 					IEnumerator<ElementAssignmentConflictInfo> result;
 					// A zero return means the native method returned null, and no wrapper is built
 					// around it.
@@ -127,7 +126,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					else
 					{
-						result = new IEnumerator<ElementAssignmentConflictInfo>(intPtr2);
+						result = new IEnumerator<ElementAssignmentConflictInfo>(intPtr);
 					}
 					return result;
 				}
@@ -143,7 +142,6 @@ public sealed partial class Player : Il2CppSystem.Object
 					// wrapped as the non-generic IEnumerator.
 					i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
-					i intPtr2 = intPtr;
 					IEnumerator result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -151,7 +149,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					else
 					{
-						result = new IEnumerator(intPtr2);
+						result = new IEnumerator(intPtr);
 					}
 					return result;
 				}
@@ -237,7 +235,6 @@ public sealed partial class Player : Il2CppSystem.Object
 						i zero = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0);
 						i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
 						Il2CppException.RaiseExceptionIfNecessary(ptr);
-						i intPtr2 = intPtr;
 						Il2CppSystem.Object result;
 						if (intPtr == IntPtr.Zero)
 						{
@@ -245,7 +242,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						}
 						else
 						{
-							result = new Il2CppSystem.Object(intPtr2);
+							result = new Il2CppSystem.Object(intPtr);
 						}
 						return result;
 					}

@@ -110,7 +110,6 @@ namespace Rewired
                         // A native exception is left in exc by the invoke and rethrown here as a
                         // managed one, so the result below is only read when the call succeeded.
                         Il2CppException.RaiseExceptionIfNecessary(exc);
-                        IntPtr intPtr2 = intPtr;
                         Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
                         // A null native enumerator is passed on as null rather than wrapped.
                         if (intPtr == IntPtr.Zero)
@@ -119,7 +118,7 @@ namespace Rewired
                         }
                         else
                         {
-                            result = new Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>(intPtr2);
+                            result = new Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>(intPtr);
                         }
                         return result;
                     }
@@ -135,7 +134,6 @@ namespace Rewired
                         IntPtr exc = default(IntPtr);
                         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapSequence.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
-                        IntPtr intPtr2 = intPtr;
                         Il2CppSystem.Collections.IEnumerator result;
                         if (intPtr == IntPtr.Zero)
                         {
@@ -143,7 +141,7 @@ namespace Rewired
                         }
                         else
                         {
-                            result = new Il2CppSystem.Collections.IEnumerator(intPtr2);
+                            result = new Il2CppSystem.Collections.IEnumerator(intPtr);
                         }
                         return result;
                     }
@@ -175,7 +173,6 @@ namespace Rewired
                             IntPtr exc = default(IntPtr);
                             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapSequence.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
-                            IntPtr intPtr2 = intPtr;
                             ActionElementMap result;
                             if (intPtr == IntPtr.Zero)
                             {
@@ -183,7 +180,7 @@ namespace Rewired
                             }
                             else
                             {
-                                result = new ActionElementMap(intPtr2);
+                                result = new ActionElementMap(intPtr);
                             }
                             return result;
                         }
@@ -227,7 +224,6 @@ namespace Rewired
                             IntPtr exc = default(IntPtr);
                             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapSequence.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
-                            IntPtr intPtr2 = intPtr;
                             Il2CppSystem.Object result;
                             if (intPtr == IntPtr.Zero)
                             {
@@ -235,7 +231,7 @@ namespace Rewired
                             }
                             else
                             {
-                                result = new Il2CppSystem.Object(intPtr2);
+                                result = new Il2CppSystem.Object(intPtr);
                             }
                             return result;
                         }

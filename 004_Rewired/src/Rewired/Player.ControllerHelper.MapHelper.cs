@@ -199,7 +199,6 @@ namespace Rewired
                         // Must run before the result is read, so a native failure surfaces as a
                         // managed exception instead of as a null or unusable pointer.
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                        IntPtr intPtr2 = value;
                         ControllerMapLayoutManager result;
                         // A zero pointer maps to null instead of to a wrapper around nothing, so
                         // callers can test the result with a plain null check.
@@ -212,7 +211,7 @@ namespace Rewired
                             // Each read builds a new wrapper around the native pointer. Two reads
                             // of this property give different managed objects for the same native
                             // manager, so reference equality between them does not hold.
-                            result = new ControllerMapLayoutManager(intPtr2);
+                            result = new ControllerMapLayoutManager(value);
                         }
                         return result;
                     }
@@ -231,7 +230,6 @@ namespace Rewired
                         void** parameters = null;
                         IntPtr value = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                        IntPtr intPtr2 = value;
                         ControllerMapEnabler result;
                         if (value == IntPtr.Zero)
                         {
@@ -241,7 +239,7 @@ namespace Rewired
                         {
                             // As with layoutManager, each read returns a new wrapper, so results
                             // should not be compared by reference.
-                            result = new ControllerMapEnabler(intPtr2);
+                            result = new ControllerMapEnabler(value);
                         }
                         return result;
                     }
@@ -260,7 +258,6 @@ namespace Rewired
                     void** parameters = null;
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr2 = value;
                     global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap> result;
                     if (value == IntPtr.Zero)
                     {
@@ -268,7 +265,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap>(intPtr2);
+                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap>(value);
                     }
                     return result;
                 }
@@ -306,7 +303,6 @@ namespace Rewired
                     void** parameters = null;
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.MethodInfoStoreGeneric_GetAllMaps_Public_IEnumerable_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr2 = value;
                     global::Il2CppSystem.Collections.Generic.IEnumerable<T> result;
                     if (value == IntPtr.Zero)
                     {
@@ -314,7 +310,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<T>(intPtr2);
+                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<T>(value);
                     }
                     return result;
                 }
@@ -349,7 +345,6 @@ namespace Rewired
                     *ptr = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr2 = value;
                     global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap> result;
                     if (value == IntPtr.Zero)
                     {
@@ -357,7 +352,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap>(intPtr2);
+                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap>(value);
                     }
                     return result;
                 }
@@ -371,7 +366,6 @@ namespace Rewired
                     *ptr = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.MethodInfoStoreGeneric_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr2 = value;
                     global::Il2CppSystem.Collections.Generic.IEnumerable<T> result;
                     if (value == IntPtr.Zero)
                     {
@@ -379,7 +373,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<T>(intPtr2);
+                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<T>(value);
                     }
                     return result;
                 }
@@ -427,7 +421,6 @@ namespace Rewired
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr2 = value;
                     global::Il2CppSystem.Collections.Generic.IList<global::Rewired.ControllerMap> result;
                     if (value == IntPtr.Zero)
                     {
@@ -435,7 +428,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Il2CppSystem.Collections.Generic.IList<global::Rewired.ControllerMap>(intPtr2);
+                        result = new global::Il2CppSystem.Collections.Generic.IList<global::Rewired.ControllerMap>(value);
                     }
                     return result;
                 }
@@ -454,7 +447,6 @@ namespace Rewired
                     ptr[1] = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr2 = value;
                     global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap> result;
                     if (value == IntPtr.Zero)
                     {
@@ -462,7 +454,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap>(intPtr2);
+                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap>(value);
                     }
                     return result;
                 }
@@ -499,7 +491,6 @@ namespace Rewired
                     ptr[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr2 = value;
                     global::Rewired.ControllerMap result;
                     if (value == IntPtr.Zero)
                     {
@@ -507,7 +498,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.ControllerMap(intPtr2);
+                        result = new global::Rewired.ControllerMap(value);
                     }
                     return result;
                 }
@@ -527,7 +518,6 @@ namespace Rewired
                     ptr[1] = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr2 = value;
                     global::Rewired.ControllerMap result;
                     if (value == IntPtr.Zero)
                     {
@@ -535,7 +525,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.ControllerMap(intPtr2);
+                        result = new global::Rewired.ControllerMap(value);
                     }
                     return result;
                 }

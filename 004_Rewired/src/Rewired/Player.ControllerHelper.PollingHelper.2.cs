@@ -125,7 +125,6 @@ namespace Rewired
 						// slot. It is rethrown here as a managed exception, before the returned
 						// pointer is used.
 						Il2CppException.RaiseExceptionIfNecessary(value);
-						IntPtr il2cpp_object = intPtr2;
 						Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 						// A null enumerator from the native side is returned as null rather than
 						// wrapped.
@@ -135,7 +134,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(il2cpp_object);
+							result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr2);
 						}
 						return result;
 					}
@@ -151,7 +150,6 @@ namespace Rewired
 						// mapping.
 						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref value);
 						Il2CppException.RaiseExceptionIfNecessary(value);
-						IntPtr il2cpp_object = intPtr2;
 						Il2CppSystem.Collections.IEnumerator result;
 						if (intPtr2 == IntPtr.Zero)
 						{
@@ -159,7 +157,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.IEnumerator(il2cpp_object);
+							result = new Il2CppSystem.Collections.IEnumerator(intPtr2);
 						}
 						return result;
 					}
@@ -210,7 +208,6 @@ namespace Rewired
 							// it arrives as a generic object reference.
 							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref value);
 							Il2CppException.RaiseExceptionIfNecessary(value);
-							IntPtr il2cpp_object = intPtr2;
 							Il2CppSystem.Object result;
 							// A null current item is returned as null, so callers must check it
 							// before use.
@@ -220,7 +217,7 @@ namespace Rewired
 							}
 							else
 							{
-								result = new Il2CppSystem.Object(il2cpp_object);
+								result = new Il2CppSystem.Object(intPtr2);
 							}
 							return result;
 						}

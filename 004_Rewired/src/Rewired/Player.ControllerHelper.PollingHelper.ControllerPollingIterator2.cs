@@ -81,10 +81,9 @@ public sealed partial class Player : Il2CppSystem.Object
 						IntPtr exc = default(IntPtr);
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						IntPtr value = intPtr;
 						if (intPtr != IntPtr.Zero)
 						{
-							return new Il2CppSystem.Object(value);
+							return new Il2CppSystem.Object(intPtr);
 						}
 						return null;
 					}

@@ -365,7 +365,6 @@ public sealed partial class Player : Il2CppSystem.Object
 				IntPtr* intPtr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_eXnVCQtIlzJzOgwKfhoIexEaDwu_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr3 = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
 				// A zero pointer maps to null, so no wrapper is ever built around a native object
 				// that does not exist.
@@ -375,7 +374,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new IEnumerable<ControllerPollingInfo>(intPtr3);
+					result = new IEnumerable<ControllerPollingInfo>(intPtr2);
 				}
 				return result;
 			}
@@ -393,7 +392,6 @@ public sealed partial class Player : Il2CppSystem.Object
 				IntPtr* intPtr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_XZWrhtmnzshIyZkVRIZmZFlGNUo_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr3 = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
 				// A zero pointer maps to null rather than to a wrapper.
 				if (intPtr2 == IntPtr.Zero)
@@ -402,7 +400,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new IEnumerable<ControllerPollingInfo>(intPtr3);
+					result = new IEnumerable<ControllerPollingInfo>(intPtr2);
 				}
 				return result;
 			}
@@ -420,7 +418,6 @@ public sealed partial class Player : Il2CppSystem.Object
 				IntPtr* intPtr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_xDQtNrsUCQWdkhblvHCVivBjYgh_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr3 = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
 				// A zero pointer maps to null rather than to a wrapper.
 				if (intPtr2 == IntPtr.Zero)
@@ -429,7 +426,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new IEnumerable<ControllerPollingInfo>(intPtr3);
+					result = new IEnumerable<ControllerPollingInfo>(intPtr2);
 				}
 				return result;
 			}
@@ -446,7 +443,6 @@ public sealed partial class Player : Il2CppSystem.Object
 				IntPtr* intPtr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_SfQgxHpZFANUUqZhXOdNiBydkpk_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr3 = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
 				// A zero pointer maps to null rather than to a wrapper.
 				if (intPtr2 == IntPtr.Zero)
@@ -455,7 +451,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new IEnumerable<ControllerPollingInfo>(intPtr3);
+					result = new IEnumerable<ControllerPollingInfo>(intPtr2);
 				}
 				return result;
 			}
@@ -473,7 +469,6 @@ public sealed partial class Player : Il2CppSystem.Object
 				IntPtr* intPtr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_iVsUWOZihGEJVwmCCfJVBUfaBlu_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr3 = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
 				// A zero pointer maps to null rather than to a wrapper.
 				if (intPtr2 == IntPtr.Zero)
@@ -482,7 +477,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new IEnumerable<ControllerPollingInfo>(intPtr3);
+					result = new IEnumerable<ControllerPollingInfo>(intPtr2);
 				}
 				return result;
 			}

@@ -137,9 +137,8 @@ namespace Rewired
 				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlayerController.NativeMethodInfoPtr_get_player_Internal_get_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
 				// Turns a captured native exception into a managed one before the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr4 = intPtr3;
 				// A zero result means the controller has no player, and null is returned.
-				return (intPtr3 == IntPtr.Zero) ? null : new Player(intPtr4);
+				return (intPtr3 == IntPtr.Zero) ? null : new Player(intPtr3);
 			}
 		}
 

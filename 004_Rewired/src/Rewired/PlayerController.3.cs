@@ -219,9 +219,8 @@ namespace Rewired {
                         .NativeMethodInfoPtr_Create_Public_Static_PlayerController_Definition_0, IntPtr.Zero, (void **)objPtr,
                     ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr ptr = num;
                 // A zero result maps to null; otherwise the returned native object is wrapped.
-                return num == IntPtr.Zero ? (PlayerController)null : new PlayerController(ptr);
+                return num == IntPtr.Zero ? (PlayerController)null : new PlayerController(num);
             }
 
             /// <summary>
@@ -309,9 +308,8 @@ namespace Rewired {
                             .NativeMethodInfoPtr_get_player_Protected_get_Player_0,
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) null, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
-                    IntPtr ptr = num;
                     // A zero pointer from native code maps to a null Player.
-                    return num == IntPtr.Zero ? (Player) null : new Player(ptr);
+                    return num == IntPtr.Zero ? (Player) null : new Player(num);
                 }
             }
 

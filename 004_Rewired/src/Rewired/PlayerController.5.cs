@@ -144,7 +144,6 @@ public partial class PlayerController : Il2CppSystem.Object {
 				// vtable before invoking.
 				IntPtr e = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.MouseAxis.Definition.NativeMethodInfoPtr_CreateElement_Internal_Virtual_Element_PlayerController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr2 = e;
 				PlayerController.Element result;
 				// A null native result maps to a managed null instead of a wrapper around a zero
 				// pointer.
@@ -157,7 +156,7 @@ public partial class PlayerController : Il2CppSystem.Object {
 					// The result is always wrapped as the base Element type, even when the native
 					// object is a more derived element. Callers that need the subtype must cast or
 					// rewrap it.
-					result = new PlayerController.Element(intPtr2);
+					result = new PlayerController.Element(e);
 				}
 				return result;
 			}

@@ -44,7 +44,6 @@ namespace Rewired
 					// The axis getters are invoked non-virtually, unlike value and valueRaw.
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerController.Axis2D.NativeMethodInfoPtr_get_xAxis_Public_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					PlayerController.Axis result;
 					// A zero pointer maps to null so callers never get a wrapper around no object.
 					if (intPtr == IntPtr.Zero)
@@ -56,7 +55,7 @@ namespace Rewired
 						// Each read builds a new wrapper, so two reads give distinct managed
 						// objects for the same native axis; compare the underlying pointers, not
 						// references.
-						result = new PlayerController.Axis(intPtr2);
+						result = new PlayerController.Axis(intPtr);
 					}
 					return result;
 				}
@@ -72,7 +71,6 @@ namespace Rewired
 					IntPtr exc = IntPtr.Zero;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerController.Axis2D.NativeMethodInfoPtr_get_yAxis_Public_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					PlayerController.Axis result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -80,7 +78,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new PlayerController.Axis(intPtr2);
+						result = new PlayerController.Axis(intPtr);
 					}
 					return result;
 				}
@@ -226,7 +224,6 @@ namespace Rewired
 						IntPtr exc = IntPtr.Zero;
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerController.Axis2D.Definition.NativeMethodInfoPtr_get_xAxis_Public_get_Definition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						IntPtr intPtr2 = intPtr;
 						PlayerController.Axis.Definition result;
 						if (intPtr == IntPtr.Zero)
 						{
@@ -234,7 +231,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new PlayerController.Axis.Definition(intPtr2);
+							result = new PlayerController.Axis.Definition(intPtr);
 						}
 						return result;
 					}
@@ -260,7 +257,6 @@ namespace Rewired
 						IntPtr exc = IntPtr.Zero;
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerController.Axis2D.Definition.NativeMethodInfoPtr_get_yAxis_Public_get_Definition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						IntPtr intPtr2 = intPtr;
 						PlayerController.Axis.Definition result;
 						if (intPtr == IntPtr.Zero)
 						{
@@ -268,7 +264,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new PlayerController.Axis.Definition(intPtr2);
+							result = new PlayerController.Axis.Definition(intPtr);
 						}
 						return result;
 					}
@@ -297,7 +293,6 @@ namespace Rewired
 					// wrapper only by building it from the same pointer.
 					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.Axis2D.Definition.NativeMethodInfoPtr_CreateElement_Internal_Virtual_Element_PlayerController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = ptr;
 					PlayerController.Element result;
 					if (ptr == IntPtr.Zero)
 					{
@@ -305,7 +300,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new PlayerController.Element(intPtr2);
+						result = new PlayerController.Element(ptr);
 					}
 					return result;
 				}
@@ -460,7 +455,6 @@ namespace Rewired
 					IntPtr exc = IntPtr.Zero;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerController.MouseAxis2D.NativeMethodInfoPtr_get_xAxis_Public_get_MouseAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					PlayerController.MouseAxis result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -468,7 +462,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new PlayerController.MouseAxis(intPtr2);
+						result = new PlayerController.MouseAxis(intPtr);
 					}
 					return result;
 				}

@@ -130,7 +130,6 @@ namespace Rewired
 					*ptr = IL2CPP.ManagedStringToIl2Cpp(a);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetControllerWithTag_Public_Abstract_Virtual_New_Controller_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					Controller result;
 					// A zero pointer from the native side means no controller has this tag. It
 					// maps to null, so no wrapper is made around an empty pointer.
@@ -140,7 +139,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new Controller(intPtr2);
+						result = new Controller(intPtr);
 					}
 					return result;
 				}
@@ -191,7 +190,6 @@ namespace Rewired
 					*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEntry_Public_Abstract_Virtual_New_PaaFmnkcNbXwDCDJThhXwSDhXOg_Controller_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					ControllerHelper.ControllerEntry result;
 					// As with GetControllerWithTag, a zero result becomes null rather than an
 					// entry wrapping nothing.
@@ -201,7 +199,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new ControllerHelper.ControllerEntry(intPtr2);
+						result = new ControllerHelper.ControllerEntry(intPtr);
 					}
 					return result;
 				}

@@ -41,9 +41,8 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 		// A native exception is written into zero rather than returned. It must be rethrown here,
 		// before the return value is used.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
-		IntPtr value = intPtr;
 		// A zero result becomes null instead of a wrapper around an empty pointer.
-		return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(value) : null;
+		return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr) : null;
 	}
 
 	/// <summary>
@@ -58,8 +57,7 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 		void** parameters = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
-		IntPtr value = intPtr;
-		return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.IEnumerator(value) : null;
+		return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.IEnumerator(intPtr) : null;
 	}
 
 	[CallerCount(0)]
@@ -139,8 +137,7 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 			void** parameters = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
-			IntPtr value = intPtr;
-			return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Object(value) : null;
+			return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Object(intPtr) : null;
 		}
 	}
 

@@ -262,10 +262,9 @@ namespace Rewired
 						// A native exception arrives through exc and is thrown here as a managed
 						// exception, before the result is used.
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						IntPtr intPtr2 = intPtr;
 						// A zero return becomes null rather than an enumerator wrapping address
 						// zero.
-						return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr2) : null;
+						return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr) : null;
 					}
 
 					[CallerCount(0)]
@@ -276,10 +275,9 @@ namespace Rewired
 						void* ptr = null;
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						IntPtr intPtr2 = intPtr;
 						// Returns the non-generic enumerator view; a zero result gives null the
 						// same way as above.
-						return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.IEnumerator(intPtr2) : null;
+						return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.IEnumerator(intPtr) : null;
 					}
 
 					[CallerCount(0)]
