@@ -333,7 +333,6 @@ namespace Rewired
                     // Throws a managed exception if the native call set one. Without it, a failed
                     // call would return a zero or garbage pointer silently.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     ReInput.MappingHelper result;
                     // A zero result means the native instance is null, for example before the
                     // library is initialized, and null is returned instead of an unusable wrapper.
@@ -343,7 +342,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new ReInput.MappingHelper(intPtr3);
+                        result = new ReInput.MappingHelper(intPtr2);
                     }
                     return result;
                 }
@@ -377,7 +376,6 @@ namespace Rewired
                     // the null argument array matches a getter with no parameters.
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)ptr), ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Collections.Generic.IList<InputMapCategory> result;
                     // The native getter may return null, for example when no mapping data is
                     // loaded, and that null reaches the caller as is.
@@ -389,7 +387,7 @@ namespace Rewired
                     {
                         // The result wraps the native list directly. Changes made through it reach
                         // the native list, and it is not a snapshot.
-                        result = new Il2CppSystem.Collections.Generic.IList<InputMapCategory>(intPtr3);
+                        result = new Il2CppSystem.Collections.Generic.IList<InputMapCategory>(intPtr2);
                     }
                     return result;
                 }
@@ -415,7 +413,6 @@ namespace Rewired
                 // Native exceptions, such as those raised on invalid input, come back through
                 // intPtr and are thrown here.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 InputMapCategory result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -425,7 +422,7 @@ namespace Rewired
                 {
                     // The returned category is a new wrapper around the native object, so repeated
                     // lookups give distinct managed wrappers for the same category.
-                    result = new InputMapCategory(intPtr3);
+                    result = new InputMapCategory(intPtr2);
                 }
                 return result;
             }

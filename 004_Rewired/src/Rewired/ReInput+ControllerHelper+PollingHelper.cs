@@ -263,7 +263,6 @@ namespace Rewired
 						// because the returned pointer means nothing once an exception was
 						// reported.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr native = intPtr2;
 						ReInput.ControllerHelper.PollingHelper pollingHelper;
 						// A zero pointer means the native getter returned null. Mapping it to null
 						// here gives callers null instead of a wrapper around address zero.
@@ -273,7 +272,7 @@ namespace Rewired
 						}
 						else
 						{
-							pollingHelper = new ReInput.ControllerHelper.PollingHelper(native);
+							pollingHelper = new ReInput.ControllerHelper.PollingHelper(intPtr2);
 						}
 						return pollingHelper;
 					}
@@ -382,7 +381,6 @@ namespace Rewired
 					// The exception check must precede the zero test below, since a failed call
 					// can also leave intPtr2 at zero.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr native = intPtr2;
 					Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
 					// Zero from the native side means null. It is passed on as null instead of
 					// being wrapped.
@@ -394,7 +392,7 @@ namespace Rewired
 					{
 						// The wrapper holds only the native pointer, so enumerating it goes
 						// through the native interface.
-						result = new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(native);
+						result = new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr2);
 					}
 					return result;
 				}
@@ -409,7 +407,6 @@ namespace Rewired
 					var intPtr = default(System.IntPtr);
 					var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PollAllControllersForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr native = intPtr2;
 					Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -417,7 +414,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(native);
+						result = new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr2);
 					}
 					return result;
 				}
@@ -432,7 +429,6 @@ namespace Rewired
 					var intPtr = default(System.IntPtr);
 					var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PollAllControllersForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr native = intPtr2;
 					Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -440,7 +436,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(native);
+						result = new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr2);
 					}
 					return result;
 				}
@@ -455,7 +451,6 @@ namespace Rewired
 					var intPtr = default(System.IntPtr);
 					var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PollAllControllersForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr native = intPtr2;
 					Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -463,7 +458,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(native);
+						result = new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr2);
 					}
 					return result;
 				}
@@ -478,7 +473,6 @@ namespace Rewired
 					var intPtr = default(System.IntPtr);
 					var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PollAllControllersForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr native = intPtr2;
 					Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -486,7 +480,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(native);
+						result = new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr2);
 					}
 					return result;
 				}

@@ -105,10 +105,9 @@ public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper 
 					// exist yet, and callers get null instead of a wrapper around a zero pointer.
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Internal_Static_get_ControllerHelper_0, IntPtr.Zero, (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					// Each read builds a new managed wrapper around the same native object, so two
 					// reads are not reference-equal even when they wrap the same instance.
-					return (intPtr == IntPtr.Zero) ? null : new ReInput.ControllerHelper(intPtr2);
+					return (intPtr == IntPtr.Zero) ? null : new ReInput.ControllerHelper(intPtr);
 				}
 			}
 
@@ -154,11 +153,10 @@ public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper 
 					IntPtr exc = default(IntPtr);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Controllers_Public_get_IList_1_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					// The list wrapper is a view over the native list, not a copy. Null here means
 					// the native side returned no list, which callers must treat differently from
 					// an empty list.
-					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<Controller>(intPtr2);
+					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<Controller>(intPtr);
 				}
 			}
 
@@ -172,10 +170,9 @@ public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper 
 				*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(controllerIdentifier));
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetController_Public_Controller_ControllerIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				// A lookup that finds no controller for the identifier comes back as zero and is
 				// surfaced as null, not as an exception.
-				return (intPtr == IntPtr.Zero) ? null : new Controller(intPtr2);
+				return (intPtr == IntPtr.Zero) ? null : new Controller(intPtr);
 			}
 
 			public unsafe Mouse Mouse
@@ -188,10 +185,9 @@ public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper 
 					IntPtr exc = default(IntPtr);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					// Mouse and Keyboard follow the same rule: a zero native pointer becomes null,
 					// so callers that use the result directly must check it first.
-					return (intPtr == IntPtr.Zero) ? null : new Mouse(intPtr2);
+					return (intPtr == IntPtr.Zero) ? null : new Mouse(intPtr);
 				}
 			}
 
@@ -205,8 +201,7 @@ public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper 
 					IntPtr exc = default(IntPtr);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
-					return (intPtr == IntPtr.Zero) ? null : new Keyboard(intPtr2);
+					return (intPtr == IntPtr.Zero) ? null : new Keyboard(intPtr);
 				}
 			}
 
@@ -252,10 +247,9 @@ public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper 
 					IntPtr exc = default(IntPtr);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					// Returns the native list of joysticks wrapped as a view; null is returned
 					// only when the native getter yields no list.
-					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<Joystick>(intPtr2);
+					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<Joystick>(intPtr);
 				}
 			}
 
@@ -267,10 +261,9 @@ public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper 
 				IntPtr exc = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoysticks_Public_ArrayOf_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				// The array wrapper refers to the native array returned by this call; null is
 				// returned when the native side returns none.
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<Joystick>(intPtr2);
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<Joystick>(intPtr);
 			}
 
 			[CallerCount(0)]
@@ -281,10 +274,9 @@ public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper 
 				IntPtr exc = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoystickNames_Public_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				// The names come back as a native string array wrapped without conversion;
 				// elements are converted to managed strings only when read.
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppStringArray(intPtr2);
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppStringArray(intPtr);
 			}
 
 			[CallerCount(2)]
@@ -343,10 +335,9 @@ public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper 
 					IntPtr exc = default(IntPtr);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					// The custom controller list is a view over the native collection; null means
 					// the native getter gave no list.
-					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<CustomController>(intPtr2);
+					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<CustomController>(intPtr);
 				}
 			}
 
@@ -358,10 +349,9 @@ public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper 
 				IntPtr exc = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCustomControllers_Public_ArrayOf_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				// A new wrapper is built around the native array on each call; a zero pointer
 				// comes back as null rather than an empty array.
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<CustomController>(intPtr2);
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<CustomController>(intPtr);
 			}
 		}
     }

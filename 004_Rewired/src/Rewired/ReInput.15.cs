@@ -62,13 +62,12 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					// A managed exception raised on the native side is rethrown here before the
 					// result is used.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr = obj;
 					Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 					// A zero result means the native method returned null, so no wrapper is built
 					// around it.
 					if (!(obj == IntPtr.Zero))
 					{
-						result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr);
+						result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(obj);
 					}
 					else
 					{
@@ -89,11 +88,10 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					IntPtr* ptr = null;
 					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingSnapshot.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr = obj;
 					Il2CppSystem.Collections.IEnumerator result;
 					if (!(obj == IntPtr.Zero))
 					{
-						result = new Il2CppSystem.Collections.IEnumerator(intPtr);
+						result = new Il2CppSystem.Collections.IEnumerator(obj);
 					}
 					else
 					{

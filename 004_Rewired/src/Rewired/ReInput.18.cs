@@ -108,7 +108,6 @@ namespace Rewired
 						// Any exception from the native call is rethrown here, before the returned
 						// pointer is read.
 						Il2CppException.RaiseExceptionIfNecessary(ex);
-						IntPtr intPtr2 = intPtr;
 						Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
 						// A zero result maps to null instead of a wrapper around a zero pointer.
 						if (intPtr == IntPtr.Zero)
@@ -117,7 +116,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(intPtr2);
+							result = new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(intPtr);
 						}
 						return result;
 					}
@@ -129,7 +128,6 @@ namespace Rewired
 						IntPtr ex = IntPtr.Zero;
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData.NativeMethodInfoPtr_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
 						Il2CppException.RaiseExceptionIfNecessary(ex);
-						IntPtr intPtr2 = intPtr;
 						Il2CppSystem.Collections.IEnumerator result;
 						if (intPtr == IntPtr.Zero)
 						{
@@ -139,7 +137,7 @@ namespace Rewired
 						{
 							// This is the non-generic enumerator, separate from the typed one
 							// returned by GetTypedEnumerator.
-							result = new Il2CppSystem.Collections.IEnumerator(intPtr2);
+							result = new Il2CppSystem.Collections.IEnumerator(intPtr);
 						}
 						return result;
 					}
@@ -203,7 +201,6 @@ namespace Rewired
 							IntPtr ex = IntPtr.Zero;
 							IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData.NativeMethodInfoPtr_get_BoxedCurrent_Private_Virtual_Final_New_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
 							Il2CppException.RaiseExceptionIfNecessary(ex);
-							IntPtr intPtr2 = intPtr;
 							Il2CppSystem.Object result;
 							if (intPtr == IntPtr.Zero)
 							{
@@ -213,7 +210,7 @@ namespace Rewired
 							{
 								// Wraps the boxed value as a plain object; a value-type Current
 								// comes back boxed here rather than copied as with Current.
-								result = new Il2CppSystem.Object(intPtr2);
+								result = new Il2CppSystem.Object(intPtr);
 							}
 							return result;
 						}

@@ -196,12 +196,11 @@ namespace Rewired
 						var exc = new IntPtr();
 						var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						var intPtr = ptr;
 						// A zero pointer means the native call returned null, and it maps to null
 						// instead of a wrapper around address zero.
 						if (ptr == IntPtr.Zero)
 							return null;
-						return new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(intPtr);
+						return new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(ptr);
 					}
 
 					/// <summary>
@@ -215,10 +214,9 @@ namespace Rewired
 						var exc = new IntPtr();
 						var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						var intPtr = ptr;
 						if (ptr == IntPtr.Zero)
 							return null;
-						return new Il2CppSystem.Collections.IEnumerator(intPtr);
+						return new Il2CppSystem.Collections.IEnumerator(ptr);
 					}
 
 					/// <summary>
@@ -293,10 +291,9 @@ namespace Rewired
 							var exc = new IntPtr();
 							var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
 							Il2CppException.RaiseExceptionIfNecessary(exc);
-							var intPtr = ptr;
 							if (ptr == IntPtr.Zero)
 								return null;
-							return new Il2CppSystem.Object(intPtr);
+							return new Il2CppSystem.Object(ptr);
 						}
 					}
 

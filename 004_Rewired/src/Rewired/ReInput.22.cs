@@ -191,10 +191,9 @@ namespace Rewired
 						// The exception slot is checked before the return value is used, because
 						// after a failed call the returned pointer has no meaning.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr value = intPtr2;
 						// A zero result means the native method returned null, and it maps to a
 						// managed null rather than to a wrapper around nothing.
-						return (intPtr2 == IntPtr.Zero) ? null : new IEnumerator<ElementAssignmentConflictInfo>(value);
+						return (intPtr2 == IntPtr.Zero) ? null : new IEnumerator<ElementAssignmentConflictInfo>(intPtr2);
 					}
 
 					[CallerCount(0)]
@@ -204,10 +203,9 @@ namespace Rewired
 						IntPtr intPtr = default;
 						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr value = intPtr2;
 						// This returns the non-generic enumerator view. A null native result
 						// becomes null here as well.
-						return (intPtr2 == IntPtr.Zero) ? null : new IEnumerator(value);
+						return (intPtr2 == IntPtr.Zero) ? null : new IEnumerator(intPtr2);
 					}
 
 					[CallerCount(0)]
@@ -277,8 +275,7 @@ namespace Rewired
 							IntPtr intPtr = default;
 							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
-							IntPtr value = intPtr2;
-							return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(value);
+							return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
 						}
 					}
 

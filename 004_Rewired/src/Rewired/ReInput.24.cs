@@ -30,7 +30,6 @@ namespace Rewired
                     // managed exception. There are no arguments, so the argument array is null.
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_MouseLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     IList<InputLayout> result;
                     // A zero pointer means the native getter returned null, and it maps to a
                     // managed null. Otherwise a new wrapper is built on every read, so two reads
@@ -41,7 +40,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new IList<InputLayout>(intPtr3);
+                        result = new IList<InputLayout>(intPtr2);
                     }
                     return result;
                 }
@@ -61,7 +60,6 @@ namespace Rewired
                     void* ptr = null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_CustomControllerLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     IList<InputLayout> result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -69,7 +67,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new IList<InputLayout>(intPtr3);
+                        result = new IList<InputLayout>(intPtr2);
                     }
                     return result;
                 }
@@ -90,7 +88,6 @@ namespace Rewired
                     void* ptr = null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_Actions_Public_get_IList_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     IList<InputAction> result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -98,7 +95,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new IList<InputAction>(intPtr3);
+                        result = new IList<InputAction>(intPtr2);
                     }
                     return result;
                 }
@@ -118,7 +115,6 @@ namespace Rewired
                 ptr[0] = IL2CPP.ManagedStringToIl2Cpp(name);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetAction_Public_InputAction_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 InputAction result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -126,7 +122,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new InputAction(intPtr3);
+                    result = new InputAction(intPtr2);
                 }
                 return result;
             }
@@ -164,7 +160,6 @@ namespace Rewired
                     void* ptr = null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_UserAssignableActions_Public_get_IEnumerable_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     IEnumerable<InputAction> result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -172,7 +167,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new IEnumerable<InputAction>(intPtr3);
+                        result = new IEnumerable<InputAction>(intPtr2);
                     }
                     return result;
                 }
@@ -191,7 +186,6 @@ namespace Rewired
                 ptr[0] = IL2CPP.ManagedStringToIl2Cpp(mapCategoryName);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_ActionsInCategory_Public_IEnumerable_1_InputAction_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 IEnumerable<InputAction> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -199,7 +193,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new IEnumerable<InputAction>(intPtr3);
+                    result = new IEnumerable<InputAction>(intPtr2);
                 }
                 return result;
             }
@@ -217,7 +211,6 @@ namespace Rewired
                 ptr[0] = IL2CPP.ManagedStringToIl2Cpp(tag);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_ActionsInCategoriesWithTag_Public_IEnumerable_1_InputAction_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 IEnumerable<InputAction> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -225,7 +218,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new IEnumerable<InputAction>(intPtr3);
+                    result = new IEnumerable<InputAction>(intPtr2);
                 }
                 return result;
             }
@@ -243,7 +236,6 @@ namespace Rewired
                 ptr[0] = IL2CPP.ManagedStringToIl2Cpp(mapCategoryName);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_UserAssignableActionsInCategory_Public_IEnumerable_1_InputAction_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 IEnumerable<InputAction> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -251,7 +243,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new IEnumerable<InputAction>(intPtr3);
+                    result = new IEnumerable<InputAction>(intPtr2);
                 }
                 return result;
             }
@@ -268,7 +260,6 @@ namespace Rewired
                 void* ptr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetSystemPlayerInputBehaviors_Public_IList_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 IList<InputBehavior> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -276,7 +267,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new IList<InputBehavior>(intPtr3);
+                    result = new IList<InputBehavior>(intPtr2);
                 }
                 return result;
             }
@@ -294,7 +285,6 @@ namespace Rewired
                 ptr[0] = IL2CPP.ManagedStringToIl2Cpp(behaviorName);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetSystemPlayerInputBehavior_Public_InputBehavior_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 InputBehavior result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -302,7 +292,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new InputBehavior(intPtr3);
+                    result = new InputBehavior(intPtr2);
                 }
                 return result;
             }
@@ -338,7 +328,6 @@ namespace Rewired
                 ptr[0] = IL2CPP.ManagedStringToIl2Cpp(behaviorName);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetInputBehavior_Internal_InputBehavior_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 InputBehavior result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -346,7 +335,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new InputBehavior(intPtr3);
+                    result = new InputBehavior(intPtr2);
                 }
                 return result;
             }
@@ -369,7 +358,6 @@ namespace Rewired
                 ptr[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetControllerMapInstance_Public_ControllerMap_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 ControllerMap result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -377,7 +365,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new ControllerMap(intPtr3);
+                    result = new ControllerMap(intPtr2);
                 }
                 return result;
             }
@@ -402,7 +390,6 @@ namespace Rewired
                 ptr[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetControllerMapInstance_Public_ControllerMap_ControllerIdentifier_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 ControllerMap result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -410,7 +397,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new ControllerMap(intPtr3);
+                    result = new ControllerMap(intPtr2);
                 }
                 return result;
             }
@@ -432,7 +419,6 @@ namespace Rewired
                 ptr[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetJoystickMapInstance_Public_JoystickMap_Joystick_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 JoystickMap result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -440,7 +426,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new JoystickMap(intPtr3);
+                    result = new JoystickMap(intPtr2);
                 }
                 return result;
             }
@@ -463,7 +449,6 @@ namespace Rewired
                 ptr[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetJoystickMapInstance_Public_JoystickMap_ControllerIdentifier_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 JoystickMap result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -471,7 +456,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new JoystickMap(intPtr3);
+                    result = new JoystickMap(intPtr2);
                 }
                 return result;
             }
@@ -490,7 +475,6 @@ namespace Rewired
                 ptr[1] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetKeyboardMapInstance_Public_KeyboardMap_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 KeyboardMap result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -498,7 +482,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new KeyboardMap(intPtr3);
+                    result = new KeyboardMap(intPtr2);
                 }
                 return result;
             }

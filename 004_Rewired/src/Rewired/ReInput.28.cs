@@ -143,7 +143,6 @@ namespace Rewired
                         // used. When exc is set, the pointer returned alongside it must not be
                         // read.
                         Il2CppException.RaiseExceptionIfNecessary(exc);
-                        IntPtr intPtr3 = intPtr2;
                         global::Rewired.Utils.Classes.Utility.StopwatchBase result;
                         // When the native side returns null, null comes back here instead of a
                         // wrapper around address zero. Callers must check for null.
@@ -153,7 +152,7 @@ namespace Rewired
                         }
                         else
                         {
-                            result = new global::Rewired.Utils.Classes.Utility.StopwatchBase(intPtr3);
+                            result = new global::Rewired.Utils.Classes.Utility.StopwatchBase(intPtr2);
                         }
                         return result;
                     }
@@ -171,7 +170,6 @@ namespace Rewired
                     IntPtr* intPtr = null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalStopwatch_Public_Static_StopwatchBase_0, IntPtr.Zero, (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.Utils.Classes.Utility.StopwatchBase result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -179,7 +177,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.Utils.Classes.Utility.StopwatchBase(intPtr3);
+                        result = new global::Rewired.Utils.Classes.Utility.StopwatchBase(intPtr2);
                     }
                     return result;
                 }
@@ -196,7 +194,6 @@ namespace Rewired
                     IntPtr* intPtr = null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSharedStopwatch_Public_Static_StopwatchBase_0, IntPtr.Zero, (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.Utils.Classes.Utility.StopwatchBase result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -204,7 +201,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.Utils.Classes.Utility.StopwatchBase(intPtr3);
+                        result = new global::Rewired.Utils.Classes.Utility.StopwatchBase(intPtr2);
                     }
                     return result;
                 }
@@ -272,7 +269,6 @@ namespace Rewired
                     IntPtr* intPtr = null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Internal_Static_get_UnityTouch_0, IntPtr.Zero, (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.ReInput.UnityTouch result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -280,7 +276,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.ReInput.UnityTouch(intPtr3);
+                        result = new global::Rewired.ReInput.UnityTouch(intPtr2);
                     }
                     return result;
                 }
@@ -336,7 +332,6 @@ namespace Rewired
                     IntPtr* intPtr = null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touches_Public_get_ArrayOf_Touch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     Il2CppStructArray<Touch> result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -344,7 +339,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new Il2CppStructArray<Touch>(intPtr3);
+                        result = new Il2CppStructArray<Touch>(intPtr2);
                     }
                     return result;
                 }
@@ -414,7 +409,6 @@ namespace Rewired
                 {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Current, (void*)(&intPtr));
-                    IntPtr intPtr3 = intPtr;
                     global::Rewired.ReInput.UnityTouch result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -422,7 +416,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.ReInput.UnityTouch(intPtr3);
+                        result = new global::Rewired.ReInput.UnityTouch(intPtr);
                     }
                     return result;
                 }

@@ -26,7 +26,6 @@ namespace Rewired
 				// Must run before intPtr2 is touched, so a native exception surfaces as a managed
 				// one instead of wrapping an invalid pointer.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Rewired.Data.IConfigVars_Internal result;
 				// A null native reference maps to a managed null; wrapping a zero pointer would
 				// give an object whose every member call fails.
@@ -36,7 +35,7 @@ namespace Rewired
 				}
 				else
 				{
-					result = new Rewired.Data.IConfigVars_Internal(intPtr3);
+					result = new Rewired.Data.IConfigVars_Internal(intPtr2);
 				}
 				return result;
 			}
@@ -51,7 +50,6 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_UserData_Internal_Static_get_UserData_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Rewired.Data.UserData result;
 				if (intPtr2 == (IntPtr)(void*)null)
 				{
@@ -59,7 +57,7 @@ namespace Rewired
 				}
 				else
 				{
-					result = new Rewired.Data.UserData(intPtr3);
+					result = new Rewired.Data.UserData(intPtr2);
 				}
 				return result;
 			}
@@ -362,7 +360,6 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_rewiredInputManager_Internal_Static_get_InputManager_Base_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				InputManager_Base result;
 				if (intPtr2 == (IntPtr)(void*)null)
 				{
@@ -372,7 +369,7 @@ namespace Rewired
 				{
 					// A non-null result is wrapped as the base type only; a derived native object
 					// is not rewrapped as its own managed subclass here.
-					result = new InputManager_Base(intPtr3);
+					result = new InputManager_Base(intPtr2);
 				}
 				return result;
 			}
@@ -387,7 +384,6 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_primaryInputManager_Internal_Static_get_PlatformInputManager_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				PlatformInputManager result;
 				if (intPtr2 == (IntPtr)(void*)null)
 				{
@@ -395,7 +391,7 @@ namespace Rewired
 				}
 				else
 				{
-					result = new PlatformInputManager(intPtr3);
+					result = new PlatformInputManager(intPtr2);
 				}
 				return result;
 			}
@@ -410,7 +406,6 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_controllerAssigner_Internal_Static_get_IControllerAssigner_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Rewired.Interfaces.IControllerAssigner result;
 				if (intPtr2 == (IntPtr)(void*)null)
 				{
@@ -420,7 +415,7 @@ namespace Rewired
 				{
 					// The wrapper is built directly on the interface type around the native
 					// pointer.
-					result = new Rewired.Interfaces.IControllerAssigner(intPtr3);
+					result = new Rewired.Interfaces.IControllerAssigner(intPtr2);
 				}
 				return result;
 			}

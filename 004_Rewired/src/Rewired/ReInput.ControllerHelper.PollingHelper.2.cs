@@ -83,7 +83,6 @@ namespace Rewired
                         // This turns a native exception into a managed throw. Nothing after it
                         // runs on failure, so the returned pointer is never wrapped.
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                        IntPtr value = obj;
                         Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
                         // A zero pointer is a native null and maps to C# null rather than to a
                         // wrapper around zero.
@@ -93,7 +92,7 @@ namespace Rewired
                         }
                         else
                         {
-                            result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(value);
+                            result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(obj);
                         }
                         return result;
                     }
@@ -107,7 +106,6 @@ namespace Rewired
                         // null mapping and exception order.
                         IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                        IntPtr value = obj;
                         Il2CppSystem.Collections.IEnumerator result;
                         if (obj == IntPtr.Zero)
                         {
@@ -115,7 +113,7 @@ namespace Rewired
                         }
                         else
                         {
-                            result = new Il2CppSystem.Collections.IEnumerator(value);
+                            result = new Il2CppSystem.Collections.IEnumerator(obj);
                         }
                         return result;
                     }
@@ -190,7 +188,6 @@ namespace Rewired
                             // path.
                             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                            IntPtr value = obj;
                             Il2CppSystem.Object result;
                             if (obj == IntPtr.Zero)
                             {
@@ -198,7 +195,7 @@ namespace Rewired
                             }
                             else
                             {
-                                result = new Il2CppSystem.Object(value);
+                                result = new Il2CppSystem.Object(obj);
                             }
                             return result;
                         }

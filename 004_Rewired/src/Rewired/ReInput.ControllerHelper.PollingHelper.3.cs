@@ -46,7 +46,6 @@ namespace Rewired
 							// The exception check comes before the result is wrapped, so a failed
 							// call never turns a garbage pointer into an object.
 							Il2CppException.RaiseExceptionIfNecessary(zero);
-							IntPtr intPtr2 = intPtr;
 							Il2CppSystem.Object result;
 							// A zero pointer means the native getter returned null; it maps to
 							// null here instead of a wrapper around address zero.
@@ -56,7 +55,7 @@ namespace Rewired
 							}
 							else
 							{
-								result = new Il2CppSystem.Object(intPtr2);
+								result = new Il2CppSystem.Object(intPtr);
 							}
 							return result;
 						}
@@ -311,7 +310,6 @@ namespace Rewired
 						IntPtr zero = IntPtr.Zero;
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), il2CppObjectBaseToPtrNotNull, null, ref zero);
 						Il2CppException.RaiseExceptionIfNecessary(zero);
-						IntPtr intPtr2 = intPtr;
 						IEnumerator<ControllerPollingInfo> result;
 						if (intPtr == IntPtr.Zero)
 						{
@@ -319,7 +317,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new IEnumerator<ControllerPollingInfo>(intPtr2);
+							result = new IEnumerator<ControllerPollingInfo>(intPtr);
 						}
 						return result;
 					}
@@ -335,7 +333,6 @@ namespace Rewired
 						IntPtr zero = IntPtr.Zero;
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), il2CppObjectBaseToPtrNotNull, null, ref zero);
 						Il2CppException.RaiseExceptionIfNecessary(zero);
-						IntPtr intPtr2 = intPtr;
 						Il2CppSystem.Collections.IEnumerator result;
 						if (intPtr == IntPtr.Zero)
 						{
@@ -343,7 +340,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.IEnumerator(intPtr2);
+							result = new Il2CppSystem.Collections.IEnumerator(intPtr);
 						}
 						return result;
 					}

@@ -31,7 +31,6 @@ namespace Rewired
 					// used, because on a native throw the return value carries no usable object;
 					// this call rethrows it on the managed side.
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
-					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// A zero pointer means the native routine returned null, and it comes back as
 					// a null reference rather than as a wrapper around an empty handle, so callers
@@ -45,7 +44,7 @@ namespace Rewired
 						// The wrapper only holds the native pointer; nothing is copied, so the
 						// sequence reflects whatever the native side enumerates when it is
 						// iterated.
-						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr2);
+						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr);
 					}
 					return result;
 				}
@@ -63,7 +62,6 @@ namespace Rewired
 					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_zJmqZBUBfTqDeVomEeTdwLxnrHj_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					// Rethrows before the result is looked at, for the same reason as above.
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
-					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// A null native result is passed through as null, never as an empty sequence.
 					if (intPtr == IntPtr.Zero)
@@ -72,7 +70,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr2);
+						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr);
 					}
 					return result;
 				}
@@ -87,7 +85,6 @@ namespace Rewired
 					// No argument buffer is built because the native method takes none.
 					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_QQLSvqOxWFVagXutkXWRknaCVlx_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
-					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// A null native result becomes a null return here too.
 					if (intPtr == IntPtr.Zero)
@@ -96,7 +93,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr2);
+						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr);
 					}
 					return result;
 				}
@@ -112,7 +109,6 @@ namespace Rewired
 					// managed name alone does not.
 					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_eIRgILgJOAMjLSoamacoAJXDIrSN_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
-					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Zero maps to null, not to an empty wrapper.
 					if (intPtr == IntPtr.Zero)
@@ -121,7 +117,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr2);
+						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr);
 					}
 					return result;
 				}
@@ -137,7 +133,6 @@ namespace Rewired
 					// already confirmed.
 					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_kkCemdtanbPNVxKgSHGURIbRcfd_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
-					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Null is returned as is; callers iterating the result must guard against it.
 					if (intPtr == IntPtr.Zero)
@@ -146,7 +141,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr2);
+						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr);
 					}
 					return result;
 				}
@@ -161,7 +156,6 @@ namespace Rewired
 					// Parameterless native call; the null argument pointer is expected here.
 					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_JCXMyHXIwjdoZznLucSHYqmSaUcH_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
-					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Zero pointer from the runtime means a null sequence.
 					if (intPtr == IntPtr.Zero)
@@ -170,7 +164,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr2);
+						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr);
 					}
 					return result;
 				}
@@ -186,7 +180,6 @@ namespace Rewired
 					// use of the result.
 					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_hYyXUEkpjPfNscvSPKRCDnNlSsFE_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
-					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Null result is passed straight through.
 					if (intPtr == IntPtr.Zero)
@@ -195,7 +188,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr2);
+						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr);
 					}
 					return result;
 				}
@@ -210,7 +203,6 @@ namespace Rewired
 					// Parameterless native call into a separate method pointer.
 					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_mKCETFAIsxGaaowjoFonMEfdsvo_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
-					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// A zero pointer gives a null return.
 					if (intPtr == IntPtr.Zero)
@@ -219,7 +211,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr2);
+						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr);
 					}
 					return result;
 				}
@@ -234,7 +226,6 @@ namespace Rewired
 					// Same invoke and rethrow order as the other accessors.
 					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_WGONnyzHAsGwWDQfmmIsBnUDzKc_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
-					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Zero pointer maps to null.
 					if (intPtr == IntPtr.Zero)
@@ -243,7 +234,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr2);
+						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr);
 					}
 					return result;
 				}
@@ -259,7 +250,6 @@ namespace Rewired
 					// native object and does not copy it.
 					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_AjNXDSTKMzgPOCfMZiKUbURtfvze_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
-					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Zero pointer maps to a null return, so callers must handle null here too.
 					if (intPtr == IntPtr.Zero)
@@ -268,7 +258,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr2);
+						result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo>(intPtr);
 					}
 					return result;
 				}

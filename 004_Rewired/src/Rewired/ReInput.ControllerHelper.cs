@@ -25,10 +25,9 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			// A native exception is rethrown as a managed one here, before the return pointer is
 			// used, since that pointer carries no result when the call threw.
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			global::System.IntPtr intPtr2 = intPtr;
 			// A zero pointer means the native method returned null, and it maps to null rather
 			// than to a wrapper around nothing.
-			return (intPtr == global::System.IntPtr.Zero) ? null : new global::UnhollowerBaseLib.Il2CppStringArray(intPtr2);
+			return (intPtr == global::System.IntPtr.Zero) ? null : new global::UnhollowerBaseLib.Il2CppStringArray(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -76,8 +75,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(tag);
 			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstCustomControllerWithTag_Public_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			global::System.IntPtr intPtr2 = intPtr;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Rewired.CustomController(intPtr2);
+			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Rewired.CustomController(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -90,8 +88,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(tag);
 			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CustomControllersWithTag_Public_IEnumerable_1_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			global::System.IntPtr intPtr2 = intPtr;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.CustomController>(intPtr2);
+			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.CustomController>(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -104,8 +101,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			// supplies the instantiated one, and each TInterface used resolves separately.
 			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetControllerTemplates_Public_IList_1_TInterface_0<TInterface>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			global::System.IntPtr intPtr2 = intPtr;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.IList<TInterface>(intPtr2);
+			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.IList<TInterface>(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -117,8 +113,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			IntPtr* parms = null;
 			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			global::System.IntPtr intPtr2 = intPtr;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Rewired.Controller(intPtr2);
+			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Rewired.Controller(intPtr);
 		}
 
 		[CallerCount(0)]

@@ -60,9 +60,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(tag);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_MapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                // The wrapper is built from this copy of the pointer, taken after the exception
-                // check has passed.
-                IntPtr intPtr3 = intPtr2;
                 IEnumerable<InputMapCategory> result;
                 // A zero pointer becomes null rather than a wrapper over address zero, so callers
                 // can test the result for null.
@@ -72,7 +69,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new IEnumerable<InputMapCategory>(intPtr3);
+                    result = new IEnumerable<InputMapCategory>(intPtr2);
                 }
                 return result;
             }
@@ -93,7 +90,6 @@ namespace Rewired
                     void** param = null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_UserAssignableMapCategories_Public_get_IEnumerable_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     IEnumerable<InputMapCategory> result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -101,7 +97,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new IEnumerable<InputMapCategory>(intPtr3);
+                        result = new IEnumerable<InputMapCategory>(intPtr2);
                     }
                     return result;
                 }
@@ -121,7 +117,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(tag);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_UserAssignableMapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 IEnumerable<InputMapCategory> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -129,7 +124,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new IEnumerable<InputMapCategory>(intPtr3);
+                    result = new IEnumerable<InputMapCategory>(intPtr2);
                 }
                 return result;
             }
@@ -149,7 +144,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(name);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_GetActionCategory_Public_InputCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 InputCategory result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -159,7 +153,7 @@ namespace Rewired
                 {
                     // The wrapper only holds the native pointer, which was checked for zero just
                     // above.
-                    result = new InputCategory(intPtr3);
+                    result = new InputCategory(intPtr2);
                 }
                 return result;
             }
@@ -196,7 +190,6 @@ namespace Rewired
                     void** param = null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_ActionCategories_Public_get_IList_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     IList<InputCategory> result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -204,7 +197,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new IList<InputCategory>(intPtr3);
+                        result = new IList<InputCategory>(intPtr2);
                     }
                     return result;
                 }
@@ -224,7 +217,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(tag);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_ActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 IEnumerable<InputCategory> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -232,7 +224,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new IEnumerable<InputCategory>(intPtr3);
+                    result = new IEnumerable<InputCategory>(intPtr2);
                 }
                 return result;
             }
@@ -252,7 +244,6 @@ namespace Rewired
                     void** param = null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_UserAssignableActionCategories_Public_get_IEnumerable_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     IEnumerable<InputCategory> result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -260,7 +251,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new IEnumerable<InputCategory>(intPtr3);
+                        result = new IEnumerable<InputCategory>(intPtr2);
                     }
                     return result;
                 }
@@ -280,7 +271,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(tag);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_UserAssignableActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 IEnumerable<InputCategory> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -288,7 +278,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new IEnumerable<InputCategory>(intPtr3);
+                    result = new IEnumerable<InputCategory>(intPtr2);
                 }
                 return result;
             }
@@ -308,7 +298,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(name);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_GetJoystickLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 InputLayout result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -316,7 +305,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new InputLayout(intPtr3);
+                    result = new InputLayout(intPtr2);
                 }
                 return result;
             }
@@ -353,7 +342,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(name);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_GetKeyboardLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 InputLayout result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -361,7 +349,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new InputLayout(intPtr3);
+                    result = new InputLayout(intPtr2);
                 }
                 return result;
             }
@@ -395,7 +383,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(name);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_GetMouseLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 InputLayout result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -403,7 +390,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new InputLayout(intPtr3);
+                    result = new InputLayout(intPtr2);
                 }
                 return result;
             }
@@ -437,7 +424,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(name);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_GetCustomControllerLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 InputLayout result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -445,7 +431,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new InputLayout(intPtr3);
+                    result = new InputLayout(intPtr2);
                 }
                 return result;
             }
@@ -482,7 +468,6 @@ namespace Rewired
                     void** param = null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_JoystickLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     IList<InputLayout> result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -490,7 +475,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new IList<InputLayout>(intPtr3);
+                        result = new IList<InputLayout>(intPtr2);
                     }
                     return result;
                 }
@@ -510,7 +495,6 @@ namespace Rewired
                     void** param = null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_KeyboardLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     IList<InputLayout> result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -518,7 +502,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new IList<InputLayout>(intPtr3);
+                        result = new IList<InputLayout>(intPtr2);
                     }
                     return result;
                 }

@@ -29,7 +29,6 @@ namespace Rewired
 				// exception is raised here as a managed one and the returned pointer is never
 				// wrapped.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr value = obj;
 				UpdateLoopManager result;
 				// A zero pointer is the native null. It maps to a managed null rather than to a
 				// wrapper around an empty handle, so callers must null-check this property.
@@ -38,7 +37,7 @@ namespace Rewired
 					// A new wrapper is built on every read, so two reads never return the same
 					// managed reference, even when both point at the same native object. Code that
 					// caches the result, or compares results by reference, has to allow for that.
-					result = new UpdateLoopManager(value);
+					result = new UpdateLoopManager(obj);
 				}
 				else
 				{

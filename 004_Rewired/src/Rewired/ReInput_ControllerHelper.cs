@@ -162,7 +162,6 @@ namespace Rewired
 						// Any managed exception the native call raised is rethrown here, before
 						// its return value is used.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr intPtr3 = intPtr2;
 						Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ElementAssignmentConflictInfo> result;
 						// A zero return means the call gave back null, and no wrapper is built.
 						if (intPtr2 == IntPtr.Zero)
@@ -171,7 +170,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ElementAssignmentConflictInfo>(intPtr3);
+							result = new Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ElementAssignmentConflictInfo>(intPtr2);
 						}
 						return result;
 					}
@@ -186,7 +185,6 @@ namespace Rewired
 						// enumerator view of this object.
 						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr intPtr3 = intPtr2;
 						Il2CppSystem.Collections.IEnumerator result;
 						if (intPtr2 == IntPtr.Zero)
 						{
@@ -194,7 +192,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.IEnumerator(intPtr3);
+							result = new Il2CppSystem.Collections.IEnumerator(intPtr2);
 						}
 						return result;
 					}
@@ -273,7 +271,6 @@ namespace Rewired
 							// element comes back boxed as an Il2CppSystem.Object.
 							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
-							IntPtr intPtr3 = intPtr2;
 							Il2CppSystem.Object result;
 							if (intPtr2 == IntPtr.Zero)
 							{
@@ -281,7 +278,7 @@ namespace Rewired
 							}
 							else
 							{
-								result = new Il2CppSystem.Object(intPtr3);
+								result = new Il2CppSystem.Object(intPtr2);
 							}
 							return result;
 						}

@@ -50,14 +50,13 @@ namespace Rewired
                         // This turns a native exception into a managed throw. It has to run before
                         // __result is read, or a failed call would be wrapped as if it succeeded.
                         Il2CppException.RaiseExceptionIfNecessary(exc);
-                        IntPtr intPtr = __result;
                         ConflictCheckingHelper result;
                         // A null native pointer maps to a managed null rather than to a wrapper
                         // around address zero. Callers must handle a null Instance.
                         if (__result == IntPtr.Zero)
                             result = null;
                         else
-                            result = new ConflictCheckingHelper(intPtr);
+                            result = new ConflictCheckingHelper(__result);
                         return result;
                     }
                 }

@@ -327,7 +327,6 @@ namespace Rewired
                         // Native exceptions are rethrown here as managed ones; without this step a
                         // failed call would go on to return a meaningless pointer.
                         global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
-                        IntPtr intPtr = value;
                         Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
                         // A zero result means the native method returned null, and the wrapper
                         // passes that on.
@@ -337,7 +336,7 @@ namespace Rewired
                         }
                         else
                         {
-                            result = new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(intPtr);
+                            result = new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(value);
                         }
 
                         return result;
@@ -355,7 +354,6 @@ namespace Rewired
                         void** ptr = null;
                         IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
                         global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
-                        IntPtr intPtr = value;
                         Il2CppSystem.Collections.IEnumerator result;
                         if (value == IntPtr.Zero)
                         {
@@ -363,7 +361,7 @@ namespace Rewired
                         }
                         else
                         {
-                            result = new Il2CppSystem.Collections.IEnumerator(intPtr);
+                            result = new Il2CppSystem.Collections.IEnumerator(value);
                         }
 
                         return result;
