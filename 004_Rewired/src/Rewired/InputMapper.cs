@@ -126,7 +126,6 @@ namespace Rewired
 					// context the native getter reports, and that may be null.
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_get_context_Public_get_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
 					InputMapper.Context result;
 					// A zero pointer from the getter means no context, and it surfaces as null.
 					if (intPtr2 == IntPtr.Zero)
@@ -135,7 +134,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new InputMapper.Context(intPtr3);
+						result = new InputMapper.Context(intPtr2);
 					}
 					return result;
 				}

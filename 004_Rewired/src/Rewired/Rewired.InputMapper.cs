@@ -74,7 +74,6 @@ namespace Rewired
 				// Any exception raised inside the native call is stored in ex and rethrown here as
 				// a managed exception, so a failed call never yields a result.
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				IntPtr intPtr2 = intPtr;
 				InputMapper result;
 				// A null native pointer maps to a null wrapper instead of a wrapper around
 				// IntPtr.Zero, so callers must check Default for null.
@@ -86,7 +85,7 @@ namespace Rewired
 				{
 					// Each call builds a new wrapper around the same native pointer, so two reads
 					// of Default are not reference-equal even when they point to the same object.
-					result = new InputMapper(intPtr2);
+					result = new InputMapper(intPtr);
 				}
 				return result;
 			}
@@ -123,7 +122,6 @@ namespace Rewired
 				IntPtr ex = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_get_options_Public_get_Options_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				IntPtr intPtr2 = intPtr;
 				InputMapper.Options result;
 				// A null native options object becomes a null wrapper, never an empty Options.
 				if (intPtr == IntPtr.Zero)
@@ -132,7 +130,7 @@ namespace Rewired
 				}
 				else
 				{
-					result = new InputMapper.Options(intPtr2);
+					result = new InputMapper.Options(intPtr);
 				}
 				return result;
 			}
@@ -162,7 +160,6 @@ namespace Rewired
 				IntPtr ex = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_get_mappingContext_Public_get_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				IntPtr intPtr2 = intPtr;
 				InputMapper.Context result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -170,7 +167,7 @@ namespace Rewired
 				}
 				else
 				{
-					result = new InputMapper.Context(intPtr2);
+					result = new InputMapper.Context(intPtr);
 				}
 				return result;
 			}
