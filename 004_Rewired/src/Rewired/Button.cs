@@ -325,8 +325,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                     // Reference-type result: zero becomes null, otherwise a fresh wrapper is built
                     // on each call.
-                    IntPtr capturedIntPtr = intPtr;
-                    return intPtr == IntPtr.Zero ? null : new ControllerElementIdentifier(capturedIntPtr);
+                    return intPtr == IntPtr.Zero ? null : new ControllerElementIdentifier(intPtr);
                 }
             }
 

@@ -294,7 +294,6 @@ namespace Rewired
             // managed exception; it must come before the return value is touched, since ret is not
             // meaningful after a failure.
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            IntPtr value = ret;
             Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap> result;
             // A null result from the runtime becomes a null managed reference rather than a
             // wrapper around zero.
@@ -304,7 +303,7 @@ namespace Rewired
             }
             else
             {
-              result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap>(value);
+              result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap>(ret);
             }
             return result;
           }
@@ -317,7 +316,6 @@ namespace Rewired
             IntPtr* param = null;
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            IntPtr value = ret;
             Il2CppSystem.Collections.IEnumerator result;
             if (ret == IntPtr.Zero)
             {
@@ -325,7 +323,7 @@ namespace Rewired
             }
             else
             {
-              result = new Il2CppSystem.Collections.IEnumerator(value);
+              result = new Il2CppSystem.Collections.IEnumerator(ret);
             }
             return result;
           }
@@ -359,7 +357,6 @@ namespace Rewired
               IntPtr* param = null;
               IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
               Il2CppException.RaiseExceptionIfNecessary(ex);
-              IntPtr value = ret;
               ControllerMap result;
               // When the enumerator has no current map the runtime returns zero, which surfaces
               // here as null.
@@ -369,7 +366,7 @@ namespace Rewired
               }
               else
               {
-                result = new ControllerMap(value);
+                result = new ControllerMap(ret);
               }
               return result;
             }
@@ -412,7 +409,6 @@ namespace Rewired
               IntPtr* param = null;
               IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
               Il2CppException.RaiseExceptionIfNecessary(ex);
-              IntPtr value = ret;
               Il2CppSystem.Object result;
               if (ret == IntPtr.Zero)
               {
@@ -422,7 +418,7 @@ namespace Rewired
               {
                 // The wrapper type is the base object type, so a later cast to ControllerMap needs
                 // the runtime's own cast, not a managed type check on this wrapper.
-                result = new Il2CppSystem.Object(value);
+                result = new Il2CppSystem.Object(ret);
               }
               return result;
             }

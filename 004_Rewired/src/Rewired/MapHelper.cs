@@ -55,10 +55,9 @@ public sealed partial class Player : Il2CppSystem.Object
                     void** ptr = null;
                     IntPtr valuePtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
                     Il2CppException.RaiseExceptionIfNecessary(value);
-                    IntPtr valuePtr2 = valuePtr;
                     // A zero pointer maps to null rather than to a wrapper around a null native
                     // object. Callers must check for null.
-                    return (valuePtr == IntPtr.Zero) ? null : new IList<InputBehavior>(valuePtr2);
+                    return (valuePtr == IntPtr.Zero) ? null : new IList<InputBehavior>(valuePtr);
                 }
             }
 
@@ -72,10 +71,9 @@ public sealed partial class Player : Il2CppSystem.Object
                 ptr[0] = IL2CPP.ManagedStringToIl2Cpp(behaviorName);
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
-                IntPtr valuePtr = intPtr;
                 // Returns null when the native lookup finds no behavior for the name, rather than
                 // throwing.
-                return (intPtr == IntPtr.Zero) ? null : new InputBehavior(valuePtr);
+                return (intPtr == IntPtr.Zero) ? null : new InputBehavior(intPtr);
             }
 
             [CachedScanResults(RefRangeStart = 770051, RefRangeEnd = 770052, XrefRangeStart = 770048, XrefRangeEnd = 770051, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -101,8 +99,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // another's instantiation.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FJMyRHPMUTNXMqskNsNyNoBbbsw_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
-                IntPtr valuePtr = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : new ControllerMapHandle(valuePtr);
+                return (intPtr == IntPtr.Zero) ? null : new ControllerMapHandle(intPtr);
             }
 
             [CallerCount(3)]
@@ -133,8 +130,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // other an IList of ControllerMap.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GjHrsNMGdvssbzcCfgmwflGKHpRd_Private_IList_1_T_Controller_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
-                IntPtr valuePtr = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : new IList<T>(valuePtr);
+                return (intPtr == IntPtr.Zero) ? null : new IList<T>(intPtr);
             }
 
             [CallerCount(0)]
@@ -147,8 +143,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_GjHrsNMGdvssbzcCfgmwflGKHpRd_Private_IList_1_ControllerMap_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
-                IntPtr valuePtr = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : new IList<ControllerMap>(valuePtr);
+                return (intPtr == IntPtr.Zero) ? null : new IList<ControllerMap>(intPtr);
             }
 
             [CallerCount(0)]
@@ -227,9 +222,8 @@ public sealed partial class Player : Il2CppSystem.Object
                 ptr[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_FindMapInCategory_Private_ControllerMap_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
-                IntPtr valuePtr = intPtr;
                 // Null means no map matched the category and layout for this controller.
-                return (intPtr == IntPtr.Zero) ? null : new ControllerMap(valuePtr);
+                return (intPtr == IntPtr.Zero) ? null : new ControllerMap(intPtr);
             }
 
             [CallerCount(0)]
@@ -243,9 +237,8 @@ public sealed partial class Player : Il2CppSystem.Object
                 ptr[1] = IL2CPP.ManagedStringToIl2Cpp(mapName);
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_FindMapByName_Private_ControllerMap_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
-                IntPtr valuePtr = intPtr;
                 // Null means no map with that name was found for this controller.
-                return (intPtr == IntPtr.Zero) ? null : new ControllerMap(valuePtr);
+                return (intPtr == IntPtr.Zero) ? null : new ControllerMap(intPtr);
             }
 
             [CallerCount(0)]

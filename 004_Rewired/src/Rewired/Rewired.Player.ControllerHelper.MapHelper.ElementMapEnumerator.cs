@@ -59,9 +59,8 @@ namespace Rewired
                         // A native exception comes back through exc rather than being thrown, so
                         // this must run before the result is used or the failure would be lost.
                         Il2CppException.RaiseExceptionIfNecessary(exc);
-                        IntPtr __result_pointer = __result;
                         // A zero result maps to null, so callers must handle a null enumerator.
-                        return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap>(__result_pointer);
+                        return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap>(__result);
                     }
 
                     /// <summary>
@@ -75,9 +74,8 @@ namespace Rewired
                         IntPtr exc = default;
                         var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
-                        IntPtr __result_pointer = __result;
                         // Zero maps to null rather than an empty enumerator.
-                        return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(__result_pointer);
+                        return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(__result);
                     }
 
                     /// <summary>
@@ -113,10 +111,9 @@ namespace Rewired
                             IntPtr exc = default;
                             var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
-                            IntPtr __result_pointer = __result;
                             // A null here means the native side handed back no mapping for the
                             // current position.
-                            return __result == IntPtr.Zero ? null : new Rewired.ActionElementMap(__result_pointer);
+                            return __result == IntPtr.Zero ? null : new Rewired.ActionElementMap(__result);
                         }
                     }
 
@@ -163,10 +160,9 @@ namespace Rewired
                             IntPtr exc = default;
                             var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
-                            IntPtr __result_pointer = __result;
                             // Like CurrentElement, a zero pointer becomes null and each read
                             // allocates a new wrapper.
-                            return __result == IntPtr.Zero ? null : new Il2CppSystem.Object(__result_pointer);
+                            return __result == IntPtr.Zero ? null : new Il2CppSystem.Object(__result);
                         }
                     }
 

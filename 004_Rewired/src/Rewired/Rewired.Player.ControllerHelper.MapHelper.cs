@@ -202,7 +202,6 @@ namespace Rewired
 						// valid result, and this turns the recorded native exception into a
 						// managed one.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr value = intPtr2;
 						Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
 						if (intPtr2 == IntPtr.Zero)
 						{
@@ -210,7 +209,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>(value);
+							result = new Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>(intPtr2);
 						}
 						return result;
 					}
@@ -222,7 +221,6 @@ namespace Rewired
 						IntPtr intPtr = default(IntPtr);
 						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr value = intPtr2;
 						Il2CppSystem.Collections.IEnumerator result;
 						if (intPtr2 == IntPtr.Zero)
 						{
@@ -233,7 +231,7 @@ namespace Rewired
 							// The result is wrapped as the non-generic interface, so its Current
 							// yields Il2CppSystem.Object and needs a cast to reach
 							// ActionElementMap.
-							result = new Il2CppSystem.Collections.IEnumerator(value);
+							result = new Il2CppSystem.Collections.IEnumerator(intPtr2);
 						}
 						return result;
 					}
@@ -264,7 +262,6 @@ namespace Rewired
 							// again.
 							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
-							IntPtr value = intPtr2;
 							ActionElementMap result;
 							if (intPtr2 == IntPtr.Zero)
 							{
@@ -274,7 +271,7 @@ namespace Rewired
 							{
 								// Null is possible here, for example before the first MoveNext or
 								// after the last element, depending on the native implementation.
-								result = new ActionElementMap(value);
+								result = new ActionElementMap(intPtr2);
 							}
 							return result;
 						}
@@ -313,7 +310,6 @@ namespace Rewired
 							IntPtr intPtr = default(IntPtr);
 							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
-							IntPtr value = intPtr2;
 							Il2CppSystem.Object result;
 							if (intPtr2 == IntPtr.Zero)
 							{
@@ -323,7 +319,7 @@ namespace Rewired
 							{
 								// The element is wrapped as a plain Il2CppSystem.Object.
 								// CurrentActionElement gives the typed form.
-								result = new Il2CppSystem.Object(value);
+								result = new Il2CppSystem.Object(intPtr2);
 							}
 							return result;
 						}
