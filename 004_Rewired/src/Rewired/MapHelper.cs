@@ -97,7 +97,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // The native generic method has a separate method-info pointer for each T. The
                 // generic store is resolved per type argument, so a call for one T never invokes
                 // another's instantiation.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FJMyRHPMUTNXMqskNsNyNoBbbsw_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetMapHandle_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return (intPtr == IntPtr.Zero) ? null : new ControllerMapHandle(intPtr);
             }

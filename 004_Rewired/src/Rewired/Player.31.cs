@@ -40,9 +40,9 @@ public sealed partial class Player : Il2CppSystem.Object
             /// native overload. The class names carry the full signature so that overloads which
             /// share a method name still get separate caches.
             /// </summary>
-            private sealed class MethodInfoStoreGeneric_FJMyRHPMUTNXMqskNsNyNoBbbsw_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0<T>
+            private sealed class MethodInfoStoreGeneric_GetMapHandle_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0<T>
             {
-                internal static IntPtr Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_FJMyRHPMUTNXMqskNsNyNoBbbsw_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0);
+                internal static IntPtr Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_GetMapHandle_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0);
             }
 
             private sealed class MethodInfoStoreGeneric_GjHrsNMGdvssbzcCfgmwflGKHpRd_Private_IList_1_T_Controller_0<T>

@@ -29,7 +29,7 @@ namespace Rewired
                 private static readonly IntPtr NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0;
                 private static readonly IntPtr NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0;
                 private static readonly IntPtr NativeMethodInfoPtr_FillMapList_Private_Int32_Controller_String_List_1_ControllerMap_0;
-                private static readonly IntPtr NativeMethodInfoPtr_FJMyRHPMUTNXMqskNsNyNoBbbsw_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetMapHandle_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0;
                 private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0;
                 private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0;
@@ -108,7 +108,7 @@ namespace Rewired
                     NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ContainsMapInCategory", "System.Boolean", "Rewired.InputMapCategory");
                     NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ContainsMapInCategory", "System.Boolean", "System.String");
                     NativeMethodInfoPtr_FillMapList_Private_Int32_Controller_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DkkubVcsoxHZAoQWCqPXXQVbaC", "System.Int32", "Rewired.Controller", "System.String", "System.Collections.Generic.List<Rewired.ControllerMap>");
-                    NativeMethodInfoPtr_FJMyRHPMUTNXMqskNsNyNoBbbsw_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "FJMyRHPMUTNXMqskNsNyNoBbbsw", "Rewired.Player.ControllerHelper.ControllerMapHandle");
+                    NativeMethodInfoPtr_GetMapHandle_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "FJMyRHPMUTNXMqskNsNyNoBbbsw", "Rewired.Player.ControllerHelper.ControllerMapHandle");
                     NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAllMapsInCategory", "System.Collections.Generic.IEnumerable<Rewired.ControllerMap>", "System.String");
                     NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetAllMapsInCategory", "System.Collections.Generic.IEnumerable<T>", "System.Int32");
                     NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetAllMapsInCategory", "System.Collections.Generic.IEnumerable<T>", "System.String");
