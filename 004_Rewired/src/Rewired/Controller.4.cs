@@ -132,8 +132,7 @@ namespace Rewired
                     // discarded and the call is made again for the invoke.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var ___res = IntPtr.Zero;
-                    void** __args = null;
-                    var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_elementIdentifier_Public_get_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
+                    var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_elementIdentifier_Public_get_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___res);
                     // A native exception from the invoked getter is rethrown here as a managed
                     // exception before the return value is used.
                     Il2CppException.RaiseExceptionIfNecessary(___res);
@@ -160,8 +159,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var ___res = IntPtr.Zero;
-                    void** __args = null;
-                    var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isMemberElement_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
+                    var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isMemberElement_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___res);
                     Il2CppException.RaiseExceptionIfNecessary(___res);
                     // The native getter returns a boxed bool, which is unboxed to read the value.
                     return *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
@@ -266,8 +264,7 @@ namespace Rewired
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___res = IntPtr.Zero;
-                void** __args = null;
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___res);
                 Il2CppException.RaiseExceptionIfNecessary(___res);
             }
            
@@ -281,8 +278,7 @@ namespace Rewired
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___res = IntPtr.Zero;
-                void** __args = null;
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___res);
                 Il2CppException.RaiseExceptionIfNecessary(___res);
             }
            
@@ -292,8 +288,7 @@ namespace Rewired
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___res = IntPtr.Zero;
-                void** __args = null;
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___res);
                 Il2CppException.RaiseExceptionIfNecessary(___res);
             }
 
@@ -370,8 +365,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         var ___res = IntPtr.Zero;
-                        void** __args = null;
-                        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_IList_1_ButtonStateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
+                        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_IList_1_ButtonStateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___res);
                         Il2CppException.RaiseExceptionIfNecessary(___res);
                         Il2CppSystem.Collections.Generic.IList<Controller.Element.ElementBase.ButtonStateBase> result;
                         if (__retval == IntPtr.Zero)
@@ -397,8 +391,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var ___res = IntPtr.Zero;
-                    void** __args = null;
-                    var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ___res);
+                    var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___res);
                     Il2CppException.RaiseExceptionIfNecessary(___res);
                 }
 

@@ -42,8 +42,7 @@ namespace Rewired
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_lastTimeValueChanged_Public_get_Double_0, intPtr, (void**)ptr, ref zero);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_lastTimeValueChanged_Public_get_Double_0, intPtr, (void**)null, ref zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -57,8 +56,7 @@ namespace Rewired
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_lastTimeValueChangedRaw_Public_get_Double_0, intPtr, (void**)ptr, ref zero);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_lastTimeValueChangedRaw_Public_get_Double_0, intPtr, (void**)null, ref zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -72,8 +70,7 @@ namespace Rewired
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_timeActive_Public_get_Double_0, intPtr, (void**)ptr, ref zero);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_timeActive_Public_get_Double_0, intPtr, (void**)null, ref zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -87,8 +84,7 @@ namespace Rewired
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_timeActiveRaw_Public_get_Double_0, intPtr, (void**)ptr, ref zero);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_timeActiveRaw_Public_get_Double_0, intPtr, (void**)null, ref zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -102,8 +98,7 @@ namespace Rewired
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_timeInactive_Public_get_Double_0, intPtr, (void**)ptr, ref zero);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_timeInactive_Public_get_Double_0, intPtr, (void**)null, ref zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -117,8 +112,7 @@ namespace Rewired
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_timeInactiveRaw_Public_get_Double_0, intPtr, (void**)ptr, ref zero);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_timeInactiveRaw_Public_get_Double_0, intPtr, (void**)null, ref zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -136,8 +130,7 @@ namespace Rewired
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_pollingDeadZone_Public_get_Single_0, intPtr, (void**)ptr, ref zero);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_pollingDeadZone_Public_get_Single_0, intPtr, (void**)null, ref zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					// Single results are unboxed the same way as the double getters above, but
 					// read as float. The read width must match the native return type.
@@ -157,8 +150,7 @@ namespace Rewired
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_selfValue_Internal_get_Single_0, intPtr, (void**)ptr, ref zero);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_selfValue_Internal_get_Single_0, intPtr, (void**)null, ref zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -172,8 +164,7 @@ namespace Rewired
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_selfValuePrev_Internal_get_Single_0, intPtr, (void**)ptr, ref zero);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_selfValuePrev_Internal_get_Single_0, intPtr, (void**)null, ref zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -191,8 +182,7 @@ namespace Rewired
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_effectivePollingDeadZone_Internal_get_Single_0, intPtr, (void**)ptr, ref zero);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_effectivePollingDeadZone_Internal_get_Single_0, intPtr, (void**)null, ref zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -221,8 +211,7 @@ namespace Rewired
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr* ptr = null;
-				IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_ClearCalibration_Internal_Void_0, intPtr, (void**)ptr, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_ClearCalibration_Internal_Void_0, intPtr, (void**)null, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -236,8 +225,7 @@ namespace Rewired
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr* ptr = null;
-				IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_Refresh2_Internal_Void_0, intPtr, (void**)ptr, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_Refresh2_Internal_Void_0, intPtr, (void**)null, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -251,8 +239,7 @@ namespace Rewired
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr* ptr = null;
-				IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_Update_Internal_Void_0, intPtr, (void**)ptr, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_Update_Internal_Void_0, intPtr, (void**)null, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 

@@ -66,11 +66,10 @@ namespace Rewired
                 // native call is made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = IntPtr.Zero;
-                void** args = null;
                 // The method is looked up against the object's runtime class, so an override in a
-                // derived native type is the one that runs. There are no arguments, so args stays
-                // null.
-                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionElementEnumerator.getTypedEnumeratorMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                // derived native type is the one that runs. There are no arguments, so the argument
+                // array is null.
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionElementEnumerator.getTypedEnumeratorMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 // A native exception is rethrown as a managed one before the result is used. On
                 // failure, no wrapper is built from a partial result.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -82,8 +81,7 @@ namespace Rewired
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = IntPtr.Zero;
-                void** args = null;
-                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionElementEnumerator.getUntypedEnumeratorMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionElementEnumerator.getUntypedEnumeratorMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(result);
             }
@@ -98,8 +96,7 @@ namespace Rewired
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = IntPtr.Zero;
-                void** args = null;
-                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionElementEnumerator.moveNextMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionElementEnumerator.moveNextMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns the bool boxed as a native object, so it must be unboxed.
                 // Unlike the other calls, this result is not checked for zero before it is
@@ -118,8 +115,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var exception = IntPtr.Zero;
-                    void** args = null;
-                    var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionElementEnumerator.currentMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                    var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionElementEnumerator.currentMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return (result == IntPtr.Zero) ? null : new ActionElementMap(result);
                 }
@@ -131,8 +127,7 @@ namespace Rewired
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = IntPtr.Zero;
-                void** args = null;
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionElementEnumerator.resetIterationMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionElementEnumerator.resetIterationMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -145,8 +140,7 @@ namespace Rewired
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = IntPtr.Zero;
-                void** args = null;
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionElementEnumerator.disposeIterationMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionElementEnumerator.disposeIterationMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -161,8 +155,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var exception = IntPtr.Zero;
-                    void** args = null;
-                    var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionElementEnumerator.boxedCurrentMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                    var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionElementEnumerator.boxedCurrentMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return (result == IntPtr.Zero) ? null : new Il2CppSystem.Object(result);
                 }
@@ -177,10 +170,9 @@ namespace Rewired
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = IntPtr.Zero;
-                void** args = null;
                 // Unlike the other methods, this invokes the stored method handle directly, with
                 // no virtual lookup. An override in a derived native type is not used here.
-                IL2CPP.il2cpp_runtime_invoke(ActionElementEnumerator.finishIterationMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(ActionElementEnumerator.finishIterationMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -222,11 +222,10 @@ namespace Rewired
 						// object, before any arguments are prepared.
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exception = default(IntPtr);
-						void** args = null;
 						// The virtual method is resolved against the actual object before
 						// invoking, so an override on the native runtime type is the one that
-						// runs. No arguments are passed, so args stays null.
-						IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+						// runs. No arguments are passed, so the argument array is null.
+						IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 						// A native exception comes back through the out pointer instead of
 						// unwinding; this rethrows it as a managed exception before the return
 						// value is read, because returned is not valid after a failure.
@@ -243,11 +242,10 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr exception = default(IntPtr);
-							void** args = null;
 							// The getter is invoked through the runtime like MoveNext, so it
 							// reflects whatever the native enumerator last produced, and is only
 							// meaningful after a MoveNext that returned true.
-							IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+							IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 							Il2CppException.RaiseExceptionIfNecessary(exception);
 							// The returned pointer is wrapped directly without a zero check,
 							// unlike BoxedCurrent, so a zero result yields a wrapper around a null
@@ -262,8 +260,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exception = default(IntPtr);
-						void** args = null;
-						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 					}
 
@@ -273,8 +270,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exception = default(IntPtr);
-						void** args = null;
-						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 					}
 
@@ -286,8 +282,7 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr exception = default(IntPtr);
-							void** args = null;
-							IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+							IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 							Il2CppException.RaiseExceptionIfNecessary(exception);
 							Il2CppSystem.Object result;
 							// A zero pointer from native code maps to null rather than to a
@@ -310,11 +305,10 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exception = default(IntPtr);
-						void** args = null;
 						// Unlike the other calls, this one invokes the method pointer directly
 						// with no virtual lookup, because it is a private non-virtual method on
 						// this class.
-						IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_DisposeCurrent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+						IL2CPP.il2cpp_runtime_invoke(ControllerPollingEnumerator.NativeMethodInfoPtr_DisposeCurrent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 					}
 				}

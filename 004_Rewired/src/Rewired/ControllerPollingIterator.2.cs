@@ -94,8 +94,7 @@ public sealed partial class ReInput
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr num = default(IntPtr);
-					IntPtr* arg = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref num);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 					Il2CppException.RaiseExceptionIfNecessary(num);
 					return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.IEnumerator(intPtr) : null;
 				}
@@ -106,8 +105,7 @@ public sealed partial class ReInput
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr num = default(IntPtr);
-					IntPtr* arg = null;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref num);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 					Il2CppException.RaiseExceptionIfNecessary(num);
 					// The native bool comes back boxed, and unboxing reads through the pointer, so
 					// the result must be non-zero here.
@@ -121,8 +119,7 @@ public sealed partial class ReInput
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr num = default(IntPtr);
-						IntPtr* arg = null;
-						IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref num);
+						IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 						Il2CppException.RaiseExceptionIfNecessary(num);
 						// The pointer is wrapped as is, without the zero check the other getters
 						// make, so this getter never returns null.
@@ -136,8 +133,7 @@ public sealed partial class ReInput
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr num = default(IntPtr);
-					IntPtr* arg = null;
-					IntPtr exc = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref num);
+					IntPtr exc = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 					Il2CppException.RaiseExceptionIfNecessary(num);
 				}
 
@@ -147,8 +143,7 @@ public sealed partial class ReInput
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr num = default(IntPtr);
-					IntPtr* arg = null;
-					IntPtr exc = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref num);
+					IntPtr exc = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 					Il2CppException.RaiseExceptionIfNecessary(num);
 				}
 
@@ -160,8 +155,7 @@ public sealed partial class ReInput
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr num = default(IntPtr);
-						IntPtr* arg = null;
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref num);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 						Il2CppException.RaiseExceptionIfNecessary(num);
 						return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr) : null;
 					}
@@ -177,10 +171,9 @@ public sealed partial class ReInput
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr num = default(IntPtr);
-					IntPtr* arg = null;
 					// Unlike the members above, this invokes the stored handle directly with no
 					// virtual lookup, so the method declared on this class runs.
-					_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AdvanceState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref num);
+					_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AdvanceState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 					Il2CppException.RaiseExceptionIfNecessary(num);
 				}
 
@@ -190,8 +183,7 @@ public sealed partial class ReInput
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr num = default(IntPtr);
-					IntPtr* arg = null;
-					_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref num);
+					_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 					Il2CppException.RaiseExceptionIfNecessary(num);
 				}
 
@@ -201,8 +193,7 @@ public sealed partial class ReInput
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr num = default(IntPtr);
-					IntPtr* arg = null;
-					_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref num);
+					_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 					Il2CppException.RaiseExceptionIfNecessary(num);
 				}
 
@@ -212,8 +203,7 @@ public sealed partial class ReInput
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr num = default(IntPtr);
-					IntPtr* arg = null;
-					_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref num);
+					_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 					Il2CppException.RaiseExceptionIfNecessary(num);
 				}
 			}

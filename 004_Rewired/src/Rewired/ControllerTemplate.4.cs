@@ -22,12 +22,11 @@ namespace Rewired
 					// wrapper fails before any native call is attempted.
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
 					// The method pointer is invoked directly, with no virtual lookup, so a native
 					// subclass override of this getter is not reached through this property.
 					// Passing null as the argument array is valid because the getter takes no
 					// parameters.
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_floatValuePrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_floatValuePrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					// Any exception raised on the native side is written to value. It is rethrown
 					// here as a managed exception before the return pointer is touched, because
 					// that pointer is not meaningful after a failure.
@@ -51,9 +50,8 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
 					// This is a direct, non-virtual invocation of the native boolValue getter.
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_boolValue_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_boolValue_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					// The boxed Boolean is read through its unboxed payload. BoolValuePrev follows
 					// the same pattern for the previous value.
@@ -69,10 +67,9 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
 					// Like FloatValuePrev, this uses the method pointer directly with no virtual
 					// lookup.
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_boolValuePrev_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_boolValuePrev_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return *(bool*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
@@ -89,12 +86,11 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
 					// The method is resolved against the object's runtime class before invoking,
 					// so an override in a derived native type answers instead of the base body.
 					// The result is a native string pointer and is converted to a managed string
 					// here.
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return IL2CPP.Il2CppStringToManaged(value2);
 				}
@@ -108,10 +104,9 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
 					// Title goes through a different virtual slot from Name2, so the two strings
 					// can differ even though both are text.
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_String_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_String_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return IL2CPP.Il2CppStringToManaged(value2);
 				}
@@ -125,10 +120,9 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
 					// Deadzone, Sensitivity, Weight and Offset each go through their own virtual
 					// slot. They all unbox a Single the same way.
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return *(float*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
@@ -142,8 +136,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Single_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Single_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return *(float*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
@@ -161,10 +154,9 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
 					// The getter is looked up through the object's virtual table. The axis source
 					// that comes back depends on the element's actual native type.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IControllerTemplateAxisSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IControllerTemplateAxisSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					// A zero pointer means the native getter returned null, and it maps to a
 					// managed null. Any other pointer gets a fresh wrapper around the same native
@@ -181,11 +173,10 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
 					// IsInverted, IsEnabled, IsVisible, IsSelected and IsActive each use a
 					// separate Boolean slot. Keep each property paired with its own slot pointer
 					// when you edit them.
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return *(bool*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
@@ -199,8 +190,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return *(bool*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
@@ -214,8 +204,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return *(bool*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
@@ -229,8 +218,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return *(bool*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
@@ -244,8 +232,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return *(bool*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
@@ -259,8 +246,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Single_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Single_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return *(float*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
@@ -274,8 +260,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Single_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Single_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return *(float*)(IL2CPP.il2cpp_object_unbox(value2));
 				}
@@ -293,8 +278,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IControllerTemplateButtonSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IControllerTemplateButtonSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					// A native null yields a managed null. A nonzero pointer is wrapped anew on
 					// every access, so compare wrappers by their native pointer, not by reference.
@@ -313,8 +297,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					// A null source from the native side stays null here, so callers must check
 					// for null before they use the result.
@@ -333,10 +316,9 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
 					// This is dispatched virtually, so each native element type reports its own
 					// count.
-					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_elementCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_elementCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					// The boxed Int32 result is unboxed and read as an int. A count of zero is
 					// passed through unchanged.
@@ -355,8 +337,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_AsAxis_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_AsAxis_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					// Null means the element does not present itself as an axis. The property is a
 					// view onto the same native object, not a copy.
@@ -375,8 +356,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					void* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_AsButton_Public_Virtual_Final_New_get_IControllerTemplateButton_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerTemplateElementProxy.NativeMethodInfoPtr_get_AsButton_Public_Virtual_Final_New_get_IControllerTemplateButton_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					// Null means the element does not present itself as a button. A non-null
 					// result wraps the same native object that this proxy wraps.

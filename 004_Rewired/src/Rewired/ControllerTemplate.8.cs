@@ -39,8 +39,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint arg = 0;
 				// The getter takes no arguments, so a null argument array is passed.
-				nint* ptr = null;
-				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_boolValue_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_boolValue_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				// The runtime returns value types boxed, so the result is unboxed before the bool
 				// is read.
@@ -56,8 +55,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint arg = 0;
-				nint* ptr = null;
-				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_boolValuePrev_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_boolValuePrev_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
 			}
@@ -75,8 +73,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint arg = 0;
-				nint* ptr = null;
-				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_justPressed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_justPressed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
 			}
@@ -90,8 +87,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint arg = 0;
-				nint* ptr = null;
-				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_justReleased_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_justReleased_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
 			}
@@ -105,10 +101,9 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint arg = 0;
-				nint* ptr = null;
 				// A float result is also boxed by the runtime and is read back through the unbox
 				// pointer.
-				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_floatValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_floatValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return *(float*)IL2CPP.il2cpp_object_unbox(ptr2);
 			}
@@ -122,8 +117,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint arg = 0;
-				nint* ptr = null;
-				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_floatValuePrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_floatValuePrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return *(float*)IL2CPP.il2cpp_object_unbox(ptr2);
 			}
@@ -134,9 +128,8 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 		public unsafe static ControllerElementBinding GetInstance()
 		{
 			nint arg = 0;
-			nint* args = null;
 			// This is a static call, so the instance pointer is 0. A zero result becomes null.
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_FORWCXQwBcryoRsSyhSxZpEEfvh_0, 0, (void**)args, ref arg);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_FORWCXQwBcryoRsSyhSxZpEEfvh_0, 0, (void**)null, ref arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return (ptr == 0) ? null : new ControllerElementBinding(ptr);
 		}

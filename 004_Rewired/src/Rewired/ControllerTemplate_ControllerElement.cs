@@ -38,10 +38,9 @@ namespace Rewired
                     // method lookup is attempted on a null object.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default(nint);
-                    nint* args = null;
                     // The method is resolved on the object's actual native class, so a subclass
                     // override runs rather than this base getter.
-                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerElement.NativeMethodInfoPtr_get_exists_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerElement.NativeMethodInfoPtr_get_exists_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     // Turns a native exception into a managed one; it must run before the result
                     // is unboxed, since the result is not valid when the call threw.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -59,8 +58,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default(nint);
-                    nint* args = null;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerElement.NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerElement.NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A zero pointer becomes null instead of a wrapper around address zero.
                     return (result != 0) ? new IControllerTemplateElementSource(result) : null;
@@ -74,8 +72,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default(nint);
-                    nint* args = null;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerElement.NativeMethodInfoPtr_get_elementCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerElement.NativeMethodInfoPtr_get_elementCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Unboxes the native int count; callers walk child elements with it.
                     return *(int*)IL2CPP.il2cpp_object_unbox(result);

@@ -38,9 +38,8 @@ namespace Rewired
                     // Fails fast on a dead wrapper before the virtual lookup below.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default(nint);
-                    nint* args = null;
                     // Args stay null because the getter takes no parameters.
-                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.PressSourceBase.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.PressSourceBase.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The Vector2 is copied out of the native box, so changes to it do not reach
                     // the native value.
@@ -56,10 +55,9 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default(nint);
-                    nint* args = null;
                     // Same read as the value getter, but for the stored previous value; comparing
                     // both gives the change since the last read.
-                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.PressSourceBase.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.PressSourceBase.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(Vector2*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -73,8 +71,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default(nint);
-                    nint* args = null;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.PressSourceBase.NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.PressSourceBase.NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A zero result becomes null, so callers must check before use.
                     return (result != 0) ? new IControllerTemplateAxis(result) : null;
@@ -89,8 +86,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default(nint);
-                    nint* args = null;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.PressSourceBase.NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.PressSourceBase.NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Same null rule as the horizontal axis.
                     return (result != 0) ? new IControllerTemplateAxis(result) : null;
