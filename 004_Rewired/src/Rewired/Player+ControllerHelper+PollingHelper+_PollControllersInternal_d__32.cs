@@ -66,11 +66,10 @@ public sealed partial class Player : Il2CppSystem.Object
 					// disposed wrapper fails here and not inside the runtime.
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					void** intPtr = null;
 					// The method is resolved through the object's virtual table each call, so an
 					// override on the native instance is the one that runs; no arguments are
 					// passed, hence the null argument array.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					// Any managed exception raised natively is rethrown here, and must be checked
 					// before the result pointer is used.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -86,8 +85,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					void** intPtr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr2);
 				}
@@ -101,8 +99,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					void** intPtr = null;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The boolean arrives boxed, so it is unboxed and read in place; a null box
 					// here would fault rather than return false.
@@ -120,8 +117,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc = default(IntPtr);
-						void** intPtr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						return new ControllerPollingInfo(intPtr2);
 					}
@@ -137,8 +133,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					void** intPtr = null;
-					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -148,8 +143,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					void** intPtr = null;
-					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -165,8 +159,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc = default(IntPtr);
-						void** intPtr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
 					}
@@ -182,8 +175,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					void** intPtr = null;
-					IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingEnumerator4.NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 			}

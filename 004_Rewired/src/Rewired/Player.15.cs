@@ -27,12 +27,11 @@ namespace Rewired
 						// before anything reaches the runtime.
 						global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						global::System.IntPtr obj = global::System.IntPtr.Zero;
-						global::System.IntPtr* ptr = null;
 						// The call is dispatched through il2cpp_object_get_virtual_method, so the
 						// override on the object's runtime class runs. No arguments are passed,
 						// which is why the argument array is null. The returned pointer is not
 						// used.
-						global::System.IntPtr ptr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+						global::System.IntPtr ptr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
 						// A native exception is only written into obj. This line rethrows it as a
 						// managed exception, so it must stay immediately after the invoke.
 						global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -48,8 +47,7 @@ namespace Rewired
 						{
 							global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							global::System.IntPtr obj = global::System.IntPtr.Zero;
-							global::System.IntPtr* ptr = null;
-							global::System.IntPtr ptr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+							global::System.IntPtr ptr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
 							// The exception is raised before the result is wrapped, so a failed
 							// call never returns a half-built object.
 							global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -69,10 +67,9 @@ namespace Rewired
 					{
 						global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						global::System.IntPtr obj = global::System.IntPtr.Zero;
-						global::System.IntPtr* ptr = null;
 						// Unlike the other calls, this uses the stored method info directly with
 						// no virtual lookup. The method declared on this class always runs.
-						global::System.IntPtr ptr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Private_Void_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+						global::System.IntPtr ptr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Private_Void_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref obj);
 						global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
 					}
 

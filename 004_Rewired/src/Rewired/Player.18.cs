@@ -203,8 +203,7 @@ namespace Rewired
                     IntPtr intPtr = IntPtr.Zero;
                     // A null argument buffer is what the runtime expects for a method that takes
                     // no parameters.
-                    IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerBinder.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerBinder.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     // Native exceptions from the refresh surface here as managed exceptions, so
                     // callers see failure after any partial work the native side has done.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -218,8 +217,7 @@ namespace Rewired
                     // exceptions rethrown.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = IntPtr.Zero;
-                    IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerBinder.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerBinder.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 

@@ -226,10 +226,9 @@ namespace Rewired
 					{
 						IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						void** ptr2 = null;
 						// The call passes no argument array because the native method takes no
 						// parameters; any native exception is written into intPtr.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						// Must run before the result is used, since the returned pointer is not
 						// meaningful when the native call threw.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -250,8 +249,7 @@ namespace Rewired
 					{
 						IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						void** ptr2 = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						Il2CppSystem.Collections.IEnumerator result;
 						if (intPtr2 == IntPtr.Zero)
@@ -271,10 +269,9 @@ namespace Rewired
 					{
 						IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						void** ptr2 = null;
 						// The native call returns a boxed bool, so the result is unboxed and read
 						// as a bool rather than used as a pointer.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// A false result means the enumerator has no current item; Current should
 						// not be relied on after that.
@@ -288,10 +285,9 @@ namespace Rewired
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = default(IntPtr);
-							void** ptr2 = null;
 							// Forwards to the native current-item getter; a null native element
 							// comes back as a null wrapper.
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							ActionElementMap result;
 							if (intPtr2 == IntPtr.Zero)
@@ -312,10 +308,9 @@ namespace Rewired
 					{
 						IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						void** ptr2 = null;
 						// Parameterless native void call; its only observable effect here is a
 						// possible exception raised through RaiseExceptionIfNecessary.
-						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -325,8 +320,7 @@ namespace Rewired
 					{
 						IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						void** ptr2 = null;
-						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -337,10 +331,9 @@ namespace Rewired
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = default(IntPtr);
-							void** ptr2 = null;
 							// Returns the same current item typed as a plain object, wrapped
 							// without any cast to ActionElementMap.
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							Il2CppSystem.Object result;
 							if (intPtr2 == IntPtr.Zero)
@@ -361,10 +354,9 @@ namespace Rewired
 					{
 						IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						void** ptr2 = null;
 						// Unlike the other calls, this invokes the method handle directly, with no
 						// virtual lookup, so a derived override is never chosen.
-						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeFields_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeFields_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 				}

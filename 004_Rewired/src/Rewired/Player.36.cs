@@ -37,12 +37,11 @@ namespace Rewired
 					public unsafe IEnumerator<ControllerPollingInfo> Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0()
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr* ptr = null;
 						IntPtr intPtr2 = IntPtr.Zero;
 						// The method is resolved on the runtime object's own class, so an override
 						// of this slot runs rather than the slot looked up at class load. No
 						// arguments are passed, so the argument pointer stays null.
-						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.JoystickPollingIterator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.JoystickPollingIterator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
 						// A managed exception thrown inside the native call comes back through
 						// intPtr2 and is rethrown here before the result is used.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -56,9 +55,8 @@ namespace Rewired
 					public unsafe Il2CppSystem.Collections.IEnumerator Method_Private_Virtual_Final_New_IEnumerator_0()
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr* ptr = null;
 						IntPtr intPtr2 = IntPtr.Zero;
-						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.JoystickPollingIterator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.JoystickPollingIterator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 						Il2CppSystem.Collections.IEnumerator result = ((intPtr3 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr3));
 						return result;
@@ -69,9 +67,8 @@ namespace Rewired
 					public unsafe bool MoveNext()
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr* ptr = null;
 						IntPtr intPtr2 = IntPtr.Zero;
-						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.JoystickPollingIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.JoystickPollingIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 						// MoveNext returns a boxed bool; unboxing yields a pointer to its payload,
 						// which is read as a bool.

@@ -76,10 +76,9 @@ namespace Rewired
                             // the pointer again.
                             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr object_ = default;
-                            void** param = null;
                             // The method is resolved against the object's runtime class, so the
                             // native override is the one that runs.
-                            IntPtr returnValue = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref object_);
+                            IntPtr returnValue = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref object_);
                             // A native exception is reported through object_ and rethrown here as
                             // a managed exception. The return value is used only when no exception
                             // was raised.
@@ -98,9 +97,8 @@ namespace Rewired
                         // is resolved against it.
                         UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr object_ = default;
-                        void** param = null;
                         // Takes no arguments and returns nothing, so returnValue is not used.
-                        IntPtr returnValue = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref object_);
+                        IntPtr returnValue = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref object_);
                         // Rethrows any exception raised inside the native call.
                         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(object_);
                     }
@@ -113,8 +111,7 @@ namespace Rewired
                         // override is resolved and invoked.
                         UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr object_ = default;
-                        void** param = null;
-                        IntPtr returnValue = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref object_);
+                        IntPtr returnValue = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref object_);
                         // Rethrows any exception raised inside the native call.
                         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(object_);
                     }
@@ -127,10 +124,9 @@ namespace Rewired
                         {
                             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr object_ = default;
-                            void** param = null;
                             // Current is resolved through the object's virtual method, like an
                             // enumerator's current value.
-                            IntPtr returnValue = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref object_);
+                            IntPtr returnValue = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref object_);
                             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(object_);
                             // A zero pointer becomes null instead of a wrapper around nothing.
                             return returnValue == IntPtr.Zero ? null : new Il2CppSystem.Object(returnValue);
@@ -143,11 +139,10 @@ namespace Rewired
                     {
                         UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr object_ = default;
-                        void** param = null;
                         // Unlike the other calls, this one uses the method pointer directly
                         // without a virtual lookup. The private native routine is therefore always
                         // the one that runs.
-                        IntPtr returnValue = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WWzsobczBvfgBCqhTQyhltggsHG_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref object_);
+                        IntPtr returnValue = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WWzsobczBvfgBCqhTQyhltggsHG_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref object_);
                         // Rethrows any exception raised inside the step so callers see it as a
                         // managed exception.
                         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(object_);

@@ -64,8 +64,7 @@ namespace Rewired
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr intPtr = IntPtr.Zero;
       // A method with no parameters takes a null argument array.
-      void** ptr = null;
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_ClearInputEventDelegates_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_ClearInputEventDelegates_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
       Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -75,8 +74,7 @@ namespace Rewired
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr intPtr = IntPtr.Zero;
-      void** ptr = null;
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_StopVibration_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_StopVibration_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
       Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -86,8 +84,7 @@ namespace Rewired
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr intPtr = IntPtr.Zero;
-      void** ptr = null;
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_eBFfFrPRQXkWGrkzPoKQTlGPlvw_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_eBFfFrPRQXkWGrkzPoKQTlGPlvw_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
       Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -96,8 +93,7 @@ namespace Rewired
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr intPtr = IntPtr.Zero;
-      void** ptr = null;
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
       Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
   }

@@ -107,13 +107,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					// object, throwing before any native work begins.
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					i ptr = default(i);
-					byte* ptr2 = null;
 					// The method is resolved against the object's runtime class, so an override in
 					// a derived native class is the one that runs.
 					i zero = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0);
 					// The method takes no arguments, so a null argument array is passed; any
 					// native exception comes back through ptr rather than being thrown.
-					i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+					i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					// A native exception is rethrown here as a managed one, before the return
 					// value is used.
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -136,11 +135,10 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					i ptr = default(i);
-					byte* ptr2 = null;
 					i zero = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0);
 					// Same calling pattern as the generic enumerator getter, but the result is
 					// wrapped as the non-generic IEnumerator.
-					i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+					i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 					IEnumerator result;
 					if (intPtr == IntPtr.Zero)
@@ -160,9 +158,8 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					i ptr = default(i);
-					byte* ptr2 = null;
 					i zero = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0);
-					i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+					i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 					// The native call returns a boxed bool, so the result must be unboxed and read
 					// in place; a null return here would fault rather than yield false.
@@ -176,9 +173,8 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						i ptr = default(i);
-						byte* ptr2 = null;
 						i zero = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0);
-						i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+						i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 						Il2CppException.RaiseExceptionIfNecessary(ptr);
 						// Current returns the conflict info by value, copied out of the boxed
 						// native struct, so later MoveNext calls do not change a value already
@@ -197,9 +193,8 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					i ptr = default(i);
-					byte* ptr2 = null;
 					i zero = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0);
-					IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+					IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 				}
 
@@ -213,9 +208,8 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					i ptr = default(i);
-					byte* ptr2 = null;
 					i zero = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1);
-					IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+					IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 				}
 
@@ -231,9 +225,8 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						i ptr = default(i);
-						byte* ptr2 = null;
 						i zero = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0);
-						i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+						i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 						Il2CppException.RaiseExceptionIfNecessary(ptr);
 						Il2CppSystem.Object result;
 						if (intPtr == IntPtr.Zero)
@@ -258,8 +251,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					// il2cpp_object_get_virtual_method, so it always runs this class's own
 					// implementation.
 					i ptr = default(i);
-					byte* ptr2 = null;
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 				}
 

@@ -194,8 +194,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
-                        void** parameters = null;
-                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
+                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                         // Must run before the result is read, so a native failure surfaces as a
                         // managed exception instead of as a null or unusable pointer.
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -227,8 +226,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
-                        void** parameters = null;
-                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
+                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         ControllerMapEnabler result;
                         if (value == IntPtr.Zero)
@@ -255,8 +253,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    void** parameters = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap> result;
                     if (value == IntPtr.Zero)
@@ -300,8 +297,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    void** parameters = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.MethodInfoStoreGeneric_GetAllMaps_Public_IEnumerable_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.MethodInfoStoreGeneric_GetAllMaps_Public_IEnumerable_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     global::Il2CppSystem.Collections.Generic.IEnumerable<T> result;
                     if (value == IntPtr.Zero)

@@ -63,10 +63,9 @@ public partial class PlayerController : Il2CppSystem.Object {
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				void* ptr = null;
 				// The getter is looked up through the object's vtable rather than called by its
 				// fixed pointer, so an override in a native subclass is the one that runs.
-				IntPtr e = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.MouseAxis.NativeMethodInfoPtr_get_value_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr e = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.MouseAxis.NativeMethodInfoPtr_get_value_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A native float return comes back boxed, so the result is read out of the unboxed
 				// payload; a failed call has already thrown on the line above.
@@ -126,10 +125,9 @@ public partial class PlayerController : Il2CppSystem.Object {
 			public unsafe Definition() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerController.MouseAxis.Definition>.NativeClassPtr))
 			{
 				IntPtr intPtr = default(IntPtr);
-				void* ptr = null;
 				// The parameterless native constructor takes no arguments, so a null argument
 				// array is passed.
-				IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.MouseAxis.Definition.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.MouseAxis.Definition.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 			[CallerCount(0)]
@@ -209,10 +207,9 @@ public partial class PlayerController : Il2CppSystem.Object {
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				void* ptr = null;
 				// The element count is invoked directly rather than through the vtable, because
 				// the native getter is not virtual.
-				IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.CompoundElement.NativeMethodInfoPtr_get_elementCount_Internal_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.CompoundElement.NativeMethodInfoPtr_get_elementCount_Internal_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The Int32 result arrives boxed and is unboxed in place.
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(e);
@@ -299,10 +296,9 @@ public partial class PlayerController : Il2CppSystem.Object {
 			public unsafe Definition() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerController.CompoundElement.Definition>.NativeClassPtr))
 			{
 				IntPtr intPtr = default(IntPtr);
-				void* ptr = null;
 				// The parameterless native constructor is invoked on the freshly allocated object,
 				// and any native exception is rethrown.
-				IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.CompoundElement.Definition.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.CompoundElement.Definition.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 			static Definition()
