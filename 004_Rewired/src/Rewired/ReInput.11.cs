@@ -64,8 +64,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_fpaGrUcPOYRFoeZgJFAEjinsrndj_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_fpaGrUcPOYRFoeZgJFAEjinsrndj_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(value);
                 }
@@ -79,8 +78,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_wyTmdlkAcXBiUjbjPnVHbEAFdtoc_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_wyTmdlkAcXBiUjbjPnVHbEAFdtoc_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(value);
                 }
@@ -94,8 +92,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_hXiizFNKuJkgFxVWqTnGOEmFIds_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_hXiizFNKuJkgFxVWqTnGOEmFIds_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(value);
                 }
@@ -109,8 +106,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_YYUHglxAnOcpbkWHxskxgzlorNAV_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_YYUHglxAnOcpbkWHxskxgzlorNAV_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(value);
                 }
@@ -124,8 +120,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_DcJXWFVvpCqjJiUlgJebqpzvZku_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_DcJXWFVvpCqjJiUlgJebqpzvZku_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(value);
                 }
@@ -139,8 +134,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_WsGERNFQLAKKCjnLhmaFJekFkMJn_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_WsGERNFQLAKKCjnLhmaFJekFkMJn_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(value);
                 }
@@ -154,8 +148,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_CkkOOsulUeWWATdEptjSLCSFAqWH_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_CkkOOsulUeWWATdEptjSLCSFAqWH_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(value);
                 }
@@ -169,8 +162,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_euupDVRGkfmMuwHBpPGpmXMhVHP_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_euupDVRGkfmMuwHBpPGpmXMhVHP_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(value);
                 }
@@ -184,8 +176,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_IiCAkbGeFzzLmrSVXPKCAAyeQdbm_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_IiCAkbGeFzzLmrSVXPKCAAyeQdbm_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(value);
                 }
@@ -199,8 +190,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_EfDMUBgijLlPcCMZofjniiuQBQpy_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_EfDMUBgijLlPcCMZofjniiuQBQpy_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(value);
                 }
@@ -214,8 +204,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_vfmZftyPXXGsNbpIqiihJDVWuazM_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_vfmZftyPXXGsNbpIqiihJDVWuazM_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(value);
                 }
@@ -229,8 +218,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_VHretlfDDPYupJnSOdCLxhYNVCZ_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_VHretlfDDPYupJnSOdCLxhYNVCZ_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(value);
                 }
@@ -244,8 +232,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_vftfBFfQMOTVGkRAsivDyZYVbQa_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_vftfBFfQMOTVGkRAsivDyZYVbQa_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(value);
                 }
@@ -259,8 +246,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_WmpzSBuXEXvwPRalWBRgsxMyslz_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_WmpzSBuXEXvwPRalWBRgsxMyslz_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(value);
                 }
@@ -275,8 +261,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_eXnVCQtIlzJzOgwKfhoIexEaDwu_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_eXnVCQtIlzJzOgwKfhoIexEaDwu_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     // The exception check comes before the zero test, so a native failure shows up
                     // as an exception and not as a null result.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -298,8 +283,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_XZWrhtmnzshIyZkVRIZmZFlGNUo_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_XZWrhtmnzshIyZkVRIZmZFlGNUo_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = value;
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr);
@@ -314,8 +298,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_xDQtNrsUCQWdkhblvHCVivBjYgh_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_xDQtNrsUCQWdkhblvHCVivBjYgh_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = value;
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr);
@@ -330,8 +313,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_SfQgxHpZFANUUqZhXOdNiBydkpk_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_SfQgxHpZFANUUqZhXOdNiBydkpk_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = value;
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr);
@@ -346,8 +328,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_iVsUWOZihGEJVwmCCfJVBUfaBlu_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_iVsUWOZihGEJVwmCCfJVBUfaBlu_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = value;
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr);
@@ -362,8 +343,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_KxoAKarXsXrSBMvbGLcFAaFylP_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_KxoAKarXsXrSBMvbGLcFAaFylP_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = value;
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr);
@@ -378,8 +358,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* ptr = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_oFpzQlbbofiFZsQrFnUSYfLLUrI_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.NativeMethodInfoPtr_oFpzQlbbofiFZsQrFnUSYfLLUrI_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = value;
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr);

@@ -24,11 +24,10 @@ namespace Rewired
 							// ever made on a dead object.
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr exception = IntPtr.Zero;
-							void** args = null;
 							// The getter is dispatched through the object's virtual method table,
 							// not through a direct call. That way an override in the native
 							// runtime type is the one that runs.
-							IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+							IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 							// If the native call threw, the exception is turned into a managed one
 							// here, before the result pointer is used.
 							Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -46,11 +45,10 @@ namespace Rewired
 						// reset is invoked.
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exception = IntPtr.Zero;
-						void** args = null;
 						// Reset2 is invoked directly through its method handle, without a virtual
 						// lookup, so overrides in derived native types are not considered. Any
 						// return value is discarded.
-						IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Reset2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+						IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Reset2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 						// A native failure during reset comes back as a managed exception, and it
 						// leaves the iterator's state as the native code left it.
 						Il2CppException.RaiseExceptionIfNecessary(exception);

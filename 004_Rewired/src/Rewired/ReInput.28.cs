@@ -137,8 +137,7 @@ namespace Rewired
                     get
                     {
                         IntPtr exc = default(IntPtr);
-                        IntPtr* intPtr = null;
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Global_Public_Static_get_StopwatchBase_0, IntPtr.Zero, (void**)intPtr, ref exc);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Global_Public_Static_get_StopwatchBase_0, IntPtr.Zero, (void**)null, ref exc);
                         // Turns a native exception into a managed throw before the return value is
                         // used. When exc is set, the pointer returned alongside it must not be
                         // read.
@@ -167,8 +166,7 @@ namespace Rewired
                 public static unsafe global::Rewired.Utils.Classes.Utility.StopwatchBase GetLocalStopwatch()
                 {
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalStopwatch_Public_Static_StopwatchBase_0, IntPtr.Zero, (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalStopwatch_Public_Static_StopwatchBase_0, IntPtr.Zero, (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     global::Rewired.Utils.Classes.Utility.StopwatchBase result;
                     if (intPtr2 == IntPtr.Zero)
@@ -191,8 +189,7 @@ namespace Rewired
                 public static unsafe global::Rewired.Utils.Classes.Utility.StopwatchBase GetSharedStopwatch()
                 {
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSharedStopwatch_Public_Static_StopwatchBase_0, IntPtr.Zero, (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSharedStopwatch_Public_Static_StopwatchBase_0, IntPtr.Zero, (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     global::Rewired.Utils.Classes.Utility.StopwatchBase result;
                     if (intPtr2 == IntPtr.Zero)
@@ -266,8 +263,7 @@ namespace Rewired
                 get
                 {
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Internal_Static_get_UnityTouch_0, IntPtr.Zero, (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Internal_Static_get_UnityTouch_0, IntPtr.Zero, (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     global::Rewired.ReInput.UnityTouch result;
                     if (intPtr2 == IntPtr.Zero)
@@ -291,8 +287,7 @@ namespace Rewired
             public unsafe UnityTouch() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityTouch>.NativeClassPtr))
             {
                 IntPtr exc = default(IntPtr);
-                IntPtr* ptr = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -310,8 +305,7 @@ namespace Rewired
                     // early if it does not. Its return value is discarded.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touchCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touchCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
@@ -329,8 +323,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touches_Public_get_ArrayOf_Touch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touches_Public_get_ArrayOf_Touch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     Il2CppStructArray<Touch> result;
                     if (intPtr2 == IntPtr.Zero)
@@ -357,8 +350,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_simulateMouseWithTouches_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_simulateMouseWithTouches_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
@@ -376,8 +368,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_multiTouchEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_multiTouchEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
@@ -464,8 +455,7 @@ namespace Rewired
                     // The same conversion runs again inside the invoke call.
                     IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentFrame_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentFrame_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }

@@ -22,11 +22,10 @@ namespace Rewired
 					// never-created helper fails here instead of inside the runtime.
 					global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default;
-					void* ptr = null;
 					// The invoke takes no arguments, so the argument array pointer stays null; the
 					// native method pointer is resolved elsewhere in this class and must match a
 					// parameterless method returning this sequence type.
-					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_nCuCxlBuECUcohgFFsngHxokyZC_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_nCuCxlBuECUcohgFFsngHxokyZC_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					// The managed exception slot must be checked before the returned pointer is
 					// used, because on a native throw the return value carries no usable object;
 					// this call rethrows it on the managed side.
@@ -55,11 +54,10 @@ namespace Rewired
 				{
 					global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default;
-					void* ptr = null;
 					// Same invoke pattern as the method above, against a different native method
 					// pointer; the pointers are not interchangeable even though the signatures
 					// match.
-					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_zJmqZBUBfTqDeVomEeTdwLxnrHj_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_zJmqZBUBfTqDeVomEeTdwLxnrHj_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					// Rethrows before the result is looked at, for the same reason as above.
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
@@ -81,9 +79,8 @@ namespace Rewired
 				{
 					global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default;
-					void* ptr = null;
 					// No argument buffer is built because the native method takes none.
-					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_QQLSvqOxWFVagXutkXWRknaCVlx_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_QQLSvqOxWFVagXutkXWRknaCVlx_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// A null native result becomes a null return here too.
@@ -104,10 +101,9 @@ namespace Rewired
 				{
 					global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default;
-					void* ptr = null;
 					// The native method pointer named here decides which sequence comes back; the
 					// managed name alone does not.
-					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_eIRgILgJOAMjLSoamacoAJXDIrSN_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_eIRgILgJOAMjLSoamacoAJXDIrSN_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Zero maps to null, not to an empty wrapper.
@@ -128,10 +124,9 @@ namespace Rewired
 				{
 					global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default;
-					void* ptr = null;
 					// Invoked on this instance's native pointer, which the earlier null check has
 					// already confirmed.
-					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_kkCemdtanbPNVxKgSHGURIbRcfd_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_kkCemdtanbPNVxKgSHGURIbRcfd_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Null is returned as is; callers iterating the result must guard against it.
@@ -152,9 +147,8 @@ namespace Rewired
 				{
 					global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default;
-					void* ptr = null;
 					// Parameterless native call; the null argument pointer is expected here.
-					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_JCXMyHXIwjdoZznLucSHYqmSaUcH_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_JCXMyHXIwjdoZznLucSHYqmSaUcH_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Zero pointer from the runtime means a null sequence.
@@ -175,10 +169,9 @@ namespace Rewired
 				{
 					global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default;
-					void* ptr = null;
 					// Same pattern; the exception check on the next line must stay ahead of any
 					// use of the result.
-					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_hYyXUEkpjPfNscvSPKRCDnNlSsFE_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_hYyXUEkpjPfNscvSPKRCDnNlSsFE_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Null result is passed straight through.
@@ -199,9 +192,8 @@ namespace Rewired
 				{
 					global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default;
-					void* ptr = null;
 					// Parameterless native call into a separate method pointer.
-					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_mKCETFAIsxGaaowjoFonMEfdsvo_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_mKCETFAIsxGaaowjoFonMEfdsvo_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// A zero pointer gives a null return.
@@ -222,9 +214,8 @@ namespace Rewired
 				{
 					global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default;
-					void* ptr = null;
 					// Same invoke and rethrow order as the other accessors.
-					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_WGONnyzHAsGwWDQfmmIsBnUDzKc_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_WGONnyzHAsGwWDQfmmIsBnUDzKc_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Zero pointer maps to null.
@@ -245,10 +236,9 @@ namespace Rewired
 				{
 					global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default;
-					void* ptr = null;
 					// Parameterless call; as elsewhere the wrapper built below refers to the
 					// native object and does not copy it.
-					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_AjNXDSTKMzgPOCfMZiKUbURtfvze_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+					IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ReInput.ControllerHelper.PollingHelper.NativeMethodInfoPtr_AjNXDSTKMzgPOCfMZiKUbURtfvze_Private_IEnumerable_1_ControllerPollingInfo_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 					global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
 					global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerPollingInfo> result;
 					// Zero pointer maps to a null return, so callers must handle null here too.

@@ -20,8 +20,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			// reports instead of throwing.
 			global::System.IntPtr result = default(global::System.IntPtr);
 			// The method takes no parameters, so a null argument array is passed.
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCustomControllerNames_Public_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCustomControllerNames_Public_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			// A native exception is rethrown as a managed one here, before the return pointer is
 			// used, since that pointer carries no result when the call threw.
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
@@ -96,10 +95,9 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
 			// Generic methods have no single method pointer, so the store keyed on TInterface
 			// supplies the instantiated one, and each TInterface used resolves separately.
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetControllerTemplates_Public_IList_1_TInterface_0<TInterface>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetControllerTemplates_Public_IList_1_TInterface_0<TInterface>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
 			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.IList<TInterface>(intPtr);
 		}
@@ -110,8 +108,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
 			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Rewired.Controller(intPtr);
 		}
@@ -121,10 +118,9 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
 			// The method pointer comes from a store keyed on T, because each T is a separate
 			// native instantiation; the overload above uses a fixed pointer instead.
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetLastActiveController_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetLastActiveController_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
 			// A generic return cannot use the zero check and constructor of the non-generic
 			// overload, so PointerToValueGeneric turns the pointer into a T; the flags say the
@@ -138,8 +134,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveControllerType_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveControllerType_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
 			// This uses the same unboxing as the bool methods, but the payload is read as
 			// ControllerType, so the managed enum's underlying size has to match the native one.
@@ -179,8 +174,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 
@@ -190,8 +184,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButton_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButton_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -202,8 +195,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonDown_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonDown_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -214,8 +206,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonUp_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonUp_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -226,8 +217,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonChanged_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonChanged_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -238,8 +228,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -263,10 +252,9 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
 			// The method returns nothing, so the returned pointer is ignored and only the
 			// exception slot is checked.
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 	}

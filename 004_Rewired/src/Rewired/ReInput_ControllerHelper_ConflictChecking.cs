@@ -73,10 +73,9 @@ namespace Rewired
                     // Any exception thrown by the native constructor comes out of the managed
                     // constructor. The native allocation has already happened by then.
                     IntPtr exc = default;
-                    IntPtr* param_1 = null;
                     // The wrapper created in the chained call must already hold the pointer here.
                     // Il2CppObjectBaseToPtrNotNull throws if it does not.
-                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -93,10 +92,9 @@ namespace Rewired
                     // attempted.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    IntPtr* param_1 = null;
                     // The instance pointer is fetched again for the actual call. There are no
                     // arguments, so the argument array is null.
-                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     // The exception check must come before unboxing. On failure __result is not a
                     // valid boxed bool.
                     Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -322,8 +322,7 @@ namespace Rewired
                         IntPtr zero = IntPtr.Zero;
                         // The invoked method takes no arguments, so a null argument array is
                         // passed.
-                        void** ptr = null;
-                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                         // Native exceptions are rethrown here as managed ones; without this step a
                         // failed call would go on to return a meaningless pointer.
                         global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -351,8 +350,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr zero = IntPtr.Zero;
-                        void** ptr = null;
-                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                         global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
                         Il2CppSystem.Collections.IEnumerator result;
                         if (value == IntPtr.Zero)
@@ -376,8 +374,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr zero = IntPtr.Zero;
-                        void** ptr = null;
-                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                         global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
                         // The boolean comes back boxed, so it is unboxed and its single byte
                         // tested against zero.
@@ -395,8 +392,7 @@ namespace Rewired
                         {
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr zero = IntPtr.Zero;
-                            void** ptr = null;
-                            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+                            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
                             // Unboxing yields a pointer into the native box, and dereferencing it
                             // copies the struct into managed memory at once.
@@ -413,8 +409,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr zero = IntPtr.Zero;
-                        void** ptr = null;
-                        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+                        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                         global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
                     }
 
@@ -427,8 +422,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr zero = IntPtr.Zero;
-                        void** ptr = null;
-                        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+                        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                         global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
                     }
                 }
