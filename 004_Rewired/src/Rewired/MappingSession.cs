@@ -21,9 +21,8 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				// attempted.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* param = null;
 				// No arguments are passed, so a null argument array is enough.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				// A managed exception raised on the native side is rethrown here, so callers see
 				// failures as ordinary exceptions.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -50,8 +49,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* param = null;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementAssignment_Public_ElementAssignment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementAssignment_Public_ElementAssignment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native call returns the struct boxed; unboxing and dereferencing copies it
 				// out, so the result does not alias the boxed object.
