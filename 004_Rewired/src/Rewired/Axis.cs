@@ -69,11 +69,10 @@ namespace Rewired
 							// fail here, before anything is passed to the native invoke.
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr exc = default(IntPtr);
-							void** intPtr = null;
 							// The getter takes no arguments, so the argument array is null. The
 							// native call returns the double boxed, and it is unboxed and read as
 							// a double below.
-							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeActive_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeActive_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 							// A native exception is rethrown here as a managed one. This check
 							// must come before the unbox, because on failure the result pointer is
 							// not a boxed double.
@@ -90,8 +89,7 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr exc = default(IntPtr);
-							void** intPtr = null;
-							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeActiveRaw_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeActiveRaw_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 							Il2CppException.RaiseExceptionIfNecessary(exc);
 							return *(double*)IL2CPP.il2cpp_object_unbox(result);
 						}
@@ -105,8 +103,7 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr exc = default(IntPtr);
-							void** intPtr = null;
-							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeInactive_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeInactive_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 							Il2CppException.RaiseExceptionIfNecessary(exc);
 							return *(double*)IL2CPP.il2cpp_object_unbox(result);
 						}
@@ -120,8 +117,7 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr exc = default(IntPtr);
-							void** intPtr = null;
-							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeInactiveRaw_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeInactiveRaw_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 							Il2CppException.RaiseExceptionIfNecessary(exc);
 							return *(double*)IL2CPP.il2cpp_object_unbox(result);
 						}
@@ -171,11 +167,10 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc = default(IntPtr);
-						void** intPtr = null;
 						// The slot is looked up on the object's own class because Reset is
 						// virtual. Calling the base method pointer directly would skip any native
 						// override.
-						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 						// Any exception raised inside the native Reset is rethrown here, so a
 						// failed reset does not pass silently.
 						Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -185,8 +180,7 @@ namespace Rewired
 					public unsafe AxisValues() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AxisValues>.NativeClassPtr))
 					{
 						IntPtr exc = default(IntPtr);
-						void** intPtr = null;
-						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 					}
 

@@ -99,10 +99,9 @@ namespace Rewired
                     public unsafe TimedButtonState() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TimedButtonState>.NativeClassPtr))
                     {
                         IntPtr exceptionStore = default(IntPtr);
-                        void** voidPtrPtr = null;
                         // The native constructor takes no arguments, so a null argument array is
                         // passed.
-                        IL2CPP.il2cpp_runtime_invoke(TimedButtonState.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
+                        IL2CPP.il2cpp_runtime_invoke(TimedButtonState.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                         // Turns a native exception written into exceptionStore into a managed
                         // throw, so a failed constructor never yields a half-built object
                         // silently.
@@ -117,10 +116,9 @@ namespace Rewired
                         // wrapper no longer points at a live native object.
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exceptionStore = default(IntPtr);
-                        void** voidPtrPtr = null;
                         // Resolves the override on the object's actual native class, so a
                         // subclass's Reset runs rather than always this class's.
-                        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TimedButtonState.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
+                        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TimedButtonState.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                         Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                     }
 
@@ -219,10 +217,9 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionStore = default(IntPtr);
-                    void** voidPtrPtr = null;
                     // Property getters are invoked through the runtime, so the int result comes
                     // back boxed.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                     // Unboxes the boxed return value. The invoke result must be non-zero for this
                     // to be valid.
@@ -238,8 +235,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionStore = default(IntPtr);
-                    void** voidPtrPtr = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                     // The native string is copied into a managed string, so later native changes
                     // are not reflected in the returned value.
@@ -255,8 +251,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionStore = default(IntPtr);
-                    void** voidPtrPtr = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_type_Public_get_CompoundControllerElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_type_Public_get_CompoundControllerElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                     // The enum is unboxed the same way as an int, so the managed enum must match
                     // the native one in size.
@@ -272,10 +267,9 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionStore = default(IntPtr);
-                    void** exceptionStorePtr = null;
                     // No arguments are passed. The variable name aside, this pointer is the
                     // argument array, not the exception slot.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_hasElements_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), exceptionStorePtr, ref exceptionStore);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_hasElements_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
@@ -289,8 +283,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionStore = default(IntPtr);
-                    void** voidPtrPtr = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_elementCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_elementCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                     return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
@@ -303,10 +296,9 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionStore = default(IntPtr);
-                    void** voidPtrPtr = null;
                     // The getter is abstract natively, so it is dispatched virtually on the
                     // object's real class. A direct call would hit the abstract slot.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CompoundElement.NativeMethodInfoPtr_get_elementCapacity_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CompoundElement.NativeMethodInfoPtr_get_elementCapacity_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                     return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
@@ -320,8 +312,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionStore = default(IntPtr);
-                    void** exceptionStorePtr = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_elementIdentifier_Public_get_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), exceptionStorePtr, ref exceptionStore);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_elementIdentifier_Public_get_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                     // Reference-type result: zero becomes null, otherwise a fresh wrapper is built
                     // on each call.
@@ -352,10 +343,9 @@ namespace Rewired
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exceptionStore = default(IntPtr);
-                void** voidPtrPtr = null;
                 // Runs the native refresh. Values read earlier through the other getters may be
                 // stale until it runs.
-                IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_sAKIwUIswAEVVTHvYWavzWMLpCV_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
+                IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_sAKIwUIswAEVVTHvYWavzWMLpCV_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
             }
 

@@ -285,11 +285,10 @@ namespace Rewired
           {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default(IntPtr);
-            IntPtr* param = null;
             // The call goes through il2cpp_object_get_virtual_method so the runtime resolves the
             // override on the actual native object, then invokes it with no arguments, which is
             // why the parameter pointer is null.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
             // Any exception thrown inside the runtime is captured in ex and rethrown here as a
             // managed exception; it must come before the return value is touched, since ret is not
             // meaningful after a failure.
@@ -313,8 +312,7 @@ namespace Rewired
           {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default(IntPtr);
-            IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             Il2CppSystem.Collections.IEnumerator result;
             if (ret == IntPtr.Zero)
@@ -333,10 +331,9 @@ namespace Rewired
           {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default(IntPtr);
-            IntPtr* param = null;
             // MoveNext returns a boxed Boolean from the runtime, so the result has to be unboxed
             // before it can be read.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The unbox reads through ret without a zero check; this relies on the runtime always
             // boxing a value for a Boolean-returning method once no exception was raised.
@@ -354,8 +351,7 @@ namespace Rewired
             {
               IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
               IntPtr ex = default(IntPtr);
-              IntPtr* param = null;
-              IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+              IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
               Il2CppException.RaiseExceptionIfNecessary(ex);
               ControllerMap result;
               // When the enumerator has no current map the runtime returns zero, which surfaces
@@ -377,10 +373,9 @@ namespace Rewired
           {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default(IntPtr);
-            IntPtr* param = null;
             // The return value of a void method is ignored; only the exception slot matters after
             // this call.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
           }
 
@@ -389,8 +384,7 @@ namespace Rewired
           {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default(IntPtr);
-            IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
           }
           
@@ -406,8 +400,7 @@ namespace Rewired
             {
               IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
               IntPtr ex = default(IntPtr);
-              IntPtr* param = null;
-              IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+              IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
               Il2CppException.RaiseExceptionIfNecessary(ex);
               Il2CppSystem.Object result;
               if (ret == IntPtr.Zero)

@@ -52,8 +52,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr value = IntPtr.Zero;
                     // No parameters, so a null argument array is passed instead of allocating one.
-                    void** ptr = null;
-                    IntPtr valuePtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+                    IntPtr valuePtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
                     Il2CppException.RaiseExceptionIfNecessary(value);
                     // A zero pointer maps to null rather than to a wrapper around a null native
                     // object. Callers must check for null.
@@ -83,8 +82,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr value = IntPtr.Zero;
                 // Takes no arguments, so no argument array is allocated.
-                void** ptr = null;
-                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_Refresh_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_Refresh_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
             }
 
@@ -93,11 +91,10 @@ public sealed partial class Player : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr value = IntPtr.Zero;
-                void** ptr = null;
                 // The native generic method has a separate method-info pointer for each T. The
                 // generic store is resolved per type argument, so a call for one T never invokes
                 // another's instantiation.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetMapHandle_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetMapHandle_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return (intPtr == IntPtr.Zero) ? null : new ControllerMapHandle(intPtr);
             }

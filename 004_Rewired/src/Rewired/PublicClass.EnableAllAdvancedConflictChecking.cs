@@ -111,10 +111,9 @@ namespace Rewired
                         // native object.
                         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         var __exception = default(System.IntPtr);
-                        void** __params = null;
                         // This is an instance call with no arguments, so the parameter array stays
                         // null.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseHandle_Private_Void_0, __this, __params, ref __exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseHandle_Private_Void_0, __this, (void**)null, ref __exception);
                         // A native exception raised during the call is reported only through
                         // __exception, and this line rethrows it on the managed side. Without it,
                         // a failure in the native release would pass silently.
@@ -146,12 +145,11 @@ namespace Rewired
                         {
                             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             var __exception = default(System.IntPtr);
-                            void** __params = null;
                             // The method is resolved against the object's actual runtime class, so
                             // an override in a derived native class is the one that gets invoked.
                             // The call passes no arguments and returns a boxed native object
                             // pointer.
-                            var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                            var __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
                             Il2CppException.RaiseExceptionIfNecessary(__exception);
                             // A zero return maps to null instead of a wrapper around a zero
                             // pointer. Any other value is wrapped as a plain Il2CppSystem.Object,
