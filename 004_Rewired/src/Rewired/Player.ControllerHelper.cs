@@ -94,8 +94,7 @@ namespace Rewired
                     var il2cppException = default(System.IntPtr);
                     // A method with no parameters gets a null argument block instead of an empty
                     // stackalloc.
-                    var intPtrPtr       = default(void**);
-                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_hasMouse_Public_get_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, ref il2cppException);
+                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_hasMouse_Public_get_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     // A value-type result comes back boxed, so the box is unboxed and its raw bool
                     // is read through the pointer.
@@ -110,8 +109,7 @@ namespace Rewired
                 get
                 {
                     var il2cppException = default(System.IntPtr);
-                    var intPtrPtr       = default(void**);
-                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_hasKeyboard_Public_get_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, ref il2cppException);
+                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_hasKeyboard_Public_get_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     return *(System.Boolean*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
                 }
@@ -124,8 +122,7 @@ namespace Rewired
                 get
                 {
                     var il2cppException = default(System.IntPtr);
-                    var intPtrPtr       = default(void**);
-                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_excludeFromControllerAutoAssignment_Public_get_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, ref il2cppException);
+                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_excludeFromControllerAutoAssignment_Public_get_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     return *(System.Boolean*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
                 }
@@ -142,8 +139,7 @@ namespace Rewired
                 get
                 {
                     var il2cppException = default(System.IntPtr);
-                    var intPtrPtr       = default(void**);
-                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, ref il2cppException);
+                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     return intPtr == System.IntPtr.Zero ? null : new Keyboard(intPtr);
                 }
@@ -160,8 +156,7 @@ namespace Rewired
                 get
                 {
                     var il2cppException = default(System.IntPtr);
-                    var intPtrPtr       = default(void**);
-                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, ref il2cppException);
+                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     return intPtr == System.IntPtr.Zero ? null : new Mouse(intPtr);
                 }
@@ -179,8 +174,7 @@ namespace Rewired
                 get
                 {
                     var il2cppException = default(System.IntPtr);
-                    var intPtrPtr       = default(void**);
-                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, ref il2cppException);
+                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     return *(System.Int32*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
                 }
@@ -198,8 +192,7 @@ namespace Rewired
                 get
                 {
                     var il2cppException = default(System.IntPtr);
-                    var intPtrPtr       = default(void**);
-                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, ref il2cppException);
+                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     return intPtr == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IList<Joystick>(intPtr);
                 }
@@ -216,8 +209,7 @@ namespace Rewired
                 get
                 {
                     var il2cppException = default(System.IntPtr);
-                    var intPtrPtr       = default(void**);
-                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, ref il2cppException);
+                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     return *(System.Int32*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
                 }
@@ -234,8 +226,7 @@ namespace Rewired
                 get
                 {
                     var il2cppException = default(System.IntPtr);
-                    var intPtrPtr       = default(void**);
-                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, ref il2cppException);
+                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     return intPtr == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IList<CustomController>(intPtr);
                 }
@@ -252,8 +243,7 @@ namespace Rewired
                 get
                 {
                     var il2cppException = default(System.IntPtr);
-                    var intPtrPtr       = default(void**);
-                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_Controllers_Public_get_IEnumerable_1_Controller_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, ref il2cppException);
+                    var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_Controllers_Public_get_IEnumerable_1_Controller_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     return intPtr == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerable<Controller>(intPtr);
                 }
@@ -315,8 +305,7 @@ namespace Rewired
             public unsafe void ClearControllersOfType<T>() where T : Controller
             {
                 var il2cppException = default(System.IntPtr);
-                var intPtrPtr       = default(void**);
-                var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ClearControllersOfType_Public_Void_0<T>.Pointer, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, ref il2cppException);
+                var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ClearControllersOfType_Public_Void_0<T>.Pointer, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             } // ClearControllersOfType<T>
 
@@ -328,8 +317,7 @@ namespace Rewired
             public unsafe void ClearAllControllers()
             {
                 var il2cppException = default(System.IntPtr);
-                var intPtrPtr       = default(void**);
-                var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_ClearAllControllers_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, ref il2cppException);
+                var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_ClearAllControllers_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             } // ClearAllControllers (773821)
 
@@ -342,8 +330,7 @@ namespace Rewired
             public unsafe Controller GetLastActiveController()
             {
                 var il2cppException = default(System.IntPtr);
-                var intPtrPtr       = default(void**);
-                var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, ref il2cppException);
+                var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 return intPtr == System.IntPtr.Zero ? null : new Controller(intPtr);
             } // GetLastActiveController (773838)
@@ -357,8 +344,7 @@ namespace Rewired
             public unsafe Controller GetLastActiveController<T>() where T : Controller
             {
                 var il2cppException = default(System.IntPtr);
-                var intPtrPtr       = default(void**);
-                var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetLastActiveController_Public_Controller_0<T>.Pointer, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, ref il2cppException);
+                var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetLastActiveController_Public_Controller_0<T>.Pointer, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 return intPtr == System.IntPtr.Zero ? null : new Controller(intPtr);
             } // GetLastActiveController<T>
@@ -402,8 +388,7 @@ namespace Rewired
             public unsafe void ClearLastActiveControllerChangedDelegates()
             {
                 var il2cppException = default(System.IntPtr);
-                var intPtrPtr       = default(void**);
-                var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtr, ref il2cppException);
+                var intPtr          = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             } // ClearLastActiveControllerChangedDelegates (773987)
         } // end of class: Player.ControllerHelper

@@ -326,10 +326,9 @@ namespace Rewired
                 get
                 {
                     IntPtr intPtr = default;
-                    IntPtr* ptr = null;
                     // Any native exception is returned through intPtr instead of being thrown, so
                     // the check on the next line must come before the result is used.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_Instance_Internal_Static_get_MappingHelper_0, IntPtr.Zero, ((void**)ptr), ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_Instance_Internal_Static_get_MappingHelper_0, IntPtr.Zero, ((void**)null), ref intPtr);
                     // Throws a managed exception if the native call set one. Without it, a failed
                     // call would return a zero or garbage pointer silently.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -356,9 +355,8 @@ namespace Rewired
             public unsafe MappingHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReInput.MappingHelper>.NativeClassPtr))
             {
                 IntPtr intPtr = default;
-                IntPtr* ptr = null;
                 // The constructor takes no arguments, so a null argument array is passed.
-                IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_Method_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)ptr), ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_Method_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)null), ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
             public unsafe Il2CppSystem.Collections.Generic.IList<InputMapCategory> MapCategories
@@ -371,10 +369,9 @@ namespace Rewired
                     // native object, before any native call.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default;
-                    IntPtr* ptr = null;
                     // Instance call: the native this pointer is passed as the second argument, and
                     // the null argument array matches a getter with no parameters.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)ptr), ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)null), ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     Il2CppSystem.Collections.Generic.IList<InputMapCategory> result;
                     // The native getter may return null, for example when no mapping data is
