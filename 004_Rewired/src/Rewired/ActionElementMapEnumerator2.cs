@@ -103,8 +103,7 @@ namespace Rewired {
                             System.IntPtr someNativeValue = (System.IntPtr)(((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot1));
                             System.IntPtr def;
                             def = *((System.IntPtr*)someNativeValue);
-                            Rewired.ActionElementMap wrappedReturnValue = (def == System.IntPtr.Zero) ? null : new Rewired.ActionElementMap(def);
-                            return wrappedReturnValue;
+                            return (def == System.IntPtr.Zero) ? null : new Rewired.ActionElementMap(def);
                         }
                         // Stores the raw native pointer of the wrapper that is passed in, or zero
                         // when the value is null. Only the pointer slot is written, so no copy of
@@ -152,8 +151,7 @@ namespace Rewired {
                             System.IntPtr someNativeValue = (System.IntPtr)(((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot4));
                             System.IntPtr def;
                             def = *((System.IntPtr*)someNativeValue);
-                            Rewired.Player.ControllerHelper.MapHelper wrappedReturnValue = (def == System.IntPtr.Zero) ? null : new Rewired.Player.ControllerHelper.MapHelper(def);
-                            return wrappedReturnValue;
+                            return (def == System.IntPtr.Zero) ? null : new Rewired.Player.ControllerHelper.MapHelper(def);
                         }
                         set {
                             *(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot4)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -254,8 +252,7 @@ namespace Rewired {
                             System.IntPtr someNativeValue = (System.IntPtr)(((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot11));
                             System.IntPtr def;
                             def = *((System.IntPtr*)someNativeValue);
-                            Rewired.Player.ControllerHelper.ControllerMapHandle wrappedReturnValue = (def == System.IntPtr.Zero) ? null : new Rewired.Player.ControllerHelper.ControllerMapHandle(def);
-                            return wrappedReturnValue;
+                            return (def == System.IntPtr.Zero) ? null : new Rewired.Player.ControllerHelper.ControllerMapHandle(def);
                         }
                         set {
                             *(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot11)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -285,8 +282,7 @@ namespace Rewired {
                             System.IntPtr someNativeValue = (System.IntPtr)(((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot13));
                             System.IntPtr def;
                             def = *((System.IntPtr*)someNativeValue);
-                            Il2CppSystem.Collections.Generic.IList<Rewired.ControllerMap> wrappedReturnValue = (def == System.IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<Rewired.ControllerMap>(def);
-                            return wrappedReturnValue;
+                            return (def == System.IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<Rewired.ControllerMap>(def);
                         }
                         set {
                             *(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot13)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);

@@ -55,8 +55,7 @@ namespace Rewired
 						{
 							// The struct result comes back boxed; it is wrapped without a zero
 							// check.
-							System.IntPtr result = InvokeVirtual(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0);
-							return new ControllerPollingInfo(result);
+							return new ControllerPollingInfo(InvokeVirtual(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0));
 						}
 					}
 

@@ -47,8 +47,7 @@ namespace Rewired
 						Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 						// A null native result maps to a null wrapper instead of a wrapper around
 						// a zero pointer.
-						IEnumerator<ControllerPollingInfo> result = ((intPtr3 == IntPtr.Zero) ? null : new IEnumerator<ControllerPollingInfo>(intPtr3));
-						return result;
+						return ((intPtr3 == IntPtr.Zero) ? null : new IEnumerator<ControllerPollingInfo>(intPtr3));
 					}
 
 					[CallerCount(0)]
@@ -58,8 +57,7 @@ namespace Rewired
 						IntPtr intPtr2 = IntPtr.Zero;
 						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.JoystickPollingIterator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-						Il2CppSystem.Collections.IEnumerator result = ((intPtr3 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr3));
-						return result;
+						return ((intPtr3 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr3));
 					}
 
 					[CallerCount(0)]

@@ -140,10 +140,9 @@ namespace Rewired
                         [CallerCount(0)]
                         get
                         {
-                            IntPtr result = InvokeVirtual(NativeMethodInfoPtr_get_Current);
                             // Unlike the other getters there is no zero check here, so a null
                             // native result is still wrapped.
-                            return new ControllerPollingInfo(result);
+                            return new ControllerPollingInfo(InvokeVirtual(NativeMethodInfoPtr_get_Current));
                         }
                     }
 

@@ -24,8 +24,7 @@ namespace Rewired
 							// ElementAssignmentConflictInfo is stored inline as a struct, so this
 							// copies it out; changing the returned value does not change the
 							// stored one.
-							global::Rewired.ElementAssignmentConflictInfo result = *(global::Rewired.ElementAssignmentConflictInfo*)ptr;
-							return result;
+							return *(global::Rewired.ElementAssignmentConflictInfo*)ptr;
 						}
 						set
 						{
