@@ -15,7 +15,7 @@ namespace Rewired
             public Extension(IControllerExtensionSource source)
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr))
             {
-                InvokeWith(NativeMethodInfoPtr_Method_Internal_Void_IControllerExtensionSource_0, (Il2CppObjectBase)source);
+                InvokeWith(NativeMethodInfoPtr_Method_Internal_Void_IControllerExtensionSource_0, source);
             }
 
             /// <summary>
@@ -68,7 +68,7 @@ namespace Rewired
                 }
                 set
                 {
-                    *FieldAddress(NativeFieldInfoPtr_source) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                    *FieldAddress(NativeFieldInfoPtr_source) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -117,7 +117,7 @@ namespace Rewired
 
             public void AssignSource(IControllerExtensionSource source)
             {
-                InvokeWith(NativeMethodInfoPtr_ApplySource_Private_Void_IControllerExtensionSource_0, (Il2CppObjectBase)source);
+                InvokeWith(NativeMethodInfoPtr_ApplySource_Private_Void_IControllerExtensionSource_0, source);
             }
 
             public void Clear()
@@ -127,7 +127,7 @@ namespace Rewired
 
             public void SourceUpdated(IControllerExtensionSource source)
             {
-                InvokeWith(VirtualMethod(NativeMethodInfoPtr_SourceUpdated_Internal_Abstract_Virtual_New_Void_IControllerExtensionSource_0), (Il2CppObjectBase)source);
+                InvokeWith(VirtualMethod(NativeMethodInfoPtr_SourceUpdated_Internal_Abstract_Virtual_New_Void_IControllerExtensionSource_0), source);
             }
 
             public Controller.Extension Clone()

@@ -24,7 +24,7 @@ namespace Rewired
                     /// ConflictCheckingHelper, closes it over T with MakeGenericMethod, then turns
                     /// it back into a native method pointer suitable for invocation.
                     /// </summary>
-                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_DoesMapConflict_Private_Boolean_ControllerType_Int32_T_Boolean_Boolean_ConflictInfoList_T_0, Il2CppClassPointerStore<ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_DoesMapConflict_Private_Boolean_ControllerType_Int32_T_Boolean_Boolean_ConflictInfoList_T_0, Il2CppClassPointerStore<ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
                     }))));
@@ -36,7 +36,7 @@ namespace Rewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_XtAgDdIMapVdMbkmAxzpLZACwEiT_Private_Boolean_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_0<T>
                 {
-                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_DoesMapConflict_Private_Boolean_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_ConflictInfoList_T_0, Il2CppClassPointerStore<ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_DoesMapConflict_Private_Boolean_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_ConflictInfoList_T_0, Il2CppClassPointerStore<ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
                     }))));
@@ -48,7 +48,7 @@ namespace Rewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_XtAgDdIMapVdMbkmAxzpLZACwEiT_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_0<T>
                 {
-                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_DoesMapConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_ConflictInfoList_T_0, Il2CppClassPointerStore<ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_DoesMapConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_ConflictInfoList_T_0, Il2CppClassPointerStore<ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
                     }))));
@@ -60,7 +60,7 @@ namespace Rewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_bRSYDvUTJUCtvGIfKAuOecMSiHMr_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_0<T>
                 {
-                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_MapConflictInfos_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_Boolean_Boolean_ConflictInfoList_T_0, Il2CppClassPointerStore<ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_MapConflictInfos_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_Boolean_Boolean_ConflictInfoList_T_0, Il2CppClassPointerStore<ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
                     }))));
@@ -71,7 +71,7 @@ namespace Rewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_bRSYDvUTJUCtvGIfKAuOecMSiHMr_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_0<T>
                 {
-                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_MapConflictInfos_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_ConflictInfoList_T_0, Il2CppClassPointerStore<ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_MapConflictInfos_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_ConflictInfoList_T_0, Il2CppClassPointerStore<ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
                     }))));
@@ -82,7 +82,7 @@ namespace Rewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_bRSYDvUTJUCtvGIfKAuOecMSiHMr_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_0<T>
                 {
-                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_MapConflictInfos_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_ConflictInfoList_T_0, Il2CppClassPointerStore<ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_MapConflictInfos_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_ConflictInfoList_T_0, Il2CppClassPointerStore<ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
                     }))));
@@ -94,7 +94,7 @@ namespace Rewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_yWYoKtRyTmaBRDbZuLYKGFdqhhw_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_0<T>
                 {
-                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RemoveMapConflicts_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_ConflictInfoList_T_0, Il2CppClassPointerStore<ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RemoveMapConflicts_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_ConflictInfoList_T_0, Il2CppClassPointerStore<ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
                     }))));
@@ -107,7 +107,7 @@ namespace Rewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_yWYoKtRyTmaBRDbZuLYKGFdqhhw_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_wXmkDmEfRdigpetzepiwxFxdDXF_T_0<T>
                 {
-                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RemoveMapConflicts_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_ConflictInfoList_T_0, Il2CppClassPointerStore<ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+                    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RemoveMapConflicts_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_ConflictInfoList_T_0, Il2CppClassPointerStore<ControllerHelper.ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
                     }))));

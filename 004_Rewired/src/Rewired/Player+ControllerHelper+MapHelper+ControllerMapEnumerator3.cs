@@ -104,7 +104,7 @@ namespace Rewired
                             // Assigning null stores a zero pointer and clears the field. Any other
                             // value stores the pointer of the native object it wraps.
                             var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Group));
-                            *(System.IntPtr*)val = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+                            *(System.IntPtr*)val = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     public unsafe System.Int32 Order
@@ -148,7 +148,7 @@ namespace Rewired
                         {
                             // Assigning null clears the field, as with Group.
                             var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source));
-                            *(System.IntPtr*)val = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+                            *(System.IntPtr*)val = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     public unsafe System.Int32 Version2
@@ -197,7 +197,7 @@ namespace Rewired
                             // Assigning null stores zero. Otherwise the wrapped map's native
                             // pointer is written directly.
                             var val = (void*)((System.Byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Map2));
-                            *(System.IntPtr*)val = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+                            *(System.IntPtr*)val = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                 }

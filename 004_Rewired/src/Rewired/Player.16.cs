@@ -88,7 +88,7 @@ namespace Rewired
                         // unlike the NotNull variant, accepts null.
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativePrimaryHandlePtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativePrimaryHandlePtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     /// <summary>
@@ -109,7 +109,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryHandle)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryHandle)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     /// <summary>
@@ -130,7 +130,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictingPlayer)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictingPlayer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     /// <summary>
@@ -152,7 +152,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSourceControllerMapPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSourceControllerMapPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     /// <summary>
@@ -173,7 +173,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputCategory)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputCategory)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     /// <summary>
@@ -210,7 +210,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetControllerMap)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetControllerMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     /// <summary>
@@ -264,7 +264,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                 }

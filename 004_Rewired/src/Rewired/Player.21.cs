@@ -304,7 +304,7 @@ namespace Rewired
 							// A null value is stored as a zero pointer, which clears the slot. A
 							// non-null wrapper stores the native object it wraps, so the record
 							// then shares that object rather than a copy.
-							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 							*(IntPtr*)(void*)intPtr = value2;
 						}
 					}
@@ -358,7 +358,7 @@ namespace Rewired
 									.NativeFieldInfoPtr_CurrentMap));
 							// Assigning a map wrapper shares its native object with this record.
 							// Later changes made through either side are visible to both.
-							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 							*(IntPtr*)(void*)intPtr = value2;
 						}
 					}
@@ -410,7 +410,7 @@ namespace Rewired
 							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Handle));
-							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 							*(IntPtr*)(void*)intPtr = value2;
 						}
 					}
@@ -480,7 +480,7 @@ namespace Rewired
 							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_SecondaryLayout));
-							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 							*(IntPtr*)(void*)intPtr = value2;
 						}
 					}

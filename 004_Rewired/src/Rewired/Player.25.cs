@@ -143,7 +143,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -268,7 +268,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapHandle)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapHandle)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -313,7 +313,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maps)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maps)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 

@@ -218,7 +218,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // getter turns back into null.
                     set
                     {
-                        *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOwnerFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                        *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOwnerFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
 
@@ -262,7 +262,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // read of ActiveJoystick gives null.
                     set
                     {
-                        *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAuxFieldPtr1)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                        *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAuxFieldPtr1)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
 
@@ -302,7 +302,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // releases or disposes the previous one.
                     set
                     {
-                        *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOKqpFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                        *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOKqpFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
             }

@@ -22,7 +22,7 @@ namespace Rewired {
                 *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                            (int)
                            IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_Elements)) =
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                    IL2CPP.Il2CppObjectBaseToPtr(value);
         }
 
         public unsafe ReadOnlyCollection<PlayerController.Button> Buttons {
@@ -35,7 +35,7 @@ namespace Rewired {
                 *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                            (int)
                            IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_Buttons)) =
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                    IL2CPP.Il2CppObjectBaseToPtr(value);
         }
 
         public unsafe ReadOnlyCollection<PlayerController.Axis> Axes {
@@ -48,7 +48,7 @@ namespace Rewired {
                 *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                            (int)
                            IL2CPP.il2cpp_field_get_offset(PlayerController
-                               .nativeAxesField)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                               .nativeAxesField)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
 
         public unsafe List<PlayerController.Element.ElementRecord> ElementRecords {
@@ -63,7 +63,7 @@ namespace Rewired {
                 *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                            (int)
                            IL2CPP.il2cpp_field_get_offset(PlayerController
-                               .NativeFieldInfoPtr_ElementRecords)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                               .NativeFieldInfoPtr_ElementRecords)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
 
         public unsafe Action<int, bool> EnabledChanged {
@@ -79,7 +79,7 @@ namespace Rewired {
                            (int)
                            IL2CPP.il2cpp_field_get_offset(PlayerController
                                .NativeFieldInfoPtr_EnabledChanged)) =
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                    IL2CPP.Il2CppObjectBaseToPtr(value);
         }
 
         public unsafe Action<int, float> AxisChanged {
@@ -93,7 +93,7 @@ namespace Rewired {
                            (int)
                            IL2CPP.il2cpp_field_get_offset(PlayerController
                                .NativeFieldInfoPtr_AxisChanged)) =
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                    IL2CPP.Il2CppObjectBaseToPtr(value);
         }
 
         public unsafe Action<bool> StateChanged {
@@ -107,7 +107,7 @@ namespace Rewired {
                            (int)
                            IL2CPP.il2cpp_field_get_offset(PlayerController
                                .nativeFieldInfoPtr13)) =
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                    IL2CPP.Il2CppObjectBaseToPtr(value);
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace Rewired {
                     return valuePtr == IntPtr.Zero ? null : new ICollection<PlayerController.Element.Definition>(valuePtr);
                 }
                 set => *(IntPtr *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Definition.NativeFieldInfoPtr_elements)) =
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                    IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -213,7 +213,7 @@ namespace Rewired {
                 // definition is passed as a zero pointer and left for native code to handle.
                 IntPtr* objPtr = stackalloc IntPtr[1]
                 {
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) definition)
+                    IL2CPP.Il2CppObjectBaseToPtr(definition)
                 };
                 IntPtr num = IL2CPP.il2cpp_runtime_invoke(PlayerController.Factory
                         .NativeMethodInfoPtr_Create_Public_Static_PlayerController_Definition_0, IntPtr.Zero, (void **)objPtr,
@@ -286,8 +286,8 @@ namespace Rewired {
                 // parent first, then definition.
                 IntPtr* objPtr = stackalloc IntPtr[2]
                 {
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parent),
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) definition)
+                    IL2CPP.Il2CppObjectBaseToPtr(parent),
+                    IL2CPP.Il2CppObjectBaseToPtr(definition)
                 };
                 IL2CPP.il2cpp_runtime_invoke(PlayerController.Element
                         .NativeMethodInfoPtr_Method_Internal_Void_PlayerController_Definition_0,

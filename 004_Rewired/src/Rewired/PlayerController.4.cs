@@ -60,7 +60,7 @@ namespace Rewired
                 set =>
                     *(IntPtr*) ((byte*) (this).Pointer +
                                 (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentController)) =
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+                    IL2CPP.Il2CppObjectBaseToPtr(value);
             }
 
             public unsafe bool IsEnabled

@@ -62,7 +62,7 @@ public sealed partial class PollingState4 : Il2CppSystem.Object {
 		// Assigning null stores a zero pointer, so the getter then returns null.
 		set
 		{
-			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveController)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveController)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -99,7 +99,7 @@ public sealed partial class PollingState4 : Il2CppSystem.Object {
 		}
 		set
 		{
-			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 }

@@ -38,7 +38,7 @@ public sealed partial class ReInput
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance3, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance3, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}

@@ -204,7 +204,7 @@ namespace Rewired
                         // stores zero, which the getter then reports as null.
                         set
                         {
-                            *(nint*)this.GetFieldAddress(NativeFieldInfoPtr_Players3) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                            *(nint*)this.GetFieldAddress(NativeFieldInfoPtr_Players3) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
 
