@@ -14,7 +14,7 @@ namespace Rewired
 				{
 					// The field address is the object base plus the offset reported by the
 					// runtime. For example, a base of 0x1000 with an offset of 0x20 gives 0x1020.
-					IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareAxis));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareAxis));
 					IntPtr objectPointer = *(IntPtr*)fieldAddress;
 					// A zero pointer means the native field is unset, so the getter returns null
 					// instead of wrapping an address of zero.
@@ -22,7 +22,7 @@ namespace Rewired
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareAxis)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareAxis)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -69,11 +69,10 @@ namespace Rewired
 							// fail here, before anything is passed to the native invoke.
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr exc = default(IntPtr);
-							void** intPtr = null;
 							// The getter takes no arguments, so the argument array is null. The
 							// native call returns the double boxed, and it is unboxed and read as
 							// a double below.
-							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeActive_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeActive_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 							// A native exception is rethrown here as a managed one. This check
 							// must come before the unbox, because on failure the result pointer is
 							// not a boxed double.
@@ -90,8 +89,7 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr exc = default(IntPtr);
-							void** intPtr = null;
-							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeActiveRaw_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeActiveRaw_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 							Il2CppException.RaiseExceptionIfNecessary(exc);
 							return *(double*)IL2CPP.il2cpp_object_unbox(result);
 						}
@@ -105,8 +103,7 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr exc = default(IntPtr);
-							void** intPtr = null;
-							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeInactive_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeInactive_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 							Il2CppException.RaiseExceptionIfNecessary(exc);
 							return *(double*)IL2CPP.il2cpp_object_unbox(result);
 						}
@@ -120,8 +117,7 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr exc = default(IntPtr);
-							void** intPtr = null;
-							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeInactiveRaw_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+							IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeInactiveRaw_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 							Il2CppException.RaiseExceptionIfNecessary(exc);
 							return *(double*)IL2CPP.il2cpp_object_unbox(result);
 						}
@@ -145,11 +141,11 @@ namespace Rewired
 						{
 							// The instance field is read directly at its runtime offset, with no
 							// native call. The float layout must match the native field type.
-							return *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeWeightFieldPtr));
+							return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeWeightFieldPtr));
 						}
 						set
 						{
-							*(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeWeightFieldPtr)) = value;
+							*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeWeightFieldPtr)) = value;
 						}
 					}
 
@@ -157,11 +153,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIntensityFieldPtr));
+							return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIntensityFieldPtr));
 						}
 						set
 						{
-							*(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIntensityFieldPtr)) = value;
+							*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeIntensityFieldPtr)) = value;
 						}
 					}
 
@@ -171,11 +167,10 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc = default(IntPtr);
-						void** intPtr = null;
 						// The slot is looked up on the object's own class because Reset is
 						// virtual. Calling the base method pointer directly would skip any native
 						// override.
-						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 						// Any exception raised inside the native Reset is rethrown here, so a
 						// failed reset does not pass silently.
 						Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -185,8 +180,7 @@ namespace Rewired
 					public unsafe AxisValues() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AxisValues>.NativeClassPtr))
 					{
 						IntPtr exc = default(IntPtr);
-						void** intPtr = null;
-						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 					}
 

@@ -16,18 +16,18 @@ namespace Rewired
 
                 public partial class ButtonResetHandler : Element.ElementBase.ButtonStateBase
                 {
-                    private static readonly IntPtr NativeFieldInfoPtr_fChMZLwmntsFqljXOeotGKBhCeE;
-                    private static readonly IntPtr NativeFieldInfoPtr_xbrwBWhwrtWLDweIMDUDhCZSXEn;
-                    private static readonly IntPtr NativeFieldInfoPtr_wchkJEjrxesooFVFsRRUZbsSHMv;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsRecording;
+                    private static readonly IntPtr NativeFieldInfoPtr_StateRecorder;
+                    private static readonly IntPtr NativeFieldInfoPtr_ValueRecorder;
 
                     static ButtonResetHandler()
                     {
                         Il2CppClassPointerStore<ButtonResetHandler>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ButtonElement>.NativeClassPtr, "ButtonResetHandler");
                         IntPtr classPtr = Il2CppClassPointerStore<ButtonResetHandler>.NativeClassPtr;
                         IL2CPP.il2cpp_runtime_class_init(classPtr);
-                        NativeFieldInfoPtr_fChMZLwmntsFqljXOeotGKBhCeE = IL2CPP.GetIl2CppField(classPtr, "fChMZLwmntsFqljXOeotGKBhCeE");
-                        NativeFieldInfoPtr_xbrwBWhwrtWLDweIMDUDhCZSXEn = IL2CPP.GetIl2CppField(classPtr, "xbrwBWhwrtWLDweIMDUDhCZSXEn");
-                        NativeFieldInfoPtr_wchkJEjrxesooFVFsRRUZbsSHMv = IL2CPP.GetIl2CppField(classPtr, "wchkJEjrxesooFVFsRRUZbsSHMv");
+                        NativeFieldInfoPtr_IsRecording = IL2CPP.GetIl2CppField(classPtr, "fChMZLwmntsFqljXOeotGKBhCeE");
+                        NativeFieldInfoPtr_StateRecorder = IL2CPP.GetIl2CppField(classPtr, "xbrwBWhwrtWLDweIMDUDhCZSXEn");
+                        NativeFieldInfoPtr_ValueRecorder = IL2CPP.GetIl2CppField(classPtr, "wchkJEjrxesooFVFsRRUZbsSHMv");
                     }
 
                     public ButtonResetHandler(IntPtr pointer) : base(pointer)
@@ -42,7 +42,7 @@ namespace Rewired
                             // one byte here, so the offset still counts in bytes. Changing the
                             // cast to a wider type would scale the offset and read the wrong
                             // field.
-                            bool* booleanPtr = (bool*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_fChMZLwmntsFqljXOeotGKBhCeE);
+                            bool* booleanPtr = (bool*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_IsRecording);
                             // Reads the native field directly with no runtime call, so no
                             // managed-side validation or change notification happens.
                             return *booleanPtr;
@@ -50,7 +50,7 @@ namespace Rewired
 
                         set
                         {
-                            *((bool*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_fChMZLwmntsFqljXOeotGKBhCeE)) = value;
+                            *((bool*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_IsRecording)) = value;
                         }
                     }
 
@@ -60,7 +60,7 @@ namespace Rewired
                         {
                             // The field holds a reference to a native object, so the slot is read
                             // as a pointer rather than as the wrapper type.
-                            IntPtr* intPtrPtr = (IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_xbrwBWhwrtWLDweIMDUDhCZSXEn));
+                            IntPtr* intPtrPtr = (IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_StateRecorder));
                             IntPtr currentPtr = *intPtrPtr;
                             // A zero pointer maps to null. Otherwise every read builds a new
                             // wrapper, so two reads of the same field are never reference-equal
@@ -70,7 +70,7 @@ namespace Rewired
 
                         set
                         {
-                            *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_xbrwBWhwrtWLDweIMDUDhCZSXEn)) = IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppSystem.Object);
+                            *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_StateRecorder)) = IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppSystem.Object);
                         }
                     }
 
@@ -78,7 +78,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr* intPtrPtr = (IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_wchkJEjrxesooFVFsRRUZbsSHMv));
+                            IntPtr* intPtrPtr = (IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_ValueRecorder));
                             IntPtr currentPtr = *intPtrPtr;
                             // Same rule as StateRecorder: zero gives null, and each read builds a
                             // new ButtonInput wrapper.
@@ -87,7 +87,7 @@ namespace Rewired
 
                         set
                         {
-                            *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_wchkJEjrxesooFVFsRRUZbsSHMv)) = IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppSystem.Object);
+                            *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ButtonResetHandler.NativeFieldInfoPtr_ValueRecorder)) = IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppSystem.Object);
                         }
                     }
                 }
@@ -99,10 +99,9 @@ namespace Rewired
                     public unsafe TimedButtonState() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TimedButtonState>.NativeClassPtr))
                     {
                         IntPtr exceptionStore = default(IntPtr);
-                        void** voidPtrPtr = null;
                         // The native constructor takes no arguments, so a null argument array is
                         // passed.
-                        IL2CPP.il2cpp_runtime_invoke(TimedButtonState.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
+                        IL2CPP.il2cpp_runtime_invoke(TimedButtonState.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                         // Turns a native exception written into exceptionStore into a managed
                         // throw, so a failed constructor never yields a half-built object
                         // silently.
@@ -117,10 +116,9 @@ namespace Rewired
                         // wrapper no longer points at a live native object.
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exceptionStore = default(IntPtr);
-                        void** voidPtrPtr = null;
                         // Resolves the override on the object's actual native class, so a
                         // subclass's Reset runs rather than always this class's.
-                        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TimedButtonState.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
+                        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TimedButtonState.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                         Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                     }
 
@@ -219,10 +217,9 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionStore = default(IntPtr);
-                    void** voidPtrPtr = null;
                     // Property getters are invoked through the runtime, so the int result comes
                     // back boxed.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                     // Unboxes the boxed return value. The invoke result must be non-zero for this
                     // to be valid.
@@ -238,8 +235,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionStore = default(IntPtr);
-                    void** voidPtrPtr = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                     // The native string is copied into a managed string, so later native changes
                     // are not reflected in the returned value.
@@ -255,8 +251,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionStore = default(IntPtr);
-                    void** voidPtrPtr = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_type_Public_get_CompoundControllerElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_type_Public_get_CompoundControllerElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                     // The enum is unboxed the same way as an int, so the managed enum must match
                     // the native one in size.
@@ -272,10 +267,9 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionStore = default(IntPtr);
-                    void** exceptionStorePtr = null;
                     // No arguments are passed. The variable name aside, this pointer is the
                     // argument array, not the exception slot.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_hasElements_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), exceptionStorePtr, ref exceptionStore);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_hasElements_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
@@ -289,8 +283,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionStore = default(IntPtr);
-                    void** voidPtrPtr = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_elementCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_elementCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                     return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
@@ -303,10 +296,9 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionStore = default(IntPtr);
-                    void** voidPtrPtr = null;
                     // The getter is abstract natively, so it is dispatched virtually on the
                     // object's real class. A direct call would hit the abstract slot.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CompoundElement.NativeMethodInfoPtr_get_elementCapacity_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CompoundElement.NativeMethodInfoPtr_get_elementCapacity_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                     return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
@@ -320,13 +312,11 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exceptionStore = default(IntPtr);
-                    void** exceptionStorePtr = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_elementIdentifier_Public_get_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), exceptionStorePtr, ref exceptionStore);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_get_elementIdentifier_Public_get_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
                     // Reference-type result: zero becomes null, otherwise a fresh wrapper is built
                     // on each call.
-                    IntPtr capturedIntPtr = intPtr;
-                    return intPtr == IntPtr.Zero ? null : new ControllerElementIdentifier(capturedIntPtr);
+                    return intPtr == IntPtr.Zero ? null : new ControllerElementIdentifier(intPtr);
                 }
             }
 
@@ -338,7 +328,7 @@ namespace Rewired
                 IntPtr exceptionStore = default(IntPtr);
                 // One pointer-sized slot holds the single argument. A null element is passed as a
                 // zero pointer, and the native side decides what that means.
-                void** exceptionStorePtr = stackalloc void*[(int) 1 * sizeof(void*)];
+                void** exceptionStorePtr = stackalloc void*[1 * sizeof(void*)];
                 *(IntPtr*) exceptionStorePtr = IL2CPP.Il2CppObjectBaseToPtr(element);
                 // The argument array must outlive the call, which the stack allocation guarantees
                 // within this method.
@@ -353,10 +343,9 @@ namespace Rewired
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exceptionStore = default(IntPtr);
-                void** voidPtrPtr = null;
                 // Runs the native refresh. Values read earlier through the other getters may be
                 // stale until it runs.
-                IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_sAKIwUIswAEVVTHvYWavzWMLpCV_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtrPtr, ref exceptionStore);
+                IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_sAKIwUIswAEVVTHvYWavzWMLpCV_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionStore);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
             }
 
@@ -368,7 +357,7 @@ namespace Rewired
                 IntPtr exceptionStore = default(IntPtr);
                 // Same one-slot argument layout as ContainsElement. Keep this slot count in step
                 // with the native parameter count.
-                void** exceptionStorePtr = stackalloc void*[(int) 1 * sizeof(void*)];
+                void** exceptionStorePtr = stackalloc void*[1 * sizeof(void*)];
                 *(IntPtr*) exceptionStorePtr = IL2CPP.Il2CppObjectBaseToPtr(element);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompoundElement.NativeMethodInfoPtr_hoFfikGpTKipXMANBjOwMZNxBjv_Private_Int32_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), exceptionStorePtr, ref exceptionStore);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionStore);
@@ -435,19 +424,19 @@ namespace Rewired
 
             private static readonly IntPtr NativeMethodInfoPtr_GetFreeIndex_Private_Int32_0;
 
-            private static readonly IntPtr NativeFieldInfoPtr_OBVAFWUUSQAUtNijyonslpZGibb;
+            private static readonly IntPtr NativeFieldInfoPtr_ElementIndex;
 
-            private static readonly IntPtr NativeFieldInfoPtr_krsgklDFTLlRlaOovZqbuIzHlmX;
+            private static readonly IntPtr NativeFieldInfoPtr_ElementName;
 
-            private static readonly IntPtr NativeFieldInfoPtr_YKOOrfwOemVCNKJFDRTHAijBcCk;
+            private static readonly IntPtr NativeFieldInfoPtr_ElementType;
 
-            private static readonly IntPtr NativeFieldInfoPtr_ooMBYwHPaHxBSwTnRiUHRuATQQJj;
+            private static readonly IntPtr NativeFieldInfoPtr_Capacity;
 
-            private static readonly IntPtr NativeFieldInfoPtr_dPcGurBTikZdctBVUCoYeHAHYlGS;
+            private static readonly IntPtr NativeFieldInfoPtr_Slots;
 
-            private static readonly IntPtr NativeFieldInfoPtr_bQmECbExqkWcPyXwRSsbzJGegfC;
+            private static readonly IntPtr NativeFieldInfoPtr_Owner;
 
-            private static readonly IntPtr NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug;
+            private static readonly IntPtr NativeFieldInfoPtr_Order;
 
             private static readonly IntPtr NativeMethodInfoPtr_iPxSNQfFnqEekbijDkMsNUQHoZSK_Internal_Element_Int32_0;
 
@@ -467,7 +456,7 @@ namespace Rewired
 
             private static readonly IntPtr NativeMethodInfoPtr_OKUwKkCvzNjPMZitpUdkYqHLUvt_Private_Boolean_Int32_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_BgHdbwgxGbuNKlrtdmWeMwXuHHI_Private_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ReadElementTotal_Private_Int32_0;
         }
 
     }

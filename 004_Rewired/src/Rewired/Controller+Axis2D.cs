@@ -29,18 +29,16 @@ public partial class Controller : Il2CppSystem.Object
 				// object, so a disposed or null-backed instance never reaches the runtime.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_yAxis_Public_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_yAxis_Public_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				// Rethrows any exception raised inside the native getter as a managed exception,
 				// before the returned pointer is used.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Controller.Axis result;
 				// A zero pointer means the native side returned null; wrapping it would produce a
 				// wrapper around address zero.
 				if (intPtr != IntPtr.Zero)
 				{
-					result = new Controller.Axis(intPtr2);
+					result = new Controller.Axis(intPtr);
 					return result;
 				}
 				result = null;
@@ -59,8 +57,7 @@ public partial class Controller : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				void** ptr = null;
-				IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native runtime returns value types boxed, so the result is unboxed and
 				// copied out. If a native exception was raised, the line above has already thrown
@@ -81,8 +78,7 @@ public partial class Controller : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				void** ptr = null;
-				IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valuePrev_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valuePrev_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(source);
 			}
@@ -99,8 +95,7 @@ public partial class Controller : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				void** ptr = null;
-				IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valueRaw_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valueRaw_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(source);
 			}
@@ -117,8 +112,7 @@ public partial class Controller : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				void** ptr = null;
-				IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valueRawPrev_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valueRawPrev_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(source);
 			}
@@ -134,8 +128,7 @@ public partial class Controller : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** ptr = null;
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RliIuDaSpULIbTJQNtOPdPYaJGa_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -149,8 +142,7 @@ public partial class Controller : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** ptr = null;
-			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UayIBtOchtcFgePurYAWaavcVtD_Private_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDelta_Private_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(source);
 		}
@@ -165,8 +157,7 @@ public partial class Controller : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** ptr = null;
-			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IIVaOwGbaPjqKYzRcffwDiZeSuq_Private_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCalibratedValue_Private_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(source);
 		}
@@ -182,8 +173,8 @@ public partial class Controller : Il2CppSystem.Object
 			// Runs the native class's static initializer so static fields such as the element
 			// count hold their values before they are read.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr);
-			NativeFieldInfoPtr_cxvIWdJRkiEXDeogkELoLdpliAcG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, "cxvIWdJRkiEXDeogkELoLdpliAcG");
-			NativeFieldInfoPtr_LvFEvtfVVuRErllpzReFmaCUJvJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, "LvFEvtfVVuRErllpzReFmaCUJvJ");
+			NativeFieldInfoPtr_StaticElementCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, "cxvIWdJRkiEXDeogkELoLdpliAcG");
+			NativeFieldInfoPtr_calibrationMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, "LvFEvtfVVuRErllpzReFmaCUJvJ");
 			// Methods are found by metadata token rather than by name. The tokens are valid only
 			// for the exact native assembly they were taken from.
 			NativeMethodInfoPtr_get_elementCapacity_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665329);
@@ -194,9 +185,9 @@ public partial class Controller : Il2CppSystem.Object
 			NativeMethodInfoPtr_get_valueRaw_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665334);
 			NativeMethodInfoPtr_get_valueRawPrev_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665335);
 			NativeMethodInfoPtr_Method_Internal_Void_Controller_Int32_String_Axis_Axis_Int32_Int32_CalibrationMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665336);
-			NativeMethodInfoPtr_RliIuDaSpULIbTJQNtOPdPYaJGa_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665337);
-			NativeMethodInfoPtr_UayIBtOchtcFgePurYAWaavcVtD_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665338);
-			NativeMethodInfoPtr_IIVaOwGbaPjqKYzRcffwDiZeSuq_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665339);
+			NativeMethodInfoPtr_ResetState_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665337);
+			NativeMethodInfoPtr_GetDelta_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665338);
+			NativeMethodInfoPtr_GetCalibratedValue_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665339);
 		}
 
 		/// <summary>
@@ -220,7 +211,7 @@ public partial class Controller : Il2CppSystem.Object
 			get
 			{
 				int result;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_cxvIWdJRkiEXDeogkELoLdpliAcG, &result);
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StaticElementCount, &result);
 				return result;
 			}
 		}
@@ -233,7 +224,7 @@ public partial class Controller : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LvFEvtfVVuRErllpzReFmaCUJvJ));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_calibrationMap));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				CalibrationMap result;
 				// A null field yields null rather than a wrapper around address zero.
@@ -251,7 +242,7 @@ public partial class Controller : Il2CppSystem.Object
 			// written straight into the field.
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LvFEvtfVVuRErllpzReFmaCUJvJ)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_calibrationMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}

@@ -19,7 +19,7 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734328, XrefRangeEnd = 734342, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     // This stays zero unless the native call throws. In that case it holds the
                     // native exception object.
                     IntPtr exc = default(IntPtr);
@@ -27,7 +27,7 @@ namespace Rewired
                     // The native getter takes no arguments, so a null argument array is passed.
                     // The instance pointer is fetched with the not-null check, so a wrapper whose
                     // native object is gone throws before the invoke.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector3_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector3_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     // This runs before the result is touched. If the native getter threw, its
                     // exception is raised here in managed code and the returned pointer is never
                     // read.
@@ -49,12 +49,11 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734342, XrefRangeEnd = 734344, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
                     // A zero pointer means the native getter returned null. It maps to a managed
                     // null rather than a wrapper around an empty pointer.
@@ -66,7 +65,7 @@ namespace Rewired
                     {
                         // The wrapper only holds the native pointer. Reading it calls back into
                         // the runtime each time and does not keep a copied snapshot.
-                        result = new global::Rewired.IControllerTemplateAxis(intPtr3);
+                        result = new global::Rewired.IControllerTemplateAxis(intPtr2);
                     }
                     return result;
                 }
@@ -81,12 +80,11 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734344, XrefRangeEnd = 734346, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -94,7 +92,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.IControllerTemplateAxis(intPtr3);
+                        result = new global::Rewired.IControllerTemplateAxis(intPtr2);
                     }
                     return result;
                 }
@@ -110,12 +108,11 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734346, XrefRangeEnd = 734348, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_depth_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_depth_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -123,16 +120,16 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.IControllerTemplateAxis(intPtr3);
+                        result = new global::Rewired.IControllerTemplateAxis(intPtr2);
                     }
                     return result;
                 }
             }
 
-            private static readonly IntPtr NativeFieldInfoPtr_CatecbdwOdlKwNaEWnmHZFnyuekl;
-            private static readonly IntPtr NativeFieldInfoPtr_zngwbYfKOERNhYRWTdDjrejCTdW;
-            private static readonly IntPtr NativeFieldInfoPtr_xlPqFyXSerJXSTtUCoiizGMZaZQ;
-            private static readonly IntPtr NativeFieldInfoPtr_OyBmfCXMweeArrMgLAUMyDSVbvr;
+            private static readonly IntPtr NativeFieldInfoPtr_DefaultMode;
+            private static readonly IntPtr NativeFieldInfoPtr_DefaultLimit;
+            private static readonly IntPtr NativeFieldInfoPtr_DefaultIndex;
+            private static readonly IntPtr NativeFieldInfoPtr_DefaultStep;
 
             private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_ArrayOf_kwLkmnhMownmqdbzCUNZfgEAvJm_0;
 
@@ -150,10 +147,10 @@ namespace Rewired
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AxisInput>.NativeClassPtr);
                 // Field handles are looked up by their native names. A name that does not match
                 // leaves a zero handle, and reading that property then fails.
-                NativeFieldInfoPtr_CatecbdwOdlKwNaEWnmHZFnyuekl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisInput>.NativeClassPtr, "CatecbdwOdlKwNaEWnmHZFnyuekl");
-                NativeFieldInfoPtr_zngwbYfKOERNhYRWTdDjrejCTdW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisInput>.NativeClassPtr, "zngwbYfKOERNhYRWTdDjrejCTdW");
-                NativeFieldInfoPtr_xlPqFyXSerJXSTtUCoiizGMZaZQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisInput>.NativeClassPtr, "xlPqFyXSerJXSTtUCoiizGMZaZQ");
-                NativeFieldInfoPtr_OyBmfCXMweeArrMgLAUMyDSVbvr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisInput>.NativeClassPtr, "OyBmfCXMweeArrMgLAUMyDSVbvr");
+                NativeFieldInfoPtr_DefaultMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisInput>.NativeClassPtr, "CatecbdwOdlKwNaEWnmHZFnyuekl");
+                NativeFieldInfoPtr_DefaultLimit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisInput>.NativeClassPtr, "zngwbYfKOERNhYRWTdDjrejCTdW");
+                NativeFieldInfoPtr_DefaultIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisInput>.NativeClassPtr, "xlPqFyXSerJXSTtUCoiizGMZaZQ");
+                NativeFieldInfoPtr_DefaultStep = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisInput>.NativeClassPtr, "OyBmfCXMweeArrMgLAUMyDSVbvr");
                 // Methods are resolved by metadata token rather than by name. The tokens must
                 // match the loaded native assembly, and each getter below is bound to exactly one
                 // token.
@@ -195,7 +192,7 @@ namespace Rewired
                     int value;
                     // The native call writes the field's value through the address of the local.
                     // The local must be a 32-bit int to match the field's width.
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CatecbdwOdlKwNaEWnmHZFnyuekl, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultMode, &value);
                     return value;
                 }
             }
@@ -205,7 +202,7 @@ namespace Rewired
                 get
                 {
                     int value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_zngwbYfKOERNhYRWTdDjrejCTdW, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultLimit, &value);
                     return value;
                 }
             }
@@ -215,7 +212,7 @@ namespace Rewired
                 get
                 {
                     int value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_xlPqFyXSerJXSTtUCoiizGMZaZQ, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultIndex, &value);
                     return value;
                 }
             }
@@ -225,7 +222,7 @@ namespace Rewired
                 get
                 {
                     int value;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OyBmfCXMweeArrMgLAUMyDSVbvr, &value);
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultStep, &value);
                     return value;
                 }
             }
@@ -301,10 +298,10 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734348, XrefRangeEnd = 734362, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_position_Public_Virtual_Final_New_get_Vector3_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_position_Public_Virtual_Final_New_get_Vector3_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Copies the unboxed struct. A null boxed result would fail here, because no
                     // zero check is made on the Vector3 paths.
@@ -322,10 +319,10 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734362, XrefRangeEnd = 734376, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionPrev_Public_Virtual_Final_New_get_Vector3_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionPrev_Public_Virtual_Final_New_get_Vector3_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(global::UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
@@ -340,10 +337,10 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734376, XrefRangeEnd = 734390, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_Vector3_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_Vector3_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(global::UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
@@ -358,10 +355,10 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734390, XrefRangeEnd = 734404, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotationPrev_Public_Virtual_Final_New_get_Vector3_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotationPrev_Public_Virtual_Final_New_get_Vector3_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(global::UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
@@ -377,12 +374,11 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734404, XrefRangeEnd = 734406, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -390,7 +386,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.IControllerTemplateAxis(intPtr3);
+                        result = new global::Rewired.IControllerTemplateAxis(intPtr2);
                     }
                     return result;
                 }
@@ -405,12 +401,11 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734406, XrefRangeEnd = 734408, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -418,7 +413,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.IControllerTemplateAxis(intPtr3);
+                        result = new global::Rewired.IControllerTemplateAxis(intPtr2);
                     }
                     return result;
                 }
@@ -433,12 +428,11 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734408, XrefRangeEnd = 734410, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -446,7 +440,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.IControllerTemplateAxis(intPtr3);
+                        result = new global::Rewired.IControllerTemplateAxis(intPtr2);
                     }
                     return result;
                 }
@@ -461,12 +455,11 @@ namespace Rewired
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734410, XrefRangeEnd = 734412, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull();
+                    (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
                     IntPtr* intPtr = (IntPtr*)(void*)null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotationX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), ((Il2CppObjectBase)this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotationX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.IControllerTemplateAxis result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -474,7 +467,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.IControllerTemplateAxis(intPtr3);
+                        result = new global::Rewired.IControllerTemplateAxis(intPtr2);
                     }
                     return result;
                 }

@@ -16,8 +16,8 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			// Argument slots are filled in declared order: target first, element second. Swapping
 			// them would pass each value to the wrong parameter.
 			nint* ptr = stackalloc nint[2];
-			*(IntPtr*)((nuint)ptr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
-			*(IntPtr*)((nuint)ptr + (nuint)1 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)element);
+			*(IntPtr*)((nuint)ptr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(target);
+			*(IntPtr*)((nuint)ptr + (nuint)1 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(element);
 			// The native constructor's return value is unused. Failure is reported only through
 			// arg, which the next line turns into a managed exception.
 			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IControllerElementTarget_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
@@ -39,8 +39,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint arg = 0;
 				// The getter takes no arguments, so a null argument array is passed.
-				nint* ptr = null;
-				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_boolValue_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_boolValue_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				// The runtime returns value types boxed, so the result is unboxed before the bool
 				// is read.
@@ -56,8 +55,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint arg = 0;
-				nint* ptr = null;
-				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_boolValuePrev_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_boolValuePrev_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
 			}
@@ -75,8 +73,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint arg = 0;
-				nint* ptr = null;
-				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_justPressed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_justPressed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
 			}
@@ -90,8 +87,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint arg = 0;
-				nint* ptr = null;
-				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_justReleased_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_justReleased_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
 			}
@@ -105,10 +101,9 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint arg = 0;
-				nint* ptr = null;
 				// A float result is also boxed by the runtime and is read back through the unbox
 				// pointer.
-				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_floatValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_floatValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return *(float*)IL2CPP.il2cpp_object_unbox(ptr2);
 			}
@@ -122,8 +117,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint arg = 0;
-				nint* ptr = null;
-				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_floatValuePrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_floatValuePrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return *(float*)IL2CPP.il2cpp_object_unbox(ptr2);
 			}
@@ -134,16 +128,15 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 		public unsafe static ControllerElementBinding GetInstance()
 		{
 			nint arg = 0;
-			nint* args = null;
 			// This is a static call, so the instance pointer is 0. A zero result becomes null.
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qDndSJCMHljLZyUHhLHlXYhsvOU_Public_Static_FORWCXQwBcryoRsSyhSxZpEEfvh_0, 0, (void**)args, ref arg);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_FORWCXQwBcryoRsSyhSxZpEEfvh_0, 0, (void**)null, ref arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return (ptr == 0) ? null : new ControllerElementBinding(ptr);
 		}
 
-		private static readonly IntPtr NativeFieldInfoPtr_NSqBrhIkoQHJXhtrpusNcdFCStuJ;
-		private static readonly IntPtr NativeFieldInfoPtr_TAZXRbCjowfrRGpyhKNCBNvToev;
-		private static readonly IntPtr NativeMethodInfoPtr_qDndSJCMHljLZyUHhLHlXYhsvOU_Public_Static_FORWCXQwBcryoRsSyhSxZpEEfvh_0;
+		private static readonly IntPtr NativeFieldInfoPtr_Element;
+		private static readonly IntPtr NativeFieldInfoPtr_Target;
+		private static readonly IntPtr NativeMethodInfoPtr_GetInstance_Public_Static_FORWCXQwBcryoRsSyhSxZpEEfvh_0;
 
 		static ControllerElementBinding()
 		{
@@ -154,8 +147,8 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			// The native class must be initialized before its fields and methods are looked up or
 			// invoked. Otherwise its static state in the runtime may not be set up yet.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr);
-			NativeFieldInfoPtr_NSqBrhIkoQHJXhtrpusNcdFCStuJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, "NSqBrhIkoQHJXhtrpusNcdFCStuJ");
-			NativeFieldInfoPtr_TAZXRbCjowfrRGpyhKNCBNvToev = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, "TAZXRbCjowfrRGpyhKNCBNvToev");
+			NativeFieldInfoPtr_Element = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, "NSqBrhIkoQHJXhtrpusNcdFCStuJ");
+			NativeFieldInfoPtr_Target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, "TAZXRbCjowfrRGpyhKNCBNvToev");
 			// Methods are resolved by metadata token rather than by name. The tokens 100665884 to
 			// 100665891 are consecutive and must line up with the getters and constructor they are
 			// stored under.
@@ -166,7 +159,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			NativeMethodInfoPtr_get_justReleased_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, 100665888);
 			NativeMethodInfoPtr_get_floatValue_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, 100665889);
 			NativeMethodInfoPtr_get_floatValuePrev_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, 100665890);
-			NativeMethodInfoPtr_qDndSJCMHljLZyUHhLHlXYhsvOU_Public_Static_FORWCXQwBcryoRsSyhSxZpEEfvh_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, 100665891);
+			NativeMethodInfoPtr_GetInstance_Public_Static_FORWCXQwBcryoRsSyhSxZpEEfvh_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerElementBinding>.NativeClassPtr, 100665891);
 		}
 
 		/// <summary>
@@ -188,7 +181,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 				// Reads the native reference stored in the object at the field's runtime offset.
 				// The offset is looked up on every access, and a zero reference yields null rather
 				// than a wrapper around a zero pointer.
-				nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NSqBrhIkoQHJXhtrpusNcdFCStuJ));
+				nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Element));
 				// Each call returns a new managed wrapper over the same native object, so two
 				// reads are never reference-equal even when they point at the same element.
 				nint num = *(nint*)ptr;
@@ -196,7 +189,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NSqBrhIkoQHJXhtrpusNcdFCStuJ)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Element)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -204,13 +197,13 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 		{
 			get
 			{
-				nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TAZXRbCjowfrRGpyhKNCBNvToev));
+				nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target));
 				nint num = *(nint*)ptr;
 				return (num == 0) ? null : new IControllerElementTarget(num);
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TAZXRbCjowfrRGpyhKNCBNvToev)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}
@@ -221,9 +214,9 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 	/// </summary>
 	public class ControllerTemplateMapBinding : Il2CppSystem.Object
 	{
-		private static readonly nint NativeFieldInfoPtr_LIJxsKwOUPmkaLurcUqTiojCFYg;
+		private static readonly nint NativeFieldInfoPtr_Controller;
 
-		private static readonly nint NativeFieldInfoPtr_InlbxaMVfyxPDVKeuAVEGuHIhoO;
+		private static readonly nint NativeFieldInfoPtr_TemplateMap;
 
 		private static readonly nint NativeMethodInfoPtr_Method_Public_Void_Controller_IHardwareControllerTemplateMap_Internal_0;
 
@@ -236,8 +229,8 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			// The slots follow the native signature: controller in slot 0 and template map in slot
 			// 1.
 			nint* ptr = stackalloc nint[2];
-			*(IntPtr*)((nuint)ptr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)controller);
-			*(IntPtr*)((nuint)ptr + (nuint)1 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)templateMap);
+			*(IntPtr*)((nuint)ptr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(controller);
+			*(IntPtr*)((nuint)ptr + (nuint)1 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(templateMap);
 			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Controller_IHardwareControllerTemplateMap_Internal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
@@ -248,8 +241,8 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			Il2CppClassPointerStore<ControllerTemplateMapBinding>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "lJRnkPxeTraMAJtjeCFzRoykgjnI");
 			// Class initialization has to come before the field and method lookups that follow.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerTemplateMapBinding>.NativeClassPtr);
-			NativeFieldInfoPtr_LIJxsKwOUPmkaLurcUqTiojCFYg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateMapBinding>.NativeClassPtr, "LIJxsKwOUPmkaLurcUqTiojCFYg");
-			NativeFieldInfoPtr_InlbxaMVfyxPDVKeuAVEGuHIhoO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateMapBinding>.NativeClassPtr, "InlbxaMVfyxPDVKeuAVEGuHIhoO");
+			NativeFieldInfoPtr_Controller = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateMapBinding>.NativeClassPtr, "LIJxsKwOUPmkaLurcUqTiojCFYg");
+			NativeFieldInfoPtr_TemplateMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateMapBinding>.NativeClassPtr, "InlbxaMVfyxPDVKeuAVEGuHIhoO");
 			NativeMethodInfoPtr_Method_Public_Void_Controller_IHardwareControllerTemplateMap_Internal_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateMapBinding>.NativeClassPtr, 100665892);
 		}
 
@@ -267,13 +260,13 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				// The field offset comes from the runtime, so the layout is never hard-coded here.
 				// A zero value reads back as null.
-				nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LIJxsKwOUPmkaLurcUqTiojCFYg));
+				nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller));
 				nint num = *(nint*)ptr;
 				return (num == 0) ? null : new Controller(num);
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LIJxsKwOUPmkaLurcUqTiojCFYg)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -281,13 +274,13 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
 		{
 			get
 			{
-				nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InlbxaMVfyxPDVKeuAVEGuHIhoO));
+				nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TemplateMap));
 				nint num = *(nint*)ptr;
 				return (num == 0) ? null : new Rewired.Data.Mapping.IHardwareControllerTemplateMap_Internal(num);
 			}
 			set
 			{
-				*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InlbxaMVfyxPDVKeuAVEGuHIhoO)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TemplateMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}

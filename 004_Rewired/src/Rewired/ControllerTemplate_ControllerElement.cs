@@ -38,16 +38,15 @@ namespace Rewired
                     // method lookup is attempted on a null object.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default(nint);
-                    nint* args = null;
                     // The method is resolved on the object's actual native class, so a subclass
                     // override runs rather than this base getter.
-                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerElement.NativeMethodInfoPtr_get_exists_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerElement.NativeMethodInfoPtr_get_exists_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     // Turns a native exception into a managed one; it must run before the result
                     // is unboxed, since the result is not valid when the call threw.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The boxed native bool is read in place; the box pointer is only used for
                     // this read and is not kept.
-                    return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(result);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -59,8 +58,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default(nint);
-                    nint* args = null;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerElement.NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerElement.NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A zero pointer becomes null instead of a wrapper around address zero.
                     return (result != 0) ? new IControllerTemplateElementSource(result) : null;
@@ -74,11 +72,10 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default(nint);
-                    nint* args = null;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerElement.NativeMethodInfoPtr_get_elementCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ControllerElement.NativeMethodInfoPtr_get_elementCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Unboxes the native int count; callers walk child elements with it.
-                    return *(int*)(nint)IL2CPP.il2cpp_object_unbox(result);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(result);
                 }
             }
 
@@ -119,12 +116,12 @@ namespace Rewired
                 {
                     // The field lives at a fixed offset from the native object's start; reading it
                     // this way calls no native code.
-                    nint address = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerElement.elementIndexFieldPtr));
+                    nint address = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerElement.elementIndexFieldPtr));
                     return *(int*)address;
                 }
                 set
                 {
-                    *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerElement.elementIndexFieldPtr)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerElement.elementIndexFieldPtr)) = value;
                 }
             }
 
@@ -132,7 +129,7 @@ namespace Rewired
             {
                 get
                 {
-                    nint address = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerElement.elementsFieldPtr));
+                    nint address = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerElement.elementsFieldPtr));
                     nint arrayPtr = *(nint*)address;
                     // A zero pointer maps to null; otherwise a fresh array wrapper is made on each
                     // read, so two reads do not give the same wrapper instance.
@@ -140,7 +137,7 @@ namespace Rewired
                 }
                 set
                 {
-                    *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerElement.elementsFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerElement.elementsFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
         }

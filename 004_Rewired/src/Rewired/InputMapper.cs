@@ -17,7 +17,7 @@ namespace Rewired
 					// layout. A zero pointer means the native field holds null.
 					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMapper.ConflictFoundEventData.NativeFieldInfoPtr_assignment));
 					ElementAssignmentInfo result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -44,7 +44,7 @@ namespace Rewired
 					// rather than to an empty list.
 					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMapper.ConflictFoundEventData.NativeFieldInfoPtr_conflicts));
 					Il2CppSystem.Collections.Generic.IList<ElementAssignmentConflictInfo> result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -126,16 +126,15 @@ namespace Rewired
 					// context the native getter reports, and that may be null.
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_get_context_Public_get_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
 					InputMapper.Context result;
 					// A zero pointer from the getter means no context, and it surfaces as null.
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new InputMapper.Context(intPtr3);
+						result = new InputMapper.Context(intPtr2);
 					}
 					return result;
 				}
@@ -193,7 +192,7 @@ namespace Rewired
 				IntPtr* arguments = stackalloc IntPtr[2];
 				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(context);
 				arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
-				IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_jNjPjsQhshwJfhOYIZwIDgnDSTs_Public_Void_Context_Options_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_Configure_Public_Void_Context_Options_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -207,7 +206,7 @@ namespace Rewired
 				// This converts the managed string into a new native string. A null label is
 				// passed on as it is.
 				arguments[0] = IL2CPP.ManagedStringToIl2Cpp(label);
-				IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_pgRMhWyJsjymeJYrNRxMdTcebsI_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_SetLabel_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -220,7 +219,7 @@ namespace Rewired
 				// here.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_wrKnrfZAWSZesutKYnLPqRLkzro_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_Poll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -247,7 +246,7 @@ namespace Rewired
 				arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pollingInfo));
 				arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
 				// This is a static method, so a zero instance pointer is passed in place of this.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_xVmgixcONHOEMpfccdtCsVPwcTh_Private_Static_Boolean_ControllerPollingInfo_Options_0, (IntPtr)0, (void**)arguments, ref intPtr);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_IsPollingAllowed_Private_Static_Boolean_ControllerPollingInfo_Options_0, IntPtr.Zero, (void**)arguments, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -266,7 +265,7 @@ namespace Rewired
 				arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
 				// The static call takes a zero instance pointer. The result is a boxed bool that
 				// is unboxed below, and only after any native exception has been raised.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_cLrfnnpoahOlJsmxCJDMIMuxEAY_Private_Static_Boolean_pThxtuVqMaBEYvaVZSoCzBClUDb_ControllerPollingInfo_Options_0, (IntPtr)0, (void**)arguments, ref intPtr);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_ValidateAssignment_Private_Static_Boolean_pThxtuVqMaBEYvaVZSoCzBClUDb_ControllerPollingInfo_Options_0, IntPtr.Zero, (void**)arguments, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
@@ -276,29 +275,29 @@ namespace Rewired
 			/// handles to native fields and methods. Each name has to match its native member
 			/// exactly, or the lookup fails.
 			/// </summary>
-			private static readonly IntPtr NativeFieldInfoPtr_zSvggQjOidFBYeQlsiisyKkPrnjo;
+			private static readonly IntPtr NativeFieldInfoPtr_ParentMapper;
 
-			private static readonly IntPtr NativeFieldInfoPtr_itBBfLwcUQFnPkkWVdVQZopRRtM;
+			private static readonly IntPtr NativeFieldInfoPtr_MapperOptions;
 
-			private static readonly IntPtr NativeFieldInfoPtr_KqEnWowdEFJZcTDbCSYzWqrEvZx;
+			private static readonly IntPtr NativeFieldInfoPtr_CurrentBinding;
 
-			private static readonly IntPtr NativeFieldInfoPtr_TgVxmlcIGzEoqmhnTgzTJwsUuFr;
+			private static readonly IntPtr NativeFieldInfoPtr_HandlersByKey;
 
-			private static readonly IntPtr NativeFieldInfoPtr_XikJGCgvLIohWspqNOqsVSupHyp;
+			private static readonly IntPtr NativeFieldInfoPtr_HandlersByName;
 
-			private static readonly IntPtr NativeFieldInfoPtr_MsJnKgCkPfCImIWPlnGuczGWRxx;
+			private static readonly IntPtr NativeFieldInfoPtr_CurrentStatus;
 
-			private static readonly IntPtr NativeFieldInfoPtr_joxSnBtCQhzbVMsXauxFRGDYFZw;
+			private static readonly IntPtr NativeFieldInfoPtr_PollingPhase;
 
-			private static readonly IntPtr NativeFieldInfoPtr_FURkCIXsepyOcwAjvjvQRATeZxY;
+			private static readonly IntPtr NativeFieldInfoPtr_HoldTime;
 
-			private static readonly IntPtr NativeFieldInfoPtr_zoSZZDjzkCAKgDlybtpUxederuQ;
+			private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
 
-			private static readonly IntPtr NativeFieldInfoPtr_bwovESrdDFRGEsIEASAqzHmiEgl;
+			private static readonly IntPtr NativeFieldInfoPtr_Players;
 
-			private static readonly IntPtr NativeFieldInfoPtr_ALhjdEdKYanhokaHTlsiBZWzcnI;
+			private static readonly IntPtr NativeFieldInfoPtr_PollingInfos;
 
-			private static readonly IntPtr NativeFieldInfoPtr_dYgZnraUBoKVDShtGzpgtlfdtCI;
+			private static readonly IntPtr NativeFieldInfoPtr_Assignment;
 
 			/// <summary>
 			/// Each method pointer is bound to one native overload. Names that differ only in their
@@ -316,13 +315,13 @@ namespace Rewired
 
 			private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_jNjPjsQhshwJfhOYIZwIDgnDSTs_Public_Void_Context_Options_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Configure_Public_Void_Context_Options_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_pgRMhWyJsjymeJYrNRxMdTcebsI_Public_Void_String_0;
+			private static readonly IntPtr NativeMethodInfoPtr_SetLabel_Public_Void_String_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_efTSUFctbDytAAGbLXWabmkFBGS_Private_Void_UpdateLoopType_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_wrKnrfZAWSZesutKYnLPqRLkzro_Private_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Poll_Private_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_afUCrGKdXXDyuPrRHaYMXdjTKPuQ_Private_Void_0;
 
@@ -336,9 +335,9 @@ namespace Rewired
 
 			private static readonly IntPtr NativeMethodInfoPtr_ysbFOJIbrHwcdVmhDwAQRYqinoz_Private_Static_ControllerPollingInfo_Options_byref_Boolean_byref_ModifierKeyFlags_byref_String_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_xVmgixcONHOEMpfccdtCsVPwcTh_Private_Static_Boolean_ControllerPollingInfo_Options_0;
+			private static readonly IntPtr NativeMethodInfoPtr_IsPollingAllowed_Private_Static_Boolean_ControllerPollingInfo_Options_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_cLrfnnpoahOlJsmxCJDMIMuxEAY_Private_Static_Boolean_pThxtuVqMaBEYvaVZSoCzBClUDb_ControllerPollingInfo_Options_0;
+			private static readonly IntPtr NativeMethodInfoPtr_ValidateAssignment_Private_Static_Boolean_pThxtuVqMaBEYvaVZSoCzBClUDb_ControllerPollingInfo_Options_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_CSCCCEghqcCvjzLtnGgQFyYBJCEh_Private_Void_0;
 

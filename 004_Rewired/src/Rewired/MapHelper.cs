@@ -52,13 +52,11 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr value = IntPtr.Zero;
                     // No parameters, so a null argument array is passed instead of allocating one.
-                    void** ptr = null;
-                    IntPtr valuePtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                    IntPtr valuePtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
                     Il2CppException.RaiseExceptionIfNecessary(value);
-                    IntPtr valuePtr2 = valuePtr;
                     // A zero pointer maps to null rather than to a wrapper around a null native
                     // object. Callers must check for null.
-                    return (valuePtr == IntPtr.Zero) ? null : new IList<InputBehavior>(valuePtr2);
+                    return (valuePtr == IntPtr.Zero) ? null : new IList<InputBehavior>(valuePtr);
                 }
             }
 
@@ -72,10 +70,9 @@ public sealed partial class Player : Il2CppSystem.Object
                 ptr[0] = IL2CPP.ManagedStringToIl2Cpp(behaviorName);
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
-                IntPtr valuePtr = intPtr;
                 // Returns null when the native lookup finds no behavior for the name, rather than
                 // throwing.
-                return (intPtr == IntPtr.Zero) ? null : new InputBehavior(valuePtr);
+                return (intPtr == IntPtr.Zero) ? null : new InputBehavior(intPtr);
             }
 
             [CachedScanResults(RefRangeStart = 770051, RefRangeEnd = 770052, XrefRangeStart = 770048, XrefRangeEnd = 770051, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -85,8 +82,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr value = IntPtr.Zero;
                 // Takes no arguments, so no argument array is allocated.
-                void** ptr = null;
-                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_Refresh_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
             }
 
@@ -95,14 +91,12 @@ public sealed partial class Player : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr value = IntPtr.Zero;
-                void** ptr = null;
                 // The native generic method has a separate method-info pointer for each T. The
                 // generic store is resolved per type argument, so a call for one T never invokes
                 // another's instantiation.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FJMyRHPMUTNXMqskNsNyNoBbbsw_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetMapHandle_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
-                IntPtr valuePtr = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : new ControllerMapHandle(valuePtr);
+                return (intPtr == IntPtr.Zero) ? null : new ControllerMapHandle(intPtr);
             }
 
             [CallerCount(3)]
@@ -133,8 +127,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // other an IList of ControllerMap.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GjHrsNMGdvssbzcCfgmwflGKHpRd_Private_IList_1_T_Controller_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
-                IntPtr valuePtr = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : new IList<T>(valuePtr);
+                return (intPtr == IntPtr.Zero) ? null : new IList<T>(intPtr);
             }
 
             [CallerCount(0)]
@@ -147,8 +140,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_GjHrsNMGdvssbzcCfgmwflGKHpRd_Private_IList_1_ControllerMap_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
-                IntPtr valuePtr = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : new IList<ControllerMap>(valuePtr);
+                return (intPtr == IntPtr.Zero) ? null : new IList<ControllerMap>(intPtr);
             }
 
             [CallerCount(0)]
@@ -166,7 +158,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 ptr[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                 // Nothing is returned, so only the exception slot tells the caller the update
                 // failed.
-                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_MgVYdbUfxfjGAucBoqKDzghbwMY_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_UpdateMap_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
             }
 
@@ -182,7 +174,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 ptr[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                 // Same argument layout as UpdateMap but a different native method. Keep the
                 // method-info fields distinct when editing either one.
-                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_sQCwWtbQeyfpICCKVIvgfLnPYgw_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_SetMapCategory_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
             }
 
@@ -197,7 +189,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(map);
                 // This overload removes by map object. RemoveMapByName below calls a native
                 // overload with the same name that takes category and layout strings instead.
-                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_YQBqVfvYbapPMZcNgEkOAvPPzxoe_Private_Void_Controller_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_RemoveMap_Private_Void_Controller_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
             }
 
@@ -211,7 +203,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
                 ptr[1] = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                 ptr[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
-                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_YQBqVfvYbapPMZcNgEkOAvPPzxoe_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_RemoveMapByName_Private_Void_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
             }
 
@@ -225,11 +217,10 @@ public sealed partial class Player : Il2CppSystem.Object
                 ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
                 ptr[1] = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                 ptr[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_LdWHbfbSGTbJMwvSCKlhEYUQwpTb_Private_ControllerMap_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_FindMapInCategory_Private_ControllerMap_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
-                IntPtr valuePtr = intPtr;
                 // Null means no map matched the category and layout for this controller.
-                return (intPtr == IntPtr.Zero) ? null : new ControllerMap(valuePtr);
+                return (intPtr == IntPtr.Zero) ? null : new ControllerMap(intPtr);
             }
 
             [CallerCount(0)]
@@ -241,11 +232,10 @@ public sealed partial class Player : Il2CppSystem.Object
                 IntPtr* ptr = stackalloc IntPtr[2];
                 ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
                 ptr[1] = IL2CPP.ManagedStringToIl2Cpp(mapName);
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_UevMHMwaBMxJUreHlcqXqcgNJNM_Private_ControllerMap_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_FindMapByName_Private_ControllerMap_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
-                IntPtr valuePtr = intPtr;
                 // Null means no map with that name was found for this controller.
-                return (intPtr == IntPtr.Zero) ? null : new ControllerMap(valuePtr);
+                return (intPtr == IntPtr.Zero) ? null : new ControllerMap(intPtr);
             }
 
             [CallerCount(0)]
@@ -261,7 +251,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // native method fills that list in place, so the caller must supply a live list,
                 // not a copy.
                 ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(results);
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_DkkubVcsoxHZAoQWCqPXXQVbaC_Private_Int32_Controller_String_List_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(MapHelper.NativeMethodInfoPtr_FillMapList_Private_Int32_Controller_String_List_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 // The int comes back boxed like the bool above. It is unboxed only after the
                 // exception check, for the same reason.

@@ -21,9 +21,8 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				// attempted.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* param = null;
 				// No arguments are passed, so a null argument array is enough.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NAvyKNVvJLRmUbmUYzBShacSDXb_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				// A managed exception raised on the native side is rethrown here, so callers see
 				// failures as ordinary exceptions.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -40,7 +39,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				IntPtr* ptr = stackalloc IntPtr[(int)(2u * (uint)sizeof(IntPtr) / (uint)sizeof(IntPtr))];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(b);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Public_Void_Player_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyToPlayer_Public_Void_Player_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -50,8 +49,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* param = null;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementAssignment_Public_ElementAssignment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native call returns the struct boxed; unboxing and dereferencing copies it
 				// out, so the result does not alias the boxed object.
@@ -66,22 +64,22 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				IntPtr* x = stackalloc IntPtr[(int)(1u * (uint)sizeof(IntPtr) / (uint)sizeof(IntPtr))];
 				*x = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)x, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementAssignment_Public_ElementAssignment_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)x, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(ElementAssignment*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 
-			private static readonly IntPtr NativeFieldInfoPtr_KjtwTFqiNxduLtyRCWVAHiYPJab;
-			private static readonly IntPtr NativeFieldInfoPtr_UWdFevASkBZaHrGbZxQUXGXUhHC;
-			private static readonly IntPtr NativeFieldInfoPtr_VZmeINFcHmCgugYACrcQAVcSjNAW;
-			private static readonly IntPtr NativeFieldInfoPtr_NKFTbTuzrDNbJBJQxUQZJwtuxja;
-			private static readonly IntPtr NativeFieldInfoPtr_RMXGWUASVskLMgGzqIvGrYWvNMz;
-			private static readonly IntPtr NativeFieldInfoPtr_FJgJYUajyPKbOiohyOoGGSmPhVk;
-			private static readonly IntPtr NativeFieldInfoPtr_yLAqKKnSxLjYDjZdKitGhcbbBoq;
-			private static readonly IntPtr NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Public_Void_Player_Context_0;
-			private static readonly IntPtr NativeMethodInfoPtr_NAvyKNVvJLRmUbmUYzBShacSDXb_Public_Void_1;
-			private static readonly IntPtr NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_ControllerPollingInfo_0;
-			private static readonly IntPtr NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_0;
+			private static readonly IntPtr NativeFieldInfoPtr_Player;
+			private static readonly IntPtr NativeFieldInfoPtr_ActionId;
+			private static readonly IntPtr NativeFieldInfoPtr_MappingContext;
+			private static readonly IntPtr NativeFieldInfoPtr_DeviceType;
+			private static readonly IntPtr NativeFieldInfoPtr_ControllerId;
+			private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
+			private static readonly IntPtr NativeFieldInfoPtr_Modifiers;
+			private static readonly IntPtr NativeMethodInfoPtr_ApplyToPlayer_Public_Void_Player_Context_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Void_1;
+			private static readonly IntPtr NativeMethodInfoPtr_GetElementAssignment_Public_ElementAssignment_ControllerPollingInfo_0;
+			private static readonly IntPtr NativeMethodInfoPtr_GetElementAssignment_Public_ElementAssignment_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_ControllerPollingInfo_ModifierKeyFlags_0;
 
@@ -93,13 +91,13 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				// The class is initialised before any field offset or method is used, so native
 				// static state exists before the first call.
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr);
-				NativeFieldInfoPtr_KjtwTFqiNxduLtyRCWVAHiYPJab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "KjtwTFqiNxduLtyRCWVAHiYPJab");
-				NativeFieldInfoPtr_UWdFevASkBZaHrGbZxQUXGXUhHC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "UWdFevASkBZaHrGbZxQUXGXUhHC");
-				NativeFieldInfoPtr_VZmeINFcHmCgugYACrcQAVcSjNAW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "VZmeINFcHmCgugYACrcQAVcSjNAW");
-				NativeFieldInfoPtr_NKFTbTuzrDNbJBJQxUQZJwtuxja = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "NKFTbTuzrDNbJBJQxUQZJwtuxja");
-				NativeFieldInfoPtr_RMXGWUASVskLMgGzqIvGrYWvNMz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "RMXGWUASVskLMgGzqIvGrYWvNMz");
-				NativeFieldInfoPtr_FJgJYUajyPKbOiohyOoGGSmPhVk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "FJgJYUajyPKbOiohyOoGGSmPhVk");
-				NativeFieldInfoPtr_yLAqKKnSxLjYDjZdKitGhcbbBoq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "yLAqKKnSxLjYDjZdKitGhcbbBoq");
+				NativeFieldInfoPtr_Player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "KjtwTFqiNxduLtyRCWVAHiYPJab");
+				NativeFieldInfoPtr_ActionId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "UWdFevASkBZaHrGbZxQUXGXUhHC");
+				NativeFieldInfoPtr_MappingContext = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "VZmeINFcHmCgugYACrcQAVcSjNAW");
+				NativeFieldInfoPtr_DeviceType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "NKFTbTuzrDNbJBJQxUQZJwtuxja");
+				NativeFieldInfoPtr_ControllerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "RMXGWUASVskLMgGzqIvGrYWvNMz");
+				NativeFieldInfoPtr_PollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "FJgJYUajyPKbOiohyOoGGSmPhVk");
+				NativeFieldInfoPtr_Modifiers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, "yLAqKKnSxLjYDjZdKitGhcbbBoq");
 				// Methods are found by metadata token, so these numbers must match the loaded
 				// native image exactly; a mismatch yields the wrong method or none.
 				NativeMethodInfoPtr_get_player_Public_get_Player_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671448);
@@ -112,11 +110,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				NativeMethodInfoPtr_get_axisRange_Public_get_AxisRange_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671455);
 				NativeMethodInfoPtr_get_elementName_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671456);
 				NativeMethodInfoPtr_Constructor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671457);
-				NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Public_Void_Player_Context_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671458);
-				NativeMethodInfoPtr_NAvyKNVvJLRmUbmUYzBShacSDXb_Public_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671459);
-				NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671460);
+				NativeMethodInfoPtr_ApplyToPlayer_Public_Void_Player_Context_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671458);
+				NativeMethodInfoPtr_Refresh_Public_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671459);
+				NativeMethodInfoPtr_GetElementAssignment_Public_ElementAssignment_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671460);
 				NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_ControllerPollingInfo_ModifierKeyFlags_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671461);
-				NativeMethodInfoPtr_luHfDLnAMDcfqVCyfDIqIUayQktH_Public_ElementAssignment_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671462);
+				NativeMethodInfoPtr_GetElementAssignment_Public_ElementAssignment_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBinding>.NativeClassPtr, 100671462);
 			}
 
 			/// <summary>
@@ -137,7 +135,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				{
 					// The field holds a reference, so the stored pointer is read; a zero pointer
 					// maps to null rather than a wrapper around nothing.
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KjtwTFqiNxduLtyRCWVAHiYPJab));
+					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Player));
 					Player result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -151,7 +149,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KjtwTFqiNxduLtyRCWVAHiYPJab)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Player)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -161,11 +159,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				{
 					// The offset is looked up on each access; the value is read straight from
 					// native memory, so writes from native code show up at once.
-					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UWdFevASkBZaHrGbZxQUXGXUhHC));
+					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UWdFevASkBZaHrGbZxQUXGXUhHC)) = value;
+					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)) = value;
 				}
 			}
 
@@ -173,7 +171,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VZmeINFcHmCgugYACrcQAVcSjNAW));
+					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MappingContext));
 					Context result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -187,7 +185,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VZmeINFcHmCgugYACrcQAVcSjNAW)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MappingContext)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -195,11 +193,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				get
 				{
-					return *(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NKFTbTuzrDNbJBJQxUQZJwtuxja));
+					return *(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceType));
 				}
 				set
 				{
-					*(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NKFTbTuzrDNbJBJQxUQZJwtuxja)) = value;
+					*(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceType)) = value;
 				}
 			}
 
@@ -207,11 +205,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				get
 				{
-					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RMXGWUASVskLMgGzqIvGrYWvNMz));
+					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RMXGWUASVskLMgGzqIvGrYWvNMz)) = value;
+					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId)) = value;
 				}
 			}
 
@@ -222,7 +220,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					// This takes the field's address, not its contents, because the polling info
 					// is stored inline as a struct; boxing copies it, so changes to the returned
 					// object do not reach the binding.
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FJgJYUajyPKbOiohyOoGGSmPhVk));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfo));
 					return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
 				}
 			}
@@ -231,11 +229,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				get
 				{
-					return *(ModifierKeyFlags*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yLAqKKnSxLjYDjZdKitGhcbbBoq));
+					return *(ModifierKeyFlags*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Modifiers));
 				}
 				set
 				{
-					*(ModifierKeyFlags*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yLAqKKnSxLjYDjZdKitGhcbbBoq)) = value;
+					*(ModifierKeyFlags*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Modifiers)) = value;
 				}
 			}
 		}

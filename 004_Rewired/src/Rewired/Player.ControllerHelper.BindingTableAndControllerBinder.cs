@@ -45,7 +45,7 @@ namespace Rewired
                         Il2CppStructArray<ControllerType> result;
                         // A zero slot in native memory maps to a managed null rather than a
                         // wrapper around a null pointer.
-                        if (intPtr2 == (IntPtr)0)
+                        if (intPtr2 == IntPtr.Zero)
                         {
                             result = null;
                         }
@@ -75,7 +75,7 @@ namespace Rewired
                         IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.BindingTable.elementsFieldInfoPtr));
                         IntPtr intPtr2 = *(IntPtr*)intPtr;
                         Il2CppReferenceArray<Player.ControllerHelper.ControllerMapHandle> result;
-                        if (intPtr2 == (IntPtr)0)
+                        if (intPtr2 == IntPtr.Zero)
                         {
                             result = null;
                         }
@@ -203,8 +203,7 @@ namespace Rewired
                     IntPtr intPtr = IntPtr.Zero;
                     // A null argument buffer is what the runtime expects for a method that takes
                     // no parameters.
-                    IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerBinder.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerBinder.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     // Native exceptions from the refresh surface here as managed exceptions, so
                     // callers see failure after any partial work the native side has done.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -218,8 +217,7 @@ namespace Rewired
                     // exceptions rethrown.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = IntPtr.Zero;
-                    IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerBinder.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ControllerBinder.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -253,7 +251,7 @@ namespace Rewired
                         IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.NativeFieldInfoPtr_AxisMappings));
                         IntPtr intPtr2 = *(IntPtr*)intPtr;
                         Il2CppSystem.Collections.Generic.List<Player.ControllerHelper.ControllerBinder.AxisMapping> result;
-                        if (intPtr2 == (IntPtr)0)
+                        if (intPtr2 == IntPtr.Zero)
                         {
                             result = null;
                         }
@@ -281,7 +279,7 @@ namespace Rewired
                         IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.NativeFieldInfoPtr_Owner));
                         IntPtr intPtr2 = *(IntPtr*)intPtr;
                         Player result;
-                        if (intPtr2 == (IntPtr)0)
+                        if (intPtr2 == IntPtr.Zero)
                         {
                             result = null;
                         }
@@ -360,7 +358,7 @@ namespace Rewired
                             IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.AxisMapping.NativeFieldInfoPtr_Map));
                             IntPtr intPtr2 = *(IntPtr*)intPtr;
                             ControllerMapCollection<JoystickMap> result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }

@@ -20,7 +20,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					// The field offset is looked up from the native field info on every access, so
 					// the read follows the native class layout rather than a fixed number.
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl));
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetPlayer));
 					// A zero pointer in the field means no player is set, and it is returned as
 					// null instead of a wrapper.
 					if (!(value == IntPtr.Zero))
@@ -32,7 +32,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				// Assigning null stores a zero pointer, which the getter then reads back as null.
 				set
 				{
-					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetPlayer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -40,7 +40,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG));
+					IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller));
 					if (!(value == IntPtr.Zero))
 					{
 						return new Player.ControllerHelper(value);
@@ -49,7 +49,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				}
 				set
 				{
-					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -59,11 +59,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					// The count is read as a raw int from the native object, so it reflects
 					// whatever the native code last wrote, with no range check on this side.
-					return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug));
+					return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
 				}
 				set
 				{
-					*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug)) = value;
+					*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
 				}
 			}
 
@@ -171,10 +171,9 @@ public sealed partial class Player : Il2CppSystem.Object
 					// exc; rethrowing here must come before the result is used, because intPtr is
 					// not meaningful after a failure.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					// A zero pointer from the native side becomes null rather than a wrapper
 					// around address zero, so callers must check for null.
-					return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(intPtr2) : null;
+					return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(intPtr) : null;
 				}
 
 				[CallerCount(0)]
@@ -184,8 +183,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr exc = default(IntPtr);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
-					return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.IEnumerator(intPtr2) : null;
+					return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.IEnumerator(intPtr) : null;
 				}
 
 				[CallerCount(0)]
@@ -199,7 +197,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					// MoveNext unboxes the returned pointer with no zero check, so it relies on
 					// the native method always returning a boxed bool; a null result here would be
 					// read as memory rather than mapped to false.
-					return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 
 				public unsafe ElementAssignmentConflictInfo Current
@@ -214,7 +212,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// Current copies the struct out of the boxed native value, so the caller
 						// gets a snapshot that does not follow later changes to the iterator's
 						// state.
-						return *(ElementAssignmentConflictInfo*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+						return *(ElementAssignmentConflictInfo*)IL2CPP.il2cpp_object_unbox(intPtr);
 					}
 				}
 
@@ -248,8 +246,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						IntPtr exc = default(IntPtr);
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						IntPtr intPtr2 = intPtr;
-						return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
+						return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr) : null;
 					}
 				}
 

@@ -16,7 +16,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ConflictCheckIterator : Il2CppSystem.Object
 			{
-				private static readonly System.IntPtr NativeFieldInfoPtr_vmmHxdetdcnnmasYSvaBLjyqFkY;
+				private static readonly System.IntPtr NativeFieldInfoPtr_ConflictEnumerator;
 
 				public unsafe IEnumerator<ElementAssignmentConflictInfo> ConflictEnumerator
 				{
@@ -25,7 +25,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// The field's byte offset is looked up at run time and added to the native
 						// object address, so the read tracks the native layout rather than any
 						// managed field.
-						i intPtr = (i)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vmmHxdetdcnnmasYSvaBLjyqFkY));
+						i intPtr = (i)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator));
 						i intPtr2 = *(i*)intPtr;
 						IEnumerator<ElementAssignmentConflictInfo> result;
 						// A zero pointer in the native field means no enumerator is held, and the
@@ -42,7 +42,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						*(i*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vmmHxdetdcnnmasYSvaBLjyqFkY)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(i*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 			}
@@ -107,17 +107,15 @@ public sealed partial class Player : Il2CppSystem.Object
 					// object, throwing before any native work begins.
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					i ptr = default(i);
-					byte* ptr2 = null;
 					// The method is resolved against the object's runtime class, so an override in
 					// a derived native class is the one that runs.
 					i zero = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0);
 					// The method takes no arguments, so a null argument array is passed; any
 					// native exception comes back through ptr rather than being thrown.
-					i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+					i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					// A native exception is rethrown here as a managed one, before the return
 					// value is used.
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
-					i intPtr2 = intPtr;
 					IEnumerator<ElementAssignmentConflictInfo> result;
 					// A zero return means the native method returned null, and no wrapper is built
 					// around it.
@@ -127,7 +125,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					else
 					{
-						result = new IEnumerator<ElementAssignmentConflictInfo>(intPtr2);
+						result = new IEnumerator<ElementAssignmentConflictInfo>(intPtr);
 					}
 					return result;
 				}
@@ -137,13 +135,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					i ptr = default(i);
-					byte* ptr2 = null;
 					i zero = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0);
 					// Same calling pattern as the generic enumerator getter, but the result is
 					// wrapped as the non-generic IEnumerator.
-					i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+					i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
-					i intPtr2 = intPtr;
 					IEnumerator result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -151,7 +147,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					else
 					{
-						result = new IEnumerator(intPtr2);
+						result = new IEnumerator(intPtr);
 					}
 					return result;
 				}
@@ -162,9 +158,8 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					i ptr = default(i);
-					byte* ptr2 = null;
 					i zero = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0);
-					i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+					i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 					// The native call returns a boxed bool, so the result must be unboxed and read
 					// in place; a null return here would fault rather than yield false.
@@ -178,9 +173,8 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						i ptr = default(i);
-						byte* ptr2 = null;
 						i zero = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0);
-						i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+						i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 						Il2CppException.RaiseExceptionIfNecessary(ptr);
 						// Current returns the conflict info by value, copied out of the boxed
 						// native struct, so later MoveNext calls do not change a value already
@@ -199,9 +193,8 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					i ptr = default(i);
-					byte* ptr2 = null;
 					i zero = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0);
-					IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+					IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 				}
 
@@ -215,9 +208,8 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					i ptr = default(i);
-					byte* ptr2 = null;
 					i zero = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1);
-					IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+					IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 				}
 
@@ -233,11 +225,9 @@ public sealed partial class Player : Il2CppSystem.Object
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						i ptr = default(i);
-						byte* ptr2 = null;
 						i zero = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0);
-						i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+						i intPtr = IL2CPP.il2cpp_runtime_invoke(zero, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 						Il2CppException.RaiseExceptionIfNecessary(ptr);
-						i intPtr2 = intPtr;
 						Il2CppSystem.Object result;
 						if (intPtr == IntPtr.Zero)
 						{
@@ -245,7 +235,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						}
 						else
 						{
-							result = new Il2CppSystem.Object(intPtr2);
+							result = new Il2CppSystem.Object(intPtr);
 						}
 						return result;
 					}
@@ -261,8 +251,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					// il2cpp_object_get_virtual_method, so it always runs this class's own
 					// implementation.
 					i ptr = default(i);
-					byte* ptr2 = null;
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
 					Il2CppException.RaiseExceptionIfNecessary(ptr);
 				}
 

@@ -226,14 +226,12 @@ namespace Rewired
 					{
 						IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						void** ptr2 = null;
 						// The call passes no argument array because the native method takes no
 						// parameters; any native exception is written into intPtr.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						// Must run before the result is used, since the returned pointer is not
 						// meaningful when the native call threw.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr value = intPtr2;
 						Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
 						if (intPtr2 == IntPtr.Zero)
 						{
@@ -241,7 +239,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>(value);
+							result = new Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>(intPtr2);
 						}
 						return result;
 					}
@@ -251,10 +249,8 @@ namespace Rewired
 					{
 						IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						void** ptr2 = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr value = intPtr2;
 						Il2CppSystem.Collections.IEnumerator result;
 						if (intPtr2 == IntPtr.Zero)
 						{
@@ -262,7 +258,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.IEnumerator(value);
+							result = new Il2CppSystem.Collections.IEnumerator(intPtr2);
 						}
 						return result;
 					}
@@ -273,10 +269,9 @@ namespace Rewired
 					{
 						IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						void** ptr2 = null;
 						// The native call returns a boxed bool, so the result is unboxed and read
 						// as a bool rather than used as a pointer.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// A false result means the enumerator has no current item; Current should
 						// not be relied on after that.
@@ -290,12 +285,10 @@ namespace Rewired
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = default(IntPtr);
-							void** ptr2 = null;
 							// Forwards to the native current-item getter; a null native element
 							// comes back as a null wrapper.
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
-							IntPtr value = intPtr2;
 							ActionElementMap result;
 							if (intPtr2 == IntPtr.Zero)
 							{
@@ -303,7 +296,7 @@ namespace Rewired
 							}
 							else
 							{
-								result = new ActionElementMap(value);
+								result = new ActionElementMap(intPtr2);
 							}
 							return result;
 						}
@@ -315,10 +308,9 @@ namespace Rewired
 					{
 						IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						void** ptr2 = null;
 						// Parameterless native void call; its only observable effect here is a
 						// possible exception raised through RaiseExceptionIfNecessary.
-						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -328,8 +320,7 @@ namespace Rewired
 					{
 						IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						void** ptr2 = null;
-						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -340,12 +331,10 @@ namespace Rewired
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = default(IntPtr);
-							void** ptr2 = null;
 							// Returns the same current item typed as a plain object, wrapped
 							// without any cast to ActionElementMap.
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
-							IntPtr instance = intPtr2;
 							Il2CppSystem.Object result;
 							if (intPtr2 == IntPtr.Zero)
 							{
@@ -353,7 +342,7 @@ namespace Rewired
 							}
 							else
 							{
-								result = new Il2CppSystem.Object(instance);
+								result = new Il2CppSystem.Object(intPtr2);
 							}
 							return result;
 						}
@@ -365,10 +354,9 @@ namespace Rewired
 					{
 						IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						void** ptr2 = null;
 						// Unlike the other calls, this invokes the method handle directly, with no
 						// virtual lookup, so a derived override is never chosen.
-						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeFields_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeFields_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 				}

@@ -25,21 +25,21 @@ namespace Rewired
                 System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ActionMapIterator>.NativeClassPtr;
                 IL2CPP.il2cpp_runtime_class_init(classPtr);
                 fieldPtr13 = IL2CPP.GetIl2CppField(classPtr, "field13");
-                NativeFieldInfoPtr_CGcLPnsewZhpIzGZseQwdQjUyaW = IL2CPP.GetIl2CppField(classPtr, "CGcLPnsewZhpIzGZseQwdQjUyaW");
-                NativeFieldInfoPtr_DrpTzNrfPraLYYpjlyCEazgTnct = IL2CPP.GetIl2CppField(classPtr, "DrpTzNrfPraLYYpjlyCEazgTnct");
-                NativeFieldInfoPtr_PkAeQmWVNcEnuKOyxlOrFhCvnEI = IL2CPP.GetIl2CppField(classPtr, "PkAeQmWVNcEnuKOyxlOrFhCvnEI");
-                NativeFieldInfoPtr_sMLJzZXoXrHPoYxXARYWkEzkPhN = IL2CPP.GetIl2CppField(classPtr, "sMLJzZXoXrHPoYxXARYWkEzkPhN");
-                NativeFieldInfoPtr_sPxxwguWcvoLyJdPYyTXpNCyGvt = IL2CPP.GetIl2CppField(classPtr, "sPxxwguWcvoLyJdPYyTXpNCyGvt");
-                NativeFieldInfoPtr_wWiFlOaOWfBbPpqVxikwmAsMDRa = IL2CPP.GetIl2CppField(classPtr, "wWiFlOaOWfBbPpqVxikwmAsMDRa");
+                NativeFieldInfoPtr_ControllerTemplate = IL2CPP.GetIl2CppField(classPtr, "CGcLPnsewZhpIzGZseQwdQjUyaW");
+                NativeFieldInfoPtr_ActiveMap = IL2CPP.GetIl2CppField(classPtr, "DrpTzNrfPraLYYpjlyCEazgTnct");
+                NativeFieldInfoPtr_ElementSequence = IL2CPP.GetIl2CppField(classPtr, "PkAeQmWVNcEnuKOyxlOrFhCvnEI");
+                NativeFieldInfoPtr_ElementCount = IL2CPP.GetIl2CppField(classPtr, "sMLJzZXoXrHPoYxXARYWkEzkPhN");
+                NativeFieldInfoPtr_PrimaryElement = IL2CPP.GetIl2CppField(classPtr, "sPxxwguWcvoLyJdPYyTXpNCyGvt");
+                NativeFieldInfoPtr_PlayerId = IL2CPP.GetIl2CppField(classPtr, "wWiFlOaOWfBbPpqVxikwmAsMDRa");
             }
 
             private static readonly System.IntPtr fieldPtr13;
-            private static readonly System.IntPtr NativeFieldInfoPtr_CGcLPnsewZhpIzGZseQwdQjUyaW;
-            private static readonly System.IntPtr NativeFieldInfoPtr_sMLJzZXoXrHPoYxXARYWkEzkPhN;
-            private static readonly System.IntPtr NativeFieldInfoPtr_wWiFlOaOWfBbPpqVxikwmAsMDRa;
-            private static readonly System.IntPtr NativeFieldInfoPtr_DrpTzNrfPraLYYpjlyCEazgTnct;
-            private static readonly System.IntPtr NativeFieldInfoPtr_sPxxwguWcvoLyJdPYyTXpNCyGvt;
-            private static readonly System.IntPtr NativeFieldInfoPtr_PkAeQmWVNcEnuKOyxlOrFhCvnEI;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ControllerTemplate;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ElementCount;
+            private static readonly System.IntPtr NativeFieldInfoPtr_PlayerId;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ActiveMap;
+            private static readonly System.IntPtr NativeFieldInfoPtr_PrimaryElement;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ElementSequence;
 
             public ActionMapIterator(System.IntPtr pointer) : base(pointer)
             {
@@ -73,7 +73,7 @@ namespace Rewired
             get
             {
               IntPtr o1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CGcLPnsewZhpIzGZseQwdQjUyaW);
+              IntPtr field = o1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerTemplate);
               IntPtr value = *(IntPtr*) field;
               MapLayout result;
               // A zero pointer in the native field maps to null instead of a wrapper around
@@ -97,7 +97,7 @@ namespace Rewired
               // is used for the value rather than the NotNull variant, so null is stored as a zero
               // pointer and clears the field.
               IntPtr o2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CGcLPnsewZhpIzGZseQwdQjUyaW);
+              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerTemplate);
               *(IntPtr*) field = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
           }
@@ -111,13 +111,13 @@ namespace Rewired
             get
             {
               IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = value + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sMLJzZXoXrHPoYxXARYWkEzkPhN);
+              IntPtr field = value + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount);
               return *(Int32*) field;
             }
             set
             {
               IntPtr o2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sMLJzZXoXrHPoYxXARYWkEzkPhN);
+              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount);
               *(Int32*) field = value;
             }
           }
@@ -127,13 +127,13 @@ namespace Rewired
             get
             {
               IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = value + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wWiFlOaOWfBbPpqVxikwmAsMDRa);
+              IntPtr field = value + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId);
               return *(Int32*) field;
             }
             set
             {
               IntPtr o2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wWiFlOaOWfBbPpqVxikwmAsMDRa);
+              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerId);
               *(Int32*) field = value;
             }
           }
@@ -143,7 +143,7 @@ namespace Rewired
             get
             {
               IntPtr o1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DrpTzNrfPraLYYpjlyCEazgTnct);
+              IntPtr field = o1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveMap);
               IntPtr value = *(IntPtr*) field;
               ControllerMap result;
               // Same null mapping as the template: an iterator with no active map yields null, not
@@ -161,7 +161,7 @@ namespace Rewired
             set
             {
               IntPtr o2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DrpTzNrfPraLYYpjlyCEazgTnct);
+              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveMap);
               *(IntPtr*) field = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
           }
@@ -175,7 +175,7 @@ namespace Rewired
             get
             {
               IntPtr o1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sPxxwguWcvoLyJdPYyTXpNCyGvt);
+              IntPtr field = o1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryElement);
               IntPtr value = *(IntPtr*) field;
               ActionElementMap result;
               if (value == IntPtr.Zero)
@@ -191,7 +191,7 @@ namespace Rewired
             set
             {
               IntPtr o2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sPxxwguWcvoLyJdPYyTXpNCyGvt);
+              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryElement);
               *(IntPtr*) field = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
           }
@@ -206,7 +206,7 @@ namespace Rewired
             get
             {
               IntPtr o1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PkAeQmWVNcEnuKOyxlOrFhCvnEI);
+              IntPtr field = o1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementSequence);
               IntPtr value = *(IntPtr*) field;
               Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
               if (value == IntPtr.Zero)
@@ -224,7 +224,7 @@ namespace Rewired
             set
             {
               IntPtr o2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PkAeQmWVNcEnuKOyxlOrFhCvnEI);
+              IntPtr field = o2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementSequence);
               *(IntPtr*) field = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
           }
@@ -285,16 +285,14 @@ namespace Rewired
           {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default(IntPtr);
-            IntPtr* param = null;
             // The call goes through il2cpp_object_get_virtual_method so the runtime resolves the
             // override on the actual native object, then invokes it with no arguments, which is
             // why the parameter pointer is null.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
             // Any exception thrown inside the runtime is captured in ex and rethrown here as a
             // managed exception; it must come before the return value is touched, since ret is not
             // meaningful after a failure.
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            IntPtr value = ret;
             Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap> result;
             // A null result from the runtime becomes a null managed reference rather than a
             // wrapper around zero.
@@ -304,7 +302,7 @@ namespace Rewired
             }
             else
             {
-              result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap>(value);
+              result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap>(ret);
             }
             return result;
           }
@@ -314,10 +312,8 @@ namespace Rewired
           {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default(IntPtr);
-            IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            IntPtr value = ret;
             Il2CppSystem.Collections.IEnumerator result;
             if (ret == IntPtr.Zero)
             {
@@ -325,7 +321,7 @@ namespace Rewired
             }
             else
             {
-              result = new Il2CppSystem.Collections.IEnumerator(value);
+              result = new Il2CppSystem.Collections.IEnumerator(ret);
             }
             return result;
           }
@@ -335,10 +331,9 @@ namespace Rewired
           {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default(IntPtr);
-            IntPtr* param = null;
             // MoveNext returns a boxed Boolean from the runtime, so the result has to be unboxed
             // before it can be read.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The unbox reads through ret without a zero check; this relies on the runtime always
             // boxing a value for a Boolean-returning method once no exception was raised.
@@ -356,10 +351,8 @@ namespace Rewired
             {
               IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
               IntPtr ex = default(IntPtr);
-              IntPtr* param = null;
-              IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+              IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
               Il2CppException.RaiseExceptionIfNecessary(ex);
-              IntPtr value = ret;
               ControllerMap result;
               // When the enumerator has no current map the runtime returns zero, which surfaces
               // here as null.
@@ -369,7 +362,7 @@ namespace Rewired
               }
               else
               {
-                result = new ControllerMap(value);
+                result = new ControllerMap(ret);
               }
               return result;
             }
@@ -380,10 +373,9 @@ namespace Rewired
           {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default(IntPtr);
-            IntPtr* param = null;
             // The return value of a void method is ignored; only the exception slot matters after
             // this call.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
           }
 
@@ -392,8 +384,7 @@ namespace Rewired
           {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default(IntPtr);
-            IntPtr* param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
           }
           
@@ -409,10 +400,8 @@ namespace Rewired
             {
               IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
               IntPtr ex = default(IntPtr);
-              IntPtr* param = null;
-              IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ex);
+              IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ex);
               Il2CppException.RaiseExceptionIfNecessary(ex);
-              IntPtr value = ret;
               Il2CppSystem.Object result;
               if (ret == IntPtr.Zero)
               {
@@ -422,7 +411,7 @@ namespace Rewired
               {
                 // The wrapper type is the base object type, so a later cast to ControllerMap needs
                 // the runtime's own cast, not a managed type check on this wrapper.
-                result = new Il2CppSystem.Object(value);
+                result = new Il2CppSystem.Object(ret);
               }
               return result;
             }

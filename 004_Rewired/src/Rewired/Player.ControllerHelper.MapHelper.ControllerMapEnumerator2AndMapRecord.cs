@@ -33,21 +33,20 @@ namespace Rewired
 						// This call only makes a disposed or null wrapper throw before any native
 						// call is made. Its return value is discarded, and the pointer is fetched
 						// again below for the actual invoke.
-						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						// The method is looked up virtually on the live native object, so the
 						// override of its runtime type runs. The enumerator takes no arguments, so
 						// the argument array is null, and any native exception is written into
 						// intPtr.
 						IntPtr obj = IL2CPP.il2cpp_runtime_invoke(
-							IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+							IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
 								ControllerMapEnumerator2
 									.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0),
-							IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+							IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						// The exception is raised here, before the return pointer is used. On
 						// failure, obj must not be wrapped or returned.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr intPtr2 = obj;
 						Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap> result;
 						// A zero pointer becomes a managed null instead of a wrapper over address
 						// zero. Callers must handle null as a normal result.
@@ -60,7 +59,7 @@ namespace Rewired
 							// The typed wrapper is built over the returned native enumerator.
 							// Enumeration therefore runs on the native object, and this wrapper
 							// only translates the calls.
-							result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap>(intPtr2);
+							result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap>(obj);
 						}
 
 						return result;
@@ -70,15 +69,14 @@ namespace Rewired
 					public unsafe Il2CppSystem.Collections.IEnumerator
 						GetEnumeratorUntyped()
 					{
-						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						IntPtr obj = IL2CPP.il2cpp_runtime_invoke(
-							IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+							IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
 								ControllerMapEnumerator2
 									.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0),
-							IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+							IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr intPtr2 = obj;
 						Il2CppSystem.Collections.IEnumerator result;
 						if (obj == (IntPtr)0L)
 						{
@@ -86,7 +84,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.IEnumerator(intPtr2);
+							result = new Il2CppSystem.Collections.IEnumerator(obj);
 						}
 
 						return result;
@@ -97,13 +95,13 @@ namespace Rewired
 						MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 					public unsafe bool MoveNext()
 					{
-						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
-							IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+							IL2CPP.Il2CppObjectBaseToPtr(this),
 							ControllerMapEnumerator2
 								.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0),
-							IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+							IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// The native MoveNext returns its bool boxed, so the result is read by
 						// unboxing the returned object and dereferencing it as a bool. The
@@ -122,18 +120,17 @@ namespace Rewired
 						[CallerCount(64)]
 						get
 						{
-							IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = default(IntPtr);
 							// The read is delegated to the native getter on every access. The
 							// value reflects the enumerator's position after the latest MoveNext
 							// or Reset, and nothing is cached on the managed side.
 							IntPtr obj = IL2CPP.il2cpp_runtime_invoke(
-								IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+								IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
 									ControllerMapEnumerator2
 										.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerMap_0),
-								IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+								IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
-							IntPtr intPtr2 = obj;
 							ControllerMap result;
 							if (obj == (IntPtr)0L)
 							{
@@ -141,7 +138,7 @@ namespace Rewired
 							}
 							else
 							{
-								result = new ControllerMap(intPtr2);
+								result = new ControllerMap(obj);
 							}
 
 							return result;
@@ -158,12 +155,12 @@ namespace Rewired
 						MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 					public unsafe void Reset()
 					{
-						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
-							IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+							IL2CPP.Il2CppObjectBaseToPtr(this),
 							ControllerMapEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0),
-							IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+							IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -174,12 +171,12 @@ namespace Rewired
 					[CallerCount(11353)]
 					public unsafe void Dispose()
 					{
-						IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
-							IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+							IL2CPP.Il2CppObjectBaseToPtr(this),
 							ControllerMapEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1),
-							IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+							IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -193,15 +190,14 @@ namespace Rewired
 						[CallerCount(64)]
 						get
 						{
-							IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = default(IntPtr);
 							IntPtr obj = IL2CPP.il2cpp_runtime_invoke(
-								IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+								IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
 									ControllerMapEnumerator2
 										.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0),
-								IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+								IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
-							IntPtr intPtr2 = obj;
 							Il2CppSystem.Object result;
 							if (obj == (IntPtr)0L)
 							{
@@ -209,7 +205,7 @@ namespace Rewired
 							}
 							else
 							{
-								result = new Il2CppSystem.Object(intPtr2);
+								result = new Il2CppSystem.Object(obj);
 							}
 
 							return result;
@@ -244,7 +240,7 @@ namespace Rewired
 
 					private static readonly IntPtr NativeFieldInfoPtr_AyoTlhiekZiIiAolhInaBHpemNv;
 
-					private static readonly IntPtr NativeFieldInfoPtr_TKONZgJoBtQBNnJAqlmdifonzTw;
+					private static readonly IntPtr NativeFieldInfoPtr_Map;
 
 					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0;
 
@@ -282,9 +278,9 @@ namespace Rewired
 							// 0x1000 and an offset of 0x18 read the pointer stored at 0x1018. The
 							// offset is not hard-coded, so the layout is always taken from the
 							// loaded metadata.
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_gfKdpAKBKFEBZCUxRsPffbujGlqY));
+									.NativeFieldInfoPtr_PrimaryLayout));
 							// The slot holds a raw pointer to a native MapLayout, or zero when no
 							// layout is set.
 							IntPtr value = *(IntPtr*)(void*)ptr;
@@ -302,13 +298,13 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_gfKdpAKBKFEBZCUxRsPffbujGlqY));
+									.NativeFieldInfoPtr_PrimaryLayout));
 							// A null value is stored as a zero pointer, which clears the slot. A
 							// non-null wrapper stores the native object it wraps, so the record
 							// then shares that object rather than a copy.
-							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 							*(IntPtr*)(void*)intPtr = value2;
 						}
 					}
@@ -317,16 +313,16 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_FnxmYfcortbgRGCBIjEmLMMeEby));
+									.NativeFieldInfoPtr_Index));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
-							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_FnxmYfcortbgRGCBIjEmLMMeEby));
+									.NativeFieldInfoPtr_Index));
 							*(int*)(void*)num = value;
 						}
 					}
@@ -339,9 +335,9 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_FRrDhfuoFqgPBNbeMPfrNTEZkNp));
+									.NativeFieldInfoPtr_CurrentMap));
 							IntPtr value = *(IntPtr*)(void*)ptr;
 							ControllerMap result;
 							if (value == (IntPtr)0L)
@@ -357,12 +353,12 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_FRrDhfuoFqgPBNbeMPfrNTEZkNp));
+									.NativeFieldInfoPtr_CurrentMap));
 							// Assigning a map wrapper shares its native object with this record.
 							// Later changes made through either side are visible to both.
-							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 							*(IntPtr*)(void*)intPtr = value2;
 						}
 					}
@@ -371,16 +367,16 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_AZgCSESrbXduTYUAxHhCBeFxiMK));
+									.NativeFieldInfoPtr_Position));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
-							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_AZgCSESrbXduTYUAxHhCBeFxiMK));
+									.NativeFieldInfoPtr_Position));
 							*(int*)(void*)num = value;
 						}
 					}
@@ -393,9 +389,9 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_UUTJfGKHwRsLZToHMgvPxtPMiJxA));
+									.NativeFieldInfoPtr_Handle));
 							IntPtr value = *(IntPtr*)(void*)ptr;
 							Player.ControllerHelper.ControllerMapHandle result;
 							if (value == (IntPtr)0L)
@@ -411,10 +407,10 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_UUTJfGKHwRsLZToHMgvPxtPMiJxA));
-							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+									.NativeFieldInfoPtr_Handle));
+							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 							*(IntPtr*)(void*)intPtr = value2;
 						}
 					}
@@ -423,16 +419,16 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_lmwlAVAmoJdTQcYpBZOwJsNqVBi));
+									.NativeFieldInfoPtr_Limit));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
-							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_lmwlAVAmoJdTQcYpBZOwJsNqVBi));
+									.NativeFieldInfoPtr_Limit));
 							*(int*)(void*)num = value;
 						}
 					}
@@ -441,16 +437,16 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_IlfPvBMROfxtSCIGnkCRarCGNDt));
+									.NativeFieldInfoPtr_Step));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
-							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_IlfPvBMROfxtSCIGnkCRarCGNDt));
+									.NativeFieldInfoPtr_Step));
 							*(int*)(void*)num = value;
 						}
 					}
@@ -463,9 +459,9 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_mBANEMdzBwbVOGbtdLITIRJSLmu));
+									.NativeFieldInfoPtr_SecondaryLayout));
 							IntPtr value = *(IntPtr*)(void*)ptr;
 							MapLayout result;
 							if (value == (IntPtr)0L)
@@ -481,10 +477,10 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr intPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_mBANEMdzBwbVOGbtdLITIRJSLmu));
-							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+									.NativeFieldInfoPtr_SecondaryLayout));
+							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 							*(IntPtr*)(void*)intPtr = value2;
 						}
 					}
@@ -493,16 +489,16 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_kRUSsNieSTfGIcpGRWxkakpdaRdu));
+									.NativeFieldInfoPtr_Offset));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
-							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_kRUSsNieSTfGIcpGRWxkakpdaRdu));
+									.NativeFieldInfoPtr_Offset));
 							*(int*)(void*)num = value;
 						}
 					}
@@ -511,16 +507,16 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_yaXkcpkaumWFZpbtlHfUNhpQRY));
+									.NativeFieldInfoPtr_Cursor));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
-							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_yaXkcpkaumWFZpbtlHfUNhpQRY));
+									.NativeFieldInfoPtr_Cursor));
 							*(int*)(void*)num = value;
 						}
 					}
@@ -532,9 +528,9 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)
+							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
-									.NativeFieldInfoPtr_BoHljDYImxgTvqBbERLyubDVigr));
+									.NativeFieldInfoPtr_Source));
 							// The value is converted through the generic helper because T is only
 							// known as some ControllerMap subtype. That lets the field be returned
 							// as T rather than as the base wrapper type.

@@ -10,11 +10,11 @@ namespace Rewired
         {
             public sealed partial class MapHelper : global::Rewired.Utils.Classes.CodeHelper
             {
-                private static readonly IntPtr NativeFieldInfoPtr_ANTJwoACDeblgtLfTxpuafucXfH;
-                private static readonly IntPtr NativeFieldInfoPtr_AQYaORppmgiAxMBvzYcPdPtrgkMk;
-                private static readonly IntPtr NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl;
-                private static readonly IntPtr NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG;
-                private static readonly IntPtr NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug;
+                private static readonly IntPtr NativeFieldInfoPtr_MapEnabler;
+                private static readonly IntPtr NativeFieldInfoPtr_MapSettings;
+                private static readonly IntPtr NativeFieldInfoPtr_OwnerPlayer;
+                private static readonly IntPtr NativeFieldInfoPtr_ParentControllerHelper;
+                private static readonly IntPtr NativeFieldInfoPtr_DisplayIndex;
                 private static readonly IntPtr nativeFieldInfoPtrLayoutManager;
                 private static readonly IntPtr NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_Int32_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_String_String_0;
@@ -28,8 +28,8 @@ namespace Rewired
                 private static readonly IntPtr NativeMethodInfoPtr_ClearMaps_Public_Void_Boolean_0;
                 private static readonly IntPtr NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0;
                 private static readonly IntPtr NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0;
-                private static readonly IntPtr NativeMethodInfoPtr_DkkubVcsoxHZAoQWCqPXXQVbaC_Private_Int32_Controller_String_List_1_ControllerMap_0;
-                private static readonly IntPtr NativeMethodInfoPtr_FJMyRHPMUTNXMqskNsNyNoBbbsw_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0;
+                private static readonly IntPtr NativeMethodInfoPtr_FillMapList_Private_Int32_Controller_String_List_1_ControllerMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetMapHandle_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0;
                 private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0;
                 private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0;
@@ -60,25 +60,25 @@ namespace Rewired
                 private static readonly IntPtr NativeMethodInfoPtr_GjHrsNMGdvssbzcCfgmwflGKHpRd_Private_IList_1_T_Controller_0;
                 private static readonly IntPtr NativeMethodInfoPtr_JDLujhOotnPknvlUxIMgOfqsDBg_Private_Void_Int32_Int32_Int32_BoolOption_0;
                 private static readonly IntPtr NativeMethodInfoPtr_JDLujhOotnPknvlUxIMgOfqsDBg_Private_Void_Int32_String_String_BoolOption_0;
-                private static readonly IntPtr NativeMethodInfoPtr_LdWHbfbSGTbJMwvSCKlhEYUQwpTb_Private_ControllerMap_Controller_String_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_FindMapInCategory_Private_ControllerMap_Controller_String_String_0;
                 private static readonly IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_Boolean_0;
                 private static readonly IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_0;
                 private static readonly IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_Boolean_0;
                 private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Player_ControllerHelper_xdVYMgLlyCkqWNDdulGCznPhwTl_StartingSettings_vrGnYZEorpCYRrAlyIThsXEkhaLc_0;
-                private static readonly IntPtr NativeMethodInfoPtr_MgVYdbUfxfjGAucBoqKDzghbwMY_Private_Void_Controller_String_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_UpdateMap_Private_Void_Controller_String_String_0;
                 private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_String_String_0;
-                private static readonly IntPtr NativeMethodInfoPtr_UevMHMwaBMxJUreHlcqXqcgNJNM_Private_ControllerMap_Controller_String_0;
-                private static readonly IntPtr NativeMethodInfoPtr_YQBqVfvYbapPMZcNgEkOAvPPzxoe_Private_Void_Controller_ControllerMap_0;
-                private static readonly IntPtr NativeMethodInfoPtr_YQBqVfvYbapPMZcNgEkOAvPPzxoe_Private_Void_Controller_String_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_FindMapByName_Private_ControllerMap_Controller_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Private_Void_Controller_ControllerMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveMapByName_Private_Void_Controller_String_String_0;
                 private static readonly IntPtr NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0;
                 private static readonly IntPtr NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0;
                 private static readonly IntPtr NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0;
-                private static readonly IntPtr NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Internal_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Refresh_Internal_Void_0;
                 private static readonly IntPtr NativeMethodInfoPtr_odhXcglfrlJeAItTWFtkMmzVorS_Internal_Void_Controller_ControllerMap_0;
-                private static readonly IntPtr NativeMethodInfoPtr_sQCwWtbQeyfpICCKVIvgfLnPYgw_Private_Void_Controller_String_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_SetMapCategory_Private_Void_Controller_String_String_0;
 
                 /// <summary>
                 /// Finds the native class nested in ControllerHelper, its fields by native name and, for the
@@ -89,11 +89,11 @@ namespace Rewired
                     Il2CppClassPointerStore<MapHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "MapHelper");
                     IntPtr classPtr = Il2CppClassPointerStore<MapHelper>.NativeClassPtr;
                     IL2CPP.il2cpp_runtime_class_init(classPtr);
-                    NativeFieldInfoPtr_ANTJwoACDeblgtLfTxpuafucXfH = IL2CPP.GetIl2CppField(classPtr, "ANTJwoACDeblgtLfTxpuafucXfH");
-                    NativeFieldInfoPtr_AQYaORppmgiAxMBvzYcPdPtrgkMk = IL2CPP.GetIl2CppField(classPtr, "AQYaORppmgiAxMBvzYcPdPtrgkMk");
-                    NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl = IL2CPP.GetIl2CppField(classPtr, "KzEpGDbSRozvJeacSfiJfFMOgfOl");
-                    NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG = IL2CPP.GetIl2CppField(classPtr, "iNsBtMdebHSrNGIHDuNDGSxBNebG");
-                    NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug = IL2CPP.GetIl2CppField(classPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
+                    NativeFieldInfoPtr_MapEnabler = IL2CPP.GetIl2CppField(classPtr, "ANTJwoACDeblgtLfTxpuafucXfH");
+                    NativeFieldInfoPtr_MapSettings = IL2CPP.GetIl2CppField(classPtr, "AQYaORppmgiAxMBvzYcPdPtrgkMk");
+                    NativeFieldInfoPtr_OwnerPlayer = IL2CPP.GetIl2CppField(classPtr, "KzEpGDbSRozvJeacSfiJfFMOgfOl");
+                    NativeFieldInfoPtr_ParentControllerHelper = IL2CPP.GetIl2CppField(classPtr, "iNsBtMdebHSrNGIHDuNDGSxBNebG");
+                    NativeFieldInfoPtr_DisplayIndex = IL2CPP.GetIl2CppField(classPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
                     nativeFieldInfoPtrLayoutManager = IL2CPP.GetIl2CppField(classPtr, "LayoutManager");
                     NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "AddEmptyMap", "System.Void", "System.Int32", "System.Int32", "System.Int32");
                     NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "AddEmptyMap", "System.Void", "System.Int32", "System.String", "System.String");
@@ -107,8 +107,8 @@ namespace Rewired
                     NativeMethodInfoPtr_ClearMaps_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "ClearMaps", "System.Void", "System.Boolean");
                     NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ContainsMapInCategory", "System.Boolean", "Rewired.InputMapCategory");
                     NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ContainsMapInCategory", "System.Boolean", "System.String");
-                    NativeMethodInfoPtr_DkkubVcsoxHZAoQWCqPXXQVbaC_Private_Int32_Controller_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DkkubVcsoxHZAoQWCqPXXQVbaC", "System.Int32", "Rewired.Controller", "System.String", "System.Collections.Generic.List<Rewired.ControllerMap>");
-                    NativeMethodInfoPtr_FJMyRHPMUTNXMqskNsNyNoBbbsw_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "FJMyRHPMUTNXMqskNsNyNoBbbsw", "Rewired.Player.ControllerHelper.ControllerMapHandle");
+                    NativeMethodInfoPtr_FillMapList_Private_Int32_Controller_String_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DkkubVcsoxHZAoQWCqPXXQVbaC", "System.Int32", "Rewired.Controller", "System.String", "System.Collections.Generic.List<Rewired.ControllerMap>");
+                    NativeMethodInfoPtr_GetMapHandle_Private_WRMbfzLruLIQXmfKpHsHMVdSujn_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "FJMyRHPMUTNXMqskNsNyNoBbbsw", "Rewired.Player.ControllerHelper.ControllerMapHandle");
                     NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAllMapsInCategory", "System.Collections.Generic.IEnumerable<Rewired.ControllerMap>", "System.String");
                     NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetAllMapsInCategory", "System.Collections.Generic.IEnumerable<T>", "System.Int32");
                     NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetAllMapsInCategory", "System.Collections.Generic.IEnumerable<T>", "System.String");
@@ -139,25 +139,25 @@ namespace Rewired
                     NativeMethodInfoPtr_GjHrsNMGdvssbzcCfgmwflGKHpRd_Private_IList_1_T_Controller_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GjHrsNMGdvssbzcCfgmwflGKHpRd", "System.Collections.Generic.IList<T>", "Rewired.Controller");
                     NativeMethodInfoPtr_JDLujhOotnPknvlUxIMgOfqsDBg_Private_Void_Int32_Int32_Int32_BoolOption_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "JDLujhOotnPknvlUxIMgOfqsDBg", "System.Void", "System.Int32", "System.Int32", "System.Int32", "Rewired.BoolOption");
                     NativeMethodInfoPtr_JDLujhOotnPknvlUxIMgOfqsDBg_Private_Void_Int32_String_String_BoolOption_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "JDLujhOotnPknvlUxIMgOfqsDBg", "System.Void", "System.Int32", "System.String", "System.String", "Rewired.BoolOption");
-                    NativeMethodInfoPtr_LdWHbfbSGTbJMwvSCKlhEYUQwpTb_Private_ControllerMap_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LdWHbfbSGTbJMwvSCKlhEYUQwpTb", "Rewired.ControllerMap", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_FindMapInCategory_Private_ControllerMap_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LdWHbfbSGTbJMwvSCKlhEYUQwpTb", "Rewired.ControllerMap", "Rewired.Controller", "System.String", "System.String");
                     NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "LoadMap", "System.Void", "System.Int32", "System.Int32", "System.Int32");
                     NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "LoadMap", "System.Void", "System.Int32", "System.Int32", "System.Int32", "System.Boolean");
                     NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "LoadMap", "System.Void", "System.Int32", "System.String", "System.String");
                     NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "LoadMap", "System.Void", "System.Int32", "System.String", "System.String", "System.Boolean");
                     NativeMethodInfoPtr_Method_Internal_Void_Player_ControllerHelper_xdVYMgLlyCkqWNDdulGCznPhwTl_StartingSettings_vrGnYZEorpCYRrAlyIThsXEkhaLc_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Internal_Void_Player_ControllerHelper_xdVYMgLlyCkqWNDdulGCznPhwTl_StartingSettings_vrGnYZEorpCYRrAlyIThsXEkhaLc_0", "System.Void", "Rewired.Player", "Rewired.Player.ControllerHelper", "ControllerMapSettings", "Rewired.ControllerMapLayoutManager.StartingSettings", "Rewired.vrGnYZEorpCYRrAlyIThsXEkhaLc");
-                    NativeMethodInfoPtr_MgVYdbUfxfjGAucBoqKDzghbwMY_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MgVYdbUfxfjGAucBoqKDzghbwMY", "System.Void", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_UpdateMap_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MgVYdbUfxfjGAucBoqKDzghbwMY", "System.Void", "Rewired.Controller", "System.String", "System.String");
                     NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RemoveMap", "System.Void", "System.Int32", "System.Int32");
                     NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RemoveMap", "System.Void", "System.Int32", "System.Int32", "System.Int32");
                     NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "RemoveMap", "System.Void", "System.Int32", "System.String", "System.String");
-                    NativeMethodInfoPtr_UevMHMwaBMxJUreHlcqXqcgNJNM_Private_ControllerMap_Controller_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UevMHMwaBMxJUreHlcqXqcgNJNM", "Rewired.ControllerMap", "Rewired.Controller", "System.String");
-                    NativeMethodInfoPtr_YQBqVfvYbapPMZcNgEkOAvPPzxoe_Private_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "YQBqVfvYbapPMZcNgEkOAvPPzxoe", "System.Void", "Rewired.Controller", "Rewired.ControllerMap");
-                    NativeMethodInfoPtr_YQBqVfvYbapPMZcNgEkOAvPPzxoe_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "YQBqVfvYbapPMZcNgEkOAvPPzxoe", "System.Void", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_FindMapByName_Private_ControllerMap_Controller_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UevMHMwaBMxJUreHlcqXqcgNJNM", "Rewired.ControllerMap", "Rewired.Controller", "System.String");
+                    NativeMethodInfoPtr_RemoveMap_Private_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "YQBqVfvYbapPMZcNgEkOAvPPzxoe", "System.Void", "Rewired.Controller", "Rewired.ControllerMap");
+                    NativeMethodInfoPtr_RemoveMapByName_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "YQBqVfvYbapPMZcNgEkOAvPPzxoe", "System.Void", "Rewired.Controller", "System.String", "System.String");
                     NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_InputBehaviors", "System.Collections.Generic.IList<Rewired.InputBehavior>");
                     NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_layoutManager", "Rewired.ControllerMapLayoutManager");
                     NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_mapEnabler", "Rewired.ControllerMapEnabler");
-                    NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "oDzKEHmAxKnIDHxXsKPwGTbwRms", "System.Void");
+                    NativeMethodInfoPtr_Refresh_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "oDzKEHmAxKnIDHxXsKPwGTbwRms", "System.Void");
                     NativeMethodInfoPtr_odhXcglfrlJeAItTWFtkMmzVorS_Internal_Void_Controller_ControllerMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "odhXcglfrlJeAItTWFtkMmzVorS", "System.Void", "Rewired.Controller", "Rewired.ControllerMap");
-                    NativeMethodInfoPtr_sQCwWtbQeyfpICCKVIvgfLnPYgw_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "sQCwWtbQeyfpICCKVIvgfLnPYgw", "System.Void", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_SetMapCategory_Private_Void_Controller_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "sQCwWtbQeyfpICCKVIvgfLnPYgw", "System.Void", "Rewired.Controller", "System.String", "System.String");
                 }
 
                 /// <summary>
@@ -194,12 +194,10 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
-                        void** parameters = null;
-                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
+                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                         // Must run before the result is read, so a native failure surfaces as a
                         // managed exception instead of as a null or unusable pointer.
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                        IntPtr intPtr2 = value;
                         ControllerMapLayoutManager result;
                         // A zero pointer maps to null instead of to a wrapper around nothing, so
                         // callers can test the result with a plain null check.
@@ -212,7 +210,7 @@ namespace Rewired
                             // Each read builds a new wrapper around the native pointer. Two reads
                             // of this property give different managed objects for the same native
                             // manager, so reference equality between them does not hold.
-                            result = new ControllerMapLayoutManager(intPtr2);
+                            result = new ControllerMapLayoutManager(value);
                         }
                         return result;
                     }
@@ -228,10 +226,8 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
-                        void** parameters = null;
-                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
+                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                        IntPtr intPtr2 = value;
                         ControllerMapEnabler result;
                         if (value == IntPtr.Zero)
                         {
@@ -241,7 +237,7 @@ namespace Rewired
                         {
                             // As with layoutManager, each read returns a new wrapper, so results
                             // should not be compared by reference.
-                            result = new ControllerMapEnabler(intPtr2);
+                            result = new ControllerMapEnabler(value);
                         }
                         return result;
                     }
@@ -257,10 +253,8 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    void** parameters = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr2 = value;
                     global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap> result;
                     if (value == IntPtr.Zero)
                     {
@@ -268,7 +262,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap>(intPtr2);
+                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap>(value);
                     }
                     return result;
                 }
@@ -303,10 +297,8 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    void** parameters = null;
-                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.MethodInfoStoreGeneric_GetAllMaps_Public_IEnumerable_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
+                    IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.MethodInfoStoreGeneric_GetAllMaps_Public_IEnumerable_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr2 = value;
                     global::Il2CppSystem.Collections.Generic.IEnumerable<T> result;
                     if (value == IntPtr.Zero)
                     {
@@ -314,7 +306,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<T>(intPtr2);
+                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<T>(value);
                     }
                     return result;
                 }
@@ -349,7 +341,6 @@ namespace Rewired
                     *ptr = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr2 = value;
                     global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap> result;
                     if (value == IntPtr.Zero)
                     {
@@ -357,7 +348,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap>(intPtr2);
+                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap>(value);
                     }
                     return result;
                 }
@@ -371,7 +362,6 @@ namespace Rewired
                     *ptr = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.MethodInfoStoreGeneric_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr2 = value;
                     global::Il2CppSystem.Collections.Generic.IEnumerable<T> result;
                     if (value == IntPtr.Zero)
                     {
@@ -379,7 +369,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<T>(intPtr2);
+                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<T>(value);
                     }
                     return result;
                 }
@@ -427,7 +417,6 @@ namespace Rewired
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr2 = value;
                     global::Il2CppSystem.Collections.Generic.IList<global::Rewired.ControllerMap> result;
                     if (value == IntPtr.Zero)
                     {
@@ -435,7 +424,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Il2CppSystem.Collections.Generic.IList<global::Rewired.ControllerMap>(intPtr2);
+                        result = new global::Il2CppSystem.Collections.Generic.IList<global::Rewired.ControllerMap>(value);
                     }
                     return result;
                 }
@@ -454,7 +443,6 @@ namespace Rewired
                     ptr[1] = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr2 = value;
                     global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap> result;
                     if (value == IntPtr.Zero)
                     {
@@ -462,7 +450,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap>(intPtr2);
+                        result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.ControllerMap>(value);
                     }
                     return result;
                 }
@@ -499,7 +487,6 @@ namespace Rewired
                     ptr[2] = IL2CPP.ManagedStringToIl2Cpp(layoutName);
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr2 = value;
                     global::Rewired.ControllerMap result;
                     if (value == IntPtr.Zero)
                     {
@@ -507,7 +494,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.ControllerMap(intPtr2);
+                        result = new global::Rewired.ControllerMap(value);
                     }
                     return result;
                 }
@@ -527,7 +514,6 @@ namespace Rewired
                     ptr[1] = IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr2 = value;
                     global::Rewired.ControllerMap result;
                     if (value == IntPtr.Zero)
                     {
@@ -535,7 +521,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.ControllerMap(intPtr2);
+                        result = new global::Rewired.ControllerMap(value);
                     }
                     return result;
                 }

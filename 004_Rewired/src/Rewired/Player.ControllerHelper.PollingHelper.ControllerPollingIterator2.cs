@@ -81,10 +81,9 @@ public sealed partial class Player : Il2CppSystem.Object
 						IntPtr exc = default(IntPtr);
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						IntPtr value = intPtr;
 						if (intPtr != IntPtr.Zero)
 						{
-							return new Il2CppSystem.Object(value);
+							return new Il2CppSystem.Object(intPtr);
 						}
 						return null;
 					}
@@ -100,15 +99,15 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NRFffYelAcGgizIZGDLQKcoCEbp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AdvancePolling_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
-				private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
-				private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-				private static readonly System.IntPtr NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg;
-				private static readonly System.IntPtr NativeFieldInfoPtr_HwTGgShwhuFsEqcNvkeBQFXoDtUm;
-				private static readonly System.IntPtr NativeMethodInfoPtr_NRFffYelAcGgizIZGDLQKcoCEbp_Private_Void_0;
+				private static readonly System.IntPtr NativeFieldInfoPtr_PollIndex;
+				private static readonly System.IntPtr NativeFieldInfoPtr_NextHelper;
+				private static readonly System.IntPtr NativeFieldInfoPtr_SampleCount;
+				private static readonly System.IntPtr NativeFieldInfoPtr_Controller;
+				private static readonly System.IntPtr NativeMethodInfoPtr_AdvancePolling_Private_Void_0;
 
 				/// <summary>
 				/// Order matters: the class pointer must be resolved and the class initialised
@@ -122,12 +121,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "fDTnpbdSQUgCeXLLyHVxcmvIUorM");
 					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr);
 					currentPollingInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-					NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+					NativeFieldInfoPtr_PollIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
 					nativeFieldPollInterval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-					NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+					NativeFieldInfoPtr_NextHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
 					nativeFieldStateIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "fDKGEfWmCMuhofjjkxzBhzUgBem");
-					NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "pooGhgcMvhAXLjGewBOfXTfHRXgg");
-					NativeFieldInfoPtr_HwTGgShwhuFsEqcNvkeBQFXoDtUm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "HwTGgShwhuFsEqcNvkeBQFXoDtUm");
+					NativeFieldInfoPtr_SampleCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "pooGhgcMvhAXLjGewBOfXTfHRXgg");
+					NativeFieldInfoPtr_Controller = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "HwTGgShwhuFsEqcNvkeBQFXoDtUm");
 					nativeFieldLastPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "BRRjkRNJOnHJyhMhrcSJtmhCNkmP");
 					flagFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "CjkFwrnWLpFHWNjkqiEkneWCzbl");
 					extraFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, "RvpBRQaBoykpBKCPSjSgiWKrkuqS");
@@ -141,7 +140,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, 100672758);
 					NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, 100672759);
 					NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, 100672760);
-					NativeMethodInfoPtr_NRFffYelAcGgizIZGDLQKcoCEbp_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, 100672761);
+					NativeMethodInfoPtr_AdvancePolling_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingIterator2>.NativeClassPtr, 100672761);
 				}
 
 				/// <summary>
@@ -164,7 +163,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(currentPollingInfoPtr));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(currentPollingInfoPtr));
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, value));
 					}
 				}
@@ -177,12 +176,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex));
 						*(int*)(void*)intPtr = value;
 					}
 				}
@@ -191,12 +190,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldPollInterval));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldPollInterval));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldPollInterval));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldPollInterval));
 						*(int*)(void*)intPtr = value;
 					}
 				}
@@ -209,7 +208,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextHelper));
 						IntPtr value = *(IntPtr*)(void*)intPtr;
 						if (value != IntPtr.Zero)
 						{
@@ -219,7 +218,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextHelper));
 						*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
@@ -228,12 +227,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldStateIndex));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldStateIndex));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldStateIndex));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldStateIndex));
 						*(int*)(void*)intPtr = value;
 					}
 				}
@@ -242,12 +241,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SampleCount));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SampleCount));
 						*(int*)(void*)intPtr = value;
 					}
 				}
@@ -256,7 +255,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HwTGgShwhuFsEqcNvkeBQFXoDtUm));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller));
 						IntPtr value = *(IntPtr*)(void*)intPtr;
 						if (value != IntPtr.Zero)
 						{
@@ -266,7 +265,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HwTGgShwhuFsEqcNvkeBQFXoDtUm));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller));
 						*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
@@ -279,7 +278,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldLastPollingInfo));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldLastPollingInfo));
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, value));
 					}
 				}
@@ -292,7 +291,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(flagFieldPtr));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(flagFieldPtr));
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, value));
 					}
 				}
@@ -305,7 +304,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(extraFieldPtr));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(extraFieldPtr));
 						IntPtr value = *(IntPtr*)(void*)intPtr;
 						if (value != IntPtr.Zero)
 						{
@@ -315,7 +314,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(extraFieldPtr));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(extraFieldPtr));
 						*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}

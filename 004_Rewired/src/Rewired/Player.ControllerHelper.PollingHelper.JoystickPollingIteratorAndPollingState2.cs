@@ -37,31 +37,27 @@ namespace Rewired
 					public unsafe IEnumerator<ControllerPollingInfo> Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0()
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr* ptr = null;
 						IntPtr intPtr2 = IntPtr.Zero;
 						// The method is resolved on the runtime object's own class, so an override
 						// of this slot runs rather than the slot looked up at class load. No
 						// arguments are passed, so the argument pointer stays null.
-						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.JoystickPollingIterator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.JoystickPollingIterator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
 						// A managed exception thrown inside the native call comes back through
 						// intPtr2 and is rethrown here before the result is used.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 						// A null native result maps to a null wrapper instead of a wrapper around
 						// a zero pointer.
-						IEnumerator<ControllerPollingInfo> result = ((intPtr3 == IntPtr.Zero) ? null : new IEnumerator<ControllerPollingInfo>(intPtr3));
-						return result;
+						return ((intPtr3 == IntPtr.Zero) ? null : new IEnumerator<ControllerPollingInfo>(intPtr3));
 					}
 
 					[CallerCount(0)]
 					public unsafe Il2CppSystem.Collections.IEnumerator Method_Private_Virtual_Final_New_IEnumerator_0()
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr* ptr = null;
 						IntPtr intPtr2 = IntPtr.Zero;
-						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.JoystickPollingIterator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.JoystickPollingIterator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-						Il2CppSystem.Collections.IEnumerator result = ((intPtr3 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr3));
-						return result;
+						return ((intPtr3 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr3));
 					}
 
 					[CallerCount(0)]
@@ -69,9 +65,8 @@ namespace Rewired
 					public unsafe bool MoveNext()
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr* ptr = null;
 						IntPtr intPtr2 = IntPtr.Zero;
-						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.JoystickPollingIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.JoystickPollingIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 						// MoveNext returns a boxed bool; unboxing yields a pointer to its payload,
 						// which is read as a bool.
@@ -121,12 +116,12 @@ namespace Rewired
 				{
 					private static readonly System.IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
 					private static readonly System.IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-					private static readonly System.IntPtr NativeFieldInfoPtr_raYHjOBgwtQQMFVoBuxsevWXJnwB;
-					private static readonly System.IntPtr NativeFieldInfoPtr_bybDxFXAoGFGNpgUtGlVjMMScLv;
-					private static readonly System.IntPtr NativeFieldInfoPtr_SvfaPTfdVOBOaMOicyzRFOZlSnyG;
-					private static readonly System.IntPtr NativeFieldInfoPtr_BItYgEMPltceepWIgYaIKhpGyhc;
-					private static readonly System.IntPtr NativeFieldInfoPtr_sAZvfBpIpsICwsasZvmtjUuLUyC;
-					private static readonly System.IntPtr NativeMethodInfoPtr_iXVORgWkNBDVwaUmwBdIluuSzaV_Private_Void_0;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Joysticks;
+					private static readonly System.IntPtr NativeFieldInfoPtr_PollingMode;
+					private static readonly System.IntPtr NativeFieldInfoPtr_PreviousPollingInfo;
+					private static readonly System.IntPtr NativeFieldInfoPtr_DefaultPollingInfo;
+					private static readonly System.IntPtr NativeFieldInfoPtr_PollingInfos;
+					private static readonly System.IntPtr NativeMethodInfoPtr_ReleaseEnumerator_Private_Void_0;
 
 					/// <summary>
 					/// Resolves the nested class and every field and method handle once, before any
@@ -145,12 +140,12 @@ namespace Rewired
 						NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(classPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
 						NativeFieldInfoPtr_PollCount = IL2CPP.GetIl2CppField(classPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
 						NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(classPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
-						NativeFieldInfoPtr_raYHjOBgwtQQMFVoBuxsevWXJnwB = IL2CPP.GetIl2CppField(classPtr, "raYHjOBgwtQQMFVoBuxsevWXJnwB");
+						NativeFieldInfoPtr_Joysticks = IL2CPP.GetIl2CppField(classPtr, "raYHjOBgwtQQMFVoBuxsevWXJnwB");
 						NativeFieldInfoPtr_JoystickCount = IL2CPP.GetIl2CppField(classPtr, "pGWiPRpUBKhNQhMVRGQdmxsjDf");
-						NativeFieldInfoPtr_bybDxFXAoGFGNpgUtGlVjMMScLv = IL2CPP.GetIl2CppField(classPtr, "bybDxFXAoGFGNpgUtGlVjMMScLv");
-						NativeFieldInfoPtr_SvfaPTfdVOBOaMOicyzRFOZlSnyG = IL2CPP.GetIl2CppField(classPtr, "SvfaPTfdVOBOaMOicyzRFOZlSnyG");
-						NativeFieldInfoPtr_BItYgEMPltceepWIgYaIKhpGyhc = IL2CPP.GetIl2CppField(classPtr, "BItYgEMPltceepWIgYaIKhpGyhc");
-						NativeFieldInfoPtr_sAZvfBpIpsICwsasZvmtjUuLUyC = IL2CPP.GetIl2CppField(classPtr, "sAZvfBpIpsICwsasZvmtjUuLUyC");
+						NativeFieldInfoPtr_PollingMode = IL2CPP.GetIl2CppField(classPtr, "bybDxFXAoGFGNpgUtGlVjMMScLv");
+						NativeFieldInfoPtr_PreviousPollingInfo = IL2CPP.GetIl2CppField(classPtr, "SvfaPTfdVOBOaMOicyzRFOZlSnyG");
+						NativeFieldInfoPtr_DefaultPollingInfo = IL2CPP.GetIl2CppField(classPtr, "BItYgEMPltceepWIgYaIKhpGyhc");
+						NativeFieldInfoPtr_PollingInfos = IL2CPP.GetIl2CppField(classPtr, "sAZvfBpIpsICwsasZvmtjUuLUyC");
 						// Methods are looked up by metadata token, so these numbers must match the
 						// loaded assembly; a wrong token gives the wrong method or none.
 						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672681);
@@ -161,7 +156,7 @@ namespace Rewired
 						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672686);
 						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672687);
 						NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672688);
-						NativeMethodInfoPtr_iXVORgWkNBDVwaUmwBdIluuSzaV_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672689);
+						NativeMethodInfoPtr_ReleaseEnumerator_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672689);
 					}
 
 					public PollingState2(IntPtr a) : base(a)
@@ -188,7 +183,7 @@ namespace Rewired
 							// Value-type field read in place: the address is this object's pointer
 							// plus the field offset, and boxing copies the struct, so changes to
 							// the returned wrapper do not write back into this state object.
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_CurrentPollingInfo));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_CurrentPollingInfo));
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
 						}
 					}
@@ -197,7 +192,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
 							// The int is read straight from object memory at the field offset,
 							// with no range check; any value the native side stored comes through
 							// as it is.
@@ -205,7 +200,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)) = value;
 						}
 					}
 
@@ -213,12 +208,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollCount));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollCount));
 							return *(int*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollCount)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollCount)) = value;
 						}
 					}
 
@@ -228,7 +223,7 @@ namespace Rewired
 						{
 							// The field holds an object reference, so the pointer stored at the
 							// offset is read first and then wrapped.
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							Player.ControllerHelper.PollingHelper pollingHelper;
 							// A zero reference becomes null, so callers must handle a missing
@@ -245,7 +240,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -255,7 +250,7 @@ namespace Rewired
 						{
 							// Same reference-field pattern as Owner: a zero pointer gives null,
 							// otherwise the pointer is wrapped as a list.
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_raYHjOBgwtQQMFVoBuxsevWXJnwB));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_Joysticks));
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							IList<Joystick> joysticks;
 							if (intPtr2 == IntPtr.Zero)
@@ -270,7 +265,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_raYHjOBgwtQQMFVoBuxsevWXJnwB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_Joysticks)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -281,12 +276,12 @@ namespace Rewired
 							// This count is stored separately from the list above. Nothing here
 							// keeps it equal to Joysticks.Count; it is read and written only as a
 							// plain int.
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_JoystickCount));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_JoystickCount));
 							return *(int*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_JoystickCount)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_JoystickCount)) = value;
 						}
 					}
 
@@ -294,12 +289,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_bybDxFXAoGFGNpgUtGlVjMMScLv));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollingMode));
 							return *(int*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_bybDxFXAoGFGNpgUtGlVjMMScLv)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollingMode)) = value;
 						}
 					}
 
@@ -307,7 +302,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_SvfaPTfdVOBOaMOicyzRFOZlSnyG));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PreviousPollingInfo));
 							// Returns a boxed copy of the stored struct, as CurrentPollingInfo
 							// does; edits to the result do not reach the native object.
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
@@ -318,7 +313,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_BItYgEMPltceepWIgYaIKhpGyhc));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_DefaultPollingInfo));
 							// Also a copy, and read-only, so this value can only be set from
 							// native code.
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
@@ -332,7 +327,7 @@ namespace Rewired
 							// Holds a reference to a native enumerator, so its iteration state is
 							// shared with whatever native code advances it; reading it here does
 							// not reset it.
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_sAZvfBpIpsICwsasZvmtjUuLUyC));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollingInfos));
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							IEnumerator<ControllerPollingInfo> pollingInfos;
 							if (intPtr2 == IntPtr.Zero)
@@ -347,7 +342,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_sAZvfBpIpsICwsasZvmtjUuLUyC)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingState2.NativeFieldInfoPtr_PollingInfos)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 				}

@@ -23,7 +23,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_State);
 							// The native field is read as a 32-bit int. The value is copied out,
 							// so later changes to the native field do not affect the returned
@@ -32,7 +32,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_State);
 							*(int*)((byte*)intPtr + il2cpp_field_get_offset) = value;
 						}
@@ -42,13 +42,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_Timeout);
 							return *(int*)((byte*)intPtr + il2cpp_field_get_offset);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_Timeout);
 							*(int*)((byte*)intPtr + il2cpp_field_get_offset) = value;
 						}
@@ -61,13 +61,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_Helper);
 							IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + il2cpp_field_get_offset);
 							PollingHelper result;
 							// A zero reference in the native field maps to null rather than to a
 							// wrapper around address zero.
-							if (intPtr2 == (IntPtr)0)
+							if (intPtr2 == IntPtr.Zero)
 							{
 								result = null;
 							}
@@ -85,7 +85,7 @@ namespace Rewired
 							// The target object must be non-null. The assigned value may be null,
 							// because the plain conversion below is used for it and writes a zero
 							// reference.
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_Helper);
 							*(IntPtr*)((byte*)intPtr + il2cpp_field_get_offset) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
@@ -95,13 +95,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_Flags);
 							return *(int*)((byte*)intPtr + il2cpp_field_get_offset);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_Flags);
 							*(int*)((byte*)intPtr + il2cpp_field_get_offset) = value;
 						}
@@ -125,17 +125,16 @@ namespace Rewired
 						// slot. It is rethrown here as a managed exception, before the returned
 						// pointer is used.
 						Il2CppException.RaiseExceptionIfNecessary(value);
-						IntPtr il2cpp_object = intPtr2;
 						Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 						// A null enumerator from the native side is returned as null rather than
 						// wrapped.
-						if (intPtr2 == (IntPtr)0)
+						if (intPtr2 == IntPtr.Zero)
 						{
 							result = null;
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(il2cpp_object);
+							result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr2);
 						}
 						return result;
 					}
@@ -145,21 +144,19 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr value = IntPtr.Zero;
-						void** intPtr = null;
 						// This is the non-generic counterpart of the method above. It uses the
 						// same virtual dispatch, the same exception check and the same null
 						// mapping.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref value);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 						Il2CppException.RaiseExceptionIfNecessary(value);
-						IntPtr il2cpp_object = intPtr2;
 						Il2CppSystem.Collections.IEnumerator result;
-						if (intPtr2 == (IntPtr)0)
+						if (intPtr2 == IntPtr.Zero)
 						{
 							result = null;
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.IEnumerator(il2cpp_object);
+							result = new Il2CppSystem.Collections.IEnumerator(intPtr2);
 						}
 						return result;
 					}
@@ -170,14 +167,13 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr value = IntPtr.Zero;
-						void** intPtr = null;
 						// The runtime returns value-type results boxed, so the bool is read by
 						// unboxing the returned object.
-						IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref value);
+						IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 						// The exception check must come before the unbox. If the call failed, the
 						// returned pointer is not a valid boxed bool.
 						Il2CppException.RaiseExceptionIfNecessary(value);
-						return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(obj));
+						return *(bool*)(IL2CPP.il2cpp_object_unbox(obj));
 					}
 
 					public unsafe ControllerPollingInfo LatestInfo
@@ -187,9 +183,8 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr value = IntPtr.Zero;
-							void** intPtr = null;
 							// The runtime returns the current polling info as a boxed value.
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref value);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 							Il2CppException.RaiseExceptionIfNecessary(value);
 							// Unlike the reference-returning methods, this has no null check. A
 							// zero result is wrapped as it is.
@@ -205,22 +200,20 @@ namespace Rewired
 						{
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr value = IntPtr.Zero;
-							void** intPtr = null;
 							// The current item is returned through the object-typed accessor, so
 							// it arrives as a generic object reference.
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref value);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 							Il2CppException.RaiseExceptionIfNecessary(value);
-							IntPtr il2cpp_object = intPtr2;
 							Il2CppSystem.Object result;
 							// A null current item is returned as null, so callers must check it
 							// before use.
-							if (intPtr2 == (IntPtr)0)
+							if (intPtr2 == IntPtr.Zero)
 							{
 								result = null;
 							}
 							else
 							{
-								result = new Il2CppSystem.Object(il2cpp_object);
+								result = new Il2CppSystem.Object(intPtr2);
 							}
 							return result;
 						}
@@ -232,10 +225,9 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr value = IntPtr.Zero;
-						void** intPtr = null;
 						// This call has no return value to convert. Its only observable failure is
 						// the exception rethrown on the next line.
-						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref value);
+						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 						Il2CppException.RaiseExceptionIfNecessary(value);
 					}
 
@@ -245,10 +237,9 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr value = IntPtr.Zero;
-						void** intPtr = null;
 						// This follows the same pattern as the call above but targets the second
 						// void method, with virtual dispatch and no arguments.
-						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref value);
+						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 						Il2CppException.RaiseExceptionIfNecessary(value);
 					}
 
@@ -258,7 +249,7 @@ namespace Rewired
 						{
 							// The polling info is stored inline as a struct in the native object,
 							// not as a reference.
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 							int il2cpp_field_get_offset = (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeFieldInfoPtr_PollingInfo);
 							// Boxing copies the struct at the field's address into a new object.
 							// Changes made through the returned wrapper are not written back into
@@ -276,10 +267,9 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr value = IntPtr.Zero;
-						void** intPtr = null;
 						// This method is invoked through its method handle directly, with no
 						// virtual lookup, so the declared implementation always runs.
-						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeMethodInfoPtr_RunPollingCycle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref value);
+						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingInfoHolder.NativeMethodInfoPtr_RunPollingCycle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 						Il2CppException.RaiseExceptionIfNecessary(value);
 					}
 

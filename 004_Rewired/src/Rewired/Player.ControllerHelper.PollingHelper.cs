@@ -23,9 +23,9 @@ public sealed partial class Player : Il2CppSystem.Object
 				Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper>.NativeClassPtr, "PollingHelper");
 				System.IntPtr classPtr = Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr;
 				IL2CPP.il2cpp_runtime_class_init(classPtr);
-				NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG = IL2CPP.GetIl2CppField(classPtr, "iNsBtMdebHSrNGIHDuNDGSxBNebG");
-				NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl = IL2CPP.GetIl2CppField(classPtr, "KzEpGDbSRozvJeacSfiJfFMOgfOl");
-				NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug = IL2CPP.GetIl2CppField(classPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
+				NativeFieldInfoPtr_ParentHelper = IL2CPP.GetIl2CppField(classPtr, "iNsBtMdebHSrNGIHDuNDGSxBNebG");
+				NativeFieldInfoPtr_OwnerPlayer = IL2CPP.GetIl2CppField(classPtr, "KzEpGDbSRozvJeacSfiJfFMOgfOl");
+				NativeFieldInfoPtr_PollingState = IL2CPP.GetIl2CppField(classPtr, "ZNSoNNPBbCBdHdhnlIrohNcZjeug");
 				NativeMethodInfoPtr_AjNXDSTKMzgPOCfMZiKUbURtfvze_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AjNXDSTKMzgPOCfMZiKUbURtfvze", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
 				NativeMethodInfoPtr_CkkOOsulUeWWATdEptjSLCSFAqWH_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CkkOOsulUeWWATdEptjSLCSFAqWH", "Rewired.ControllerPollingInfo");
 				NativeMethodInfoPtr_DcJXWFVvpCqjJiUlgJebqpzvZku_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DcJXWFVvpCqjJiUlgJebqpzvZku", "Rewired.ControllerPollingInfo");
@@ -68,11 +68,11 @@ public sealed partial class Player : Il2CppSystem.Object
 			/// only be assigned during type initialization, so all of them are fixed before any
 			/// wrapper here runs.
 			/// </summary>
-			private static readonly IntPtr NativeFieldInfoPtr_KzEpGDbSRozvJeacSfiJfFMOgfOl;
+			private static readonly IntPtr NativeFieldInfoPtr_OwnerPlayer;
 
-			private static readonly IntPtr NativeFieldInfoPtr_iNsBtMdebHSrNGIHDuNDGSxBNebG;
+			private static readonly IntPtr NativeFieldInfoPtr_ParentHelper;
 
-			private static readonly IntPtr NativeFieldInfoPtr_ZNSoNNPBbCBdHdhnlIrohNcZjeug;
+			private static readonly IntPtr NativeFieldInfoPtr_PollingState;
 
 			/// <summary>
 			/// Handle for the native constructor that takes a Player and a ControllerHelper. Only
@@ -281,8 +281,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				// The native routine takes no arguments, so a null argument array is passed.
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_DjAeYVGYnieriUsduavnUWQxJgq_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_DjAeYVGYnieriUsduavnUWQxJgq_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				// Must run before the result is wrapped, so a native failure never turns into a
 				// returned polling result.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -299,8 +298,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_PkQxPkQKyWUphNnrarooybWPGExk_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_PkQxPkQKyWUphNnrarooybWPGExk_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new ControllerPollingInfo(intPtr2);
 			}
@@ -315,8 +313,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_fzrSjxLtobATwfwyoIVfJzfPmjd_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_fzrSjxLtobATwfwyoIVfJzfPmjd_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new ControllerPollingInfo(intPtr2);
 			}
@@ -330,8 +327,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_fpaGrUcPOYRFoeZgJFAEjinsrndj_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_fpaGrUcPOYRFoeZgJFAEjinsrndj_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new ControllerPollingInfo(intPtr2);
 			}
@@ -346,8 +342,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_wyTmdlkAcXBiUjbjPnVHbEAFdtoc_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_wyTmdlkAcXBiUjbjPnVHbEAFdtoc_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new ControllerPollingInfo(intPtr2);
 			}
@@ -362,10 +357,8 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_eXnVCQtIlzJzOgwKfhoIexEaDwu_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_eXnVCQtIlzJzOgwKfhoIexEaDwu_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr3 = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
 				// A zero pointer maps to null, so no wrapper is ever built around a native object
 				// that does not exist.
@@ -375,7 +368,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new IEnumerable<ControllerPollingInfo>(intPtr3);
+					result = new IEnumerable<ControllerPollingInfo>(intPtr2);
 				}
 				return result;
 			}
@@ -390,10 +383,8 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_XZWrhtmnzshIyZkVRIZmZFlGNUo_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_XZWrhtmnzshIyZkVRIZmZFlGNUo_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr3 = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
 				// A zero pointer maps to null rather than to a wrapper.
 				if (intPtr2 == IntPtr.Zero)
@@ -402,7 +393,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new IEnumerable<ControllerPollingInfo>(intPtr3);
+					result = new IEnumerable<ControllerPollingInfo>(intPtr2);
 				}
 				return result;
 			}
@@ -417,10 +408,8 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_xDQtNrsUCQWdkhblvHCVivBjYgh_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_xDQtNrsUCQWdkhblvHCVivBjYgh_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr3 = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
 				// A zero pointer maps to null rather than to a wrapper.
 				if (intPtr2 == IntPtr.Zero)
@@ -429,7 +418,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new IEnumerable<ControllerPollingInfo>(intPtr3);
+					result = new IEnumerable<ControllerPollingInfo>(intPtr2);
 				}
 				return result;
 			}
@@ -443,10 +432,8 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_SfQgxHpZFANUUqZhXOdNiBydkpk_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_SfQgxHpZFANUUqZhXOdNiBydkpk_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr3 = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
 				// A zero pointer maps to null rather than to a wrapper.
 				if (intPtr2 == IntPtr.Zero)
@@ -455,7 +442,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new IEnumerable<ControllerPollingInfo>(intPtr3);
+					result = new IEnumerable<ControllerPollingInfo>(intPtr2);
 				}
 				return result;
 			}
@@ -470,10 +457,8 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_iVsUWOZihGEJVwmCCfJVBUfaBlu_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_iVsUWOZihGEJVwmCCfJVBUfaBlu_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr3 = intPtr2;
 				IEnumerable<ControllerPollingInfo> result;
 				// A zero pointer maps to null rather than to a wrapper.
 				if (intPtr2 == IntPtr.Zero)
@@ -482,7 +467,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new IEnumerable<ControllerPollingInfo>(intPtr3);
+					result = new IEnumerable<ControllerPollingInfo>(intPtr2);
 				}
 				return result;
 			}
@@ -497,8 +482,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_hXiizFNKuJkgFxVWqTnGOEmFIds_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_hXiizFNKuJkgFxVWqTnGOEmFIds_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new ControllerPollingInfo(intPtr2);
 			}
@@ -513,8 +497,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_YYUHglxAnOcpbkWHxskxgzlorNAV_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Rewired.Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_YYUHglxAnOcpbkWHxskxgzlorNAV_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new ControllerPollingInfo(intPtr2);
 			}

@@ -44,7 +44,6 @@ namespace Rewired
 					// The axis getters are invoked non-virtually, unlike value and valueRaw.
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerController.Axis2D.NativeMethodInfoPtr_get_xAxis_Public_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					PlayerController.Axis result;
 					// A zero pointer maps to null so callers never get a wrapper around no object.
 					if (intPtr == IntPtr.Zero)
@@ -56,7 +55,7 @@ namespace Rewired
 						// Each read builds a new wrapper, so two reads give distinct managed
 						// objects for the same native axis; compare the underlying pointers, not
 						// references.
-						result = new PlayerController.Axis(intPtr2);
+						result = new PlayerController.Axis(intPtr);
 					}
 					return result;
 				}
@@ -72,7 +71,6 @@ namespace Rewired
 					IntPtr exc = IntPtr.Zero;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerController.Axis2D.NativeMethodInfoPtr_get_yAxis_Public_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					PlayerController.Axis result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -80,7 +78,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new PlayerController.Axis(intPtr2);
+						result = new PlayerController.Axis(intPtr);
 					}
 					return result;
 				}
@@ -102,7 +100,7 @@ namespace Rewired
 					// The native getter returns the Vector2 boxed; unboxing yields a pointer into
 					// that box, and dereferencing copies the struct out before the box can be
 					// collected.
-					return *(Vector2*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr)).ToPointer();
+					return *(Vector2*)(IL2CPP.il2cpp_object_unbox(ptr)).ToPointer();
 				}
 			}
 
@@ -118,12 +116,12 @@ namespace Rewired
 					// unprocessed reading in derived native types are honoured.
 					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.Axis2D.NativeMethodInfoPtr_get_valueRaw_Public_Virtual_New_get_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return *(Vector2*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr)).ToPointer();
+					return *(Vector2*)(IL2CPP.il2cpp_object_unbox(ptr)).ToPointer();
 				}
 			}
 
-			private static readonly IntPtr NativeFieldInfoPtr_HBEDTOEPAQJWQGThfaYrOqCCpwVx;
-			private static readonly IntPtr NativeFieldInfoPtr_HfhStOHlBvtcWZvDlUfWXCEWhRn;
+			private static readonly IntPtr NativeFieldInfoPtr_StateCodeTwo;
+			private static readonly IntPtr NativeFieldInfoPtr_StateCodeThree;
 
 			/// <summary>
 			/// Order matters: the class pointer must be found and the native class initialised
@@ -137,8 +135,8 @@ namespace Rewired
 				// Fields are looked up by their native names, which must stay exactly as written
 				// here.
 				PlayerController.Axis2D.stateCodeOneFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "JFLwzXqdZvwwnZrxEhFRyDPTYpJ");
-				PlayerController.Axis2D.NativeFieldInfoPtr_HBEDTOEPAQJWQGThfaYrOqCCpwVx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "HBEDTOEPAQJWQGThfaYrOqCCpwVx");
-				PlayerController.Axis2D.NativeFieldInfoPtr_HfhStOHlBvtcWZvDlUfWXCEWhRn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "HfhStOHlBvtcWZvDlUfWXCEWhRn");
+				PlayerController.Axis2D.NativeFieldInfoPtr_StateCodeTwo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "HBEDTOEPAQJWQGThfaYrOqCCpwVx");
+				PlayerController.Axis2D.NativeFieldInfoPtr_StateCodeThree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, "HfhStOHlBvtcWZvDlUfWXCEWhRn");
 				// Methods are looked up by metadata token, so these numbers must match the loaded
 				// game assembly; a mismatch yields the wrong method or none.
 				PlayerController.Axis2D.NativeMethodInfoPtr_Method_Internal_Void_PlayerController_Definition_ArrayOf_Definition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerController.Axis2D>.NativeClassPtr, 100666211);
@@ -185,7 +183,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(PlayerController.Axis2D.NativeFieldInfoPtr_HBEDTOEPAQJWQGThfaYrOqCCpwVx, &result);
+					IL2CPP.il2cpp_field_static_get_value(PlayerController.Axis2D.NativeFieldInfoPtr_StateCodeTwo, &result);
 					return result;
 				}
 			}
@@ -195,7 +193,7 @@ namespace Rewired
 				get
 				{
 					int result;
-					IL2CPP.il2cpp_field_static_get_value(PlayerController.Axis2D.NativeFieldInfoPtr_HfhStOHlBvtcWZvDlUfWXCEWhRn, &result);
+					IL2CPP.il2cpp_field_static_get_value(PlayerController.Axis2D.NativeFieldInfoPtr_StateCodeThree, &result);
 					return result;
 				}
 			}
@@ -226,7 +224,6 @@ namespace Rewired
 						IntPtr exc = IntPtr.Zero;
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerController.Axis2D.Definition.NativeMethodInfoPtr_get_xAxis_Public_get_Definition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						IntPtr intPtr2 = intPtr;
 						PlayerController.Axis.Definition result;
 						if (intPtr == IntPtr.Zero)
 						{
@@ -234,7 +231,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new PlayerController.Axis.Definition(intPtr2);
+							result = new PlayerController.Axis.Definition(intPtr);
 						}
 						return result;
 					}
@@ -260,7 +257,6 @@ namespace Rewired
 						IntPtr exc = IntPtr.Zero;
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerController.Axis2D.Definition.NativeMethodInfoPtr_get_yAxis_Public_get_Definition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						IntPtr intPtr2 = intPtr;
 						PlayerController.Axis.Definition result;
 						if (intPtr == IntPtr.Zero)
 						{
@@ -268,7 +264,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new PlayerController.Axis.Definition(intPtr2);
+							result = new PlayerController.Axis.Definition(intPtr);
 						}
 						return result;
 					}
@@ -297,7 +293,6 @@ namespace Rewired
 					// wrapper only by building it from the same pointer.
 					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.Axis2D.Definition.NativeMethodInfoPtr_CreateElement_Internal_Virtual_Element_PlayerController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = ptr;
 					PlayerController.Element result;
 					if (ptr == IntPtr.Zero)
 					{
@@ -305,7 +300,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new PlayerController.Element(intPtr2);
+						result = new PlayerController.Element(ptr);
 					}
 					return result;
 				}
@@ -460,7 +455,6 @@ namespace Rewired
 					IntPtr exc = IntPtr.Zero;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerController.MouseAxis2D.NativeMethodInfoPtr_get_xAxis_Public_get_MouseAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					PlayerController.MouseAxis result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -468,7 +462,7 @@ namespace Rewired
 					}
 					else
 					{
-						result = new PlayerController.MouseAxis(intPtr2);
+						result = new PlayerController.MouseAxis(intPtr);
 					}
 					return result;
 				}

@@ -44,9 +44,9 @@ public partial class PlayerController : Il2CppSystem.Object {
 			// the duration of the invoke call.
 			IntPtr* ptr = stackalloc IntPtr[2];
 			IntPtr* ptr2 = ptr;
-			*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(parent);
+			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(parent);
 			ptr2 = ptr + 1;
-			*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(definition);
+			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(definition);
 			// The native constructor runs on an object already allocated by il2cpp_object_new in
 			// the chained constructor. Argument slots follow the native signature: parent first,
 			// then definition.
@@ -63,10 +63,9 @@ public partial class PlayerController : Il2CppSystem.Object {
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				void* ptr = null;
 				// The getter is looked up through the object's vtable rather than called by its
 				// fixed pointer, so an override in a native subclass is the one that runs.
-				IntPtr e = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.MouseAxis.NativeMethodInfoPtr_get_value_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr e = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.MouseAxis.NativeMethodInfoPtr_get_value_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A native float return comes back boxed, so the result is read out of the unboxed
 				// payload; a failed call has already thrown on the line above.
@@ -126,10 +125,9 @@ public partial class PlayerController : Il2CppSystem.Object {
 			public unsafe Definition() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerController.MouseAxis.Definition>.NativeClassPtr))
 			{
 				IntPtr intPtr = default(IntPtr);
-				void* ptr = null;
 				// The parameterless native constructor takes no arguments, so a null argument
 				// array is passed.
-				IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.MouseAxis.Definition.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.MouseAxis.Definition.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 			[CallerCount(0)]
@@ -139,12 +137,11 @@ public partial class PlayerController : Il2CppSystem.Object {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 				// CreateElement is virtual natively, so it is resolved through this object's
 				// vtable before invoking.
 				IntPtr e = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.MouseAxis.Definition.NativeMethodInfoPtr_CreateElement_Internal_Virtual_Element_PlayerController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr2 = e;
 				PlayerController.Element result;
 				// A null native result maps to a managed null instead of a wrapper around a zero
 				// pointer.
@@ -157,7 +154,7 @@ public partial class PlayerController : Il2CppSystem.Object {
 					// The result is always wrapped as the base Element type, even when the native
 					// object is a more derived element. Callers that need the subtype must cast or
 					// rewrap it.
-					result = new PlayerController.Element(intPtr2);
+					result = new PlayerController.Element(e);
 				}
 				return result;
 			}
@@ -192,11 +189,11 @@ public partial class PlayerController : Il2CppSystem.Object {
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[3];
 			IntPtr* ptr2 = ptr;
-			*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(parent);
+			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(parent);
 			ptr2 = ptr + 1;
-			*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(definition);
+			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(definition);
 			ptr2 = ptr + 2;
-			*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(elementDefinitions);
+			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(elementDefinitions);
 			// Argument order must match the native constructor: parent, this element's definition,
 			// then the child definitions.
 			IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.CompoundElement.NativeMethodInfoPtr_Method_Internal_Void_PlayerController_Definition_ArrayOf_Definition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -210,10 +207,9 @@ public partial class PlayerController : Il2CppSystem.Object {
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				void* ptr = null;
 				// The element count is invoked directly rather than through the vtable, because
 				// the native getter is not virtual.
-				IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.CompoundElement.NativeMethodInfoPtr_get_elementCount_Internal_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.CompoundElement.NativeMethodInfoPtr_get_elementCount_Internal_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The Int32 result arrives boxed and is unboxed in place.
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(e);
@@ -226,7 +222,7 @@ public partial class PlayerController : Il2CppSystem.Object {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 			// Passes the managed list's native pointer. A null list passes zero, and how that is
 			// handled is left to the native method.
 			IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.CompoundElement.NativeMethodInfoPtr_SetElements_Internal_Void_List_1_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -239,7 +235,7 @@ public partial class PlayerController : Il2CppSystem.Object {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 			// Forwards a single element to the native AddElement and rethrows any native exception
 			// raised there.
 			IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.CompoundElement.NativeMethodInfoPtr_AddElement_Internal_Void_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -300,10 +296,9 @@ public partial class PlayerController : Il2CppSystem.Object {
 			public unsafe Definition() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerController.CompoundElement.Definition>.NativeClassPtr))
 			{
 				IntPtr intPtr = default(IntPtr);
-				void* ptr = null;
 				// The parameterless native constructor is invoked on the freshly allocated object,
 				// and any native exception is rethrown.
-				IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.CompoundElement.Definition.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.CompoundElement.Definition.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 			static Definition()
@@ -361,11 +356,11 @@ public partial class PlayerController : Il2CppSystem.Object {
 			// pointer. A null argument becomes zero.
 			IntPtr* ptr = stackalloc IntPtr[3];
 			IntPtr* ptr2 = ptr;
-			*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(parent);
+			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(parent);
 			ptr2 = ptr + 1;
-			*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(definition);
+			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(definition);
 			ptr2 = ptr + 2;
-			*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(definitions);
+			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(definitions);
 			// Argument order is parent, definition, then definitions. This uses the Axis2D
 			// overload of the three-argument constructor, not the CompoundElement one.
 			IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.Axis2D.NativeMethodInfoPtr_Method_Internal_Void_PlayerController_Definition_ArrayOf_Definition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);

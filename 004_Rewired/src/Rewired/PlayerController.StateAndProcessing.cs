@@ -73,7 +73,7 @@ namespace Rewired
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.nativeFieldInfoPtr4));
 				// Returns null for an unset list, otherwise a new wrapper around the same native
 				// list, so changes made through the wrapper show up on the native side.
-				return (intPtr == (IntPtr)0) ? null : new AList<PlayerController.Element>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new AList<PlayerController.Element>(intPtr);
 			}
 			set
 			{
@@ -92,7 +92,7 @@ namespace Rewired
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ButtonBuffer));
 				// Same null handling as ElementBuffer: zero becomes null, otherwise a fresh
 				// wrapper each call.
-				return (intPtr == (IntPtr)0) ? null : new AList<PlayerController.Button>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new AList<PlayerController.Button>(intPtr);
 			}
 			set
 			{
@@ -110,7 +110,7 @@ namespace Rewired
 				IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.nativeFieldInfoPtr6));
 				// Same null handling as the other buffers; each read allocates a new wrapper, so
 				// compare contents, not wrapper identity.
-				return (intPtr == (IntPtr)0) ? null : new AList<PlayerController.Axis>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : new AList<PlayerController.Axis>(intPtr);
 			}
 			set
 			{
@@ -137,9 +137,8 @@ namespace Rewired
 				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlayerController.NativeMethodInfoPtr_get_player_Internal_get_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
 				// Turns a captured native exception into a managed one before the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr4 = intPtr3;
 				// A zero result means the controller has no player, and null is returned.
-				return (intPtr3 == (IntPtr)0) ? null : new Player(intPtr4);
+				return (intPtr3 == IntPtr.Zero) ? null : new Player(intPtr3);
 			}
 		}
 
@@ -150,10 +149,9 @@ namespace Rewired
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** intPtr2 = null;
 			// Looks up the override for this object's runtime class before invoking, so a subclass
 			// override is the one called.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.NativeMethodInfoPtr_UpdateFinished_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.NativeMethodInfoPtr_UpdateFinished_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			// Native failures surface here as managed exceptions; there is no return value.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -165,9 +163,8 @@ namespace Rewired
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** intPtr2 = null;
 			// Same virtual dispatch as UpdateFinished.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.NativeMethodInfoPtr_ClearVars_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.NativeMethodInfoPtr_ClearVars_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

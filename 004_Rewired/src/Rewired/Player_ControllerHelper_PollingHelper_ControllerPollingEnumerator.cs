@@ -7,16 +7,16 @@ namespace Rewired {
         public sealed partial class ControllerHelper {
             public sealed partial class PollingHelper {
 public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
-	private static readonly IntPtr NativeFieldInfoPtr_UBlmqAbkfMzqYqJLtpuPjqQFsSY;
-	private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
-	private static readonly IntPtr NativeFieldInfoPtr_vZcaQvEqpGGaXunmdXlVpEyYDgqa;
-	private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
-	private static readonly IntPtr NativeFieldInfoPtr_tfTGTOJHPopAyPSiIkXlFZQIKcpS;
-	private static readonly IntPtr NativeFieldInfoPtr_dhlZsJUJRzoPCypggErHIYewWja;
-	private static readonly IntPtr NativeFieldInfoPtr_MYfcbEpVIvezeFHpxzvLfYLONwiF;
-	private static readonly IntPtr NativeFieldInfoPtr_kNFZjGFniEveuLBuQJbctnnWSAs;
-	private static readonly IntPtr NativeFieldInfoPtr_YkglhMtBiZCkzakZtLJYqzTIqDah;
-	private static readonly IntPtr NativeFieldInfoPtr_FdeQXoPmdzAKLdzmqFkzFoMYDGK;
+	private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
+	private static readonly IntPtr NativeFieldInfoPtr_PollingIndex;
+	private static readonly IntPtr NativeFieldInfoPtr_PollingDelay;
+	private static readonly IntPtr NativeFieldInfoPtr_LinkedHelper;
+	private static readonly IntPtr NativeFieldInfoPtr_Controllers8;
+	private static readonly IntPtr NativeFieldInfoPtr_ControllerCount;
+	private static readonly IntPtr NativeFieldInfoPtr_PollingFlags;
+	private static readonly IntPtr NativeFieldInfoPtr_LastPollingInfo;
+	private static readonly IntPtr NativeFieldInfoPtr_PreviousPollingInfo;
+	private static readonly IntPtr NativeFieldInfoPtr_InfoEnumerator;
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
 	private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
@@ -32,18 +32,16 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 	{
 		// The result is discarded. The call only makes the method throw early when this wrapper
 		// has no native object.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		void** parameters = null;
 		// Dispatch goes through the object's virtual method lookup, so an override in the runtime
 		// type is the one invoked.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), parameters, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
 		// A native exception is written into zero rather than returned. It must be rethrown here,
 		// before the return value is used.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
-		IntPtr value = intPtr;
 		// A zero result becomes null instead of a wrapper around an empty pointer.
-		return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(value) : null;
+		return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr) : null;
 	}
 
 	/// <summary>
@@ -53,27 +51,24 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 	[CallerCount(0)]
 	public unsafe Il2CppSystem.Collections.IEnumerator Method_Private_Virtual_Final_New_IEnumerator_0()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		void** parameters = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), parameters, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
-		IntPtr value = intPtr;
-		return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.IEnumerator(value) : null;
+		return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.IEnumerator(intPtr) : null;
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 772237, XrefRangeEnd = 772259, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool MoveNext()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		void** parameters = null;
-		// With no arguments, parameters stays null. The boolean result comes back boxed.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), parameters, ref zero);
+		// With no arguments, the argument array is null. The boolean result comes back boxed.
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// Only reached when no exception was raised, so value holds a boxed bool to unbox.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 	}
 
 	/// <summary>
@@ -86,10 +81,9 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 		get
 		{
 			// Used only for the null-pointer throw, the same as in the other calls.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			void** parameters = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), parameters, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return new ControllerPollingInfo(intPtr);
 		}
@@ -103,10 +97,9 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 772259, XrefRangeEnd = 772265, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Method_Private_Virtual_Final_New_Void_0()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		void** parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), parameters, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -118,10 +111,9 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 772265, XrefRangeEnd = 772268, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Method_Private_Virtual_Final_New_Void_1()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		void** parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), parameters, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -134,13 +126,11 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 772268, XrefRangeEnd = 772270, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			void** parameters = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), parameters, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
-			IntPtr value = intPtr;
-			return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Object(value) : null;
+			return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Object(intPtr) : null;
 		}
 	}
 
@@ -152,11 +142,10 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 	[CachedScanResults(RefRangeStart = 772272, RefRangeEnd = 772273, XrefRangeStart = 772270, XrefRangeEnd = 772272, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Finish()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		void** parameters = null;
 		// A null parameter array is used because the method takes no arguments.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finish_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), parameters, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finish_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -173,16 +162,16 @@ public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr);
 		// Field handles are resolved once per type by exact name. Instance accessors later turn
 		// them into offsets.
-		NativeFieldInfoPtr_UBlmqAbkfMzqYqJLtpuPjqQFsSY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-		NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
-		NativeFieldInfoPtr_vZcaQvEqpGGaXunmdXlVpEyYDgqa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-		NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
-		NativeFieldInfoPtr_tfTGTOJHPopAyPSiIkXlFZQIKcpS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "tfTGTOJHPopAyPSiIkXlFZQIKcpS");
-		NativeFieldInfoPtr_dhlZsJUJRzoPCypggErHIYewWja = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "dhlZsJUJRzoPCypggErHIYewWja");
-		NativeFieldInfoPtr_MYfcbEpVIvezeFHpxzvLfYLONwiF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "MYfcbEpVIvezeFHpxzvLfYLONwiF");
-		NativeFieldInfoPtr_kNFZjGFniEveuLBuQJbctnnWSAs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "kNFZjGFniEveuLBuQJbctnnWSAs");
-		NativeFieldInfoPtr_YkglhMtBiZCkzakZtLJYqzTIqDah = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "YkglhMtBiZCkzakZtLJYqzTIqDah");
-		NativeFieldInfoPtr_FdeQXoPmdzAKLdzmqFkzFoMYDGK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FdeQXoPmdzAKLdzmqFkzFoMYDGK");
+		NativeFieldInfoPtr_PollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
+		NativeFieldInfoPtr_PollingIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+		NativeFieldInfoPtr_PollingDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
+		NativeFieldInfoPtr_LinkedHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+		NativeFieldInfoPtr_Controllers8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "tfTGTOJHPopAyPSiIkXlFZQIKcpS");
+		NativeFieldInfoPtr_ControllerCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "dhlZsJUJRzoPCypggErHIYewWja");
+		NativeFieldInfoPtr_PollingFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "MYfcbEpVIvezeFHpxzvLfYLONwiF");
+		NativeFieldInfoPtr_LastPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "kNFZjGFniEveuLBuQJbctnnWSAs");
+		NativeFieldInfoPtr_PreviousPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "YkglhMtBiZCkzakZtLJYqzTIqDah");
+		NativeFieldInfoPtr_InfoEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "FdeQXoPmdzAKLdzmqFkzFoMYDGK");
 		// Method handles are resolved by metadata token. The tokens are consecutive and tie each
 		// wrapper to one specific native method.
 		NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, 100672771);

@@ -14,7 +14,7 @@ namespace Rewired
 			{
 				public sealed partial class PollingInfoIterator2 : Il2CppSystem.Object
 				{
-					private static readonly System.IntPtr NativeMethodInfoPtr_BXKZtEaHsdLMqtHwIucecHomMPF_Private_Void_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_Release_Private_Void_0;
 
 					static PollingInfoIterator2()
 					{
@@ -27,15 +27,15 @@ namespace Rewired
 						// Field handles are fetched once here; every property below adds the
 						// field's offset to the object address on each access.
 						currentPollingInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-						NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+						NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
 						stepPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-						NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+						NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
 						pollCountPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "fDKGEfWmCMuhofjjkxzBhzUgBem");
-						NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "pooGhgcMvhAXLjGewBOfXTfHRXgg");
+						NativeFieldInfoPtr_Attempt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "pooGhgcMvhAXLjGewBOfXTfHRXgg");
 						controllerPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "NhtrtzwVhjBXDzYGddPuHpDBrGZ");
-						NativeFieldInfoPtr_MOgOkIcsMnvocdGUZxSbemHhpHS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "MOgOkIcsMnvocdGUZxSbemHhpHS");
-						NativeFieldInfoPtr_wBBGpmpRkIrNbVgXklSfzpomyJI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "wBBGpmpRkIrNbVgXklSfzpomyJI");
-						NativeFieldInfoPtr_rRDEqhZyRxwCcgHbSurJTPKKcNe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "rRDEqhZyRxwCcgHbSurJTPKKcNe");
+						NativeFieldInfoPtr_PreviousPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "MOgOkIcsMnvocdGUZxSbemHhpHS");
+						NativeFieldInfoPtr_InitialPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "wBBGpmpRkIrNbVgXklSfzpomyJI");
+						NativeFieldInfoPtr_Enumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, "rRDEqhZyRxwCcgHbSurJTPKKcNe");
 						// Methods are found by metadata token rather than by name; a token that no
 						// longer matches the native build leaves a zero handle here, and nothing
 						// is checked until the method is called.
@@ -47,7 +47,7 @@ namespace Rewired
 						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, 100672749);
 						NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, 100672750);
 						NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, 100672751);
-						NativeMethodInfoPtr_BXKZtEaHsdLMqtHwIucecHomMPF_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, 100672752);
+						NativeMethodInfoPtr_Release_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingInfoIterator2>.NativeClassPtr, 100672752);
 					}
 
 					/// <summary>
@@ -78,7 +78,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 							// Reads a 32-bit int in place; the field must really be 4 bytes wide
 							// on the native side or neighbouring data is read.
 							return *(int*)(void*)intPtr;
@@ -87,7 +87,7 @@ namespace Rewired
 						{
 							// Writes straight into native memory with no range check, so any int,
 							// negative ones included, is stored as given.
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 							*(int*)(void*)intPtr = value;
 						}
 					}
@@ -110,7 +110,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 							// A zero native reference maps to null instead of a wrapper around
 							// address zero.
@@ -120,7 +120,7 @@ namespace Rewired
 						{
 							// Writes the raw native pointer straight into the field; assigning
 							// null stores zero.
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 							*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -143,12 +143,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attempt));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pooGhgcMvhAXLjGewBOfXTfHRXgg));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attempt));
 							*(int*)(void*)intPtr = value;
 						}
 					}
@@ -172,7 +172,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MOgOkIcsMnvocdGUZxSbemHhpHS));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousPollingInfo));
 							// Like CurrentPollingInfo, this returns a boxed copy taken at the
 							// moment of the read.
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
@@ -183,7 +183,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wBBGpmpRkIrNbVgXklSfzpomyJI));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialPollingInfo));
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
 						}
 					}
@@ -192,7 +192,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rRDEqhZyRxwCcgHbSurJTPKKcNe));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 							// The wrapper is built over whatever object the field holds; a zero
 							// field gives null.
@@ -200,7 +200,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rRDEqhZyRxwCcgHbSurJTPKKcNe));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
 							*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -262,10 +262,9 @@ namespace Rewired
 						// A native exception arrives through exc and is thrown here as a managed
 						// exception, before the result is used.
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						IntPtr intPtr2 = intPtr;
 						// A zero return becomes null rather than an enumerator wrapping address
 						// zero.
-						return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr2) : null;
+						return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr) : null;
 					}
 
 					[CallerCount(0)]
@@ -273,13 +272,11 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc = default(IntPtr);
-						void* ptr = null;
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						IntPtr intPtr2 = intPtr;
 						// Returns the non-generic enumerator view; a zero result gives null the
 						// same way as above.
-						return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.IEnumerator(intPtr2) : null;
+						return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.IEnumerator(intPtr) : null;
 					}
 
 					[CallerCount(0)]
@@ -288,8 +285,7 @@ namespace Rewired
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc = default(IntPtr);
-						void* ptr = null;
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						// The result comes back boxed, so it is unboxed and read as a bool; a
 						// native exception has already been thrown above, before this read.

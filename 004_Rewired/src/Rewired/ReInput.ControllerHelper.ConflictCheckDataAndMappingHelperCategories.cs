@@ -51,7 +51,7 @@ namespace Rewired
                             // stays correct as long as the field info pointer matches the loaded
                             // native class.
                             global::System.IntPtr* intPtr = (global::System.IntPtr*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictState));
-                            global::System.IntPtr intPtr2 = *(nint*)intPtr;
+                            global::System.IntPtr intPtr2 = *intPtr;
                             global::Il2CppSystem.Collections.Generic.IList<Player> result;
                             // A zero pointer in the slot means the native field is null. Null is
                             // returned here, because constructing a wrapper around a zero pointer
@@ -119,7 +119,7 @@ namespace Rewired
                         get
                         {
                             global::System.IntPtr* intPtr = (global::System.IntPtr*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_NextChecker));
-                            global::System.IntPtr intPtr2 = *(nint*)intPtr;
+                            global::System.IntPtr intPtr2 = *intPtr;
                             ReInput.ControllerHelper.ConflictCheckingHelper result;
                             if (intPtr2 == global::System.IntPtr.Zero)
                             {
@@ -148,7 +148,7 @@ namespace Rewired
                         get
                         {
                             global::System.IntPtr* intPtr = (global::System.IntPtr*)(((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData.NativeFieldInfoPtr_ConflictEnumerator));
-                            global::System.IntPtr intPtr2 = *(nint*)intPtr;
+                            global::System.IntPtr intPtr2 = *intPtr;
                             global::Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
                             if (intPtr2 == global::System.IntPtr.Zero)
                             {
@@ -205,7 +205,7 @@ namespace Rewired
             /// Native field and method handles. They are static readonly, so they are filled once
             /// when the type is initialized, and every call below depends on them being non-zero.
             /// </summary>
-            private static readonly global::System.IntPtr NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR;
+            private static readonly global::System.IntPtr NativeFieldInfoPtr_ActiveMappingHelper;
             private static readonly global::System.IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_MappingHelper_0;
             private static readonly global::System.IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
             private static readonly global::System.IntPtr NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0;
@@ -270,7 +270,7 @@ namespace Rewired
             /// or a String.
             /// </summary>
             private static readonly global::System.IntPtr NativeMethodInfoPtr_fCGqZQEqGKtwxMGhAIvvLiSpkEX_Internal_InputBehavior_Int32_0;
-            private static readonly global::System.IntPtr NativeMethodInfoPtr_fCGqZQEqGKtwxMGhAIvvLiSpkEX_Internal_InputBehavior_String_0;
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_GetInputBehavior_Internal_InputBehavior_String_0;
             private static readonly global::System.IntPtr NativeMethodInfoPtr_GetControllerMap_Public_ControllerMap_Int32_0;
             private static readonly global::System.IntPtr NativeMethodInfoPtr_GetActionElementMap_Public_ActionElementMap_Int32_0;
             private static readonly global::System.IntPtr NativeMethodInfoPtr_GetControllerMapInstance_Public_ControllerMap_Controller_Int32_Int32_0;
@@ -326,14 +326,12 @@ namespace Rewired
                 get
                 {
                     IntPtr intPtr = default;
-                    IntPtr* ptr = null;
                     // Any native exception is returned through intPtr instead of being thrown, so
                     // the check on the next line must come before the result is used.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_Instance_Internal_Static_get_MappingHelper_0, IntPtr.Zero, ((void**)ptr), ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_Instance_Internal_Static_get_MappingHelper_0, IntPtr.Zero, ((void**)null), ref intPtr);
                     // Throws a managed exception if the native call set one. Without it, a failed
                     // call would return a zero or garbage pointer silently.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     ReInput.MappingHelper result;
                     // A zero result means the native instance is null, for example before the
                     // library is initialized, and null is returned instead of an unusable wrapper.
@@ -343,7 +341,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new ReInput.MappingHelper(intPtr3);
+                        result = new ReInput.MappingHelper(intPtr2);
                     }
                     return result;
                 }
@@ -357,9 +355,8 @@ namespace Rewired
             public unsafe MappingHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReInput.MappingHelper>.NativeClassPtr))
             {
                 IntPtr intPtr = default;
-                IntPtr* ptr = null;
                 // The constructor takes no arguments, so a null argument array is passed.
-                IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_Method_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)ptr), ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_Method_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)null), ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
             public unsafe Il2CppSystem.Collections.Generic.IList<InputMapCategory> MapCategories
@@ -372,12 +369,10 @@ namespace Rewired
                     // native object, before any native call.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default;
-                    IntPtr* ptr = null;
                     // Instance call: the native this pointer is passed as the second argument, and
                     // the null argument array matches a getter with no parameters.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)ptr), ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)null), ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Collections.Generic.IList<InputMapCategory> result;
                     // The native getter may return null, for example when no mapping data is
                     // loaded, and that null reaches the caller as is.
@@ -389,7 +384,7 @@ namespace Rewired
                     {
                         // The result wraps the native list directly. Changes made through it reach
                         // the native list, and it is not a snapshot.
-                        result = new Il2CppSystem.Collections.Generic.IList<InputMapCategory>(intPtr3);
+                        result = new Il2CppSystem.Collections.Generic.IList<InputMapCategory>(intPtr2);
                     }
                     return result;
                 }
@@ -407,7 +402,7 @@ namespace Rewired
                 // One stack slot holds the single argument. It lives only for this call, which is
                 // all the runtime invoke needs.
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *(IntPtr*)(nint)((nuint)ptr + checked((nuint)0u * (nuint)((nuint)sizeof(IntPtr)))) = IL2CPP.ManagedStringToIl2Cpp(name);
+                *(IntPtr*)(nint)((nuint)ptr + checked((nuint)0u * (nuint)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(name);
                 // Passing a string means converting it into a new native string first. A null name
                 // is handed to ManagedStringToIl2Cpp as is, and how that is handled depends on
                 // that call and on the native method.
@@ -415,7 +410,6 @@ namespace Rewired
                 // Native exceptions, such as those raised on invalid input, come back through
                 // intPtr and are thrown here.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 InputMapCategory result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -425,7 +419,7 @@ namespace Rewired
                 {
                     // The returned category is a new wrapper around the native object, so repeated
                     // lookups give distinct managed wrappers for the same category.
-                    result = new InputMapCategory(intPtr3);
+                    result = new InputMapCategory(intPtr2);
                 }
                 return result;
             }

@@ -37,12 +37,12 @@ namespace Rewired
 						IntPtr intPtr;
 						// The static field is copied into a local through its address, so the read
 						// only sees the pointer value at this moment.
-						IL2CPP.il2cpp_field_static_get_value(ReInput.ControllerHelper.ConflictCheckingHelper.NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR, &intPtr);
+						IL2CPP.il2cpp_field_static_get_value(ReInput.ControllerHelper.ConflictCheckingHelper.NativeFieldInfoPtr_SharedInstance, &intPtr);
 						IntPtr intPtr2 = intPtr;
 						ReInput.ControllerHelper.ConflictCheckingHelper result;
 						// A zero pointer means the field is unset and yields null rather than a
 						// wrapper around zero.
-						if (intPtr2 == (IntPtr)0)
+						if (intPtr2 == IntPtr.Zero)
 						{
 							result = null;
 						}
@@ -57,7 +57,7 @@ namespace Rewired
 					set
 					{
 						// Stores the native pointer behind the wrapper, not the wrapper itself.
-						IL2CPP.il2cpp_field_static_set_value(ReInput.ControllerHelper.ConflictCheckingHelper.NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_field_static_set_value(ReInput.ControllerHelper.ConflictCheckingHelper.NativeFieldInfoPtr_SharedInstance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -108,16 +108,15 @@ namespace Rewired
 						// Any exception from the native call is rethrown here, before the returned
 						// pointer is read.
 						Il2CppException.RaiseExceptionIfNecessary(ex);
-						IntPtr intPtr2 = intPtr;
 						Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
 						// A zero result maps to null instead of a wrapper around a zero pointer.
-						if (intPtr == (IntPtr)0)
+						if (intPtr == IntPtr.Zero)
 						{
 							result = null;
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(intPtr2);
+							result = new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(intPtr);
 						}
 						return result;
 					}
@@ -129,9 +128,8 @@ namespace Rewired
 						IntPtr ex = IntPtr.Zero;
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData.NativeMethodInfoPtr_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
 						Il2CppException.RaiseExceptionIfNecessary(ex);
-						IntPtr intPtr2 = intPtr;
 						Il2CppSystem.Collections.IEnumerator result;
-						if (intPtr == (IntPtr)0)
+						if (intPtr == IntPtr.Zero)
 						{
 							result = null;
 						}
@@ -139,7 +137,7 @@ namespace Rewired
 						{
 							// This is the non-generic enumerator, separate from the typed one
 							// returned by GetTypedEnumerator.
-							result = new Il2CppSystem.Collections.IEnumerator(intPtr2);
+							result = new Il2CppSystem.Collections.IEnumerator(intPtr);
 						}
 						return result;
 					}
@@ -203,9 +201,8 @@ namespace Rewired
 							IntPtr ex = IntPtr.Zero;
 							IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData.NativeMethodInfoPtr_get_BoxedCurrent_Private_Virtual_Final_New_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
 							Il2CppException.RaiseExceptionIfNecessary(ex);
-							IntPtr intPtr2 = intPtr;
 							Il2CppSystem.Object result;
-							if (intPtr == (IntPtr)0)
+							if (intPtr == IntPtr.Zero)
 							{
 								result = null;
 							}
@@ -213,7 +210,7 @@ namespace Rewired
 							{
 								// Wraps the boxed value as a plain object; a value-type Current
 								// comes back boxed here rather than copied as with Current.
-								result = new Il2CppSystem.Object(intPtr2);
+								result = new Il2CppSystem.Object(intPtr);
 							}
 							return result;
 						}

@@ -55,20 +55,18 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					// call is made.
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IntPtr* ptr = null;
 					// Dispatches through the object's virtual method table, so the runtime type's
 					// implementation runs even though the pointer was resolved on this class.
-					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingSnapshot.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingSnapshot.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					// A managed exception raised on the native side is rethrown here before the
 					// result is used.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr = obj;
 					Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 					// A zero result means the native method returned null, so no wrapper is built
 					// around it.
 					if (!(obj == IntPtr.Zero))
 					{
-						result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr);
+						result = new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(obj);
 					}
 					else
 					{
@@ -86,14 +84,12 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IntPtr* ptr = null;
-					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingSnapshot.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingSnapshot.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr = obj;
 					Il2CppSystem.Collections.IEnumerator result;
 					if (!(obj == IntPtr.Zero))
 					{
-						result = new Il2CppSystem.Collections.IEnumerator(intPtr);
+						result = new Il2CppSystem.Collections.IEnumerator(obj);
 					}
 					else
 					{
@@ -108,10 +104,9 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IntPtr* ptr = null;
 					// Each call advances the native enumerator state; Current is only meaningful
 					// after a call returned true.
-					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingSnapshot.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingSnapshot.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The result comes back boxed, so the bool is unboxed and read from the box's
 					// data.
@@ -129,8 +124,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc = default(IntPtr);
-						IntPtr* ptr = null;
-						IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingSnapshot.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+						IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingSnapshot.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						// Unlike the reference-returning methods there is no zero check here, so a
 						// null from the native getter is wrapped as is.
@@ -148,8 +142,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IntPtr* ptr = null;
-					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingSnapshot.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingSnapshot.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -163,8 +156,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IntPtr* ptr = null;
-					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingSnapshot.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPollingSnapshot.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 			}
@@ -248,7 +240,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 						// Value-type fields are read by adding the field offset to the object's
 						// address; boxing copies the struct, so changes made through the returned
 						// wrapper do not reach this field.
-						IntPtr value = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_PollingInfo));
+						IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_PollingInfo));
 						// There is no setter because the struct is exposed only as a boxed copy.
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, value));
 					}
@@ -258,14 +250,14 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_ButtonCount));
+						IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_ButtonCount));
 						// Reads the int in place at the field offset; the setter writes there
 						// directly, with no range check.
 						return *(int*)(void*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_ButtonCount)) = value;
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_ButtonCount)) = value;
 					}
 				}
 
@@ -273,12 +265,12 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_AxisCount));
+						IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_AxisCount));
 						return *(int*)(void*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_AxisCount)) = value;
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_AxisCount)) = value;
 					}
 				}
 
@@ -286,7 +278,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr ptr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Controllers5));
+						IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Controllers5));
 						// Reference fields hold a raw object pointer; a zero pointer is returned
 						// as null rather than wrapped.
 						IntPtr intPtr = *(IntPtr*)(void*)ptr;
@@ -305,7 +297,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					// pointer.
 					set
 					{
-						*(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Controllers5)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Controllers5)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -315,12 +307,12 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					{
 						// Read and written in place with no bounds check against the length of the
 						// controller list.
-						IntPtr value = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Index));
+						IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Index));
 						return *(int*)(void*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Index)) = value;
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Index)) = value;
 					}
 				}
 
@@ -328,7 +320,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_LastPollingInfo));
+						IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_LastPollingInfo));
 						// Same boxed-copy rule as PollingInfo: the caller gets a snapshot, not a
 						// live view of the field.
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, value));
@@ -342,7 +334,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 						// Null when the native field is empty; otherwise a new wrapper is made on
 						// every read, so two reads give distinct managed objects for the same
 						// native object.
-						IntPtr ptr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Helper));
+						IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Helper));
 						IntPtr intPtr = *(IntPtr*)(void*)ptr;
 						Rewired.ReInput.ControllerHelper.PollingHelper result;
 						if (!(intPtr == IntPtr.Zero))
@@ -357,7 +349,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Helper)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Helper)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -367,7 +359,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					{
 						// The enumerator is wrapped on each read; advancing it through the wrapper
 						// moves the native enumerator shared with this object.
-						IntPtr ptr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_InfoEnumerator));
+						IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_InfoEnumerator));
 						IntPtr intPtr = *(IntPtr*)(void*)ptr;
 						Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 						if (!(intPtr == IntPtr.Zero))
@@ -382,7 +374,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_InfoEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_InfoEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 			}

@@ -46,7 +46,6 @@ namespace Rewired
 							// The exception check comes before the result is wrapped, so a failed
 							// call never turns a garbage pointer into an object.
 							Il2CppException.RaiseExceptionIfNecessary(zero);
-							IntPtr intPtr2 = intPtr;
 							Il2CppSystem.Object result;
 							// A zero pointer means the native getter returned null; it maps to
 							// null here instead of a wrapper around address zero.
@@ -56,7 +55,7 @@ namespace Rewired
 							}
 							else
 							{
-								result = new Il2CppSystem.Object(intPtr2);
+								result = new Il2CppSystem.Object(intPtr);
 							}
 							return result;
 						}
@@ -70,21 +69,21 @@ namespace Rewired
 						IntPtr zero = IntPtr.Zero;
 						// Unlike the virtual calls above, this invokes the stored method handle
 						// directly with no virtual lookup.
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeMethodInfoPtr_HcbtjoPsXelVhjwaVwVhKVkgGtI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeMethodInfoPtr_Advance_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 						Il2CppException.RaiseExceptionIfNecessary(zero);
 					}
 
 					private static readonly IntPtr currentPollingInfoPtr;
-					private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+					private static readonly IntPtr NativeFieldInfoPtr_PollCount;
 					private static readonly IntPtr nativeFieldCursor;
-					private static readonly IntPtr NativeFieldInfoPtr_XNeFkEdfwRpMXCvqeaNAPvXDqrYn;
+					private static readonly IntPtr NativeFieldInfoPtr_Joysticks3;
 					private static readonly IntPtr nativeFieldSlotB;
-					private static readonly IntPtr NativeFieldInfoPtr_wEfyIOspQxYeuCdupucgJABygYme;
-					private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+					private static readonly IntPtr NativeFieldInfoPtr_LastPollingInfo;
+					private static readonly IntPtr NativeFieldInfoPtr_OwnerHelper;
 					private static readonly IntPtr nativeFieldHelperRef;
 					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
 					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
-					private static readonly IntPtr NativeMethodInfoPtr_HcbtjoPsXelVhjwaVwVhKVkgGtI_Private_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_Advance_Private_Void_0;
 
 					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
 					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
@@ -103,12 +102,12 @@ namespace Rewired
 						// used, so the offsets read later belong to an initialized class.
 						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr);
 						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.currentPollingInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "UBlmqAbkfMzqYqJLtpuPjqQFsSY");
-						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
+						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_PollCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "UXtnBrzoXacacjxPQmqkhJwukwH");
 						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldCursor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "vZcaQvEqpGGaXunmdXlVpEyYDgqa");
-						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_XNeFkEdfwRpMXCvqeaNAPvXDqrYn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "XNeFkEdfwRpMXCvqeaNAPvXDqrYn");
+						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "XNeFkEdfwRpMXCvqeaNAPvXDqrYn");
 						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldSlotB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "lJcGZqbgfIUyQcxXbQisQAKsNvxk");
-						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_wEfyIOspQxYeuCdupucgJABygYme = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "wEfyIOspQxYeuCdupucgJABygYme");
-						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
+						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_LastPollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "wEfyIOspQxYeuCdupucgJABygYme");
+						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_OwnerHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "SRPGvkjxQBowromjdOoCyEYDgko");
 						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldHelperRef = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, "lpXvyWCdyvEGhzXqxcUFIYVZmhY");
 						// Methods are bound by metadata token rather than by name; a token that no
 						// longer matches the native image leaves the handle invalid and calls
@@ -121,7 +120,7 @@ namespace Rewired
 						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, 100673493);
 						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, 100673494);
 						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, 100673495);
-						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeMethodInfoPtr_HcbtjoPsXelVhjwaVwVhKVkgGtI_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, 100673496);
+						ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeMethodInfoPtr_Advance_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper.PollingEnumerator2>.NativeClassPtr, 100673496);
 					}
 
 					/// <summary>
@@ -153,7 +152,7 @@ namespace Rewired
 							// The field address is the object base plus the offset the runtime
 							// reports for the field; the value lives inline in the object rather
 							// than behind a pointer.
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)((void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.currentPollingInfoPtr))));
+							IntPtr intPtr = (IntPtr)(void*)((IntPtr)((void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.currentPollingInfoPtr))));
 							// Boxing copies the struct out of the object, so the returned wrapper
 							// is a snapshot and changes made to it do not write back into this
 							// enumerator.
@@ -166,7 +165,7 @@ namespace Rewired
 						get
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)));
+							IntPtr intPtr = (IntPtr)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_PollCount));
 							// Reads the 32-bit integer stored inline at the field address; the
 							// getter has no bounds or null checks beyond the object pointer
 							// itself.
@@ -175,7 +174,7 @@ namespace Rewired
 						set
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)));
+							IntPtr intPtr = (IntPtr)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_PollCount));
 							*(int*)(void*)intPtr = value;
 						}
 					}
@@ -185,13 +184,13 @@ namespace Rewired
 						get
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldCursor)));
+							IntPtr intPtr = (IntPtr)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldCursor));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldCursor)));
+							IntPtr intPtr = (IntPtr)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldCursor));
 							*(int*)(void*)intPtr = value;
 						}
 					}
@@ -203,10 +202,10 @@ namespace Rewired
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// Reference fields hold a pointer at the offset, so it is dereferenced
 							// once to get the list object.
-							IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_XNeFkEdfwRpMXCvqeaNAPvXDqrYn)));
+							IntPtr intPtr = *(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks3));
 							// A null native reference yields null rather than a wrapper around a
 							// zero pointer.
-							if (intPtr == (IntPtr)0)
+							if (intPtr == IntPtr.Zero)
 							{
 								return null;
 							}
@@ -217,7 +216,7 @@ namespace Rewired
 							// Stores the raw pointer of the new value; passing null writes zero,
 							// which the getter then reports as null.
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							*(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_XNeFkEdfwRpMXCvqeaNAPvXDqrYn))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks3)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -226,13 +225,13 @@ namespace Rewired
 						get
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldSlotB)));
+							IntPtr intPtr = (IntPtr)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldSlotB));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldSlotB)));
+							IntPtr intPtr = (IntPtr)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldSlotB));
 							*(int*)(void*)intPtr = value;
 						}
 					}
@@ -242,7 +241,7 @@ namespace Rewired
 						get
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = (IntPtr)(void*)((IntPtr)((void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_wEfyIOspQxYeuCdupucgJABygYme))));
+							IntPtr intPtr = (IntPtr)(void*)((IntPtr)((void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_LastPollingInfo))));
 							// Same boxing as CurrentPollingInfo, so this is also a copy of the
 							// stored value.
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
@@ -258,7 +257,7 @@ namespace Rewired
 						get
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)));
+							IntPtr intPtr = *(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_OwnerHelper));
 							if (intPtr == IntPtr.Zero)
 							{
 								return null;
@@ -268,7 +267,7 @@ namespace Rewired
 						set
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							*(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_OwnerHelper)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -282,8 +281,8 @@ namespace Rewired
 						get
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldHelperRef)));
-							if (intPtr == (IntPtr)0)
+							IntPtr intPtr = *(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldHelperRef));
+							if (intPtr == IntPtr.Zero)
 							{
 								return null;
 							}
@@ -292,7 +291,7 @@ namespace Rewired
 						set
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							*(IntPtr*)(void*)((IntPtr)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldHelperRef))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldHelperRef)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 				}
@@ -311,7 +310,6 @@ namespace Rewired
 						IntPtr zero = IntPtr.Zero;
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0), il2CppObjectBaseToPtrNotNull, null, ref zero);
 						Il2CppException.RaiseExceptionIfNecessary(zero);
-						IntPtr intPtr2 = intPtr;
 						IEnumerator<ControllerPollingInfo> result;
 						if (intPtr == IntPtr.Zero)
 						{
@@ -319,7 +317,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new IEnumerator<ControllerPollingInfo>(intPtr2);
+							result = new IEnumerator<ControllerPollingInfo>(intPtr);
 						}
 						return result;
 					}
@@ -335,7 +333,6 @@ namespace Rewired
 						IntPtr zero = IntPtr.Zero;
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.PollingHelper.ControllerPollingEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), il2CppObjectBaseToPtrNotNull, null, ref zero);
 						Il2CppException.RaiseExceptionIfNecessary(zero);
-						IntPtr intPtr2 = intPtr;
 						Il2CppSystem.Collections.IEnumerator result;
 						if (intPtr == IntPtr.Zero)
 						{
@@ -343,7 +340,7 @@ namespace Rewired
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.IEnumerator(intPtr2);
+							result = new Il2CppSystem.Collections.IEnumerator(intPtr);
 						}
 						return result;
 					}
@@ -354,19 +351,19 @@ namespace Rewired
 					/// </summary>
 					private static readonly IntPtr currentPollingInfoPtr;
 
-					private static readonly IntPtr NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH;
+					private static readonly IntPtr NativeFieldInfoPtr_State;
 
 					private static readonly IntPtr pollIndexPtr;
 
-					private static readonly IntPtr NativeFieldInfoPtr_QQsixjfLkKsDxlvWqaibaONUuQY;
+					private static readonly IntPtr NativeFieldInfoPtr_Joysticks;
 
-					private static readonly IntPtr NativeFieldInfoPtr_DjSgPDiaPgeppFSjjqYLUYDZoKG;
+					private static readonly IntPtr NativeFieldInfoPtr_JoystickIndex;
 
-					private static readonly IntPtr NativeFieldInfoPtr_LWlbfGixhHRSOFHIdSmlPoWPAlp;
+					private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
 
-					private static readonly IntPtr NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko;
+					private static readonly IntPtr NativeFieldInfoPtr_Owner;
 
-					private static readonly IntPtr NativeFieldInfoPtr_eYycOLhejaEQzZZKhAJRdiMFBMth;
+					private static readonly IntPtr NativeFieldInfoPtr_InnerEnumerator;
 
 					private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
 
@@ -384,7 +381,7 @@ namespace Rewired
 
 					private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
 
-					private static readonly IntPtr NativeMethodInfoPtr_IWdCfQDGQRrGObQbokudwQrtoGT_Private_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_DisposeCurrent_Private_Void_0;
 				}
 			}
 		}

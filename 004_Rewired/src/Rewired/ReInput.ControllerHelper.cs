@@ -20,15 +20,13 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			// reports instead of throwing.
 			global::System.IntPtr result = default(global::System.IntPtr);
 			// The method takes no parameters, so a null argument array is passed.
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCustomControllerNames_Public_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCustomControllerNames_Public_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			// A native exception is rethrown as a managed one here, before the return pointer is
 			// used, since that pointer carries no result when the call threw.
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			global::System.IntPtr intPtr2 = intPtr;
 			// A zero pointer means the native method returned null, and it maps to null rather
 			// than to a wrapper around nothing.
-			return (intPtr == global::System.IntPtr.Zero) ? null : new global::UnhollowerBaseLib.Il2CppStringArray(intPtr2);
+			return (intPtr == global::System.IntPtr.Zero) ? null : new global::UnhollowerBaseLib.Il2CppStringArray(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -48,7 +46,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			// il2cpp_runtime_invoke hands value-type results back boxed, so the box is unwrapped
 			// and the bool read from its payload; unlike the reference-returning methods there is
 			// no zero check before this read.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -61,7 +59,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(customController);
 			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyCustomController_Public_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -76,8 +74,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(tag);
 			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstCustomControllerWithTag_Public_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			global::System.IntPtr intPtr2 = intPtr;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Rewired.CustomController(intPtr2);
+			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Rewired.CustomController(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -90,8 +87,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(tag);
 			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CustomControllersWithTag_Public_IEnumerable_1_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			global::System.IntPtr intPtr2 = intPtr;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.CustomController>(intPtr2);
+			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Rewired.CustomController>(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -99,13 +95,11 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
 			// Generic methods have no single method pointer, so the store keyed on TInterface
 			// supplies the instantiated one, and each TInterface used resolves separately.
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetControllerTemplates_Public_IList_1_TInterface_0<TInterface>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetControllerTemplates_Public_IList_1_TInterface_0<TInterface>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			global::System.IntPtr intPtr2 = intPtr;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.IList<TInterface>(intPtr2);
+			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.IList<TInterface>(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -114,11 +108,9 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			global::System.IntPtr intPtr2 = intPtr;
-			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Rewired.Controller(intPtr2);
+			return (intPtr == global::System.IntPtr.Zero) ? null : new global::Rewired.Controller(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -126,10 +118,9 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
 			// The method pointer comes from a store keyed on T, because each T is a separate
 			// native instantiation; the overload above uses a fixed pointer instead.
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetLastActiveController_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetLastActiveController_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
 			// A generic return cannot use the zero check and constructor of the non-generic
 			// overload, so PointerToValueGeneric turns the pointer into a T; the flags say the
@@ -143,12 +134,11 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveControllerType_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveControllerType_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
 			// This uses the same unboxing as the bool methods, but the payload is read as
 			// ControllerType, so the managed enum's underlying size has to match the native one.
-			return *(global::Rewired.ControllerType*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(global::Rewired.ControllerType*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -184,8 +174,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 
@@ -195,10 +184,9 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButton_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButton_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -207,10 +195,9 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonDown_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonDown_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -219,10 +206,9 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonUp_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonUp_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -231,10 +217,9 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonChanged_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonChanged_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -243,10 +228,9 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(1)]
@@ -259,7 +243,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(joystick);
 			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoAssignJoystick_Public_Boolean_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -268,10 +252,9 @@ public sealed partial class ReInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr result = default(global::System.IntPtr);
-			IntPtr* parms = null;
 			// The method returns nothing, so the returned pointer is ignored and only the
 			// exception slot is checked.
-			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref result);
+			global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 	}

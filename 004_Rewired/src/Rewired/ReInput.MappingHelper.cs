@@ -60,9 +60,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(tag);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_MapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                // The wrapper is built from this copy of the pointer, taken after the exception
-                // check has passed.
-                IntPtr intPtr3 = intPtr2;
                 IEnumerable<InputMapCategory> result;
                 // A zero pointer becomes null rather than a wrapper over address zero, so callers
                 // can test the result for null.
@@ -72,7 +69,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new IEnumerable<InputMapCategory>(intPtr3);
+                    result = new IEnumerable<InputMapCategory>(intPtr2);
                 }
                 return result;
             }
@@ -90,10 +87,8 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     // Null is acceptable here only because the native getter has no parameters.
-                    void** param = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_UserAssignableMapCategories_Public_get_IEnumerable_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_UserAssignableMapCategories_Public_get_IEnumerable_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     IEnumerable<InputMapCategory> result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -101,7 +96,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new IEnumerable<InputMapCategory>(intPtr3);
+                        result = new IEnumerable<InputMapCategory>(intPtr2);
                     }
                     return result;
                 }
@@ -121,7 +116,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(tag);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_UserAssignableMapCategoriesWithTag_Public_IEnumerable_1_InputMapCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 IEnumerable<InputMapCategory> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -129,7 +123,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new IEnumerable<InputMapCategory>(intPtr3);
+                    result = new IEnumerable<InputMapCategory>(intPtr2);
                 }
                 return result;
             }
@@ -149,7 +143,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(name);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_GetActionCategory_Public_InputCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 InputCategory result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -159,7 +152,7 @@ namespace Rewired
                 {
                     // The wrapper only holds the native pointer, which was checked for zero just
                     // above.
-                    result = new InputCategory(intPtr3);
+                    result = new InputCategory(intPtr2);
                 }
                 return result;
             }
@@ -193,10 +186,8 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    void** param = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_ActionCategories_Public_get_IList_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_ActionCategories_Public_get_IList_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     IList<InputCategory> result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -204,7 +195,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new IList<InputCategory>(intPtr3);
+                        result = new IList<InputCategory>(intPtr2);
                     }
                     return result;
                 }
@@ -224,7 +215,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(tag);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_ActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 IEnumerable<InputCategory> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -232,7 +222,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new IEnumerable<InputCategory>(intPtr3);
+                    result = new IEnumerable<InputCategory>(intPtr2);
                 }
                 return result;
             }
@@ -249,10 +239,8 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    void** param = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_UserAssignableActionCategories_Public_get_IEnumerable_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_UserAssignableActionCategories_Public_get_IEnumerable_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     IEnumerable<InputCategory> result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -260,7 +248,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new IEnumerable<InputCategory>(intPtr3);
+                        result = new IEnumerable<InputCategory>(intPtr2);
                     }
                     return result;
                 }
@@ -280,7 +268,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(tag);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_UserAssignableActionCategoriesWithTag_Public_IEnumerable_1_InputCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 IEnumerable<InputCategory> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -288,7 +275,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new IEnumerable<InputCategory>(intPtr3);
+                    result = new IEnumerable<InputCategory>(intPtr2);
                 }
                 return result;
             }
@@ -308,7 +295,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(name);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_GetJoystickLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 InputLayout result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -316,7 +302,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new InputLayout(intPtr3);
+                    result = new InputLayout(intPtr2);
                 }
                 return result;
             }
@@ -353,7 +339,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(name);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_GetKeyboardLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 InputLayout result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -361,7 +346,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new InputLayout(intPtr3);
+                    result = new InputLayout(intPtr2);
                 }
                 return result;
             }
@@ -395,7 +380,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(name);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_GetMouseLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 InputLayout result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -403,7 +387,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new InputLayout(intPtr3);
+                    result = new InputLayout(intPtr2);
                 }
                 return result;
             }
@@ -437,7 +421,6 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(name);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_GetCustomControllerLayout_Public_InputLayout_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 InputLayout result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -445,7 +428,7 @@ namespace Rewired
                 }
                 else
                 {
-                    result = new InputLayout(intPtr3);
+                    result = new InputLayout(intPtr2);
                 }
                 return result;
             }
@@ -479,10 +462,8 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    void** param = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_JoystickLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_JoystickLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     IList<InputLayout> result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -490,7 +471,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new IList<InputLayout>(intPtr3);
+                        result = new IList<InputLayout>(intPtr2);
                     }
                     return result;
                 }
@@ -507,10 +488,8 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    void** param = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_KeyboardLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_get_KeyboardLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     IList<InputLayout> result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -518,7 +497,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new IList<InputLayout>(intPtr3);
+                        result = new IList<InputLayout>(intPtr2);
                     }
                     return result;
                 }

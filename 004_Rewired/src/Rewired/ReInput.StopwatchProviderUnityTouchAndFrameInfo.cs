@@ -137,13 +137,11 @@ namespace Rewired
                     get
                     {
                         IntPtr exc = default(IntPtr);
-                        IntPtr* intPtr = null;
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Global_Public_Static_get_StopwatchBase_0, IntPtr.Zero, (void**)intPtr, ref exc);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Global_Public_Static_get_StopwatchBase_0, IntPtr.Zero, (void**)null, ref exc);
                         // Turns a native exception into a managed throw before the return value is
                         // used. When exc is set, the pointer returned alongside it must not be
                         // read.
                         Il2CppException.RaiseExceptionIfNecessary(exc);
-                        IntPtr intPtr3 = intPtr2;
                         global::Rewired.Utils.Classes.Utility.StopwatchBase result;
                         // When the native side returns null, null comes back here instead of a
                         // wrapper around address zero. Callers must check for null.
@@ -153,7 +151,7 @@ namespace Rewired
                         }
                         else
                         {
-                            result = new global::Rewired.Utils.Classes.Utility.StopwatchBase(intPtr3);
+                            result = new global::Rewired.Utils.Classes.Utility.StopwatchBase(intPtr2);
                         }
                         return result;
                     }
@@ -168,10 +166,8 @@ namespace Rewired
                 public static unsafe global::Rewired.Utils.Classes.Utility.StopwatchBase GetLocalStopwatch()
                 {
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalStopwatch_Public_Static_StopwatchBase_0, IntPtr.Zero, (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalStopwatch_Public_Static_StopwatchBase_0, IntPtr.Zero, (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.Utils.Classes.Utility.StopwatchBase result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -179,7 +175,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.Utils.Classes.Utility.StopwatchBase(intPtr3);
+                        result = new global::Rewired.Utils.Classes.Utility.StopwatchBase(intPtr2);
                     }
                     return result;
                 }
@@ -193,10 +189,8 @@ namespace Rewired
                 public static unsafe global::Rewired.Utils.Classes.Utility.StopwatchBase GetSharedStopwatch()
                 {
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSharedStopwatch_Public_Static_StopwatchBase_0, IntPtr.Zero, (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSharedStopwatch_Public_Static_StopwatchBase_0, IntPtr.Zero, (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.Utils.Classes.Utility.StopwatchBase result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -204,7 +198,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.Utils.Classes.Utility.StopwatchBase(intPtr3);
+                        result = new global::Rewired.Utils.Classes.Utility.StopwatchBase(intPtr2);
                     }
                     return result;
                 }
@@ -269,10 +263,8 @@ namespace Rewired
                 get
                 {
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Internal_Static_get_UnityTouch_0, IntPtr.Zero, (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Internal_Static_get_UnityTouch_0, IntPtr.Zero, (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     global::Rewired.ReInput.UnityTouch result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -280,7 +272,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.ReInput.UnityTouch(intPtr3);
+                        result = new global::Rewired.ReInput.UnityTouch(intPtr2);
                     }
                     return result;
                 }
@@ -295,8 +287,7 @@ namespace Rewired
             public unsafe UnityTouch() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityTouch>.NativeClassPtr))
             {
                 IntPtr exc = default(IntPtr);
-                IntPtr* ptr = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -314,8 +305,7 @@ namespace Rewired
                     // early if it does not. Its return value is discarded.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touchCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touchCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
@@ -333,10 +323,8 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touches_Public_get_ArrayOf_Touch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touches_Public_get_ArrayOf_Touch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     Il2CppStructArray<Touch> result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -344,7 +332,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new Il2CppStructArray<Touch>(intPtr3);
+                        result = new Il2CppStructArray<Touch>(intPtr2);
                     }
                     return result;
                 }
@@ -362,8 +350,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_simulateMouseWithTouches_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_simulateMouseWithTouches_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
@@ -381,8 +368,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_multiTouchEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_multiTouchEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
@@ -414,7 +400,6 @@ namespace Rewired
                 {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Current, (void*)(&intPtr));
-                    IntPtr intPtr3 = intPtr;
                     global::Rewired.ReInput.UnityTouch result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -422,7 +407,7 @@ namespace Rewired
                     }
                     else
                     {
-                        result = new global::Rewired.ReInput.UnityTouch(intPtr3);
+                        result = new global::Rewired.ReInput.UnityTouch(intPtr);
                     }
                     return result;
                 }
@@ -470,8 +455,7 @@ namespace Rewired
                     // The same conversion runs again inside the invoke call.
                     IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentFrame_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentFrame_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }

@@ -29,7 +29,6 @@ namespace Rewired
 				// exception is raised here as a managed one and the returned pointer is never
 				// wrapped.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr value = obj;
 				UpdateLoopManager result;
 				// A zero pointer is the native null. It maps to a managed null rather than to a
 				// wrapper around an empty handle, so callers must null-check this property.
@@ -38,7 +37,7 @@ namespace Rewired
 					// A new wrapper is built on every read, so two reads never return the same
 					// managed reference, even when both point at the same native object. Code that
 					// caches the result, or compares results by reference, has to allow for that.
-					result = new UpdateLoopManager(value);
+					result = new UpdateLoopManager(obj);
 				}
 				else
 				{
@@ -430,15 +429,15 @@ namespace Rewired
 
 		private static readonly IntPtr NativeMethodInfoPtr_get_timeScalePauseChangedCount_Internal_Static_get_Int32_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_oDzKEHmAxKnIDHxXsKPwGTbwRms_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_0;
+		private static readonly IntPtr NativeMethodInfoPtr_InitializeManagers_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_jNjPjsQhshwJfhOYIZwIDgnDSTs_Internal_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_UpdateInputState_Internal_Static_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_UpdateLoop01_Internal_Static_Void_UpdateLoopType_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_UpdateLoop02_Private_Static_Void_UpdateLoopType_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_EUdcWWwSLBclOdfmayYijLQuJIsv_Private_Static_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RefreshPlatformState_Private_Static_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_UpdateLoop03_Internal_Static_Void_UpdateLoopType_0;
 

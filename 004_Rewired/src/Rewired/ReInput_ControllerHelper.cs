@@ -20,18 +20,17 @@ namespace Rewired
 							// runtime-reported offset of ConflictInfo; resolving the offset on
 							// every access keeps it correct for whatever layout the loaded class
 							// has. A null wrapper throws here before any memory is touched.
-							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.ConflictInfoFieldPtr));
+							IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.ConflictInfoFieldPtr));
 							// ElementAssignmentConflictInfo is stored inline as a struct, so this
 							// copies it out; changing the returned value does not change the
 							// stored one.
-							global::Rewired.ElementAssignmentConflictInfo result = *(global::Rewired.ElementAssignmentConflictInfo*)ptr;
-							return result;
+							return *(global::Rewired.ElementAssignmentConflictInfo*)ptr;
 						}
 						set
 						{
 							// Writing goes through the same offset, so the setter overwrites the
 							// stored struct in place and the whole value is replaced at once.
-							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.ConflictInfoFieldPtr));
+							IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.ConflictInfoFieldPtr));
 							*(global::Rewired.ElementAssignmentConflictInfo*)ptr = value;
 						}
 					}
@@ -40,12 +39,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Helper));
+							IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Helper));
 							IntPtr intPtr = *(IntPtr*)ptr;
 							global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper result;
 							// A zero native pointer means the field holds no object, and it maps
 							// to null instead of a wrapper around address zero.
-							if (intPtr == (IntPtr)0)
+							if (intPtr == IntPtr.Zero)
 							{
 								result = null;
 							}
@@ -62,7 +61,7 @@ namespace Rewired
 						{
 							// The setter stores the raw native pointer; passing null stores zero,
 							// which the getter reads back as null.
-							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Helper));
+							IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Helper));
 							*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -73,12 +72,12 @@ namespace Rewired
 						{
 							// Conflicts is a reference field, so only the pointer is read here;
 							// the sequence itself is not copied or advanced.
-							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Conflicts));
+							IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Conflicts));
 							IntPtr intPtr = *(IntPtr*)ptr;
 							Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ElementAssignmentConflictInfo> result;
 							// An unset sequence reads back as null, so callers must check for null
 							// before enumerating.
-							if (intPtr == (IntPtr)0)
+							if (intPtr == IntPtr.Zero)
 							{
 								result = null;
 							}
@@ -90,7 +89,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Conflicts));
+							IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState.NativeFieldInfoPtr_Conflicts));
 							*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -162,16 +161,15 @@ namespace Rewired
 						// Any managed exception the native call raised is rethrown here, before
 						// its return value is used.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr intPtr3 = intPtr2;
 						Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ElementAssignmentConflictInfo> result;
 						// A zero return means the call gave back null, and no wrapper is built.
-						if (intPtr2 == (IntPtr)0)
+						if (intPtr2 == IntPtr.Zero)
 						{
 							result = null;
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ElementAssignmentConflictInfo>(intPtr3);
+							result = new Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ElementAssignmentConflictInfo>(intPtr2);
 						}
 						return result;
 					}
@@ -186,15 +184,14 @@ namespace Rewired
 						// enumerator view of this object.
 						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						IntPtr intPtr3 = intPtr2;
 						Il2CppSystem.Collections.IEnumerator result;
-						if (intPtr2 == (IntPtr)0)
+						if (intPtr2 == IntPtr.Zero)
 						{
 							result = null;
 						}
 						else
 						{
-							result = new Il2CppSystem.Collections.IEnumerator(intPtr3);
+							result = new Il2CppSystem.Collections.IEnumerator(intPtr2);
 						}
 						return result;
 					}
@@ -273,15 +270,14 @@ namespace Rewired
 							// element comes back boxed as an Il2CppSystem.Object.
 							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
-							IntPtr intPtr3 = intPtr2;
 							Il2CppSystem.Object result;
-							if (intPtr2 == (IntPtr)0)
+							if (intPtr2 == IntPtr.Zero)
 							{
 								result = null;
 							}
 							else
 							{
-								result = new Il2CppSystem.Object(intPtr3);
+								result = new Il2CppSystem.Object(intPtr2);
 							}
 							return result;
 						}

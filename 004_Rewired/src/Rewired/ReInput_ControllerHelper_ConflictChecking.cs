@@ -17,7 +17,7 @@ namespace Rewired
                     Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, "ConflictCheckingHelper");
                     IntPtr classPtr = Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr;
                     IL2CPP.il2cpp_runtime_class_init(classPtr);
-                    NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR = IL2CPP.GetIl2CppField(classPtr, "WeYdaVMtTfVYuuwRGhAPUxIdjqR");
+                    NativeFieldInfoPtr_SharedInstance = IL2CPP.GetIl2CppField(classPtr, "WeYdaVMtTfVYuuwRGhAPUxIdjqR");
                     NativeMethodInfoPtr_get_Instance_Internal_Static_get_ConflictCheckingHelper_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Instance", "Rewired.ConflictCheckingHelper");
                     NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void");
                     NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DoesAnyElementAssignmentConflict", "System.Boolean");
@@ -27,7 +27,7 @@ namespace Rewired
                 /// Native field handle for the managed Instance field. No getter in this class
                 /// reads it: Instance goes through the native getter method instead.
                 /// </summary>
-                private static readonly IntPtr NativeFieldInfoPtr_WeYdaVMtTfVYuuwRGhAPUxIdjqR;
+                private static readonly IntPtr NativeFieldInfoPtr_SharedInstance;
 
                 /// <summary>
                 /// Each call returns a fresh managed wrapper around the native singleton. Two reads
@@ -50,14 +50,13 @@ namespace Rewired
                         // This turns a native exception into a managed throw. It has to run before
                         // __result is read, or a failed call would be wrapped as if it succeeded.
                         Il2CppException.RaiseExceptionIfNecessary(exc);
-                        IntPtr intPtr = __result;
                         ConflictCheckingHelper result;
                         // A null native pointer maps to a managed null rather than to a wrapper
                         // around address zero. Callers must handle a null Instance.
                         if (__result == IntPtr.Zero)
                             result = null;
                         else
-                            result = new ConflictCheckingHelper(intPtr);
+                            result = new ConflictCheckingHelper(__result);
                         return result;
                     }
                 }
@@ -74,10 +73,9 @@ namespace Rewired
                     // Any exception thrown by the native constructor comes out of the managed
                     // constructor. The native allocation has already happened by then.
                     IntPtr exc = default;
-                    IntPtr* param_1 = null;
                     // The wrapper created in the chained call must already hold the pointer here.
                     // Il2CppObjectBaseToPtrNotNull throws if it does not.
-                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -94,10 +92,9 @@ namespace Rewired
                     // attempted.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
-                    IntPtr* param_1 = null;
                     // The instance pointer is fetched again for the actual call. There are no
                     // arguments, so the argument array is null.
-                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoesAnyElementAssignmentConflict_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     // The exception check must come before unboxing. On failure __result is not a
                     // valid boxed bool.
                     Il2CppException.RaiseExceptionIfNecessary(exc);

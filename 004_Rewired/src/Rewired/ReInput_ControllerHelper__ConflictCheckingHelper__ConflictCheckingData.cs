@@ -25,7 +25,7 @@ namespace Rewired
                             // native field is null and must not be wrapped.
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             ActionElementMap result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }
@@ -56,7 +56,7 @@ namespace Rewired
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_SecondElementMap);
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             ActionElementMap result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }
@@ -166,7 +166,7 @@ namespace Rewired
                             Il2CppSystem.Collections.Generic.IList<Player> result;
                             // A zero pointer means no list has been set, and the getter returns
                             // null rather than an empty list.
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }
@@ -227,7 +227,7 @@ namespace Rewired
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_HelperReference);
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             ReInput.ControllerHelper.ConflictCheckingHelper result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }
@@ -256,7 +256,7 @@ namespace Rewired
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictInfoCursor);
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
-                            if (intPtr2 == (IntPtr)0)
+                            if (intPtr2 == IntPtr.Zero)
                             {
                                 result = null;
                             }
@@ -322,22 +322,20 @@ namespace Rewired
                         IntPtr zero = IntPtr.Zero;
                         // The invoked method takes no arguments, so a null argument array is
                         // passed.
-                        void** ptr = null;
-                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                         // Native exceptions are rethrown here as managed ones; without this step a
                         // failed call would go on to return a meaningless pointer.
                         global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
-                        IntPtr intPtr = value;
                         Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
                         // A zero result means the native method returned null, and the wrapper
                         // passes that on.
-                        if (value == (IntPtr)0)
+                        if (value == IntPtr.Zero)
                         {
                             result = null;
                         }
                         else
                         {
-                            result = new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(intPtr);
+                            result = new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(value);
                         }
 
                         return result;
@@ -352,18 +350,16 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr zero = IntPtr.Zero;
-                        void** ptr = null;
-                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                         global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
-                        IntPtr intPtr = value;
                         Il2CppSystem.Collections.IEnumerator result;
-                        if (value == (IntPtr)0)
+                        if (value == IntPtr.Zero)
                         {
                             result = null;
                         }
                         else
                         {
-                            result = new Il2CppSystem.Collections.IEnumerator(intPtr);
+                            result = new Il2CppSystem.Collections.IEnumerator(value);
                         }
 
                         return result;
@@ -378,8 +374,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr zero = IntPtr.Zero;
-                        void** ptr = null;
-                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+                        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                         global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
                         // The boolean comes back boxed, so it is unboxed and its single byte
                         // tested against zero.
@@ -397,8 +392,7 @@ namespace Rewired
                         {
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr zero = IntPtr.Zero;
-                            void** ptr = null;
-                            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+                            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
                             // Unboxing yields a pointer into the native box, and dereferencing it
                             // copies the struct into managed memory at once.
@@ -415,8 +409,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr zero = IntPtr.Zero;
-                        void** ptr = null;
-                        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+                        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                         global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
                     }
 
@@ -429,8 +422,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr zero = IntPtr.Zero;
-                        void** ptr = null;
-                        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+                        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
                         global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
                     }
                 }

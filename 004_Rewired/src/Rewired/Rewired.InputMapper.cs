@@ -12,7 +12,7 @@ namespace Rewired
 			Il2CppClassPointerStore<InputMapper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "InputMapper");
 			IntPtr classPtr = Il2CppClassPointerStore<InputMapper>.NativeClassPtr;
 			IL2CPP.il2cpp_runtime_class_init(classPtr);
-			NativeFieldInfoPtr_uFnswqXvGrSnZLRkoaadKElzKGt = IL2CPP.GetIl2CppField(classPtr, "uFnswqXvGrSnZLRkoaadKElzKGt");
+			NativeFieldInfoPtr_ExceptionHandler = IL2CPP.GetIl2CppField(classPtr, "uFnswqXvGrSnZLRkoaadKElzKGt");
 			NativeMethodInfoPtr_get_Default_Public_Static_get_InputMapper_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Default", "Rewired.InputMapper");
 			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method", "System.Void");
 			NativeMethodInfoPtr_ULmHyhNLqQBrmssawaiiScrfUmY_Private_Static_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ULmHyhNLqQBrmssawaiiScrfUmY", "System.Int32");
@@ -38,12 +38,12 @@ namespace Rewired
 			NativeMethodInfoPtr_remove_ConflictFoundEvent_Public_rem_Void_Action_1_ConflictFoundEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_ConflictFoundEvent", "System.Void", "System.Action<Rewired.ConflictFoundEventData>");
 			NativeMethodInfoPtr_RemoveEventListeners_Public_Void_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveEventListeners", "System.Void", "System.Object");
 			NativeMethodInfoPtr_RemoveAllEventListeners_Public_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveAllEventListeners", "System.Void");
-			NativeMethodInfoPtr_BfZCpUuqHPoppvGVojlpzgjDqhK_Internal_Void_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BfZCpUuqHPoppvGVojlpzgjDqhK", "System.Void", "System.Object");
-			NativeMethodInfoPtr_pswDQdAmnpswGGXBBPipNxdRrvT_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "pswDQdAmnpswGGXBBPipNxdRrvT", "System.Void");
+			NativeMethodInfoPtr_AddEventListeners_Internal_Void_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BfZCpUuqHPoppvGVojlpzgjDqhK", "System.Void", "System.Object");
+			NativeMethodInfoPtr_Initialize_Internal_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "pswDQdAmnpswGGXBBPipNxdRrvT", "System.Void");
 			NativeMethodInfoPtr_Start_Public_Boolean_Context_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Start", "System.Boolean", "Rewired.Context");
 			NativeMethodInfoPtr_Stop_Public_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "Stop", "System.Void");
 			NativeMethodInfoPtr_Clear_Public_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "Clear", "System.Void");
-			NativeMethodInfoPtr_jNjPjsQhshwJfhOYIZwIDgnDSTs_Private_Boolean_Context_Options_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "jNjPjsQhshwJfhOYIZwIDgnDSTs", "System.Boolean", "Rewired.Context", "Rewired.Options");
+			NativeMethodInfoPtr_CanStart_Private_Boolean_Context_Options_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "jNjPjsQhshwJfhOYIZwIDgnDSTs", "System.Boolean", "Rewired.Context", "Rewired.Options");
 			NativeMethodInfoPtr_BVBifaCMdhgaNaqvaGLeRANYQCbK_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BVBifaCMdhgaNaqvaGLeRANYQCbK", "System.Void", "System.Exception");
 			NativeMethodInfoPtr_skrxiXVqsJoRGJwYwaOdhbycNem_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "skrxiXVqsJoRGJwYwaOdhbycNem", "System.Void", "System.Exception");
 			NativeMethodInfoPtr_HdVFKcXXPUCzWBfaydWRFrYSBbSf_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "HdVFKcXXPUCzWBfaydWRFrYSBbSf", "System.Void", "System.Exception");
@@ -74,7 +74,6 @@ namespace Rewired
 				// Any exception raised inside the native call is stored in ex and rethrown here as
 				// a managed exception, so a failed call never yields a result.
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				IntPtr intPtr2 = intPtr;
 				InputMapper result;
 				// A null native pointer maps to a null wrapper instead of a wrapper around
 				// IntPtr.Zero, so callers must check Default for null.
@@ -86,7 +85,7 @@ namespace Rewired
 				{
 					// Each call builds a new wrapper around the same native pointer, so two reads
 					// of Default are not reference-equal even when they point to the same object.
-					result = new InputMapper(intPtr2);
+					result = new InputMapper(intPtr);
 				}
 				return result;
 			}
@@ -123,7 +122,6 @@ namespace Rewired
 				IntPtr ex = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_get_options_Public_get_Options_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				IntPtr intPtr2 = intPtr;
 				InputMapper.Options result;
 				// A null native options object becomes a null wrapper, never an empty Options.
 				if (intPtr == IntPtr.Zero)
@@ -132,7 +130,7 @@ namespace Rewired
 				}
 				else
 				{
-					result = new InputMapper.Options(intPtr2);
+					result = new InputMapper.Options(intPtr);
 				}
 				return result;
 			}
@@ -144,7 +142,7 @@ namespace Rewired
 				// One-slot argument array on the stack; the native call reads the argument
 				// pointers from it.
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_set_options_Public_set_Void_Options_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 			}
@@ -162,7 +160,6 @@ namespace Rewired
 				IntPtr ex = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_get_mappingContext_Public_get_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				IntPtr intPtr2 = intPtr;
 				InputMapper.Context result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -170,7 +167,7 @@ namespace Rewired
 				}
 				else
 				{
-					result = new InputMapper.Context(intPtr2);
+					result = new InputMapper.Context(intPtr);
 				}
 				return result;
 			}
@@ -239,7 +236,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_add_InputMappedEvent_Public_add_Void_Action_1_InputMappedEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -256,7 +253,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_remove_InputMappedEvent_Public_rem_Void_Action_1_InputMappedEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -273,7 +270,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_add_ErrorEvent_Public_add_Void_Action_1_ErrorEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -289,7 +286,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_remove_ErrorEvent_Public_rem_Void_Action_1_ErrorEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -305,7 +302,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_add_CanceledEvent_Public_add_Void_Action_1_CanceledEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -321,7 +318,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_remove_CanceledEvent_Public_rem_Void_Action_1_CanceledEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -337,7 +334,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_add_TimedOutEvent_Public_add_Void_Action_1_TimedOutEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -353,7 +350,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_remove_TimedOutEvent_Public_rem_Void_Action_1_TimedOutEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -369,7 +366,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_add_StartedEvent_Public_add_Void_Action_1_StartedEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -385,7 +382,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_remove_StartedEvent_Public_rem_Void_Action_1_StartedEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -401,7 +398,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_add_StoppedEvent_Public_add_Void_Action_1_StoppedEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
@@ -436,7 +433,7 @@ namespace Rewired
 
 		private static readonly IntPtr NativeFieldInfoPtr_fYAbvWbwglGdXcHenPBwdjsjHtau;
 
-		private static readonly IntPtr NativeFieldInfoPtr_uFnswqXvGrSnZLRkoaadKElzKGt;
+		private static readonly IntPtr NativeFieldInfoPtr_ExceptionHandler;
 
 		/// <summary>
 		/// Native method handles passed to il2cpp_runtime_invoke; a zero handle here would make the
@@ -494,9 +491,9 @@ namespace Rewired
 
 		private static readonly IntPtr NativeMethodInfoPtr_RemoveAllEventListeners_Public_Void_1;
 
-		private static readonly IntPtr NativeMethodInfoPtr_BfZCpUuqHPoppvGVojlpzgjDqhK_Internal_Void_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AddEventListeners_Internal_Void_Object_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_pswDQdAmnpswGGXBBPipNxdRrvT_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Initialize_Internal_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Boolean_Context_0;
 
@@ -504,7 +501,7 @@ namespace Rewired
 
 		private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Void_1;
 
-		private static readonly IntPtr NativeMethodInfoPtr_jNjPjsQhshwJfhOYIZwIDgnDSTs_Private_Boolean_Context_Options_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CanStart_Private_Boolean_Context_Options_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_BVBifaCMdhgaNaqvaGLeRANYQCbK_Private_Static_Void_Exception_0;
 
