@@ -12,7 +12,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			// The field holds a raw object pointer at an offset looked up at runtime, so the
 			// managed layout is never assumed; a zero pointer becomes null rather than a wrapper
 			// around nothing.
-			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hPsEsdYcrbKQHNBLigQiCsPXgmPd));
+			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceHandle));
 			Configuration result;
 			if (value == IntPtr.Zero)
 			{
@@ -30,7 +30,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		// null-tolerant pointer conversion rather than the NotNull one.
 		set
 		{
-			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hPsEsdYcrbKQHNBLigQiCsPXgmPd)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceHandle)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -38,7 +38,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rstznUjovUjMnlhaAzWtCVjmkhH));
+			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputState));
 			NativeInvokeCallback result;
 			if (value == IntPtr.Zero)
 			{
@@ -52,7 +52,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rstznUjovUjMnlhaAzWtCVjmkhH)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputState)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -64,7 +64,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			// Static fields have no instance base address, so the value is copied out through the
 			// runtime into a zeroed local; if the copy writes nothing, the default value is
 			// returned.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PPmarhdMDTvEACQKMxwcgYJqgqhA, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultProvider, &value);
 			return value;
 		}
 	}
@@ -75,7 +75,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		{
 			// This takes the address of the field itself rather than reading a pointer from it,
 			// because the field holds a value type stored inline in the object.
-			IntPtr intPtr = (IntPtr)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lUnHaTVwhVyrBszoPIDDJjMDXNl));
+			IntPtr intPtr = (IntPtr)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Status));
 			// Boxing copies the inline value into a new runtime object, so changes made through
 			// the returned wrapper never reach this instance's field.
 			return new NativeStructs.BoxedPosition(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeStructs.BoxedPosition>.NativeClassPtr, intPtr));
@@ -86,7 +86,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IgnnCQEEjpHleCwVUhKPmadRwbps));
+			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReportBuffer));
 			Rewired.Utils.Classes.Data.NativeBuffer result;
 			if (value == IntPtr.Zero)
 			{
@@ -100,7 +100,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IgnnCQEEjpHleCwVUhKPmadRwbps)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReportBuffer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -111,7 +111,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			IntPtr value = default(IntPtr);
 			// The static field is read into a local before the zero check, so an unset field
 			// yields null instead of an array wrapper over a zero pointer.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ELUEfMTXGbdkiCrnzYhBqXoIfLy, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VibrationStates, &value);
 			IntPtr intPtr = value;
 			Il2CppReferenceArray<VibrationState> result;
 			if (intPtr == IntPtr.Zero)
@@ -128,7 +128,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		{
 			// The setter passes the object pointer itself as the value, and a null array clears
 			// the static field.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ELUEfMTXGbdkiCrnzYhBqXoIfLy, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_VibrationStates, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -136,7 +136,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LdWHKiGiWmFgLklfOAUZoMSpExhD));
+			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStates));
 			NativeDeviceWrapper result;
 			if (value == IntPtr.Zero)
 			{
@@ -150,7 +150,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LdWHKiGiWmFgLklfOAUZoMSpExhD)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStates)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -158,7 +158,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AbhjJOfaHhNhtSRvkJWWxRrPjlv));
+			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceInfoValue));
 			RawKeyboardState result;
 			if (value == IntPtr.Zero)
 			{
@@ -172,7 +172,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AbhjJOfaHhNhtSRvkJWWxRrPjlv)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceInfoValue)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -181,11 +181,11 @@ public partial class ComponentHost : Il2CppSystem.Object
 		get
 		{
 			// A bool field is read as a single byte, and any nonzero byte counts as true.
-			return *(byte*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk)) != 0;
+			return *(byte*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected)) != 0;
 		}
 		set
 		{
-			*(byte*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk)) = (value ? ((byte)1) : ((byte)0));
+			*(byte*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -196,7 +196,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			IntPtr value = default(IntPtr);
 			// An unset callback field reads as zero and is returned as null, so check for null
 			// before invoking.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_rSSTkyZGtPShCGGKAGLWlsYsAJE, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ReportReceived, &value);
 			IntPtr intPtr = value;
 			Il2CppSystem.Action<JoystickProxy2> result;
 			if (intPtr == IntPtr.Zero)
@@ -211,7 +211,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_rSSTkyZGtPShCGGKAGLWlsYsAJE, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ReportReceived, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

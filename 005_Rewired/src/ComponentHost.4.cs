@@ -6,7 +6,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 {
 	public sealed partial class ReferenceSlot : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeFieldInfoPtr_dqfBRuXIyUsfNGgTJyFriUokegW;
+		private static readonly IntPtr NativeFieldInfoPtr_Resource;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
@@ -21,7 +21,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			// Class init runs before any field or method lookup so the native statics exist before
 			// a wrapper reads or invokes anything.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ComponentHost.ReferenceSlot>.NativeClassPtr);
-			ComponentHost.ReferenceSlot.NativeFieldInfoPtr_dqfBRuXIyUsfNGgTJyFriUokegW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.ReferenceSlot>.NativeClassPtr, "dqfBRuXIyUsfNGgTJyFriUokegW");
+			ComponentHost.ReferenceSlot.NativeFieldInfoPtr_Resource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.ReferenceSlot>.NativeClassPtr, "dqfBRuXIyUsfNGgTJyFriUokegW");
 			// Methods are resolved by metadata token rather than by name; the tokens must match
 			// the loaded game binary exactly or the wrong method is invoked.
 			ComponentHost.ReferenceSlot.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentHost.ReferenceSlot>.NativeClassPtr, 100664044);
@@ -41,7 +41,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			{
 				// The field address is the native object pointer plus the runtime-reported offset;
 				// the NotNull call throws instead of reading at an offset from address zero.
-				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.ReferenceSlot.NativeFieldInfoPtr_dqfBRuXIyUsfNGgTJyFriUokegW));
+				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.ReferenceSlot.NativeFieldInfoPtr_Resource));
 				IntPtr intPtr = *(IntPtr*)(void*)value;
 				JoystickProxy2 result;
 				// A zero native reference maps to null, so callers must check for null rather than
@@ -62,7 +62,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			{
 				// Writing stores the raw native pointer with no type check; assigning null stores
 				// zero because the plain ToPtr variant is used here.
-				IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.ReferenceSlot.NativeFieldInfoPtr_dqfBRuXIyUsfNGgTJyFriUokegW));
+				IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.ReferenceSlot.NativeFieldInfoPtr_Resource));
 				*(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}

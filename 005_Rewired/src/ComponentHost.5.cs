@@ -7,14 +7,14 @@ public partial class ComponentHost : Il2CppSystem.Object
     {
         private static readonly IntPtr parentFieldInfo;
 
-        private static readonly IntPtr NativeFieldInfoPtr_SfzgzsxANAESSEFPwedZekQFmJTy;
+        private static readonly IntPtr NativeFieldInfoPtr_Child;
 
         static Controller2()
         {
             Il2CppClassPointerStore<ComponentHost.Controller2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "Controller2");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ComponentHost.Controller2>.NativeClassPtr);
             parentFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.Controller2>.NativeClassPtr, "parent");
-            NativeFieldInfoPtr_SfzgzsxANAESSEFPwedZekQFmJTy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.Controller2>.NativeClassPtr, "SfzgzsxANAESSEFPwedZekQFmJTy");
+            NativeFieldInfoPtr_Child = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.Controller2>.NativeClassPtr, "SfzgzsxANAESSEFPwedZekQFmJTy");
         }
 
         public Controller2(IntPtr pointer) : base(pointer)
@@ -44,13 +44,13 @@ public partial class ComponentHost : Il2CppSystem.Object
             get
             {
                 // Reads the pointer stored at this object's address plus the field offset.
-                nint ___ptr = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SfzgzsxANAESSEFPwedZekQFmJTy);
+                nint ___ptr = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Child);
                 nint ___val = *(nint*)___ptr;
                 return ___val == IntPtr.Zero ? null : new Configuration.NativeLink(___val);
             }
             set
             {
-                *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SfzgzsxANAESSEFPwedZekQFmJTy)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Child)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         #endregion

@@ -9,75 +9,75 @@ public partial class ComponentHost : Il2CppSystem.Object
 	/// These are handles to native field metadata. Because they are static readonly, they can only
 	/// be assigned during type initialization, which completes before any wrapper method here runs.
 	/// </summary>
-	private static readonly IntPtr NativeFieldInfoPtr_pISRcttEwBAiKAXyMwmEaooqWVUd;
+	private static readonly IntPtr NativeFieldInfoPtr_Entries;
 
-	private static readonly IntPtr NativeFieldInfoPtr_OibHRaZiXpAcfLoVjDrBmzZeCht;
+	private static readonly IntPtr NativeFieldInfoPtr_History;
 
-	private static readonly IntPtr NativeFieldInfoPtr_KtGHhKZYDoUTEhwdDeStaGwdrTC;
+	private static readonly IntPtr NativeFieldInfoPtr_ReadonlyEntries;
 
-	private static readonly IntPtr NativeFieldInfoPtr_XdZyVTuUTwuMPqAFHapNcekpyCHH;
+	private static readonly IntPtr NativeFieldInfoPtr_Info;
 
-	private static readonly IntPtr NativeFieldInfoPtr_wtlpgzIOGGwjnrZqQiXzGjgnddm;
+	private static readonly IntPtr NativeFieldInfoPtr_State;
 
-	private static readonly IntPtr NativeFieldInfoPtr_bGXQNzSEvioOcmEuFaFDKxcDkiO;
+	private static readonly IntPtr NativeFieldInfoPtr_Config;
 
-	private static readonly IntPtr NativeFieldInfoPtr_hlQcVDDVfzVOiEiUXwWdWBHrxwf;
+	private static readonly IntPtr NativeFieldInfoPtr_LoopMode;
 
-	private static readonly IntPtr NativeFieldInfoPtr_oOjJnUifnbHHVeWzjJBbKjAwIgXf;
+	private static readonly IntPtr NativeFieldInfoPtr_IsEnabledRaw;
 
-	private static readonly IntPtr NativeFieldInfoPtr_EyLpEbGHXCaKOdVsUPtCALvngwi;
+	private static readonly IntPtr NativeFieldInfoPtr_IsVisible;
 
-	private static readonly IntPtr NativeFieldInfoPtr_gJTkaRkiDLvkdIdEkCkyGQWzanp;
+	private static readonly IntPtr NativeFieldInfoPtr_IsLocked;
 
-	private static readonly IntPtr NativeFieldInfoPtr_VseSXazkfqABgHyLRRMOCbDHwVW;
+	private static readonly IntPtr NativeFieldInfoPtr_IsReadyRaw;
 
-	private static readonly IntPtr NativeFieldInfoPtr_KMPWONvrTlOYKUKBufKIIeLQHFBI;
+	private static readonly IntPtr NativeFieldInfoPtr_IsActiveRaw;
 
-	private static readonly IntPtr NativeFieldInfoPtr_xjlgeXzUqDBJWlCqoNufWBBtAMI;
+	private static readonly IntPtr NativeFieldInfoPtr_IsDirty;
 
-	private static readonly IntPtr NativeFieldInfoPtr_HLbEMOClEuixQCbPOOTudKgVdGI;
+	private static readonly IntPtr NativeFieldInfoPtr_IsHidden;
 
-	private static readonly IntPtr NativeFieldInfoPtr_LcUzbUpnNPAvKhQXtHFCFIlEwtt;
+	private static readonly IntPtr NativeFieldInfoPtr_IsSelected;
 
-	private static readonly IntPtr NativeFieldInfoPtr_wbpALohfEtyQXLAlggEpqXQLlXxf;
+	private static readonly IntPtr NativeFieldInfoPtr_Count;
 
-	private static readonly IntPtr NativeFieldInfoPtr_LeGBvzgepJEIxOKPpmyhgctfWAt;
+	private static readonly IntPtr NativeFieldInfoPtr_Owner;
 
-	private static readonly IntPtr NativeFieldInfoPtr_PCbIloVGesjZjnnEfiNvMkKsJbN;
+	private static readonly IntPtr NativeFieldInfoPtr_Flags;
 
-	private static readonly IntPtr NativeFieldInfoPtr_YvOsphPxOjEHfIEQQiSmRreIRHM;
+	private static readonly IntPtr NativeFieldInfoPtr_Priority;
 
-	private static readonly IntPtr NativeFieldInfoPtr_QXIdIAdAxMBbOeKAjhiLhCFMxEPw;
+	private static readonly IntPtr NativeFieldInfoPtr_Child;
 
-	private static readonly IntPtr NativeFieldInfoPtr_pbuKnradxvCsPDtkeVuboMdvNRD;
+	private static readonly IntPtr NativeFieldInfoPtr_Address;
 
-	private static readonly IntPtr NativeFieldInfoPtr_pXdkRQppqIhDMmcRBcPtrNvqKpP;
+	private static readonly IntPtr NativeFieldInfoPtr_BaseAddress;
 
-	private static readonly IntPtr NativeFieldInfoPtr_nFGXeXBwRADGNtXfCtSQHOKFHa;
+	private static readonly IntPtr NativeFieldInfoPtr_Watcher2;
 
-	private static readonly IntPtr NativeFieldInfoPtr_ZGNfalvcVSVkvosPdTdMYfhbJqJ;
+	private static readonly IntPtr NativeFieldInfoPtr_Watchers;
 
-	private static readonly IntPtr NativeFieldInfoPtr_TKTEURXVwhZsVCNhyVlijqYaiqD;
+	private static readonly IntPtr NativeFieldInfoPtr_Weight;
 
-	private static readonly IntPtr NativeFieldInfoPtr_hPsEsdYcrbKQHNBLigQiCsPXgmPd;
+	private static readonly IntPtr NativeFieldInfoPtr_DeviceHandle;
 
-	private static readonly IntPtr NativeFieldInfoPtr_rstznUjovUjMnlhaAzWtCVjmkhH;
+	private static readonly IntPtr NativeFieldInfoPtr_InputState;
 
-	private static readonly IntPtr NativeFieldInfoPtr_PPmarhdMDTvEACQKMxwcgYJqgqhA;
+	private static readonly IntPtr NativeFieldInfoPtr_DefaultProvider;
 
-	private static readonly IntPtr NativeFieldInfoPtr_lUnHaTVwhVyrBszoPIDDJjMDXNl;
+	private static readonly IntPtr NativeFieldInfoPtr_Status;
 
-	private static readonly IntPtr NativeFieldInfoPtr_IgnnCQEEjpHleCwVUhKPmadRwbps;
+	private static readonly IntPtr NativeFieldInfoPtr_ReportBuffer;
 
-	private static readonly IntPtr NativeFieldInfoPtr_ELUEfMTXGbdkiCrnzYhBqXoIfLy;
+	private static readonly IntPtr NativeFieldInfoPtr_VibrationStates;
 
-	private static readonly IntPtr NativeFieldInfoPtr_LdWHKiGiWmFgLklfOAUZoMSpExhD;
+	private static readonly IntPtr NativeFieldInfoPtr_ButtonStates;
 
-	private static readonly IntPtr NativeFieldInfoPtr_AbhjJOfaHhNhtSRvkJWWxRrPjlv;
+	private static readonly IntPtr NativeFieldInfoPtr_DeviceInfoValue;
 
-	private static readonly IntPtr NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk;
+	private static readonly IntPtr NativeFieldInfoPtr_IsConnected;
 
-	private static readonly IntPtr NativeFieldInfoPtr_rSSTkyZGtPShCGGKAGLWlsYsAJE;
+	private static readonly IntPtr NativeFieldInfoPtr_ReportReceived;
 
 	/// <summary>
 	/// These are handles to native method metadata, one per wrapped method. The suffix on each name
