@@ -18,8 +18,8 @@ public sealed partial class DeviceSetupConstants : global::Il2CppSystem.Object
         // Field and method handles are resolved once here by native name or metadata token; if the
         // native assembly changes, a lookup can come back empty and calls through it will fail at
         // run time, not at compile time.
-        DeviceSetupConstants.NativeFieldInfoPtr_cNSVQIqUwEUrpLJjXmhpfIhMDmG = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceSetupConstants>.NativeClassPtr, "cNSVQIqUwEUrpLJjXmhpfIhMDmG");
-        DeviceSetupConstants.NativeFieldInfoPtr_giROsSkZeREIygiIugKohzrrDKzB = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceSetupConstants>.NativeClassPtr, "giROsSkZeREIygiIugKohzrrDKzB");
+        DeviceSetupConstants.NativeFieldInfoPtr_ReservedHandle = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceSetupConstants>.NativeClassPtr, "cNSVQIqUwEUrpLJjXmhpfIhMDmG");
+        DeviceSetupConstants.NativeFieldInfoPtr_CurrentStatus = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceSetupConstants>.NativeClassPtr, "giROsSkZeREIygiIugKohzrrDKzB");
         DeviceSetupConstants.NativeMethodInfoPtr_get_MAX_DEVICE_ID_LEN_BufferSizeInBytes_Internal_Static_get_Int32_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceSetupConstants>.NativeClassPtr, 100664468);
         DeviceSetupConstants.NativeMethodInfoPtr_get_MAX_DEVICE_ID_LEN_BufferSizeInChars_Internal_Static_get_Int32_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceSetupConstants>.NativeClassPtr, 100664469);
         DeviceSetupConstants.NativeMethodInfoPtr_get_GUID_BluetoothClassGuid_Internal_Static_get_Guid_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceSetupConstants>.NativeClassPtr, 100664470);
@@ -94,7 +94,7 @@ public sealed partial class DeviceSetupConstants : global::Il2CppSystem.Object
             // The static getter writes the raw field bytes into this local, so its size has to
             // match the native field.
             global::System.IntPtr v0;
-            global::UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(DeviceSetupConstants.NativeFieldInfoPtr_cNSVQIqUwEUrpLJjXmhpfIhMDmG, &v0);
+            global::UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(DeviceSetupConstants.NativeFieldInfoPtr_ReservedHandle, &v0);
             return v0;
         }
     }
@@ -109,7 +109,7 @@ public sealed partial class DeviceSetupConstants : global::Il2CppSystem.Object
             // The native field is copied bit for bit into this enum, so DeviceStatus has to have
             // the same underlying size as the native field.
             DeviceSetupConstants.DeviceStatus v0;
-            global::UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(DeviceSetupConstants.NativeFieldInfoPtr_giROsSkZeREIygiIugKohzrrDKzB, &v0);
+            global::UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(DeviceSetupConstants.NativeFieldInfoPtr_CurrentStatus, &v0);
             return v0;
         }
     }

@@ -9,9 +9,9 @@ public sealed partial class DeviceSetupConstants : Il2CppSystem.Object
 	/// passes one to il2cpp_runtime_invoke, so a getter used before initialization calls through an
 	/// empty pointer.
 	/// </summary>
-	private static readonly nint NativeFieldInfoPtr_cNSVQIqUwEUrpLJjXmhpfIhMDmG;
+	private static readonly nint NativeFieldInfoPtr_ReservedHandle;
 
-	private static readonly nint NativeFieldInfoPtr_giROsSkZeREIygiIugKohzrrDKzB;
+	private static readonly nint NativeFieldInfoPtr_CurrentStatus;
 
 	private static readonly nint NativeMethodInfoPtr_get_MAX_DEVICE_ID_LEN_BufferSizeInBytes_Internal_Static_get_Int32_0;
 
