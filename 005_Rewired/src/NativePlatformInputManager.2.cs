@@ -8,23 +8,23 @@ public unsafe partial class NativePlatformInputManager : Rewired.PlatformInputMa
     /// </summary>
     public NativePlatformInputManager(nint a):base(a){}
 
-    private static readonly nint NativeFieldInfoPtr_ejHThQwkzLsEeSdYMfNWCrwohNH;
-    private static readonly nint NativeFieldInfoPtr_BPRXrmaIquvQPbYfYnZGTSVBHjU;
-    private static readonly nint NativeFieldInfoPtr_WRPMfQvSuzFUZnQqTJFhBMhNDveb;
-    private static readonly nint NativeFieldInfoPtr_LzKAFGreRcEkvvKHAuXhTVDvBXn;
-    private static readonly nint NativeFieldInfoPtr_KRCTSZbJkVAAXevWRcAYGDdRNWX;
-    private static readonly nint NativeFieldInfoPtr_KJbZVGsCMLeIaegnTSGNeKiMnFJ;
-    private static readonly nint NativeFieldInfoPtr_bGXQNzSEvioOcmEuFaFDKxcDkiO;
-    private static readonly nint NativeFieldInfoPtr_XWrmkWPYaFaDkOoFGVtvLSQEXMU;
-    private static readonly nint NativeFieldInfoPtr_xqjXuXVhJkLUouNQaGCTXXYRotq;
-    private static readonly nint NativeFieldInfoPtr_jKZtvewMrKuXItolWSVrlKaayVd;
-    private static readonly nint NativeFieldInfoPtr_ntKtqySFEVXWNGKjPxKJlzkXfSj;
-    private static readonly nint NativeFieldInfoPtr_sdvOijfMvRwyVXowkuPAztmaKfy;
-    private static readonly nint NativeFieldInfoPtr_EyLpEbGHXCaKOdVsUPtCALvngwi;
-    private static readonly nint NativeFieldInfoPtr_gJTkaRkiDLvkdIdEkCkyGQWzanp;
-    private static readonly nint NativeFieldInfoPtr_VseSXazkfqABgHyLRRMOCbDHwVW;
-    private static readonly nint NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf;
-    private static readonly nint NativeFieldInfoPtr_RYEANWYyeJPMudUbLdcIhcjcjxVF;
+    private static readonly nint NativeFieldInfoPtr_Context;
+    private static readonly nint NativeFieldInfoPtr_IsEnabled;
+    private static readonly nint NativeFieldInfoPtr_FrameTimer;
+    private static readonly nint NativeFieldInfoPtr_ChangedNotifier;
+    private static readonly nint NativeFieldInfoPtr_RetryCount;
+    private static readonly nint NativeFieldInfoPtr_ReadyState;
+    private static readonly nint NativeFieldInfoPtr_RuntimeConfig;
+    private static readonly nint NativeFieldInfoPtr_IsInitialized;
+    private static readonly nint NativeFieldInfoPtr_OnControllerDataUpdated;
+    private static readonly nint NativeFieldInfoPtr_FallbackManager;
+    private static readonly nint NativeFieldInfoPtr_ActiveDirection;
+    private static readonly nint NativeFieldInfoPtr_ActiveProfile;
+    private static readonly nint NativeFieldInfoPtr_IsConnected;
+    private static readonly nint NativeFieldInfoPtr_IsPaused;
+    private static readonly nint NativeFieldInfoPtr_IsLocked;
+    private static readonly nint NativeFieldInfoPtr_JoystickMapFactory;
+    private static readonly nint NativeFieldInfoPtr_IdProvider;
     private static readonly nint NativeMethodInfoPtr_set_useXInput_Public_Virtual_Final_New_set_Void_Boolean_0;
     private static readonly nint NativeMethodInfoPtr_Method_Public_Void_ConfigVars_Boolean_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Boolean_Boolean_Boolean_Boolean_0;
     private static readonly nint NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0;
@@ -75,23 +75,23 @@ public unsafe partial class NativePlatformInputManager : Rewired.PlatformInputMa
         NativeFieldInfoPtr_Host = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "VkzBbGeRUnnXrHrpQGmqKclMhBtd");
         NativeFieldInfoPtr_ControllerMaps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "pISRcttEwBAiKAXyMwmEaooqWVUd");
         NativeFieldInfoPtr_Counter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "EoLauytHiwzinKqpwOwHgOPtnBx");
-        NativeFieldInfoPtr_ejHThQwkzLsEeSdYMfNWCrwohNH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "ejHThQwkzLsEeSdYMfNWCrwohNH");
-        NativeFieldInfoPtr_BPRXrmaIquvQPbYfYnZGTSVBHjU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "BPRXrmaIquvQPbYfYnZGTSVBHjU");
-        NativeFieldInfoPtr_WRPMfQvSuzFUZnQqTJFhBMhNDveb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "WRPMfQvSuzFUZnQqTJFhBMhNDveb");
-        NativeFieldInfoPtr_LzKAFGreRcEkvvKHAuXhTVDvBXn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "LzKAFGreRcEkvvKHAuXhTVDvBXn");
-        NativeFieldInfoPtr_KRCTSZbJkVAAXevWRcAYGDdRNWX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "KRCTSZbJkVAAXevWRcAYGDdRNWX");
-        NativeFieldInfoPtr_KJbZVGsCMLeIaegnTSGNeKiMnFJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "KJbZVGsCMLeIaegnTSGNeKiMnFJ");
-        NativeFieldInfoPtr_bGXQNzSEvioOcmEuFaFDKxcDkiO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "bGXQNzSEvioOcmEuFaFDKxcDkiO");
-        NativeFieldInfoPtr_XWrmkWPYaFaDkOoFGVtvLSQEXMU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "XWrmkWPYaFaDkOoFGVtvLSQEXMU");
-        NativeFieldInfoPtr_xqjXuXVhJkLUouNQaGCTXXYRotq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "xqjXuXVhJkLUouNQaGCTXXYRotq");
-        NativeFieldInfoPtr_jKZtvewMrKuXItolWSVrlKaayVd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "jKZtvewMrKuXItolWSVrlKaayVd");
-        NativeFieldInfoPtr_ntKtqySFEVXWNGKjPxKJlzkXfSj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "ntKtqySFEVXWNGKjPxKJlzkXfSj");
-        NativeFieldInfoPtr_sdvOijfMvRwyVXowkuPAztmaKfy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "sdvOijfMvRwyVXowkuPAztmaKfy");
-        NativeFieldInfoPtr_EyLpEbGHXCaKOdVsUPtCALvngwi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "EyLpEbGHXCaKOdVsUPtCALvngwi");
-        NativeFieldInfoPtr_gJTkaRkiDLvkdIdEkCkyGQWzanp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "gJTkaRkiDLvkdIdEkCkyGQWzanp");
-        NativeFieldInfoPtr_VseSXazkfqABgHyLRRMOCbDHwVW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "VseSXazkfqABgHyLRRMOCbDHwVW");
-        NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "AOzKrvqEznLktkUFWLssDNKvFOhf");
-        NativeFieldInfoPtr_RYEANWYyeJPMudUbLdcIhcjcjxVF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "RYEANWYyeJPMudUbLdcIhcjcjxVF");
+        NativeFieldInfoPtr_Context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "ejHThQwkzLsEeSdYMfNWCrwohNH");
+        NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "BPRXrmaIquvQPbYfYnZGTSVBHjU");
+        NativeFieldInfoPtr_FrameTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "WRPMfQvSuzFUZnQqTJFhBMhNDveb");
+        NativeFieldInfoPtr_ChangedNotifier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "LzKAFGreRcEkvvKHAuXhTVDvBXn");
+        NativeFieldInfoPtr_RetryCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "KRCTSZbJkVAAXevWRcAYGDdRNWX");
+        NativeFieldInfoPtr_ReadyState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "KJbZVGsCMLeIaegnTSGNeKiMnFJ");
+        NativeFieldInfoPtr_RuntimeConfig = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "bGXQNzSEvioOcmEuFaFDKxcDkiO");
+        NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "XWrmkWPYaFaDkOoFGVtvLSQEXMU");
+        NativeFieldInfoPtr_OnControllerDataUpdated = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "xqjXuXVhJkLUouNQaGCTXXYRotq");
+        NativeFieldInfoPtr_FallbackManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "jKZtvewMrKuXItolWSVrlKaayVd");
+        NativeFieldInfoPtr_ActiveDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "ntKtqySFEVXWNGKjPxKJlzkXfSj");
+        NativeFieldInfoPtr_ActiveProfile = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "sdvOijfMvRwyVXowkuPAztmaKfy");
+        NativeFieldInfoPtr_IsConnected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "EyLpEbGHXCaKOdVsUPtCALvngwi");
+        NativeFieldInfoPtr_IsPaused = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "gJTkaRkiDLvkdIdEkCkyGQWzanp");
+        NativeFieldInfoPtr_IsLocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "VseSXazkfqABgHyLRRMOCbDHwVW");
+        NativeFieldInfoPtr_JoystickMapFactory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "AOzKrvqEznLktkUFWLssDNKvFOhf");
+        NativeFieldInfoPtr_IdProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "RYEANWYyeJPMudUbLdcIhcjcjxVF");
         // Methods are resolved by metadata token rather than by name. The tokens are consecutive
         // and must match the loaded native assembly; if they do not, these pointers refer to other
         // methods or are zero.

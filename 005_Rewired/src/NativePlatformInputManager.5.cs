@@ -40,11 +40,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(int*)GetFieldAddress(NativeFieldInfoPtr_wBDXdQEwMVwewUaOHjvViStZEsp);
+				return *(int*)GetFieldAddress(NativeFieldInfoPtr_Priority);
 			}
 			set
 			{
-				*(int*)GetFieldAddress(NativeFieldInfoPtr_wBDXdQEwMVwewUaOHjvViStZEsp) = value;
+				*(int*)GetFieldAddress(NativeFieldInfoPtr_Priority) = value;
 			}
 		}
 
@@ -52,11 +52,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(int*)GetFieldAddress(NativeFieldInfoPtr_zPeWMiyXoQSDqwIUsGBrbcNFioF);
+				return *(int*)GetFieldAddress(NativeFieldInfoPtr_Timeout);
 			}
 			set
 			{
-				*(int*)GetFieldAddress(NativeFieldInfoPtr_zPeWMiyXoQSDqwIUsGBrbcNFioF) = value;
+				*(int*)GetFieldAddress(NativeFieldInfoPtr_Timeout) = value;
 			}
 		}
 
@@ -66,11 +66,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				// The Guid is copied out by value, so changing the returned struct leaves the
 				// native field untouched. The setter is the only way to write it back.
-				return *(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_iDKewPiIgsGVfcfcRaEljhYxFsn);
+				return *(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_InstanceId);
 			}
 			set
 			{
-				*(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_iDKewPiIgsGVfcfcRaEljhYxFsn) = value;
+				*(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_InstanceId) = value;
 			}
 		}
 
@@ -80,13 +80,13 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				// Each read converts the native string again, so two reads give separate managed
 				// strings.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_oBWRGPgCGpPkbbxzAKVtEVpnDoq));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_Label));
 			}
 			// Each set creates a new native string and stores its pointer. Other code holding the
 			// old pointer keeps the old text.
 			set
 			{
-				*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_oBWRGPgCGpPkbbxzAKVtEVpnDoq) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_Label) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -94,7 +94,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr ownerPointer = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_gPNeDXDDljEHzhGJsKZwrMWDPRB);
+				IntPtr ownerPointer = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_Owner);
 				// A zero pointer means there is no owner. Each call builds a fresh wrapper, so
 				// compare owners by pointer, not by reference.
 				return ownerPointer == IntPtr.Zero ? null : new JoystickProxy2(ownerPointer);
@@ -102,7 +102,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			// Assigning null stores a zero pointer, which the getter maps back to null.
 			set
 			{
-				*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_gPNeDXDDljEHzhGJsKZwrMWDPRB) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_Owner) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -112,11 +112,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				// The read width follows the enum's underlying type, so it must match the native
 				// field's size.
-				return *(Rewired.Windows.RawInput.DeviceType*)GetFieldAddress(NativeFieldInfoPtr_umAiEMaOFWhPtdHALAcAXCQOWWU);
+				return *(Rewired.Windows.RawInput.DeviceType*)GetFieldAddress(NativeFieldInfoPtr_DeviceKind);
 			}
 			set
 			{
-				*(Rewired.Windows.RawInput.DeviceType*)GetFieldAddress(NativeFieldInfoPtr_umAiEMaOFWhPtdHALAcAXCQOWWU) = value;
+				*(Rewired.Windows.RawInput.DeviceType*)GetFieldAddress(NativeFieldInfoPtr_DeviceKind) = value;
 			}
 		}
 
@@ -124,11 +124,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_XmkvyvToZyRYlYyECxHwBKRwLVJ));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_Path));
 			}
 			set
 			{
-				*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_XmkvyvToZyRYlYyECxHwBKRwLVJ) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_Path) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -136,11 +136,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_xurdEZJxmytLFJOBfbLteaZsRGoV));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_Description));
 			}
 			set
 			{
-				*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_xurdEZJxmytLFJOBfbLteaZsRGoV) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_Description) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -148,11 +148,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_kbdemRJXslkPVWSZKEFHfhFHkIZo));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_Title));
 			}
 			set
 			{
-				*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_kbdemRJXslkPVWSZKEFHfhFHkIZo) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_Title) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -160,11 +160,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(int*)GetFieldAddress(NativeFieldInfoPtr_MJUxrtHjbJMIZCHfdbgGhDNtLbyU);
+				return *(int*)GetFieldAddress(NativeFieldInfoPtr_Generation);
 			}
 			set
 			{
-				*(int*)GetFieldAddress(NativeFieldInfoPtr_MJUxrtHjbJMIZCHfdbgGhDNtLbyU) = value;
+				*(int*)GetFieldAddress(NativeFieldInfoPtr_Generation) = value;
 			}
 		}
 
@@ -172,11 +172,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(int*)GetFieldAddress(NativeFieldInfoPtr_cbwUoQnMfFuypJcfbWlhdjiDMaY);
+				return *(int*)GetFieldAddress(NativeFieldInfoPtr_Revision);
 			}
 			set
 			{
-				*(int*)GetFieldAddress(NativeFieldInfoPtr_cbwUoQnMfFuypJcfbWlhdjiDMaY) = value;
+				*(int*)GetFieldAddress(NativeFieldInfoPtr_Revision) = value;
 			}
 		}
 
@@ -184,11 +184,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_TSjThJVZzybVfxqEQRUeVmTDGaM);
+				return *(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_ClassGuid);
 			}
 			set
 			{
-				*(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_TSjThJVZzybVfxqEQRUeVmTDGaM) = value;
+				*(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_ClassGuid) = value;
 			}
 		}
 
@@ -196,11 +196,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_XqpJGzVtOoajUqoFrHqvwZZngBE);
+				return *(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_ProductGuid);
 			}
 			set
 			{
-				*(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_XqpJGzVtOoajUqoFrHqvwZZngBE) = value;
+				*(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_ProductGuid) = value;
 			}
 		}
 
@@ -208,11 +208,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_fEmUMlfgSUbycQwZGDyiqpWrKGz);
+				return *(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_SerialGuid);
 			}
 			set
 			{
-				*(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_fEmUMlfgSUbycQwZGDyiqpWrKGz) = value;
+				*(Il2CppSystem.Guid*)GetFieldAddress(NativeFieldInfoPtr_SerialGuid) = value;
 			}
 		}
 
@@ -220,11 +220,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(int*)GetFieldAddress(NativeFieldInfoPtr_VYZXZurvTjKeiglioBmnRifFHGlA);
+				return *(int*)GetFieldAddress(NativeFieldInfoPtr_Rank);
 			}
 			set
 			{
-				*(int*)GetFieldAddress(NativeFieldInfoPtr_VYZXZurvTjKeiglioBmnRifFHGlA) = value;
+				*(int*)GetFieldAddress(NativeFieldInfoPtr_Rank) = value;
 			}
 		}
 
@@ -232,11 +232,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(int*)GetFieldAddress(NativeFieldInfoPtr_LyfepmDhMnGcscsXiECZUxtRlLrW);
+				return *(int*)GetFieldAddress(NativeFieldInfoPtr_Version);
 			}
 			set
 			{
-				*(int*)GetFieldAddress(NativeFieldInfoPtr_LyfepmDhMnGcscsXiECZUxtRlLrW) = value;
+				*(int*)GetFieldAddress(NativeFieldInfoPtr_Version) = value;
 			}
 		}
 
@@ -244,11 +244,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(int*)GetFieldAddress(NativeFieldInfoPtr_YnwASSuJnOfudXgUBCXRnPCOJNe);
+				return *(int*)GetFieldAddress(NativeFieldInfoPtr_Sequence);
 			}
 			set
 			{
-				*(int*)GetFieldAddress(NativeFieldInfoPtr_YnwASSuJnOfudXgUBCXRnPCOJNe) = value;
+				*(int*)GetFieldAddress(NativeFieldInfoPtr_Sequence) = value;
 			}
 		}
 
@@ -256,11 +256,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(int*)GetFieldAddress(NativeFieldInfoPtr_YCYLULcqwDyzSdQjRIBOKjPlLtW);
+				return *(int*)GetFieldAddress(NativeFieldInfoPtr_Channel);
 			}
 			set
 			{
-				*(int*)GetFieldAddress(NativeFieldInfoPtr_YCYLULcqwDyzSdQjRIBOKjPlLtW) = value;
+				*(int*)GetFieldAddress(NativeFieldInfoPtr_Channel) = value;
 			}
 		}
 
@@ -268,11 +268,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(int*)GetFieldAddress(NativeFieldInfoPtr_HmdSBvwLatzpRBxOBQkUsMjtYDC);
+				return *(int*)GetFieldAddress(NativeFieldInfoPtr_Bucket);
 			}
 			set
 			{
-				*(int*)GetFieldAddress(NativeFieldInfoPtr_HmdSBvwLatzpRBxOBQkUsMjtYDC) = value;
+				*(int*)GetFieldAddress(NativeFieldInfoPtr_Bucket) = value;
 			}
 		}
 
@@ -280,11 +280,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(int*)GetFieldAddress(NativeFieldInfoPtr_wLzuIybiURkhqQrjpfedbDigNwt);
+				return *(int*)GetFieldAddress(NativeFieldInfoPtr_Depth);
 			}
 			set
 			{
-				*(int*)GetFieldAddress(NativeFieldInfoPtr_wLzuIybiURkhqQrjpfedbDigNwt) = value;
+				*(int*)GetFieldAddress(NativeFieldInfoPtr_Depth) = value;
 			}
 		}
 
@@ -293,11 +293,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			get
 			{
 				// Reads and writes a single byte.
-				return *(bool*)GetFieldAddress(NativeFieldInfoPtr_nSMkKIefEuZGHZMmdLNCdbKtuWz);
+				return *(bool*)GetFieldAddress(NativeFieldInfoPtr_IsEnabled);
 			}
 			set
 			{
-				*(bool*)GetFieldAddress(NativeFieldInfoPtr_nSMkKIefEuZGHZMmdLNCdbKtuWz) = value;
+				*(bool*)GetFieldAddress(NativeFieldInfoPtr_IsEnabled) = value;
 			}
 		}
 
@@ -305,11 +305,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(bool*)GetFieldAddress(NativeFieldInfoPtr_yrFMvEoFsptLLsIcElCGwWqdnUM);
+				return *(bool*)GetFieldAddress(NativeFieldInfoPtr_IsVisible);
 			}
 			set
 			{
-				*(bool*)GetFieldAddress(NativeFieldInfoPtr_yrFMvEoFsptLLsIcElCGwWqdnUM) = value;
+				*(bool*)GetFieldAddress(NativeFieldInfoPtr_IsVisible) = value;
 			}
 		}
 
@@ -317,11 +317,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(bool*)GetFieldAddress(NativeFieldInfoPtr_RkpMTgCUaalcADlbrjXTCNOgfAh);
+				return *(bool*)GetFieldAddress(NativeFieldInfoPtr_IsLocked);
 			}
 			set
 			{
-				*(bool*)GetFieldAddress(NativeFieldInfoPtr_RkpMTgCUaalcADlbrjXTCNOgfAh) = value;
+				*(bool*)GetFieldAddress(NativeFieldInfoPtr_IsLocked) = value;
 			}
 		}
 
@@ -329,11 +329,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		{
 			get
 			{
-				return *(int*)GetFieldAddress(NativeFieldInfoPtr_MYlOJMbPwnHYZfvUFANLiliDCMCj);
+				return *(int*)GetFieldAddress(NativeFieldInfoPtr_Ordinal);
 			}
 			set
 			{
-				*(int*)GetFieldAddress(NativeFieldInfoPtr_MYlOJMbPwnHYZfvUFANLiliDCMCj) = value;
+				*(int*)GetFieldAddress(NativeFieldInfoPtr_Ordinal) = value;
 			}
 		}
 	}

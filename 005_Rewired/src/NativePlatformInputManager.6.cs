@@ -15,7 +15,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             {
                 // The offset is asked of the runtime on every access, so the address follows the
                 // loaded class layout rather than a fixed constant.
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wzZKqBlTnDaGcQhnvobhEIFYFjh);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisValues);
                 // The field stores an object reference, so one more dereference gives the array's
                 // native address.
                 IntPtr pointer = *(IntPtr*)fieldAddress;
@@ -27,7 +27,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             {
                 // Only the stored reference is replaced. Elements of the previous array are not
                 // touched.
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wzZKqBlTnDaGcQhnvobhEIFYFjh);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisValues);
                 *(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -36,13 +36,13 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YebILkSlzUAxzqHcDYzdBNniaIx);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawValues);
                 IntPtr pointer = *(IntPtr*)fieldAddress;
                 return pointer == IntPtr.Zero ? null : new Il2CppStructArray<float>(pointer);
             }
             set
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YebILkSlzUAxzqHcDYzdBNniaIx);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawValues);
                 *(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -54,13 +54,13 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZmPoOMJPJCqnadydohXofjIOHLp);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStates);
                 IntPtr pointer = *(IntPtr*)fieldAddress;
                 return pointer == IntPtr.Zero ? null : new Il2CppStructArray<bool>(pointer);
             }
             set
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZmPoOMJPJCqnadydohXofjIOHLp);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStates);
                 *(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -73,13 +73,13 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ifOegHDRpFSyvWUBaiityglAUiy);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareMap);
                 IntPtr pointer = *(IntPtr*)fieldAddress;
                 return pointer == IntPtr.Zero ? null : new Rewired.HardwareJoystickMap_InputManager(pointer);
             }
             set
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ifOegHDRpFSyvWUBaiityglAUiy);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareMap);
                 *(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -88,13 +88,13 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qlZPMRKRucNvLrFecmrTJEUrbLv);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceSettings);
                 IntPtr pointer = *(IntPtr*)fieldAddress;
                 return pointer == IntPtr.Zero ? null : new AxisMapBuilder(pointer);
             }
             set
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qlZPMRKRucNvLrFecmrTJEUrbLv);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceSettings);
                 *(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -107,13 +107,13 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapFactory);
                 IntPtr pointer = *(IntPtr*)fieldAddress;
                 return pointer == IntPtr.Zero ? null : new Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager>(pointer);
             }
             set
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapFactory);
                 *(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -126,12 +126,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JAGpkuaPWOkqXNymXULjOlUnzys);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected);
                 return *(bool*)fieldAddress;
             }
             set
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JAGpkuaPWOkqXNymXULjOlUnzys);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected);
                 *(bool*)fieldAddress = value;
             }
         }
@@ -143,12 +143,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ojOmlIpLUZyNZqsQwlqOhPYvWWj);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled2);
                 return *(bool*)fieldAddress;
             }
             set
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ojOmlIpLUZyNZqsQwlqOhPYvWWj);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled2);
                 *(bool*)fieldAddress = value;
             }
         }
@@ -157,12 +157,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
                 return *(bool*)fieldAddress;
             }
             set
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
                 *(bool*)fieldAddress = value;
             }
         }
@@ -171,13 +171,13 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zFaggeGulJHOmIDkkByqUAYMTcqP);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExtensionInfo);
                 IntPtr pointer = *(IntPtr*)fieldAddress;
                 return pointer == IntPtr.Zero ? null : new Rewired.Controller.Extension(pointer);
             }
             set
             {
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zFaggeGulJHOmIDkkByqUAYMTcqP);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExtensionInfo);
                 *(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
