@@ -19,7 +19,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			// The field address is the native object's base plus an offset that is queried from
 			// the runtime on every access and never cached here. Each read and write pays for that
 			// lookup.
-			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_DoEIEkTwVAKAtOeDXcuoorpDGSX));
+			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_ButtonStates));
 			Il2CppStructArray<bool> result;
 			// A zero pointer means the native field holds no array. The property then returns
 			// null, not an empty array.
@@ -39,7 +39,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_DoEIEkTwVAKAtOeDXcuoorpDGSX)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_ButtonStates)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -51,7 +51,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_qGiEoqIOFfgMgEcmffppgfvrgeSK));
+			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_AxisStates));
 			Il2CppStructArray<bool> result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -66,7 +66,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_qGiEoqIOFfgMgEcmffppgfvrgeSK)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_AxisStates)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -76,12 +76,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			// A C# bool and the native field are both one byte wide, so the value is read straight
 			// from the field address with no conversion.
-			return *(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_NAvSFrQqmRVqqOJNWNtCHSIQdOXC));
+			return *(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_IsPolling));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			*(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_NAvSFrQqmRVqqOJNWNtCHSIQdOXC)) = value;
+			*(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_IsPolling)) = value;
 		}
 	}
 
@@ -89,12 +89,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 	{
 		get
 		{
-			return *(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_dmbgBmFRAxjEXdvZSjOGZEHEFWwj));
+			return *(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_UseSystemHid));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			*(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_dmbgBmFRAxjEXdvZSjOGZEHEFWwj)) = value;
+			*(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_UseSystemHid)) = value;
 		}
 	}
 
@@ -105,12 +105,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			// The enum is read as raw memory, so its managed underlying size must equal the native
 			// field's. An enum with a different backing type would read or overwrite neighbouring
 			// bytes.
-			return *(Config.UpdateLoopSetting*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_hlQcVDDVfzVOiEiUXwWdWBHrxwf));
+			return *(Config.UpdateLoopSetting*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_LoopSettingMode));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			*(Config.UpdateLoopSetting*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_hlQcVDDVfzVOiEiUXwWdWBHrxwf)) = value;
+			*(Config.UpdateLoopSetting*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_LoopSettingMode)) = value;
 		}
 	}
 
@@ -122,12 +122,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 	{
 		get
 		{
-			return *(UpdateLoopType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_EZTuhRxzpUlIUQVHrlMlCgFOJiA));
+			return *(UpdateLoopType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_UpdateMode));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			*(UpdateLoopType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_EZTuhRxzpUlIUQVHrlMlCgFOJiA)) = value;
+			*(UpdateLoopType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_UpdateMode)) = value;
 		}
 	}
 
@@ -135,12 +135,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 	{
 		get
 		{
-			return *(UpdateLoopType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_cqtQSlvKOjFnEstqgLcVVOuwHKt));
+			return *(UpdateLoopType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_FixedUpdateMode));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			*(UpdateLoopType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_cqtQSlvKOjFnEstqgLcVVOuwHKt)) = value;
+			*(UpdateLoopType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_FixedUpdateMode)) = value;
 		}
 	}
 
@@ -152,7 +152,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_xqjXuXVhJkLUouNQaGCTXXYRotq));
+			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_OnDataUpdated));
 			Il2CppSystem.Action<int, ControllerDataUpdater> result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -167,7 +167,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_xqjXuXVhJkLUouNQaGCTXXYRotq)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_OnDataUpdated)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -175,12 +175,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 	{
 		get
 		{
-			return *(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_myfarBdgviLkJwFEHwtblYTubkw));
+			return *(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_IsInitialized));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			*(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_myfarBdgviLkJwFEHwtblYTubkw)) = value;
+			*(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_IsInitialized)) = value;
 		}
 	}
 
@@ -192,7 +192,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf));
+			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_MapResolver));
 			Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager> result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -207,7 +207,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_MapResolver)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -219,7 +219,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_RYEANWYyeJPMudUbLdcIhcjcjxVF));
+			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_IdProvider));
 			Il2CppSystem.Func<int> result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -234,7 +234,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_RYEANWYyeJPMudUbLdcIhcjcjxVF)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_IdProvider)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -246,7 +246,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			// The runtime writes the field's pointer-sized value through the address it is given.
 			// That is why the local's address is passed and the pointer is read back from the
 			// local.
-			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_POCvJLkdEmiCfxgqHmWcoxXYgRp, (void*)(&intPtr));
+			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_KnownGuids, (void*)(&intPtr));
 			IntPtr intPtr2 = intPtr;
 			Il2CppStructArray<Il2CppSystem.Guid> result;
 			if (intPtr2 == (IntPtr)0)
@@ -265,7 +265,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			// A static field belongs to no instance, so there is no this-pointer or offset; the
 			// field handle alone identifies it. The value is shared by every adapter, so a change
 			// here affects all of them.
-			IL2CPP.il2cpp_field_static_set_value(PlatformInputAdapter.NativeFieldInfoPtr_POCvJLkdEmiCfxgqHmWcoxXYgRp, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(PlatformInputAdapter.NativeFieldInfoPtr_KnownGuids, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -278,7 +278,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		get
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_xoYCHKKYbsxyyEYnwRLZKCzSmCZ, (void*)(&intPtr));
+			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_DefaultNames, (void*)(&intPtr));
 			IntPtr intPtr2 = intPtr;
 			Il2CppStringArray result;
 			if (intPtr2 == (IntPtr)0)
@@ -294,7 +294,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(PlatformInputAdapter.NativeFieldInfoPtr_xoYCHKKYbsxyyEYnwRLZKCzSmCZ, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(PlatformInputAdapter.NativeFieldInfoPtr_DefaultNames, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -303,7 +303,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		get
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_vhWrGdBHcjjknIvoEqlnwqUoLCp, (void*)(&intPtr));
+			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_ExcludedNames, (void*)(&intPtr));
 			IntPtr intPtr2 = intPtr;
 			Il2CppStringArray result;
 			if (intPtr2 == (IntPtr)0)
@@ -319,7 +319,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(PlatformInputAdapter.NativeFieldInfoPtr_vhWrGdBHcjjknIvoEqlnwqUoLCp, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(PlatformInputAdapter.NativeFieldInfoPtr_ExcludedNames, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -384,31 +384,31 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "CvSMRIiFJiJoVYjbiXRThmJkHUE");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr);
-			NativeFieldInfoPtr_NAvSFrQqmRVqqOJNWNtCHSIQdOXC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "NAvSFrQqmRVqqOJNWNtCHSIQdOXC");
-			NativeFieldInfoPtr_wBDXdQEwMVwewUaOHjvViStZEsp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "wBDXdQEwMVwewUaOHjvViStZEsp");
-			NativeFieldInfoPtr_exzkGtWrNOsFLrflKPENaJqNGYi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "exzkGtWrNOsFLrflKPENaJqNGYi");
-			NativeFieldInfoPtr_iDKewPiIgsGVfcfcRaEljhYxFsn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "iDKewPiIgsGVfcfcRaEljhYxFsn");
-			NativeFieldInfoPtr_oBWRGPgCGpPkbbxzAKVtEVpnDoq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "oBWRGPgCGpPkbbxzAKVtEVpnDoq");
-			NativeFieldInfoPtr_TSjThJVZzybVfxqEQRUeVmTDGaM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "TSjThJVZzybVfxqEQRUeVmTDGaM");
-			NativeFieldInfoPtr_fkVgdiGBjLFkebvpbIrcPwGBSFkq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "fkVgdiGBjLFkebvpbIrcPwGBSFkq");
-			NativeFieldInfoPtr_LXUdSBCXrxMckjyInAaPbvwhIdmN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "LXUdSBCXrxMckjyInAaPbvwhIdmN");
-			NativeFieldInfoPtr_RkpMTgCUaalcADlbrjXTCNOgfAh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "RkpMTgCUaalcADlbrjXTCNOgfAh");
-			NativeFieldInfoPtr_GmdgsDoZUQbdwTNGYGQheFzZjSc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "GmdgsDoZUQbdwTNGYGQheFzZjSc");
-			NativeFieldInfoPtr_NIIjBxZwsTEEqkAuAPqPPIroJEm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "NIIjBxZwsTEEqkAuAPqPPIroJEm");
-			NativeFieldInfoPtr_fvyPtlmXlCvHLhGydemlPvUoOCA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "fvyPtlmXlCvHLhGydemlPvUoOCA");
-			NativeFieldInfoPtr_wHifvfejWJhllScQsdhlQzqQmYW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "wHifvfejWJhllScQsdhlQzqQmYW");
-			NativeFieldInfoPtr_jzFEGNkGXcKwZSSdUEaxUpRoSOE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "jzFEGNkGXcKwZSSdUEaxUpRoSOE");
-			NativeFieldInfoPtr_YCYLULcqwDyzSdQjRIBOKjPlLtW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "YCYLULcqwDyzSdQjRIBOKjPlLtW");
-			NativeFieldInfoPtr_HmdSBvwLatzpRBxOBQkUsMjtYDC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "HmdSBvwLatzpRBxOBQkUsMjtYDC");
-			NativeFieldInfoPtr_wzZKqBlTnDaGcQhnvobhEIFYFjh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "wzZKqBlTnDaGcQhnvobhEIFYFjh");
-			NativeFieldInfoPtr_YebILkSlzUAxzqHcDYzdBNniaIx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "YebILkSlzUAxzqHcDYzdBNniaIx");
-			NativeFieldInfoPtr_ifOegHDRpFSyvWUBaiityglAUiy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "ifOegHDRpFSyvWUBaiityglAUiy");
-			NativeFieldInfoPtr_ZwJgURTpaQRDwaHutyqJSMFmyyR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "ZwJgURTpaQRDwaHutyqJSMFmyyR");
-			NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "AOzKrvqEznLktkUFWLssDNKvFOhf");
-			NativeFieldInfoPtr_MymghnYppgIHpHFLdGnsZMIQrIa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "MymghnYppgIHpHFLdGnsZMIQrIa");
-			NativeFieldInfoPtr_KKLdtOjbvSsKRcQpWerzocYTYUt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "KKLdtOjbvSsKRcQpWerzocYTYUt");
+			NativeFieldInfoPtr_IsActive2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "NAvSFrQqmRVqqOJNWNtCHSIQdOXC");
+			NativeFieldInfoPtr_ProductId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "wBDXdQEwMVwewUaOHjvViStZEsp");
+			NativeFieldInfoPtr_VendorId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "exzkGtWrNOsFLrflKPENaJqNGYi");
+			NativeFieldInfoPtr_InstanceGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "iDKewPiIgsGVfcfcRaEljhYxFsn");
+			NativeFieldInfoPtr_DeviceName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "oBWRGPgCGpPkbbxzAKVtEVpnDoq");
+			NativeFieldInfoPtr_ProductGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "TSjThJVZzybVfxqEQRUeVmTDGaM");
+			NativeFieldInfoPtr_HardwareType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "fkVgdiGBjLFkebvpbIrcPwGBSFkq");
+			NativeFieldInfoPtr_SubType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "LXUdSBCXrxMckjyInAaPbvwhIdmN");
+			NativeFieldInfoPtr_IsXInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "RkpMTgCUaalcADlbrjXTCNOgfAh");
+			NativeFieldInfoPtr_IsSupported = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "GmdgsDoZUQbdwTNGYGQheFzZjSc");
+			NativeFieldInfoPtr_HasRumble = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "NIIjBxZwsTEEqkAuAPqPPIroJEm");
+			NativeFieldInfoPtr_IsBridged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "fvyPtlmXlCvHLhGydemlPvUoOCA");
+			NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "wHifvfejWJhllScQsdhlQzqQmYW");
+			NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "jzFEGNkGXcKwZSSdUEaxUpRoSOE");
+			NativeFieldInfoPtr_Capabilities = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "YCYLULcqwDyzSdQjRIBOKjPlLtW");
+			NativeFieldInfoPtr_Revision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "HmdSBvwLatzpRBxOBQkUsMjtYDC");
+			NativeFieldInfoPtr_AxisValues = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "wzZKqBlTnDaGcQhnvobhEIFYFjh");
+			NativeFieldInfoPtr_ButtonStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "YebILkSlzUAxzqHcDYzdBNniaIx");
+			NativeFieldInfoPtr_HardwareMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "ifOegHDRpFSyvWUBaiityglAUiy");
+			NativeFieldInfoPtr_Mapping = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "ZwJgURTpaQRDwaHutyqJSMFmyyR");
+			NativeFieldInfoPtr_MapResolver = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "AOzKrvqEznLktkUFWLssDNKvFOhf");
+			NativeFieldInfoPtr_OnChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "MymghnYppgIHpHFLdGnsZMIQrIa");
+			NativeFieldInfoPtr_IsDirty = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "KKLdtOjbvSsKRcQpWerzocYTYUt");
 			isActiveFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "isActive");
-			NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "ULtNbAdQKDSpgmHwHCAaqIfKrUk");
+			NativeFieldInfoPtr_IsLocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, "ULtNbAdQKDSpgmHwHCAaqIfKrUk");
 			NativeMethodInfoPtr_get_instanceName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "get_instanceName", "System.String");
 			NativeMethodInfoPtr_get_productName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "get_productName", "System.String");
 			NativeMethodInfoPtr_get_isConnected_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "get_isConnected", "System.Boolean");
@@ -447,55 +447,55 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		/// the runtime with no check for zero, so each one must be assigned before the member that
 		/// uses it is touched.
 		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr_NAvSFrQqmRVqqOJNWNtCHSIQdOXC;
+		private static readonly IntPtr NativeFieldInfoPtr_IsActive2;
 
-		private static readonly IntPtr NativeFieldInfoPtr_wBDXdQEwMVwewUaOHjvViStZEsp;
+		private static readonly IntPtr NativeFieldInfoPtr_ProductId;
 
-		private static readonly IntPtr NativeFieldInfoPtr_exzkGtWrNOsFLrflKPENaJqNGYi;
+		private static readonly IntPtr NativeFieldInfoPtr_VendorId;
 
-		private static readonly IntPtr NativeFieldInfoPtr_iDKewPiIgsGVfcfcRaEljhYxFsn;
+		private static readonly IntPtr NativeFieldInfoPtr_InstanceGuid;
 
-		private static readonly IntPtr NativeFieldInfoPtr_oBWRGPgCGpPkbbxzAKVtEVpnDoq;
+		private static readonly IntPtr NativeFieldInfoPtr_DeviceName;
 
-		private static readonly IntPtr NativeFieldInfoPtr_TSjThJVZzybVfxqEQRUeVmTDGaM;
+		private static readonly IntPtr NativeFieldInfoPtr_ProductGuid;
 
-		private static readonly IntPtr NativeFieldInfoPtr_fkVgdiGBjLFkebvpbIrcPwGBSFkq;
+		private static readonly IntPtr NativeFieldInfoPtr_HardwareType;
 
-		private static readonly IntPtr NativeFieldInfoPtr_LXUdSBCXrxMckjyInAaPbvwhIdmN;
+		private static readonly IntPtr NativeFieldInfoPtr_SubType;
 
-		private static readonly IntPtr NativeFieldInfoPtr_RkpMTgCUaalcADlbrjXTCNOgfAh;
+		private static readonly IntPtr NativeFieldInfoPtr_IsXInput;
 
-		private static readonly IntPtr NativeFieldInfoPtr_GmdgsDoZUQbdwTNGYGQheFzZjSc;
+		private static readonly IntPtr NativeFieldInfoPtr_IsSupported;
 
-		private static readonly IntPtr NativeFieldInfoPtr_NIIjBxZwsTEEqkAuAPqPPIroJEm;
+		private static readonly IntPtr NativeFieldInfoPtr_HasRumble;
 
-		private static readonly IntPtr NativeFieldInfoPtr_fvyPtlmXlCvHLhGydemlPvUoOCA;
+		private static readonly IntPtr NativeFieldInfoPtr_IsBridged;
 
-		private static readonly IntPtr NativeFieldInfoPtr_wHifvfejWJhllScQsdhlQzqQmYW;
+		private static readonly IntPtr NativeFieldInfoPtr_Index;
 
-		private static readonly IntPtr NativeFieldInfoPtr_jzFEGNkGXcKwZSSdUEaxUpRoSOE;
+		private static readonly IntPtr NativeFieldInfoPtr_Flags;
 
-		private static readonly IntPtr NativeFieldInfoPtr_YCYLULcqwDyzSdQjRIBOKjPlLtW;
+		private static readonly IntPtr NativeFieldInfoPtr_Capabilities;
 
-		private static readonly IntPtr NativeFieldInfoPtr_HmdSBvwLatzpRBxOBQkUsMjtYDC;
+		private static readonly IntPtr NativeFieldInfoPtr_Revision;
 
-		private static readonly IntPtr NativeFieldInfoPtr_wzZKqBlTnDaGcQhnvobhEIFYFjh;
+		private static readonly IntPtr NativeFieldInfoPtr_AxisValues;
 
-		private static readonly IntPtr NativeFieldInfoPtr_YebILkSlzUAxzqHcDYzdBNniaIx;
+		private static readonly IntPtr NativeFieldInfoPtr_ButtonStates;
 
-		private static readonly IntPtr NativeFieldInfoPtr_ifOegHDRpFSyvWUBaiityglAUiy;
+		private static readonly IntPtr NativeFieldInfoPtr_HardwareMap;
 
-		private static readonly IntPtr NativeFieldInfoPtr_ZwJgURTpaQRDwaHutyqJSMFmyyR;
+		private static readonly IntPtr NativeFieldInfoPtr_Mapping;
 
-		private static readonly IntPtr NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf;
+		private static readonly IntPtr NativeFieldInfoPtr_MapResolver;
 
-		private static readonly IntPtr NativeFieldInfoPtr_MymghnYppgIHpHFLdGnsZMIQrIa;
+		private static readonly IntPtr NativeFieldInfoPtr_OnChanged;
 
-		private static readonly IntPtr NativeFieldInfoPtr_KKLdtOjbvSsKRcQpWerzocYTYUt;
+		private static readonly IntPtr NativeFieldInfoPtr_IsDirty;
 
 		private static readonly IntPtr isActiveFieldInfoPtr;
 
-		private static readonly IntPtr NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk;
+		private static readonly IntPtr NativeFieldInfoPtr_IsLocked;
 
 		private static readonly IntPtr NativeMethodInfoPtr_get_instanceName_Public_get_String_0;
 

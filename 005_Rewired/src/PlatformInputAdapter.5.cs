@@ -34,7 +34,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 				// runtime on each call and added to the object's base address. For example, base
 				// 0x2000 with offset 0x14 gives 0x2014. This call throws when the wrapper holds no
 				// native object, so no access goes through a zero base.
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_NAvSFrQqmRVqqOJNWNtCHSIQdOXC);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsActive2);
 				// The pointer type must match the native field's size exactly (bool is 1 byte, int
 				// 4, Guid 16), or neighbouring fields are read or overwritten.
 				return *(bool*)((void*)pointer);
@@ -43,7 +43,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			{
 				// Writes land straight in native memory with no validation and no change
 				// notification; OnChanged and IsDirty are not touched here.
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_NAvSFrQqmRVqqOJNWNtCHSIQdOXC);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsActive2);
 				*(bool*)((void*)pointer) = value;
 			}
 		}
@@ -52,12 +52,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_wBDXdQEwMVwewUaOHjvViStZEsp);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ProductId);
 				return *(int*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_wBDXdQEwMVwewUaOHjvViStZEsp);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ProductId);
 				*(int*)((void*)pointer) = value;
 			}
 		}
@@ -66,12 +66,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_exzkGtWrNOsFLrflKPENaJqNGYi);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_VendorId);
 				return *(int*)((void*)pointer);
 			}
 			set
 			{
-			    IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_exzkGtWrNOsFLrflKPENaJqNGYi);
+			    IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_VendorId);
 				*(int*)((void*)pointer) = value;
 			}
 		}
@@ -80,14 +80,14 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_iDKewPiIgsGVfcfcRaEljhYxFsn);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_InstanceGuid);
 				// The Guid is copied out by value, so changing the returned struct does not update
 				// the controller.
 				return *(Il2CppSystem.Guid*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_iDKewPiIgsGVfcfcRaEljhYxFsn);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_InstanceGuid);
 				*(Il2CppSystem.Guid*)((void*)pointer) = value;
 			}
 		}
@@ -96,7 +96,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_oBWRGPgCGpPkbbxzAKVtEVpnDoq);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_DeviceName);
 				// The field holds a pointer to a native string, not the characters themselves.
 				IntPtr v = *(IntPtr*)((void*)pointer);
 				// Converts to a new managed string on every read, so cache the result where it is
@@ -105,7 +105,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_oBWRGPgCGpPkbbxzAKVtEVpnDoq);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_DeviceName);
 				// Allocates a new native string on each assignment and stores only its pointer;
 				// the previous string is not reused.
 				IntPtr v = IL2CPP.ManagedStringToIl2Cpp(value);
@@ -117,12 +117,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_TSjThJVZzybVfxqEQRUeVmTDGaM);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ProductGuid);
 				return *(Il2CppSystem.Guid*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_TSjThJVZzybVfxqEQRUeVmTDGaM);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ProductGuid);
 				*(Il2CppSystem.Guid*)((void*)pointer) = value;
 			}
 		}
@@ -131,14 +131,14 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_fkVgdiGBjLFkebvpbIrcPwGBSFkq);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_HardwareType);
 				// Enum fields are copied as raw values, so the managed enum's underlying type must
 				// match the native field's width.
 				return *(Rewired.Libraries.SharpDX.XInput.DeviceType*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_fkVgdiGBjLFkebvpbIrcPwGBSFkq);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_HardwareType);
 				*(Rewired.Libraries.SharpDX.XInput.DeviceType*)((void*)pointer) = value;
 			}
 		}
@@ -147,12 +147,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_LXUdSBCXrxMckjyInAaPbvwhIdmN);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_SubType);
 				return *(Rewired.Platforms.XInputDeviceSubType*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_LXUdSBCXrxMckjyInAaPbvwhIdmN);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_SubType);
 				*(Rewired.Platforms.XInputDeviceSubType*)((void*)pointer) = value;
 			}
 		}
@@ -161,12 +161,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_RkpMTgCUaalcADlbrjXTCNOgfAh);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsXInput);
 				return *(bool*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_RkpMTgCUaalcADlbrjXTCNOgfAh);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsXInput);
 				*(bool*)((void*)pointer) = value;
 			}
 		}
@@ -175,12 +175,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_GmdgsDoZUQbdwTNGYGQheFzZjSc);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsSupported);
 				return *(bool*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_GmdgsDoZUQbdwTNGYGQheFzZjSc);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsSupported);
 				*(bool*)((void*)pointer) = value;
 			}
 		}
@@ -189,12 +189,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_NIIjBxZwsTEEqkAuAPqPPIroJEm);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_HasRumble);
 				return *(bool*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_NIIjBxZwsTEEqkAuAPqPPIroJEm);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_HasRumble);
 				*(bool*)((void*)pointer) = value;
 			}
 		}
@@ -203,12 +203,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_fvyPtlmXlCvHLhGydemlPvUoOCA);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsBridged);
 				return *(bool*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_fvyPtlmXlCvHLhGydemlPvUoOCA);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsBridged);
 				*(bool*)((void*)pointer) = value;
 			}
 		}
@@ -217,12 +217,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_wHifvfejWJhllScQsdhlQzqQmYW);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Index);
 				return *(int*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_wHifvfejWJhllScQsdhlQzqQmYW);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Index);
 				*(int*)((void*)pointer) = value;
 			}
 		}
@@ -234,12 +234,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_jzFEGNkGXcKwZSSdUEaxUpRoSOE);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Flags);
 				return *(int*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_jzFEGNkGXcKwZSSdUEaxUpRoSOE);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Flags);
 				*(int*)((void*)pointer) = value;
 			}
 		}
@@ -248,12 +248,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_YCYLULcqwDyzSdQjRIBOKjPlLtW);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Capabilities);
 				return *(int*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_YCYLULcqwDyzSdQjRIBOKjPlLtW);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Capabilities);
 				*(int*)((void*)pointer) = value;
 			}
 		}
@@ -262,12 +262,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_HmdSBvwLatzpRBxOBQkUsMjtYDC);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Revision);
 				return *(int*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_HmdSBvwLatzpRBxOBQkUsMjtYDC);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Revision);
 				*(int*)((void*)pointer) = value;
 			}
 		}
@@ -276,7 +276,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_wzZKqBlTnDaGcQhnvobhEIFYFjh);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_AxisValues);
 				IntPtr intPtr = *(IntPtr*)((void*)pointer);
 				// A zero pointer maps to null, so callers must check for null before indexing. A
 				// non-zero pointer gets a new wrapper on every read, so two reads are equal in
@@ -287,7 +287,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			{
 				// Uses the conversion that accepts null, so assigning null stores a zero pointer
 				// and clears the array.
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_wzZKqBlTnDaGcQhnvobhEIFYFjh);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_AxisValues);
 				*(IntPtr*)((void*)pointer) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -296,7 +296,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_YebILkSlzUAxzqHcDYzdBNniaIx);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ButtonStates);
 				IntPtr intPtr = *(IntPtr*)((void*)pointer);
 				// Same rule as AxisValues: zero gives null, otherwise a new wrapper over the same
 				// native array, and element writes through it change the live button state.
@@ -304,7 +304,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_YebILkSlzUAxzqHcDYzdBNniaIx);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ButtonStates);
 				*(IntPtr*)((void*)pointer) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -313,7 +313,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ifOegHDRpFSyvWUBaiityglAUiy);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_HardwareMap);
 				IntPtr intPtr = *(IntPtr*)((void*)pointer);
 				// Returns null when no hardware map has been assigned; callers that need a map may
 				// have to get one through MapResolver.
@@ -321,7 +321,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			}
 			set
 			{
-			    IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ifOegHDRpFSyvWUBaiityglAUiy);
+			    IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_HardwareMap);
 				*(IntPtr*)((void*)pointer) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -330,7 +330,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ZwJgURTpaQRDwaHutyqJSMFmyyR);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Mapping);
 				IntPtr intPtr = *(IntPtr*)((void*)pointer);
 				// A new wrapper is made around the same native object on every read, so state set
 				// on one returned wrapper is visible through the next.
@@ -338,7 +338,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ZwJgURTpaQRDwaHutyqJSMFmyyR);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_Mapping);
 				*(IntPtr*)((void*)pointer) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -347,7 +347,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_MapResolver);
 				IntPtr intPtr = *(IntPtr*)((void*)pointer);
 				// An unset callback reads as null; check for null before Invoke, or the call
 				// throws.
@@ -361,7 +361,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_MapResolver);
 				*(IntPtr*)((void*)pointer) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -370,7 +370,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_MymghnYppgIHpHFLdGnsZMIQrIa);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_OnChanged);
 				IntPtr intPtr = *(IntPtr*)((void*)pointer);
 				if (intPtr == IntPtr.Zero)
 				{
@@ -381,7 +381,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_MymghnYppgIHpHFLdGnsZMIQrIa);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_OnChanged);
 				*(IntPtr*)((void*)pointer) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -394,12 +394,12 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			get
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_KKLdtOjbvSsKRcQpWerzocYTYUt);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsDirty);
 				return *(bool*)((void*)pointer);
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_KKLdtOjbvSsKRcQpWerzocYTYUt);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsDirty);
 				*(bool*)((void*)pointer) = value;
 			}
 		}

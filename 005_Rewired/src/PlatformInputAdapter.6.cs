@@ -30,12 +30,12 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
             {
                 // Same pattern as IsActive, but addressed through a field handle set up outside
                 // this part of the class.
-                IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk);
+                IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsLocked);
                 return *(bool*)(void*)value;
             }
             set
             {
-                *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk)) = value;
+                *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsLocked)) = value;
             }
         }
     }

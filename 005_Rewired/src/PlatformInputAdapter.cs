@@ -29,25 +29,25 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_MbWgUnEuKiTUEJEmMUvMiwpvUQiI;
-	private static readonly IntPtr NativeFieldInfoPtr_rdiIqNTTzTKfKQLUXxZdBjzFgYd;
-	private static readonly IntPtr NativeFieldInfoPtr_RIGYrcSdmxNlhxNbCUpGImLFVNe;
-	private static readonly IntPtr NativeFieldInfoPtr_BqidRgkyUYEucnFCsZUbBXxVnaV;
-	private static readonly IntPtr NativeFieldInfoPtr_HBoWtzDTmSVObzQPmNGcSLIYmBw;
-	private static readonly IntPtr NativeFieldInfoPtr_DoEIEkTwVAKAtOeDXcuoorpDGSX;
-	private static readonly IntPtr NativeFieldInfoPtr_qGiEoqIOFfgMgEcmffppgfvrgeSK;
-	private static readonly IntPtr NativeFieldInfoPtr_NAvSFrQqmRVqqOJNWNtCHSIQdOXC;
-	private static readonly IntPtr NativeFieldInfoPtr_dmbgBmFRAxjEXdvZSjOGZEHEFWwj;
-	private static readonly IntPtr NativeFieldInfoPtr_hlQcVDDVfzVOiEiUXwWdWBHrxwf;
-	private static readonly IntPtr NativeFieldInfoPtr_EZTuhRxzpUlIUQVHrlMlCgFOJiA;
-	private static readonly IntPtr NativeFieldInfoPtr_cqtQSlvKOjFnEstqgLcVVOuwHKt;
-	private static readonly IntPtr NativeFieldInfoPtr_xqjXuXVhJkLUouNQaGCTXXYRotq;
-	private static readonly IntPtr NativeFieldInfoPtr_myfarBdgviLkJwFEHwtblYTubkw;
-	private static readonly IntPtr NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf;
-	private static readonly IntPtr NativeFieldInfoPtr_RYEANWYyeJPMudUbLdcIhcjcjxVF;
-	private static readonly IntPtr NativeFieldInfoPtr_POCvJLkdEmiCfxgqHmWcoxXYgRp;
-	private static readonly IntPtr NativeFieldInfoPtr_xoYCHKKYbsxyyEYnwRLZKCzSmCZ;
-	private static readonly IntPtr NativeFieldInfoPtr_vhWrGdBHcjjknIvoEqlnwqUoLCp;
+	private static readonly IntPtr NativeFieldInfoPtr_Controllers;
+	private static readonly IntPtr NativeFieldInfoPtr_IsActive;
+	private static readonly IntPtr NativeFieldInfoPtr_Mapping;
+	private static readonly IntPtr NativeFieldInfoPtr_CurrentDeviceInfo;
+	private static readonly IntPtr NativeFieldInfoPtr_FlagHolder;
+	private static readonly IntPtr NativeFieldInfoPtr_ButtonStates;
+	private static readonly IntPtr NativeFieldInfoPtr_AxisStates;
+	private static readonly IntPtr NativeFieldInfoPtr_IsPolling;
+	private static readonly IntPtr NativeFieldInfoPtr_UseSystemHid;
+	private static readonly IntPtr NativeFieldInfoPtr_LoopSettingMode;
+	private static readonly IntPtr NativeFieldInfoPtr_UpdateMode;
+	private static readonly IntPtr NativeFieldInfoPtr_FixedUpdateMode;
+	private static readonly IntPtr NativeFieldInfoPtr_OnDataUpdated;
+	private static readonly IntPtr NativeFieldInfoPtr_IsInitialized;
+	private static readonly IntPtr NativeFieldInfoPtr_MapResolver;
+	private static readonly IntPtr NativeFieldInfoPtr_IdProvider;
+	private static readonly IntPtr NativeFieldInfoPtr_KnownGuids;
+	private static readonly IntPtr NativeFieldInfoPtr_DefaultNames;
+	private static readonly IntPtr NativeFieldInfoPtr_ExcludedNames;
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Boolean_UpdateLoopSetting_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0;
@@ -84,25 +84,25 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "FXHdRJxNiIqSBRKlLKECgUxEjSL");
 		// Field handles are looked up once here by exact native name. The property accessors use
 		// them on every access to get the field offset.
-		PlatformInputAdapter.NativeFieldInfoPtr_MbWgUnEuKiTUEJEmMUvMiwpvUQiI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "MbWgUnEuKiTUEJEmMUvMiwpvUQiI");
-		PlatformInputAdapter.NativeFieldInfoPtr_rdiIqNTTzTKfKQLUXxZdBjzFgYd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "rdiIqNTTzTKfKQLUXxZdBjzFgYd");
-		PlatformInputAdapter.NativeFieldInfoPtr_RIGYrcSdmxNlhxNbCUpGImLFVNe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "RIGYrcSdmxNlhxNbCUpGImLFVNe");
-		PlatformInputAdapter.NativeFieldInfoPtr_BqidRgkyUYEucnFCsZUbBXxVnaV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "BqidRgkyUYEucnFCsZUbBXxVnaV");
-		PlatformInputAdapter.NativeFieldInfoPtr_HBoWtzDTmSVObzQPmNGcSLIYmBw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "HBoWtzDTmSVObzQPmNGcSLIYmBw");
-		PlatformInputAdapter.NativeFieldInfoPtr_DoEIEkTwVAKAtOeDXcuoorpDGSX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "DoEIEkTwVAKAtOeDXcuoorpDGSX");
-		PlatformInputAdapter.NativeFieldInfoPtr_qGiEoqIOFfgMgEcmffppgfvrgeSK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "qGiEoqIOFfgMgEcmffppgfvrgeSK");
-		PlatformInputAdapter.NativeFieldInfoPtr_NAvSFrQqmRVqqOJNWNtCHSIQdOXC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "NAvSFrQqmRVqqOJNWNtCHSIQdOXC");
-		PlatformInputAdapter.NativeFieldInfoPtr_dmbgBmFRAxjEXdvZSjOGZEHEFWwj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "dmbgBmFRAxjEXdvZSjOGZEHEFWwj");
-		PlatformInputAdapter.NativeFieldInfoPtr_hlQcVDDVfzVOiEiUXwWdWBHrxwf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "hlQcVDDVfzVOiEiUXwWdWBHrxwf");
-		PlatformInputAdapter.NativeFieldInfoPtr_EZTuhRxzpUlIUQVHrlMlCgFOJiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "EZTuhRxzpUlIUQVHrlMlCgFOJiA");
-		PlatformInputAdapter.NativeFieldInfoPtr_cqtQSlvKOjFnEstqgLcVVOuwHKt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "cqtQSlvKOjFnEstqgLcVVOuwHKt");
-		PlatformInputAdapter.NativeFieldInfoPtr_xqjXuXVhJkLUouNQaGCTXXYRotq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "xqjXuXVhJkLUouNQaGCTXXYRotq");
-		PlatformInputAdapter.NativeFieldInfoPtr_myfarBdgviLkJwFEHwtblYTubkw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "myfarBdgviLkJwFEHwtblYTubkw");
-		PlatformInputAdapter.NativeFieldInfoPtr_AOzKrvqEznLktkUFWLssDNKvFOhf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "AOzKrvqEznLktkUFWLssDNKvFOhf");
-		PlatformInputAdapter.NativeFieldInfoPtr_RYEANWYyeJPMudUbLdcIhcjcjxVF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "RYEANWYyeJPMudUbLdcIhcjcjxVF");
-		PlatformInputAdapter.NativeFieldInfoPtr_POCvJLkdEmiCfxgqHmWcoxXYgRp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "POCvJLkdEmiCfxgqHmWcoxXYgRp");
-		PlatformInputAdapter.NativeFieldInfoPtr_xoYCHKKYbsxyyEYnwRLZKCzSmCZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "xoYCHKKYbsxyyEYnwRLZKCzSmCZ");
-		PlatformInputAdapter.NativeFieldInfoPtr_vhWrGdBHcjjknIvoEqlnwqUoLCp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "vhWrGdBHcjjknIvoEqlnwqUoLCp");
+		PlatformInputAdapter.NativeFieldInfoPtr_Controllers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "MbWgUnEuKiTUEJEmMUvMiwpvUQiI");
+		PlatformInputAdapter.NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "rdiIqNTTzTKfKQLUXxZdBjzFgYd");
+		PlatformInputAdapter.NativeFieldInfoPtr_Mapping = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "RIGYrcSdmxNlhxNbCUpGImLFVNe");
+		PlatformInputAdapter.NativeFieldInfoPtr_CurrentDeviceInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "BqidRgkyUYEucnFCsZUbBXxVnaV");
+		PlatformInputAdapter.NativeFieldInfoPtr_FlagHolder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "HBoWtzDTmSVObzQPmNGcSLIYmBw");
+		PlatformInputAdapter.NativeFieldInfoPtr_ButtonStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "DoEIEkTwVAKAtOeDXcuoorpDGSX");
+		PlatformInputAdapter.NativeFieldInfoPtr_AxisStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "qGiEoqIOFfgMgEcmffppgfvrgeSK");
+		PlatformInputAdapter.NativeFieldInfoPtr_IsPolling = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "NAvSFrQqmRVqqOJNWNtCHSIQdOXC");
+		PlatformInputAdapter.NativeFieldInfoPtr_UseSystemHid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "dmbgBmFRAxjEXdvZSjOGZEHEFWwj");
+		PlatformInputAdapter.NativeFieldInfoPtr_LoopSettingMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "hlQcVDDVfzVOiEiUXwWdWBHrxwf");
+		PlatformInputAdapter.NativeFieldInfoPtr_UpdateMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "EZTuhRxzpUlIUQVHrlMlCgFOJiA");
+		PlatformInputAdapter.NativeFieldInfoPtr_FixedUpdateMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "cqtQSlvKOjFnEstqgLcVVOuwHKt");
+		PlatformInputAdapter.NativeFieldInfoPtr_OnDataUpdated = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "xqjXuXVhJkLUouNQaGCTXXYRotq");
+		PlatformInputAdapter.NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "myfarBdgviLkJwFEHwtblYTubkw");
+		PlatformInputAdapter.NativeFieldInfoPtr_MapResolver = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "AOzKrvqEznLktkUFWLssDNKvFOhf");
+		PlatformInputAdapter.NativeFieldInfoPtr_IdProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "RYEANWYyeJPMudUbLdcIhcjcjxVF");
+		PlatformInputAdapter.NativeFieldInfoPtr_KnownGuids = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "POCvJLkdEmiCfxgqHmWcoxXYgRp");
+		PlatformInputAdapter.NativeFieldInfoPtr_DefaultNames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "xoYCHKKYbsxyyEYnwRLZKCzSmCZ");
+		PlatformInputAdapter.NativeFieldInfoPtr_ExcludedNames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, "vhWrGdBHcjjknIvoEqlnwqUoLCp");
 		// Methods are bound by metadata token rather than by name. The tokens must match the
 		// loaded native assembly exactly, or a call will reach the wrong method or none.
 		PlatformInputAdapter.NativeMethodInfoPtr_Method_Public_Void_Boolean_UpdateLoopSetting_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, 100663687);
@@ -160,7 +160,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			// The offset is fetched from the runtime on every access instead of being cached, and
 			// it is added to the current object address.
-			IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_MbWgUnEuKiTUEJEmMUvMiwpvUQiI));
+			IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_Controllers));
 			Il2CppReferenceArray<PlatformInputAdapter.ControllerWrapper> il2CppReferenceArray;
 			// A zero field means the native reference is null. That is reported as null rather
 			// than as a wrapper around a zero pointer.
@@ -179,7 +179,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		// A null value writes a zero pointer, which clears the native reference.
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_MbWgUnEuKiTUEJEmMUvMiwpvUQiI)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_Controllers)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -188,13 +188,13 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		get
 		{
 			// The field is one byte wide. Any nonzero byte reads as true, not just 1.
-			return *(sbyte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_rdiIqNTTzTKfKQLUXxZdBjzFgYd)) != 0;
+			return *(sbyte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_IsActive)) != 0;
 		}
 		// This always writes exactly 0 or 1, so the byte never holds any other value after a
 		// managed write.
 		set
 		{
-			*(sbyte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_rdiIqNTTzTKfKQLUXxZdBjzFgYd)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_IsActive)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -204,7 +204,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			// The read and null handling here match the Controllers property. A zero field yields
 			// null, and anything else yields a new wrapper over the same native object.
-			IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_RIGYrcSdmxNlhxNbCUpGImLFVNe));
+			IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_Mapping));
 			PlatformInputAdapter.ControllerMapping mapping;
 			if (num != IntPtr.Zero)
 			{
@@ -219,7 +219,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		// Assigning null stores a zero pointer in the native field.
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_RIGYrcSdmxNlhxNbCUpGImLFVNe)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_Mapping)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -229,7 +229,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			// A fresh wrapper is created on each read, so keep the result rather than re-reading
 			// it if you need a stable reference.
-			IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_BqidRgkyUYEucnFCsZUbBXxVnaV));
+			IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_CurrentDeviceInfo));
 			PlatformInputAdapter.DeviceInfo deviceInfo;
 			if (num != IntPtr.Zero)
 			{
@@ -245,7 +245,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		// object are visible through this property.
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_BqidRgkyUYEucnFCsZUbBXxVnaV)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_CurrentDeviceInfo)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -254,7 +254,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		get
 		{
 			// A zero field yields null, so callers must check the result before using the holder.
-			IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_HBoWtzDTmSVObzQPmNGcSLIYmBw));
+			IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_FlagHolder));
 			Rewired.Utils.Classes.Utility.ValueWatcher<bool> holder;
 			if (num != IntPtr.Zero)
 			{
@@ -269,7 +269,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		// Assigning null clears the native reference by writing a zero pointer.
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_HBoWtzDTmSVObzQPmNGcSLIYmBw)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_FlagHolder)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 }
