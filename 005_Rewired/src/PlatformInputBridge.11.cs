@@ -8,30 +8,30 @@ public partial class PlatformInputBridge : PlatformInputManager {
 
 	public partial class DeviceRegistry : Il2CppSystem.Object {
 		public sealed partial class ItemEnumerator : Il2CppSystem.Object {
-			private static readonly IntPtr NativeFieldInfoPtr_PwxagYTTHjETdeUJrPkGSsPNRZa;
+			private static readonly IntPtr NativeFieldInfoPtr_Owner;
 			private static readonly IntPtr CapacityFieldPtr;
 			private static readonly IntPtr VersionFieldPtr;
 			private static readonly IntPtr SourceFieldPtr;
-			private static readonly IntPtr NativeFieldInfoPtr_rMZAEdELaRyteNicBEWKGdHAJnZB;
-			private static readonly IntPtr NativeFieldInfoPtr_FWHGneCngCRTlCwZsDuampiJjcOH;
+			private static readonly IntPtr NativeFieldInfoPtr_Target;
+			private static readonly IntPtr NativeFieldInfoPtr_Fallback;
 			private static readonly IntPtr PrimaryFieldPtr;
-			private static readonly IntPtr NativeFieldInfoPtr_sHNAGHFkycEIJXkZFAVwDOQGeZh;
-			private static readonly IntPtr NativeFieldInfoPtr_NbaARAHfgdnUYTFULbAbLVhgIuec;
-			private static readonly IntPtr NativeFieldInfoPtr_qZUFVSynFLVlkqrjrfJBmeAuIByJ;
+			private static readonly IntPtr NativeFieldInfoPtr_Secondary;
+			private static readonly IntPtr NativeFieldInfoPtr_Index;
+			private static readonly IntPtr NativeFieldInfoPtr_Length;
 
 			static ItemEnumerator() {
 				Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge.DeviceRegistry>.NativeClassPtr, "ItemEnumerator");
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr);
-				NativeFieldInfoPtr_PwxagYTTHjETdeUJrPkGSsPNRZa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "PwxagYTTHjETdeUJrPkGSsPNRZa");
+				NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "PwxagYTTHjETdeUJrPkGSsPNRZa");
 				CapacityFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "Capacity");
 				VersionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "Version");
 				SourceFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "Source");
-				NativeFieldInfoPtr_rMZAEdELaRyteNicBEWKGdHAJnZB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "rMZAEdELaRyteNicBEWKGdHAJnZB");
-				NativeFieldInfoPtr_FWHGneCngCRTlCwZsDuampiJjcOH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "FWHGneCngCRTlCwZsDuampiJjcOH");
+				NativeFieldInfoPtr_Target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "rMZAEdELaRyteNicBEWKGdHAJnZB");
+				NativeFieldInfoPtr_Fallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "FWHGneCngCRTlCwZsDuampiJjcOH");
 				PrimaryFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "Primary");
-				NativeFieldInfoPtr_sHNAGHFkycEIJXkZFAVwDOQGeZh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "sHNAGHFkycEIJXkZFAVwDOQGeZh");
-				NativeFieldInfoPtr_NbaARAHfgdnUYTFULbAbLVhgIuec = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "NbaARAHfgdnUYTFULbAbLVhgIuec");
-				NativeFieldInfoPtr_qZUFVSynFLVlkqrjrfJBmeAuIByJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "qZUFVSynFLVlkqrjrfJBmeAuIByJ");
+				NativeFieldInfoPtr_Secondary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "sHNAGHFkycEIJXkZFAVwDOQGeZh");
+				NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "NbaARAHfgdnUYTFULbAbLVhgIuec");
+				NativeFieldInfoPtr_Length = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemEnumerator>.NativeClassPtr, "qZUFVSynFLVlkqrjrfJBmeAuIByJ");
 			}
 
 			public ItemEnumerator(IntPtr pointer) : base(pointer) {
@@ -45,11 +45,11 @@ public partial class PlatformInputBridge : PlatformInputManager {
 			/// </summary>
 			public unsafe PlatformInputBridge.DeviceRegistry.DeviceInfo Owner {
 				get{
-					var ret = *(nint*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PwxagYTTHjETdeUJrPkGSsPNRZa));
+					var ret = *(nint*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 					return ret == 0 ? null : new PlatformInputBridge.DeviceRegistry.DeviceInfo(ret);
 				}
 				set{
-					*(nint*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PwxagYTTHjETdeUJrPkGSsPNRZa)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(nint*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 			
@@ -83,21 +83,21 @@ public partial class PlatformInputBridge : PlatformInputManager {
 			
 			public unsafe PlatformInputBridge.DeviceHandle Target {
 				get{
-					var ret = *(nint*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rMZAEdELaRyteNicBEWKGdHAJnZB));
+					var ret = *(nint*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target));
 					return ret == 0 ? null : new PlatformInputBridge.DeviceHandle(ret);
 				}
 				set{
-					*(nint*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rMZAEdELaRyteNicBEWKGdHAJnZB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(nint*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 			
 			public unsafe PlatformInputBridge.DeviceHandle Fallback {
 				get{
-					var ret = *(nint*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FWHGneCngCRTlCwZsDuampiJjcOH));
+					var ret = *(nint*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Fallback));
 					return ret == 0 ? null : new PlatformInputBridge.DeviceHandle(ret);
 				}
 				set{
-					*(nint*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FWHGneCngCRTlCwZsDuampiJjcOH)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(nint*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Fallback)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 			
@@ -116,28 +116,28 @@ public partial class PlatformInputBridge : PlatformInputManager {
 			
 			public unsafe PlatformInputBridge.DeviceRegistry.ActionBinding Secondary {
 				get{
-					return *(PlatformInputBridge.DeviceRegistry.ActionBinding*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sHNAGHFkycEIJXkZFAVwDOQGeZh));
+					return *(PlatformInputBridge.DeviceRegistry.ActionBinding*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Secondary));
 				}
 				set{
-					*(PlatformInputBridge.DeviceRegistry.ActionBinding*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sHNAGHFkycEIJXkZFAVwDOQGeZh)) = value;
+					*(PlatformInputBridge.DeviceRegistry.ActionBinding*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Secondary)) = value;
 				}
 			}
 			
 			public unsafe int Index {
 				get{
-					return *(int*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NbaARAHfgdnUYTFULbAbLVhgIuec));
+					return *(int*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 				}
 				set{
-					*(int*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NbaARAHfgdnUYTFULbAbLVhgIuec)) = value;
+					*(int*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 				}
 			}
 			
 			public unsafe int Length {
 				get{
-					return *(int*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qZUFVSynFLVlkqrjrfJBmeAuIByJ));
+					return *(int*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length));
 				}
 				set{
-					*(int*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qZUFVSynFLVlkqrjrfJBmeAuIByJ)) = value;
+					*(int*)((nuint)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length)) = value;
 				}
 			}
 		}

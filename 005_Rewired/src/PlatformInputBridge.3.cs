@@ -40,23 +40,23 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		// here breaks the offset lookups in the property accessors.
 		NativeFieldInfoPtr_NativeHandle = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "NidrLANCNgdEMAnNKVJxLtneqYPU");
 		NativeFieldInfoPtr_DirectInputInstance = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "APWlcpRaXJJdmlytzMzcRnqxCCL");
-		NativeFieldInfoPtr_pISRcttEwBAiKAXyMwmEaooqWVUd = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "pISRcttEwBAiKAXyMwmEaooqWVUd");
-		NativeFieldInfoPtr_EoLauytHiwzinKqpwOwHgOPtnBx = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "EoLauytHiwzinKqpwOwHgOPtnBx");
-		NativeFieldInfoPtr_ejHThQwkzLsEeSdYMfNWCrwohNH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "ejHThQwkzLsEeSdYMfNWCrwohNH");
-		NativeFieldInfoPtr_oeTYtbmsSspzOxdlMbcgBGisnJOR = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "oeTYtbmsSspzOxdlMbcgBGisnJOR");
-		NativeFieldInfoPtr_XWrmkWPYaFaDkOoFGVtvLSQEXMU = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "XWrmkWPYaFaDkOoFGVtvLSQEXMU");
-		NativeFieldInfoPtr_sjxcgDNoFZIlymWJCCjBJUCYbwLt = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "sjxcgDNoFZIlymWJCCjBJUCYbwLt");
+		NativeFieldInfoPtr_ControllerEntries = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "pISRcttEwBAiKAXyMwmEaooqWVUd");
+		NativeFieldInfoPtr_EntryCount = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "EoLauytHiwzinKqpwOwHgOPtnBx");
+		NativeFieldInfoPtr_ActiveHandlerRef = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "ejHThQwkzLsEeSdYMfNWCrwohNH");
+		NativeFieldInfoPtr_IsEnabled = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "oeTYtbmsSspzOxdlMbcgBGisnJOR");
+		NativeFieldInfoPtr_IsPaused = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "XWrmkWPYaFaDkOoFGVtvLSQEXMU");
+		NativeFieldInfoPtr_UpdateMode = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "sjxcgDNoFZIlymWJCCjBJUCYbwLt");
 		controllerDataChangedFieldInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "xqjXuXVhJkLUouNQaGCTXXYRotq");
-		NativeFieldInfoPtr_jKZtvewMrKuXItolWSVrlKaayVd = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "jKZtvewMrKuXItolWSVrlKaayVd");
-		NativeFieldInfoPtr_oaUGSSpqvTUmbCRLsGDvgUGBjoni = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "oaUGSSpqvTUmbCRLsGDvgUGBjoni");
-		NativeFieldInfoPtr_elCmEOAYlVvBcRbLwwChEGScjAe = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "elCmEOAYlVvBcRbLwwChEGScjAe");
+		NativeFieldInfoPtr_FallbackManager = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "jKZtvewMrKuXItolWSVrlKaayVd");
+		NativeFieldInfoPtr_RealTimeTimer = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "oaUGSSpqvTUmbCRLsGDvgUGBjoni");
+		NativeFieldInfoPtr_PendingFlag = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "elCmEOAYlVvBcRbLwwChEGScjAe");
 		timeoutFieldInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "fWxkuhJhbCVkYoXaBcMGlCfjWAB");
-		NativeFieldInfoPtr_hhpoYysWHYQaBywobFDCnTqgmBc = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "hhpoYysWHYQaBywobFDCnTqgmBc");
-		NativeFieldInfoPtr_HBoWtzDTmSVObzQPmNGcSLIYmBw = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "HBoWtzDTmSVObzQPmNGcSLIYmBw");
-		NativeFieldInfoPtr_RCfVEBCEbWcmucDzEPajTQGEHBqZ = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "RCfVEBCEbWcmucDzEPajTQGEHBqZ");
-		NativeFieldInfoPtr_bQxRUFiBbNbnAbdHcODGMBVEshN = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "bQxRUFiBbNbnAbdHcODGMBVEshN");
+		NativeFieldInfoPtr_RetryCount = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "hhpoYysWHYQaBywobFDCnTqgmBc");
+		NativeFieldInfoPtr_PendingBatches = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "HBoWtzDTmSVObzQPmNGcSLIYmBw");
+		NativeFieldInfoPtr_InputStateRef = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "RCfVEBCEbWcmucDzEPajTQGEHBqZ");
+		NativeFieldInfoPtr_UserData = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "bQxRUFiBbNbnAbdHcODGMBVEshN");
 		joystickMapResolverFieldInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "AOzKrvqEznLktkUFWLssDNKvFOhf");
-		NativeFieldInfoPtr_RYEANWYyeJPMudUbLdcIhcjcjxVF = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "RYEANWYyeJPMudUbLdcIhcjcjxVF");
+		NativeFieldInfoPtr_IdProvider = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "RYEANWYyeJPMudUbLdcIhcjcjxVF");
 
 		// Methods are resolved by metadata token rather than by name, so these numbers are only
 		// valid for the exact native assembly they were taken from; a rebuilt assembly can shift

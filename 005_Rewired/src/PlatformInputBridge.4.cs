@@ -24,7 +24,7 @@ public unsafe partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             // The NotNull conversion throws instead of yielding a zero base address, so a wrapper
             // without a native object fails here rather than reading from near address zero.
-            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_pISRcttEwBAiKAXyMwmEaooqWVUd);
+            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_ControllerEntries);
             System.IntPtr objectPtr = *(System.IntPtr*)fieldPtr;
             // A zero field maps to null. Any other value gets a new wrapper on every get, so two
             // reads give distinct managed objects over the same native list. Compare native
@@ -35,73 +35,73 @@ public unsafe partial class PlatformInputBridge : Rewired.PlatformInputManager
         // native heap, and the managed wrapper passed in is not kept.
         set
         {
-            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_pISRcttEwBAiKAXyMwmEaooqWVUd)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_ControllerEntries)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     public int EntryCount
     {
         get
         {
-            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_EoLauytHiwzinKqpwOwHgOPtnBx);
+            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_EntryCount);
             // The value is read straight from the field each time. Caching it in a local goes
             // stale if native code changes the count.
             return *(int*)fieldPtr;
         }
         set
         {
-            *(int*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_EoLauytHiwzinKqpwOwHgOPtnBx)) = value;
+            *(int*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_EntryCount)) = value;
         }
     }
     public PlatformInputBridge.DeviceRegistry ActiveHandlerRef
     {
         get
         {
-            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_ejHThQwkzLsEeSdYMfNWCrwohNH);
+            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_ActiveHandlerRef);
             System.IntPtr objectPtr = *(System.IntPtr*)fieldPtr;
             return objectPtr == System.IntPtr.Zero ? null : new PlatformInputBridge.DeviceRegistry(objectPtr);
         }
         set
         {
-            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_ejHThQwkzLsEeSdYMfNWCrwohNH)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_ActiveHandlerRef)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     public bool IsEnabled
     {
         get
         {
-            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_oeTYtbmsSspzOxdlMbcgBGisnJOR);
+            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_IsEnabled);
             // The field is read through a bool pointer, so exactly one byte at the offset is read.
             return *(bool*)fieldPtr;
         }
         set
         {
-            *(bool*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_oeTYtbmsSspzOxdlMbcgBGisnJOR)) = value;
+            *(bool*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_IsEnabled)) = value;
         }
     }
     public bool IsPaused
     {
         get
         {
-            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_XWrmkWPYaFaDkOoFGVtvLSQEXMU);
+            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_IsPaused);
             return *(bool*)fieldPtr;
         }
         set
         {
-            *(bool*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_XWrmkWPYaFaDkOoFGVtvLSQEXMU)) = value;
+            *(bool*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_IsPaused)) = value;
         }
     }
     public Rewired.Config.UpdateLoopSetting UpdateMode
     {
         get
         {
-            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_sjxcgDNoFZIlymWJCCjBJUCYbwLt);
+            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_UpdateMode);
             // The field memory is reinterpreted as UpdateLoopSetting. This holds only while the
             // managed enum's underlying size matches the native field.
             return *(Rewired.Config.UpdateLoopSetting*)fieldPtr;
         }
         set
         {
-            *(Rewired.Config.UpdateLoopSetting*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_sjxcgDNoFZIlymWJCCjBJUCYbwLt)) = value;
+            *(Rewired.Config.UpdateLoopSetting*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_UpdateMode)) = value;
         }
     }
     public Il2CppSystem.Action<System.Int32, Rewired.ControllerDataUpdater> ControllerDataChanged
@@ -123,7 +123,7 @@ public unsafe partial class PlatformInputBridge : Rewired.PlatformInputManager
     {
         get
         {
-            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_jKZtvewMrKuXItolWSVrlKaayVd);
+            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_FallbackManager);
             System.IntPtr objectPtr = *(System.IntPtr*)fieldPtr;
             // The wrapper is always created as the base PlatformInputManager, whatever the native
             // runtime type is. A plain C# cast or `is` test against a derived wrapper type will
@@ -132,27 +132,27 @@ public unsafe partial class PlatformInputBridge : Rewired.PlatformInputManager
         }
         set
         {
-            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_jKZtvewMrKuXItolWSVrlKaayVd)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_FallbackManager)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     public Rewired.Utils.Classes.Utility.TimerRealTime RealTimeTimer
     {
         get
         {
-            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_oaUGSSpqvTUmbCRLsGDvgUGBjoni);
+            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_RealTimeTimer);
             System.IntPtr objectPtr = *(System.IntPtr*)fieldPtr;
             return objectPtr == System.IntPtr.Zero ? null : new Rewired.Utils.Classes.Utility.TimerRealTime(objectPtr);
         }
         set
         {
-            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_oaUGSSpqvTUmbCRLsGDvgUGBjoni)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_RealTimeTimer)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     public ValueWatcher<bool> PendingFlag
     {
         get
         {
-            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_elCmEOAYlVvBcRbLwwChEGScjAe);
+            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_PendingFlag);
             System.IntPtr objectPtr = *(System.IntPtr*)fieldPtr;
             // The getter returns the holder, not the bool inside it. Null means the holder field
             // itself is unset, which is distinct from a held false.
@@ -160,7 +160,7 @@ public unsafe partial class PlatformInputBridge : Rewired.PlatformInputManager
         }
         set
         {
-            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_elCmEOAYlVvBcRbLwwChEGScjAe)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_PendingFlag)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     public int Timeout
@@ -179,19 +179,19 @@ public unsafe partial class PlatformInputBridge : Rewired.PlatformInputManager
     {
         get
         {
-            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_hhpoYysWHYQaBywobFDCnTqgmBc);
+            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_RetryCount);
             return *(int*)fieldPtr;
         }
         set
         {
-            *(int*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_hhpoYysWHYQaBywobFDCnTqgmBc)) = value;
+            *(int*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_RetryCount)) = value;
         }
     }
     public ValueWatcher<Il2CppSystem.Collections.Generic.List<PlatformInputBridge.ElementRecord>> PendingBatches
     {
         get
         {
-            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_HBoWtzDTmSVObzQPmNGcSLIYmBw);
+            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_PendingBatches);
             System.IntPtr objectPtr = *(System.IntPtr*)fieldPtr;
             // As with the other reference fields, the holder and the list it carries are native
             // objects. Changes made through the returned wrappers land in native memory, not in a
@@ -200,27 +200,27 @@ public unsafe partial class PlatformInputBridge : Rewired.PlatformInputManager
         }
         set
         {
-            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_HBoWtzDTmSVObzQPmNGcSLIYmBw)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_PendingBatches)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     public PlatformInputBridge.PlatformStateHandle InputStateRef
     {
         get
         {
-            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_RCfVEBCEbWcmucDzEPajTQGEHBqZ);
+            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_InputStateRef);
             System.IntPtr objectPtr = *(System.IntPtr*)fieldPtr;
             return objectPtr == System.IntPtr.Zero ? null : new PlatformInputBridge.PlatformStateHandle(objectPtr);
         }
         set
         {
-            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_RCfVEBCEbWcmucDzEPajTQGEHBqZ)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_InputStateRef)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     public Il2CppSystem.Object UserData
     {
         get
         {
-            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_bQxRUFiBbNbnAbdHcODGMBVEshN);
+            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_UserData);
             System.IntPtr objectPtr = *(System.IntPtr*)fieldPtr;
             // The field is typed as Il2CppSystem.Object, so the wrapper exposes only base-object
             // members. The derived-type cast limitation above applies here too.
@@ -228,7 +228,7 @@ public unsafe partial class PlatformInputBridge : Rewired.PlatformInputManager
         }
         set
         {
-            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_bQxRUFiBbNbnAbdHcODGMBVEshN)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_UserData)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     public Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager> JoystickMapResolver
@@ -250,7 +250,7 @@ public unsafe partial class PlatformInputBridge : Rewired.PlatformInputManager
     {
         get
         {
-            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_RYEANWYyeJPMudUbLdcIhcjcjxVF);
+            System.IntPtr fieldPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_IdProvider);
             System.IntPtr objectPtr = *(System.IntPtr*)fieldPtr;
             // Each get returns a fresh wrapper over the stored delegate. Two reads that return the
             // same native delegate are not reference-equal in managed code.
@@ -258,7 +258,7 @@ public unsafe partial class PlatformInputBridge : Rewired.PlatformInputManager
         }
         set
         {
-            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_RYEANWYyeJPMudUbLdcIhcjcjxVF)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(System.IntPtr*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.NativeFieldInfoPtr_IdProvider)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 

@@ -8,16 +8,16 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 {
     public partial class InputAxes : Il2CppSystem.Object
     {
-        private static readonly IntPtr NativeFieldInfoPtr_olqrOOGdijjfuoeufbNEBLLzeGnn;
+        private static readonly IntPtr NativeFieldInfoPtr_CurrentReport;
 
-        private static readonly IntPtr NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk;
+        private static readonly IntPtr NativeFieldInfoPtr_IsActive;
 
         static InputAxes()
         {
             Il2CppClassPointerStore<PlatformInputBridge.InputAxes>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "InputAxes");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlatformInputBridge.InputAxes>.NativeClassPtr);
-            NativeFieldInfoPtr_olqrOOGdijjfuoeufbNEBLLzeGnn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes>.NativeClassPtr, "olqrOOGdijjfuoeufbNEBLLzeGnn");
-            NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes>.NativeClassPtr, "ULtNbAdQKDSpgmHwHCAaqIfKrUk");
+            NativeFieldInfoPtr_CurrentReport = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes>.NativeClassPtr, "olqrOOGdijjfuoeufbNEBLLzeGnn");
+            NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.InputAxes>.NativeClassPtr, "ULtNbAdQKDSpgmHwHCAaqIfKrUk");
         }
 
         public InputAxes(IntPtr pointer) : base(pointer)
@@ -30,7 +30,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 // The field address is the native object address plus the offset the runtime
                 // reports for this field. The offset is looked up again on every access.
-                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_olqrOOGdijjfuoeufbNEBLLzeGnn));
+                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_CurrentReport));
                 IntPtr intPtr = *(IntPtr*) num;
                 // A zero native pointer reads as null. Otherwise every read wraps the pointer in a
                 // new AxisValues, so two reads of the same native record give distinct managed
@@ -39,7 +39,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             }
             set
             {
-                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_olqrOOGdijjfuoeufbNEBLLzeGnn));
+                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_CurrentReport));
                 *(IntPtr*) num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
             }
         }
@@ -48,14 +48,14 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk));
+                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_IsActive));
                 // The native flag occupies one byte, and any nonzero byte reads as true.
                 return *(sbyte*) num != 0;
             }
             set
             {
                 // Stores exactly 1 or 0 in that byte.
-                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk));
+                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_IsActive));
                 *(sbyte*) num = (value ? (sbyte) 1 : (sbyte) 0);
             }
         }

@@ -7,13 +7,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 {
     public partial class ControllerBuffer : Il2CppSystem.Object
     {
-        private static readonly IntPtr NativeFieldInfoPtr_iZljPIceDOtWbcoNJcUFdxTNZqY;
+        private static readonly IntPtr NativeFieldInfoPtr_Delay;
 
         static ControllerBuffer()
         {
             Il2CppClassPointerStore<ControllerBuffer>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "ControllerBuffer");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerBuffer>.NativeClassPtr);
-            NativeFieldInfoPtr_iZljPIceDOtWbcoNJcUFdxTNZqY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBuffer>.NativeClassPtr, "iZljPIceDOtWbcoNJcUFdxTNZqY");
+            NativeFieldInfoPtr_Delay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBuffer>.NativeClassPtr, "iZljPIceDOtWbcoNJcUFdxTNZqY");
         }
 
         public ControllerBuffer(IntPtr pointer) : base(pointer)
@@ -27,13 +27,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 // The field sits at a runtime-reported byte offset from the object's native
                 // address, so reads and writes go straight to native memory with no managed copy.
                 // The field is read as a raw 4-byte float.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iZljPIceDOtWbcoNJcUFdxTNZqY));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Delay));
                 return *(float*)(void*)intPtr;
             }
             [param: In]
             set
             {
-                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iZljPIceDOtWbcoNJcUFdxTNZqY)) = (float)value;
+                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Delay)) = (float)value;
             }
         }
     }

@@ -6,23 +6,23 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
     /// </summary>
     private static readonly nint NativeFieldInfoPtr_NativeHandle;
     private static readonly nint NativeFieldInfoPtr_DirectInputInstance;
-    private static readonly nint NativeFieldInfoPtr_pISRcttEwBAiKAXyMwmEaooqWVUd;
-    private static readonly nint NativeFieldInfoPtr_EoLauytHiwzinKqpwOwHgOPtnBx;
-    private static readonly nint NativeFieldInfoPtr_ejHThQwkzLsEeSdYMfNWCrwohNH;
-    private static readonly nint NativeFieldInfoPtr_oeTYtbmsSspzOxdlMbcgBGisnJOR;
-    private static readonly nint NativeFieldInfoPtr_XWrmkWPYaFaDkOoFGVtvLSQEXMU;
-    private static readonly nint NativeFieldInfoPtr_sjxcgDNoFZIlymWJCCjBJUCYbwLt;
+    private static readonly nint NativeFieldInfoPtr_ControllerEntries;
+    private static readonly nint NativeFieldInfoPtr_EntryCount;
+    private static readonly nint NativeFieldInfoPtr_ActiveHandlerRef;
+    private static readonly nint NativeFieldInfoPtr_IsEnabled;
+    private static readonly nint NativeFieldInfoPtr_IsPaused;
+    private static readonly nint NativeFieldInfoPtr_UpdateMode;
     private static readonly nint controllerDataChangedFieldInfo;
-    private static readonly nint NativeFieldInfoPtr_jKZtvewMrKuXItolWSVrlKaayVd;
-    private static readonly nint NativeFieldInfoPtr_oaUGSSpqvTUmbCRLsGDvgUGBjoni;
-    private static readonly nint NativeFieldInfoPtr_elCmEOAYlVvBcRbLwwChEGScjAe;
+    private static readonly nint NativeFieldInfoPtr_FallbackManager;
+    private static readonly nint NativeFieldInfoPtr_RealTimeTimer;
+    private static readonly nint NativeFieldInfoPtr_PendingFlag;
     private static readonly nint timeoutFieldInfo;
-    private static readonly nint NativeFieldInfoPtr_hhpoYysWHYQaBywobFDCnTqgmBc;
-    private static readonly nint NativeFieldInfoPtr_HBoWtzDTmSVObzQPmNGcSLIYmBw;
-    private static readonly nint NativeFieldInfoPtr_RCfVEBCEbWcmucDzEPajTQGEHBqZ;
-    private static readonly nint NativeFieldInfoPtr_bQxRUFiBbNbnAbdHcODGMBVEshN;
+    private static readonly nint NativeFieldInfoPtr_RetryCount;
+    private static readonly nint NativeFieldInfoPtr_PendingBatches;
+    private static readonly nint NativeFieldInfoPtr_InputStateRef;
+    private static readonly nint NativeFieldInfoPtr_UserData;
     private static readonly nint joystickMapResolverFieldInfo;
-    private static readonly nint NativeFieldInfoPtr_RYEANWYyeJPMudUbLdcIhcjcjxVF;
+    private static readonly nint NativeFieldInfoPtr_IdProvider;
     /// <summary>
     /// Method handles. Names encode visibility, return type and parameter types, so overloads
     /// resolve to distinct entries.

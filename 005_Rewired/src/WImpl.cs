@@ -11,29 +11,29 @@ public partial class DeviceHandle : global::Il2CppSystem.Object {
 		{
 			Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "wfevWbbvRBzcrfgrWAMmcPgYUHo");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr);
-			NativeFieldInfoPtr_wBDXdQEwMVwewUaOHjvViStZEsp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "wBDXdQEwMVwewUaOHjvViStZEsp");
-			NativeFieldInfoPtr_zPeWMiyXoQSDqwIUsGBrbcNFioF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "zPeWMiyXoQSDqwIUsGBrbcNFioF");
-			NativeFieldInfoPtr_iDKewPiIgsGVfcfcRaEljhYxFsn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "iDKewPiIgsGVfcfcRaEljhYxFsn");
+			NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "wBDXdQEwMVwewUaOHjvViStZEsp");
+			NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "zPeWMiyXoQSDqwIUsGBrbcNFioF");
+			NativeFieldInfoPtr_DeviceGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "iDKewPiIgsGVfcfcRaEljhYxFsn");
 			displayNameFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "displayName");
-			NativeFieldInfoPtr_ZwJgURTpaQRDwaHutyqJSMFmyyR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "ZwJgURTpaQRDwaHutyqJSMFmyyR");
-			NativeFieldInfoPtr_BASdMHPdGUxAJCBjXUneuWFDlSu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "BASdMHPdGUxAJCBjXUneuWFDlSu");
-			NativeFieldInfoPtr_XpuKKNhemthWezoTFQmOCNDfGCk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "XpuKKNhemthWezoTFQmOCNDfGCk");
+			NativeFieldInfoPtr_Device = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "ZwJgURTpaQRDwaHutyqJSMFmyyR");
+			NativeFieldInfoPtr_Mapping = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "BASdMHPdGUxAJCBjXUneuWFDlSu");
+			NativeFieldInfoPtr_Kind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "XpuKKNhemthWezoTFQmOCNDfGCk");
 			nameFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "name");
-			NativeFieldInfoPtr_xurdEZJxmytLFJOBfbLteaZsRGoV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "xurdEZJxmytLFJOBfbLteaZsRGoV");
-			NativeFieldInfoPtr_MJUxrtHjbJMIZCHfdbgGhDNtLbyU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "MJUxrtHjbJMIZCHfdbgGhDNtLbyU");
-			NativeFieldInfoPtr_TSjThJVZzybVfxqEQRUeVmTDGaM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "TSjThJVZzybVfxqEQRUeVmTDGaM");
+			NativeFieldInfoPtr_Path = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "xurdEZJxmytLFJOBfbLteaZsRGoV");
+			NativeFieldInfoPtr_Offset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "MJUxrtHjbJMIZCHfdbgGhDNtLbyU");
+			NativeFieldInfoPtr_SessionGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "TSjThJVZzybVfxqEQRUeVmTDGaM");
 			productGuidFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "productGuid");
-			NativeFieldInfoPtr_fEmUMlfgSUbycQwZGDyiqpWrKGz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "fEmUMlfgSUbycQwZGDyiqpWrKGz");
-			NativeFieldInfoPtr_VYZXZurvTjKeiglioBmnRifFHGlA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "VYZXZurvTjKeiglioBmnRifFHGlA");
-			NativeFieldInfoPtr_yrFMvEoFsptLLsIcElCGwWqdnUM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "yrFMvEoFsptLLsIcElCGwWqdnUM");
+			NativeFieldInfoPtr_InstanceGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "fEmUMlfgSUbycQwZGDyiqpWrKGz");
+			NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "VYZXZurvTjKeiglioBmnRifFHGlA");
+			NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "yrFMvEoFsptLLsIcElCGwWqdnUM");
 			descriptionFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "description");
-			NativeFieldInfoPtr_LdJXBCbiKYCdpZxswNhKHNMZiCF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "LdJXBCbiKYCdpZxswNhKHNMZiCF");
-			NativeFieldInfoPtr_LyfepmDhMnGcscsXiECZUxtRlLrW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "LyfepmDhMnGcscsXiECZUxtRlLrW");
-			NativeFieldInfoPtr_YnwASSuJnOfudXgUBCXRnPCOJNe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "YnwASSuJnOfudXgUBCXRnPCOJNe");
-			NativeFieldInfoPtr_YCYLULcqwDyzSdQjRIBOKjPlLtW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "YCYLULcqwDyzSdQjRIBOKjPlLtW");
-			NativeFieldInfoPtr_HmdSBvwLatzpRBxOBQkUsMjtYDC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "HmdSBvwLatzpRBxOBQkUsMjtYDC");
-			NativeFieldInfoPtr_wLzuIybiURkhqQrjpfedbDigNwt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "wLzuIybiURkhqQrjpfedbDigNwt");
-			NativeFieldInfoPtr_nSMkKIefEuZGHZMmdLNCdbKtuWz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "nSMkKIefEuZGHZMmdLNCdbKtuWz");
+			NativeFieldInfoPtr_Tag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "LdJXBCbiKYCdpZxswNhKHNMZiCF");
+			NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "LyfepmDhMnGcscsXiECZUxtRlLrW");
+			NativeFieldInfoPtr_Timeout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "YnwASSuJnOfudXgUBCXRnPCOJNe");
+			NativeFieldInfoPtr_Retries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "YCYLULcqwDyzSdQjRIBOKjPlLtW");
+			NativeFieldInfoPtr_Length = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "HmdSBvwLatzpRBxOBQkUsMjtYDC");
+			NativeFieldInfoPtr_Capacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "wLzuIybiURkhqQrjpfedbDigNwt");
+			NativeFieldInfoPtr_IsVisible = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, "nSMkKIefEuZGHZMmdLNCdbKtuWz");
 			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "get_rewiredId", "System.Int32");
 			NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "set_rewiredId", "System.Void", "System.Int32");
 			NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "get_inputManagerId", "System.Int32");
@@ -85,7 +85,7 @@ public partial class DeviceHandle : global::Il2CppSystem.Object {
 		/// Field handles for the native object. They are read-only after type initialization, like
 		/// the method handles below.
 		/// </summary>
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_wBDXdQEwMVwewUaOHjvViStZEsp;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_Index;
 
 		public unsafe  int rewiredId
 		{
@@ -114,9 +114,9 @@ public partial class DeviceHandle : global::Il2CppSystem.Object {
 			}
 		}
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_zPeWMiyXoQSDqwIUsGBrbcNFioF;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_Flags;
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_iDKewPiIgsGVfcfcRaEljhYxFsn;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_DeviceGuid;
 
 		private static readonly global::System.IntPtr displayNameFieldInfo;
 
@@ -134,43 +134,43 @@ public partial class DeviceHandle : global::Il2CppSystem.Object {
 			}
 		}
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_ZwJgURTpaQRDwaHutyqJSMFmyyR;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_Device;
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_BASdMHPdGUxAJCBjXUneuWFDlSu;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_Mapping;
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_XpuKKNhemthWezoTFQmOCNDfGCk;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_Kind;
 
 		private static readonly global::System.IntPtr nameFieldInfo;
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_xurdEZJxmytLFJOBfbLteaZsRGoV;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_Path;
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_MJUxrtHjbJMIZCHfdbgGhDNtLbyU;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_Offset;
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_TSjThJVZzybVfxqEQRUeVmTDGaM;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_SessionGuid;
 
 		private static readonly global::System.IntPtr productGuidFieldInfo;
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_fEmUMlfgSUbycQwZGDyiqpWrKGz;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_InstanceGuid;
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_VYZXZurvTjKeiglioBmnRifFHGlA;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_Version;
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_yrFMvEoFsptLLsIcElCGwWqdnUM;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_IsEnabled;
 
 		private static readonly global::System.IntPtr descriptionFieldInfo;
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_LdJXBCbiKYCdpZxswNhKHNMZiCF;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_Tag;
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_LyfepmDhMnGcscsXiECZUxtRlLrW;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_Priority;
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_YnwASSuJnOfudXgUBCXRnPCOJNe;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_Timeout;
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_YCYLULcqwDyzSdQjRIBOKjPlLtW;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_Retries;
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_HmdSBvwLatzpRBxOBQkUsMjtYDC;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_Length;
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_wLzuIybiURkhqQrjpfedbDigNwt;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_Capacity;
 
-		private static readonly global::System.IntPtr NativeFieldInfoPtr_nSMkKIefEuZGHZMmdLNCdbKtuWz;
+		private static readonly global::System.IntPtr NativeFieldInfoPtr_IsVisible;
 
 		private static readonly global::System.IntPtr fieldInfo20;
 
