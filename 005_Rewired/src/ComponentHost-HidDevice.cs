@@ -54,7 +54,7 @@ public unsafe partial class ComponentHost : Il2CppSystem.Object
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr num = default;
                 System.IntPtr* intPtr = null;
-                System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), global::ComponentHost.HidDevice.NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_get_ArrayOf_ABSrROWnTXlGRILcoVfpoBZyDdv_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), global::ComponentHost.HidDevice.NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_get_ArrayOf_HidValueCaps_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
                 // A null native array maps to null here, so callers must check for null rather
                 // than assume an empty array; a non-null pointer is wrapped without copying the
@@ -71,7 +71,7 @@ public unsafe partial class ComponentHost : Il2CppSystem.Object
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr num = default;
                 System.IntPtr* intPtr = null;
-                System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), global::ComponentHost.HidDevice.NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_get_ArrayOf_ljUaLjicXOikUVIFMGKkasEXceA_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+                System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), global::ComponentHost.HidDevice.NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_get_ArrayOf_HidValueCaps2_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
                 // Same null rule as ButtonCapabilities: a zero pointer from the native side
                 // becomes null, never an empty array.

@@ -329,9 +329,9 @@ public partial class ComponentHost : Il2CppSystem.Object
 
 		private static readonly IntPtr NativeMethodInfoPtr_ReadSerialNumber_Public_Virtual_Final_New_String_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_get_ArrayOf_ABSrROWnTXlGRILcoVfpoBZyDdv_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_get_ArrayOf_HidValueCaps_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_get_ArrayOf_ljUaLjicXOikUVIFMGKkasEXceA_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_get_ArrayOf_HidValueCaps2_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_get_InstanceId_Public_Virtual_Final_New_get_String_0;
 
@@ -362,8 +362,8 @@ public partial class ComponentHost : Il2CppSystem.Object
 			NativeMethodInfoPtr_CloseDevice_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "CloseDevice", "System.Void");
 			NativeMethodInfoPtr_ReadProductName_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "ReadProductName", "System.String");
 			NativeMethodInfoPtr_ReadSerialNumber_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "ReadSerialNumber", "System.String");
-			NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_get_ArrayOf_ABSrROWnTXlGRILcoVfpoBZyDdv_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_ButtonCapabilities", "ABSrROWnTXlGRILcoVfpoBZyDdv[]");
-			NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_get_ArrayOf_ljUaLjicXOikUVIFMGKkasEXceA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_ValueCapabilities", "ljUaLjicXOikUVIFMGKkasEXceA[]");
+			NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_get_ArrayOf_HidValueCaps_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_ButtonCapabilities", "ABSrROWnTXlGRILcoVfpoBZyDdv[]");
+			NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_get_ArrayOf_HidValueCaps2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_ValueCapabilities", "ljUaLjicXOikUVIFMGKkasEXceA[]");
 			NativeMethodInfoPtr_get_InstanceId_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_InstanceId", "System.String");
 			NativeMethodInfoPtr_get_HubId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_HubId", "System.Int32");
 			NativeMethodInfoPtr_get_PortId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_PortId", "System.Int32");
