@@ -49,19 +49,19 @@ public unsafe partial class NativePlatformInputManager : Rewired.PlatformInputMa
     private static readonly nint NativeMethodInfoPtr_mqHFTVFTcjoJfwVtiIwGUqXxQbd_Private_IList_1_dlDxPCnJMRDjAaJOYdGecipMIvW_0;
     private static readonly nint NativeMethodInfoPtr_hhQEKEGyMwjideXgUpGHrRaskct_Private_Void_Int32_Int32_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_0;
     private static readonly nint NativeMethodInfoPtr_WAWAHHiZgfNIXFitNheQcNLUFHzU_Private_Boolean_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_Int32_0;
-    private static readonly nint NativeMethodInfoPtr_QmciMAKiIXNSWoYCKFbCwQePJvb_Private_Int32_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_0;
+    private static readonly nint NativeMethodInfoPtr_CountDevices_Private_Int32_List_1_ControllerMap_0;
     private static readonly nint NativeMethodInfoPtr_IDRsSdUTcCwUKKRGYwOQDPQUQvM_Private_Boolean_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_Int32_0;
     private static readonly nint NativeMethodInfoPtr_zVGnnThzpgbXBPdtDXDxWNZgdpJI_Private_Void_Int32_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_Int32_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_QKNLNRUBwIMUSUXfOKeBHFEoihJJ_0;
     private static readonly nint NativeMethodInfoPtr_hlKFcwJgKJFWEbtPqUVpoADbcsA_Private_Void_Int32_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_QKNLNRUBwIMUSUXfOKeBHFEoihJJ_0;
-    private static readonly nint NativeMethodInfoPtr_GiPombaCOGtmaFXWuGhDMcIXhsv_Private_Void_0;
-    private static readonly nint NativeMethodInfoPtr_EFQUWvDlEzyxKASehoGoVxIRuwL_Private_Void_0;
-    private static readonly nint NativeMethodInfoPtr_xrXZADIdRNaPghFKRJhbQLXRqjnh_Private_Void_0;
-    private static readonly nint NativeMethodInfoPtr_IMWgOyguGDGUjnSLZAbwfdxQdwAa_Private_Boolean_IList_1_dlDxPCnJMRDjAaJOYdGecipMIvW_0;
+    private static readonly nint NativeMethodInfoPtr_Poll_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Reset_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Shutdown_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ApplyMappings_Private_Boolean_IList_1_JoystickProxy2_0;
     private static readonly nint NativeMethodInfoPtr_XwllWzGVPxbMLrIQAZcodkkfusz_Private_Boolean_Guid_0;
     private static readonly nint NativeMethodInfoPtr_snfDGMGOtNgefXXrzClCopGRjsAn_Private_Boolean_IList_1_dlDxPCnJMRDjAaJOYdGecipMIvW_Guid_0;
     private static readonly nint NativeMethodInfoPtr_wOPedTtmQUBnVQnAwMhbyOzktTM_Private_Void_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_Boolean_0;
     private static readonly nint NativeMethodInfoPtr_EDpmYdjcEKbpAdhFNWugOzWHokA_Private_Void_JqjVsyqcnvfrFmtiuqIkcwOWOFj_Boolean_0;
-    private static readonly nint NativeMethodInfoPtr_VrgBrcCQSFbQYWtMAJslUeqrnDxT_Private_Void_JqjVsyqcnvfrFmtiuqIkcwOWOFj_0;
+    private static readonly nint NativeMethodInfoPtr_RemoveDevice_Private_Void_ControllerMap_0;
 
     static NativePlatformInputManager(){
         // The class is found by assembly name, empty namespace and its type name; every field and
@@ -119,19 +119,19 @@ public unsafe partial class NativePlatformInputManager : Rewired.PlatformInputMa
         NativeMethodInfoPtr_mqHFTVFTcjoJfwVtiIwGUqXxQbd_Private_IList_1_dlDxPCnJMRDjAaJOYdGecipMIvW_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663525);
         NativeMethodInfoPtr_hhQEKEGyMwjideXgUpGHrRaskct_Private_Void_Int32_Int32_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663526);
         NativeMethodInfoPtr_WAWAHHiZgfNIXFitNheQcNLUFHzU_Private_Boolean_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663527);
-        NativeMethodInfoPtr_QmciMAKiIXNSWoYCKFbCwQePJvb_Private_Int32_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663528);
+        NativeMethodInfoPtr_CountDevices_Private_Int32_List_1_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663528);
         NativeMethodInfoPtr_IDRsSdUTcCwUKKRGYwOQDPQUQvM_Private_Boolean_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663529);
         NativeMethodInfoPtr_zVGnnThzpgbXBPdtDXDxWNZgdpJI_Private_Void_Int32_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_Int32_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_QKNLNRUBwIMUSUXfOKeBHFEoihJJ_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663530);
         NativeMethodInfoPtr_hlKFcwJgKJFWEbtPqUVpoADbcsA_Private_Void_Int32_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_QKNLNRUBwIMUSUXfOKeBHFEoihJJ_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663531);
-        NativeMethodInfoPtr_GiPombaCOGtmaFXWuGhDMcIXhsv_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663532);
-        NativeMethodInfoPtr_EFQUWvDlEzyxKASehoGoVxIRuwL_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663533);
-        NativeMethodInfoPtr_xrXZADIdRNaPghFKRJhbQLXRqjnh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663534);
-        NativeMethodInfoPtr_IMWgOyguGDGUjnSLZAbwfdxQdwAa_Private_Boolean_IList_1_dlDxPCnJMRDjAaJOYdGecipMIvW_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663535);
+        NativeMethodInfoPtr_Poll_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663532);
+        NativeMethodInfoPtr_Reset_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663533);
+        NativeMethodInfoPtr_Shutdown_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663534);
+        NativeMethodInfoPtr_ApplyMappings_Private_Boolean_IList_1_JoystickProxy2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663535);
         NativeMethodInfoPtr_XwllWzGVPxbMLrIQAZcodkkfusz_Private_Boolean_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663536);
         NativeMethodInfoPtr_snfDGMGOtNgefXXrzClCopGRjsAn_Private_Boolean_IList_1_dlDxPCnJMRDjAaJOYdGecipMIvW_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663537);
         NativeMethodInfoPtr_wOPedTtmQUBnVQnAwMhbyOzktTM_Private_Void_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663538);
         NativeMethodInfoPtr_EDpmYdjcEKbpAdhFNWugOzWHokA_Private_Void_JqjVsyqcnvfrFmtiuqIkcwOWOFj_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663539);
-        NativeMethodInfoPtr_VrgBrcCQSFbQYWtMAJslUeqrnDxT_Private_Void_JqjVsyqcnvfrFmtiuqIkcwOWOFj_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663540);
+        NativeMethodInfoPtr_RemoveDevice_Private_Void_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, 100663540);
     }
     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
     public static Il2CppSystem.Type Il2CppType{

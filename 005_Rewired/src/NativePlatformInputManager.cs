@@ -14,7 +14,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
 		// A one-slot argument array on the stack, matching the method's single parameter.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_QmciMAKiIXNSWoYCKFbCwQePJvb_Private_Int32_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_CountDevices_Private_Int32_List_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 		// A failure inside the native method is only recorded in zero; this check turns it into a
 		// managed exception before any result is used.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -30,7 +30,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		// No parameters, so null is passed as the argument array.
-		IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_GiPombaCOGtmaFXWuGhDMcIXhsv_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_Poll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -39,7 +39,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
 	public unsafe void Reset() {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_EFQUWvDlEzyxKASehoGoVxIRuwL_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -48,7 +48,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
 	public unsafe void Shutdown() {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_xrXZADIdRNaPghFKRJhbQLXRqjnh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_Shutdown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -59,7 +59,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_IMWgOyguGDGUjnSLZAbwfdxQdwAa_Private_Boolean_IList_1_dlDxPCnJMRDjAaJOYdGecipMIvW_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_ApplyMappings_Private_Boolean_IList_1_JoystickProxy2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// Same order as CountDevices: check for an exception, then unbox the bool.
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -72,7 +72,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
-		IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_VrgBrcCQSFbQYWtMAJslUeqrnDxT_Private_Void_JqjVsyqcnvfrFmtiuqIkcwOWOFj_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_RemoveDevice_Private_Void_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 }
