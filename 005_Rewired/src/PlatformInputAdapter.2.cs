@@ -424,20 +424,20 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "SetVibration", "System.Void", "System.Single", "System.Int32");
 			NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "StopVibration", "System.Void");
 			NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "Update", "System.Void");
-			NativeMethodInfoPtr_NVFxudJBLkEKijGQsJyJuujDqDR_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "NVFxudJBLkEKijGQsJyJuujDqDR", "System.Void");
-			NativeMethodInfoPtr_qEyxcmZBbVNhlMPzfMcEWVCUVtS_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "qEyxcmZBbVNhlMPzfMcEWVCUVtS", "System.Void");
+			NativeMethodInfoPtr_InvokeNonVirtualReset_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "NVFxudJBLkEKijGQsJyJuujDqDR", "System.Void");
+			NativeMethodInfoPtr_InvokeNonVirtualRefresh_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "qEyxcmZBbVNhlMPzfMcEWVCUVtS", "System.Void");
 			NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "FillData", "System.Void", "ControllerDataUpdater");
-			NativeMethodInfoPtr_qgFzozvANWjfGKqktshaSvvBtBDR_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "qgFzozvANWjfGKqktshaSvvBtBDR", "BridgedControllerHWInfo");
+			NativeMethodInfoPtr_GetBridgedControllerHwInfo_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "qgFzozvANWjfGKqktshaSvvBtBDR", "BridgedControllerHWInfo");
 			NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "ToBridgedController", "BridgedController");
 			NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "ControllerDisconnectedEventArgs");
-			NativeMethodInfoPtr_yPZahssBBlazpIbJqLvgpjyTxov_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "yPZahssBBlazpIbJqLvgpjyTxov", "System.Void");
-			NativeMethodInfoPtr_IasoginHWQXOTQEZzaEaFBcNEBb_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "IasoginHWQXOTQEZzaEaFBcNEBb", "System.Boolean");
-			NativeMethodInfoPtr_oyyVUZIvOGhadqIIZJNNPydOctz_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "oyyVUZIvOGhadqIIZJNNPydOctz", "System.Void");
-			NativeMethodInfoPtr_VpAhuQuIIVWTBOMmmeNTDxiqWbVf_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "VpAhuQuIIVWTBOMmmeNTDxiqWbVf", "System.Void");
-			NativeMethodInfoPtr_ixCjmuMwXooSfgOvXayUeWDgoUvG_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "ixCjmuMwXooSfgOvXayUeWDgoUvG", "System.Void");
-			NativeMethodInfoPtr_aQHKfdhFQvArieiKLVemgoKJnde_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "aQHKfdhFQvArieiKLVemgoKJnde", "System.String");
-			NativeMethodInfoPtr_PfjFgsjZgjhgZNXSJdkOgvFhonO_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "PfjFgsjZgjhgZNXSJdkOgvFhonO", "System.Void", "BridgedControllerHWInfo");
-			NativeMethodInfoPtr_PfjFgsjZgjhgZNXSJdkOgvFhonO_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "PfjFgsjZgjhgZNXSJdkOgvFhonO", "System.Void", "BridgedController");
+			NativeMethodInfoPtr_OnDisposeNative_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "yPZahssBBlazpIbJqLvgpjyTxov", "System.Void");
+			NativeMethodInfoPtr_CheckNativeState_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "IasoginHWQXOTQEZzaEaFBcNEBb", "System.Boolean");
+			NativeMethodInfoPtr_ResetNativeCache_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "oyyVUZIvOGhadqIIZJNNPydOctz", "System.Void");
+			NativeMethodInfoPtr_ProcessPendingInput_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "VpAhuQuIIVWTBOMmmeNTDxiqWbVf", "System.Void");
+			NativeMethodInfoPtr_ReleaseNativeResources_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "ixCjmuMwXooSfgOvXayUeWDgoUvG", "System.Void");
+			NativeMethodInfoPtr_GetNativeDisplayName_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "aQHKfdhFQvArieiKLVemgoKJnde", "System.String");
+			NativeMethodInfoPtr_SetHWInfo_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "PfjFgsjZgjhgZNXSJdkOgvFhonO", "System.Void", "BridgedControllerHWInfo");
+			NativeMethodInfoPtr_SetController_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "PfjFgsjZgjhgZNXSJdkOgvFhonO", "System.Void", "BridgedController");
 			NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "Dispose", "System.Void");
 			NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerWrapper>.NativeClassPtr, false, "Finalize", "System.Void");
 		}
@@ -537,25 +537,25 @@ public partial class PlatformInputAdapter : PlatformInputManager
 
 		private static readonly IntPtr NativeMethodInfoPtr_lMxsvdPmsDwonuPWLVRoBvaeScx_Public_Void_Boolean_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_NVFxudJBLkEKijGQsJyJuujDqDR_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeNonVirtualReset_Public_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_qEyxcmZBbVNhlMPzfMcEWVCUVtS_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeNonVirtualRefresh_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_qgFzozvANWjfGKqktshaSvvBtBDR_Public_BridgedControllerHWInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetBridgedControllerHwInfo_Public_BridgedControllerHWInfo_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_yPZahssBBlazpIbJqLvgpjyTxov_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnDisposeNative_Private_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_IasoginHWQXOTQEZzaEaFBcNEBb_Private_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CheckNativeState_Private_Boolean_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_oyyVUZIvOGhadqIIZJNNPydOctz_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ResetNativeCache_Private_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_VpAhuQuIIVWTBOMmmeNTDxiqWbVf_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ProcessPendingInput_Private_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_neJNAMXdWkMlDNSRZwXuxWosTZI_Private_Void_ArrayOf_Boolean_byref_LCZImrJLyYKWgqloapTdToAdNzV_0;
 
@@ -569,13 +569,13 @@ public partial class PlatformInputAdapter : PlatformInputManager
 
 		private static readonly IntPtr NativeMethodInfoPtr_VELvadZGOsOAWUdgceDvFSgIdtE_Private_Boolean_XInputButton_ArrayOf_Boolean_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_ixCjmuMwXooSfgOvXayUeWDgoUvG_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ReleaseNativeResources_Private_Void_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_aQHKfdhFQvArieiKLVemgoKJnde_Private_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetNativeDisplayName_Private_String_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_PfjFgsjZgjhgZNXSJdkOgvFhonO_Private_Void_BridgedControllerHWInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetHWInfo_Private_Void_BridgedControllerHWInfo_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_PfjFgsjZgjhgZNXSJdkOgvFhonO_Private_Void_BridgedController_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetController_Private_Void_BridgedController_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 

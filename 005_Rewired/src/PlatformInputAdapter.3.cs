@@ -165,7 +165,7 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
             // The method pointer is invoked directly with no virtual lookup. Exactly that method
             // runs even if the runtime class overrides it. The other calls that skip the lookup
             // below behave the same way.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NVFxudJBLkEKijGQsJyJuujDqDR_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeNonVirtualReset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -177,7 +177,7 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
             // Direct invocation, as above, so no override is picked up.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qEyxcmZBbVNhlMPzfMcEWVCUVtS_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeNonVirtualRefresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -208,7 +208,7 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
             // Invoked directly, not through virtual lookup, unlike ToBridgedController below.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qgFzozvANWjfGKqktshaSvvBtBDR_Public_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBridgedControllerHwInfo_Public_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             // A zero result maps to null, so a caller must handle a missing hardware info object.
             Il2CppException.RaiseExceptionIfNecessary(exc); return ret == IntPtr.Zero ? null : new Rewired.BridgedControllerHWInfo(ret);
         }
@@ -247,7 +247,7 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
             IntPtr* args = null;
             // Called directly on this instance's method pointer. Any override in the runtime class
             // is bypassed.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yPZahssBBlazpIbJqLvgpjyTxov_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisposeNative_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -258,7 +258,7 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IasoginHWQXOTQEZzaEaFBcNEBb_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckNativeState_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             // The Boolean comes back boxed and is unboxed only after the exception check has
             // passed.
             Il2CppException.RaiseExceptionIfNecessary(exc); return *(Boolean*)IL2CPP.il2cpp_object_unbox(ret);
@@ -272,7 +272,7 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
             IntPtr* args = null;
             // Direct invocation without virtual lookup. The call returns nothing, so only the
             // exception check matters.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oyyVUZIvOGhadqIIZJNNPydOctz_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetNativeCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -284,7 +284,7 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
             // Direct invocation. No arguments are passed, so args stays null.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VpAhuQuIIVWTBOMmmeNTDxiqWbVf_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessPendingInput_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -297,7 +297,7 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
             IntPtr* args = null;
             // Direct invocation. Any exception from the native side is rethrown on the next line,
             // so callers see release failures as managed exceptions.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ixCjmuMwXooSfgOvXayUeWDgoUvG_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseNativeResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -308,7 +308,7 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aQHKfdhFQvArieiKLVemgoKJnde_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNativeDisplayName_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             // The native string result is converted to a managed System.String only after the
             // exception check has passed.
             Il2CppException.RaiseExceptionIfNecessary(exc); return IL2CPP.Il2CppStringToManaged(ret);

@@ -19,7 +19,7 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
             // info is passed on rather than rejected here.
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
             IntPtr IntPtrPtr2 = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PfjFgsjZgjhgZNXSJdkOgvFhonO_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref IntPtrPtr2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetHWInfo_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref IntPtrPtr2);
             // A native exception comes back only through the out slot and must be rethrown here,
             // or the failure would pass silently.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(IntPtrPtr2);
@@ -33,7 +33,7 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
             var intPtrPtr = stackalloc IntPtr[1];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
             IntPtr IntPtrPtr2 = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PfjFgsjZgjhgZNXSJdkOgvFhonO_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref IntPtrPtr2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref IntPtrPtr2);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(IntPtrPtr2);
         }
 

@@ -23,7 +23,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
 		// A null array is passed as a zero pointer rather than rejected, so the native method sees
 		// a null argument.
-		IL2CPP.il2cpp_runtime_invoke(PlatformInputAdapter.NativeMethodInfoPtr_vdklnSikRtKDjwPCjIzluhNNGbZj_Private_Void_ArrayOf_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(PlatformInputAdapter.NativeMethodInfoPtr_SetFlagArray_Private_Void_ArrayOf_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 		// This must run after the invoke. It rethrows any native exception as a managed one, so a
 		// native failure is never silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -72,7 +72,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 	private static readonly IntPtr NativeMethodInfoPtr_xrXZADIdRNaPghFKRJhbQLXRqjnh_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_NFscDOSTkDyNrBnaaAlWuOlEJJR_Private_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_VJrmNuBrSZOcfRQWatbivlAnRgo_Private_ArrayOf_Boolean_0;
-	private static readonly IntPtr NativeMethodInfoPtr_vdklnSikRtKDjwPCjIzluhNNGbZj_Private_Void_ArrayOf_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetFlagArray_Private_Void_ArrayOf_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_EDpmYdjcEKbpAdhFNWugOzWHokA_Private_Boolean_CvSMRIiFJiJoVYjbiXRThmJkHUE_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_aEXHbTzrRUygRksikvkVBXFjAqY_Public_Static_Boolean_String_String_String_Guid_0;
 
@@ -129,7 +129,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		PlatformInputAdapter.NativeMethodInfoPtr_xrXZADIdRNaPghFKRJhbQLXRqjnh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, 100663708);
 		PlatformInputAdapter.NativeMethodInfoPtr_NFscDOSTkDyNrBnaaAlWuOlEJJR_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, 100663709);
 		PlatformInputAdapter.NativeMethodInfoPtr_VJrmNuBrSZOcfRQWatbivlAnRgo_Private_ArrayOf_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, 100663710);
-		PlatformInputAdapter.NativeMethodInfoPtr_vdklnSikRtKDjwPCjIzluhNNGbZj_Private_Void_ArrayOf_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, 100663711);
+		PlatformInputAdapter.NativeMethodInfoPtr_SetFlagArray_Private_Void_ArrayOf_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, 100663711);
 		PlatformInputAdapter.NativeMethodInfoPtr_EDpmYdjcEKbpAdhFNWugOzWHokA_Private_Boolean_CvSMRIiFJiJoVYjbiXRThmJkHUE_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, 100663712);
 		PlatformInputAdapter.NativeMethodInfoPtr_aEXHbTzrRUygRksikvkVBXFjAqY_Public_Static_Boolean_String_String_String_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputAdapter>.NativeClassPtr, 100663714);
 	}
