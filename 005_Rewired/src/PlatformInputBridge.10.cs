@@ -247,7 +247,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             void** ptr = stackalloc void*[1];
             *ptr = (void*)value;
             IntPtr arg = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IXrqPMzdSfYRmoFnbOKQFvrprDm_Public_Void_wfevWbbvRBzcrfgrWAMmcPgYUHo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref arg);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Void_DeviceHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref arg);
             // Raises any native exception thrown during registration; the returned pointer is
             // unused because the method returns void.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -264,7 +264,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             // Tokens from one contiguous block; each pointer must stay paired with the token of
             // the method it invokes.
             NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceRegistry>.NativeClassPtr, 100663481);
-            NativeMethodInfoPtr_IXrqPMzdSfYRmoFnbOKQFvrprDm_Public_Void_wfevWbbvRBzcrfgrWAMmcPgYUHo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceRegistry>.NativeClassPtr, 100663482);
+            NativeMethodInfoPtr_Register_Public_Void_DeviceHandle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceRegistry>.NativeClassPtr, 100663482);
             NativeMethodInfoPtr_BPtrALYSqSSrBPbhyNnYmaHicXoG_Public_IEnumerable_1_sVBFEZIhpUxmKhkxKtmrdnvGSLDo_wfevWbbvRBzcrfgrWAMmcPgYUHo_RjycsaejkQdBTiMhKwUREqPiDKnJ_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceRegistry>.NativeClassPtr, 100663483);
             NativeMethodInfoPtr_ozhkAzZYLYOIpcSYaDQnJFpTpzO_Private_Void_Int32_Guid_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceRegistry>.NativeClassPtr, 100663484);
             NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceRegistry>.NativeClassPtr, 100663485);

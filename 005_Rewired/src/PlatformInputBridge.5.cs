@@ -18,7 +18,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(b);
             // Static method, so no instance is passed; the two handles go in as the argument
             // array, in order a then b.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.DeviceHandle.NativeMethodInfoPtr_isiDtWYngBuYPOsMMTZdZlNqAlZ_Public_Static_Int32_wfevWbbvRBzcrfgrWAMmcPgYUHo_wfevWbbvRBzcrfgrWAMmcPgYUHo_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.DeviceHandle.NativeMethodInfoPtr_Compare_Public_Static_Int32_DeviceHandle_DeviceHandle_0, IntPtr.Zero, (void**)ptr, ref intPtr);
             // Checked before unboxing because on a native exception the returned pointer may not
             // hold a boxed result.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -384,7 +384,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_IXrqPMzdSfYRmoFnbOKQFvrprDm_Public_Void_wfevWbbvRBzcrfgrWAMmcPgYUHo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Register_Public_Void_DeviceHandle_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_BPtrALYSqSSrBPbhyNnYmaHicXoG_Public_IEnumerable_1_sVBFEZIhpUxmKhkxKtmrdnvGSLDo_wfevWbbvRBzcrfgrWAMmcPgYUHo_RjycsaejkQdBTiMhKwUREqPiDKnJ_0;
 

@@ -77,7 +77,7 @@ public partial class DeviceHandle : global::Il2CppSystem.Object {
 			NativeMethodInfoPtr_Dispose_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "Dispose", "System.Void");
 			NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "Finalize", "System.Void");
 			NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "Dispose", "System.Void", "System.Boolean");
-			NativeMethodInfoPtr_isiDtWYngBuYPOsMMTZdZlNqAlZ_Public_Static_Int32_wfevWbbvRBzcrfgrWAMmcPgYUHo_wfevWbbvRBzcrfgrWAMmcPgYUHo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "isiDtWYngBuYPOsMMTZdZlNqAlZ", "System.Int32", "wfevWbbvRBzcrfgrWAMmcPgYUHo", "wfevWbbvRBzcrfgrWAMmcPgYUHo");
+			NativeMethodInfoPtr_Compare_Public_Static_Int32_DeviceHandle_DeviceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "isiDtWYngBuYPOsMMTZdZlNqAlZ", "System.Int32", "wfevWbbvRBzcrfgrWAMmcPgYUHo", "wfevWbbvRBzcrfgrWAMmcPgYUHo");
 			NativeMethodInfoPtr_Compare_Public_Static_Int32_DeviceHandle_DeviceHandle_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceHandle>.NativeClassPtr, false, "Compare", "System.Int32", "DeviceHandle", "DeviceHandle");
 		}
 
@@ -457,7 +457,7 @@ public partial class DeviceHandle : global::Il2CppSystem.Object {
 
 		private static readonly global::System.IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
 
-		private static readonly global::System.IntPtr NativeMethodInfoPtr_isiDtWYngBuYPOsMMTZdZlNqAlZ_Public_Static_Int32_wfevWbbvRBzcrfgrWAMmcPgYUHo_wfevWbbvRBzcrfgrWAMmcPgYUHo_0;
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_Compare_Public_Static_Int32_DeviceHandle_DeviceHandle_0;
 
 		private static readonly global::System.IntPtr NativeMethodInfoPtr_Compare_Public_Static_Int32_DeviceHandle_DeviceHandle_1;
 
