@@ -108,7 +108,7 @@ public unsafe partial class ComponentHost : Il2CppSystem.Object
                 // The native getter returns the int boxed as an object, so it is unboxed and read
                 // in place; reading intPtr2 directly as an int would yield the box address, not
                 // the value.
-                return *(int*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -124,7 +124,7 @@ public unsafe partial class ComponentHost : Il2CppSystem.Object
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
                 // Unboxed as an int like HubId; the range of valid ids is set by the native side,
                 // not checked here.
-                return *(int*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -140,7 +140,7 @@ public unsafe partial class ComponentHost : Il2CppSystem.Object
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
                 // Boxed bool from the native getter, read through the unboxed data pointer; only
                 // the first byte is taken as the bool.
-                return *(bool*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -172,7 +172,7 @@ public unsafe partial class ComponentHost : Il2CppSystem.Object
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
                 // Unboxed the same way as IsBluetoothDevice; this wrapper only reports the flag
                 // and does not check it against HubId or PortId.
-                return *(bool*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 

@@ -28,7 +28,7 @@ public partial class ComponentHost : Il2CppSystem.Object
             {
                 // The field's offset is looked up from its native field info on every access, then
                 // added to this object's native address.
-                nint ___ptr = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(parentFieldInfo);
+                nint ___ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(parentFieldInfo);
                 nint ___val = *(nint*)___ptr;
                 // A zero pointer maps to null; otherwise a fresh wrapper is made on each read, so
                 // two reads give distinct managed objects.
@@ -36,7 +36,7 @@ public partial class ComponentHost : Il2CppSystem.Object
             }
             set
             {
-                *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(parentFieldInfo)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(parentFieldInfo)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         public unsafe Configuration.NativeLink Child
@@ -44,13 +44,13 @@ public partial class ComponentHost : Il2CppSystem.Object
             get
             {
                 // Reads the pointer stored at this object's address plus the field offset.
-                nint ___ptr = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Child);
+                nint ___ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Child);
                 nint ___val = *(nint*)___ptr;
                 return ___val == IntPtr.Zero ? null : new Configuration.NativeLink(___val);
             }
             set
             {
-                *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Child)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Child)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         #endregion

@@ -254,7 +254,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		// The runtime returns value types boxed, and unboxing yields a pointer to the bool inside.
 		// This must stay after the exception check, because a call that threw leaves no valid
 		// result to unbox.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -266,7 +266,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		IntPtr* ptr2 = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReady_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(1)]
@@ -278,7 +278,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		IntPtr* ptr2 = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[SpecialName]
