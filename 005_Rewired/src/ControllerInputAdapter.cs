@@ -296,7 +296,7 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 			arguments[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(device);
 			// Invoked directly on the method handle with no virtual lookup, so the native method
 			// of this exact class runs even when the object is a subclass.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyLoopUpdate_Public_Void_NativeDeviceWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyLoopUpdate_Public_Void_NativeDeviceWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 			// A native exception comes back through the out pointer instead of unwinding; this
 			// rethrows it as a managed exception, and nothing after it runs when the call has
 			// failed.
@@ -311,7 +311,7 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			void** arguments = stackalloc void*[1];
 			arguments[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateControllerData_Public_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateControllerData_Public_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -323,7 +323,7 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			// A method without parameters gets a null argument array, not an empty one.
 			void** arguments = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetLoop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetLoop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -334,7 +334,7 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** arguments = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateLoop_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateLoop_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -345,7 +345,7 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** arguments = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartLoop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartLoop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -356,7 +356,7 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** arguments = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopLoop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopLoop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -457,11 +457,11 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 				void** arguments = null;
 				// Boolean results come back boxed as a native object; the result must be unboxed
 				// and read as bool, not treated as a pointer.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Assumes a non-null boxed result; a getter declared to return bool always gives
 				// one when no exception was raised.
-				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -473,9 +473,9 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
 				void** arguments = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_swapButtons_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_swapButtons_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -486,7 +486,7 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** arguments = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetOptions_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetOptions_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -680,7 +680,7 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		void** arguments = stackalloc void*[1];
 		arguments[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(device);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessUpdate_Public_Void_NativeDeviceWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessUpdate_Public_Void_NativeDeviceWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 		// Rethrows any exception from native processing, so a failed update reaches the caller
 		// instead of being swallowed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -693,10 +693,10 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** arguments = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInputCount_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInputCount_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The count is unboxed from the native result; it is not range-checked here.
-		return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(4)]
@@ -707,7 +707,7 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		void** arguments = null;
 		// Called without virtual lookup; an override in a subclass does not replace this call.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -722,11 +722,11 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 			// Virtual and interface members are resolved against the object's runtime class first,
 			// so a subclass override is the one that runs. Private methods, in contrast, are
 			// called through their handle directly.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSource_Public_Virtual_Final_New_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSource_Public_Virtual_Final_New_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The enum result is unboxed and read as InputSource, so the managed enum must have
 			// the same underlying size as the native one.
-			return *(Rewired.InputSource*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(Rewired.InputSource*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -739,7 +739,7 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** arguments = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_hardwareMap_Public_Virtual_Final_New_get_HardwareControllerMap_Game_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_hardwareMap_Public_Virtual_Final_New_get_HardwareControllerMap_Game_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result means the native getter returned null; otherwise a new wrapper is made
 			// on each call.
@@ -755,11 +755,11 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** arguments = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_buttonCount_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_buttonCount_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Returned as a boxed int and unboxed; the count is whatever the native implementation
 			// reports and is not cached.
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -771,11 +771,11 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** arguments = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_axisCount_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_axisCount_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Read afresh through the native call on every access; cache it locally in loops over
 			// axes.
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -788,11 +788,11 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** arguments = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_mousePosition_Public_Virtual_Final_New_get_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_mousePosition_Public_Virtual_Final_New_get_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Vector2 is a value type and arrives boxed. Unboxing gives the two floats in place,
 			// and they are copied out before the box can be collected.
-			return *(Vector2*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -806,7 +806,7 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 			void** arguments = null;
 			// Each access crosses into native code and allocates a new wrapper when non-null, so
 			// frequent callers should keep the result.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_controllerExtension_Public_Virtual_Final_New_get_Extension_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_controllerExtension_Public_Virtual_Final_New_get_Extension_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Returns null when the controller has no extension object; callers must check before
 			// use.
@@ -826,7 +826,7 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 		arguments[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
 		// Dispatched virtually, so the runtime type of the adapter decides which update logic
 		// consumes the data updater.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateInputData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateInputData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -839,7 +839,7 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		void** arguments = null;
 		// Virtual dispatch: an override in a subclass clears its own state too.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -852,7 +852,7 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 		void** arguments = null;
 		// Private method called through its handle without virtual lookup. Its result may be null,
 		// just as the HardwareMap property's may.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareMap_Private_HardwareControllerMap_Game_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareMap_Private_HardwareControllerMap_Game_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (result == IntPtr.Zero) ? null : new HardwareControllerMap_Game(result);
 	}
@@ -867,7 +867,7 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 		// Calls the native public Dispose through virtual dispatch. The managed wrapper stays
 		// usable as a handle afterward, and members called after this run on the disposed native
 		// object.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -879,7 +879,7 @@ public partial class ControllerInputAdapter : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** arguments = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
 		// Exceptions from the native finalizer are rethrown to the caller like any other call.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

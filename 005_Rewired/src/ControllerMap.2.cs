@@ -92,7 +92,7 @@ public class ControllerMap<T, TRaw, TUpdate> : InputDevice where T : class, new(
 		set
 		{
 			// Assigning null stores a zero pointer, which clears the native field.
-			IL2CPP.il2cpp_field_static_set_value(ControllerMap<T, TRaw, TUpdate>.NativeFieldInfoPtr_Updates, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(ControllerMap<T, TRaw, TUpdate>.NativeFieldInfoPtr_Updates, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

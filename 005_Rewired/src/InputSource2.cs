@@ -38,7 +38,7 @@ public class InputSource2 : Il2CppSystem.Object
 			}
 			// The native getter returns a boxed bool, so the value is read from the unboxed
 			// payload rather than from the object pointer itself.
-			return *(bool*) (IntPtr) IL2CPP.il2cpp_object_unbox(result);
+			return *(bool*) IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 	
@@ -79,12 +79,12 @@ public class InputSource2 : Il2CppSystem.Object
 		{
 			// The field is read at its native offset within the object, so the ConnectionStatus
 			// layout must match the native field's size.
-			return *(ConnectionStatus*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(InputSource2.NativeFieldInfoPtr_Status)));
+			return *(ConnectionStatus*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(InputSource2.NativeFieldInfoPtr_Status)));
 		}
 		
 		set
 		{
-			*(ConnectionStatus*) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(InputSource2.NativeFieldInfoPtr_Status)) = value;
+			*(ConnectionStatus*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(InputSource2.NativeFieldInfoPtr_Status)) = value;
 		}
 	}
 }

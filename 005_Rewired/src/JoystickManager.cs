@@ -135,7 +135,7 @@ public sealed class JoystickManager : Il2CppSystem.Object
 		set
 		{
 			// Assigning null stores a zero pointer, clearing the native field.
-			IL2CPP.il2cpp_field_static_set_value(JoystickManager.NativeFieldInfoPtr_DefaultInputThread, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(JoystickManager.NativeFieldInfoPtr_DefaultInputThread, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -149,7 +149,7 @@ public sealed class JoystickManager : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(JoystickManager.NativeFieldInfoPtr_DefaultOutputThread, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(JoystickManager.NativeFieldInfoPtr_DefaultOutputThread, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -153,7 +153,7 @@ public unsafe partial class NativePlatformInputManager : Rewired.PlatformInputMa
             // Reads the raw pointer stored in the native object at the field's runtime offset.
             // Offsets are fetched on every access rather than cached, so they follow whatever
             // layout the loaded runtime reports.
-            nint IL2CPU_V=*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Host));
+            nint IL2CPU_V=*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Host));
             // A zero pointer means the native field is empty, so null is returned instead of
             // wrapping address zero. Each non-null read builds a fresh wrapper, so two reads give
             // distinct managed objects over the same native object.
@@ -162,14 +162,14 @@ public unsafe partial class NativePlatformInputManager : Rewired.PlatformInputMa
         // Stores only the native pointer of value; assigning null writes zero, which the getter
         // then reads back as null. No write barrier is issued here, so the native garbage
         // collector is not told about the new reference.
-        set {*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Host))=IL2CPP.Il2CppObjectBaseToPtr(value);}
+        set {*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Host))=IL2CPP.Il2CppObjectBaseToPtr(value);}
     }
 
     private static nint NativeFieldInfoPtr_ControllerMaps;
 
     public Il2CppSystem.Collections.Generic.List<NativePlatformInputManager.ControllerMap> ControllerMaps {
         get {
-            nint IL2CPU_V=*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps));
+            nint IL2CPU_V=*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps));
             // Same rule as Host: zero becomes null, otherwise a new list wrapper is made over the
             // native list. Changes made through the wrapper act on the native list itself, not on
             // a copy.
@@ -177,7 +177,7 @@ public unsafe partial class NativePlatformInputManager : Rewired.PlatformInputMa
         }
         // Replaces the native list reference itself; the previous list is not cleared or copied,
         // only no longer referenced by this field.
-        set {*(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps))=IL2CPP.Il2CppObjectBaseToPtr(value);}
+        set {*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps))=IL2CPP.Il2CppObjectBaseToPtr(value);}
     }
 
     private static nint NativeFieldInfoPtr_Counter;
@@ -190,11 +190,11 @@ public unsafe partial class NativePlatformInputManager : Rewired.PlatformInputMa
         get {
             // Reads a 32-bit integer in place at the field offset. There is no null case here
             // because the field holds the value, not a reference.
-            return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Counter));
+            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Counter));
         }
         // Writes the 32-bit value straight into native memory with no range check; any int,
         // including negative values, is stored as given.
-        set {*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Counter))=value;}
+        set {*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Counter))=value;}
     }
 
 }

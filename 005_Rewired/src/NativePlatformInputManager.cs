@@ -21,7 +21,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
 		// The native call hands back a boxed int, so the value is read from the unboxed pointer.
 		// This read must stay after the exception check, because a failed call leaves nothing
 		// valid to unbox.
-		return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(1)]
@@ -62,7 +62,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_ApplyMappings_Private_Boolean_IList_1_JoystickProxy2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// Same order as CountDevices: check for an exception, then unbox the bool.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

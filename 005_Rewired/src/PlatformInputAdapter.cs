@@ -23,7 +23,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
 		// A null array is passed as a zero pointer rather than rejected, so the native method sees
 		// a null argument.
-		IL2CPP.il2cpp_runtime_invoke(PlatformInputAdapter.NativeMethodInfoPtr_SetFlagArray_Private_Void_ArrayOf_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(PlatformInputAdapter.NativeMethodInfoPtr_SetFlagArray_Private_Void_ArrayOf_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 		// This must run after the invoke. It rethrows any native exception as a managed one, so a
 		// native failure is never silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(zero);

@@ -85,7 +85,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getSourceStateMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 // Rethrows any exception raised inside the native call as a managed exception. The
                 // return value must not be used before this check.
-                Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr2 = intPtr;
                 MotionState result;
                 // A null native reference maps to a managed null instead of a wrapper around a
@@ -112,7 +112,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getChangedStateMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-                Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr2 = intPtr;
                 MotionState result;
                 if (intPtr == IntPtr.Zero)
@@ -135,7 +135,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getValueChangedMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-                Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The invoke boxes value-type results, so the bool is read from the unboxed
                 // payload.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -150,7 +150,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getLastChangedTimestampMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-                Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The timestamp comes back boxed as a double and is unboxed the same way as the
                 // bool result.
                 return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -170,7 +170,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             void** array = stackalloc void*[1];
             *(IntPtr*)((long)array + checked((nint)0 * (nint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(sourceState);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(constructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref exception);
-            Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -186,7 +186,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             void** array = stackalloc void*[1];
             *(IntPtr*)((long)array + checked((nint)0 * (nint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(other);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(copyFromMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref exception);
-            Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -200,7 +200,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(canTriggerMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-            Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 

@@ -85,7 +85,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
             // Value-type results come back boxed. Unboxing yields a pointer to the payload, which
             // is read as a 4-byte int.
-            return *(int*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(c);
+            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(c);
         }
     }
     public unsafe Rewired.PlatformInputManager primaryInputManager {
@@ -141,7 +141,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
             // The enum result is boxed like deviceCount. It is read at the width of
             // Rewired.InputSource, so the managed enum's underlying type must match the native
             // one.
-            return *(Rewired.InputSource*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(c);
+            return *(Rewired.InputSource*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(c);
         }
     }
     /// <summary>
