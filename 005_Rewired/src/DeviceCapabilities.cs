@@ -29,7 +29,7 @@ public partial class DeviceCapabilities : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native call returns a boxed value; unboxing yields a pointer to the struct, which is
 		// copied out here. A null return would fault on the dereference.
-		return *(DeviceCapabilities.DeviceIdentity*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(DeviceCapabilities.DeviceIdentity*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	public unsafe Rewired.Libraries.SharpDX.DirectInput.DeviceType DeviceKind
@@ -43,7 +43,7 @@ public partial class DeviceCapabilities : Il2CppSystem.Object
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceCapabilities.NativeMethodInfoPtr_get_DeviceKind, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The enum comes back boxed, so it is unboxed and read at its own size.
-			return *(Rewired.Libraries.SharpDX.DirectInput.DeviceType*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(Rewired.Libraries.SharpDX.DirectInput.DeviceType*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 

@@ -21,7 +21,7 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 		IntPtr* args = null;
 		// The native constructor runs after allocation so the object's fields hold their initial
 		// native values before any property is used.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(DirectInputDeviceState.MethodHandleForConstructor, (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(DirectInputDeviceState.MethodHandleForConstructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		// A native exception raised by the constructor is rethrown here as a managed exception
 		// instead of being silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -122,14 +122,14 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 			// The address is the object's base pointer plus the field's offset;
 			// Il2CppObjectBaseToPtrNotNull throws if the wrapped pointer is null rather than
 			// reading address zero.
-			IntPtr address = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForProductCode));
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForProductCode));
 			// The read width must match the native field type; reading an int from a short field
 			// would pull in neighbouring bytes.
 			return *(int*)(void*)address;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForProductCode)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForProductCode)) = value;
 		}
 	}
 
@@ -137,14 +137,14 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr address = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForInstanceGuid));
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForInstanceGuid));
 			// Guid is a value type, so the getter returns a copy and the setter overwrites the
 			// whole field in place.
 			return *(Il2CppSystem.Guid*)(void*)address;
 		}
 		set
 		{
-			*(Il2CppSystem.Guid*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForInstanceGuid)) = value;
+			*(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForInstanceGuid)) = value;
 		}
 	}
 
@@ -152,12 +152,12 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr address = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForDeviceType));
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForDeviceType));
 			return *(int*)(void*)address;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForDeviceType)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForDeviceType)) = value;
 		}
 	}
 
@@ -165,14 +165,14 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr address = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForObjectId));
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForObjectId));
 			// ObjectId and DeviceCaps are value types read and written by raw copy, so their
 			// managed layouts must match the native layout byte for byte.
 			return *(Rewired.Libraries.SharpDX.DirectInput.DeviceObjectId*)(void*)address;
 		}
 		set
 		{
-			*(Rewired.Libraries.SharpDX.DirectInput.DeviceObjectId*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForObjectId)) = value;
+			*(Rewired.Libraries.SharpDX.DirectInput.DeviceObjectId*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForObjectId)) = value;
 		}
 	}
 
@@ -180,12 +180,12 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr address = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForDeviceCaps));
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForDeviceCaps));
 			return *(DeviceCapsStruct*)(void*)address;
 		}
 		set
 		{
-			*(DeviceCapsStruct*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForDeviceCaps)) = value;
+			*(DeviceCapsStruct*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForDeviceCaps)) = value;
 		}
 	}
 
@@ -193,14 +193,14 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr address = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForDeviceName));
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForDeviceName));
 			// The field holds a pointer to a native string; it is converted to a managed string on
 			// every read, so repeated reads allocate each time.
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)address);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForDeviceName)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForDeviceName)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 
@@ -208,12 +208,12 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr address = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForVendorId));
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForVendorId));
 			return *(int*)(void*)address;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForVendorId)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForVendorId)) = value;
 		}
 	}
 
@@ -221,12 +221,12 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr address = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForProductId));
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForProductId));
 			return *(int*)(void*)address;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForProductId)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForProductId)) = value;
 		}
 	}
 
@@ -238,12 +238,12 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr address = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForUsagePage));
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForUsagePage));
 			return *(short*)(void*)address;
 		}
 		set
 		{
-			*(short*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForUsagePage)) = value;
+			*(short*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForUsagePage)) = value;
 		}
 	}
 
@@ -251,12 +251,12 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr address = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForUsage));
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForUsage));
 			return *(short*)(void*)address;
 		}
 		set
 		{
-			*(short*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForUsage)) = value;
+			*(short*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForUsage)) = value;
 		}
 	}
 
@@ -264,12 +264,12 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr address = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForButtonCount));
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForButtonCount));
 			return *(short*)(void*)address;
 		}
 		set
 		{
-			*(short*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForButtonCount)) = value;
+			*(short*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForButtonCount)) = value;
 		}
 	}
 
@@ -277,12 +277,12 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr address = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForAxisCount));
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForAxisCount));
 			return *(short*)(void*)address;
 		}
 		set
 		{
-			*(short*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForAxisCount)) = value;
+			*(short*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForAxisCount)) = value;
 		}
 	}
 
@@ -290,12 +290,12 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr address = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForFlags));
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForFlags));
 			return *(int*)(void*)address;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForFlags)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForFlags)) = value;
 		}
 	}
 
@@ -303,12 +303,12 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr address = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForPollRate));
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForPollRate));
 			return *(short*)(void*)address;
 		}
 		set
 		{
-			*(short*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForPollRate)) = value;
+			*(short*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForPollRate)) = value;
 		}
 	}
 
@@ -316,12 +316,12 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr address = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForStatus));
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForStatus));
 			return *(short*)(void*)address;
 		}
 		set
 		{
-			*(short*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForStatus)) = value;
+			*(short*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForStatus)) = value;
 		}
 	}
 }

@@ -577,7 +577,7 @@ public class HidDeviceHandler : Il2CppSystem.Object
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_IsConnected)) = (byte)(value ? 1 : 0);
+			*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_IsConnected)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -590,7 +590,7 @@ public class HidDeviceHandler : Il2CppSystem.Object
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_IsEnabled)) = (byte)(value ? 1 : 0);
+			*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_IsEnabled)) = (byte)(value ? 1 : 0);
 		}
 	}
 }

@@ -205,7 +205,7 @@ public unsafe class HidValueCaps2 : Il2CppSystem.Object
             // The return value comes back boxed. It is unboxed and reinterpreted as ushort, so the
             // native getter's return type must stay 16 bits wide. This line is not reached if the
             // native getter threw.
-            return *(ushort*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+            return *(ushort*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
         }
     }
     
@@ -224,7 +224,7 @@ public unsafe class HidValueCaps2 : Il2CppSystem.Object
             __params = null;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReportID_Public_get_Byte_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+            return *(byte*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
         }
     }
     
@@ -243,7 +243,7 @@ public unsafe class HidValueCaps2 : Il2CppSystem.Object
             __params = null;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LinkCollection_Public_get_UInt16_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(ushort*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+            return *(ushort*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
         }
     }
     
@@ -264,7 +264,7 @@ public unsafe class HidValueCaps2 : Il2CppSystem.Object
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             // A bool is read from the first byte of the unboxed value. Any non-zero byte counts as
             // true.
-            return *(bool*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+            return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
         }
     }
     
@@ -284,7 +284,7 @@ public unsafe class HidValueCaps2 : Il2CppSystem.Object
             __params = null;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BitSize_Public_get_UInt16_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(ushort*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+            return *(ushort*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
         }
     }
     
@@ -303,7 +303,7 @@ public unsafe class HidValueCaps2 : Il2CppSystem.Object
             __params = null;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReportCount_Public_get_UInt16_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(ushort*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+            return *(ushort*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
         }
     }
     
@@ -343,7 +343,7 @@ public unsafe class HidValueCaps2 : Il2CppSystem.Object
             __params = null;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnitsExp_Public_get_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(uint*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+            return *(uint*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
         }
     }
     
@@ -361,7 +361,7 @@ public unsafe class HidValueCaps2 : Il2CppSystem.Object
             __params = null;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Units_Public_get_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(uint*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+            return *(uint*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
         }
     }
     
@@ -380,7 +380,7 @@ public unsafe class HidValueCaps2 : Il2CppSystem.Object
             __params = null;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LogicalMin_Public_get_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(int*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
         }
     }
     
@@ -399,7 +399,7 @@ public unsafe class HidValueCaps2 : Il2CppSystem.Object
             __params = null;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LogicalMax_Public_get_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(int*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
         }
     }
     
@@ -417,7 +417,7 @@ public unsafe class HidValueCaps2 : Il2CppSystem.Object
             __params = null;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PhysicalMin_Public_get_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(int*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
         }
     }
     
@@ -436,7 +436,7 @@ public unsafe class HidValueCaps2 : Il2CppSystem.Object
             __params = null;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PhysicalMax_Public_get_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(int*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
         }
     }
     
@@ -456,7 +456,7 @@ public unsafe class HidValueCaps2 : Il2CppSystem.Object
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             // HidRangeCaps is copied out of the unboxed result by pointer reinterpretation. Its
             // 16-byte explicit layout must therefore match the native struct.
-            return *(HidValueCaps2.HidRangeCaps*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+            return *(HidValueCaps2.HidRangeCaps*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
         }
     }
     
@@ -476,7 +476,7 @@ public unsafe class HidValueCaps2 : Il2CppSystem.Object
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Copied by pointer reinterpretation, as with Range. The 16-byte layout of
             // HidNotRangeCaps must match the native struct.
-            return *(HidValueCaps2.HidNotRangeCaps*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
+            return *(HidValueCaps2.HidNotRangeCaps*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
         }
     }
     
