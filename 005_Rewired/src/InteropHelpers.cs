@@ -35,7 +35,7 @@ public sealed class InteropHelpers : Il2CppSystem.Object
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SizeOf_Public_Static_Int32_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The int comes back boxed; unboxing yields a pointer to the value, which is then read.
-        return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
     
     [CallerCount(1), CachedScanResults(RefRangeStart = 813345, RefRangeEnd = 813346, XrefRangeStart = 813345, XrefRangeEnd = 813345, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -49,7 +49,7 @@ public sealed class InteropHelpers : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The Guid is a value type and comes back boxed, so it is read straight from the unboxed
         // address.
-        return *(global::Il2CppSystem.Guid*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+        return *(global::Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(result);
     }
     
     /// <summary>

@@ -145,7 +145,7 @@ public class NativeBridgeObject : Il2CppSystem.Object
     /// maps to null; any other value is wrapped in a new managed object on each read, so two reads
     /// do not give the same reference.
     /// </summary>
-    public unsafe NativeBridgeObject.UpdateCallback Callback { get { var ret = *(IntPtr*)((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Callback)); return ret == IntPtr.Zero ? null : new NativeBridgeObject.UpdateCallback(ret); } set { *(IntPtr*) ((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Callback)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
+    public unsafe NativeBridgeObject.UpdateCallback Callback { get { var ret = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Callback)); return ret == IntPtr.Zero ? null : new NativeBridgeObject.UpdateCallback(ret); } set { *(IntPtr*) (this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Callback)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
 
     private unsafe static IntPtr NativeFieldInfoPtr_State;
 
@@ -153,11 +153,11 @@ public class NativeBridgeObject : Il2CppSystem.Object
     /// Same pattern as above: a zero slot gives null, and every read creates a fresh wrapper around
     /// the same native object.
     /// </summary>
-    public unsafe NativeDeviceBridge State { get { var ret = *(IntPtr*)((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_State)); return ret == IntPtr.Zero ? null : new NativeDeviceBridge(ret); } set { *(IntPtr*) ((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_State)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
+    public unsafe NativeDeviceBridge State { get { var ret = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_State)); return ret == IntPtr.Zero ? null : new NativeDeviceBridge(ret); } set { *(IntPtr*) (this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_State)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
 
     private unsafe static IntPtr NativeFieldInfoPtr_Worker;
 
-    public unsafe Rewired.Utils.Classes.Utility.ThreadHelper Worker { get { var ret = *(IntPtr*)((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Worker)); return ret == IntPtr.Zero ? null : new Rewired.Utils.Classes.Utility.ThreadHelper(ret); } set { *(IntPtr*) ((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Worker)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
+    public unsafe Rewired.Utils.Classes.Utility.ThreadHelper Worker { get { var ret = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Worker)); return ret == IntPtr.Zero ? null : new Rewired.Utils.Classes.Utility.ThreadHelper(ret); } set { *(IntPtr*) (this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Worker)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
 
     private unsafe static IntPtr NativeFieldInfoPtr_Timeout;
 
@@ -165,11 +165,11 @@ public class NativeBridgeObject : Il2CppSystem.Object
     /// A plain value field, read and written in place at the offset resolved at run time. No range
     /// is enforced on this side of the wrapper.
     /// </summary>
-    public unsafe Int32 Timeout { get { return *(Int32*)((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Timeout)); } set { *(Int32*) ((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Timeout)) = value; } }
+    public unsafe Int32 Timeout { get { return *(Int32*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Timeout)); } set { *(Int32*) (this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Timeout)) = value; } }
 
     private unsafe static IntPtr NativeFieldInfoPtr_Flags;
 
-    public unsafe Int32 Flags { get { return *(Int32*)((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Flags)); } set { *(Int32*) ((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Flags)) = value; } }
+    public unsafe Int32 Flags { get { return *(Int32*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Flags)); } set { *(Int32*) (this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Flags)) = value; } }
 
     private unsafe static IntPtr NativeFieldInfoPtr_Label;
 
@@ -177,7 +177,7 @@ public class NativeBridgeObject : Il2CppSystem.Object
     /// Strings are converted on every access, both when read and when written. The native field
     /// holds a native string, so each assignment allocates a new one.
     /// </summary>
-    public unsafe string Label { get { return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Label))); } set { *(IntPtr*) ((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Label)) = IL2CPP.ManagedStringToIl2Cpp(value); } }
+    public unsafe string Label { get { return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Label))); } set { *(IntPtr*) (this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Label)) = IL2CPP.ManagedStringToIl2Cpp(value); } }
 
     private unsafe static IntPtr NativeFieldInfoPtr_Payload;
 
@@ -185,7 +185,7 @@ public class NativeBridgeObject : Il2CppSystem.Object
     /// The returned array wraps native memory directly. Writes through its elements change the
     /// object's field contents in place, with no copy made.
     /// </summary>
-    public unsafe Il2CppStructArray<byte> Payload { get { var ret = *(IntPtr*)((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Payload)); return ret == IntPtr.Zero ? null : new Il2CppStructArray<byte>(ret); } set { *(IntPtr*) ((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Payload)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
+    public unsafe Il2CppStructArray<byte> Payload { get { var ret = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Payload)); return ret == IntPtr.Zero ? null : new Il2CppStructArray<byte>(ret); } set { *(IntPtr*) (this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Payload)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
 
     private unsafe static IntPtr NativeFieldInfoPtr_Buffer;
 
@@ -193,19 +193,19 @@ public class NativeBridgeObject : Il2CppSystem.Object
     /// Same as Payload: a zero slot gives null, and the wrapper shares storage with the native
     /// array.
     /// </summary>
-    public unsafe Il2CppStructArray<byte> Buffer { get { var ret = *(IntPtr*)((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Buffer)); return ret == IntPtr.Zero ? null : new Il2CppStructArray<byte>(ret); } set { *(IntPtr*) ((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Buffer)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
+    public unsafe Il2CppStructArray<byte> Buffer { get { var ret = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Buffer)); return ret == IntPtr.Zero ? null : new Il2CppStructArray<byte>(ret); } set { *(IntPtr*) (this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Buffer)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
 
     private unsafe static IntPtr NativeFieldInfoPtr_Index;
 
-    public unsafe Int32 Index { get { return *(Int32*)((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Index)); } set { *(Int32*) ((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Index)) = value; } }
+    public unsafe Int32 Index { get { return *(Int32*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Index)); } set { *(Int32*) (this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Index)) = value; } }
 
     private unsafe static IntPtr NativeFieldInfoPtr_Mapping;
 
-    public unsafe InputMapping Mapping { get { var ret = *(IntPtr*)((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Mapping)); return ret == IntPtr.Zero ? null : new InputMapping(ret); } set { *(IntPtr*) ((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Mapping)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
+    public unsafe InputMapping Mapping { get { var ret = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Mapping)); return ret == IntPtr.Zero ? null : new InputMapping(ret); } set { *(IntPtr*) (this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_Mapping)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
 
     private unsafe static IntPtr NativeFieldInfoPtr_DefaultMapping;
 
-    public unsafe InputMapping DefaultMapping { get { var ret = *(IntPtr*)((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_DefaultMapping)); return ret == IntPtr.Zero ? null : new InputMapping(ret); } set { *(IntPtr*) ((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_DefaultMapping)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
+    public unsafe InputMapping DefaultMapping { get { var ret = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_DefaultMapping)); return ret == IntPtr.Zero ? null : new InputMapping(ret); } set { *(IntPtr*) (this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_DefaultMapping)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
 
     private unsafe static IntPtr NativeFieldInfoPtr_IsEnabled;
 
@@ -213,7 +213,7 @@ public class NativeBridgeObject : Il2CppSystem.Object
     /// Reads the field as a single byte through a bool pointer, which matches the layout of a
     /// native Boolean.
     /// </summary>
-    public unsafe bool IsEnabled { get { return *(bool*)((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_IsEnabled)); } set { *(bool*) ((IntPtr) this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_IsEnabled)) = value; } }
+    public unsafe bool IsEnabled { get { return *(bool*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_IsEnabled)); } set { *(bool*) (this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeBridgeObject.NativeFieldInfoPtr_IsEnabled)) = value; } }
 
     private unsafe static IntPtr NativeMethodInfoPtr_Method_Public_Void_String_Int32_String_UpdateCallback_0;
 

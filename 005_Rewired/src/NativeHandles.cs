@@ -34,7 +34,7 @@ public class NativeHandles : global::Il2CppSystem.Object
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHandle_Public_Static_IntPtr_String_0, IntPtr.Zero, (void**)args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The IntPtr result comes back boxed and is unboxed before it is read.
-        return *(IntPtr*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+        return *(IntPtr*)IL2CPP.il2cpp_object_unbox(result);
     }
     
     /// <summary>

@@ -80,7 +80,7 @@ public class ResultException : global::Il2CppSystem.Exception
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Descriptor)) = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Descriptor)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 }

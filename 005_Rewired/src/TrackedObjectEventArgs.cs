@@ -47,7 +47,7 @@ public class TrackedObjectEventArgs : Il2CppSystem.EventArgs
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedObjectEventArgs.NativeFieldInfoPtr_Subject));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedObjectEventArgs.NativeFieldInfoPtr_Subject));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			// Each read builds a new wrapper around the stored pointer, so two reads give distinct
 			// managed objects for the same native one.
@@ -55,7 +55,7 @@ public class TrackedObjectEventArgs : Il2CppSystem.EventArgs
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedObjectEventArgs.NativeFieldInfoPtr_Subject));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedObjectEventArgs.NativeFieldInfoPtr_Subject));
 			*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}

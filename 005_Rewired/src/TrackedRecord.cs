@@ -25,7 +25,7 @@ public class TrackedRecord : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The value type comes back boxed; unboxing yields a pointer to the struct data, which
 			// is copied out here.
-			return *(Il2CppSystem.DateTime*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(Il2CppSystem.DateTime*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -83,7 +83,7 @@ public class TrackedRecord : Il2CppSystem.Object
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrackedRecord.NativeMethodInfoPtr_get_IsAlive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Only the first byte of the unboxed data is read as the bool result.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -145,12 +145,12 @@ public class TrackedRecord : Il2CppSystem.Object
 		{
 			// Field access bypasses native accessors: the address is the object base plus the
 			// field offset looked up at runtime.
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_CreatedAt));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_CreatedAt));
 			return *(Il2CppSystem.DateTime*)intPtr;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_CreatedAt));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_CreatedAt));
 			*(Il2CppSystem.DateTime*)intPtr = value;
 		}
 	}
@@ -159,13 +159,13 @@ public class TrackedRecord : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_LinkedReference));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_LinkedReference));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.WeakReference(intPtr2);
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_LinkedReference));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_LinkedReference));
 			*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
@@ -174,12 +174,12 @@ public class TrackedRecord : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_Label));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_Label));
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_Label));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_Label));
 			*(IntPtr*)intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
