@@ -40,7 +40,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             set
             {
                 IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_CurrentReport));
-                *(IntPtr*) num = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+                *(IntPtr*) num = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 

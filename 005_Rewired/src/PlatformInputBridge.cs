@@ -72,13 +72,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         get {
             // Throws before any native call if this wrapper no longer points at a live native
             // object. The later pointer lookups can then assume a non-null instance.
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint a = default;
             nint* b = null;
             // Public virtual members resolve the method against the instance's actual native class
             // first. A subclass override on the native side is then honoured, not just this
             // class's slot.
-            nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), PlatformInputBridge.NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)b, ref a);
+            nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge.NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
             // Rethrows as a managed exception anything the native call raised. It has to run
             // before the return value is touched, because the value is meaningless when the call
             // failed.
@@ -92,10 +92,10 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         get {
             // Same call pattern as deviceCount: null check, virtual resolution, invoke with no
             // arguments, exception check.
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint a = default;
             nint* b = null;
-            nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), PlatformInputBridge.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)b, ref a);
+            nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
             nint d = c;
             Rewired.PlatformInputManager e;
@@ -114,10 +114,10 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
     }
     public unsafe Rewired.Interfaces.IInputSource inputSource {
         get {
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint a = default;
             nint* b = null;
-            nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), PlatformInputBridge.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)b, ref a);
+            nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
             nint d = c;
             Rewired.Interfaces.IInputSource e;
@@ -133,10 +133,10 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
     }
     public unsafe Rewired.InputSource inputSourceType {
         get {
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint a = default;
             nint* b = null;
-            nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), PlatformInputBridge.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)b, ref a);
+            nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
             // The enum result is boxed like deviceCount. It is read at the width of
             // Rewired.InputSource, so the managed enum's underlying type must match the native
@@ -149,10 +149,10 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
     /// exception.
     /// </summary>
     public unsafe void Initialize() {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint a = default;
         nint* b = null;
-        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), PlatformInputBridge.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)b, ref a);
+        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
     }
     /// <summary>
@@ -160,10 +160,10 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
     /// further calls depend on what that teardown leaves valid.
     /// </summary>
     public unsafe void OnDestroy() {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint a = default;
         nint* b = null;
-        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), PlatformInputBridge.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)b, ref a);
+        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
     }
     /// <summary>
@@ -171,10 +171,10 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
     /// invoked through the interop delegate type.
     /// </summary>
     public unsafe Il2CppSystem.Action<int, Rewired.ControllerDataUpdater> GetInputDataUpdateDelegate() {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint a = default;
         nint* b = null;
-        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), PlatformInputBridge.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)b, ref a);
+        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
         nint d = c;
         Il2CppSystem.Action<int, Rewired.ControllerDataUpdater> e;
@@ -190,27 +190,27 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
     /// Takes no arguments. The native side works out which device changed.
     /// </summary>
     public unsafe void SystemDeviceConnected() {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint a = default;
         nint* b = null;
-        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), PlatformInputBridge.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)b, ref a);
+        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
     }
     /// <summary>
     /// Takes no arguments, like SystemDeviceConnected.
     /// </summary>
     public unsafe void SystemDeviceDisconnected() {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint a = default;
         nint* b = null;
-        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), PlatformInputBridge.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)b, ref a);
+        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
     }
     public unsafe Rewired.Interfaces.IUnifiedMouseSource GetUnifiedMouseSource() {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint a = default;
         nint* b = null;
-        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), PlatformInputBridge.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)b, ref a);
+        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
         nint d = c;
         Rewired.Interfaces.IUnifiedMouseSource e;
@@ -223,10 +223,10 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         return e;
     }
     public unsafe Rewired.Interfaces.IUnifiedKeyboardSource GetUnifiedKeyboardSource() {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint a = default;
         nint* b = null;
-        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), PlatformInputBridge.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)b, ref a);
+        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
         nint d = c;
         Rewired.Interfaces.IUnifiedKeyboardSource e;
@@ -239,19 +239,19 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         return e;
     }
     public unsafe void PollDevices() {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint a = default;
         nint* b = null;
         // Private members skip virtual resolution and invoke the stored handle directly. There is
         // no override to look up, and this avoids the extra runtime query.
-        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.NativeMethodInfoPtr_PollDevices_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)b, ref a);
+        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.NativeMethodInfoPtr_PollDevices_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
     }
     public unsafe Il2CppSystem.Collections.Generic.List<PlatformInputBridge.ElementRecord> GetConnectedJoysticks() {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint a = default;
         nint* b = null;
-        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.NativeMethodInfoPtr_GetConnectedJoysticks_Private_List_1_ElementRecord_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)b, ref a);
+        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.NativeMethodInfoPtr_GetConnectedJoysticks_Private_List_1_ElementRecord_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
         nint d = c;
         Il2CppSystem.Collections.Generic.List<PlatformInputBridge.ElementRecord> e;
@@ -266,34 +266,34 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         return e;
     }
     public unsafe void ResetJoystickState() {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint a = default;
         nint* b = null;
         // Called through the stored handle, like PollDevices.
-        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.NativeMethodInfoPtr_ResetJoystickState_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)b, ref a);
+        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.NativeMethodInfoPtr_ResetJoystickState_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
     }
     public unsafe void ApplyJoysticks(Il2CppSystem.Collections.Generic.List<PlatformInputBridge.ElementRecord> a) {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint b = default;
         // One-slot argument block on the stack holding the native pointer of the list. Slot 0 sits
         // at offset 0 × sizeof(nint) = 0. The block is only valid for this call, which is fine
         // because the invoke completes before the method returns. A null list is written as
         // pointer 0 rather than throwing, unlike the null check done on this.
         nint* c = stackalloc nint[1];
-        *(nint*)((nuint)(nint)c + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)a);
+        *(nint*)((nuint)(nint)c + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(a);
         // The argument block is passed where the parameterless wrappers pass null. Slot order must
         // match the native parameter order.
-        nint d = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.NativeMethodInfoPtr_ApplyJoysticks_Private_Void_List_1_ElementRecord_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)c, ref b);
+        nint d = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.NativeMethodInfoPtr_ApplyJoysticks_Private_Void_List_1_ElementRecord_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)c, ref b);
         // Uses b as the exception slot because a names the parameter here.
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(b);
     }
     public unsafe void ReloadControllers() {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint a = default;
         nint* b = null;
         // Called through the stored handle with no arguments, like PollDevices.
-        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.NativeMethodInfoPtr_ReloadControllers_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)b, ref a);
+        nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.NativeMethodInfoPtr_ReloadControllers_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
     }
 }
