@@ -75,7 +75,7 @@ public class ControllerState : InputBuffer
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 808563, XrefRangeEnd = 808568, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             // Passed as a null argument array because none of these native methods take
             // parameters.
@@ -83,7 +83,7 @@ public class ControllerState : InputBuffer
             // The method is looked up on the object's runtime class rather than invoked directly,
             // so an override in a native subclass is the one that runs. The native call returns a
             // boxed object, which is unboxed and read as a 32-bit integer.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ControllerState.NativeMethodInfoPtr_get_value_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerState.NativeMethodInfoPtr_get_value_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, ref exception);
             // This must run before the unbox below. If the native call threw, the returned pointer
             // cannot be relied on, so the native exception is raised here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -96,12 +96,12 @@ public class ControllerState : InputBuffer
     [CallerCount(0)]
     public unsafe void Clear()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         IntPtr* intPtr = null;
         // The return pointer is not used. Only a native exception matters here, and it is surfaced
         // on the next line.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ControllerState.NativeMethodInfoPtr_Clear_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr, ref exception);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerState.NativeMethodInfoPtr_Clear_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -111,12 +111,12 @@ public class ControllerState : InputBuffer
     {
         // Throws first if this wrapper no longer has a native object, so the native invoke is
         // never reached with a null target.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         IntPtr* intPtr = null;
         // Unlike Value and Clear, this invokes the stored method pointer directly with no virtual
         // lookup. A native subclass override would therefore not be dispatched here.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerState.NativeMethodInfoPtr_Refresh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr, ref exception);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerState.NativeMethodInfoPtr_Refresh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -184,7 +184,7 @@ public class ControllerState : InputBuffer
             // The field offset is added to the object's base address, so it counts from the start
             // of the native object, header included. The width read here must equal the native
             // field's width. Reading a wider type would also take in the bytes of the next field.
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsEnabled);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsEnabled);
             return *(Boolean*) (void*) ptr;
         }
         set
@@ -192,7 +192,7 @@ public class ControllerState : InputBuffer
             // This writes straight into native memory without going through any native setter. Any
             // logic the native side would run when the value changes does not run, and Refresh is
             // not called.
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsEnabled);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsEnabled);
             *(Boolean*) (void*) ptr = value;
         }
     }
@@ -201,12 +201,12 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Priority);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Priority);
             return *(Int32*) (void*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Priority);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Priority);
             *(Int32*) (void*) ptr = value;
         }
     }
@@ -215,12 +215,12 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_RetryCount);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_RetryCount);
             return *(Int32*) (void*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_RetryCount);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_RetryCount);
             *(Int32*) (void*) ptr = value;
         }
     }
@@ -229,12 +229,12 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsVisible);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsVisible);
             return *(Boolean*) (void*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsVisible);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsVisible);
             *(Boolean*) (void*) ptr = value;
         }
     }
@@ -247,12 +247,12 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetX);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetX);
             return *(Int32*) (void*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetX);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetX);
             *(Int32*) (void*) ptr = value;
         }
     }
@@ -261,12 +261,12 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetY);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetY);
             return *(Int32*) (void*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetY);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetY);
             *(Int32*) (void*) ptr = value;
         }
     }
@@ -275,12 +275,12 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Speed);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Speed);
             return *(Int32*) (void*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Speed);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Speed);
             *(Int32*) (void*) ptr = value;
         }
     }
@@ -289,12 +289,12 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Threshold);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Threshold);
             return *(Int32*) (void*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Threshold);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Threshold);
             *(Int32*) (void*) ptr = value;
         }
     }
@@ -303,12 +303,12 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Slot);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Slot);
             return *(Int32*) (void*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Slot);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Slot);
             *(Int32*) (void*) ptr = value;
         }
     }
@@ -317,12 +317,12 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mode2);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mode2);
             return *(Int32*) (void*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mode2);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mode2);
             *(Int32*) (void*) ptr = value;
         }
     }
@@ -335,12 +335,12 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mask);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mask);
             return *(UInt32*) (void*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mask);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mask);
             *(UInt32*) (void*) ptr = value;
         }
     }
@@ -349,12 +349,12 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Flags);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Flags);
             return *(UInt32*) (void*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Flags);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Flags);
             *(UInt32*) (void*) ptr = value;
         }
     }
@@ -363,12 +363,12 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Level);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Level);
             return *(Int32*) (void*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Level);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Level);
             *(Int32*) (void*) ptr = value;
         }
     }
@@ -380,12 +380,12 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Timeout);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Timeout);
             return *(UInt32*) (void*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Timeout);
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Timeout);
             *(UInt32*) (void*) ptr = value;
         }
     }
