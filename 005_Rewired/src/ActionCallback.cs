@@ -85,6 +85,6 @@ public sealed class ActionCallback : Il2CppSystem.MulticastDelegate
 	/// </summary>
 	public static implicit operator ActionCallback(Action action)
 	{
-		return DelegateSupport.ConvertDelegate<ActionCallback>((Delegate)action);
+		return DelegateSupport.ConvertDelegate<ActionCallback>(action);
 	}
 }

@@ -154,7 +154,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 					// Dispatch goes through the object's virtual method table so an override in
 					// the runtime type is called rather than the declared method; no arguments are
 					// passed, hence the null argument array.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_CatalogEntry_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_CatalogEntry_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 					// A native exception is reported through the out pointer rather than thrown,
 					// so this check must come before the return value is used.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -182,7 +182,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 				void** ptr = null;
 				// The invoke result is ignored because the native method returns nothing; only the
 				// exception pointer matters.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -191,7 +191,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -201,7 +201,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native bool comes back boxed, so it is unboxed and read through a pointer;
 				// this assumes the invoke succeeded and returned a non-zero box, which the
@@ -218,7 +218,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 					void** ptr = null;
 					// Same dispatch as Current, but through the non-generic accessor, so the
 					// result is wrapped as a plain object and callers must cast it themselves.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Object result;

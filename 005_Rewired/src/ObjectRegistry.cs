@@ -31,7 +31,7 @@ public class ObjectRegistry : Il2CppSystem.Object
 			// One-slot argument array: il2cpp_runtime_invoke takes arguments as an array of
 			// pointers.
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
+			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 			// The method is resolved virtually on the actual native object, so an override in a
 			// derived delegate type is the one invoked.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);

@@ -87,6 +87,6 @@ public sealed class VoidActionCallback : Il2CppSystem.MulticastDelegate
 	/// </summary>
 	public static implicit operator VoidActionCallback(Action action)
 	{
-		return DelegateSupport.ConvertDelegate<VoidActionCallback>((Delegate)action);
+		return DelegateSupport.ConvertDelegate<VoidActionCallback>(action);
 	}
 }
