@@ -45,9 +45,8 @@ public sealed class ActionCallback : Il2CppSystem.MulticastDelegate
 		*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(@object);
 		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint ptr2 = num;
 		// A zero result from the runtime maps to null instead of wrapping an empty pointer.
-		return (ptr2 == 0) ? null : new Il2CppSystem.IAsyncResult(ptr2);
+		return (num == 0) ? null : new Il2CppSystem.IAsyncResult(num);
 	}
 
 	[CallerCount(4)]

@@ -46,9 +46,8 @@ public sealed class VoidActionCallback : Il2CppSystem.MulticastDelegate
 		*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(@object);
 		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint ptr2 = num;
 		// A zero return becomes null so callers never get a wrapper around no object.
-		return (ptr2 == 0) ? null : new Il2CppSystem.IAsyncResult(ptr2);
+		return (num == 0) ? null : new Il2CppSystem.IAsyncResult(num);
 	}
 
 	[CallerCount(4)]
