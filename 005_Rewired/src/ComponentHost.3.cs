@@ -112,15 +112,14 @@ public partial class ComponentHost : Il2CppSystem.Object
 			// The static field is read into a local before the zero check, so an unset field
 			// yields null instead of an array wrapper over a zero pointer.
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VibrationStates, &value);
-			IntPtr intPtr = value;
 			Il2CppReferenceArray<VibrationState> result;
-			if (intPtr == IntPtr.Zero)
+			if (value == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppReferenceArray<VibrationState>(intPtr);
+				result = new Il2CppReferenceArray<VibrationState>(value);
 			}
 			return result;
 		}
@@ -197,15 +196,14 @@ public partial class ComponentHost : Il2CppSystem.Object
 			// An unset callback field reads as zero and is returned as null, so check for null
 			// before invoking.
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ReportReceived, &value);
-			IntPtr intPtr = value;
 			Il2CppSystem.Action<JoystickProxy2> result;
-			if (intPtr == IntPtr.Zero)
+			if (value == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppSystem.Action<JoystickProxy2>(intPtr);
+				result = new Il2CppSystem.Action<JoystickProxy2>(value);
 			}
 			return result;
 		}
@@ -425,7 +423,6 @@ public partial class ComponentHost : Il2CppSystem.Object
 				IntPtr* array = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Capabilities_Public_Virtual_Final_New_get_HidCapabilities_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
-				IntPtr value2 = intPtr;
 				HidCapabilities result;
 				// A native method may return no capabilities object, and callers get null in that
 				// case rather than an empty wrapper.
@@ -435,7 +432,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new HidCapabilities(value2);
+					result = new HidCapabilities(intPtr);
 				}
 				return result;
 			}
@@ -451,7 +448,6 @@ public partial class ComponentHost : Il2CppSystem.Object
 				IntPtr* array = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Attributes_Public_Virtual_Final_New_get_HidDeviceIdentity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
-				IntPtr value2 = intPtr;
 				HidDeviceIdentity result;
 				// Identity may likewise be absent, and callers must null-check before reading it.
 				if (intPtr == IntPtr.Zero)
@@ -460,7 +456,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new HidDeviceIdentity(value2);
+					result = new HidDeviceIdentity(intPtr);
 				}
 				return result;
 			}

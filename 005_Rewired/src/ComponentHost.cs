@@ -370,13 +370,12 @@ public partial class ComponentHost : Il2CppSystem.Object
 		// closed over T.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.Generic.IList<T> result;
 		// A zero native result becomes null, not an empty list, so callers must check for null
 		// before iterating.
 		if (intPtr != IntPtr.Zero)
 		{
-			result = new Il2CppSystem.Collections.Generic.IList<T>(intPtr2);
+			result = new Il2CppSystem.Collections.Generic.IList<T>(intPtr);
 		}
 		else
 		{
