@@ -158,7 +158,6 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 					// A native exception is reported through the out pointer rather than thrown,
 					// so this check must come before the return value is used.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
 					CatalogEntry result;
 					// A zero return means the native getter produced null, which is surfaced as a
 					// managed null instead of a wrapper.
@@ -168,7 +167,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 					}
 					else
 					{
-						result = new CatalogEntry(intPtr3);
+						result = new CatalogEntry(intPtr2);
 					}
 					return result;
 				}
@@ -220,7 +219,6 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 					// result is wrapped as a plain object and callers must cast it themselves.
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Object result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -228,7 +226,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 					}
 					else
 					{
-						result = new Il2CppSystem.Object(intPtr3);
+						result = new Il2CppSystem.Object(intPtr2);
 					}
 					return result;
 				}

@@ -25,9 +25,8 @@ public class ControllerMap<T, TRaw, TUpdate> : InputDevice where T : class, new(
 		IntPtr exception = IntPtr.Zero;
 		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(ControllerMap<T, TRaw, TUpdate>.NativeMethodInfoPtr_GetOwner_Private_DataFormat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr intPtr = ret;
 		// A zero result means the native owner is unset, so null is returned.
-		return (intPtr == IntPtr.Zero) ? null : new DataFormat(intPtr);
+		return (ret == IntPtr.Zero) ? null : new DataFormat(ret);
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_Owner;

@@ -63,10 +63,9 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             IntPtr* __args = null;
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateHardwareInfo_Private_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr result = ret;
             // A zero pointer from native code becomes null instead of a wrapper around nothing, so
             // callers must check for null.
-            return result == IntPtr.Zero ? null : new Rewired.BridgedControllerHWInfo(result);
+            return ret == IntPtr.Zero ? null : new Rewired.BridgedControllerHWInfo(ret);
         }
         public unsafe Rewired.BridgedController ToBridgedController()
         {
@@ -75,8 +74,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             IntPtr* __args = null;
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr result = ret;
-            return result == IntPtr.Zero ? null : new Rewired.BridgedController(result);
+            return ret == IntPtr.Zero ? null : new Rewired.BridgedController(ret);
         }
         public unsafe Rewired.ControllerDisconnectedEventArgs ToControllerDisconnectedEventArgs()
         {
@@ -85,8 +83,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             IntPtr* __args = null;
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr result = ret;
-            return result == IntPtr.Zero ? null : new Rewired.ControllerDisconnectedEventArgs(result);
+            return ret == IntPtr.Zero ? null : new Rewired.ControllerDisconnectedEventArgs(ret);
         }
         public unsafe void ApplyMappingFlags(Il2CppStructArray<bool> flags, Il2CppStructArray<int> values)
         {
@@ -209,10 +206,9 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             IntPtr* __args = null;
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateHats_Private_ArrayOf_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr result = ret;
             // The result is null when native code returns no array, which is a different result
             // from an empty array.
-            return result == IntPtr.Zero ? null : new Il2CppReferenceArray<Rewired.UnknownControllerHat>(result);
+            return ret == IntPtr.Zero ? null : new Il2CppReferenceArray<Rewired.UnknownControllerHat>(ret);
         }
     }
 }

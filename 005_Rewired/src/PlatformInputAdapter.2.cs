@@ -247,15 +247,14 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			// That is why the local's address is passed and the pointer is read back from the
 			// local.
 			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_KnownGuids, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
 			Il2CppStructArray<Il2CppSystem.Guid> result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppStructArray<Il2CppSystem.Guid>(intPtr2);
+				result = new Il2CppStructArray<Il2CppSystem.Guid>(intPtr);
 			}
 			return result;
 		}
@@ -279,15 +278,14 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			IntPtr intPtr;
 			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_DefaultNames, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
 			Il2CppStringArray result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppStringArray(intPtr2);
+				result = new Il2CppStringArray(intPtr);
 			}
 			return result;
 		}
@@ -304,15 +302,14 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			IntPtr intPtr;
 			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_ExcludedNames, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
 			Il2CppStringArray result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppStringArray(intPtr2);
+				result = new Il2CppStringArray(intPtr);
 			}
 			return result;
 		}

@@ -20,11 +20,10 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         // rethrown here as a managed exception. This must happen before the return value is read,
         // because that value means nothing after a failed call.
         Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
-        IntPtr __result = __ret;
         // A zero pointer maps to null instead of to a wrapper. Each call builds a new wrapper
         // around the native list, so two results can be different managed objects for the same
         // list.
-        return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IList<DeviceInstance>(__result);
+        return __ret == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IList<DeviceInstance>(__ret);
     }
     
     [CallerCount(0)]
@@ -140,9 +139,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         IntPtr* __args = (IntPtr*)null;
         var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildElementList_Private_List_1_ElementRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ___exception_ptr);
         Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
-        IntPtr __result = __ret;
         // Follows the same null mapping as GetMappings. Changes made to the returned wrapper act
         // on the native list itself.
-        return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ElementRecord>(__result);
+        return __ret == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<ElementRecord>(__ret);
     }
 }

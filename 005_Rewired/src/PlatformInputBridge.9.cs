@@ -86,7 +86,6 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 // Rethrows any exception raised inside the native call as a managed exception. The
                 // return value must not be used before this check.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr2 = intPtr;
                 MotionState result;
                 // A null native reference maps to a managed null instead of a wrapper around a
                 // zero pointer.
@@ -98,7 +97,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 {
                     // Each call builds a new wrapper, so two reads of the same state are not
                     // reference-equal even when they point to the same native object.
-                    result = new MotionState(intPtr2);
+                    result = new MotionState(intPtr);
                 }
                 return result;
             }
@@ -113,7 +112,6 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 IntPtr exception = default(IntPtr);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getChangedStateMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr2 = intPtr;
                 MotionState result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -121,7 +119,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 }
                 else
                 {
-                    result = new MotionState(intPtr2);
+                    result = new MotionState(intPtr);
                 }
                 return result;
             }

@@ -97,7 +97,6 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
             nint* b = null;
             nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
-            nint d = c;
             Rewired.PlatformInputManager e;
             // A zero pointer means the native getter returned null. It maps to a managed null
             // rather than a wrapper around address 0.
@@ -107,7 +106,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
                 // Every call builds a new wrapper around the returned pointer, so two reads are
                 // distinct managed objects even when they refer to the same native instance.
                 // Compare underlying pointers, not references.
-                e = new Rewired.PlatformInputManager(d);
+                e = new Rewired.PlatformInputManager(c);
             }
             return e;
         }
@@ -119,14 +118,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
             nint* b = null;
             nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
-            nint d = c;
             Rewired.Interfaces.IInputSource e;
             // Null is mapped the same way as in primaryInputManager. Callers must handle a missing
             // input source.
             if (c == 0) {
                 e = null;
             } else {
-                e = new Rewired.Interfaces.IInputSource(d);
+                e = new Rewired.Interfaces.IInputSource(c);
             }
             return e;
         }
@@ -176,13 +174,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         nint* b = null;
         nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
-        nint d = c;
         Il2CppSystem.Action<int, Rewired.ControllerDataUpdater> e;
         // A null delegate is passed through as null, so callers must check before invoking.
         if (c == 0) {
             e = null;
         } else {
-            e = new Il2CppSystem.Action<int, Rewired.ControllerDataUpdater>(d);
+            e = new Il2CppSystem.Action<int, Rewired.ControllerDataUpdater>(c);
         }
         return e;
     }
@@ -212,13 +209,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         nint* b = null;
         nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
-        nint d = c;
         Rewired.Interfaces.IUnifiedMouseSource e;
         // A zero pointer becomes null. The platform may not supply a unified mouse source.
         if (c == 0) {
             e = null;
         } else {
-            e = new Rewired.Interfaces.IUnifiedMouseSource(d);
+            e = new Rewired.Interfaces.IUnifiedMouseSource(c);
         }
         return e;
     }
@@ -228,13 +224,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         nint* b = null;
         nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
-        nint d = c;
         Rewired.Interfaces.IUnifiedKeyboardSource e;
         // Null is handled the same way as for the mouse source.
         if (c == 0) {
             e = null;
         } else {
-            e = new Rewired.Interfaces.IUnifiedKeyboardSource(d);
+            e = new Rewired.Interfaces.IUnifiedKeyboardSource(c);
         }
         return e;
     }
@@ -253,7 +248,6 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         nint* b = null;
         nint c = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.NativeMethodInfoPtr_GetConnectedJoysticks_Private_List_1_ElementRecord_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
-        nint d = c;
         Il2CppSystem.Collections.Generic.List<PlatformInputBridge.ElementRecord> e;
         // A null native list becomes null here, not an empty list.
         if (c == 0) {
@@ -261,7 +255,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
         } else {
             // Wraps the native list without copying. Changes through this wrapper act on the
             // native list itself.
-            e = new Il2CppSystem.Collections.Generic.List<PlatformInputBridge.ElementRecord>(d);
+            e = new Il2CppSystem.Collections.Generic.List<PlatformInputBridge.ElementRecord>(c);
         }
         return e;
     }

@@ -244,11 +244,10 @@ public partial class DeviceHandle : global::Il2CppSystem.Object {
 				IntPtr* args = null;
 				var ret = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), DeviceHandle.NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
 				global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				IntPtr key = ret;
 				// Reference types come back as a bare object pointer rather than boxed. A zero
 				// pointer maps to null, and any other pointer gets a new wrapper, so two reads are
 				// not the same managed instance.
-				return ret == IntPtr.Zero ? null : new Rewired.Controller.Extension(key);
+				return ret == IntPtr.Zero ? null : new Rewired.Controller.Extension(ret);
 			}
 		}
 
