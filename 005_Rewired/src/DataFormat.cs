@@ -60,9 +60,8 @@ public partial class DataFormat : Il2CppSystem.Object
 			IntPtr ptr = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ObjectsFormat_Public_get_ArrayOf_InputDeviceInfo2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
-			IntPtr intPtr2 = intPtr;
 			// A null native array comes back as null, not as an empty wrapper.
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<InputDeviceInfo2>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<InputDeviceInfo2>(intPtr);
 		}
 		[CallerCount(3)]
 		set

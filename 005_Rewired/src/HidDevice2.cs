@@ -95,10 +95,9 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Capabilities_Public_Abstract_Virtual_New_get_HidCapabilities_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr ptr = intPtr2;
 			// A null native reference maps to null rather than to a wrapper around a zero pointer,
 			// so callers must handle a null Capabilities.
-			return (ptr == IntPtr.Zero) ? null : new HidCapabilities(ptr);
+			return (intPtr2 == IntPtr.Zero) ? null : new HidCapabilities(intPtr2);
 		}
 	}
 
@@ -112,9 +111,8 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Attributes_Public_Abstract_Virtual_New_get_HidDeviceIdentity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr ptr = intPtr2;
 			// As with Capabilities, a null native result yields null instead of a wrapper.
-			return (ptr == IntPtr.Zero) ? null : new HidDeviceIdentity(ptr);
+			return (intPtr2 == IntPtr.Zero) ? null : new HidDeviceIdentity(intPtr2);
 		}
 	}
 
@@ -192,10 +190,9 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ButtonCapabilities_Public_Abstract_Virtual_New_get_ArrayOf_HidValueCaps_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr ptr = intPtr2;
 			// The returned array wraps the native array without copying, and is null when the
 			// native side returns null rather than an empty array.
-			return (ptr == IntPtr.Zero) ? null : new Il2CppReferenceArray<HidValueCaps>(ptr);
+			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<HidValueCaps>(intPtr2);
 		}
 	}
 
@@ -209,9 +206,8 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ValueCapabilities_Public_Abstract_Virtual_New_get_ArrayOf_HidValueCaps2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr ptr = intPtr2;
 			// Same null mapping as ButtonCapabilities; the element type here is HidValueCaps2.
-			return (ptr == IntPtr.Zero) ? null : new Il2CppReferenceArray<HidValueCaps2>(ptr);
+			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<HidValueCaps2>(intPtr2);
 		}
 	}
 

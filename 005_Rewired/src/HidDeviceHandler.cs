@@ -89,14 +89,13 @@ public class HidDeviceHandler : Il2CppSystem.Object
 			// A native exception is stored in exc rather than unwinding through managed frames;
 			// this turns it into a managed exception before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = intPtr;
 			// A zero pointer means the native getter returned null; wrapping zero would produce a
 			// wrapper around no object.
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new HidDevice2(value);
+			return new HidDevice2(intPtr);
 		}
 	}
 
@@ -236,12 +235,11 @@ public class HidDeviceHandler : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HidDeviceHandler.NativeMethodInfoPtr_get_Driver_Public_Virtual_Final_New_get_HIDDeviceDriver_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = intPtr;
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new Rewired.HID.Drivers.HIDDeviceDriver(value);
+			return new Rewired.HID.Drivers.HIDDeviceDriver(intPtr);
 		}
 	}
 
@@ -254,12 +252,11 @@ public class HidDeviceHandler : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HidDeviceHandler.NativeMethodInfoPtr_get_ControllerExtension_Public_Virtual_Final_New_get_Extension_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = intPtr;
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new Rewired.Controller.Extension(value);
+			return new Rewired.Controller.Extension(intPtr);
 		}
 	}
 

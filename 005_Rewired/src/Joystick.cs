@@ -302,9 +302,8 @@ public class Joystick : HidDeviceHandler
 			void** args = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Buttons_Public_Virtual_Final_New_get_ArrayOf_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = intPtr;
 			// A null array from the game becomes null here, so callers must check before indexing.
-			return (value == IntPtr.Zero) ? null : new Il2CppStructArray<bool>(value);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<bool>(intPtr);
 		}
 	}
 
@@ -318,10 +317,9 @@ public class Joystick : HidDeviceHandler
 			void** args = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_HatValues_Public_Virtual_Final_New_get_ArrayOf_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = intPtr;
 			// The wrapper shares storage with the native array; writes through it change the
 			// game's hat state.
-			return (value == IntPtr.Zero) ? null : new Il2CppStructArray<int>(value);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<int>(intPtr);
 		}
 	}
 
@@ -435,10 +433,9 @@ public class Joystick : HidDeviceHandler
 			void** args = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AxesState_Public_Virtual_Final_New_get_AxisMapBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = intPtr;
 			// Each call wraps the returned object afresh; compare by pointer, not by reference, to
 			// tell if two results are the same object.
-			return (value == IntPtr.Zero) ? null : new AxisMapBuilder(value);
+			return (intPtr == IntPtr.Zero) ? null : new AxisMapBuilder(intPtr);
 		}
 	}
 

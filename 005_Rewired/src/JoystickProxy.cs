@@ -190,10 +190,9 @@ public class JoystickProxy : HidDeviceHandler
             void** ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy.NativeMethodInfoPtr_get_Buttons_Public_Virtual_Final_New_get_ArrayOf_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            IntPtr intPtr2 = intPtr;
             // The native array is wrapped, not copied. Writes through the wrapper change the array
             // the native side holds, and a null native array gives null.
-            return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<bool>(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<bool>(intPtr);
         }
     }
 
@@ -207,10 +206,9 @@ public class JoystickProxy : HidDeviceHandler
             void** ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy.NativeMethodInfoPtr_get_HatValues_Public_Virtual_Final_New_get_ArrayOf_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            IntPtr intPtr2 = intPtr;
             // Hat values come back as a wrapped native int array, and a null native array gives
             // null.
-            return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<int>(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<int>(intPtr);
         }
     }
 
@@ -340,10 +338,9 @@ public class JoystickProxy : HidDeviceHandler
             void** ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy.NativeMethodInfoPtr_get_AxesState_Public_Virtual_Final_New_get_AxisMapBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            IntPtr intPtr2 = intPtr;
             // A null native result gives null. Otherwise this is a new wrapper around the same
             // native object.
-            return (intPtr == IntPtr.Zero) ? null : new AxisMapBuilder(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : new AxisMapBuilder(intPtr);
         }
     }
 
@@ -440,10 +437,9 @@ public class JoystickProxy : HidDeviceHandler
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickProxy.NativeMethodInfoPtr_GetAxisElement_Private_ControllerState_HIDAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr3 = intPtr2;
         // A null native result gives null here, not an empty wrapper. Callers must check before
         // use.
-        return (intPtr2 == IntPtr.Zero) ? null : new ControllerState(intPtr3);
+        return (intPtr2 == IntPtr.Zero) ? null : new ControllerState(intPtr2);
     }
 
     [CallerCount(0)]
@@ -456,9 +452,8 @@ public class JoystickProxy : HidDeviceHandler
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickProxy.NativeMethodInfoPtr_GetHatElement_Private_DeviceSettings_HIDHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr3 = intPtr2;
         // As with the axis lookup, a null native result gives null rather than a wrapper.
-        return (intPtr2 == IntPtr.Zero) ? null : new DeviceSettings(intPtr3);
+        return (intPtr2 == IntPtr.Zero) ? null : new DeviceSettings(intPtr2);
     }
 
     static JoystickProxy()

@@ -70,11 +70,10 @@ public class JoystickProxy2 : Il2CppObjectBase
 			IntPtr intPtr = default(IntPtr);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy2.NativeMethodInfoPtr_get_Buttons_Public_Abstract_Virtual_New_get_ArrayOf_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = obj;
 			// Reference results are wrapped only when non-null, so callers get null rather than a
 			// wrapper around a zero pointer. The wrapper shares the native array, so writes
 			// through it reach the game's data.
-			return (obj != IntPtr.Zero) ? new Il2CppStructArray<bool>(intPtr2) : null;
+			return (obj != IntPtr.Zero) ? new Il2CppStructArray<bool>(obj) : null;
 		}
 	}
 
@@ -87,10 +86,9 @@ public class JoystickProxy2 : Il2CppObjectBase
 			IntPtr intPtr = default(IntPtr);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy2.NativeMethodInfoPtr_get_HatValues_Public_Abstract_Virtual_New_get_ArrayOf_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = obj;
 			// Like Buttons, this yields null when the native getter returns null, so check for
 			// null before indexing.
-			return (obj != IntPtr.Zero) ? new Il2CppStructArray<int>(intPtr2) : null;
+			return (obj != IntPtr.Zero) ? new Il2CppStructArray<int>(obj) : null;
 		}
 	}
 
@@ -183,10 +181,9 @@ public class JoystickProxy2 : Il2CppObjectBase
 			IntPtr intPtr = default(IntPtr);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy2.NativeMethodInfoPtr_get_AxesState_Public_Abstract_Virtual_New_get_AxisMapBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = obj;
 			// The result is wrapped as AxisMapBuilder only when non-null; the wrapper refers to
 			// the same native object and does not copy it.
-			return (obj != IntPtr.Zero) ? new AxisMapBuilder(intPtr2) : null;
+			return (obj != IntPtr.Zero) ? new AxisMapBuilder(obj) : null;
 		}
 	}
 

@@ -893,7 +893,6 @@ public class MotionState : Il2CppSystem.Object
 			// copying.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_Sliders_Public_get_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppStructArray<int> il2CppStructArray;
 			// A zero reference from the native getter is returned as null.
 			if (intPtr2 == IntPtr.Zero)
@@ -904,7 +903,7 @@ public class MotionState : Il2CppSystem.Object
 			{
 				// The wrapper shares the native array, so editing its elements changes the state's
 				// own sliders.
-				il2CppStructArray = new Il2CppStructArray<int>(intPtr3);
+				il2CppStructArray = new Il2CppStructArray<int>(intPtr2);
 			}
 			return il2CppStructArray;
 		}
@@ -938,7 +937,6 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_PointOfViewControllers_Public_get_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppStructArray<int> il2CppStructArray;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -946,7 +944,7 @@ public class MotionState : Il2CppSystem.Object
 			}
 			else
 			{
-				il2CppStructArray = new Il2CppStructArray<int>(intPtr3);
+				il2CppStructArray = new Il2CppStructArray<int>(intPtr2);
 			}
 			return il2CppStructArray;
 		}
@@ -975,7 +973,6 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_Buttons_Public_get_ArrayOf_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppStructArray<bool> il2CppStructArray;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -983,7 +980,7 @@ public class MotionState : Il2CppSystem.Object
 			}
 			else
 			{
-				il2CppStructArray = new Il2CppStructArray<bool>(intPtr3);
+				il2CppStructArray = new Il2CppStructArray<bool>(intPtr2);
 			}
 			return il2CppStructArray;
 		}
@@ -1093,7 +1090,6 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_VelocitySliders_Public_get_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppStructArray<int> il2CppStructArray;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -1101,7 +1097,7 @@ public class MotionState : Il2CppSystem.Object
 			}
 			else
 			{
-				il2CppStructArray = new Il2CppStructArray<int>(intPtr3);
+				il2CppStructArray = new Il2CppStructArray<int>(intPtr2);
 			}
 			return il2CppStructArray;
 		}
@@ -1207,7 +1203,6 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_AccelerationSliders_Public_get_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppStructArray<int> il2CppStructArray;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -1215,7 +1210,7 @@ public class MotionState : Il2CppSystem.Object
 			}
 			else
 			{
-				il2CppStructArray = new Il2CppStructArray<int>(intPtr3);
+				il2CppStructArray = new Il2CppStructArray<int>(intPtr2);
 			}
 			return il2CppStructArray;
 		}
@@ -1321,7 +1316,6 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_ForceSliders_Public_get_ArrayOf_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppStructArray<int> il2CppStructArray;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -1329,7 +1323,7 @@ public class MotionState : Il2CppSystem.Object
 			}
 			else
 			{
-				il2CppStructArray = new Il2CppStructArray<int>(intPtr3);
+				il2CppStructArray = new Il2CppStructArray<int>(intPtr2);
 			}
 			return il2CppStructArray;
 		}

@@ -63,10 +63,9 @@ public class NativeHidDevice : UnhollowerBaseLib.Il2CppObjectBase
 			// managed stack; it is rethrown here before the return value is touched, because the
 			// value is not meaningful after a fault.
 			Il2CppException.RaiseExceptionIfNecessary(__exception_local);
-			IntPtr __result = __retval;
 			// A zero pointer maps to null rather than to a wrapper around address zero, so callers
 			// must check for null.
-			return __result == IntPtr.Zero ? null : new HidDevice2(__result);
+			return __retval == IntPtr.Zero ? null : new HidDevice2(__retval);
 		}
 	}
 	
@@ -216,9 +215,8 @@ public class NativeHidDevice : UnhollowerBaseLib.Il2CppObjectBase
 			IntPtr* __args = null;
 			IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Driver_Public_Abstract_Virtual_New_get_HIDDeviceDriver_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_local);
 			Il2CppException.RaiseExceptionIfNecessary(__exception_local);
-			IntPtr __result = __retval;
 			// Null when the native side reports no driver, so guard before use.
-			return __result == IntPtr.Zero ? null : new Rewired.HID.Drivers.HIDDeviceDriver(__result);
+			return __retval == IntPtr.Zero ? null : new Rewired.HID.Drivers.HIDDeviceDriver(__retval);
 		}
 	}
 	
@@ -232,9 +230,8 @@ public class NativeHidDevice : UnhollowerBaseLib.Il2CppObjectBase
 			IntPtr* __args = null;
 			IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ControllerExtension_Public_Abstract_Virtual_New_get_Extension_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_local);
 			Il2CppException.RaiseExceptionIfNecessary(__exception_local);
-			IntPtr __result = __retval;
 			// Null when the controller has no extension.
-			return __result == IntPtr.Zero ? null : new Rewired.Controller.Extension(__result);
+			return __retval == IntPtr.Zero ? null : new Rewired.Controller.Extension(__retval);
 		}
 	}
 	

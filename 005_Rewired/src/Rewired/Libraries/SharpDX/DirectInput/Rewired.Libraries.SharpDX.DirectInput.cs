@@ -40,9 +40,8 @@ namespace Rewired.Libraries.SharpDX.DirectInput
                 IntPtr* intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDataFormatProvider.objectsFormatGetterPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr4 = intPtr3;
                 // A native null result maps to a managed null instead of an empty array.
-                return (!(intPtr3 == IntPtr.Zero)) ? new Il2CppReferenceArray<global::InputDeviceInfo2>(intPtr4) : null;
+                return (!(intPtr3 == IntPtr.Zero)) ? new Il2CppReferenceArray<global::InputDeviceInfo2>(intPtr3) : null;
             }
         }
 
