@@ -350,9 +350,8 @@ public class InputEventBridge : Il2CppSystem.Object
         // The exception check must come before the return value is used, since the result is not
         // meaningful when the native call threw.
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
-        IntPtr objectPointer = intPtr;
         // A zero result maps to null, as in the ActiveManager getter.
-        return (objectPointer == IntPtr.Zero) ? null : new NativeInvokeCallback(objectPointer);
+        return (intPtr == IntPtr.Zero) ? null : new NativeInvokeCallback(intPtr);
     }
     
     private static readonly IntPtr NativeMethodInfoPtr_ResetInputState_Internal_Static_Void_0;

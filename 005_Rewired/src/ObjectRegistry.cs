@@ -179,13 +179,12 @@ public class ObjectRegistry : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Objects_Public_get_List_1_DirectInputDeviceState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			// A null list from the native getter gives null rather than an empty list.
-			if (intPtr2 == IntPtr.Zero)
+			if (intPtr == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new Il2CppSystem.Collections.Generic.List<DirectInputDeviceState>(intPtr2);
+			return new Il2CppSystem.Collections.Generic.List<DirectInputDeviceState>(intPtr);
 		}
 		[CallerCount(0)]
 		set

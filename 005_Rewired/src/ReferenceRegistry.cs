@@ -56,10 +56,9 @@ public sealed class ReferenceRegistry : Il2CppSystem.Object
 			// wraps the same native dictionary in a new managed proxy, so reference equality
 			// between two reads is not guaranteed.
 			IL2CPP.il2cpp_field_static_get_value(ReferenceRegistry.NativeFieldInfoPtr_ReferenceTable, (void*)(&fieldValue));
-			IntPtr pointer = fieldValue;
 			// A zero pointer means the native field is unset, and it is reported as null rather
 			// than as an empty dictionary.
-			return (pointer == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<IntPtr, Il2CppSystem.Collections.Generic.List<TrackedRecord>>(pointer);
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<IntPtr, Il2CppSystem.Collections.Generic.List<TrackedRecord>>(fieldValue);
 		}
 		set
 		{
@@ -74,8 +73,7 @@ public sealed class ReferenceRegistry : Il2CppSystem.Object
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(ReferenceRegistry.NativeFieldInfoPtr_PendingReferences, (void*)(&fieldValue));
-			IntPtr pointer = fieldValue;
-			return (pointer == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<IntPtr, Il2CppSystem.Collections.Generic.List<TrackedRecord>>(pointer);
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<IntPtr, Il2CppSystem.Collections.Generic.List<TrackedRecord>>(fieldValue);
 		}
 		set
 		{
@@ -89,11 +87,10 @@ public sealed class ReferenceRegistry : Il2CppSystem.Object
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(ReferenceRegistry.NativeFieldInfoPtr_ChangedHandler, (void*)(&fieldValue));
-			IntPtr pointer = fieldValue;
 			// Returns null when no handler is attached. A non-null result wraps the native
 			// delegate; it is not a managed copy, so later native changes to the field are not
 			// reflected in it.
-			return (pointer == IntPtr.Zero) ? null : new Il2CppSystem.EventHandler<TrackedObjectEventArgs>(pointer);
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.EventHandler<TrackedObjectEventArgs>(fieldValue);
 		}
 		set
 		{
@@ -107,8 +104,7 @@ public sealed class ReferenceRegistry : Il2CppSystem.Object
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(ReferenceRegistry.NativeFieldInfoPtr_ClearedHandler, (void*)(&fieldValue));
-			IntPtr pointer = fieldValue;
-			return (pointer == IntPtr.Zero) ? null : new Il2CppSystem.EventHandler<TrackedObjectEventArgs>(pointer);
+			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.EventHandler<TrackedObjectEventArgs>(fieldValue);
 		}
 		set
 		{
@@ -143,8 +139,7 @@ public sealed class ReferenceRegistry : Il2CppSystem.Object
 			// the direct field reads above, which only load a field.
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ReferenceRegistry.NativeMethodInfoPtr_get_ObjectReferences_Private_Static_get_Dictionary_2_IntPtr_List_1_TrackedRecord_0, IntPtr.Zero, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr pointer = result;
-			return (pointer == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<IntPtr, Il2CppSystem.Collections.Generic.List<TrackedRecord>>(pointer);
+			return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<IntPtr, Il2CppSystem.Collections.Generic.List<TrackedRecord>>(result);
 		}
 	}
 
@@ -170,9 +165,8 @@ public sealed class ReferenceRegistry : Il2CppSystem.Object
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(owner);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ReferenceRegistry.NativeMethodInfoPtr_GetReference_Public_Static_TrackedRecord_TrackedObject_0, IntPtr.Zero, (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr pointer = result;
 		// A zero result, which may mean the owner has no record, comes back as null.
-		return (pointer == IntPtr.Zero) ? null : new TrackedRecord(pointer);
+		return (result == IntPtr.Zero) ? null : new TrackedRecord(result);
 	}
 
 	[CallerCount(2)]
@@ -193,10 +187,9 @@ public sealed class ReferenceRegistry : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ReferenceRegistry.NativeMethodInfoPtr_GetAllReferences_Public_Static_List_1_TrackedRecord_0, IntPtr.Zero, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr pointer = result;
 		// A null result means the native method returned no list; this is distinct from an empty
 		// list.
-		return (pointer == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TrackedRecord>(pointer);
+		return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<TrackedRecord>(result);
 	}
 
 	[CallerCount(1)]

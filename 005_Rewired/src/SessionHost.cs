@@ -51,10 +51,9 @@ public sealed class SessionHost : Il2CppSystem.Object
 		// The returned pointer is read only after the exception check on the next line has passed.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SessionHost.NativeMethodInfoPtr_GetHandler_Public_Static_NativeInvokeCallback_0, IntPtr.Zero, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		// A zero pointer means there is no handler, so null is returned instead of a wrapper
 		// around nothing.
-		return (intPtr3 == IntPtr.Zero) ? null : new NativeInvokeCallback(intPtr3);
+		return (intPtr2 == IntPtr.Zero) ? null : new NativeInvokeCallback(intPtr2);
 	}
 
 	public SessionHost(IntPtr pointer) : base(pointer)
@@ -80,9 +79,8 @@ public sealed class SessionHost : Il2CppSystem.Object
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(SessionHost.NativeFieldInfoPtr_CurrentSession, (void*)(&value));
-			IntPtr intPtr = value;
 			// An empty static field reads as null.
-			return (intPtr == IntPtr.Zero) ? null : new NativeBuffer3(intPtr);
+			return (value == IntPtr.Zero) ? null : new NativeBuffer3(value);
 		}
 		set
 		{

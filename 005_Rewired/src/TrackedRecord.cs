@@ -37,9 +37,8 @@ public class TrackedRecord : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrackedRecord.NativeMethodInfoPtr_get_Object_Public_get_WeakReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			// A zero native pointer maps to null instead of a wrapper around address zero.
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.WeakReference(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.WeakReference(intPtr2);
 		}
 		[CallerCount(0)]
 		set
