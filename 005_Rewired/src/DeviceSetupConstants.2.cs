@@ -148,7 +148,7 @@ public sealed partial class DeviceSetupConstants : global::Il2CppSystem.Object
                 IntPtr exc = default;
                 void** args = null;
                 // Static getter, so the instance pointer is zero and there are no arguments.
-                var __retval = IL2CPP.il2cpp_runtime_invoke(DeviceSetupConstants.NativeDeviceInfo.NativeMethodInfoPtr_get_NativeSize_Public_Static_get_Int32_0, (System.IntPtr) (void*) 0, args, ref exc);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(DeviceSetupConstants.NativeDeviceInfo.NativeMethodInfoPtr_get_NativeSize_Public_Static_get_Int32_0, System.IntPtr.Zero, args, ref exc);
                 // Any managed exception thrown on the native side comes back through exc and is
                 // rethrown here, before the return value is touched.
                 global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);

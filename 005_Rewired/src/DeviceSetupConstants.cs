@@ -118,7 +118,7 @@ public sealed partial class DeviceSetupConstants : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			// Static getter with no arguments, so the instance pointer is 0 and the argument array
 			// is null; the runtime needs neither.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceSetupConstants.NativeMethodInfoPtr_get_MAX_DEVICE_ID_LEN_BufferSizeInBytes_Internal_Static_get_Int32_0, (IntPtr)0, (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceSetupConstants.NativeMethodInfoPtr_get_MAX_DEVICE_ID_LEN_BufferSizeInBytes_Internal_Static_get_Int32_0, IntPtr.Zero, (void**)intPtr, ref exc);
 			// The exception check has to run before the unbox, because when the native call
 			// throws, the returned pointer is not a usable boxed Int32.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -141,7 +141,7 @@ public sealed partial class DeviceSetupConstants : Il2CppSystem.Object
 			// exception, then unbox.
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceSetupConstants.NativeMethodInfoPtr_get_MAX_DEVICE_ID_LEN_BufferSizeInChars_Internal_Static_get_Int32_0, (IntPtr)0, (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceSetupConstants.NativeMethodInfoPtr_get_MAX_DEVICE_ID_LEN_BufferSizeInChars_Internal_Static_get_Int32_0, IntPtr.Zero, (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -159,7 +159,7 @@ public sealed partial class DeviceSetupConstants : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceSetupConstants.NativeMethodInfoPtr_get_GUID_BluetoothClassGuid_Internal_Static_get_Guid_0, (IntPtr)0, (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceSetupConstants.NativeMethodInfoPtr_get_GUID_BluetoothClassGuid_Internal_Static_get_Guid_0, IntPtr.Zero, (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The Guid struct is read straight from the unboxed payload. This relies on the
 			// managed and native layouts of Il2CppSystem.Guid matching.
@@ -179,7 +179,7 @@ public sealed partial class DeviceSetupConstants : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceSetupConstants.NativeMethodInfoPtr_get_GUID_DEVINTERFACE_USB_DEVICE_Internal_Static_get_Guid_0, (IntPtr)0, (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DeviceSetupConstants.NativeMethodInfoPtr_get_GUID_DEVINTERFACE_USB_DEVICE_Internal_Static_get_Guid_0, IntPtr.Zero, (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}

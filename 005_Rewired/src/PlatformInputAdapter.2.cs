@@ -23,7 +23,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			Il2CppStructArray<bool> result;
 			// A zero pointer means the native field holds no array. The property then returns
 			// null, not an empty array.
-			if (intPtr == (IntPtr)0)
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -53,7 +53,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_AxisStates));
 			Il2CppStructArray<bool> result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -154,7 +154,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_OnDataUpdated));
 			Il2CppSystem.Action<int, ControllerDataUpdater> result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -194,7 +194,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_MapResolver));
 			Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager> result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -221,7 +221,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_IdProvider));
 			Il2CppSystem.Func<int> result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -248,7 +248,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			// local.
 			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_KnownGuids, (void*)(&intPtr));
 			Il2CppStructArray<Il2CppSystem.Guid> result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -279,7 +279,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			IntPtr intPtr;
 			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_DefaultNames, (void*)(&intPtr));
 			Il2CppStringArray result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -303,7 +303,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			IntPtr intPtr;
 			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_ExcludedNames, (void*)(&intPtr));
 			Il2CppStringArray result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}

@@ -209,7 +209,7 @@ public partial class PlatformInputBridge : PlatformInputManager {
 			*(nint*)((nuint)ptr + (nuint)0 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(records);
 			IntPtr exc = IntPtr.Zero;
 			// The method is static, so a zero instance pointer is passed.
-			var ret = IL2CPP.il2cpp_runtime_invoke(toDeviceInstancesMethodInfo, (IntPtr)0, (void**)ptr, ref exc);
+			var ret = IL2CPP.il2cpp_runtime_invoke(toDeviceInstancesMethodInfo, IntPtr.Zero, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A null native list comes back as null, not as an empty list.
 			return ret == 0 ? null : new Il2CppSystem.Collections.Generic.List<DeviceInstance>(ret);

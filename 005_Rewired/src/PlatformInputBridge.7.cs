@@ -35,7 +35,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 // A zero native pointer reads as null. Otherwise every read wraps the pointer in a
                 // new AxisValues, so two reads of the same native record give distinct managed
                 // objects.
-                return (intPtr == (IntPtr) 0) ? null : (new PlatformInputBridge.InputAxes.AxisValues(intPtr));
+                return (intPtr == IntPtr.Zero) ? null : (new PlatformInputBridge.InputAxes.AxisValues(intPtr));
             }
             set
             {
