@@ -6,7 +6,7 @@ public partial class ComponentHost : Il2CppSystem.Object {
     /// <summary>
     /// Adopts an existing native object pointer. Nothing is allocated or copied here.
     /// </summary>
-    public ComponentHost(IntPtr a) : base(a) {
+    public ComponentHost(IntPtr pointer) : base(pointer) {
     }
 
     static ComponentHost()

@@ -28,7 +28,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			ComponentHost.ReferenceSlot.NativeMethodInfoPtr_XQYeBnHBCrNyCPcIGjgRQDVYVGSV_Public_Boolean_dlDxPCnJMRDjAaJOYdGecipMIvW_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentHost.ReferenceSlot>.NativeClassPtr, 100664045);
 		}
 
-		public ReferenceSlot(IntPtr a) : base(a)
+		public ReferenceSlot(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -122,7 +122,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		/// Wraps an existing native pointer without running the native constructor, for objects the
 		/// runtime already owns.
 		/// </summary>
-		public Session(IntPtr a) : base(a)
+		public Session(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -212,7 +212,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			ComponentHost.Heartbeat.pulseMethodInfo = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentHost.Heartbeat>.NativeClassPtr, 100664049);
 		}
 
-		public Heartbeat(IntPtr a) : base(a)
+		public Heartbeat(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -273,7 +273,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			ComponentHost.Watcher.pollMethodInfo = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentHost.Watcher>.NativeClassPtr, 100664051);
 		}
 
-		public Watcher(IntPtr a) : base(a)
+		public Watcher(IntPtr pointer) : base(pointer)
 		{
 		}
 

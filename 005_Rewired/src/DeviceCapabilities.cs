@@ -81,7 +81,7 @@ public partial class DeviceCapabilities : Il2CppSystem.Object
 	/// Wraps an existing native object without running any constructor; the pointer must refer to
 	/// an instance of this native class.
 	/// </summary>
-	public DeviceCapabilities(IntPtr a) : base(a)
+	public DeviceCapabilities(IntPtr pointer) : base(pointer)
 	{
 	}
 

@@ -151,7 +151,7 @@ public class DisposableNativeObject : Il2CppSystem.Object
 	/// <summary>
 	/// Wraps an existing native object without allocating or running a constructor.
 	/// </summary>
-	public DisposableNativeObject(IntPtr a) : base(a)
+	public DisposableNativeObject(IntPtr pointer) : base(pointer)
 	{
 	}
 

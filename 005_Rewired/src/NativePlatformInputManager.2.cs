@@ -6,7 +6,7 @@ public unsafe partial class NativePlatformInputManager : Rewired.PlatformInputMa
     /// Wraps an existing native object at the given address; no native object is created here, and
     /// the caller must keep that object alive while this wrapper is used.
     /// </summary>
-    public NativePlatformInputManager(nint a):base(a){}
+    public NativePlatformInputManager(nint pointer):base(pointer){}
 
     private static readonly nint NativeFieldInfoPtr_Context;
     private static readonly nint NativeFieldInfoPtr_IsEnabled;

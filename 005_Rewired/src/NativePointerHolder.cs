@@ -77,7 +77,7 @@ public class NativePointerHolder : DisposableNativeObject
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
-	public NativePointerHolder(IntPtr a) : base(a)
+	public NativePointerHolder(IntPtr pointer) : base(pointer)
 	{
 	}
 

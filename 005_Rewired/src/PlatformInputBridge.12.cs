@@ -99,7 +99,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		/// <summary>
 		/// Wraps an existing native object pointer without running the native constructor.
 		/// </summary>
-		public PlatformStateHandle(IntPtr a) : base(a)
+		public PlatformStateHandle(IntPtr pointer) : base(pointer)
 		{
 		}
 

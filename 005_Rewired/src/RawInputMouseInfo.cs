@@ -52,7 +52,7 @@ public class RawInputMouseInfo : InputDeviceInfo
     /// <summary>
     /// Wraps an existing native object pointer; nothing native is allocated here.
     /// </summary>
-    public RawInputMouseInfo(IntPtr a) : base(a)
+    public RawInputMouseInfo(IntPtr pointer) : base(pointer)
     {
     }
 

@@ -30,7 +30,7 @@ public class RefCountedObject : Il2CppObjectBase
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
-	public RefCountedObject(IntPtr a) : base(a)
+	public RefCountedObject(IntPtr pointer) : base(pointer)
 	{
 	}
 
