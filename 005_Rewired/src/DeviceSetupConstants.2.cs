@@ -93,9 +93,9 @@ public sealed partial class DeviceSetupConstants : global::Il2CppSystem.Object
         {
             // The static getter writes the raw field bytes into this local, so its size has to
             // match the native field.
-            global::System.IntPtr v0;
-            global::UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(DeviceSetupConstants.NativeFieldInfoPtr_ReservedHandle, &v0);
-            return v0;
+            global::System.IntPtr value;
+            global::UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(DeviceSetupConstants.NativeFieldInfoPtr_ReservedHandle, &value);
+            return value;
         }
     }
     /// <summary>
@@ -108,9 +108,9 @@ public sealed partial class DeviceSetupConstants : global::Il2CppSystem.Object
         {
             // The native field is copied bit for bit into this enum, so DeviceStatus has to have
             // the same underlying size as the native field.
-            DeviceSetupConstants.DeviceStatus v0;
-            global::UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(DeviceSetupConstants.NativeFieldInfoPtr_CurrentStatus, &v0);
-            return v0;
+            DeviceSetupConstants.DeviceStatus value;
+            global::UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(DeviceSetupConstants.NativeFieldInfoPtr_CurrentStatus, &value);
+            return value;
         }
     }
     /// <summary>

@@ -424,7 +424,7 @@ public class JoystickProxy : HidDeviceHandler
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 808550, XrefRangeEnd = 808554, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe ControllerState GetAxisElement(HID.HIDAxis a)
+    public unsafe ControllerState GetAxisElement(HID.HIDAxis axis)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
@@ -434,7 +434,7 @@ public class JoystickProxy : HidDeviceHandler
         // Reference arguments are passed as their native object pointers. Il2CppObjectBaseToPtr
         // gives IntPtr.Zero for a null wrapper, so null reaches the native method as a null
         // argument.
-        ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
+        ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(axis);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickProxy.NativeMethodInfoPtr_GetAxisElement_Private_ControllerState_HIDAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A null native result gives null here, not an empty wrapper. Callers must check before
@@ -444,12 +444,12 @@ public class JoystickProxy : HidDeviceHandler
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 808554, XrefRangeEnd = 808557, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe DeviceSettings GetHatElement(HID.HIDHat a)
+    public unsafe DeviceSettings GetHatElement(HID.HIDHat hat)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
-        ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
+        ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(hat);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickProxy.NativeMethodInfoPtr_GetHatElement_Private_DeviceSettings_HIDHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // As with the axis lookup, a null native result gives null rather than a wrapper.
@@ -521,7 +521,7 @@ public class JoystickProxy : HidDeviceHandler
     /// Wraps an existing native object pointer. No native object is created, and the pointer is
     /// taken as given.
     /// </summary>
-    public JoystickProxy(IntPtr a) : base(a)
+    public JoystickProxy(IntPtr pointer) : base(pointer)
     {
     }
 

@@ -10,14 +10,14 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
     {
         [CachedScanResults(RefRangeStart = 807828, RefRangeEnd = 807833, XrefRangeStart = 807822, XrefRangeEnd = 807828, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(5)]
-        public unsafe void SetHWInfo(Rewired.BridgedControllerHWInfo a)
+        public unsafe void SetHWInfo(Rewired.BridgedControllerHWInfo hwInfo)
         {
             // Fails before any native call if this wrapper has no native object behind it.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtrPtr = stackalloc IntPtr[1];
             // The argument goes through the conversion without the null check, so a null hardware
             // info is passed on rather than rejected here.
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
+            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(hwInfo);
             IntPtr IntPtrPtr2 = default;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetHWInfo_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref IntPtrPtr2);
             // A native exception comes back only through the out slot and must be rethrown here,
@@ -27,11 +27,11 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 807833, XrefRangeEnd = 807845, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
-        public unsafe void SetController(Rewired.BridgedController a)
+        public unsafe void SetController(Rewired.BridgedController controller)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtrPtr = stackalloc IntPtr[1];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
+            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
             IntPtr IntPtrPtr2 = default;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref IntPtrPtr2);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(IntPtrPtr2);

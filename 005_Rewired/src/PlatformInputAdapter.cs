@@ -9,7 +9,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 {
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 808328, RefRangeEnd = 808329, XrefRangeStart = 808302, XrefRangeEnd = 808328, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe void SetFlagArray(Il2CppStructArray<bool> a)
+	public unsafe void SetFlagArray(Il2CppStructArray<bool> flags)
 	{
 		// This throws on a null receiver before any native work starts, so the invoke below never
 		// runs with a dangling instance pointer.
@@ -20,7 +20,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		// There is one argument slot because the native method takes exactly one parameter. The
 		// buffer lives on the stack only for the duration of this call.
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(flags);
 		// A null array is passed as a zero pointer rather than rejected, so the native method sees
 		// a null argument.
 		IL2CPP.il2cpp_runtime_invoke(PlatformInputAdapter.NativeMethodInfoPtr_SetFlagArray_Private_Void_ArrayOf_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
@@ -138,8 +138,8 @@ public partial class PlatformInputAdapter : PlatformInputManager
 	/// This wraps an existing native object at the given pointer and does not create one. The
 	/// pointer's lifetime is owned by the native runtime.
 	/// </summary>
-	public PlatformInputAdapter(IntPtr a)
-		: base(a)
+	public PlatformInputAdapter(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 
