@@ -68,7 +68,7 @@ public class JoystickInfo : DeviceDescriptor
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native getter returns a boxed Int32, so the result is unboxed and read as 4
 			// bytes. The same applies to ProductId and VendorId.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
 		}
 	}
 	
@@ -83,7 +83,7 @@ public class JoystickInfo : DeviceDescriptor
 			IntPtr* ptr = null;
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProductId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
 		}
 	}
 	
@@ -113,7 +113,7 @@ public class JoystickInfo : DeviceDescriptor
 			IntPtr* ptr = null;
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VendorId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
 		}
 	}
 	

@@ -137,7 +137,7 @@ public class JoystickProxy : HidDeviceHandler
             Il2CppException.RaiseExceptionIfNecessary(value);
             // il2cpp_runtime_invoke returns value types boxed. Unboxing yields a pointer to the
             // raw int inside the box, and that int is copied out here.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -154,7 +154,7 @@ public class JoystickProxy : HidDeviceHandler
             void** ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy.NativeMethodInfoPtr_get_JoystickSourceType_Public_Virtual_Final_New_get_JoystickSourceKind_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            return *(JoystickSourceKind*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(JoystickSourceKind*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -172,7 +172,7 @@ public class JoystickProxy : HidDeviceHandler
             void** ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy.NativeMethodInfoPtr_get_JoystickSourceHandle_Public_Virtual_Final_New_get_IntPtr_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(IntPtr*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -225,7 +225,7 @@ public class JoystickProxy : HidDeviceHandler
             void** ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy.NativeMethodInfoPtr_get_ButtonCount_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -239,7 +239,7 @@ public class JoystickProxy : HidDeviceHandler
             void** ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy.NativeMethodInfoPtr_get_AxisCount_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -257,7 +257,7 @@ public class JoystickProxy : HidDeviceHandler
             void** ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy.NativeMethodInfoPtr_get_HatCount_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -274,7 +274,7 @@ public class JoystickProxy : HidDeviceHandler
             void** ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy.NativeMethodInfoPtr_get_HasElements_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -292,7 +292,7 @@ public class JoystickProxy : HidDeviceHandler
             void** ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy.NativeMethodInfoPtr_get_SupportsVibration_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -307,7 +307,7 @@ public class JoystickProxy : HidDeviceHandler
             void** ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy.NativeMethodInfoPtr_get_VibrationMotorCount_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -324,7 +324,7 @@ public class JoystickProxy : HidDeviceHandler
             void** ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy.NativeMethodInfoPtr_get_InputSource_Public_Virtual_Final_New_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
-            return *(InputSource*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(InputSource*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -547,15 +547,15 @@ public class JoystickProxy : HidDeviceHandler
         {
             // Field storage is reached as object base plus field offset on each access. Nothing is
             // cached, so every read sees the current native value.
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_StoredControllerId));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_StoredControllerId));
             // Reads four bytes at the offset. The native field must stay an int for this to be
             // correct.
-            return *(int*)(void*)ptr;
+            return *(int*)ptr;
         }
         set
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_StoredControllerId));
-            *(int*)(void*)ptr = value;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_StoredControllerId));
+            *(int*)ptr = value;
         }
     }
 
@@ -567,13 +567,13 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_StoredSourceKind));
-            return *(JoystickSourceKind*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_StoredSourceKind));
+            return *(JoystickSourceKind*)ptr;
         }
         set
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_StoredSourceKind));
-            *(JoystickSourceKind*)(void*)ptr = value;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_StoredSourceKind));
+            *(JoystickSourceKind*)ptr = value;
         }
     }
 
@@ -584,13 +584,13 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_StoredSourceHandle));
-            return *(IntPtr*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_StoredSourceHandle));
+            return *(IntPtr*)ptr;
         }
         set
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_StoredSourceHandle));
-            *(IntPtr*)(void*)ptr = value;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_StoredSourceHandle));
+            *(IntPtr*)ptr = value;
         }
     }
 
@@ -598,18 +598,18 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_ButtonLoops));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_ButtonLoops));
             // Reference fields hold a raw native object pointer. A zero pointer gives null, and
             // any other value gets a new wrapper on each read, so two reads can give two distinct
             // wrapper objects for one native object.
-            IntPtr intPtr = *(IntPtr*)(void*)ptr;
+            IntPtr intPtr = *(IntPtr*)ptr;
             return (intPtr == IntPtr.Zero) ? null : new ButtonLoopSet(intPtr);
         }
         // Stores the native pointer of the value. Assigning null writes IntPtr.Zero into the
         // field.
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_ButtonLoops)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_ButtonLoops)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -621,13 +621,13 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_AxisElements));
-            IntPtr intPtr = *(IntPtr*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_AxisElements));
+            IntPtr intPtr = *(IntPtr*)ptr;
             return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<ControllerState>(intPtr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_AxisElements)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_AxisElements)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -635,13 +635,13 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_HatElements));
-            IntPtr intPtr = *(IntPtr*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_HatElements));
+            IntPtr intPtr = *(IntPtr*)ptr;
             return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<DeviceSettings>(intPtr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_HatElements)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_HatElements)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -652,13 +652,13 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_HatStateBuffer));
-            IntPtr intPtr = *(IntPtr*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_HatStateBuffer));
+            IntPtr intPtr = *(IntPtr*)ptr;
             return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<int>(intPtr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_HatStateBuffer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_HatStateBuffer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -669,13 +669,13 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_AccelerometerElements));
-            IntPtr intPtr = *(IntPtr*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_AccelerometerElements));
+            IntPtr intPtr = *(IntPtr*)ptr;
             return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<HIDAccelerometer>(intPtr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_AccelerometerElements)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_AccelerometerElements)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -683,13 +683,13 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_GyroscopeElements));
-            IntPtr intPtr = *(IntPtr*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_GyroscopeElements));
+            IntPtr intPtr = *(IntPtr*)ptr;
             return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<HIDGyroscope>(intPtr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_GyroscopeElements)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_GyroscopeElements)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -697,13 +697,13 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_TouchpadElements));
-            IntPtr intPtr = *(IntPtr*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_TouchpadElements));
+            IntPtr intPtr = *(IntPtr*)ptr;
             return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<HIDTouchpad>(intPtr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_TouchpadElements)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_TouchpadElements)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -714,13 +714,13 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_ReportCounter));
-            return *(int*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_ReportCounter));
+            return *(int*)ptr;
         }
         set
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_ReportCounter));
-            *(int*)(void*)ptr = value;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_ReportCounter));
+            *(int*)ptr = value;
         }
     }
 
@@ -728,13 +728,13 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_LastReportId));
-            return *(int*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_LastReportId));
+            return *(int*)ptr;
         }
         set
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_LastReportId));
-            *(int*)(void*)ptr = value;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_LastReportId));
+            *(int*)ptr = value;
         }
     }
 
@@ -742,13 +742,13 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_ElementCursor));
-            return *(int*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_ElementCursor));
+            return *(int*)ptr;
         }
         set
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_ElementCursor));
-            *(int*)(void*)ptr = value;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_ElementCursor));
+            *(int*)ptr = value;
         }
     }
 
@@ -756,13 +756,13 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_PollIndex));
-            return *(int*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_PollIndex));
+            return *(int*)ptr;
         }
         set
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_PollIndex));
-            *(int*)(void*)ptr = value;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_PollIndex));
+            *(int*)ptr = value;
         }
     }
 
@@ -770,13 +770,13 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_LastSequence));
-            return *(int*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_LastSequence));
+            return *(int*)ptr;
         }
         set
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_LastSequence));
-            *(int*)(void*)ptr = value;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_LastSequence));
+            *(int*)ptr = value;
         }
     }
 
@@ -787,13 +787,13 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_ErrorCode));
-            return *(int*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_ErrorCode));
+            return *(int*)ptr;
         }
         set
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_ErrorCode));
-            *(int*)(void*)ptr = value;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_ErrorCode));
+            *(int*)ptr = value;
         }
     }
 
@@ -804,13 +804,13 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_OutputHandler));
-            IntPtr intPtr = *(IntPtr*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_OutputHandler));
+            IntPtr intPtr = *(IntPtr*)ptr;
             return (intPtr == IntPtr.Zero) ? null : new HidOutputReportHandler(intPtr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_OutputHandler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_OutputHandler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -821,13 +821,13 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_DeviceState));
-            IntPtr intPtr = *(IntPtr*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_DeviceState));
+            IntPtr intPtr = *(IntPtr*)ptr;
             return (intPtr == IntPtr.Zero) ? null : new ControllerAxisMap(intPtr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_DeviceState)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_DeviceState)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -838,14 +838,14 @@ public class JoystickProxy : HidDeviceHandler
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_IsEnabled));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_IsEnabled));
             // Native bool is read through a bool pointer, one byte at the field offset.
-            return *(bool*)(void*)ptr;
+            return *(bool*)ptr;
         }
         set
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_IsEnabled));
-            *(bool*)(void*)ptr = value;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JoystickProxy.NativeFieldInfoPtr_IsEnabled));
+            *(bool*)ptr = value;
         }
     }
 }

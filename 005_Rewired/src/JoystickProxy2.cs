@@ -27,7 +27,7 @@ public class JoystickProxy2 : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Value-type results come back boxed, so the int is read straight from the unboxed
 			// payload. A null result here would fault, since it is not checked.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -42,7 +42,7 @@ public class JoystickProxy2 : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The enum is read with its managed size, which must match the native enum's
 			// underlying type for this read to be correct.
-			return *(JoystickSourceKind*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(JoystickSourceKind*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -57,7 +57,7 @@ public class JoystickProxy2 : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The handle is returned as a raw pointer. This wrapper does not own it and does not
 			// release it.
-			return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(IntPtr*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -102,7 +102,7 @@ public class JoystickProxy2 : Il2CppObjectBase
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy2.NativeMethodInfoPtr_get_ButtonCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The count is taken as returned and never checked against the Buttons array length.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -115,7 +115,7 @@ public class JoystickProxy2 : Il2CppObjectBase
 			IntPtr intPtr = default(IntPtr);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy2.NativeMethodInfoPtr_get_AxisCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -128,7 +128,7 @@ public class JoystickProxy2 : Il2CppObjectBase
 			IntPtr intPtr = default(IntPtr);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy2.NativeMethodInfoPtr_get_HatCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -142,7 +142,7 @@ public class JoystickProxy2 : Il2CppObjectBase
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy2.NativeMethodInfoPtr_get_HasElements_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The bool is read as one byte from the boxed payload.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -155,7 +155,7 @@ public class JoystickProxy2 : Il2CppObjectBase
 			IntPtr intPtr = default(IntPtr);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy2.NativeMethodInfoPtr_get_SupportsVibration_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -168,7 +168,7 @@ public class JoystickProxy2 : Il2CppObjectBase
 			IntPtr intPtr = default(IntPtr);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JoystickProxy2.NativeMethodInfoPtr_get_VibrationMotorCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -198,7 +198,7 @@ public class JoystickProxy2 : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// InputSource is read by value from the boxed result, so its managed layout must match
 			// the native one.
-			return *(InputSource*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(InputSource*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 

@@ -39,16 +39,16 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field offset is fetched on every access rather than cached. The address is the
 			// object base plus that offset, and a 4-byte int is read from it.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot01));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot01));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			// A write goes straight to native memory, so it is visible at once to native code that
 			// reads the same object.
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot01));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot01));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -57,14 +57,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot02));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot02));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot02));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot02));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -73,14 +73,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot03));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot03));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot03));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot03));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -89,14 +89,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot04));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot04));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot04));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot04));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -105,14 +105,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot05));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot05));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot05));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot05));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -121,14 +121,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot06));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot06));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot06));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot06));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -141,9 +141,9 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot1));
+			IntPtr value = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot1));
 			// Reads the array reference stored in the field, not the array contents.
-			IntPtr intPtr2 = *(IntPtr*)(void*)value;
+			IntPtr intPtr2 = *(IntPtr*)value;
 			Il2CppStructArray<int> il2CppStructArray;
 			// A zero reference means no array has been assigned. It becomes null rather than a
 			// wrapper around address zero.
@@ -165,8 +165,8 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores the native pointer of the new value. A null value stores zero, which later
 			// reads return as null. The array is shared by reference, not copied.
-			IntPtr value2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot1));
-			*(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr value2 = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot1));
+			*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -175,8 +175,8 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot2));
-			IntPtr intPtr2 = *(IntPtr*)(void*)value;
+			IntPtr value = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot2));
+			IntPtr intPtr2 = *(IntPtr*)value;
 			Il2CppStructArray<int> il2CppStructArray;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -191,8 +191,8 @@ public class MotionState : Il2CppSystem.Object
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot2));
-			*(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr value2 = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot2));
+			*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -204,8 +204,8 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_BoolArraySlot1));
-			IntPtr intPtr2 = *(IntPtr*)(void*)value;
+			IntPtr value = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_BoolArraySlot1));
+			IntPtr intPtr2 = *(IntPtr*)value;
 			Il2CppStructArray<bool> il2CppStructArray;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -220,8 +220,8 @@ public class MotionState : Il2CppSystem.Object
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_BoolArraySlot1));
-			*(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr value2 = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_BoolArraySlot1));
+			*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -230,14 +230,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot07));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot07));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot07));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot07));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -246,14 +246,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot08));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot08));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot08));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot08));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -262,14 +262,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot09));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot09));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot09));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot09));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -278,14 +278,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot10));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot10));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot10));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot10));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -294,14 +294,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot11));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot11));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot11));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot11));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -310,14 +310,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot12));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot12));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot12));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot12));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -326,8 +326,8 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot3));
-			IntPtr intPtr2 = *(IntPtr*)(void*)value;
+			IntPtr value = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot3));
+			IntPtr intPtr2 = *(IntPtr*)value;
 			Il2CppStructArray<int> il2CppStructArray;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -342,8 +342,8 @@ public class MotionState : Il2CppSystem.Object
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot3));
-			*(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr value2 = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot3));
+			*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -352,14 +352,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot13));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot13));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot13));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot13));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -368,14 +368,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot14));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot14));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot14));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot14));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -384,14 +384,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot15));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot15));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot15));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot15));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -400,14 +400,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot16));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot16));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot16));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot16));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -416,14 +416,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot17));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot17));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot17));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot17));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -432,14 +432,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot18));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot18));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot18));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot18));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -448,8 +448,8 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot4));
-			IntPtr intPtr2 = *(IntPtr*)(void*)value;
+			IntPtr value = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot4));
+			IntPtr intPtr2 = *(IntPtr*)value;
 			Il2CppStructArray<int> il2CppStructArray;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -464,8 +464,8 @@ public class MotionState : Il2CppSystem.Object
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot4));
-			*(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr value2 = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot4));
+			*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -474,14 +474,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot19));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot19));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot19));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot19));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -490,14 +490,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot20));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot20));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot20));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot20));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -506,14 +506,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot21));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot21));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot21));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot21));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -522,14 +522,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot22));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot22));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot22));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot22));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -538,14 +538,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot23));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot23));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot23));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot23));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -554,14 +554,14 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot24));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot24));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot24));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntSlot24));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -570,8 +570,8 @@ public class MotionState : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot5));
-			IntPtr intPtr2 = *(IntPtr*)(void*)value;
+			IntPtr value = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot5));
+			IntPtr intPtr2 = *(IntPtr*)value;
 			Il2CppStructArray<int> il2CppStructArray;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -586,8 +586,8 @@ public class MotionState : Il2CppSystem.Object
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot5));
-			*(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr value2 = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MotionState.NativeFieldInfoPtr_IntArraySlot5));
+			*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -758,7 +758,7 @@ public class MotionState : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native call returns a boxed bool. It is unboxed and read in place, which assumes the
 		// call produced a non-zero box whenever no exception was raised.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	/// <summary>
@@ -809,7 +809,7 @@ public class MotionState : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Reads the int from inside the box. This is a copy, so it does not change when the
 			// state later changes.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -822,7 +822,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_Y_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -835,7 +835,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_Z_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -848,7 +848,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_RotationX_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -861,7 +861,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_RotationY_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -874,7 +874,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_RotationZ_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1009,7 +1009,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_VelocityX_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1022,7 +1022,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_VelocityY_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1035,7 +1035,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_VelocityZ_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1048,7 +1048,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_AngularVelocityX_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1061,7 +1061,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_AngularVelocityY_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1074,7 +1074,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_AngularVelocityZ_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1122,7 +1122,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_AccelerationX_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1135,7 +1135,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_AccelerationY_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1148,7 +1148,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_AccelerationZ_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1161,7 +1161,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_AngularAccelerationX_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1174,7 +1174,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_AngularAccelerationY_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1187,7 +1187,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_AngularAccelerationZ_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1235,7 +1235,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_ForceX_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1248,7 +1248,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_ForceY_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1261,7 +1261,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_ForceZ_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1274,7 +1274,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_TorqueX_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1287,7 +1287,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_TorqueY_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -1300,7 +1300,7 @@ public class MotionState : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MotionState.NativeMethodInfoPtr_get_TorqueZ_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
