@@ -23,12 +23,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 				{
 					// Reads the raw object reference at the field's offset inside the native
 					// object; a zero pointer maps to null instead of a wrapper around nothing.
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr1));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr1));
 					return (intPtr != IntPtr.Zero) ? new CatalogEntry(intPtr) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr1)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr1)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -38,11 +38,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 				{
 					// Reads the int in place from native memory; the value is not copied into
 					// managed state, so each read sees the current native value.
-					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr2));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr2));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr2)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr2)) = value;
 				}
 			}
 
@@ -50,11 +50,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr3));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr3));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr3)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr3)) = value;
 				}
 			}
 
@@ -62,12 +62,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr4));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr4));
 					return (intPtr != IntPtr.Zero) ? new InputDeviceCollection(intPtr) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr4)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr4)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -75,12 +75,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr5));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr5));
 					return (intPtr != IntPtr.Zero) ? new ControllerMap(intPtr) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr5)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr5)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -205,7 +205,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 				// The native bool comes back boxed, so it is unboxed and read through a pointer;
 				// this assumes the invoke succeeded and returned a non-zero box, which the
 				// exception check above is meant to guarantee.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
 			public unsafe Il2CppSystem.Object BoxedCurrent

@@ -77,7 +77,7 @@ public partial class ComponentHost : Il2CppSystem.Object {
             // straight to the object pointer. For example, an object at 0x1000 with a field offset
             // of 0x18 is read at 0x1018. The offset is looked up again on every access.
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             // A zero field gives null. Otherwise each read builds a new wrapper over the same
             // native list, so two reads are never the same managed reference, even when the
             // pointer is unchanged.
@@ -90,7 +90,7 @@ public partial class ComponentHost : Il2CppSystem.Object {
     public unsafe Il2CppSystem.Collections.Generic.List<JoystickProxy2> History {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_History));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<JoystickProxy2>(intPtr2);
         }
         set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_History)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
@@ -102,7 +102,7 @@ public partial class ComponentHost : Il2CppSystem.Object {
     public unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<JoystickProxy2> ReadonlyEntries {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadonlyEntries));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<JoystickProxy2>(intPtr2);
         }
         set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadonlyEntries)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
@@ -110,7 +110,7 @@ public partial class ComponentHost : Il2CppSystem.Object {
     public unsafe ControllerInputAdapter Info {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Info));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             return (intPtr2 == IntPtr.Zero) ? null : new ControllerInputAdapter(intPtr2);
         }
         set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Info)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
@@ -118,7 +118,7 @@ public partial class ComponentHost : Il2CppSystem.Object {
     public unsafe ControllerInputProxy State {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             return (intPtr2 == IntPtr.Zero) ? null : new ControllerInputProxy(intPtr2);
         }
         set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
@@ -126,7 +126,7 @@ public partial class ComponentHost : Il2CppSystem.Object {
     public unsafe Rewired.Data.ConfigVars Config {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Config));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             return (intPtr2 == IntPtr.Zero) ? null : new Rewired.Data.ConfigVars(intPtr2);
         }
         set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Config)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
@@ -136,7 +136,7 @@ public partial class ComponentHost : Il2CppSystem.Object {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopMode));
             // The read width is taken from the managed enum's underlying type. It must match the
             // native field, or neighbouring fields will be read or overwritten.
-            return *(Rewired.Config.UpdateLoopSetting*)(void*)intPtr;
+            return *(Rewired.Config.UpdateLoopSetting*)intPtr;
         }
         set { *(Rewired.Config.UpdateLoopSetting*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopMode)) = value; }
     }
@@ -145,7 +145,7 @@ public partial class ComponentHost : Il2CppSystem.Object {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabledRaw));
             // Reads one byte, and any nonzero value counts as true. This means a native byte such
             // as 2 also reads back as true.
-            return *(byte*)(void*)intPtr != 0;
+            return *(byte*)intPtr != 0;
         }
         // Writes a one-byte bool, so the setter only ever stores 0 or 1.
         set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabledRaw)) = value; }
@@ -153,49 +153,49 @@ public partial class ComponentHost : Il2CppSystem.Object {
     public unsafe bool IsVisible {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsVisible));
-            return *(byte*)(void*)intPtr != 0;
+            return *(byte*)intPtr != 0;
         }
         set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsVisible)) = value; }
     }
     public unsafe bool IsLocked {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked));
-            return *(byte*)(void*)intPtr != 0;
+            return *(byte*)intPtr != 0;
         }
         set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked)) = value; }
     }
     public unsafe bool IsReadyRaw {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReadyRaw));
-            return *(byte*)(void*)intPtr != 0;
+            return *(byte*)intPtr != 0;
         }
         set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReadyRaw)) = value; }
     }
     public unsafe bool IsActiveRaw {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActiveRaw));
-            return *(byte*)(void*)intPtr != 0;
+            return *(byte*)intPtr != 0;
         }
         set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActiveRaw)) = value; }
     }
     public unsafe bool IsDirty {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty));
-            return *(byte*)(void*)intPtr != 0;
+            return *(byte*)intPtr != 0;
         }
         set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty)) = value; }
     }
     public unsafe bool IsHidden {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsHidden));
-            return *(byte*)(void*)intPtr != 0;
+            return *(byte*)intPtr != 0;
         }
         set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsHidden)) = value; }
     }
     public unsafe bool IsSelected {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSelected));
-            return *(byte*)(void*)intPtr != 0;
+            return *(byte*)intPtr != 0;
         }
         set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSelected)) = value; }
     }
@@ -204,14 +204,14 @@ public partial class ComponentHost : Il2CppSystem.Object {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count));
             // Reads a raw 32-bit value. Nothing here keeps it in step with the length of Entries
             // or History.
-            return *(int*)(void*)intPtr;
+            return *(int*)intPtr;
         }
         set { *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count)) = value; }
     }
     public unsafe Il2CppSystem.Object Owner {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             // Wrapped as a plain object whatever its native class is. A cast to a more specific
             // wrapper type is needed before typed members can be used.
             return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
@@ -223,21 +223,21 @@ public partial class ComponentHost : Il2CppSystem.Object {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
             // Copied by value with the width of PackedFlags. To change a single flag, read the
             // value, modify it and write it back.
-            return *(PackedFlags*)(void*)intPtr;
+            return *(PackedFlags*)intPtr;
         }
         set { *(PackedFlags*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)) = value; }
     }
     public unsafe int Priority {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
-            return *(int*)(void*)intPtr;
+            return *(int*)intPtr;
         }
         set { *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value; }
     }
     public unsafe ChildNode Child {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Child));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             return (intPtr2 == IntPtr.Zero) ? null : new ChildNode(intPtr2);
         }
         set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Child)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
@@ -247,7 +247,7 @@ public partial class ComponentHost : Il2CppSystem.Object {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Address));
             // Returned as a raw address with no null check and no wrapping. A zero value comes
             // back as IntPtr.Zero.
-            return *(IntPtr*)(void*)intPtr;
+            return *(IntPtr*)intPtr;
         }
         set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Address)) = value; }
     }
@@ -255,14 +255,14 @@ public partial class ComponentHost : Il2CppSystem.Object {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseAddress));
             // Like Address, this field is read and written verbatim.
-            return *(IntPtr*)(void*)intPtr;
+            return *(IntPtr*)intPtr;
         }
         set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseAddress)) = value; }
     }
     public unsafe Rewired.Utils.Classes.Utility.ValueWatcher<IntPtr> Watcher2 {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Watcher2));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             // A watcher over a pointer-sized value. A zero field yields null.
             return (intPtr2 == IntPtr.Zero) ? null : new Rewired.Utils.Classes.Utility.ValueWatcher<IntPtr>(intPtr2);
         }
@@ -271,7 +271,7 @@ public partial class ComponentHost : Il2CppSystem.Object {
     public unsafe Il2CppReferenceArray<Rewired.Utils.Classes.Utility.ValueWatcher> Watchers {
         get {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Watchers));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             // The array wrapper views the native array in place. Writing to an element changes the
             // host's array directly, not a copy.
             return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Rewired.Utils.Classes.Utility.ValueWatcher>(intPtr2);
@@ -283,7 +283,7 @@ public partial class ComponentHost : Il2CppSystem.Object {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight));
             // An eight-byte double read straight from the field. Both NaN and infinity pass
             // through unchanged in either direction.
-            return *(double*)(void*)intPtr;
+            return *(double*)intPtr;
         }
         set { *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)) = value; }
     }

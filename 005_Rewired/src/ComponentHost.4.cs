@@ -41,8 +41,8 @@ public partial class ComponentHost : Il2CppSystem.Object
 			{
 				// The field address is the native object pointer plus the runtime-reported offset;
 				// the NotNull call throws instead of reading at an offset from address zero.
-				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.ReferenceSlot.NativeFieldInfoPtr_Resource));
-				IntPtr intPtr = *(IntPtr*)(void*)value;
+				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.ReferenceSlot.NativeFieldInfoPtr_Resource));
+				IntPtr intPtr = *(IntPtr*)value;
 				JoystickProxy2 result;
 				// A zero native reference maps to null, so callers must check for null rather than
 				// expect an empty wrapper.
@@ -62,8 +62,8 @@ public partial class ComponentHost : Il2CppSystem.Object
 			{
 				// Writing stores the raw native pointer with no type check; assigning null stores
 				// zero because the plain ToPtr variant is used here.
-				IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.ReferenceSlot.NativeFieldInfoPtr_Resource));
-				*(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.ReferenceSlot.NativeFieldInfoPtr_Resource));
+				*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}
@@ -133,15 +133,15 @@ public partial class ComponentHost : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Session.isActiveFieldInfo));
+				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Session.isActiveFieldInfo));
 				// The field is read as a one-byte managed bool, which assumes the native field has
 				// the same one-byte layout.
-				return *(bool*)(void*)value;
+				return *(bool*)value;
 			}
 			set
 			{
-				IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Session.isActiveFieldInfo));
-				*(bool*)(void*)value2 = value;
+				IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Session.isActiveFieldInfo));
+				*(bool*)value2 = value;
 			}
 		}
 
@@ -149,8 +149,8 @@ public partial class ComponentHost : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Session.hostFieldInfo));
-				IntPtr intPtr = *(IntPtr*)(void*)value;
+				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Session.hostFieldInfo));
+				IntPtr intPtr = *(IntPtr*)value;
 				ComponentHost result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -167,8 +167,8 @@ public partial class ComponentHost : Il2CppSystem.Object
 			set
 			{
 				// Assigning null clears the native host reference to zero.
-				IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Session.hostFieldInfo));
-				*(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Session.hostFieldInfo));
+				*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}
@@ -223,13 +223,13 @@ public partial class ComponentHost : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Heartbeat.isAliveFieldInfo));
-				return *(bool*)(void*)value;
+				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Heartbeat.isAliveFieldInfo));
+				return *(bool*)value;
 			}
 			set
 			{
-				IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Heartbeat.isAliveFieldInfo));
-				*(bool*)(void*)value2 = value;
+				IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Heartbeat.isAliveFieldInfo));
+				*(bool*)value2 = value;
 			}
 		}
 	}
@@ -284,13 +284,13 @@ public partial class ComponentHost : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Watcher.isWatchingFieldInfo));
-				return *(bool*)(void*)value;
+				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Watcher.isWatchingFieldInfo));
+				return *(bool*)value;
 			}
 			set
 			{
-				IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Watcher.isWatchingFieldInfo));
-				*(bool*)(void*)value2 = value;
+				IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Watcher.isWatchingFieldInfo));
+				*(bool*)value2 = value;
 			}
 		}
 	}

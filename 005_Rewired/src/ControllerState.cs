@@ -89,7 +89,7 @@ public class ControllerState : InputBuffer
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The unboxed value is copied out at once, so the caller holds a plain Int32 with no
             // tie to the boxed native object.
-            return *(Int32*) (void*) IL2CPP.il2cpp_object_unbox(num);
+            return *(Int32*) IL2CPP.il2cpp_object_unbox(num);
         }
     }
     
@@ -185,7 +185,7 @@ public class ControllerState : InputBuffer
             // of the native object, header included. The width read here must equal the native
             // field's width. Reading a wider type would also take in the bytes of the next field.
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsEnabled);
-            return *(Boolean*) (void*) ptr;
+            return *(Boolean*) ptr;
         }
         set
         {
@@ -193,7 +193,7 @@ public class ControllerState : InputBuffer
             // logic the native side would run when the value changes does not run, and Refresh is
             // not called.
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsEnabled);
-            *(Boolean*) (void*) ptr = value;
+            *(Boolean*) ptr = value;
         }
     }
     
@@ -202,12 +202,12 @@ public class ControllerState : InputBuffer
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Priority);
-            return *(Int32*) (void*) ptr;
+            return *(Int32*) ptr;
         }
         set
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Priority);
-            *(Int32*) (void*) ptr = value;
+            *(Int32*) ptr = value;
         }
     }
     
@@ -216,12 +216,12 @@ public class ControllerState : InputBuffer
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_RetryCount);
-            return *(Int32*) (void*) ptr;
+            return *(Int32*) ptr;
         }
         set
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_RetryCount);
-            *(Int32*) (void*) ptr = value;
+            *(Int32*) ptr = value;
         }
     }
     
@@ -230,12 +230,12 @@ public class ControllerState : InputBuffer
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsVisible);
-            return *(Boolean*) (void*) ptr;
+            return *(Boolean*) ptr;
         }
         set
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsVisible);
-            *(Boolean*) (void*) ptr = value;
+            *(Boolean*) ptr = value;
         }
     }
     
@@ -248,12 +248,12 @@ public class ControllerState : InputBuffer
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetX);
-            return *(Int32*) (void*) ptr;
+            return *(Int32*) ptr;
         }
         set
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetX);
-            *(Int32*) (void*) ptr = value;
+            *(Int32*) ptr = value;
         }
     }
     
@@ -262,12 +262,12 @@ public class ControllerState : InputBuffer
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetY);
-            return *(Int32*) (void*) ptr;
+            return *(Int32*) ptr;
         }
         set
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetY);
-            *(Int32*) (void*) ptr = value;
+            *(Int32*) ptr = value;
         }
     }
     
@@ -276,12 +276,12 @@ public class ControllerState : InputBuffer
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Speed);
-            return *(Int32*) (void*) ptr;
+            return *(Int32*) ptr;
         }
         set
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Speed);
-            *(Int32*) (void*) ptr = value;
+            *(Int32*) ptr = value;
         }
     }
     
@@ -290,12 +290,12 @@ public class ControllerState : InputBuffer
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Threshold);
-            return *(Int32*) (void*) ptr;
+            return *(Int32*) ptr;
         }
         set
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Threshold);
-            *(Int32*) (void*) ptr = value;
+            *(Int32*) ptr = value;
         }
     }
     
@@ -304,12 +304,12 @@ public class ControllerState : InputBuffer
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Slot);
-            return *(Int32*) (void*) ptr;
+            return *(Int32*) ptr;
         }
         set
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Slot);
-            *(Int32*) (void*) ptr = value;
+            *(Int32*) ptr = value;
         }
     }
     
@@ -318,12 +318,12 @@ public class ControllerState : InputBuffer
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mode2);
-            return *(Int32*) (void*) ptr;
+            return *(Int32*) ptr;
         }
         set
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mode2);
-            *(Int32*) (void*) ptr = value;
+            *(Int32*) ptr = value;
         }
     }
     
@@ -336,12 +336,12 @@ public class ControllerState : InputBuffer
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mask);
-            return *(UInt32*) (void*) ptr;
+            return *(UInt32*) ptr;
         }
         set
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mask);
-            *(UInt32*) (void*) ptr = value;
+            *(UInt32*) ptr = value;
         }
     }
     
@@ -350,12 +350,12 @@ public class ControllerState : InputBuffer
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Flags);
-            return *(UInt32*) (void*) ptr;
+            return *(UInt32*) ptr;
         }
         set
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Flags);
-            *(UInt32*) (void*) ptr = value;
+            *(UInt32*) ptr = value;
         }
     }
     
@@ -364,12 +364,12 @@ public class ControllerState : InputBuffer
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Level);
-            return *(Int32*) (void*) ptr;
+            return *(Int32*) ptr;
         }
         set
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Level);
-            *(Int32*) (void*) ptr = value;
+            *(Int32*) ptr = value;
         }
     }
     
@@ -381,12 +381,12 @@ public class ControllerState : InputBuffer
         get
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Timeout);
-            return *(UInt32*) (void*) ptr;
+            return *(UInt32*) ptr;
         }
         set
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Timeout);
-            *(UInt32*) (void*) ptr = value;
+            *(UInt32*) ptr = value;
         }
     }
 }

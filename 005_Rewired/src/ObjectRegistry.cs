@@ -40,7 +40,7 @@ public class ObjectRegistry : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int result arrives boxed; unboxing gives a pointer to the raw value, which is
 			// read directly.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		static ResultCallback()
@@ -95,12 +95,12 @@ public class ObjectRegistry : Il2CppSystem.Object
 		{
 			// Field address is the object's base address plus the field offset reported by the
 			// runtime.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BufferPointer));
-			return *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BufferPointer));
+			return *(IntPtr*)intPtr;
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BufferPointer)) = value;
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BufferPointer)) = value;
 		}
 	}
 
@@ -109,8 +109,8 @@ public class ObjectRegistry : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback));
-			intPtr = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback));
+			intPtr = *(IntPtr*)intPtr;
 			// A zero native reference maps to null rather than to a wrapper around a null pointer.
 			if (intPtr == IntPtr.Zero)
 			{
@@ -120,7 +120,7 @@ public class ObjectRegistry : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -129,8 +129,8 @@ public class ObjectRegistry : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingObjects));
-			intPtr = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingObjects));
+			intPtr = *(IntPtr*)intPtr;
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
@@ -139,7 +139,7 @@ public class ObjectRegistry : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingObjects)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingObjects)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -166,7 +166,7 @@ public class ObjectRegistry : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The getter returns a boxed IntPtr; it is unboxed and dereferenced to get the pointer
 			// value.
-			return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(data);
+			return *(IntPtr*)IL2CPP.il2cpp_object_unbox(data);
 		}
 	}
 

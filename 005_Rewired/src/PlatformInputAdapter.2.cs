@@ -373,7 +373,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 				// The native getter returns a boxed Boolean. It is unboxed, its first byte is
 				// read, and any nonzero value counts as connected. A native exception is rethrown
 				// on the line above, so the unbox is never reached after a failed call.
-				return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(ptr) != 0;
+				return *(sbyte*)IL2CPP.il2cpp_object_unbox(ptr) != 0;
 			}
 		}
 

@@ -16,11 +16,11 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
                 IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.isActiveFieldInfoPtr);
                 // Reads one byte as a bool straight from native memory; the property stays valid
                 // only while the native object is alive.
-                return *(bool*)(void*)value;
+                return *(bool*)value;
             }
             set
             {
-                *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.isActiveFieldInfoPtr)) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.isActiveFieldInfoPtr)) = value;
             }
         }
 
@@ -31,11 +31,11 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
                 // Same pattern as IsActive, but addressed through a field handle set up outside
                 // this part of the class.
                 IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsLocked);
-                return *(bool*)(void*)value;
+                return *(bool*)value;
             }
             set
             {
-                *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsLocked)) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.ControllerWrapper.NativeFieldInfoPtr_IsLocked)) = value;
             }
         }
     }
@@ -110,11 +110,11 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
                 // Returns null when the native field holds a zero pointer; otherwise a new managed
                 // wrapper is built on each read, so two reads give distinct wrapper objects over
                 // the same native list.
-                return (!(*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.DeviceInfo.devicesFieldInfoPtr)) != IntPtr.Zero)) ? null : new Il2CppSystem.Collections.Generic.List<PlatformInputAdapter.DeviceInfo.XInputDeviceState>(*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.DeviceInfo.devicesFieldInfoPtr)));
+                return (!(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.DeviceInfo.devicesFieldInfoPtr)) != IntPtr.Zero)) ? null : new Il2CppSystem.Collections.Generic.List<PlatformInputAdapter.DeviceInfo.XInputDeviceState>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.DeviceInfo.devicesFieldInfoPtr)));
             }
             set
             {
-                *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.DeviceInfo.devicesFieldInfoPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.DeviceInfo.devicesFieldInfoPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -156,11 +156,11 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
                 get
                 {
                     IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.DeviceInfo.XInputDeviceState.isConnectedFieldInfoPtr);
-                    return *(bool*)(void*)value;
+                    return *(bool*)value;
                 }
                 set
                 {
-                    *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.DeviceInfo.XInputDeviceState.isConnectedFieldInfoPtr)) = value;
+                    *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.DeviceInfo.XInputDeviceState.isConnectedFieldInfoPtr)) = value;
                 }
             }
 
@@ -170,11 +170,11 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
                 {
                     IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.DeviceInfo.XInputDeviceState.indexFieldInfoPtr);
                     // Slot number as stored by the native object; no range check is applied here.
-                    return *(int*)(void*)value;
+                    return *(int*)value;
                 }
                 set
                 {
-                    *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.DeviceInfo.XInputDeviceState.indexFieldInfoPtr)) = value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.DeviceInfo.XInputDeviceState.indexFieldInfoPtr)) = value;
                 }
             }
 
@@ -185,11 +185,11 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
                     IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.DeviceInfo.XInputDeviceState.subTypeFieldInfoPtr);
                     // The enum is read by reinterpreting the field bytes, so its managed size must
                     // match the native field.
-                    return *(Rewired.Platforms.XInputDeviceSubType*)(void*)value;
+                    return *(Rewired.Platforms.XInputDeviceSubType*)value;
                 }
                 set
                 {
-                    *(Rewired.Platforms.XInputDeviceSubType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.DeviceInfo.XInputDeviceState.subTypeFieldInfoPtr)) = value;
+                    *(Rewired.Platforms.XInputDeviceSubType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.DeviceInfo.XInputDeviceState.subTypeFieldInfoPtr)) = value;
                 }
             }
         }
@@ -235,7 +235,7 @@ public partial class PlatformInputAdapter : Rewired.PlatformInputManager
             // A null result is not checked before unboxing, so the callee's return value is
             // assumed to be a boxed bool.
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         static ControllerMapping()

@@ -160,7 +160,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			// The offset is fetched from the runtime on every access instead of being cached, and
 			// it is added to the current object address.
-			IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_Controllers));
+			IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_Controllers));
 			Il2CppReferenceArray<PlatformInputAdapter.ControllerWrapper> il2CppReferenceArray;
 			// A zero field means the native reference is null. That is reported as null rather
 			// than as a wrapper around a zero pointer.
@@ -179,7 +179,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		// A null value writes a zero pointer, which clears the native reference.
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_Controllers)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_Controllers)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -188,13 +188,13 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		get
 		{
 			// The field is one byte wide. Any nonzero byte reads as true, not just 1.
-			return *(sbyte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_IsActive)) != 0;
+			return *(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_IsActive)) != 0;
 		}
 		// This always writes exactly 0 or 1, so the byte never holds any other value after a
 		// managed write.
 		set
 		{
-			*(sbyte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_IsActive)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_IsActive)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -204,7 +204,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			// The read and null handling here match the Controllers property. A zero field yields
 			// null, and anything else yields a new wrapper over the same native object.
-			IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_Mapping));
+			IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_Mapping));
 			PlatformInputAdapter.ControllerMapping mapping;
 			if (num != IntPtr.Zero)
 			{
@@ -219,7 +219,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		// Assigning null stores a zero pointer in the native field.
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_Mapping)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_Mapping)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -229,7 +229,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		{
 			// A fresh wrapper is created on each read, so keep the result rather than re-reading
 			// it if you need a stable reference.
-			IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_CurrentDeviceInfo));
+			IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_CurrentDeviceInfo));
 			PlatformInputAdapter.DeviceInfo deviceInfo;
 			if (num != IntPtr.Zero)
 			{
@@ -245,7 +245,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		// object are visible through this property.
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_CurrentDeviceInfo)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_CurrentDeviceInfo)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -254,7 +254,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		get
 		{
 			// A zero field yields null, so callers must check the result before using the holder.
-			IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_FlagHolder));
+			IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_FlagHolder));
 			Rewired.Utils.Classes.Utility.ValueWatcher<bool> holder;
 			if (num != IntPtr.Zero)
 			{
@@ -269,7 +269,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		// Assigning null clears the native reference by writing a zero pointer.
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_FlagHolder)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputAdapter.NativeFieldInfoPtr_FlagHolder)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 }

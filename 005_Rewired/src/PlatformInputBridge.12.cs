@@ -109,12 +109,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			{
 				// The field address is the object pointer plus the field offset the runtime
 				// reports. The struct is copied out by value.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateValue));
-				return *(NativeStructs.ProviderHandle*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateValue));
+				return *(NativeStructs.ProviderHandle*)intPtr;
 			}
 			set
 			{
-				*(NativeStructs.ProviderHandle*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateValue)) = value;
+				*(NativeStructs.ProviderHandle*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateValue)) = value;
 			}
 		}
 
@@ -122,7 +122,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
 				// The field is boxed from its address inside the object, so the result is a
 				// snapshot. Changing it leaves this object's field unchanged, and there is no
 				// setter.
@@ -134,8 +134,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buffer));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buffer));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Rewired.Utils.Classes.Data.NativeBuffer result;
 				// A zero pointer in the field gives null instead of a wrapper around address zero.
 				if (!(intPtr2 == IntPtr.Zero))
@@ -150,7 +150,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buffer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buffer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -158,12 +158,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Capacity));
-				return *(int*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Capacity));
+				return *(int*)intPtr;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Capacity)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Capacity)) = value;
 			}
 		}
 	}

@@ -23,7 +23,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             // hold a boxed result.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns a boxed Int32; unboxing yields a pointer to the raw value.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
     }
 }

@@ -30,7 +30,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 // The field address is the native object address plus the offset the runtime
                 // reports for this field. The offset is looked up again on every access.
-                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_CurrentReport));
+                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_CurrentReport));
                 IntPtr intPtr = *(IntPtr*) num;
                 // A zero native pointer reads as null. Otherwise every read wraps the pointer in a
                 // new AxisValues, so two reads of the same native record give distinct managed
@@ -39,7 +39,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             }
             set
             {
-                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_CurrentReport));
+                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_CurrentReport));
                 *(IntPtr*) num = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -48,14 +48,14 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_IsActive));
+                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_IsActive));
                 // The native flag occupies one byte, and any nonzero byte reads as true.
                 return *(sbyte*) num != 0;
             }
             set
             {
                 // Stores exactly 1 or 0 in that byte.
-                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_IsActive));
+                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.NativeFieldInfoPtr_IsActive));
                 *(sbyte*) num = (value ? (sbyte) 1 : (sbyte) 0);
             }
         }

@@ -27,13 +27,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 // The field sits at a runtime-reported byte offset from the object's native
                 // address, so reads and writes go straight to native memory with no managed copy.
                 // The field is read as a raw 4-byte float.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Delay));
-                return *(float*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Delay));
+                return *(float*)intPtr;
             }
             [param: In]
             set
             {
-                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Delay)) = (float)value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Delay)) = (float)value;
             }
         }
     }
@@ -136,7 +136,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The invoke boxes value-type results, so the bool is read from the unboxed
                 // payload.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -151,7 +151,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The timestamp comes back boxed as a double and is unboxed the same way as the
                 // bool result.
-                return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -199,7 +199,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             IntPtr exception = default(IntPtr);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(canTriggerMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>
@@ -255,13 +255,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             get
             {
                 // HoldDuration is stored natively as an 8-byte double at its field offset.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(holdDurationFieldPtr));
-                return *(double*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(holdDurationFieldPtr));
+                return *(double*)intPtr;
             }
             [param: In]
             set
             {
-                *(double*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(holdDurationFieldPtr)) = (double)value;
+                *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(holdDurationFieldPtr)) = (double)value;
             }
         }
 
@@ -271,8 +271,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 // The field holds an object reference, so the raw pointer stored at the offset is
                 // read first, and a wrapper is built only if that pointer is non-zero.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(pendingStateFieldPtr));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(pendingStateFieldPtr));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 MotionState result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -289,7 +289,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             [param: In]
             set
             {
-                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(pendingStateFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(pendingStateFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -297,8 +297,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(previousStateFieldPtr));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(previousStateFieldPtr));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 MotionState result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -313,7 +313,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             [param: In]
             set
             {
-                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(previousStateFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(previousStateFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -321,8 +321,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nextStateFieldPtr));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nextStateFieldPtr));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 MotionState result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -337,7 +337,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             [param: In]
             set
             {
-                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nextStateFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nextStateFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -348,13 +348,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(isDirtyFieldPtr));
-                return *(bool*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(isDirtyFieldPtr));
+                return *(bool*)intPtr;
             }
             [param: In]
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(isDirtyFieldPtr)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(isDirtyFieldPtr)) = value;
             }
         }
 
@@ -362,13 +362,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(lastUpdateTimeFieldPtr));
-                return *(double*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(lastUpdateTimeFieldPtr));
+                return *(double*)intPtr;
             }
             [param: In]
             set
             {
-                *(double*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(lastUpdateTimeFieldPtr)) = (double)value;
+                *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(lastUpdateTimeFieldPtr)) = (double)value;
             }
         }
     }
