@@ -46,7 +46,7 @@ public partial class DataFormat : Il2CppSystem.Object
 		// The static method returns a boxed FormatInfo struct; unboxing yields a pointer to its
 		// data, which is copied out by value.
 		IntPtr intPtr2 = IL2CPP.il2cpp_object_unbox(intPtr);
-		return *(FormatInfo*)(void*)intPtr2;
+		return *(FormatInfo*)intPtr2;
 	}
 
 	public unsafe Il2CppReferenceArray<InputDeviceInfo2> ObjectsFormat
@@ -113,12 +113,12 @@ public partial class DataFormat : Il2CppSystem.Object
 			// Fields are read in place at the object's base plus the native field offset, so reads
 			// and writes go straight to native memory with no copy.
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Size);
-			return *(int*)(void*)ptr;
+			return *(int*)ptr;
 		}
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Size);
-			*(int*)(void*)ptr = value;
+			*(int*)ptr = value;
 		}
 	}
 
@@ -127,12 +127,12 @@ public partial class DataFormat : Il2CppSystem.Object
 		get
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ObjectSize);
-			return *(int*)(void*)ptr;
+			return *(int*)ptr;
 		}
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ObjectSize);
-			*(int*)(void*)ptr = value;
+			*(int*)ptr = value;
 		}
 	}
 
@@ -143,12 +143,12 @@ public partial class DataFormat : Il2CppSystem.Object
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
 			// Flags is read as the DataFormatFlags enum, so the enum must have the same size as
 			// the native field.
-			return *(DataFormatFlags*)(void*)ptr;
+			return *(DataFormatFlags*)ptr;
 		}
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
-			*(DataFormatFlags*)(void*)ptr = value;
+			*(DataFormatFlags*)ptr = value;
 		}
 	}
 
@@ -157,12 +157,12 @@ public partial class DataFormat : Il2CppSystem.Object
 		get
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataSize);
-			return *(int*)(void*)ptr;
+			return *(int*)ptr;
 		}
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataSize);
-			*(int*)(void*)ptr = value;
+			*(int*)ptr = value;
 		}
 	}
 
@@ -173,13 +173,13 @@ public partial class DataFormat : Il2CppSystem.Object
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ObjectFormats);
 			// This field holds a reference, so the slot contains an object pointer rather than the
 			// array data itself.
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr intPtr = *(IntPtr*)ptr;
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<InputDeviceInfo2>(intPtr);
 		}
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ObjectFormats);
-			*(IntPtr*)(void*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 }

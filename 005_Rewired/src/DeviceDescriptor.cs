@@ -85,7 +85,7 @@ public class DeviceDescriptor : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The invoke returns the int boxed in a native object, so the value is read by
 			// unboxing; the result is a copy, and later changes to the native field are not seen.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -98,7 +98,7 @@ public class DeviceDescriptor : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DeviceDescriptor.NativeMethodInfoPtr_get_PropertyType_Private_get_ValueKind_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(ValueKind*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(ValueKind*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -151,12 +151,12 @@ public class DeviceDescriptor : Il2CppSystem.Object
 			// The field is read straight from native memory at the runtime-reported offset, with
 			// no call into managed code; a zero pointer becomes null rather than a wrapper around
 			// nothing.
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DeviceDescriptor.NativeFieldInfoPtr_DeviceRef));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DeviceDescriptor.NativeFieldInfoPtr_DeviceRef));
 			return (intPtr != IntPtr.Zero) ? new InputDevice(intPtr) : null;
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DeviceDescriptor.NativeFieldInfoPtr_DeviceRef)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DeviceDescriptor.NativeFieldInfoPtr_DeviceRef)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -166,12 +166,12 @@ public class DeviceDescriptor : Il2CppSystem.Object
 		{
 			// This reads the stored field directly, which may differ from ObjectCode, since that
 			// goes through the native getter.
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DeviceDescriptor.NativeFieldInfoPtr_ObjectId));
-			return *(int*)(void*)value;
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DeviceDescriptor.NativeFieldInfoPtr_ObjectId));
+			return *(int*)value;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DeviceDescriptor.NativeFieldInfoPtr_ObjectId)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DeviceDescriptor.NativeFieldInfoPtr_ObjectId)) = value;
 		}
 	}
 
@@ -179,14 +179,14 @@ public class DeviceDescriptor : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DeviceDescriptor.NativeFieldInfoPtr_RawValue));
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DeviceDescriptor.NativeFieldInfoPtr_RawValue));
 			// The enum is read in place, so ValueKind must keep the native underlying size or
 			// neighbouring fields are read too.
-			return *(ValueKind*)(void*)value;
+			return *(ValueKind*)value;
 		}
 		set
 		{
-			*(ValueKind*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DeviceDescriptor.NativeFieldInfoPtr_RawValue)) = value;
+			*(ValueKind*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DeviceDescriptor.NativeFieldInfoPtr_RawValue)) = value;
 		}
 	}
 

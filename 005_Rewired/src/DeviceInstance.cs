@@ -61,7 +61,7 @@ public partial class DeviceInstance : Il2CppSystem.Object
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed struct; unboxing and dereferencing copies the value out,
         // so the caller holds a managed copy, not a view of native memory.
-        return *(DeviceSnapshot*)(void*)IL2CPP.il2cpp_object_unbox(result);
+        return *(DeviceSnapshot*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     public unsafe DeviceType DeviceKind
@@ -75,7 +75,7 @@ public partial class DeviceInstance : Il2CppSystem.Object
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The property is exposed as DeviceKind but calls the native get_Type method; the
             // boxed result is unboxed into DeviceType.
-            return *(DeviceType*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(DeviceType*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -89,7 +89,7 @@ public partial class DeviceInstance : Il2CppSystem.Object
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Subtype_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The subtype comes back as a plain int with no mapping applied here.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -103,7 +103,7 @@ public partial class DeviceInstance : Il2CppSystem.Object
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsHumanInterfaceDevice_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boxed native bool is read as a managed bool by direct dereference.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -165,15 +165,15 @@ public partial class DeviceInstance : Il2CppSystem.Object
             // Every field accessor adds the field's native offset to the object's address on each
             // call; the offset comes from the runtime, so layout changes in the native class are
             // picked up without edits here.
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Usage));
-            return *(int*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Usage));
+            return *(int*)ptr;
         }
         set
         {
             // Writes go straight into the native object, so the change is visible to native code
             // at once; no validation is applied.
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Usage));
-            *(int*)(void*)ptr = value;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Usage));
+            *(int*)ptr = value;
         }
     }
 
@@ -181,13 +181,13 @@ public partial class DeviceInstance : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceGuid));
-            return *(Il2CppSystem.Guid*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceGuid));
+            return *(Il2CppSystem.Guid*)ptr;
         }
         set
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceGuid));
-            *(Il2CppSystem.Guid*)(void*)ptr = value;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceGuid));
+            *(Il2CppSystem.Guid*)ptr = value;
         }
     }
 
@@ -195,13 +195,13 @@ public partial class DeviceInstance : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductGuid));
-            return *(Il2CppSystem.Guid*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductGuid));
+            return *(Il2CppSystem.Guid*)ptr;
         }
         set
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductGuid));
-            *(Il2CppSystem.Guid*)(void*)ptr = value;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductGuid));
+            *(Il2CppSystem.Guid*)ptr = value;
         }
     }
 
@@ -209,13 +209,13 @@ public partial class DeviceInstance : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision));
-            return *(int*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision));
+            return *(int*)ptr;
         }
         set
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision));
-            *(int*)(void*)ptr = value;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision));
+            *(int*)ptr = value;
         }
     }
 
@@ -223,16 +223,16 @@ public partial class DeviceInstance : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductName));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductName));
             // The field holds a pointer to a native string, which is converted to a new managed
             // string on every read, so repeated reads allocate.
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
         }
         set
         {
             // Assigning allocates a new native string and stores only its pointer.
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductName));
-            *(IntPtr*)(void*)ptr = IL2CPP.ManagedStringToIl2Cpp(value);
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductName));
+            *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(value);
         }
     }
 
@@ -240,13 +240,13 @@ public partial class DeviceInstance : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceName));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceName));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
         }
         set
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceName));
-            *(IntPtr*)(void*)ptr = IL2CPP.ManagedStringToIl2Cpp(value);
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceName));
+            *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(value);
         }
     }
 
@@ -254,13 +254,13 @@ public partial class DeviceInstance : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DriverGuid));
-            return *(Il2CppSystem.Guid*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DriverGuid));
+            return *(Il2CppSystem.Guid*)ptr;
         }
         set
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DriverGuid));
-            *(Il2CppSystem.Guid*)(void*)ptr = value;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DriverGuid));
+            *(Il2CppSystem.Guid*)ptr = value;
         }
     }
 
@@ -268,15 +268,15 @@ public partial class DeviceInstance : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VendorId));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VendorId));
             // Vendor and product numbers are stored as 16-bit unsigned values, so the range is 0
             // to 65535.
-            return *(ushort*)(void*)ptr;
+            return *(ushort*)ptr;
         }
         set
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VendorId));
-            *(ushort*)(void*)ptr = value;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VendorId));
+            *(ushort*)ptr = value;
         }
     }
 
@@ -284,13 +284,13 @@ public partial class DeviceInstance : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId));
-            return *(ushort*)(void*)ptr;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId));
+            return *(ushort*)ptr;
         }
         set
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId));
-            *(ushort*)(void*)ptr = value;
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId));
+            *(ushort*)ptr = value;
         }
     }
 }

@@ -51,7 +51,7 @@ public class DeviceSettings : InputBuffer
 			// unboxing, since ptr is not a valid box when the call failed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The getter returns a boxed int, so the result is unboxed and read as a 4-byte value.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
 

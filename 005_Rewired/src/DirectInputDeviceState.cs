@@ -125,7 +125,7 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForProductCode));
 			// The read width must match the native field type; reading an int from a short field
 			// would pull in neighbouring bytes.
-			return *(int*)(void*)address;
+			return *(int*)address;
 		}
 		set
 		{
@@ -140,7 +140,7 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForInstanceGuid));
 			// Guid is a value type, so the getter returns a copy and the setter overwrites the
 			// whole field in place.
-			return *(Il2CppSystem.Guid*)(void*)address;
+			return *(Il2CppSystem.Guid*)address;
 		}
 		set
 		{
@@ -153,7 +153,7 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 		get
 		{
 			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForDeviceType));
-			return *(int*)(void*)address;
+			return *(int*)address;
 		}
 		set
 		{
@@ -168,7 +168,7 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForObjectId));
 			// ObjectId and DeviceCaps are value types read and written by raw copy, so their
 			// managed layouts must match the native layout byte for byte.
-			return *(Rewired.Libraries.SharpDX.DirectInput.DeviceObjectId*)(void*)address;
+			return *(Rewired.Libraries.SharpDX.DirectInput.DeviceObjectId*)address;
 		}
 		set
 		{
@@ -181,7 +181,7 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 		get
 		{
 			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForDeviceCaps));
-			return *(DeviceCapsStruct*)(void*)address;
+			return *(DeviceCapsStruct*)address;
 		}
 		set
 		{
@@ -196,7 +196,7 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForDeviceName));
 			// The field holds a pointer to a native string; it is converted to a managed string on
 			// every read, so repeated reads allocate each time.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)address);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)address);
 		}
 		set
 		{
@@ -209,7 +209,7 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 		get
 		{
 			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForVendorId));
-			return *(int*)(void*)address;
+			return *(int*)address;
 		}
 		set
 		{
@@ -222,7 +222,7 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 		get
 		{
 			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForProductId));
-			return *(int*)(void*)address;
+			return *(int*)address;
 		}
 		set
 		{
@@ -239,7 +239,7 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 		get
 		{
 			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForUsagePage));
-			return *(short*)(void*)address;
+			return *(short*)address;
 		}
 		set
 		{
@@ -252,7 +252,7 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 		get
 		{
 			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForUsage));
-			return *(short*)(void*)address;
+			return *(short*)address;
 		}
 		set
 		{
@@ -265,7 +265,7 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 		get
 		{
 			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForButtonCount));
-			return *(short*)(void*)address;
+			return *(short*)address;
 		}
 		set
 		{
@@ -278,7 +278,7 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 		get
 		{
 			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForAxisCount));
-			return *(short*)(void*)address;
+			return *(short*)address;
 		}
 		set
 		{
@@ -291,7 +291,7 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 		get
 		{
 			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForFlags));
-			return *(int*)(void*)address;
+			return *(int*)address;
 		}
 		set
 		{
@@ -304,7 +304,7 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 		get
 		{
 			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForPollRate));
-			return *(short*)(void*)address;
+			return *(short*)address;
 		}
 		set
 		{
@@ -317,7 +317,7 @@ public partial class DirectInputDeviceState : Il2CppSystem.Object
 		get
 		{
 			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DirectInputDeviceState.FieldHandleForStatus));
-			return *(short*)(void*)address;
+			return *(short*)address;
 		}
 		set
 		{

@@ -52,7 +52,7 @@ public class DisposableNativeObject : Il2CppSystem.Object
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(DisposableNativeObject.NativeMethodInfoPtr_get_IsDisposed_Public_get_Boolean_0, this.Pointer, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns the bool boxed; unboxing gives a pointer to the raw value.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

@@ -66,7 +66,7 @@ public class HidDevice2 : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed, so the object is unboxed and its payload read as
 			// an IntPtr; the read type must match the native return type.
-			return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(IntPtr*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -81,7 +81,7 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsOpen_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed result is read as a one-byte bool, matching the native Boolean return.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -236,7 +236,7 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_HubId_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed result is read as a 32-bit int, matching the native Int32 return.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -251,7 +251,7 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PortId_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Read as a 32-bit int in the same way as HubId.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -266,7 +266,7 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsBluetoothDevice_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Read as a one-byte bool, matching the native Boolean return.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -296,7 +296,7 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_HasLocationInfo_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Read as a one-byte bool, matching the native Boolean return.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 

@@ -125,7 +125,7 @@ public class HidDeviceHandler : Il2CppSystem.Object
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HidDeviceHandler.NativeMethodInfoPtr_get_VendorId_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed, so the int is read from the unboxed payload.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -138,7 +138,7 @@ public class HidDeviceHandler : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HidDeviceHandler.NativeMethodInfoPtr_get_ProductId_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -153,7 +153,7 @@ public class HidDeviceHandler : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The Guid is copied out of the boxed result by value; changing the returned Guid does
 			// not touch the native object.
-			return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -166,7 +166,7 @@ public class HidDeviceHandler : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HidDeviceHandler.NativeMethodInfoPtr_get_InstanceGuid_Public_Virtual_Final_New_get_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -179,7 +179,7 @@ public class HidDeviceHandler : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HidDeviceHandler.NativeMethodInfoPtr_get_DeviceType_Public_Virtual_Final_New_get_DeviceType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(Rewired.Windows.RawInput.DeviceType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(Rewired.Windows.RawInput.DeviceType*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -194,7 +194,7 @@ public class HidDeviceHandler : Il2CppSystem.Object
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HidDeviceHandler.NativeMethodInfoPtr_get_IsBluetoothDevice_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed bool is read as a managed bool from its first byte.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -269,7 +269,7 @@ public class HidDeviceHandler : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HidDeviceHandler.NativeMethodInfoPtr_get_IsValid_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
@@ -406,7 +406,7 @@ public class HidDeviceHandler : Il2CppSystem.Object
 		{
 			// Reads the raw object reference stored at the field's offset in the native instance,
 			// bypassing any native getter.
-			IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_CachedDevice));
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_CachedDevice));
 			// A zero reference is returned as null rather than as an empty wrapper.
 			if (value == IntPtr.Zero)
 			{
@@ -416,7 +416,7 @@ public class HidDeviceHandler : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_CachedDevice)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_CachedDevice)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -426,12 +426,12 @@ public class HidDeviceHandler : Il2CppSystem.Object
 		{
 			// For value-type fields the address of the field itself is taken, then read as the
 			// field's type.
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_Port));
-			return *(int*)(void*)value;
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_Port));
+			return *(int*)value;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_Port)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_Port)) = value;
 		}
 	}
 
@@ -439,12 +439,12 @@ public class HidDeviceHandler : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_Handle));
-			return *(int*)(void*)value;
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_Handle));
+			return *(int*)value;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_Handle)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_Handle)) = value;
 		}
 	}
 
@@ -452,14 +452,14 @@ public class HidDeviceHandler : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_StoredProductGuid));
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_StoredProductGuid));
 			// The Guid is copied out of the field; writing to the returned value does not change
 			// the stored one.
-			return *(Il2CppSystem.Guid*)(void*)value;
+			return *(Il2CppSystem.Guid*)value;
 		}
 		set
 		{
-			*(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_StoredProductGuid)) = value;
+			*(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_StoredProductGuid)) = value;
 		}
 	}
 
@@ -467,12 +467,12 @@ public class HidDeviceHandler : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_StoredInstanceGuid));
-			return *(Il2CppSystem.Guid*)(void*)value;
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_StoredInstanceGuid));
+			return *(Il2CppSystem.Guid*)value;
 		}
 		set
 		{
-			*(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_StoredInstanceGuid)) = value;
+			*(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_StoredInstanceGuid)) = value;
 		}
 	}
 
@@ -480,12 +480,12 @@ public class HidDeviceHandler : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_StoredDeviceType));
-			return *(Rewired.Windows.RawInput.DeviceType*)(void*)value;
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_StoredDeviceType));
+			return *(Rewired.Windows.RawInput.DeviceType*)value;
 		}
 		set
 		{
-			*(Rewired.Windows.RawInput.DeviceType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_StoredDeviceType)) = value;
+			*(Rewired.Windows.RawInput.DeviceType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_StoredDeviceType)) = value;
 		}
 	}
 
@@ -493,14 +493,14 @@ public class HidDeviceHandler : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_HardwareName));
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_HardwareName));
 			// The field holds a reference to a native string, so the pointer is loaded first and
 			// then converted to a managed copy.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_HardwareName)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_HardwareName)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 
@@ -508,7 +508,7 @@ public class HidDeviceHandler : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_DriverInstance));
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_DriverInstance));
 			if (value == IntPtr.Zero)
 			{
 				return null;
@@ -517,7 +517,7 @@ public class HidDeviceHandler : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_DriverInstance)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_DriverInstance)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -525,7 +525,7 @@ public class HidDeviceHandler : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_ExtensionInstance));
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_ExtensionInstance));
 			if (value == IntPtr.Zero)
 			{
 				return null;
@@ -534,7 +534,7 @@ public class HidDeviceHandler : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_ExtensionInstance)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_ExtensionInstance)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -542,12 +542,12 @@ public class HidDeviceHandler : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_SerialNumber));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_SerialNumber));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_SerialNumber)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_SerialNumber)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 
@@ -555,12 +555,12 @@ public class HidDeviceHandler : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_ManufacturerName));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_ManufacturerName));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_ManufacturerName)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_ManufacturerName)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 
@@ -568,13 +568,13 @@ public class HidDeviceHandler : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_IsConnected));
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_IsConnected));
 			// The native bool occupies one byte; any non-zero byte reads as true.
-			return *(byte*)(void*)value != 0;
+			return *(byte*)value != 0;
 		}
 		set
 		{
-			*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_IsConnected)) = (byte)(value ? 1 : 0);
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_IsConnected)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -582,12 +582,12 @@ public class HidDeviceHandler : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_IsEnabled));
-			return *(byte*)(void*)value != 0;
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_IsEnabled));
+			return *(byte*)value != 0;
 		}
 		set
 		{
-			*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_IsEnabled)) = (byte)(value ? 1 : 0);
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(HidDeviceHandler.NativeFieldInfoPtr_IsEnabled)) = (byte)(value ? 1 : 0);
 		}
 	}
 }

@@ -55,7 +55,7 @@ public class HidDeviceIdentity : Il2CppSystem.Object
 			// no valid boxed value.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed Int32, which is unboxed and read as a 4-byte int.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -68,7 +68,7 @@ public class HidDeviceIdentity : Il2CppSystem.Object
 			void** ptr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HidDeviceIdentity.NativeMethodInfoPtr_get_ProductId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -81,7 +81,7 @@ public class HidDeviceIdentity : Il2CppSystem.Object
 			void** ptr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HidDeviceIdentity.NativeMethodInfoPtr_get_Version_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -180,15 +180,15 @@ public class HidDeviceIdentity : Il2CppSystem.Object
 			// The field is read straight from native memory at the object address plus the runtime
 			// field offset, bypassing any native property logic; a wrong offset silently returns
 			// garbage rather than throwing.
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawIntFieldA));
-			return *(int*)(void*)ptr;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawIntFieldA));
+			return *(int*)ptr;
 		}
 		set
 		{
 			// Writes go directly into the native object with no validation, so values set here
 			// skip whatever checks the native setters would apply.
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawIntFieldA));
-			*(int*)(void*)ptr = value;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawIntFieldA));
+			*(int*)ptr = value;
 		}
 	}
 
@@ -196,13 +196,13 @@ public class HidDeviceIdentity : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawIntFieldB));
-			return *(int*)(void*)ptr;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawIntFieldB));
+			return *(int*)ptr;
 		}
 		set
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawIntFieldB));
-			*(int*)(void*)ptr = value;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawIntFieldB));
+			*(int*)ptr = value;
 		}
 	}
 
@@ -210,13 +210,13 @@ public class HidDeviceIdentity : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawIntFieldC));
-			return *(int*)(void*)ptr;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawIntFieldC));
+			return *(int*)ptr;
 		}
 		set
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawIntFieldC));
-			*(int*)(void*)ptr = value;
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawIntFieldC));
+			*(int*)ptr = value;
 		}
 	}
 
@@ -224,15 +224,15 @@ public class HidDeviceIdentity : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawStringFieldA));
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawStringFieldA));
 			// The field holds a pointer to a native string, which is dereferenced and converted to
 			// a managed copy; later native changes do not update the returned string.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 		}
 		set
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawStringFieldA));
-			*(IntPtr*)(void*)ptr = IL2CPP.ManagedStringToIl2Cpp(value);
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawStringFieldA));
+			*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 
@@ -240,13 +240,13 @@ public class HidDeviceIdentity : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawStringFieldB));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawStringFieldB));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 		}
 		set
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawStringFieldB));
-			*(IntPtr*)(void*)ptr = IL2CPP.ManagedStringToIl2Cpp(value);
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HidDeviceIdentity.NativeFieldInfoPtr_RawStringFieldB));
+			*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 }

@@ -74,13 +74,13 @@ public class InputBuffer : Il2CppSystem.Object
             // Each field is read at its runtime-reported offset from the object start, so no
             // managed layout is assumed; the pointer type must match the native field width, two
             // bytes here.
-            IntPtr destination = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_FirstFlags));
-            return *(ushort*) (void*) destination;
+            IntPtr destination = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_FirstFlags));
+            return *(ushort*) destination;
         }
         
         set
         {
-            *(ushort*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_FirstFlags)) = value;
+            *(ushort*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_FirstFlags)) = value;
         }
     }
     
@@ -88,13 +88,13 @@ public class InputBuffer : Il2CppSystem.Object
     {
         get
         {
-            IntPtr destination = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_SecondFlags));
-            return *(ushort*) (void*) destination;
+            IntPtr destination = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_SecondFlags));
+            return *(ushort*) destination;
         }
         
         set
         {
-            *(ushort*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_SecondFlags)) = value;
+            *(ushort*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_SecondFlags)) = value;
         }
     }
     
@@ -105,13 +105,13 @@ public class InputBuffer : Il2CppSystem.Object
     {
         get
         {
-            IntPtr destination = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_Timestamp));
-            return *(int*) (void*) destination;
+            IntPtr destination = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_Timestamp));
+            return *(int*) destination;
         }
         
         set
         {
-            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_Timestamp)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_Timestamp)) = value;
         }
     }
     
@@ -119,13 +119,13 @@ public class InputBuffer : Il2CppSystem.Object
     {
         get
         {
-            IntPtr destination = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_Duration));
-            return *(int*) (void*) destination;
+            IntPtr destination = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_Duration));
+            return *(int*) destination;
         }
         
         set
         {
-            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_Duration)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_Duration)) = value;
         }
     }
     
@@ -137,13 +137,13 @@ public class InputBuffer : Il2CppSystem.Object
     {
         get
         {
-            IntPtr destination = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_Mode));
-            return *(byte*) (void*) destination;
+            IntPtr destination = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_Mode));
+            return *(byte*) destination;
         }
         
         set
         {
-            ((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))[(int)IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_Mode)] = value;
+            ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))[(int)IL2CPP.il2cpp_field_get_offset(InputBuffer.NativeFieldInfoPtr_Mode)] = value;
         }
     }
 }

@@ -51,7 +51,7 @@ public class InputDeviceInfo : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The runtime boxes value-type results, so the enum must be unboxed before it is read;
 			// reading the returned pointer directly would give the box address.
-			return *(DeviceKind*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(DeviceKind*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -65,7 +65,7 @@ public class InputDeviceInfo : Il2CppSystem.Object
 			void* ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Handle_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(IntPtr*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -130,7 +130,7 @@ public class InputDeviceInfo : Il2CppSystem.Object
 			// plus the runtime field offset, then dereferenced once; checked arithmetic throws
 			// rather than wrapping on overflow.
 			IntPtr value = (IntPtr)checked((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductName));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
 		}
 		set
 		{
@@ -145,7 +145,7 @@ public class InputDeviceInfo : Il2CppSystem.Object
 			IntPtr intPtr = (IntPtr)checked((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Calibration));
 			// Calibration is read straight from the field as the enum's raw value, with no boxing,
 			// because fields are stored inline rather than returned from a call.
-			return *(DeviceKind*)(void*)intPtr;
+			return *(DeviceKind*)intPtr;
 		}
 		set
 		{
@@ -159,7 +159,7 @@ public class InputDeviceInfo : Il2CppSystem.Object
 		{
 			IntPtr value = (IntPtr)checked((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawPointer));
 			// Returns the stored pointer value itself, not the data it points to.
-			return *(IntPtr*)(void*)value;
+			return *(IntPtr*)value;
 		}
 		set
 		{

@@ -51,7 +51,7 @@ public class InputDeviceRegistry : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The runtime returns the IntPtr boxed, so the result is unboxed and dereferenced. If
             // the native call raised, the line above throws first and obj is never touched.
-            return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(IntPtr*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
 
@@ -106,12 +106,12 @@ public class InputDeviceRegistry : Il2CppSystem.Object
             // Reads the native field directly at the object's address plus the field offset
             // resolved at runtime, so no managed call or exception check is involved. The offset
             // is looked up on every access rather than cached.
-            IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handle));
+            IntPtr* ptr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handle));
             return *ptr;
         }
         set
         {
-            IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handle));
+            IntPtr* ptr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handle));
             *ptr = value;
         }
     }
@@ -123,7 +123,7 @@ public class InputDeviceRegistry : Il2CppSystem.Object
             // A zero slot means no callback is assigned and yields null. Any other value is
             // wrapped in a new managed DeviceCallback, so two reads never return the same wrapper
             // instance.
-            IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback));
+            IntPtr* ptr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback));
             IntPtr intPtr = *ptr;
             return (intPtr == IntPtr.Zero) ? null : new DeviceCallback(intPtr);
         }
@@ -131,7 +131,7 @@ public class InputDeviceRegistry : Il2CppSystem.Object
         {
             // Stores only the native pointer of the delegate. Assigning null writes zero, which
             // the getter then reports as null.
-            IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback));
+            IntPtr* ptr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback));
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
@@ -142,13 +142,13 @@ public class InputDeviceRegistry : Il2CppSystem.Object
         {
             // Like Callback, each read builds a fresh managed wrapper around the same native list.
             // Compare lists by their native pointer, not by reference.
-            IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Devices));
+            IntPtr* ptr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Devices));
             IntPtr intPtr = *ptr;
             return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<DeviceInstance>(intPtr);
         }
         set
         {
-            IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Devices));
+            IntPtr* ptr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Devices));
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
@@ -193,7 +193,7 @@ public class InputDeviceRegistry : Il2CppSystem.Object
             // before invoking it. The int result arrives boxed and is unboxed.
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(int*)IL2CPP.il2cpp_object_unbox(obj);
         }
 
         public DeviceCallback(IntPtr pointer) : base(pointer)

@@ -25,7 +25,7 @@ public class NativeDevice : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // runtime_invoke returns value types boxed, so the IntPtr is read from the unboxed
             // payload rather than from the returned pointer itself.
-            return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(IntPtr*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 	}
 
@@ -141,13 +141,13 @@ public class NativeDevice : Il2CppSystem.Object
 		{
 			// The field offset is added to the object's address, so reads and writes go straight
 			// to native memory. Setting a value calls nothing on the native side.
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeDevice.NativeFieldInfoPtr_Priority));
-            int value = *(int*)(void*)fieldAddress;
+			IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeDevice.NativeFieldInfoPtr_Priority));
+            int value = *(int*)fieldAddress;
             return value;
 		}
 		set
 		{
-			*(int*)(void*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeDevice.NativeFieldInfoPtr_Priority)) = value;
+			*(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeDevice.NativeFieldInfoPtr_Priority)) = value;
 		}
 	}
 
@@ -155,14 +155,14 @@ public class NativeDevice : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeDevice.NativeFieldInfoPtr_IsEnabled));
+			IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeDevice.NativeFieldInfoPtr_IsEnabled));
 			// Reads a single byte at the field's address as a C# bool.
 			bool value = *(bool*)((void*)fieldAddress);
 			return value;
 		}
 		set
 		{
-			*(bool*)((void*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeDevice.NativeFieldInfoPtr_IsEnabled))) = value;
+			*(bool*)((void*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeDevice.NativeFieldInfoPtr_IsEnabled))) = value;
 		}
 	}
 

@@ -63,7 +63,7 @@ public class NativePointerHolder : DisposableNativeObject
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativePointerHolder.NativeMethodInfoPtr_get_NativePointer_Public_get_IntPtr_0, this.Pointer, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// An IntPtr result comes back boxed, so it is unboxed before being read.
-			return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(IntPtr*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

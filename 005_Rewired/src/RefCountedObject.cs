@@ -27,7 +27,7 @@ public class RefCountedObject : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Returns the native int result as is; what the count means is decided by the implementing
 		// type.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	public RefCountedObject(IntPtr pointer) : base(pointer)

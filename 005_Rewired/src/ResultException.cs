@@ -64,7 +64,7 @@ public class ResultException : global::Il2CppSystem.Exception
         {
             // The field offset comes from the runtime, so the managed layout of this class has no
             // bearing on the address read.
-            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Descriptor));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Descriptor));
             IntPtr value = *(IntPtr*)fieldAddress;
             global::Rewired.Libraries.SharpDX.ResultDescriptor result;
             // A zero pointer means the field holds null, so no wrapper is built for it.
@@ -80,7 +80,7 @@ public class ResultException : global::Il2CppSystem.Exception
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Descriptor)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Descriptor)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 }

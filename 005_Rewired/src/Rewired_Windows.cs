@@ -70,7 +70,7 @@ public class TrackedObject : NativePointerHolder
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed integer; unboxing gives a pointer to its payload, which
 		// is read as a 32-bit int.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

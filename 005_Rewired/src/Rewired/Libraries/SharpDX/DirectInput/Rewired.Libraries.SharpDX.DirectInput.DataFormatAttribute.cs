@@ -40,12 +40,12 @@ public sealed class DataFormatAttribute : Il2CppSystem.Attribute
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
 			// This reads the shared global DataFormatFlags enum in place at the native field
 			// offset, so it must match the native field layout.
-			return *(global::DataFormatFlags*)(void*)ptr;
+			return *(global::DataFormatFlags*)ptr;
 		}
 		set
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
-			*(global::DataFormatFlags*)(void*)ptr = value;
+			*(global::DataFormatFlags*)ptr = value;
 		}
 	}
 }
