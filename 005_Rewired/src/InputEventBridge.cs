@@ -42,7 +42,7 @@ public class InputEventBridge : Il2CppSystem.Object
             unsafe
             {
                 IntPtr objectPointer;
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(InputEventBridge.NativeFieldInfoPtr_ActiveManager, (void*)&objectPointer);
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(InputEventBridge.NativeFieldInfoPtr_ActiveManager, &objectPointer);
                 // A zero native reference is returned as null instead of as a wrapper around a
                 // zero pointer, so callers can test the result against null.
                 value = (objectPointer == IntPtr.Zero) ? null : new NativeInvokeCallback(objectPointer);
@@ -72,7 +72,7 @@ public class InputEventBridge : Il2CppSystem.Object
                 IntPtr value;
                 // The native field is copied into a stack local through its address, so the
                 // local's type must match the field's native size.
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(InputEventBridge.NativeFieldInfoPtr_NativeHandle, (void*)&value);
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(InputEventBridge.NativeFieldInfoPtr_NativeHandle, &value);
                 return value;
             }
         }
@@ -87,7 +87,7 @@ public class InputEventBridge : Il2CppSystem.Object
                 bool value;
                 // The native value is read into a one-byte managed bool, which matches the size
                 // the native runtime uses for a boolean field.
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(InputEventBridge.NativeFieldInfoPtr_IsInitialized, (void*)&value);
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(InputEventBridge.NativeFieldInfoPtr_IsInitialized, &value);
                 return value;
             }
         }
@@ -100,7 +100,7 @@ public class InputEventBridge : Il2CppSystem.Object
             unsafe
             {
                 IntPtr value;
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(InputEventBridge.NativeFieldInfoPtr_BufferPointer, (void*)&value);
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(InputEventBridge.NativeFieldInfoPtr_BufferPointer, &value);
                 return value;
             }
         }
@@ -113,7 +113,7 @@ public class InputEventBridge : Il2CppSystem.Object
             unsafe
             {
                 bool value;
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(InputEventBridge.NativeFieldInfoPtr_IsPaused, (void*)&value);
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(InputEventBridge.NativeFieldInfoPtr_IsPaused, &value);
                 return value;
             }
         }
@@ -131,7 +131,7 @@ public class InputEventBridge : Il2CppSystem.Object
             unsafe
             {
                 IntPtr objectPointer;
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(InputEventBridge.NativeFieldInfoPtr_KeyboardInputCallback, (void*)&objectPointer);
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(InputEventBridge.NativeFieldInfoPtr_KeyboardInputCallback, &objectPointer);
                 // The wrapper returned here is new on each read, so reference equality between two
                 // reads of the property does not hold.
                 value = (objectPointer == IntPtr.Zero) ? null : new Il2CppSystem.Action<RewiredNativeRecordSeven>(objectPointer);
@@ -158,7 +158,7 @@ public class InputEventBridge : Il2CppSystem.Object
             unsafe
             {
                 IntPtr objectPointer;
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(InputEventBridge.NativeFieldInfoPtr_MouseInputCallback, (void*)&objectPointer);
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(InputEventBridge.NativeFieldInfoPtr_MouseInputCallback, &objectPointer);
                 value = (objectPointer == IntPtr.Zero) ? null : new Il2CppSystem.Action<RewiredNativeRecordEight>(objectPointer);
             }
             return value;
@@ -183,7 +183,7 @@ public class InputEventBridge : Il2CppSystem.Object
             unsafe
             {
                 IntPtr objectPointer;
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(InputEventBridge.NativeFieldInfoPtr_RawInputCallback, (void*)&objectPointer);
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(InputEventBridge.NativeFieldInfoPtr_RawInputCallback, &objectPointer);
                 value = (objectPointer == IntPtr.Zero) ? null : new Il2CppSystem.Action<RawDataBuffer>(objectPointer);
             }
             return value;

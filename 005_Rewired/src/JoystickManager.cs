@@ -117,7 +117,7 @@ public sealed class JoystickManager : Il2CppSystem.Object
 			int result = 0;
 			// The static field value is copied straight into the local, so result stays 0 only if
 			// the read writes nothing.
-			IL2CPP.il2cpp_field_static_get_value(JoystickManager.NativeFieldInfoPtr_JoystickCount, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(JoystickManager.NativeFieldInfoPtr_JoystickCount, &result);
 			return result;
 		}
 	}
@@ -129,7 +129,7 @@ public sealed class JoystickManager : Il2CppSystem.Object
 			IntPtr zero = IntPtr.Zero;
 			// Reference-typed static fields yield the object pointer itself; zero means the field
 			// is unset.
-			IL2CPP.il2cpp_field_static_get_value(JoystickManager.NativeFieldInfoPtr_DefaultInputThread, (void*)(&zero));
+			IL2CPP.il2cpp_field_static_get_value(JoystickManager.NativeFieldInfoPtr_DefaultInputThread, &zero);
 			return zero == IntPtr.Zero ? null : new ThreadHelper(zero);
 		}
 		set
@@ -144,7 +144,7 @@ public sealed class JoystickManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_field_static_get_value(JoystickManager.NativeFieldInfoPtr_DefaultOutputThread, (void*)(&zero));
+			IL2CPP.il2cpp_field_static_get_value(JoystickManager.NativeFieldInfoPtr_DefaultOutputThread, &zero);
 			return zero == IntPtr.Zero ? null : new ThreadHelper(zero);
 		}
 		set

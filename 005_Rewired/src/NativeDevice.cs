@@ -162,7 +162,7 @@ public class NativeDevice : Il2CppSystem.Object
 		}
 		set
 		{
-			*(bool*)((void*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeDevice.NativeFieldInfoPtr_IsEnabled))) = value;
+			*(bool*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeDevice.NativeFieldInfoPtr_IsEnabled)) = value;
 		}
 	}
 

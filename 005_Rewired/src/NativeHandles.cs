@@ -78,7 +78,7 @@ public class NativeHandles : global::Il2CppSystem.Object
             IntPtr result;
             // The runtime copies the field's raw bytes into the local; that field has to be
             // pointer-sized to fit.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Handle, (void*) (&result));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Handle, &result);
             return result;
         }
     }

@@ -246,7 +246,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 			// The runtime writes the field's pointer-sized value through the address it is given.
 			// That is why the local's address is passed and the pointer is read back from the
 			// local.
-			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_KnownGuids, (void*)(&intPtr));
+			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_KnownGuids, &intPtr);
 			Il2CppStructArray<Il2CppSystem.Guid> result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -277,7 +277,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		get
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_DefaultNames, (void*)(&intPtr));
+			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_DefaultNames, &intPtr);
 			Il2CppStringArray result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -301,7 +301,7 @@ public partial class PlatformInputAdapter : PlatformInputManager
 		get
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_ExcludedNames, (void*)(&intPtr));
+			IL2CPP.il2cpp_field_static_get_value(PlatformInputAdapter.NativeFieldInfoPtr_ExcludedNames, &intPtr);
 			Il2CppStringArray result;
 			if (intPtr == IntPtr.Zero)
 			{

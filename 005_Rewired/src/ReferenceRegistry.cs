@@ -55,7 +55,7 @@ public sealed class ReferenceRegistry : Il2CppSystem.Object
 			// The native field holds an object pointer, which is read into a local. Each call
 			// wraps the same native dictionary in a new managed proxy, so reference equality
 			// between two reads is not guaranteed.
-			IL2CPP.il2cpp_field_static_get_value(ReferenceRegistry.NativeFieldInfoPtr_ReferenceTable, (void*)(&fieldValue));
+			IL2CPP.il2cpp_field_static_get_value(ReferenceRegistry.NativeFieldInfoPtr_ReferenceTable, &fieldValue);
 			// A zero pointer means the native field is unset, and it is reported as null rather
 			// than as an empty dictionary.
 			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<IntPtr, Il2CppSystem.Collections.Generic.List<TrackedRecord>>(fieldValue);
@@ -72,7 +72,7 @@ public sealed class ReferenceRegistry : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldValue;
-			IL2CPP.il2cpp_field_static_get_value(ReferenceRegistry.NativeFieldInfoPtr_PendingReferences, (void*)(&fieldValue));
+			IL2CPP.il2cpp_field_static_get_value(ReferenceRegistry.NativeFieldInfoPtr_PendingReferences, &fieldValue);
 			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<IntPtr, Il2CppSystem.Collections.Generic.List<TrackedRecord>>(fieldValue);
 		}
 		set
@@ -86,7 +86,7 @@ public sealed class ReferenceRegistry : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldValue;
-			IL2CPP.il2cpp_field_static_get_value(ReferenceRegistry.NativeFieldInfoPtr_ChangedHandler, (void*)(&fieldValue));
+			IL2CPP.il2cpp_field_static_get_value(ReferenceRegistry.NativeFieldInfoPtr_ChangedHandler, &fieldValue);
 			// Returns null when no handler is attached. A non-null result wraps the native
 			// delegate; it is not a managed copy, so later native changes to the field are not
 			// reflected in it.
@@ -103,7 +103,7 @@ public sealed class ReferenceRegistry : Il2CppSystem.Object
 		get
 		{
 			IntPtr fieldValue;
-			IL2CPP.il2cpp_field_static_get_value(ReferenceRegistry.NativeFieldInfoPtr_ClearedHandler, (void*)(&fieldValue));
+			IL2CPP.il2cpp_field_static_get_value(ReferenceRegistry.NativeFieldInfoPtr_ClearedHandler, &fieldValue);
 			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.EventHandler<TrackedObjectEventArgs>(fieldValue);
 		}
 		set

@@ -78,7 +78,7 @@ public sealed class SessionHost : Il2CppSystem.Object
 		get
 		{
 			IntPtr value;
-			IL2CPP.il2cpp_field_static_get_value(SessionHost.NativeFieldInfoPtr_CurrentSession, (void*)(&value));
+			IL2CPP.il2cpp_field_static_get_value(SessionHost.NativeFieldInfoPtr_CurrentSession, &value);
 			// An empty static field reads as null.
 			return (value == IntPtr.Zero) ? null : new NativeBuffer3(value);
 		}
