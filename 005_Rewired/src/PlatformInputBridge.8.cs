@@ -28,14 +28,14 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                     // The offset comes from the field info on every read and is added to the
                     // object's base address. A float read takes four bytes there, so the slot must
                     // hold a native float or the bytes are misread.
-                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot04));
+                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot04));
                 }
                 set
                 {
                     // The write goes straight into native memory with no range check, so any
                     // float, including NaN or infinity, is stored as given.
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot04)) = value;
+                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot04)) = value;
                 }
             }
 
@@ -44,12 +44,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 get
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot05));
+                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot05));
                 }
                 set
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot05)) = value;
+                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot05)) = value;
                 }
             }
 
@@ -58,12 +58,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 get
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot06));
+                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot06));
                 }
                 set
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot06)) = value;
+                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot06)) = value;
                 }
             }
 
@@ -73,7 +73,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The slot holds a pointer to a native array, not the elements themselves.
-                    IntPtr intPtr = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot07));
+                    IntPtr intPtr = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot07));
                     Il2CppStructArray<float> result;
                     // A zero pointer means the native field holds no array. Returning null here
                     // keeps a wrapper from being built around an empty address.
@@ -95,7 +95,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                     // Only the native pointer of the given array is stored. The managed wrapper
                     // passed in is not kept, and a later read returns a fresh wrapper.
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot07)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot07)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -105,7 +105,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Same null-on-zero rule as FloatArray1, applied to the int array in Slot08.
-                    IntPtr intPtr = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot08));
+                    IntPtr intPtr = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot08));
                     Il2CppStructArray<int> result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -122,7 +122,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                     // The element type must match what the native field expects, since nothing
                     // here checks it before the pointer is stored.
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot08)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot08)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -132,7 +132,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Same null-on-zero rule, for the bool array in Slot09.
-                    IntPtr intPtr = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot09));
+                    IntPtr intPtr = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot09));
                     Il2CppStructArray<bool> result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -149,7 +149,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                     // Stores the bool array's native pointer into Slot09. The wrapper passed in is
                     // not kept.
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot09)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot09)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -160,12 +160,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // FloatValue4 maps to Slot10, a gap of six between number and slot. From here
                     // the float slots run on in order through Slot15.
-                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot10));
+                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot10));
                 }
                 set
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot10)) = value;
+                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot10)) = value;
                 }
             }
 
@@ -174,12 +174,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 get
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot11));
+                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot11));
                 }
                 set
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot11)) = value;
+                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot11)) = value;
                 }
             }
 
@@ -188,12 +188,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 get
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot12));
+                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot12));
                 }
                 set
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot12)) = value;
+                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot12)) = value;
                 }
             }
 
@@ -202,12 +202,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 get
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot13));
+                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot13));
                 }
                 set
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot13)) = value;
+                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot13)) = value;
                 }
             }
 
@@ -216,12 +216,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 get
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot14));
+                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot14));
                 }
                 set
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot14)) = value;
+                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot14)) = value;
                 }
             }
 
@@ -230,12 +230,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 get
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot15));
+                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot15));
                 }
                 set
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot15)) = value;
+                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot15)) = value;
                 }
             }
 
@@ -246,7 +246,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // FloatArray2 sits between FloatValue9 at Slot15 and FloatValue10 at Slot17. A
                     // zero pointer again yields null.
-                    IntPtr intPtr = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot16));
+                    IntPtr intPtr = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot16));
                     Il2CppStructArray<float> result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -263,7 +263,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                     // Stores the native pointer of the second float array into Slot16. Later reads
                     // wrap it anew.
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot16)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot16)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -274,12 +274,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // FloatValue10 maps to Slot17, one past FloatArray2, so number and slot now
                     // differ by seven.
-                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot17));
+                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot17));
                 }
                 set
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot17)) = value;
+                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot17)) = value;
                 }
             }
 
@@ -288,12 +288,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 get
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot18));
+                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot18));
                 }
                 set
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot18)) = value;
+                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot18)) = value;
                 }
             }
 
@@ -302,12 +302,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 get
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot19));
+                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot19));
                 }
                 set
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot19)) = value;
+                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot19)) = value;
                 }
             }
 
@@ -316,12 +316,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 get
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot20));
+                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot20));
                 }
                 set
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot20)) = value;
+                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot20)) = value;
                 }
             }
 
@@ -330,12 +330,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 get
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot21));
+                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot21));
                 }
                 set
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot21)) = value;
+                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot21)) = value;
                 }
             }
 
@@ -344,12 +344,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 get
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot22));
+                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot22));
                 }
                 set
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot22)) = value;
+                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot22)) = value;
                 }
             }
 
@@ -360,7 +360,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // FloatArray3 takes Slot23, between FloatValue15 and FloatValue16. A zero
                     // pointer yields null.
-                    IntPtr intPtr = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot23));
+                    IntPtr intPtr = *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot23));
                     Il2CppStructArray<float> result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -376,7 +376,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 {
                     // Stores the third float array's native pointer into Slot23.
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot23)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot23)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -387,12 +387,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // FloatValue16 maps to Slot24, after FloatArray3, so the gap between number
                     // and slot grows to eight.
-                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot24));
+                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot24));
                 }
                 set
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot24)) = value;
+                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot24)) = value;
                 }
             }
 
@@ -403,12 +403,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // FloatValue17 reads the last slot, Slot25. A new field after it would take
                     // Slot26 and keep the gap of eight.
-                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot25));
+                    return *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot25));
                 }
                 set
                 {
                     IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)(void*)PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot25)) = value;
+                    *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.InputAxes.AxisValues.nativeFieldInfoPtrSlot25)) = value;
                 }
             }
         }
