@@ -17,7 +17,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 				{
 					// The field offset is looked up again on every access and added to this
 					// object's native base address.
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr6));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryReference));
 					IntPtr value = *(IntPtr*)fieldAddress.ToPointer();
 					// A zero native pointer comes back as null rather than as a wrapper around
 					// nothing.
@@ -32,7 +32,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 				}
 				set
 				{
-					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr6)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryReference)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -40,14 +40,14 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr7));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryValue));
 					// The struct is copied out of native memory, so changing the returned value
 					// does not change the record; assign it back through the setter.
 					return *(NativeFieldValue*)fieldAddress.ToPointer();
 				}
 				set
 				{
-					*(NativeFieldValue*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr7)) = value;
+					*(NativeFieldValue*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryValue)) = value;
 				}
 			}
 
@@ -55,12 +55,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr8));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TertiaryValue));
 					return *(NativeFieldValue*)fieldAddress.ToPointer();
 				}
 				set
 				{
-					*(NativeFieldValue*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr8)) = value;
+					*(NativeFieldValue*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TertiaryValue)) = value;
 				}
 			}
 
@@ -68,13 +68,13 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr9));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstCount));
 					// The raw int is returned without any range check.
 					return *(int*)fieldAddress.ToPointer();
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr9)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstCount)) = value;
 				}
 			}
 
@@ -82,12 +82,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr10));
+					IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondCount));
 					return *(int*)fieldAddress.ToPointer();
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr10)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondCount)) = value;
 				}
 			}
 		}

@@ -23,12 +23,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 				{
 					// Reads the raw object reference at the field's offset inside the native
 					// object; a zero pointer maps to null instead of a wrapper around nothing.
-					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr1));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentEntry));
 					return (intPtr != IntPtr.Zero) ? new CatalogEntry(intPtr) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr1)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentEntry)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -38,11 +38,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 				{
 					// Reads the int in place from native memory; the value is not copied into
 					// managed state, so each read sees the current native value.
-					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr2));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr2)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
 				}
 			}
 
@@ -50,11 +50,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr3));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialThreadId));
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr3)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialThreadId)) = value;
 				}
 			}
 
@@ -62,12 +62,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr4));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 					return (intPtr != IntPtr.Zero) ? new InputDeviceCollection(intPtr) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr4)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -75,12 +75,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr5));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mapping));
 					return (intPtr != IntPtr.Zero) ? new ControllerMap(intPtr) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr5)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mapping)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -93,16 +93,16 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 			}
 
-			private static readonly IntPtr cachedFieldPtr1;
-			private static readonly IntPtr cachedFieldPtr2;
-			private static readonly IntPtr cachedFieldPtr3;
-			private static readonly IntPtr cachedFieldPtr4;
-			private static readonly IntPtr cachedFieldPtr5;
-			private static readonly IntPtr cachedFieldPtr6;
-			private static readonly IntPtr cachedFieldPtr7;
-			private static readonly IntPtr cachedFieldPtr8;
-			private static readonly IntPtr cachedFieldPtr9;
-			private static readonly IntPtr cachedFieldPtr10;
+			private static readonly IntPtr NativeFieldInfoPtr_CurrentEntry;
+			private static readonly IntPtr NativeFieldInfoPtr_State;
+			private static readonly IntPtr NativeFieldInfoPtr_InitialThreadId;
+			private static readonly IntPtr NativeFieldInfoPtr_Owner;
+			private static readonly IntPtr NativeFieldInfoPtr_Mapping;
+			private static readonly IntPtr NativeFieldInfoPtr_PrimaryReference;
+			private static readonly IntPtr NativeFieldInfoPtr_SecondaryValue;
+			private static readonly IntPtr NativeFieldInfoPtr_TertiaryValue;
+			private static readonly IntPtr NativeFieldInfoPtr_FirstCount;
+			private static readonly IntPtr NativeFieldInfoPtr_SecondCount;
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_CatalogEntry_0;
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
 			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
@@ -122,16 +122,16 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 				// Field handles are resolved once here and reused by every property; the
 				// properties compute the byte offset from these handles on each access rather than
 				// caching the offset.
-				cachedFieldPtr1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "PwxagYTTHjETdeUJrPkGSsPNRZa");
-				cachedFieldPtr2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "BXbHUrJlZBMaNxQpAHgnYGOuznw");
-				cachedFieldPtr3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "iFygWxGqLjhYchwbxjKCfSUECxGt");
-				cachedFieldPtr4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "RxFMYsVVVgpUIsQvdJfRPHwXLxU");
-				cachedFieldPtr5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "rMZAEdELaRyteNicBEWKGdHAJnZB");
-				cachedFieldPtr6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "FWHGneCngCRTlCwZsDuampiJjcOH");
-				cachedFieldPtr7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "UeYKhcblMVdizjPhFJSbVVYsCNDB");
-				cachedFieldPtr8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "sHNAGHFkycEIJXkZFAVwDOQGeZh");
-				cachedFieldPtr9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "UJwYMcVHRTCYQOVXzNjxOkunbxUG");
-				cachedFieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "LoxAABuSUOpICyLhRNjDcbyGgmj");
+				NativeFieldInfoPtr_CurrentEntry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "PwxagYTTHjETdeUJrPkGSsPNRZa");
+				NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "BXbHUrJlZBMaNxQpAHgnYGOuznw");
+				NativeFieldInfoPtr_InitialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "iFygWxGqLjhYchwbxjKCfSUECxGt");
+				NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "RxFMYsVVVgpUIsQvdJfRPHwXLxU");
+				NativeFieldInfoPtr_Mapping = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "rMZAEdELaRyteNicBEWKGdHAJnZB");
+				NativeFieldInfoPtr_PrimaryReference = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "FWHGneCngCRTlCwZsDuampiJjcOH");
+				NativeFieldInfoPtr_SecondaryValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "UeYKhcblMVdizjPhFJSbVVYsCNDB");
+				NativeFieldInfoPtr_TertiaryValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "sHNAGHFkycEIJXkZFAVwDOQGeZh");
+				NativeFieldInfoPtr_FirstCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "UJwYMcVHRTCYQOVXzNjxOkunbxUG");
+				NativeFieldInfoPtr_SecondCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "LoxAABuSUOpICyLhRNjDcbyGgmj");
 				// Methods are bound by metadata token, so these numbers must match the loaded
 				// native assembly exactly; a mismatch binds the wrong method or none.
 				NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_CatalogEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, 100663601);
