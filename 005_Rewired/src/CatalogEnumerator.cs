@@ -23,12 +23,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 				{
 					// Reads the raw object reference at the field's offset inside the native
 					// object; a zero pointer maps to null instead of a wrapper around nothing.
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr1));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentEntry));
 					return (intPtr != IntPtr.Zero) ? new CatalogEntry(intPtr) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr1)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentEntry)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -38,11 +38,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 				{
 					// Reads the int in place from native memory; the value is not copied into
 					// managed state, so each read sees the current native value.
-					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr2));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr2)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
 				}
 			}
 
@@ -50,11 +50,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr3));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialThreadId));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr3)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialThreadId)) = value;
 				}
 			}
 
@@ -62,12 +62,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr4));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 					return (intPtr != IntPtr.Zero) ? new InputDeviceCollection(intPtr) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr4)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -75,12 +75,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr5));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mapping));
 					return (intPtr != IntPtr.Zero) ? new ControllerMap(intPtr) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPtr5)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mapping)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -93,16 +93,16 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 			}
 
-			private static readonly IntPtr cachedFieldPtr1;
-			private static readonly IntPtr cachedFieldPtr2;
-			private static readonly IntPtr cachedFieldPtr3;
-			private static readonly IntPtr cachedFieldPtr4;
-			private static readonly IntPtr cachedFieldPtr5;
-			private static readonly IntPtr cachedFieldPtr6;
-			private static readonly IntPtr cachedFieldPtr7;
-			private static readonly IntPtr cachedFieldPtr8;
-			private static readonly IntPtr cachedFieldPtr9;
-			private static readonly IntPtr cachedFieldPtr10;
+			private static readonly IntPtr NativeFieldInfoPtr_CurrentEntry;
+			private static readonly IntPtr NativeFieldInfoPtr_State;
+			private static readonly IntPtr NativeFieldInfoPtr_InitialThreadId;
+			private static readonly IntPtr NativeFieldInfoPtr_Owner;
+			private static readonly IntPtr NativeFieldInfoPtr_Mapping;
+			private static readonly IntPtr NativeFieldInfoPtr_PrimaryReference;
+			private static readonly IntPtr NativeFieldInfoPtr_SecondaryValue;
+			private static readonly IntPtr NativeFieldInfoPtr_TertiaryValue;
+			private static readonly IntPtr NativeFieldInfoPtr_FirstCount;
+			private static readonly IntPtr NativeFieldInfoPtr_SecondCount;
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_CatalogEntry_0;
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0;
 			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
@@ -122,16 +122,16 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 				// Field handles are resolved once here and reused by every property; the
 				// properties compute the byte offset from these handles on each access rather than
 				// caching the offset.
-				cachedFieldPtr1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "PwxagYTTHjETdeUJrPkGSsPNRZa");
-				cachedFieldPtr2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "BXbHUrJlZBMaNxQpAHgnYGOuznw");
-				cachedFieldPtr3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "iFygWxGqLjhYchwbxjKCfSUECxGt");
-				cachedFieldPtr4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "RxFMYsVVVgpUIsQvdJfRPHwXLxU");
-				cachedFieldPtr5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "rMZAEdELaRyteNicBEWKGdHAJnZB");
-				cachedFieldPtr6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "FWHGneCngCRTlCwZsDuampiJjcOH");
-				cachedFieldPtr7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "UeYKhcblMVdizjPhFJSbVVYsCNDB");
-				cachedFieldPtr8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "sHNAGHFkycEIJXkZFAVwDOQGeZh");
-				cachedFieldPtr9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "UJwYMcVHRTCYQOVXzNjxOkunbxUG");
-				cachedFieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "LoxAABuSUOpICyLhRNjDcbyGgmj");
+				NativeFieldInfoPtr_CurrentEntry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "PwxagYTTHjETdeUJrPkGSsPNRZa");
+				NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "BXbHUrJlZBMaNxQpAHgnYGOuznw");
+				NativeFieldInfoPtr_InitialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "iFygWxGqLjhYchwbxjKCfSUECxGt");
+				NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "RxFMYsVVVgpUIsQvdJfRPHwXLxU");
+				NativeFieldInfoPtr_Mapping = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "rMZAEdELaRyteNicBEWKGdHAJnZB");
+				NativeFieldInfoPtr_PrimaryReference = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "FWHGneCngCRTlCwZsDuampiJjcOH");
+				NativeFieldInfoPtr_SecondaryValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "UeYKhcblMVdizjPhFJSbVVYsCNDB");
+				NativeFieldInfoPtr_TertiaryValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "sHNAGHFkycEIJXkZFAVwDOQGeZh");
+				NativeFieldInfoPtr_FirstCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "UJwYMcVHRTCYQOVXzNjxOkunbxUG");
+				NativeFieldInfoPtr_SecondCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, "LoxAABuSUOpICyLhRNjDcbyGgmj");
 				// Methods are bound by metadata token, so these numbers must match the loaded
 				// native assembly exactly; a mismatch binds the wrong method or none.
 				NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_CatalogEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CatalogEnumerator>.NativeClassPtr, 100663601);
@@ -154,11 +154,10 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 					// Dispatch goes through the object's virtual method table so an override in
 					// the runtime type is called rather than the declared method; no arguments are
 					// passed, hence the null argument array.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_CatalogEntry_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_CatalogEntry_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 					// A native exception is reported through the out pointer rather than thrown,
 					// so this check must come before the return value is used.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
 					CatalogEntry result;
 					// A zero return means the native getter produced null, which is surfaced as a
 					// managed null instead of a wrapper.
@@ -168,7 +167,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 					}
 					else
 					{
-						result = new CatalogEntry(intPtr3);
+						result = new CatalogEntry(intPtr2);
 					}
 					return result;
 				}
@@ -182,7 +181,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 				void** ptr = null;
 				// The invoke result is ignored because the native method returns nothing; only the
 				// exception pointer matters.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -191,7 +190,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -201,12 +200,12 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 			{
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native bool comes back boxed, so it is unboxed and read through a pointer;
 				// this assumes the invoke succeeded and returned a non-zero box, which the
 				// exception check above is meant to guarantee.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
 			public unsafe Il2CppSystem.Object BoxedCurrent
@@ -218,9 +217,8 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 					void** ptr = null;
 					// Same dispatch as Current, but through the non-generic accessor, so the
 					// result is wrapped as a plain object and callers must cast it themselves.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Object result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -228,7 +226,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 					}
 					else
 					{
-						result = new Il2CppSystem.Object(intPtr3);
+						result = new Il2CppSystem.Object(intPtr2);
 					}
 					return result;
 				}

@@ -12,7 +12,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			// The field holds a raw object pointer at an offset looked up at runtime, so the
 			// managed layout is never assumed; a zero pointer becomes null rather than a wrapper
 			// around nothing.
-			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hPsEsdYcrbKQHNBLigQiCsPXgmPd));
+			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceHandle));
 			Configuration result;
 			if (value == IntPtr.Zero)
 			{
@@ -30,7 +30,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		// null-tolerant pointer conversion rather than the NotNull one.
 		set
 		{
-			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hPsEsdYcrbKQHNBLigQiCsPXgmPd)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceHandle)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -38,7 +38,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rstznUjovUjMnlhaAzWtCVjmkhH));
+			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputState));
 			NativeInvokeCallback result;
 			if (value == IntPtr.Zero)
 			{
@@ -52,7 +52,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rstznUjovUjMnlhaAzWtCVjmkhH)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputState)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -64,7 +64,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			// Static fields have no instance base address, so the value is copied out through the
 			// runtime into a zeroed local; if the copy writes nothing, the default value is
 			// returned.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PPmarhdMDTvEACQKMxwcgYJqgqhA, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultProvider, &value);
 			return value;
 		}
 	}
@@ -75,7 +75,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		{
 			// This takes the address of the field itself rather than reading a pointer from it,
 			// because the field holds a value type stored inline in the object.
-			IntPtr intPtr = (IntPtr)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lUnHaTVwhVyrBszoPIDDJjMDXNl));
+			IntPtr intPtr = (IntPtr)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Status));
 			// Boxing copies the inline value into a new runtime object, so changes made through
 			// the returned wrapper never reach this instance's field.
 			return new NativeStructs.BoxedPosition(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeStructs.BoxedPosition>.NativeClassPtr, intPtr));
@@ -86,7 +86,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IgnnCQEEjpHleCwVUhKPmadRwbps));
+			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReportBuffer));
 			Rewired.Utils.Classes.Data.NativeBuffer result;
 			if (value == IntPtr.Zero)
 			{
@@ -100,7 +100,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IgnnCQEEjpHleCwVUhKPmadRwbps)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReportBuffer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -111,16 +111,15 @@ public partial class ComponentHost : Il2CppSystem.Object
 			IntPtr value = default(IntPtr);
 			// The static field is read into a local before the zero check, so an unset field
 			// yields null instead of an array wrapper over a zero pointer.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ELUEfMTXGbdkiCrnzYhBqXoIfLy, &value);
-			IntPtr intPtr = value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VibrationStates, &value);
 			Il2CppReferenceArray<VibrationState> result;
-			if (intPtr == IntPtr.Zero)
+			if (value == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppReferenceArray<VibrationState>(intPtr);
+				result = new Il2CppReferenceArray<VibrationState>(value);
 			}
 			return result;
 		}
@@ -128,7 +127,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		{
 			// The setter passes the object pointer itself as the value, and a null array clears
 			// the static field.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ELUEfMTXGbdkiCrnzYhBqXoIfLy, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_VibrationStates, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -136,7 +135,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LdWHKiGiWmFgLklfOAUZoMSpExhD));
+			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStates));
 			NativeDeviceWrapper result;
 			if (value == IntPtr.Zero)
 			{
@@ -150,7 +149,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LdWHKiGiWmFgLklfOAUZoMSpExhD)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStates)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -158,7 +157,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AbhjJOfaHhNhtSRvkJWWxRrPjlv));
+			IntPtr value = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceInfoValue));
 			RawKeyboardState result;
 			if (value == IntPtr.Zero)
 			{
@@ -172,7 +171,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AbhjJOfaHhNhtSRvkJWWxRrPjlv)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceInfoValue)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -181,11 +180,11 @@ public partial class ComponentHost : Il2CppSystem.Object
 		get
 		{
 			// A bool field is read as a single byte, and any nonzero byte counts as true.
-			return *(byte*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk)) != 0;
+			return *(byte*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected)) != 0;
 		}
 		set
 		{
-			*(byte*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ULtNbAdQKDSpgmHwHCAaqIfKrUk)) = (value ? ((byte)1) : ((byte)0));
+			*(byte*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -196,22 +195,21 @@ public partial class ComponentHost : Il2CppSystem.Object
 			IntPtr value = default(IntPtr);
 			// An unset callback field reads as zero and is returned as null, so check for null
 			// before invoking.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_rSSTkyZGtPShCGGKAGLWlsYsAJE, &value);
-			IntPtr intPtr = value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ReportReceived, &value);
 			Il2CppSystem.Action<JoystickProxy2> result;
-			if (intPtr == IntPtr.Zero)
+			if (value == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppSystem.Action<JoystickProxy2>(intPtr);
+				result = new Il2CppSystem.Action<JoystickProxy2>(value);
 			}
 			return result;
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_rSSTkyZGtPShCGGKAGLWlsYsAJE, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ReportReceived, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -329,9 +327,9 @@ public partial class ComponentHost : Il2CppSystem.Object
 
 		private static readonly IntPtr NativeMethodInfoPtr_ReadSerialNumber_Public_Virtual_Final_New_String_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_get_ArrayOf_ABSrROWnTXlGRILcoVfpoBZyDdv_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_get_ArrayOf_HidValueCaps_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_get_ArrayOf_ljUaLjicXOikUVIFMGKkasEXceA_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_get_ArrayOf_HidValueCaps2_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_get_InstanceId_Public_Virtual_Final_New_get_String_0;
 
@@ -362,8 +360,8 @@ public partial class ComponentHost : Il2CppSystem.Object
 			NativeMethodInfoPtr_CloseDevice_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "CloseDevice", "System.Void");
 			NativeMethodInfoPtr_ReadProductName_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "ReadProductName", "System.String");
 			NativeMethodInfoPtr_ReadSerialNumber_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "ReadSerialNumber", "System.String");
-			NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_get_ArrayOf_ABSrROWnTXlGRILcoVfpoBZyDdv_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_ButtonCapabilities", "ABSrROWnTXlGRILcoVfpoBZyDdv[]");
-			NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_get_ArrayOf_ljUaLjicXOikUVIFMGKkasEXceA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_ValueCapabilities", "ljUaLjicXOikUVIFMGKkasEXceA[]");
+			NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_get_ArrayOf_HidValueCaps_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_ButtonCapabilities", "ABSrROWnTXlGRILcoVfpoBZyDdv[]");
+			NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_get_ArrayOf_HidValueCaps2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_ValueCapabilities", "ljUaLjicXOikUVIFMGKkasEXceA[]");
 			NativeMethodInfoPtr_get_InstanceId_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_InstanceId", "System.String");
 			NativeMethodInfoPtr_get_HubId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_HubId", "System.Int32");
 			NativeMethodInfoPtr_get_PortId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidDevice>.NativeClassPtr, false, "get_PortId", "System.Int32");
@@ -425,7 +423,6 @@ public partial class ComponentHost : Il2CppSystem.Object
 				IntPtr* array = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Capabilities_Public_Virtual_Final_New_get_HidCapabilities_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
-				IntPtr value2 = intPtr;
 				HidCapabilities result;
 				// A native method may return no capabilities object, and callers get null in that
 				// case rather than an empty wrapper.
@@ -435,7 +432,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new HidCapabilities(value2);
+					result = new HidCapabilities(intPtr);
 				}
 				return result;
 			}
@@ -451,7 +448,6 @@ public partial class ComponentHost : Il2CppSystem.Object
 				IntPtr* array = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Attributes_Public_Virtual_Final_New_get_HidDeviceIdentity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
-				IntPtr value2 = intPtr;
 				HidDeviceIdentity result;
 				// Identity may likewise be absent, and callers must null-check before reading it.
 				if (intPtr == IntPtr.Zero)
@@ -460,7 +456,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new HidDeviceIdentity(value2);
+					result = new HidDeviceIdentity(intPtr);
 				}
 				return result;
 			}

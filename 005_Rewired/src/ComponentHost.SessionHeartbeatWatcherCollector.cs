@@ -6,7 +6,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 {
 	public sealed partial class ReferenceSlot : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeFieldInfoPtr_dqfBRuXIyUsfNGgTJyFriUokegW;
+		private static readonly IntPtr NativeFieldInfoPtr_Resource;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
@@ -21,14 +21,14 @@ public partial class ComponentHost : Il2CppSystem.Object
 			// Class init runs before any field or method lookup so the native statics exist before
 			// a wrapper reads or invokes anything.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ComponentHost.ReferenceSlot>.NativeClassPtr);
-			ComponentHost.ReferenceSlot.NativeFieldInfoPtr_dqfBRuXIyUsfNGgTJyFriUokegW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.ReferenceSlot>.NativeClassPtr, "dqfBRuXIyUsfNGgTJyFriUokegW");
+			ComponentHost.ReferenceSlot.NativeFieldInfoPtr_Resource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.ReferenceSlot>.NativeClassPtr, "dqfBRuXIyUsfNGgTJyFriUokegW");
 			// Methods are resolved by metadata token rather than by name; the tokens must match
 			// the loaded game binary exactly or the wrong method is invoked.
 			ComponentHost.ReferenceSlot.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentHost.ReferenceSlot>.NativeClassPtr, 100664044);
 			ComponentHost.ReferenceSlot.NativeMethodInfoPtr_XQYeBnHBCrNyCPcIGjgRQDVYVGSV_Public_Boolean_dlDxPCnJMRDjAaJOYdGecipMIvW_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentHost.ReferenceSlot>.NativeClassPtr, 100664045);
 		}
 
-		public ReferenceSlot(IntPtr a) : base(a)
+		public ReferenceSlot(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -41,8 +41,8 @@ public partial class ComponentHost : Il2CppSystem.Object
 			{
 				// The field address is the native object pointer plus the runtime-reported offset;
 				// the NotNull call throws instead of reading at an offset from address zero.
-				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.ReferenceSlot.NativeFieldInfoPtr_dqfBRuXIyUsfNGgTJyFriUokegW));
-				IntPtr intPtr = *(IntPtr*)(void*)value;
+				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.ReferenceSlot.NativeFieldInfoPtr_Resource));
+				IntPtr intPtr = *(IntPtr*)value;
 				JoystickProxy2 result;
 				// A zero native reference maps to null, so callers must check for null rather than
 				// expect an empty wrapper.
@@ -62,8 +62,8 @@ public partial class ComponentHost : Il2CppSystem.Object
 			{
 				// Writing stores the raw native pointer with no type check; assigning null stores
 				// zero because the plain ToPtr variant is used here.
-				IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.ReferenceSlot.NativeFieldInfoPtr_dqfBRuXIyUsfNGgTJyFriUokegW));
-				*(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.ReferenceSlot.NativeFieldInfoPtr_Resource));
+				*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}
@@ -122,7 +122,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		/// Wraps an existing native pointer without running the native constructor, for objects the
 		/// runtime already owns.
 		/// </summary>
-		public Session(IntPtr a) : base(a)
+		public Session(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -133,15 +133,15 @@ public partial class ComponentHost : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Session.isActiveFieldInfo));
+				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Session.isActiveFieldInfo));
 				// The field is read as a one-byte managed bool, which assumes the native field has
 				// the same one-byte layout.
-				return *(bool*)(void*)value;
+				return *(bool*)value;
 			}
 			set
 			{
-				IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Session.isActiveFieldInfo));
-				*(bool*)(void*)value2 = value;
+				IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Session.isActiveFieldInfo));
+				*(bool*)value2 = value;
 			}
 		}
 
@@ -149,8 +149,8 @@ public partial class ComponentHost : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Session.hostFieldInfo));
-				IntPtr intPtr = *(IntPtr*)(void*)value;
+				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Session.hostFieldInfo));
+				IntPtr intPtr = *(IntPtr*)value;
 				ComponentHost result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -167,8 +167,8 @@ public partial class ComponentHost : Il2CppSystem.Object
 			set
 			{
 				// Assigning null clears the native host reference to zero.
-				IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Session.hostFieldInfo));
-				*(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Session.hostFieldInfo));
+				*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}
@@ -212,7 +212,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			ComponentHost.Heartbeat.pulseMethodInfo = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentHost.Heartbeat>.NativeClassPtr, 100664049);
 		}
 
-		public Heartbeat(IntPtr a) : base(a)
+		public Heartbeat(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -223,13 +223,13 @@ public partial class ComponentHost : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Heartbeat.isAliveFieldInfo));
-				return *(bool*)(void*)value;
+				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Heartbeat.isAliveFieldInfo));
+				return *(bool*)value;
 			}
 			set
 			{
-				IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Heartbeat.isAliveFieldInfo));
-				*(bool*)(void*)value2 = value;
+				IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Heartbeat.isAliveFieldInfo));
+				*(bool*)value2 = value;
 			}
 		}
 	}
@@ -273,7 +273,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			ComponentHost.Watcher.pollMethodInfo = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentHost.Watcher>.NativeClassPtr, 100664051);
 		}
 
-		public Watcher(IntPtr a) : base(a)
+		public Watcher(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -284,13 +284,13 @@ public partial class ComponentHost : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Watcher.isWatchingFieldInfo));
-				return *(bool*)(void*)value;
+				IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Watcher.isWatchingFieldInfo));
+				return *(bool*)value;
 			}
 			set
 			{
-				IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Watcher.isWatchingFieldInfo));
-				*(bool*)(void*)value2 = value;
+				IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ComponentHost.Watcher.isWatchingFieldInfo));
+				*(bool*)value2 = value;
 			}
 		}
 	}

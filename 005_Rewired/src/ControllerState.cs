@@ -75,7 +75,7 @@ public class ControllerState : InputBuffer
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 808563, XrefRangeEnd = 808568, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             // Passed as a null argument array because none of these native methods take
             // parameters.
@@ -83,25 +83,25 @@ public class ControllerState : InputBuffer
             // The method is looked up on the object's runtime class rather than invoked directly,
             // so an override in a native subclass is the one that runs. The native call returns a
             // boxed object, which is unboxed and read as a 32-bit integer.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ControllerState.NativeMethodInfoPtr_get_value_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerState.NativeMethodInfoPtr_get_value_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, ref exception);
             // This must run before the unbox below. If the native call threw, the returned pointer
             // cannot be relied on, so the native exception is raised here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The unboxed value is copied out at once, so the caller holds a plain Int32 with no
             // tie to the boxed native object.
-            return *(Int32*) (void*) IL2CPP.il2cpp_object_unbox(num);
+            return *(Int32*) IL2CPP.il2cpp_object_unbox(num);
         }
     }
     
     [CallerCount(0)]
     public unsafe void Clear()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         IntPtr* intPtr = null;
         // The return pointer is not used. Only a native exception matters here, and it is surfaced
         // on the next line.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ControllerState.NativeMethodInfoPtr_Clear_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr, ref exception);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerState.NativeMethodInfoPtr_Clear_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -111,12 +111,12 @@ public class ControllerState : InputBuffer
     {
         // Throws first if this wrapper no longer has a native object, so the native invoke is
         // never reached with a null target.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         IntPtr* intPtr = null;
         // Unlike Value and Clear, this invokes the stored method pointer directly with no virtual
         // lookup. A native subclass override would therefore not be dispatched here.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerState.NativeMethodInfoPtr_Refresh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr, ref exception);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerState.NativeMethodInfoPtr_Refresh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -184,16 +184,16 @@ public class ControllerState : InputBuffer
             // The field offset is added to the object's base address, so it counts from the start
             // of the native object, header included. The width read here must equal the native
             // field's width. Reading a wider type would also take in the bytes of the next field.
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsEnabled);
-            return *(Boolean*) (void*) ptr;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsEnabled);
+            return *(Boolean*) ptr;
         }
         set
         {
             // This writes straight into native memory without going through any native setter. Any
             // logic the native side would run when the value changes does not run, and Refresh is
             // not called.
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsEnabled);
-            *(Boolean*) (void*) ptr = value;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsEnabled);
+            *(Boolean*) ptr = value;
         }
     }
     
@@ -201,13 +201,13 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Priority);
-            return *(Int32*) (void*) ptr;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Priority);
+            return *(Int32*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Priority);
-            *(Int32*) (void*) ptr = value;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Priority);
+            *(Int32*) ptr = value;
         }
     }
     
@@ -215,13 +215,13 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_RetryCount);
-            return *(Int32*) (void*) ptr;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_RetryCount);
+            return *(Int32*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_RetryCount);
-            *(Int32*) (void*) ptr = value;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_RetryCount);
+            *(Int32*) ptr = value;
         }
     }
     
@@ -229,13 +229,13 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsVisible);
-            return *(Boolean*) (void*) ptr;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsVisible);
+            return *(Boolean*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsVisible);
-            *(Boolean*) (void*) ptr = value;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_IsVisible);
+            *(Boolean*) ptr = value;
         }
     }
     
@@ -247,13 +247,13 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetX);
-            return *(Int32*) (void*) ptr;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetX);
+            return *(Int32*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetX);
-            *(Int32*) (void*) ptr = value;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetX);
+            *(Int32*) ptr = value;
         }
     }
     
@@ -261,13 +261,13 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetY);
-            return *(Int32*) (void*) ptr;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetY);
+            return *(Int32*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetY);
-            *(Int32*) (void*) ptr = value;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_OffsetY);
+            *(Int32*) ptr = value;
         }
     }
     
@@ -275,13 +275,13 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Speed);
-            return *(Int32*) (void*) ptr;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Speed);
+            return *(Int32*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Speed);
-            *(Int32*) (void*) ptr = value;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Speed);
+            *(Int32*) ptr = value;
         }
     }
     
@@ -289,13 +289,13 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Threshold);
-            return *(Int32*) (void*) ptr;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Threshold);
+            return *(Int32*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Threshold);
-            *(Int32*) (void*) ptr = value;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Threshold);
+            *(Int32*) ptr = value;
         }
     }
     
@@ -303,13 +303,13 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Slot);
-            return *(Int32*) (void*) ptr;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Slot);
+            return *(Int32*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Slot);
-            *(Int32*) (void*) ptr = value;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Slot);
+            *(Int32*) ptr = value;
         }
     }
     
@@ -317,13 +317,13 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mode2);
-            return *(Int32*) (void*) ptr;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mode2);
+            return *(Int32*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mode2);
-            *(Int32*) (void*) ptr = value;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mode2);
+            *(Int32*) ptr = value;
         }
     }
     
@@ -335,13 +335,13 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mask);
-            return *(UInt32*) (void*) ptr;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mask);
+            return *(UInt32*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mask);
-            *(UInt32*) (void*) ptr = value;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Mask);
+            *(UInt32*) ptr = value;
         }
     }
     
@@ -349,13 +349,13 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Flags);
-            return *(UInt32*) (void*) ptr;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Flags);
+            return *(UInt32*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Flags);
-            *(UInt32*) (void*) ptr = value;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Flags);
+            *(UInt32*) ptr = value;
         }
     }
     
@@ -363,13 +363,13 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Level);
-            return *(Int32*) (void*) ptr;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Level);
+            return *(Int32*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Level);
-            *(Int32*) (void*) ptr = value;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Level);
+            *(Int32*) ptr = value;
         }
     }
     
@@ -380,13 +380,13 @@ public class ControllerState : InputBuffer
     {
         get
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Timeout);
-            return *(UInt32*) (void*) ptr;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Timeout);
+            return *(UInt32*) ptr;
         }
         set
         {
-            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Timeout);
-            *(UInt32*) (void*) ptr = value;
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ControllerState.NativeFieldInfoPtr_Timeout);
+            *(UInt32*) ptr = value;
         }
     }
 }

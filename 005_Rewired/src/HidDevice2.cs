@@ -66,7 +66,7 @@ public class HidDevice2 : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed, so the object is unboxed and its payload read as
 			// an IntPtr; the read type must match the native return type.
-			return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(IntPtr*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -81,7 +81,7 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsOpen_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed result is read as a one-byte bool, matching the native Boolean return.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -95,10 +95,9 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Capabilities_Public_Abstract_Virtual_New_get_HidCapabilities_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr ptr = intPtr2;
 			// A null native reference maps to null rather than to a wrapper around a zero pointer,
 			// so callers must handle a null Capabilities.
-			return (ptr == IntPtr.Zero) ? null : new HidCapabilities(ptr);
+			return (intPtr2 == IntPtr.Zero) ? null : new HidCapabilities(intPtr2);
 		}
 	}
 
@@ -112,9 +111,8 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Attributes_Public_Abstract_Virtual_New_get_HidDeviceIdentity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr ptr = intPtr2;
 			// As with Capabilities, a null native result yields null instead of a wrapper.
-			return (ptr == IntPtr.Zero) ? null : new HidDeviceIdentity(ptr);
+			return (intPtr2 == IntPtr.Zero) ? null : new HidDeviceIdentity(intPtr2);
 		}
 	}
 
@@ -192,10 +190,9 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ButtonCapabilities_Public_Abstract_Virtual_New_get_ArrayOf_HidValueCaps_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr ptr = intPtr2;
 			// The returned array wraps the native array without copying, and is null when the
 			// native side returns null rather than an empty array.
-			return (ptr == IntPtr.Zero) ? null : new Il2CppReferenceArray<HidValueCaps>(ptr);
+			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<HidValueCaps>(intPtr2);
 		}
 	}
 
@@ -209,9 +206,8 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr* intPtr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ValueCapabilities_Public_Abstract_Virtual_New_get_ArrayOf_HidValueCaps2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr ptr = intPtr2;
 			// Same null mapping as ButtonCapabilities; the element type here is HidValueCaps2.
-			return (ptr == IntPtr.Zero) ? null : new Il2CppReferenceArray<HidValueCaps2>(ptr);
+			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<HidValueCaps2>(intPtr2);
 		}
 	}
 
@@ -240,7 +236,7 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_HubId_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed result is read as a 32-bit int, matching the native Int32 return.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -255,7 +251,7 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PortId_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Read as a 32-bit int in the same way as HubId.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -270,7 +266,7 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsBluetoothDevice_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Read as a one-byte bool, matching the native Boolean return.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -300,7 +296,7 @@ public class HidDevice2 : Il2CppObjectBase
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_HasLocationInfo_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Read as a one-byte bool, matching the native Boolean return.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 

@@ -6,22 +6,22 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeEnd = 806760, RefRangeStart = 806759, XrefRangeStart = 806749, XrefRangeEnd = 806759, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe int CountDevices(Il2CppSystem.Collections.Generic.List<NativePlatformInputManager.ControllerMap> a) {
+	public unsafe int CountDevices(Il2CppSystem.Collections.Generic.List<NativePlatformInputManager.ControllerMap> devices) {
 		// The non-null conversion runs first so a wrapper without a native object fails here,
 		// before any arguments are built.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		// A one-slot argument array on the stack, matching the method's single parameter.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_QmciMAKiIXNSWoYCKFbCwQePJvb_Private_Int32_List_1_JqjVsyqcnvfrFmtiuqIkcwOWOFj_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(devices);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_CountDevices_Private_Int32_List_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 		// A failure inside the native method is only recorded in zero; this check turns it into a
 		// managed exception before any result is used.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The native call hands back a boxed int, so the value is read from the unboxed pointer.
 		// This read must stay after the exception check, because a failed call leaves nothing
 		// valid to unbox.
-		return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(1)]
@@ -30,7 +30,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		// No parameters, so null is passed as the argument array.
-		IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_GiPombaCOGtmaFXWuGhDMcIXhsv_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_Poll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -39,7 +39,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
 	public unsafe void Reset() {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_EFQUWvDlEzyxKASehoGoVxIRuwL_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -48,31 +48,31 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
 	public unsafe void Shutdown() {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_xrXZADIdRNaPghFKRJhbQLXRqjnh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_Shutdown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeEnd = 806891, RefRangeStart = 806889, XrefRangeStart = 806866, XrefRangeEnd = 806889, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe bool ApplyMappings(Il2CppSystem.Collections.Generic.IList<JoystickProxy2> a) {
+	public unsafe bool ApplyMappings(Il2CppSystem.Collections.Generic.IList<JoystickProxy2> mappings) {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_IMWgOyguGDGUjnSLZAbwfdxQdwAa_Private_Boolean_IList_1_dlDxPCnJMRDjAaJOYdGecipMIvW_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(mappings);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_ApplyMappings_Private_Boolean_IList_1_JoystickProxy2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// Same order as CountDevices: check for an exception, then unbox the bool.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 806947, XrefRangeEnd = 806948, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe void RemoveDevice(NativePlatformInputManager.ControllerMap a) {
+	public unsafe void RemoveDevice(NativePlatformInputManager.ControllerMap device) {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
-		IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_VrgBrcCQSFbQYWtMAJslUeqrnDxT_Private_Void_JqjVsyqcnvfrFmtiuqIkcwOWOFj_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(device);
+		IL2CPP.il2cpp_runtime_invoke(NativePlatformInputManager.NativeMethodInfoPtr_RemoveDevice_Private_Void_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 }

@@ -31,7 +31,7 @@ public class ObjectRegistry : Il2CppSystem.Object
 			// One-slot argument array: il2cpp_runtime_invoke takes arguments as an array of
 			// pointers.
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
+			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
 			// The method is resolved virtually on the actual native object, so an override in a
 			// derived delegate type is the one invoked.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
@@ -40,7 +40,7 @@ public class ObjectRegistry : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int result arrives boxed; unboxing gives a pointer to the raw value, which is
 			// read directly.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		static ResultCallback()
@@ -95,12 +95,12 @@ public class ObjectRegistry : Il2CppSystem.Object
 		{
 			// Field address is the object's base address plus the field offset reported by the
 			// runtime.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BufferPointer));
-			return *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BufferPointer));
+			return *(IntPtr*)intPtr;
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BufferPointer)) = value;
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BufferPointer)) = value;
 		}
 	}
 
@@ -109,8 +109,8 @@ public class ObjectRegistry : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback));
-			intPtr = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback));
+			intPtr = *(IntPtr*)intPtr;
 			// A zero native reference maps to null rather than to a wrapper around a null pointer.
 			if (intPtr == IntPtr.Zero)
 			{
@@ -120,7 +120,7 @@ public class ObjectRegistry : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Callback)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -129,8 +129,8 @@ public class ObjectRegistry : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingObjects));
-			intPtr = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingObjects));
+			intPtr = *(IntPtr*)intPtr;
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
@@ -139,7 +139,7 @@ public class ObjectRegistry : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingObjects)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingObjects)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -166,7 +166,7 @@ public class ObjectRegistry : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The getter returns a boxed IntPtr; it is unboxed and dereferenced to get the pointer
 			// value.
-			return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(data);
+			return *(IntPtr*)IL2CPP.il2cpp_object_unbox(data);
 		}
 	}
 
@@ -179,13 +179,12 @@ public class ObjectRegistry : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Objects_Public_get_List_1_DirectInputDeviceState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			// A null list from the native getter gives null rather than an empty list.
-			if (intPtr2 == IntPtr.Zero)
+			if (intPtr == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new Il2CppSystem.Collections.Generic.List<DirectInputDeviceState>(intPtr2);
+			return new Il2CppSystem.Collections.Generic.List<DirectInputDeviceState>(intPtr);
 		}
 		[CallerCount(0)]
 		set

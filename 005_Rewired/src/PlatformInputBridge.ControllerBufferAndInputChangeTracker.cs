@@ -7,13 +7,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 {
     public partial class ControllerBuffer : Il2CppSystem.Object
     {
-        private static readonly IntPtr NativeFieldInfoPtr_iZljPIceDOtWbcoNJcUFdxTNZqY;
+        private static readonly IntPtr NativeFieldInfoPtr_Delay;
 
         static ControllerBuffer()
         {
             Il2CppClassPointerStore<ControllerBuffer>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "ControllerBuffer");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerBuffer>.NativeClassPtr);
-            NativeFieldInfoPtr_iZljPIceDOtWbcoNJcUFdxTNZqY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBuffer>.NativeClassPtr, "iZljPIceDOtWbcoNJcUFdxTNZqY");
+            NativeFieldInfoPtr_Delay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBuffer>.NativeClassPtr, "iZljPIceDOtWbcoNJcUFdxTNZqY");
         }
 
         public ControllerBuffer(IntPtr pointer) : base(pointer)
@@ -27,13 +27,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 // The field sits at a runtime-reported byte offset from the object's native
                 // address, so reads and writes go straight to native memory with no managed copy.
                 // The field is read as a raw 4-byte float.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iZljPIceDOtWbcoNJcUFdxTNZqY));
-                return *(float*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Delay));
+                return *(float*)intPtr;
             }
             [param: In]
             set
             {
-                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iZljPIceDOtWbcoNJcUFdxTNZqY)) = (float)value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Delay)) = (float)value;
             }
         }
     }
@@ -85,8 +85,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getSourceStateMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 // Rethrows any exception raised inside the native call as a managed exception. The
                 // return value must not be used before this check.
-                Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
-                IntPtr intPtr2 = intPtr;
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 MotionState result;
                 // A null native reference maps to a managed null instead of a wrapper around a
                 // zero pointer.
@@ -98,7 +97,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 {
                     // Each call builds a new wrapper, so two reads of the same state are not
                     // reference-equal even when they point to the same native object.
-                    result = new MotionState(intPtr2);
+                    result = new MotionState(intPtr);
                 }
                 return result;
             }
@@ -112,8 +111,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getChangedStateMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-                Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
-                IntPtr intPtr2 = intPtr;
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 MotionState result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -121,7 +119,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 }
                 else
                 {
-                    result = new MotionState(intPtr2);
+                    result = new MotionState(intPtr);
                 }
                 return result;
             }
@@ -135,10 +133,10 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getValueChangedMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-                Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The invoke boxes value-type results, so the bool is read from the unboxed
                 // payload.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -150,10 +148,10 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(getLastChangedTimestampMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-                Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The timestamp comes back boxed as a double and is unboxed the same way as the
                 // bool result.
-                return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -170,7 +168,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             void** array = stackalloc void*[1];
             *(IntPtr*)((long)array + checked((nint)0 * (nint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(sourceState);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(constructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref exception);
-            Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -186,7 +184,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             void** array = stackalloc void*[1];
             *(IntPtr*)((long)array + checked((nint)0 * (nint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(other);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(copyFromMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref exception);
-            Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -200,8 +198,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(canTriggerMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-            Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         /// <summary>
@@ -257,13 +255,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             get
             {
                 // HoldDuration is stored natively as an 8-byte double at its field offset.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(holdDurationFieldPtr));
-                return *(double*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(holdDurationFieldPtr));
+                return *(double*)intPtr;
             }
             [param: In]
             set
             {
-                *(double*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(holdDurationFieldPtr)) = (double)value;
+                *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(holdDurationFieldPtr)) = (double)value;
             }
         }
 
@@ -273,8 +271,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 // The field holds an object reference, so the raw pointer stored at the offset is
                 // read first, and a wrapper is built only if that pointer is non-zero.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(pendingStateFieldPtr));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(pendingStateFieldPtr));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 MotionState result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -291,7 +289,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             [param: In]
             set
             {
-                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(pendingStateFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(pendingStateFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -299,8 +297,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(previousStateFieldPtr));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(previousStateFieldPtr));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 MotionState result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -315,7 +313,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             [param: In]
             set
             {
-                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(previousStateFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(previousStateFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -323,8 +321,8 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nextStateFieldPtr));
-                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nextStateFieldPtr));
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 MotionState result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -339,7 +337,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             [param: In]
             set
             {
-                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nextStateFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nextStateFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -350,13 +348,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(isDirtyFieldPtr));
-                return *(bool*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(isDirtyFieldPtr));
+                return *(bool*)intPtr;
             }
             [param: In]
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(isDirtyFieldPtr)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(isDirtyFieldPtr)) = value;
             }
         }
 
@@ -364,13 +362,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(lastUpdateTimeFieldPtr));
-                return *(double*)(void*)intPtr;
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(lastUpdateTimeFieldPtr));
+                return *(double*)intPtr;
             }
             [param: In]
             set
             {
-                *(double*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(lastUpdateTimeFieldPtr)) = (double)value;
+                *(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(lastUpdateTimeFieldPtr)) = (double)value;
             }
         }
     }
@@ -384,7 +382,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_IXrqPMzdSfYRmoFnbOKQFvrprDm_Public_Void_wfevWbbvRBzcrfgrWAMmcPgYUHo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Register_Public_Void_DeviceHandle_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_BPtrALYSqSSrBPbhyNnYmaHicXoG_Public_IEnumerable_1_sVBFEZIhpUxmKhkxKtmrdnvGSLDo_wfevWbbvRBzcrfgrWAMmcPgYUHo_RjycsaejkQdBTiMhKwUREqPiDKnJ_0;
 

@@ -25,7 +25,7 @@ public class TrackedRecord : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The value type comes back boxed; unboxing yields a pointer to the struct data, which
 			// is copied out here.
-			return *(Il2CppSystem.DateTime*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(Il2CppSystem.DateTime*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -37,9 +37,8 @@ public class TrackedRecord : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrackedRecord.NativeMethodInfoPtr_get_Object_Public_get_WeakReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			// A zero native pointer maps to null instead of a wrapper around address zero.
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.WeakReference(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.WeakReference(intPtr2);
 		}
 		[CallerCount(0)]
 		set
@@ -83,7 +82,7 @@ public class TrackedRecord : Il2CppSystem.Object
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrackedRecord.NativeMethodInfoPtr_get_IsAlive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Only the first byte of the unboxed data is read as the bool result.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -145,12 +144,12 @@ public class TrackedRecord : Il2CppSystem.Object
 		{
 			// Field access bypasses native accessors: the address is the object base plus the
 			// field offset looked up at runtime.
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_CreatedAt));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_CreatedAt));
 			return *(Il2CppSystem.DateTime*)intPtr;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_CreatedAt));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_CreatedAt));
 			*(Il2CppSystem.DateTime*)intPtr = value;
 		}
 	}
@@ -159,13 +158,13 @@ public class TrackedRecord : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_LinkedReference));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_LinkedReference));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.WeakReference(intPtr2);
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_LinkedReference));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_LinkedReference));
 			*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
@@ -174,12 +173,12 @@ public class TrackedRecord : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_Label));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_Label));
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_Label));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrackedRecord.NativeFieldInfoPtr_Label));
 			*(IntPtr*)intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
