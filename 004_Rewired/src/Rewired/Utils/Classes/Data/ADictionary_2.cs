@@ -95,12 +95,12 @@ namespace Rewired.Utils.Classes.Data
 				// This reads a reference field as a raw pointer at the field's offset from the
 				// native object. A zero pointer becomes null rather than a wrapper around address
 				// zero.
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Buckets));
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Buckets));
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<int>(intPtr);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Buckets)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Buckets)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -108,12 +108,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr__entries));
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr__entries));
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<ADictionary<TKey, TValue>.Entry>(intPtr);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr__entries)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr__entries)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -123,12 +123,12 @@ namespace Rewired.Utils.Classes.Data
 			{
 				// Integer fields are stored inline, so the value is read at the field's offset
 				// without any boxing or wrapping.
-				IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr__count));
-				return *(int*)(void*)obj;
+				IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr__count));
+				return *(int*)obj;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr__count)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr__count)) = value;
 			}
 		}
 
@@ -136,12 +136,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Version));
-				return *(int*)(void*)obj;
+				IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Version));
+				return *(int*)obj;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Version)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Version)) = value;
 			}
 		}
 
@@ -149,12 +149,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.OpaqueFieldPtrG));
-				return *(int*)(void*)obj;
+				IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.OpaqueFieldPtrG));
+				return *(int*)obj;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.OpaqueFieldPtrG)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.OpaqueFieldPtrG)) = value;
 			}
 		}
 
@@ -162,12 +162,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_FreeCount));
-				return *(int*)(void*)obj;
+				IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_FreeCount));
+				return *(int*)obj;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_FreeCount)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_FreeCount)) = value;
 			}
 		}
 
@@ -175,12 +175,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Capacity));
-				return *(int*)(void*)obj;
+				IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Capacity));
+				return *(int*)obj;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Capacity)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Capacity)) = value;
 			}
 		}
 
@@ -188,14 +188,14 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_KeyComparer2));
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_KeyComparer2));
 				// A zero comparer pointer is returned as null, so callers need to handle a missing
 				// comparer.
 				return (intPtr == IntPtr.Zero) ? null : new IEqualityComparer<TKey>(intPtr);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_KeyComparer2)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_KeyComparer2)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -203,12 +203,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.OpaqueFieldPtrK));
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.OpaqueFieldPtrK));
 				return (intPtr == IntPtr.Zero) ? null : new IEqualityComparer<TValue>(intPtr);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.OpaqueFieldPtrK)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.OpaqueFieldPtrK)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -216,12 +216,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Keys2));
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Keys2));
 				return (intPtr == IntPtr.Zero) ? null : new ADictionary<TKey, TValue>.KeyCollection(intPtr);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Keys2)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Keys2)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -229,12 +229,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.OpaqueFieldPtrM));
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.OpaqueFieldPtrM));
 				return (intPtr == IntPtr.Zero) ? null : new ADictionary<TKey, TValue>.ValueCollection(intPtr);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.OpaqueFieldPtrM)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.OpaqueFieldPtrM)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -242,12 +242,12 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SyncRoot));
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SyncRoot));
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SyncRoot)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SyncRoot)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -326,12 +326,12 @@ namespace Rewired.Utils.Classes.Data
 					// Entry is a value type accessed through its boxed object pointer. Writes
 					// through the setters change that boxed copy, not any element already stored
 					// in _entries.
-					IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.Entry.NativeFieldInfoPtr_hashCode));
-					return *(int*)(void*)obj;
+					IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.Entry.NativeFieldInfoPtr_hashCode));
+					return *(int*)obj;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.Entry.NativeFieldInfoPtr_hashCode)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.Entry.NativeFieldInfoPtr_hashCode)) = value;
 				}
 			}
 
@@ -339,12 +339,12 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.Entry.NativeFieldInfoPtr_next));
-					return *(int*)(void*)obj;
+					IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.Entry.NativeFieldInfoPtr_next));
+					return *(int*)obj;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.Entry.NativeFieldInfoPtr_next)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.Entry.NativeFieldInfoPtr_next)) = value;
 				}
 			}
 
@@ -352,7 +352,7 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.Entry.NativeFieldInfoPtr_key));
+					IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.Entry.NativeFieldInfoPtr_key));
 					// The key is read from the entry's field storage. Only reading is exposed, so
 					// entries cannot be re-keyed through this wrapper.
 					return IL2CPP.PointerToValueGeneric<TKey>(ptr, true, false);
@@ -363,7 +363,7 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.Entry.NativeFieldInfoPtr_value));
+					IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.Entry.NativeFieldInfoPtr_value));
 					return IL2CPP.PointerToValueGeneric<TValue>(ptr, true, false);
 				}
 			}
@@ -395,7 +395,7 @@ namespace Rewired.Utils.Classes.Data
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The runtime returns the bool boxed, so it is unboxed and read here rather than
 				// used as a pointer.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			public unsafe KeyValuePair<TKey, TValue> Current

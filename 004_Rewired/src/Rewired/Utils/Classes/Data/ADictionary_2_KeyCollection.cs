@@ -22,13 +22,13 @@ namespace Rewired.Utils.Classes.Data
                 {
                     get
                     {
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Dictionary));
-                        IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Dictionary));
+                        IntPtr intPtr2 = *(IntPtr*)intPtr;
                         return (intPtr2 == IntPtr.Zero) ? null : new ADictionary<TKey, TValue>(intPtr2);
                     }
                     set
                     {
-                        *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Dictionary)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Dictionary)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
 
@@ -36,12 +36,12 @@ namespace Rewired.Utils.Classes.Data
                 {
                     get
                     {
-                        IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Version));
-                        return *(int*)(void*)ptr;
+                        IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Version));
+                        return *(int*)ptr;
                     }
                     set
                     {
-                        *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Version)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Version)) = value;
                     }
                 }
 
@@ -49,12 +49,12 @@ namespace Rewired.Utils.Classes.Data
                 {
                     get
                     {
-                        IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Index));
-                        return *(int*)(void*)ptr;
+                        IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Index));
+                        return *(int*)ptr;
                     }
                     set
                     {
-                        *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Index)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Index)) = value;
                     }
                 }
 
@@ -62,7 +62,7 @@ namespace Rewired.Utils.Classes.Data
                 {
                     get
                     {
-                        IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_CurrentKey));
+                        IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_CurrentKey));
                         return IL2CPP.PointerToValueGeneric<TKey>(ptr, true, false);
                     }
                 }
@@ -81,7 +81,7 @@ namespace Rewired.Utils.Classes.Data
                     IntPtr exc = default(IntPtr);
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(KeyCollection.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
 
                 public unsafe TKey Current
@@ -184,13 +184,13 @@ namespace Rewired.Utils.Classes.Data
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW));
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW));
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
                     return (intPtr2 == IntPtr.Zero) ? null : new ADictionary<TKey, TValue>(intPtr2);
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -258,7 +258,7 @@ namespace Rewired.Utils.Classes.Data
                     IntPtr exc = default(IntPtr);
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ADictionary<TKey, TValue>.ValueCollection.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
             }
 

@@ -61,7 +61,7 @@ public partial class ADictionary<TKey, TValue> : Il2CppSystem.Object
 				// The native call returns the bool boxed; it is unboxed and read as one byte. A
 				// null result here would be dereferenced, so this relies on the native method
 				// always returning a value.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			public unsafe TValue Current
@@ -163,7 +163,7 @@ public partial class ADictionary<TKey, TValue> : Il2CppSystem.Object
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dictionary);
 					// The field holds a reference, so the slot contains a pointer to the native
 					// dictionary, not the dictionary itself.
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					if (intPtr2 == IntPtr.Zero)
 					{
 						return null;
@@ -175,7 +175,7 @@ public partial class ADictionary<TKey, TValue> : Il2CppSystem.Object
 					// Writes the raw pointer straight into the native object. Assigning null
 					// stores zero.
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Dictionary);
-					*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -186,12 +186,12 @@ public partial class ADictionary<TKey, TValue> : Il2CppSystem.Object
 					// Version is a plain 32-bit int inside the value, read and written directly
 					// with no native call.
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeVersionFieldInfoPtr);
-					return *(int*)(void*)intPtr;
+					return *(int*)intPtr;
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeVersionFieldInfoPtr);
-					*(int*)(void*)intPtr = value;
+					*(int*)intPtr = value;
 				}
 			}
 		}
@@ -214,7 +214,7 @@ public partial class ADictionary<TKey, TValue> : Il2CppSystem.Object
 				}
 				// The flag comes back boxed and is read from the unboxed data, as in the
 				// enumerator.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -280,7 +280,7 @@ public partial class ADictionary<TKey, TValue> : Il2CppSystem.Object
 				{
 					throw new Il2CppException(exc);
 				}
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -365,7 +365,7 @@ public partial class ADictionary<TKey, TValue> : Il2CppSystem.Object
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW);
 				// Reads the stored reference; a zero slot means the view is not attached to any
 				// dictionary.
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				if (intPtr2 == IntPtr.Zero)
 				{
 					return null;
@@ -375,7 +375,7 @@ public partial class ADictionary<TKey, TValue> : Il2CppSystem.Object
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW);
-				*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}

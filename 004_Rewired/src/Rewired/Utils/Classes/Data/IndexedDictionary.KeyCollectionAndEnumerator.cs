@@ -22,7 +22,7 @@ namespace Rewired.Utils.Classes.Data
 				{
 					// Reads the raw object pointer stored at the field's offset inside the native
 					// object; no call into the runtime is made.
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.KeyCollection.NativeFieldInfoPtr_Dictionary));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.KeyCollection.NativeFieldInfoPtr_Dictionary));
 					IndexedDictionary<TKey, TValue> result;
 					// A zero pointer means the native field holds null, so no wrapper is created
 					// for it.
@@ -40,7 +40,7 @@ namespace Rewired.Utils.Classes.Data
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.KeyCollection.NativeFieldInfoPtr_Dictionary)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.KeyCollection.NativeFieldInfoPtr_Dictionary)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -91,7 +91,7 @@ namespace Rewired.Utils.Classes.Data
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The result comes back boxed; unboxing yields a pointer to the raw int inside
 					// the box.
-					return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 			}
 
@@ -105,7 +105,7 @@ namespace Rewired.Utils.Classes.Data
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.KeyCollection.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// Native booleans are read as one byte; any nonzero byte counts as true.
-					return *(sbyte*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+					return *(sbyte*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 				}
 			}
 
@@ -167,7 +167,7 @@ namespace Rewired.Utils.Classes.Data
 					IntPtr exception = IntPtr.Zero;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IndexedDictionary<TKey, TValue>.KeyCollection.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					return *(sbyte*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+					return *(sbyte*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 				}
 			}
 
@@ -296,7 +296,7 @@ namespace Rewired.Utils.Classes.Data
 					// would leave this wrapper's position unchanged.
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IndexedDictionary<TKey, TValue>.KeyCollection.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					return *(sbyte*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+					return *(sbyte*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 				}
 
 				private static readonly nint NativeDictionaryFieldInfoPtr;
@@ -331,7 +331,7 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_Dictionary));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_Dictionary));
 					IndexedDictionary<TKey, TValue> result;
 					// A zero stored pointer maps to null, matching the key collection's Dictionary
 					// property.
@@ -347,7 +347,7 @@ namespace Rewired.Utils.Classes.Data
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_Dictionary)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_Dictionary)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -357,11 +357,11 @@ namespace Rewired.Utils.Classes.Data
 				{
 					// Index and Version are plain ints in native memory, read with no conversion
 					// or range checking.
-					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_Index));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_Index));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_Index)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_Index)) = value;
 				}
 			}
 
@@ -369,11 +369,11 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.nativeFieldInfoPtrVersion));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.nativeFieldInfoPtrVersion));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.nativeFieldInfoPtrVersion)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.nativeFieldInfoPtrVersion)) = value;
 				}
 			}
 
@@ -384,7 +384,7 @@ namespace Rewired.Utils.Classes.Data
 					// The pair stored inline at the field offset is boxed into a new native
 					// object, so the returned wrapper is a copy and writing to it does not change
 					// the enumerator.
-					return new Il2CppSystem.Collections.Generic.KeyValuePair<TKey, TValue>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<TKey, TValue>>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_Current4))));
+					return new Il2CppSystem.Collections.Generic.KeyValuePair<TKey, TValue>(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<TKey, TValue>>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.NativeFieldInfoPtr_Current4))));
 				}
 			}
 
@@ -393,11 +393,11 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					// Mode is read as a raw int; its values are not checked here.
-					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.modeFieldPtr));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.modeFieldPtr));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.modeFieldPtr)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.Enumerator.modeFieldPtr)) = value;
 				}
 			}
 		}

@@ -131,12 +131,12 @@ namespace Rewired.Utils.Classes.Data
                         // The Dictionary field holds an object reference, so the slot is read as a
                         // raw pointer; a zero pointer maps to null rather than to a wrapper over
                         // nothing.
-                        IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW));
+                        IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW));
                         return (intPtr != IntPtr.Zero) ? new IndexedDictionary<TKey, TValue>(intPtr) : null;
                     }
                     set
                     {
-                        *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_hDfvtalDqKzLyFhvryGJwxoPEoW)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
                 
@@ -147,11 +147,11 @@ namespace Rewired.Utils.Classes.Data
                         // Reads the int in place at the native field offset; the value lives in
                         // native memory, so writes through the setter are seen by native code at
                         // once.
-                        return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeIndexFieldInfoPtr));
+                        return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeIndexFieldInfoPtr));
                     }
                     set
                     {
-                        *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeIndexFieldInfoPtr)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeIndexFieldInfoPtr)) = value;
                     }
                 }
                 
@@ -161,11 +161,11 @@ namespace Rewired.Utils.Classes.Data
                     {
                         // Same in-place access as Index; the stored version is read and written
                         // without any comparison against the dictionary.
-                        return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Version));
+                        return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Version));
                     }
                     set
                     {
-                        *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Version)) = value;
+                        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeFieldInfoPtr_Version)) = value;
                     }
                 }
                 
@@ -176,7 +176,7 @@ namespace Rewired.Utils.Classes.Data
                         // Reads the key straight out of the struct's field slot instead of calling
                         // a native getter, so it reflects whatever the enumerator last stored,
                         // with no bounds or version check.
-                        return IL2CPP.PointerToValueGeneric<TKey>((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeCurrentKeyFieldInfoPtr)), true, false);
+                        return IL2CPP.PointerToValueGeneric<TKey>((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KeyCollection.Enumerator.NativeCurrentKeyFieldInfoPtr)), true, false);
                     }
                 }
             }
@@ -269,7 +269,7 @@ namespace Rewired.Utils.Classes.Data
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     // The boxed result is unboxed and read as a 4-byte int; this assumes the call
                     // succeeded, which the check above guarantees.
-                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
             
@@ -283,7 +283,7 @@ namespace Rewired.Utils.Classes.Data
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValueCollection.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     // The boxed result is read as a bool from its unboxed data.
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
             
@@ -327,7 +327,7 @@ namespace Rewired.Utils.Classes.Data
                     IntPtr exceptionPtr = IntPtr.Zero;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ValueCollection.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
             

@@ -151,7 +151,7 @@ namespace Rewired.Utils.Classes.Data
                 Il2CppException.RaiseExceptionIfNecessary(intPtrObj);
                 // The boxed bool result is unboxed to get its value; if the call had thrown, the
                 // line above would already have raised it.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
 
             public unsafe Il2CppSystem.Collections.Generic.KeyValuePair<TKey, TValue> Current

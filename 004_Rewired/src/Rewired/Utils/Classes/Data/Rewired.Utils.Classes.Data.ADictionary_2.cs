@@ -24,13 +24,13 @@ public partial class ADictionary<TKey, TValue> : Il2CppSystem.Object
 				{
 					// The field offset comes from the runtime at each access rather than being
 					// fixed; adding it to the object's base pointer locates the native int slot.
-					IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentIndex);
-					return *(int*)(void*)obj;
+					IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentIndex);
+					return *(int*)obj;
 				}
 				set
 				{
-					IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentIndex);
-					*(int*)(void*)obj = value;
+					IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentIndex);
+					*(int*)obj = value;
 				}
 			}
 
@@ -38,7 +38,7 @@ public partial class ADictionary<TKey, TValue> : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue);
+					IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue);
 					// isFieldPointer is true because obj addresses the field itself, not a boxed
 					// object, so reference types are dereferenced and value types read in place.
 					return IL2CPP.PointerToValueGeneric<TValue>(obj, isFieldPointer: true, valueTypeWouldBeBoxed: false);

@@ -575,7 +575,7 @@ namespace Rewired.Utils.Classes.Data
 			{
 				// Reads the field directly from native memory: the object address plus the field's
 				// offset. No native getter runs, so no side effects happen.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_Entries));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_Entries));
 				// The slot holds a native reference, and zero means the dictionary has not been
 				// created.
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
@@ -583,7 +583,7 @@ namespace Rewired.Utils.Classes.Data
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_Entries)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_Entries)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -591,13 +591,13 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_XmlMetadata));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_XmlMetadata));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : new SerializedObject.XmlInfo(intPtr2);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_XmlMetadata)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_XmlMetadata)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -605,13 +605,13 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_ElementType));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_ElementType));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Type(intPtr2);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_ElementType)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_ElementType)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -619,14 +619,14 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_ObjectKind));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_ObjectKind));
 				// The enum is stored inline, so it is read in place with no unboxing. The stored
 				// value is returned even if it is not a named member of the enum.
 				return *(SerializedObject.ObjectType*)((void*)intPtr);
 			}
 			set
 			{
-				*(SerializedObject.ObjectType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_ObjectKind)) = value;
+				*(SerializedObject.ObjectType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_ObjectKind)) = value;
 			}
 		}
 
@@ -779,13 +779,13 @@ namespace Rewired.Utils.Classes.Data
 				{
 					// The offset is applied to the boxed object's address, so reads and writes
 					// touch only this wrapper's copy.
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Entry.NativeFieldInfoPtr_type));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Entry.NativeFieldInfoPtr_type));
 					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Type(intPtr2);
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Entry.NativeFieldInfoPtr_type)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Entry.NativeFieldInfoPtr_type)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -793,13 +793,13 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Entry.NativeFieldInfoPtr_value));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Entry.NativeFieldInfoPtr_value));
 					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Entry.NativeFieldInfoPtr_value)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Entry.NativeFieldInfoPtr_value)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -807,12 +807,12 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Entry.NativeFieldInfoPtr_options));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Entry.NativeFieldInfoPtr_options));
 					return *(SerializedObject.FieldOptions*)((void*)intPtr);
 				}
 				set
 				{
-					*(SerializedObject.FieldOptions*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Entry.NativeFieldInfoPtr_options)) = value;
+					*(SerializedObject.FieldOptions*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Entry.NativeFieldInfoPtr_options)) = value;
 				}
 			}
 		}
@@ -874,14 +874,14 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_name));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_name));
 					// Reads the native string pointer and copies it into a managed string. A zero
 					// pointer gives null.
 					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_name)) = IL2CPP.ManagedStringToIl2Cpp(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_name)) = IL2CPP.ManagedStringToIl2Cpp(value);
 				}
 			}
 
@@ -889,13 +889,13 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_value));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_value));
 					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_value)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_value)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -903,13 +903,13 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_type));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_type));
 					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Type(intPtr2);
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_type)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_type)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -917,12 +917,12 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_options));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_options));
 					return *(SerializedObject.FieldOptions*)((void*)intPtr);
 				}
 				set
 				{
-					*(SerializedObject.FieldOptions*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_options)) = value;
+					*(SerializedObject.FieldOptions*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_options)) = value;
 				}
 			}
 		}
@@ -1006,13 +1006,13 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.NativeFieldInfoPtr_AttributeList));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.NativeFieldInfoPtr_AttributeList));
 					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<SerializedObject.XmlInfo.XmlAttribute>(intPtr2);
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.NativeFieldInfoPtr_AttributeList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.NativeFieldInfoPtr_AttributeList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -1114,12 +1114,12 @@ namespace Rewired.Utils.Classes.Data
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_prefix));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_prefix));
 						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_prefix)) = IL2CPP.ManagedStringToIl2Cpp(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_prefix)) = IL2CPP.ManagedStringToIl2Cpp(value);
 					}
 				}
 
@@ -1127,12 +1127,12 @@ namespace Rewired.Utils.Classes.Data
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_localName));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_localName));
 						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_localName)) = IL2CPP.ManagedStringToIl2Cpp(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_localName)) = IL2CPP.ManagedStringToIl2Cpp(value);
 					}
 				}
 
@@ -1140,12 +1140,12 @@ namespace Rewired.Utils.Classes.Data
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_ns));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_ns));
 						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_ns)) = IL2CPP.ManagedStringToIl2Cpp(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_ns)) = IL2CPP.ManagedStringToIl2Cpp(value);
 					}
 				}
 
@@ -1153,12 +1153,12 @@ namespace Rewired.Utils.Classes.Data
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_value));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_value));
 						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_value)) = IL2CPP.ManagedStringToIl2Cpp(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_value)) = IL2CPP.ManagedStringToIl2Cpp(value);
 					}
 				}
 			}
@@ -1265,13 +1265,13 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Enumerator.NativeFieldInfoPtr_Entries));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Enumerator.NativeFieldInfoPtr_Entries));
 					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 					return (intPtr2 == IntPtr.Zero) ? null : new IndexedDictionary<string, SerializedObject.Entry>(intPtr2);
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Enumerator.NativeFieldInfoPtr_Entries)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Enumerator.NativeFieldInfoPtr_Entries)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -1279,7 +1279,7 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Enumerator.NativeFieldInfoPtr_CurrentField));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Enumerator.NativeFieldInfoPtr_CurrentField));
 					// The field is stored inline in the struct, so it is boxed from its address.
 					// The returned Field is a snapshot, and there is no setter because writes to
 					// it would not reach the enumerator.
@@ -1291,13 +1291,13 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Enumerator.NativeFieldInfoPtr_EntryEnumerator));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Enumerator.NativeFieldInfoPtr_EntryEnumerator));
 					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Collections.Generic.KeyValuePair<string, SerializedObject.Entry>>(intPtr2);
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Enumerator.NativeFieldInfoPtr_EntryEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Enumerator.NativeFieldInfoPtr_EntryEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 		}
@@ -1410,13 +1410,13 @@ namespace Rewired.Utils.Classes.Data
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.NativeFieldInfoPtr_RootElement));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.NativeFieldInfoPtr_RootElement));
 					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 					return (intPtr2 == IntPtr.Zero) ? null : new SerializedObject.XmlDocument.Element(intPtr2);
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.NativeFieldInfoPtr_RootElement)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.NativeFieldInfoPtr_RootElement)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -1594,12 +1594,12 @@ namespace Rewired.Utils.Classes.Data
 					{
 						// Raw field access bypasses native logic. Writing parent or children here
 						// does not keep the two sides of the parent and child link in step.
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_name));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_name));
 						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_name)) = IL2CPP.ManagedStringToIl2Cpp(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_name)) = IL2CPP.ManagedStringToIl2Cpp(value);
 					}
 				}
 
@@ -1607,13 +1607,13 @@ namespace Rewired.Utils.Classes.Data
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_parent));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_parent));
 						IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 						return (intPtr2 == IntPtr.Zero) ? null : new SerializedObject.XmlDocument.Element(intPtr2);
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_parent)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_parent)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -1621,12 +1621,12 @@ namespace Rewired.Utils.Classes.Data
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_content));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_content));
 						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_content)) = IL2CPP.ManagedStringToIl2Cpp(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_content)) = IL2CPP.ManagedStringToIl2Cpp(value);
 					}
 				}
 
@@ -1634,13 +1634,13 @@ namespace Rewired.Utils.Classes.Data
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_attributes));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_attributes));
 						IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 						return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr2);
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_attributes)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_attributes)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -1648,13 +1648,13 @@ namespace Rewired.Utils.Classes.Data
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_children));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_children));
 						IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 						return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<SerializedObject.XmlDocument.Element>(intPtr2);
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_children)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_children)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 			}

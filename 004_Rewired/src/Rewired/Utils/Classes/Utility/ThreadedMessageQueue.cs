@@ -20,7 +20,7 @@ namespace Rewired.Utils.Classes.Utility
 			// A native exception is turned into a managed one here, so the unbox below never runs
 			// after a failure.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -32,7 +32,7 @@ namespace Rewired.Utils.Classes.Utility
 			// the returned bool.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ThreadedMessageQueue<T>.NativeMethodInfoPtr_IsStopRequested_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(0)]
