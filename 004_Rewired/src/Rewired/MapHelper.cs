@@ -40,7 +40,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // Has to run before the result is read. When the native side threw, the returned
                 // pointer does not hold a valid result, and unboxing it would read invalid memory.
                 Il2CppException.RaiseExceptionIfNecessary(value);
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
 
             public unsafe IList<InputBehavior> InputBehaviors
@@ -255,7 +255,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 // The int comes back boxed like the bool above. It is unboxed only after the
                 // exception check, for the same reason.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
     }

@@ -58,7 +58,7 @@ namespace Rewired
                         // The runtime returns the bool boxed, so it is unboxed and read in place.
                         // The exception check above runs first, so a failed call never reaches
                         // this read.
-                        return *(System.Boolean*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+                        return *(System.Boolean*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
                     }
 
                     private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;

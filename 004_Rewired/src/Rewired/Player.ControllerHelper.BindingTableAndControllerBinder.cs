@@ -40,7 +40,7 @@ namespace Rewired
                         // Each access recomputes the field address from the object base plus the
                         // native field offset, so the wrapper holds no copy and always reads the
                         // live native value.
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.BindingTable.controllerTypesFieldInfoPtr));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.BindingTable.controllerTypesFieldInfoPtr));
                         IntPtr intPtr2 = *(IntPtr*)intPtr;
                         Il2CppStructArray<ControllerType> result;
                         // A zero slot in native memory maps to a managed null rather than a
@@ -61,7 +61,7 @@ namespace Rewired
                     // not an empty array.
                     set
                     {
-                        *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.BindingTable.controllerTypesFieldInfoPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.BindingTable.controllerTypesFieldInfoPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
 
@@ -72,7 +72,7 @@ namespace Rewired
                         // Reads the native field behind elementsFieldInfoPtr; the property name
                         // differs from the field pointer name, so keep both in step when
                         // regenerating.
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.BindingTable.elementsFieldInfoPtr));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.BindingTable.elementsFieldInfoPtr));
                         IntPtr intPtr2 = *(IntPtr*)intPtr;
                         Il2CppReferenceArray<Player.ControllerHelper.ControllerMapHandle> result;
                         if (intPtr2 == IntPtr.Zero)
@@ -89,7 +89,7 @@ namespace Rewired
                     }
                     set
                     {
-                        *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.BindingTable.elementsFieldInfoPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.BindingTable.elementsFieldInfoPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
             }
@@ -248,7 +248,7 @@ namespace Rewired
                     {
                         // The list wrapper is rebuilt on each read, so items added through it
                         // change the native list that the binder itself uses.
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.NativeFieldInfoPtr_AxisMappings));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.NativeFieldInfoPtr_AxisMappings));
                         IntPtr intPtr2 = *(IntPtr*)intPtr;
                         Il2CppSystem.Collections.Generic.List<Player.ControllerHelper.ControllerBinder.AxisMapping> result;
                         if (intPtr2 == IntPtr.Zero)
@@ -266,7 +266,7 @@ namespace Rewired
                     }
                     set
                     {
-                        *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.NativeFieldInfoPtr_AxisMappings)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.NativeFieldInfoPtr_AxisMappings)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
 
@@ -276,7 +276,7 @@ namespace Rewired
                     {
                         // Owner is whatever player the native side stored; replacing it here does
                         // not rebind any joysticks already attached.
-                        IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.NativeFieldInfoPtr_Owner));
+                        IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.NativeFieldInfoPtr_Owner));
                         IntPtr intPtr2 = *(IntPtr*)intPtr;
                         Player result;
                         if (intPtr2 == IntPtr.Zero)
@@ -293,7 +293,7 @@ namespace Rewired
                     }
                     set
                     {
-                        *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.NativeFieldInfoPtr_Owner)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.NativeFieldInfoPtr_Owner)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
 
@@ -338,14 +338,14 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.AxisMapping.indexFieldInfoPtr));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.AxisMapping.indexFieldInfoPtr));
                             // Index is a value field read in place, so there is no null case; an
                             // unset field reads as zero.
                             return *(int*)intPtr;
                         }
                         set
                         {
-                            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.AxisMapping.indexFieldInfoPtr)) = value;
+                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.AxisMapping.indexFieldInfoPtr)) = value;
                         }
                     }
 
@@ -355,7 +355,7 @@ namespace Rewired
                         {
                             // Map shares the same collection type that BindJoystick takes, so a
                             // mapping points at a collection the binder was given.
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.AxisMapping.NativeFieldInfoPtr_Map));
+                            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.AxisMapping.NativeFieldInfoPtr_Map));
                             IntPtr intPtr2 = *(IntPtr*)intPtr;
                             ControllerMapCollection<JoystickMap> result;
                             if (intPtr2 == IntPtr.Zero)
@@ -372,7 +372,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.AxisMapping.NativeFieldInfoPtr_Map)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerBinder.AxisMapping.NativeFieldInfoPtr_Map)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                 }

@@ -24,12 +24,12 @@ namespace Rewired
                         {
                             // The getter and setter both throw if this wrapper's native pointer is
                             // null, because Il2CppObjectBaseToPtrNotNull refuses a zero pointer.
-                            System.IntPtr num = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssignmentAllowed));
-                            return *(bool*)(void*)num;
+                            System.IntPtr num = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssignmentAllowed));
+                            return *(bool*)num;
                         }
                         set
                         {
-                            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssignmentAllowed)) = value;
+                            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAssignmentAllowed)) = value;
                         }
                     }
                     /// <summary>
@@ -41,12 +41,12 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacementAllowed));
-                            return *(bool*)(void*)num;
+                            System.IntPtr num = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacementAllowed));
+                            return *(bool*)num;
                         }
                         set
                         {
-                            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacementAllowed)) = value;
+                            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReplacementAllowed)) = value;
                         }
                     }
                     /// <summary>
@@ -57,12 +57,12 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isFinishedFieldInfoPtr));
-                            return *(bool*)(void*)num;
+                            System.IntPtr num = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isFinishedFieldInfoPtr));
+                            return *(bool*)num;
                         }
                         set
                         {
-                            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isFinishedFieldInfoPtr)) = value;
+                            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isFinishedFieldInfoPtr)) = value;
                         }
                     }
                     /// <summary>
@@ -74,7 +74,7 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativePrimaryHandlePtr));
+                            System.IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativePrimaryHandlePtr));
                             Il2CppObjectBase il2CppObjectBase;
                             // A zero pointer means the native field is empty and maps to null
                             // rather than to a wrapper around address zero.
@@ -88,7 +88,7 @@ namespace Rewired
                         // unlike the NotNull variant, accepts null.
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativePrimaryHandlePtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativePrimaryHandlePtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     /// <summary>
@@ -99,7 +99,7 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryHandle));
+                            System.IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryHandle));
                             Il2CppObjectBase il2CppObjectBase;
                             if ((long)num == 0L)
                                 il2CppObjectBase = (Il2CppObjectBase)null;
@@ -109,7 +109,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryHandle)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondaryHandle)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     /// <summary>
@@ -120,7 +120,7 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictingPlayer));
+                            System.IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictingPlayer));
                             Il2CppObjectBase il2CppObjectBase;
                             if ((long)num == 0L)
                                 il2CppObjectBase = (Il2CppObjectBase)null;
@@ -130,7 +130,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictingPlayer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictingPlayer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     /// <summary>
@@ -142,7 +142,7 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSourceControllerMapPtr));
+                            System.IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSourceControllerMapPtr));
                             Il2CppObjectBase il2CppObjectBase;
                             if ((long)num == 0L)
                                 il2CppObjectBase = (Il2CppObjectBase)null;
@@ -152,7 +152,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSourceControllerMapPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSourceControllerMapPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     /// <summary>
@@ -163,7 +163,7 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputCategory));
+                            System.IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputCategory));
                             Il2CppObjectBase il2CppObjectBase;
                             if ((long)num == 0L)
                                 il2CppObjectBase = (Il2CppObjectBase)null;
@@ -173,7 +173,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputCategory)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputCategory)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     /// <summary>
@@ -184,12 +184,12 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
-                            return *(int*)(void*)num;
+                            System.IntPtr num = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
+                            return *(int*)num;
                         }
                         set
                         {
-                            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
+                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
                         }
                     }
                     /// <summary>
@@ -200,7 +200,7 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetControllerMap));
+                            System.IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetControllerMap));
                             Il2CppObjectBase il2CppObjectBase;
                             if ((long)num == 0L)
                                 il2CppObjectBase = (Il2CppObjectBase)null;
@@ -210,7 +210,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetControllerMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetControllerMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     /// <summary>
@@ -222,12 +222,12 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstConflictInfo));
-                            return *(ElementAssignmentConflictInfo*)(void*)num;
+                            System.IntPtr num = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstConflictInfo));
+                            return *(ElementAssignmentConflictInfo*)num;
                         }
                         set
                         {
-                            *(ElementAssignmentConflictInfo*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstConflictInfo)) = value;
+                            *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstConflictInfo)) = value;
                         }
                     }
                     /// <summary>
@@ -238,12 +238,12 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(countFieldInfoPtr));
-                            return *(ElementAssignmentConflictInfo*)(void*)num;
+                            System.IntPtr num = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(countFieldInfoPtr));
+                            return *(ElementAssignmentConflictInfo*)num;
                         }
                         set
                         {
-                            *(ElementAssignmentConflictInfo*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(countFieldInfoPtr)) = value;
+                            *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(countFieldInfoPtr)) = value;
                         }
                     }
                     /// <summary>
@@ -254,7 +254,7 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator));
+                            System.IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator));
                             Il2CppObjectBase il2CppObjectBase;
                             if ((long)num == 0L)
                                 il2CppObjectBase = (Il2CppObjectBase)null;
@@ -264,7 +264,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                 }

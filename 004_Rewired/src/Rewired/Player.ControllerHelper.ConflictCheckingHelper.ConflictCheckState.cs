@@ -97,13 +97,13 @@ namespace Rewired
 							// reported by the runtime. The struct is copied out by value, so
 							// changing the returned copy leaves the native object unchanged until
 							// it is assigned back through the setter.
-							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.sourceFieldInfoPtr));
+							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.sourceFieldInfoPtr));
 							return *(ElementAssignmentConflictInfo*)ptr;
 						}
 						set
 						{
 							// Overwrites the whole struct in place at the native field address.
-							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.sourceFieldInfoPtr));
+							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.sourceFieldInfoPtr));
 							*(ElementAssignmentConflictInfo*)ptr = value;
 						}
 					}
@@ -112,14 +112,14 @@ namespace Rewired
 					{
 						get
 						{
-							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.NativeFieldInfoPtr_Index));
+							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.NativeFieldInfoPtr_Index));
 							// The raw 32-bit value is read with no range check against Count or
 							// anything else.
 							return *(int*)ptr;
 						}
 						set
 						{
-							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.NativeFieldInfoPtr_Index));
+							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.NativeFieldInfoPtr_Index));
 							*(int*)ptr = value;
 						}
 					}
@@ -132,13 +132,13 @@ namespace Rewired
 					{
 						get
 						{
-							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.currentFieldInfoPtr));
+							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.currentFieldInfoPtr));
 							// Reads the field whose pointer was stored as currentFieldInfoPtr.
 							return *(int*)ptr;
 						}
 						set
 						{
-							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.currentFieldInfoPtr));
+							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.currentFieldInfoPtr));
 							*(int*)ptr = value;
 						}
 					}
@@ -147,7 +147,7 @@ namespace Rewired
 					{
 						get
 						{
-							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.NativeFieldInfoPtr_Helper));
+							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.NativeFieldInfoPtr_Helper));
 							// The field holds a raw object pointer. Zero means no helper is set.
 							global::System.IntPtr intPtr = *(global::System.IntPtr*)ptr;
 							// Wraps the pointer in a new managed object on each read. Null is
@@ -156,7 +156,7 @@ namespace Rewired
 						}
 						set
 						{
-							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.NativeFieldInfoPtr_Helper));
+							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.NativeFieldInfoPtr_Helper));
 							*(global::System.IntPtr*)ptr = ((value != null) ? global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value) : global::System.IntPtr.Zero);
 						}
 					}
@@ -165,14 +165,14 @@ namespace Rewired
 					{
 						get
 						{
-							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.NativeFieldInfoPtr_CurrentCheck));
+							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.NativeFieldInfoPtr_CurrentCheck));
 							// Returns a copy of the struct. Only assigning through the setter
 							// changes the native field.
 							return *(ElementAssignmentConflictCheck*)ptr;
 						}
 						set
 						{
-							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.NativeFieldInfoPtr_CurrentCheck));
+							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.NativeFieldInfoPtr_CurrentCheck));
 							*(ElementAssignmentConflictCheck*)ptr = value;
 						}
 					}
@@ -181,14 +181,14 @@ namespace Rewired
 					{
 						get
 						{
-							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.NativeFieldInfoPtr_LastCheck));
+							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.NativeFieldInfoPtr_LastCheck));
 							// Same copy semantics as CurrentCheck, but the value is read through a
 							// separate field pointer.
 							return *(ElementAssignmentConflictCheck*)ptr;
 						}
 						set
 						{
-							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.NativeFieldInfoPtr_LastCheck));
+							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.NativeFieldInfoPtr_LastCheck));
 							*(ElementAssignmentConflictCheck*)ptr = value;
 						}
 					}
@@ -200,7 +200,7 @@ namespace Rewired
 					{
 						get
 						{
-							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.isEnabledFieldInfoPtr));
+							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.isEnabledFieldInfoPtr));
 							// The native bool takes one byte. Any nonzero byte reads as true, for
 							// example a stored 2 still returns true.
 							return *(byte*)ptr != 0;
@@ -209,7 +209,7 @@ namespace Rewired
 						{
 							// Writes a single byte through a bool pointer: true becomes 1 and
 							// false becomes 0.
-							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.isEnabledFieldInfoPtr));
+							global::System.IntPtr ptr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset((global::System.IntPtr)(void*)global::Rewired.Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState<T>.isEnabledFieldInfoPtr));
 							*(bool*)ptr = value;
 						}
 					}

@@ -121,12 +121,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 						// Il2CppObjectBaseToPtrNotNull rejects a wrapper with no native object
 						// before any memory is touched.
 						return *(ElementAssignmentConflictInfo*)
-							(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+							(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 							        (int)IL2CPP.il2cpp_field_get_offset(currentIndexFieldPtr));
 					}
 					set
 					{
-						*(ElementAssignmentConflictInfo*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(ElementAssignmentConflictInfo*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                                        (int)IL2CPP.il2cpp_field_get_offset(currentIndexFieldPtr)) = value;
 					}
 				}
@@ -135,12 +135,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                      (int)IL2CPP.il2cpp_field_get_offset(stateFieldPtr));
 					}
 					set
 					{
-						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                (int)IL2CPP.il2cpp_field_get_offset(stateFieldPtr)) = value;
 					}
 				}
@@ -154,12 +154,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                      (int)IL2CPP.il2cpp_field_get_offset(versionFieldPtr));
 					}
 					set
 					{
-						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                (int)IL2CPP.il2cpp_field_get_offset(versionFieldPtr)) = value;
 					}
 				}
@@ -173,7 +173,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						var value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						var value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                              (int)IL2CPP.il2cpp_field_get_offset(ownerFieldPtr));
 						Player.ControllerHelper.ConflictCheckingHelper conflictCheckingHelper;
 						if (value == IntPtr.Zero) conflictCheckingHelper = null;
@@ -183,7 +183,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					// Stores the raw pointer directly; assigning null writes zero.
 					set
 					{
-						*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                  (int)IL2CPP.il2cpp_field_get_offset(ownerFieldPtr)) =
 							IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
@@ -195,12 +195,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						return *(ElementAssignmentConflictCheck*)
-							(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+							(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 							        (int)IL2CPP.il2cpp_field_get_offset(conflictCheckFieldPtr));
 					}
 					set
 					{
-						*(ElementAssignmentConflictCheck*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(ElementAssignmentConflictCheck*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                                         (int)IL2CPP.il2cpp_field_get_offset(conflictCheckFieldPtr)) = value;
 					}
 				}
@@ -211,12 +211,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						return *(ElementAssignmentConflictCheck*)
-							(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+							(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 							        (int)IL2CPP.il2cpp_field_get_offset(pendingCheckFieldPtr));
 					}
 					set
 					{
-						*(ElementAssignmentConflictCheck*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(ElementAssignmentConflictCheck*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                                         (int)IL2CPP.il2cpp_field_get_offset(pendingCheckFieldPtr)) = value;
 					}
 				}
@@ -228,12 +228,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                       (int)IL2CPP.il2cpp_field_get_offset(hasConflictsFieldPtr));
 					}
 					set
 					{
-						*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                (int)IL2CPP.il2cpp_field_get_offset(hasConflictsFieldPtr)) = value;
 					}
 				}
@@ -242,12 +242,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                       (int)IL2CPP.il2cpp_field_get_offset(conflictFoundFieldPtr));
 					}
 					set
 					{
-						*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                (int)IL2CPP.il2cpp_field_get_offset(conflictFoundFieldPtr)) = value;
 					}
 				}
@@ -256,12 +256,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                       (int)IL2CPP.il2cpp_field_get_offset(isDisposedFieldPtr));
 					}
 					set
 					{
-						*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                (int)IL2CPP.il2cpp_field_get_offset(isDisposedFieldPtr)) = value;
 					}
 				}
@@ -273,12 +273,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                       (int)IL2CPP.il2cpp_field_get_offset(allowDuplicatesFieldPtr));
 					}
 					set
 					{
-						*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                (int)IL2CPP.il2cpp_field_get_offset(allowDuplicatesFieldPtr)) = value;
 					}
 				}
@@ -290,12 +290,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                      (int)IL2CPP.il2cpp_field_get_offset(stateFlagFieldPtr));
 					}
 					set
 					{
-						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                (int)IL2CPP.il2cpp_field_get_offset(stateFlagFieldPtr)) = value;
 					}
 				}
@@ -308,7 +308,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 				{
 					get
 					{
-						var value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						var value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                              (int)IL2CPP.il2cpp_field_get_offset(controllerFieldPtr));
 						CustomController customController;
 						if (value == IntPtr.Zero) customController = null;
@@ -317,7 +317,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                  (int)IL2CPP.il2cpp_field_get_offset(controllerFieldPtr)) =
 							IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
@@ -333,12 +333,12 @@ public sealed partial class Player : global::Il2CppSystem.Object
 					get
 					{
 						return *(ElementAssignmentConflictInfo*)
-							(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+							(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 							        (int)IL2CPP.il2cpp_field_get_offset(elementFieldPtr));
 					}
 					set
 					{
-						*(ElementAssignmentConflictInfo*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+						*(ElementAssignmentConflictInfo*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 						                                        (int)IL2CPP.il2cpp_field_get_offset(elementFieldPtr)) = value;
 					}
 				}

@@ -445,7 +445,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The runtime returns the bool boxed. It is unboxed and copied out here.
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 
 				public unsafe ElementAssignmentConflictInfo Current
@@ -460,7 +460,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						// The struct also comes back boxed. Dereferencing it copies the value, so
 						// later MoveNext calls do not change a value already returned.
-						return *(ElementAssignmentConflictInfo*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+						return *(ElementAssignmentConflictInfo*)IL2CPP.il2cpp_object_unbox(intPtr);
 					}
 				}
 			}

@@ -22,12 +22,12 @@ namespace Rewired
 						{
 							// Address is object base plus the field offset looked up at runtime,
 							// so it follows the native layout rather than a fixed number.
-							IntPtr arg0 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ValueFieldInfoPtr));
+							IntPtr arg0 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ValueFieldInfoPtr));
 							return *(double*)arg0;
 						}
 						set
 						{
-							*(double*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ValueFieldInfoPtr)) = value;
+							*(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ValueFieldInfoPtr)) = value;
 						}
 					}
 				}

@@ -109,9 +109,9 @@ public sealed partial class Player : Il2CppSystem.Object
                     // looked up on each access. The NotNull call fails instead of dereferencing a
                     // zero base.
                     var intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             (int)IL2CPP.il2cpp_field_get_offset(EnumeratorPrimaryInfoFieldPtr));
-                    var intPtr2 = *(IntPtr*)(void*)intPtr;
+                    var intPtr2 = *(IntPtr*)intPtr;
                     Controller result;
                     // A zero native reference maps to null. Otherwise a new wrapper is made on
                     // every read, so two reads give equal pointers but not the same managed
@@ -126,7 +126,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // writes a zero reference.
                 set
                 {
-                    *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                (int)IL2CPP.il2cpp_field_get_offset(EnumeratorPrimaryInfoFieldPtr)) =
                         IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
@@ -139,15 +139,15 @@ public sealed partial class Player : Il2CppSystem.Object
                     // The native field is read as a 32-bit int. The offset must belong to an
                     // int-sized field for this read to be meaningful.
                     var intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             (int)IL2CPP.il2cpp_field_get_offset(StateFieldPtr));
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
                 // Writes the value straight into native memory. No range check is made here, so
                 // any int is accepted.
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             (int)IL2CPP.il2cpp_field_get_offset(StateFieldPtr)) =
                         value;
                 }
@@ -159,13 +159,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     // Same offset-based int access as State, on a separate field handle.
                     var intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             (int)IL2CPP.il2cpp_field_get_offset(EnumeratorPollIndexFieldPtr));
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             (int)IL2CPP.il2cpp_field_get_offset(EnumeratorPollIndexFieldPtr)) =
                         value;
                 }
@@ -178,9 +178,9 @@ public sealed partial class Player : Il2CppSystem.Object
                     // Reads the stored owner reference. A zero pointer yields null rather than an
                     // empty wrapper.
                     var intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             (int)IL2CPP.il2cpp_field_get_offset(OwnerFieldPtr));
-                    var intPtr2 = *(IntPtr*)(void*)intPtr;
+                    var intPtr2 = *(IntPtr*)intPtr;
                     ControllerHelper result;
                     if (intPtr2 == IntPtr.Zero)
                         result = null;
@@ -192,7 +192,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // change.
                 set
                 {
-                    *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                (int)IL2CPP.il2cpp_field_get_offset(OwnerFieldPtr)) =
                         IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
@@ -204,13 +204,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     // Plain 32-bit field access. The value is returned exactly as stored natively.
                     var intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             (int)IL2CPP.il2cpp_field_get_offset(ControllerTypeIdFieldPtr));
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             (int)IL2CPP.il2cpp_field_get_offset(ControllerTypeIdFieldPtr)) =
                         value;
                 }
@@ -223,9 +223,9 @@ public sealed partial class Player : Il2CppSystem.Object
                     // The list is wrapped through the IL2CPP generic interface type. The element
                     // type Joystick must match the native list's element type.
                     var intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             (int)IL2CPP.il2cpp_field_get_offset(JoysticksFieldPtr));
-                    var intPtr2 = *(IntPtr*)(void*)intPtr;
+                    var intPtr2 = *(IntPtr*)intPtr;
                     Il2CppSystem.Collections.Generic.IList<Joystick> result;
                     if (intPtr2 == IntPtr.Zero)
                         result = null;
@@ -237,7 +237,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // through either side are visible to both.
                 set
                 {
-                    *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                (int)IL2CPP.il2cpp_field_get_offset(JoysticksFieldPtr)) =
                         IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
@@ -250,13 +250,13 @@ public sealed partial class Player : Il2CppSystem.Object
                     // Position within the Joysticks list. Nothing here checks it against that
                     // list's count.
                     var intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             (int)IL2CPP.il2cpp_field_get_offset(JoystickIndexFieldPtr));
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             (int)IL2CPP.il2cpp_field_get_offset(JoystickIndexFieldPtr)) =
                         value;
                 }
@@ -268,13 +268,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     // Plain 32-bit field access, with no validation on either read or write.
                     var intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             (int)IL2CPP.il2cpp_field_get_offset(ReleaseSlotFieldPtr));
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             (int)IL2CPP.il2cpp_field_get_offset(ReleaseSlotFieldPtr)) =
                         value;
                 }
@@ -286,9 +286,9 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     // Same null-or-wrap rule as Joysticks, for the custom controller list.
                     var intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             (int)IL2CPP.il2cpp_field_get_offset(CustomControllersFieldPtr));
-                    var intPtr2 = *(IntPtr*)(void*)intPtr;
+                    var intPtr2 = *(IntPtr*)intPtr;
                     Il2CppSystem.Collections.Generic.IList<CustomController> result;
                     if (intPtr2 == IntPtr.Zero)
                         result = null;
@@ -300,7 +300,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // reference.
                 set
                 {
-                    *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                (int)IL2CPP.il2cpp_field_get_offset(CustomControllersFieldPtr)) =
                         IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
@@ -313,13 +313,13 @@ public sealed partial class Player : Il2CppSystem.Object
                     // Position within CustomControllers. Nothing here checks it against that
                     // list's bounds.
                     var intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             (int)IL2CPP.il2cpp_field_get_offset(CustomControllerIndexFieldPtr));
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             (int)IL2CPP.il2cpp_field_get_offset(CustomControllerIndexFieldPtr)) =
                         value;
                 }

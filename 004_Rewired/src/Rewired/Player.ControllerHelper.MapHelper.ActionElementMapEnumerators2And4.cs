@@ -181,7 +181,7 @@ namespace Rewired
                         // Dereferences the unboxed value directly; this relies on the
                         // raised-exception check above having passed, since a failed call leaves
                         // no boxed result to read.
-                        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+                        return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
                     }
                     public unsafe Rewired.ActionElementMap Current
                     {

@@ -23,12 +23,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer14));
-							return *(int*)(void*)intPtr;
+							IntPtr* intPtr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer14));
+							return *(int*)intPtr;
 						}
 						set
 						{
-							int* ptr = (int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer14));
+							int* ptr = (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer14));
 							*ptr = value;
 						}
 					}
@@ -41,8 +41,8 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maps));
-							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+							IntPtr* intPtr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maps));
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							Il2CppSystem.Collections.Generic.IList<ControllerMap> result;
 							// A zero pointer means the native field holds null, and it maps to a
 							// null wrapper rather than a wrapper around address zero.
@@ -60,7 +60,7 @@ namespace Rewired
 						{
 							// Uses the nullable pointer conversion, so assigning null stores zero
 							// into the native field instead of throwing.
-							IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maps));
+							IntPtr* ptr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Maps));
 							*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -73,12 +73,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
-							return *(int*)(void*)intPtr;
+							IntPtr* intPtr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
+							return *(int*)intPtr;
 						}
 						set
 						{
-							int* ptr = (int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
+							int* ptr = (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
 							*ptr = value;
 						}
 					}
@@ -89,8 +89,8 @@ namespace Rewired
 						{
 							// The object base must be non-null here, so reading from a wrapper
 							// whose native object is gone throws before any pointer arithmetic.
-							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Element));
-							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+							IntPtr* intPtr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Element));
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							ActionElementMap result;
 							if (intPtr2 == IntPtr.Zero)
 							{
@@ -104,7 +104,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Element));
+							IntPtr* ptr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Element));
 							*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -115,8 +115,8 @@ namespace Rewired
 						{
 							// Holds a native enumerator reference; a zero pointer comes back as
 							// null, so callers must check before advancing it.
-							IntPtr* intPtr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements));
-							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+							IntPtr* intPtr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements));
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
 							if (intPtr2 == IntPtr.Zero)
 							{
@@ -130,7 +130,7 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr* ptr = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements));
+							IntPtr* ptr = (IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements));
 							*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
@@ -275,7 +275,7 @@ namespace Rewired
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// A false result means the enumerator has no current item; Current should
 						// not be relied on after that.
-						return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+						return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 					}
 
 					public unsafe ActionElementMap Current

@@ -157,7 +157,7 @@ namespace Rewired
                         IntPtr exc = default(IntPtr);
                         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ActionElementMapSequence.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
-                        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
                     }
 
                     /// <summary>

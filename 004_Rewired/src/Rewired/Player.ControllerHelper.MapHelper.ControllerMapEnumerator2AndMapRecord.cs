@@ -107,7 +107,7 @@ namespace Rewired
 						// unboxing the returned object and dereferencing it as a bool. The
 						// exception check above must run first, because a call that threw gives no
 						// usable object to unbox.
-						return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+						return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 					}
 
 					/// <summary>
@@ -283,7 +283,7 @@ namespace Rewired
 									.NativeFieldInfoPtr_PrimaryLayout));
 							// The slot holds a raw pointer to a native MapLayout, or zero when no
 							// layout is set.
-							IntPtr value = *(IntPtr*)(void*)ptr;
+							IntPtr value = *(IntPtr*)ptr;
 							MapLayout result;
 							if (value == (IntPtr)0L)
 							{
@@ -305,7 +305,7 @@ namespace Rewired
 							// non-null wrapper stores the native object it wraps, so the record
 							// then shares that object rather than a copy.
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-							*(IntPtr*)(void*)intPtr = value2;
+							*(IntPtr*)intPtr = value2;
 						}
 					}
 
@@ -316,14 +316,14 @@ namespace Rewired
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Index));
-							return *(int*)(void*)ptr;
+							return *(int*)ptr;
 						}
 						set
 						{
 							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Index));
-							*(int*)(void*)num = value;
+							*(int*)num = value;
 						}
 					}
 
@@ -338,7 +338,7 @@ namespace Rewired
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_CurrentMap));
-							IntPtr value = *(IntPtr*)(void*)ptr;
+							IntPtr value = *(IntPtr*)ptr;
 							ControllerMap result;
 							if (value == (IntPtr)0L)
 							{
@@ -359,7 +359,7 @@ namespace Rewired
 							// Assigning a map wrapper shares its native object with this record.
 							// Later changes made through either side are visible to both.
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-							*(IntPtr*)(void*)intPtr = value2;
+							*(IntPtr*)intPtr = value2;
 						}
 					}
 
@@ -370,14 +370,14 @@ namespace Rewired
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Position));
-							return *(int*)(void*)ptr;
+							return *(int*)ptr;
 						}
 						set
 						{
 							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Position));
-							*(int*)(void*)num = value;
+							*(int*)num = value;
 						}
 					}
 
@@ -392,7 +392,7 @@ namespace Rewired
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Handle));
-							IntPtr value = *(IntPtr*)(void*)ptr;
+							IntPtr value = *(IntPtr*)ptr;
 							Player.ControllerHelper.ControllerMapHandle result;
 							if (value == (IntPtr)0L)
 							{
@@ -411,7 +411,7 @@ namespace Rewired
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Handle));
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-							*(IntPtr*)(void*)intPtr = value2;
+							*(IntPtr*)intPtr = value2;
 						}
 					}
 
@@ -422,14 +422,14 @@ namespace Rewired
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Limit));
-							return *(int*)(void*)ptr;
+							return *(int*)ptr;
 						}
 						set
 						{
 							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Limit));
-							*(int*)(void*)num = value;
+							*(int*)num = value;
 						}
 					}
 
@@ -440,14 +440,14 @@ namespace Rewired
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Step));
-							return *(int*)(void*)ptr;
+							return *(int*)ptr;
 						}
 						set
 						{
 							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Step));
-							*(int*)(void*)num = value;
+							*(int*)num = value;
 						}
 					}
 
@@ -462,7 +462,7 @@ namespace Rewired
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_SecondaryLayout));
-							IntPtr value = *(IntPtr*)(void*)ptr;
+							IntPtr value = *(IntPtr*)ptr;
 							MapLayout result;
 							if (value == (IntPtr)0L)
 							{
@@ -481,7 +481,7 @@ namespace Rewired
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_SecondaryLayout));
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-							*(IntPtr*)(void*)intPtr = value2;
+							*(IntPtr*)intPtr = value2;
 						}
 					}
 
@@ -492,14 +492,14 @@ namespace Rewired
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Offset));
-							return *(int*)(void*)ptr;
+							return *(int*)ptr;
 						}
 						set
 						{
 							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Offset));
-							*(int*)(void*)num = value;
+							*(int*)num = value;
 						}
 					}
 
@@ -510,14 +510,14 @@ namespace Rewired
 							IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Cursor));
-							return *(int*)(void*)ptr;
+							return *(int*)ptr;
 						}
 						set
 						{
 							IntPtr num = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)
 								IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.MapRecord<T>
 									.NativeFieldInfoPtr_Cursor));
-							*(int*)(void*)num = value;
+							*(int*)num = value;
 						}
 					}
 

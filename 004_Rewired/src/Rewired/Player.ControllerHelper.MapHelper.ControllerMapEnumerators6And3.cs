@@ -113,7 +113,7 @@ namespace Rewired
 						{
 							// The offset is queried on every access; it is fixed once the class is
 							// initialized.
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot1));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot1));
 							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 							// Each read wraps the pointer in a new managed object, so two reads of
 							// the same field give distinct wrappers for one native object.
@@ -123,7 +123,7 @@ namespace Rewired
 						{
 							// Writes the raw pointer straight into the field; null is stored as a
 							// zero pointer.
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot1));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot1));
 							*(IntPtr*)((void*)intPtr) = ((value == null) ? IntPtr.Zero : value.Pointer);
 						}
 					}
@@ -137,12 +137,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot2));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot2));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot2));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot2));
 							*(int*)((void*)intPtr) = value;
 						}
 					}
@@ -151,12 +151,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot3));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot3));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot3));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot3));
 							*(int*)((void*)intPtr) = value;
 						}
 					}
@@ -165,13 +165,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot4));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot4));
 							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 							return (intPtr2 == IntPtr.Zero) ? null : new MapHelper(intPtr2);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot4));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot4));
 							*(IntPtr*)((void*)intPtr) = ((value == null) ? IntPtr.Zero : value.Pointer);
 						}
 					}
@@ -180,14 +180,14 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot5));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot5));
 							// Reads the enum by its managed underlying size, which has to match
 							// the native field's width.
 							return *(ControllerType*)((void*)intPtr);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot5));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot5));
 							*(ControllerType*)((void*)intPtr) = value;
 						}
 					}
@@ -196,12 +196,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot6));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot6));
 							return *(ControllerType*)((void*)intPtr);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot6));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot6));
 							*(ControllerType*)((void*)intPtr) = value;
 						}
 					}
@@ -210,13 +210,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot7));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot7));
 							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 							return (intPtr2 == IntPtr.Zero) ? null : new ControllerMapHandle(intPtr2);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot7));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot7));
 							*(IntPtr*)((void*)intPtr) = ((value == null) ? IntPtr.Zero : value.Pointer);
 						}
 					}
@@ -229,12 +229,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot8));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot8));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot8));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot8));
 							*(int*)((void*)intPtr) = value;
 						}
 					}
@@ -246,12 +246,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot9));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot9));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot9));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot9));
 							*(int*)((void*)intPtr) = value;
 						}
 					}
@@ -260,13 +260,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot10));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot10));
 							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 							return (intPtr2 == IntPtr.Zero) ? null : new MapLayout(intPtr2);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot10));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot10));
 							*(IntPtr*)((void*)intPtr) = ((value == null) ? IntPtr.Zero : value.Pointer);
 						}
 					}
@@ -278,12 +278,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot11));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot11));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot11));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot11));
 							*(int*)((void*)intPtr) = value;
 						}
 					}
@@ -292,12 +292,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot12));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot12));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot12));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot12));
 							*(int*)((void*)intPtr) = value;
 						}
 					}

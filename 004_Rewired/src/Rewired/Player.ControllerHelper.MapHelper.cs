@@ -284,7 +284,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // Value-type results come back from the runtime boxed. The int is read by
                     // unboxing the returned object.
-                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
 
                 /// <summary>
@@ -324,7 +324,7 @@ namespace Rewired
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(results);
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.MethodInfoStoreGeneric_GetAllMaps_Public_Int32_List_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
 
                 /// <summary>
@@ -387,7 +387,7 @@ namespace Rewired
                     ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(results);
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
 
                 [CallerCount(0)]
@@ -400,7 +400,7 @@ namespace Rewired
                     ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(results);
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.MethodInfoStoreGeneric_GetAllMapsInCategory_Public_Int32_String_List_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
 
                 /// <summary>
@@ -468,7 +468,7 @@ namespace Rewired
                     ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(results);
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Rewired.Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Controller_String_List_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
 
                 /// <summary>
@@ -559,7 +559,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The bool result comes back boxed, like the int results, and is read by
                     // unboxing.
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
         }

@@ -26,7 +26,7 @@ namespace Rewired
 							// The field holds an object reference. The pointer is read straight
 							// from the instance, and a zero pointer yields null instead of a
 							// wrapper.
-							IntPtr intPtr = *(IntPtr*)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.controllerFieldPtr));
+							IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.controllerFieldPtr));
 							if (intPtr == IntPtr.Zero)
 							{
 								return null;
@@ -35,7 +35,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.controllerFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.controllerFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -49,7 +49,7 @@ namespace Rewired
 							// The struct lives inline inside the native object. Boxing copies it,
 							// so the returned wrapper is a snapshot: changing it never writes back
 							// into this enumerator. There is no setter for the same reason.
-							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)((void*)((byte*)(void*)base.Pointer + (ulong)((long)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.activePollingInfoFieldPtr))))));
+							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)((void*)((byte*)base.Pointer + (ulong)((long)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.activePollingInfoFieldPtr))))));
 						}
 					}
 
@@ -59,7 +59,7 @@ namespace Rewired
 						{
 							// Also a boxed copy of an inline struct. Read it again after MoveNext
 							// or PollOnce to see values those calls changed.
-							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)((void*)((byte*)(void*)base.Pointer + (ulong)((long)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.lastPollingInfoFieldPtr))))));
+							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)((void*)((byte*)base.Pointer + (ulong)((long)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.lastPollingInfoFieldPtr))))));
 						}
 					}
 
@@ -73,7 +73,7 @@ namespace Rewired
 						{
 							// The stored native enumerator reference. Null means no enumerator is
 							// set.
-							IntPtr intPtr = *(IntPtr*)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.nativePollingInfosFieldPtr));
+							IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.nativePollingInfosFieldPtr));
 							if (intPtr == IntPtr.Zero)
 							{
 								return null;
@@ -82,7 +82,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.nativePollingInfosFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.nativePollingInfosFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -153,7 +153,7 @@ namespace Rewired
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// The runtime returns value-type results boxed. The bool is read out of
 						// the box, so the returned pointer has to be a boxed bool.
-						return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+						return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 					}
 
 					public unsafe int Priority
@@ -175,7 +175,7 @@ namespace Rewired
 						{
 							// This is a back reference to the owning PollingHelper. Each read
 							// builds a new wrapper around the same native pointer.
-							IntPtr intPtr = *(IntPtr*)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.helperFieldPtr));
+							IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.helperFieldPtr));
 							if (intPtr == IntPtr.Zero)
 							{
 								return null;
@@ -184,7 +184,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)((byte*)(void*)base.Pointer + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.helperFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)base.Pointer + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.helperFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -322,7 +322,7 @@ namespace Rewired
 							// Also a boxed copy. It reads a different inline field from
 							// PollingInfo and LastPollingInfo, so the three can hold different
 							// values at the same moment.
-							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)((void*)((byte*)(void*)base.Pointer + (ulong)((long)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.pollingInfoFieldPtr))))));
+							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)((void*)((byte*)base.Pointer + (ulong)((long)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator2.pollingInfoFieldPtr))))));
 						}
 					}
 

@@ -48,7 +48,7 @@ namespace Rewired
                             // The int is read straight from native memory with no range check. The
                             // setter below writes to the same slot, and the native code sees the
                             // change at once.
-                            return *(int*)(void*)intPtr;
+                            return *(int*)intPtr;
                         }
                         set
                         {
@@ -65,7 +65,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_PollingDelay));
-                            return *(int*)(void*)intPtr;
+                            return *(int*)intPtr;
                         }
                         set
                         {
@@ -84,7 +84,7 @@ namespace Rewired
                             // This slot holds a reference, so the pointer stored there is read
                             // first and only then wrapped.
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_LinkedHelper));
-                            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             // A zero pointer becomes null instead of a wrapper around address
                             // zero. Callers must handle null.
                             return (intPtr2 == IntPtr.Zero) ? (null) : (new ControllerHelper.PollingHelper(intPtr2));
@@ -106,7 +106,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_Controllers8));
-                            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             // Returns null when the list field is unset. Otherwise a new wrapper
                             // is built on each read, so two reads give equal pointers but distinct
                             // wrapper objects.
@@ -129,7 +129,7 @@ namespace Rewired
                             // The value lives in its own field and is not derived from
                             // Controllers8 here, so writing it does not resize or check the list.
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_ControllerCount));
-                            return *(int*)(void*)intPtr;
+                            return *(int*)intPtr;
                         }
                         set
                         {
@@ -146,7 +146,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_PollingFlags));
-                            return *(int*)(void*)intPtr;
+                            return *(int*)intPtr;
                         }
                         set
                         {
@@ -197,7 +197,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_InfoEnumerator));
-                            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             // A zero pointer means no inner enumerator is stored and maps to null.
                             return (intPtr2 == IntPtr.Zero) ? (null) : (new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr2));
                         }
@@ -358,7 +358,7 @@ namespace Rewired
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // Unboxing is safe only because the exception check above has already
                         // thrown whenever the invoke failed.
-                        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
                     }
 
                     #endregion

@@ -177,12 +177,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex));
-						return *(int*)(void*)intPtr;
+						return *(int*)intPtr;
 					}
 					set
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex));
-						*(int*)(void*)intPtr = value;
+						*(int*)intPtr = value;
 					}
 				}
 
@@ -191,12 +191,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldPollInterval));
-						return *(int*)(void*)intPtr;
+						return *(int*)intPtr;
 					}
 					set
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldPollInterval));
-						*(int*)(void*)intPtr = value;
+						*(int*)intPtr = value;
 					}
 				}
 
@@ -209,7 +209,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextHelper));
-						IntPtr value = *(IntPtr*)(void*)intPtr;
+						IntPtr value = *(IntPtr*)intPtr;
 						if (value != IntPtr.Zero)
 						{
 							return new PollingHelper(value);
@@ -219,7 +219,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextHelper));
-						*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -228,12 +228,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldStateIndex));
-						return *(int*)(void*)intPtr;
+						return *(int*)intPtr;
 					}
 					set
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeFieldStateIndex));
-						*(int*)(void*)intPtr = value;
+						*(int*)intPtr = value;
 					}
 				}
 
@@ -242,12 +242,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SampleCount));
-						return *(int*)(void*)intPtr;
+						return *(int*)intPtr;
 					}
 					set
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SampleCount));
-						*(int*)(void*)intPtr = value;
+						*(int*)intPtr = value;
 					}
 				}
 
@@ -256,7 +256,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller));
-						IntPtr value = *(IntPtr*)(void*)intPtr;
+						IntPtr value = *(IntPtr*)intPtr;
 						if (value != IntPtr.Zero)
 						{
 							return new CustomController(value);
@@ -266,7 +266,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller));
-						*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -305,7 +305,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(extraFieldPtr));
-						IntPtr value = *(IntPtr*)(void*)intPtr;
+						IntPtr value = *(IntPtr*)intPtr;
 						if (value != IntPtr.Zero)
 						{
 							return new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(value);
@@ -315,7 +315,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(extraFieldPtr));
-						*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 			}

@@ -23,7 +23,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_Joysticks)));
-						IntPtr ptr = *(IntPtr*)(void*)intPtr;
+						IntPtr ptr = *(IntPtr*)intPtr;
 						Il2CppSystem.Collections.Generic.IList<Joystick> result;
 						// A zero reference maps to null so callers never hold a wrapper over a
 						// null pointer.
@@ -42,7 +42,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					[CallerCount(0)]
 					set
 					{
-						*(IntPtr*)(void*)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_Joysticks))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_Joysticks))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -55,12 +55,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_PollCount2)));
-						return *(int*)(void*)intPtr;
+						return *(int*)intPtr;
 					}
 					[CallerCount(0)]
 					set
 					{
-						*(int*)(void*)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_PollCount2))) = value;
+						*(int*)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_PollCount2))) = value;
 					}
 				}
 
@@ -70,12 +70,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_PollCount)));
-						return *(int*)(void*)intPtr;
+						return *(int*)intPtr;
 					}
 					[CallerCount(0)]
 					set
 					{
-						*(int*)(void*)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_PollCount))) = value;
+						*(int*)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_PollCount))) = value;
 					}
 				}
 
@@ -117,7 +117,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_PollingInfoEnumerator)));
-						IntPtr ptr = *(IntPtr*)(void*)intPtr;
+						IntPtr ptr = *(IntPtr*)intPtr;
 						Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 						if (ptr == IntPtr.Zero)
 						{
@@ -133,7 +133,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					[CallerCount(0)]
 					set
 					{
-						*(IntPtr*)(void*)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_PollingInfoEnumerator))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingEnumerator.NativeFieldInfoPtr_PollingInfoEnumerator))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 			}

@@ -27,7 +27,7 @@ namespace Rewired
       // hold a boxed bool.
       Il2CppException.RaiseExceptionIfNecessary(intPtr);
       // The runtime returns value types boxed, and unboxing yields a pointer to the bool.
-      return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+      return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     [CallerCount(0)]

@@ -177,14 +177,14 @@ public sealed partial class Player : Il2CppSystem.Object
                         // This reads a raw 32-bit int at the field offset, with no range check.
                         // Any value the native side stored comes back unchanged.
                         IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeStateFieldPtr));
-                        return *(int*)(void*)ptr;
+                        return *(int*)ptr;
                     }
                     set
                     {
                         // The write goes straight into native memory. The native code sees the new
                         // value on its next read.
                         IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeStateFieldPtr));
-                        *(int*)(void*)ptr = value;
+                        *(int*)ptr = value;
                     }
                 }
 
@@ -193,12 +193,12 @@ public sealed partial class Player : Il2CppSystem.Object
                     get
                     {
                         IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeVZcaFieldPtr));
-                        return *(int*)(void*)ptr;
+                        return *(int*)ptr;
                     }
                     set
                     {
                         IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeVZcaFieldPtr));
-                        *(int*)(void*)ptr = value;
+                        *(int*)ptr = value;
                     }
                 }
 
@@ -209,7 +209,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOwnerFieldPtr));
                         // A reference field holds a native object pointer. Zero means the field is
                         // empty.
-                        IntPtr intPtr = *(IntPtr*)(void*)ptr;
+                        IntPtr intPtr = *(IntPtr*)ptr;
                         // Each read makes a fresh wrapper around the same native object. Compare
                         // the native pointers, not the managed references.
                         return (!(intPtr == IntPtr.Zero)) ? new Player.ControllerHelper.PollingHelper(intPtr) : null;
@@ -218,7 +218,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // getter turns back into null.
                     set
                     {
-                        *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOwnerFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOwnerFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
 
@@ -227,12 +227,12 @@ public sealed partial class Player : Il2CppSystem.Object
                     get
                     {
                         IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAjiUFieldPtr));
-                        return *(int*)(void*)ptr;
+                        return *(int*)ptr;
                     }
                     set
                     {
                         IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAjiUFieldPtr));
-                        *(int*)(void*)ptr = value;
+                        *(int*)ptr = value;
                     }
                 }
 
@@ -241,12 +241,12 @@ public sealed partial class Player : Il2CppSystem.Object
                     get
                     {
                         IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeCounterFieldPtr));
-                        return *(int*)(void*)ptr;
+                        return *(int*)ptr;
                     }
                     set
                     {
                         IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeCounterFieldPtr));
-                        *(int*)(void*)ptr = value;
+                        *(int*)ptr = value;
                     }
                 }
 
@@ -255,14 +255,14 @@ public sealed partial class Player : Il2CppSystem.Object
                     get
                     {
                         IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAuxFieldPtr1));
-                        IntPtr intPtr = *(IntPtr*)(void*)ptr;
+                        IntPtr intPtr = *(IntPtr*)ptr;
                         return (!(intPtr == IntPtr.Zero)) ? new Joystick(intPtr) : null;
                     }
                     // Same rule as the HelperRef setter: a null value stores zero, and the next
                     // read of ActiveJoystick gives null.
                     set
                     {
-                        *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAuxFieldPtr1)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeAuxFieldPtr1)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
 
@@ -293,7 +293,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     get
                     {
                         IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOKqpFieldPtr));
-                        IntPtr intPtr = *(IntPtr*)(void*)ptr;
+                        IntPtr intPtr = *(IntPtr*)ptr;
                         // A zero field gives null. Callers must check for null before calling
                         // MoveNext on the result.
                         return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr) : null;
@@ -302,7 +302,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // releases or disposes the previous one.
                     set
                     {
-                        *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOKqpFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                        *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.PollingInfoIterator.nativeOKqpFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                     }
                 }
             }

@@ -345,7 +345,7 @@ namespace Rewired
 					{
 						// The field offset is measured from the start of the native object, so it
 						// is added to the object pointer, not to the wrapper.
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis2D.Definition.firstAxisDefinitionFieldPtr));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis2D.Definition.firstAxisDefinitionFieldPtr));
 						IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
 						PlayerController.Axis.Definition result;
 						if (intPtr2 == IntPtr.Zero)
@@ -362,7 +362,7 @@ namespace Rewired
 					// zero.
 					set
 					{
-						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis2D.Definition.firstAxisDefinitionFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis2D.Definition.firstAxisDefinitionFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -373,7 +373,7 @@ namespace Rewired
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis2D.Definition.secondAxisDefinitionFieldPtr));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis2D.Definition.secondAxisDefinitionFieldPtr));
 						IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
 						PlayerController.Axis.Definition result;
 						if (intPtr2 == IntPtr.Zero)
@@ -388,7 +388,7 @@ namespace Rewired
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis2D.Definition.secondAxisDefinitionFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.Axis2D.Definition.secondAxisDefinitionFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 

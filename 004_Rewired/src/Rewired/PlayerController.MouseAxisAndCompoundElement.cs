@@ -14,7 +14,7 @@ public partial class PlayerController : Il2CppSystem.Object {
 					// The field is read at this object's base address plus the offset the runtime
 					// reports for the field. The cached field pointer from the static constructor
 					// must be set before this runs.
-					nint il2CppClass = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Axis.Definition.NativeFieldInfoPtr_absoluteToRelativeSensitivity));
+					nint il2CppClass = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Axis.Definition.NativeFieldInfoPtr_absoluteToRelativeSensitivity));
 					// Reads the float in place, with no call into native code, so no native getter
 					// logic or exception check applies.
 					return *(float*)il2CppClass;
@@ -23,7 +23,7 @@ public partial class PlayerController : Il2CppSystem.Object {
 				{
 					// Writes straight into native memory. Any validation a native setter might
 					// perform is bypassed.
-					nint il2CppClass = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Axis.Definition.NativeFieldInfoPtr_absoluteToRelativeSensitivity));
+					nint il2CppClass = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Axis.Definition.NativeFieldInfoPtr_absoluteToRelativeSensitivity));
 					*(float*)il2CppClass = value;
 				}
 			}
@@ -69,7 +69,7 @@ public partial class PlayerController : Il2CppSystem.Object {
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A native float return comes back boxed, so the result is read out of the unboxed
 				// payload; a failed call has already thrown on the line above.
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(e);
+				return *(float*)IL2CPP.il2cpp_object_unbox(e);
 			}
 		}
 		static MouseAxis()
@@ -212,7 +212,7 @@ public partial class PlayerController : Il2CppSystem.Object {
 				IntPtr e = IL2CPP.il2cpp_runtime_invoke(PlayerController.CompoundElement.NativeMethodInfoPtr_get_elementCount_Internal_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The Int32 result arrives boxed and is unboxed in place.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(e);
+				return *(int*)IL2CPP.il2cpp_object_unbox(e);
 			}
 		}
 		[CallerCount(1)]
@@ -265,7 +265,7 @@ public partial class PlayerController : Il2CppSystem.Object {
 			{
 				// Same offset read as other instance fields. The field holds a reference, so the
 				// slot contains a native object pointer.
-				nint il2CppClass = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.CompoundElement.NativeFieldInfoPtr_Elements));
+				nint il2CppClass = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.CompoundElement.NativeFieldInfoPtr_Elements));
 				nint a = *(nint*)il2CppClass;
 				Il2CppSystem.Collections.Generic.List<PlayerController.Element> result;
 				// A zero pointer means the native list is unset, so null is returned rather than a
@@ -286,7 +286,7 @@ public partial class PlayerController : Il2CppSystem.Object {
 			{
 				// Stores the raw pointer of the value, and a null value stores zero. This write
 				// goes straight into the field without a write barrier or any other native logic.
-				nint il2CppClass = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.CompoundElement.NativeFieldInfoPtr_Elements));
+				nint il2CppClass = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.CompoundElement.NativeFieldInfoPtr_Elements));
 				*(nint*)il2CppClass = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}

@@ -285,7 +285,7 @@ namespace Rewired
 					// The native call returns the float boxed, so the result must be unboxed and
 					// read as a float; reading the returned pointer itself would give an address,
 					// not the rate.
-					return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
+					return *(float*)IL2CPP.il2cpp_object_unbox(result);
 				}
 			}
 
@@ -301,7 +301,7 @@ namespace Rewired
 					// would skip any override.
 					IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerController.MouseWheelAxis.NativeMethodInfoPtr_get_value_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
-					return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
+					return *(float*)IL2CPP.il2cpp_object_unbox(result);
 				}
 			}
 
@@ -325,7 +325,7 @@ namespace Rewired
 				IntPtr zero = IntPtr.Zero;
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerController.MouseWheelAxis.NativeMethodInfoPtr_ComputeRepeatRate_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
+				return *(float*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			[CallerCount(0)]

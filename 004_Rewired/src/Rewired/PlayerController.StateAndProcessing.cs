@@ -18,14 +18,14 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reads the int in place at the field's offset within the native object; nothing
 				// is cached, so every read sees the current native value.
-				return *(int*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ActiveIndex));
+				return *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ActiveIndex));
 			}
 			set
 			{
 				// The write goes straight into native memory with no range check, so any int is
 				// stored as given.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(int*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ActiveIndex)) = value;
+				*(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ActiveIndex)) = value;
 			}
 		}
 
@@ -36,12 +36,12 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reads one byte as a C# bool; the native field is expected to hold a bool.
-				return *(bool*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_IsActive));
+				return *(bool*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_IsActive));
 			}
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(bool*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_IsActive)) = value;
+				*(bool*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_IsActive)) = value;
 			}
 		}
 
@@ -53,12 +53,12 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Raw int read, same rules as ActiveIndex; the value is not checked against the
 				// buffer sizes.
-				return *(int*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_SlotCount));
+				return *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_SlotCount));
 			}
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(int*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_SlotCount)) = value;
+				*(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_SlotCount)) = value;
 			}
 		}
 
@@ -70,7 +70,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The field holds a reference to a native list; a zero pointer means no list is
 				// set.
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.nativeFieldInfoPtr4));
+				IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.nativeFieldInfoPtr4));
 				// Returns null for an unset list, otherwise a new wrapper around the same native
 				// list, so changes made through the wrapper show up on the native side.
 				return (intPtr == IntPtr.Zero) ? null : new AList<PlayerController.Element>(intPtr);
@@ -79,7 +79,7 @@ namespace Rewired
 			{
 				// Stores the native pointer of value; assigning null clears the field.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.nativeFieldInfoPtr4)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.nativeFieldInfoPtr4)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace Rewired
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ButtonBuffer));
+				IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ButtonBuffer));
 				// Same null handling as ElementBuffer: zero becomes null, otherwise a fresh
 				// wrapper each call.
 				return (intPtr == IntPtr.Zero) ? null : new AList<PlayerController.Button>(intPtr);
@@ -97,7 +97,7 @@ namespace Rewired
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ButtonBuffer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ButtonBuffer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -107,7 +107,7 @@ namespace Rewired
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.nativeFieldInfoPtr6));
+				IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.nativeFieldInfoPtr6));
 				// Same null handling as the other buffers; each read allocates a new wrapper, so
 				// compare contents, not wrapper identity.
 				return (intPtr == IntPtr.Zero) ? null : new AList<PlayerController.Axis>(intPtr);
@@ -115,7 +115,7 @@ namespace Rewired
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.nativeFieldInfoPtr6)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.nativeFieldInfoPtr6)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 

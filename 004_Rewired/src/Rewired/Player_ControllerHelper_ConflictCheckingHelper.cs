@@ -75,7 +75,7 @@ namespace Rewired
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						// il2cpp_runtime_invoke returns value types boxed, so the enum is copied
 						// out of the box.
-						return *(ControllerType*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+						return *(ControllerType*)IL2CPP.il2cpp_object_unbox(ptr);
 					}
 				}
 
@@ -88,7 +88,7 @@ namespace Rewired
 						IntPtr exc = default(IntPtr);
 						IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Count_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
-						return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+						return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 					}
 				}
 
@@ -105,7 +105,7 @@ namespace Rewired
 					IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Contains_Public_Abstract_Virtual_New_Boolean_Controller_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The native bool is read as one byte, and any nonzero value counts as true.
-					return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(ptr2) != 0;
+					return *(sbyte*)IL2CPP.il2cpp_object_unbox(ptr2) != 0;
 				}
 
 				[CallerCount(0)]
@@ -155,7 +155,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The index is passed through exactly as the native method returns it. Any
 					// "not found" value comes from the native side.
-					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+					return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
 				}
 
 				[CallerCount(0)]
@@ -167,7 +167,7 @@ namespace Rewired
 					*ptr = IL2CPP.ManagedStringToIl2Cpp(a);
 					IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IndexOfTag_Public_Abstract_Virtual_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+					return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
 				}
 
 				[CallerCount(0)]

@@ -66,7 +66,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(currentPollingInfoPtr));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(currentPollingInfoPtr));
 							// The box is made with the ControllerPollingInfo class pointer, so
 							// that type's own static setup must already have run, or the class
 							// pointer is zero.
@@ -78,17 +78,17 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 							// Reads a 32-bit int in place; the field must really be 4 bytes wide
 							// on the native side or neighbouring data is read.
-							return *(int*)(void*)intPtr;
+							return *(int*)intPtr;
 						}
 						set
 						{
 							// Writes straight into native memory with no range check, so any int,
 							// negative ones included, is stored as given.
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
-							*(int*)(void*)intPtr = value;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -96,13 +96,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(stepPtr));
-							return *(int*)(void*)intPtr;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(stepPtr));
+							return *(int*)intPtr;
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(stepPtr));
-							*(int*)(void*)intPtr = value;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(stepPtr));
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -110,8 +110,8 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
-							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							// A zero native reference maps to null instead of a wrapper around
 							// address zero.
 							return (intPtr2 != IntPtr.Zero) ? new PollingHelper(intPtr2) : null;
@@ -120,8 +120,8 @@ namespace Rewired
 						{
 							// Writes the raw native pointer straight into the field; assigning
 							// null stores zero.
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
-							*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
+							*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -129,13 +129,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(pollCountPtr));
-							return *(int*)(void*)intPtr;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(pollCountPtr));
+							return *(int*)intPtr;
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(pollCountPtr));
-							*(int*)(void*)intPtr = value;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(pollCountPtr));
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -143,13 +143,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attempt));
-							return *(int*)(void*)intPtr;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attempt));
+							return *(int*)intPtr;
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attempt));
-							*(int*)(void*)intPtr = value;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attempt));
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -157,14 +157,14 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(controllerPtr));
-							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(controllerPtr));
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							return (intPtr2 != IntPtr.Zero) ? new CustomController(intPtr2) : null;
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(controllerPtr));
-							*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(controllerPtr));
+							*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -172,7 +172,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousPollingInfo));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousPollingInfo));
 							// Like CurrentPollingInfo, this returns a boxed copy taken at the
 							// moment of the read.
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
@@ -183,7 +183,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialPollingInfo));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialPollingInfo));
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
 						}
 					}
@@ -192,16 +192,16 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
-							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							// The wrapper is built over whatever object the field holds; a zero
 							// field gives null.
 							return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr2) : null;
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
-							*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
+							*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 				}
@@ -289,7 +289,7 @@ namespace Rewired
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						// The result comes back boxed, so it is unboxed and read as a bool; a
 						// native exception has already been thrown above, before this read.
-						return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+						return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 					}
 				}
 			}

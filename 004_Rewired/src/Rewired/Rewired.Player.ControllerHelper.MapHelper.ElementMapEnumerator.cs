@@ -93,7 +93,7 @@ namespace Rewired
                         // The native call returns a boxed bool, so the value is read by unboxing;
                         // this relies on a non-null result, which a bool-returning method
                         // supplies.
-                        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(__result);
+                        return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
                     }
 
                     /// <summary>

@@ -20,11 +20,11 @@ namespace Rewired
 							// object's base address plus the field offset that the runtime reports
 							// for this field. Il2CppObjectBaseToPtrNotNull throws on a wrapper
 							// with no native object, so no read happens through a null pointer.
-							return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrSortOrder));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrSortOrder));
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrSortOrder)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrSortOrder)) = value;
 						}
 					}
 
@@ -34,7 +34,7 @@ namespace Rewired
 						{
 							// The field holds a raw native reference. A zero pointer maps to null
 							// instead of to a wrapper around nothing.
-							IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrControllerMaps));
+							IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrControllerMaps));
 							Il2CppSystem.Collections.Generic.IList<ControllerMap> result;
 							if (value == IntPtr.Zero)
 							{
@@ -53,7 +53,7 @@ namespace Rewired
 						// null stores a zero pointer and clears the native field.
 						set
 						{
-							*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrControllerMaps)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrControllerMaps)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -64,11 +64,11 @@ namespace Rewired
 							// Like SortOrder, this reads and writes native memory directly.
 							// Neither accessor checks the value, so any int, negative included, is
 							// stored as given.
-							return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrElementCount));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrElementCount));
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrElementCount)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrElementCount)) = value;
 						}
 					}
 
@@ -78,7 +78,7 @@ namespace Rewired
 						{
 							// A zero pointer gives null, so callers must check the result before
 							// use.
-							IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrActionElement));
+							IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrActionElement));
 							ActionElementMap result;
 							if (value == IntPtr.Zero)
 							{
@@ -92,7 +92,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrActionElement)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrActionElement)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -102,7 +102,7 @@ namespace Rewired
 						{
 							// Whatever enumerator this field holds is wrapped but never advanced
 							// or reset here. Stepping it is left to the caller.
-							IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrActionElementEnumerator));
+							IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrActionElementEnumerator));
 							Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
 							if (value == IntPtr.Zero)
 							{
@@ -116,7 +116,7 @@ namespace Rewired
 						}
 						set
 						{
-							*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrActionElementEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3.nativeFieldInfoPtrActionElementEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 				}
@@ -247,7 +247,7 @@ namespace Rewired
 						// The native bool comes back boxed, so it is unboxed and read in place.
 						// This relies on the exception check above: a failed call has no box to
 						// read, and unboxing then would dereference an invalid pointer.
-						return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+						return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 					}
 
 					public unsafe ActionElementMap CurrentActionElement
