@@ -42,7 +42,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // il2cpp_object_unbox returns a pointer to the value inside the boxed object,
                     // so the read copies exactly four bytes as an int.
-                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -58,7 +58,7 @@ namespace Rewired
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_ignoreInputWhenAppNotInFocus_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // Reads one byte from the box. Any nonzero byte counts as true.
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -73,7 +73,7 @@ namespace Rewired
                     IntPtr* exc = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_android_supportUnknownGamepads_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -91,7 +91,7 @@ namespace Rewired
                     // The enum is read with its managed underlying size. If the managed and native
                     // enum declarations ever differ in width, this read returns the wrong value
                     // without any error.
-                    return *(DeadZone2DType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(DeadZone2DType*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -108,7 +108,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The same width rule applies as for the dead-zone type: the managed enum must
                     // match the native declaration byte for byte.
-                    return *(AxisSensitivity2DType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(AxisSensitivity2DType*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -125,7 +125,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The value is read through the managed AxisSensitivityType layout, so a
                     // change to that enum's underlying type breaks this read without any warning.
-                    return *(AxisSensitivityType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(AxisSensitivityType*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -140,7 +140,7 @@ namespace Rewired
                     IntPtr* exc = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_force4WayHats_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -158,7 +158,7 @@ namespace Rewired
                     // Copies four bytes as a float. NaN or infinity from the native side passes
                     // through unchanged, so callers that clamp or compare against this value
                     // should allow for that.
-                    return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -175,7 +175,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The same float read as the absolute dead zone. No range is enforced here;
                     // the value comes back as stored natively.
-                    return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -194,7 +194,7 @@ namespace Rewired
                     IntPtr* exc = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_activateActionButtonsOnNegativeValue_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -211,7 +211,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The enum width must match the native declaration, as for the other
                     // enum-typed settings.
-                    return *(ThrottleCalibrationMode*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(ThrottleCalibrationMode*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -226,7 +226,7 @@ namespace Rewired
                     IntPtr* exc = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_deferControllerConnectedEventsOnStart_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -245,7 +245,7 @@ namespace Rewired
                     IntPtr* exc = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_autoAssignJoysticks_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -262,7 +262,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // No bounds are applied on this side. A zero or negative value is returned
                     // exactly as the native config holds it.
-                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -277,7 +277,7 @@ namespace Rewired
                     IntPtr* exc = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_distributeJoysticksEvenly_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -292,7 +292,7 @@ namespace Rewired
                     IntPtr* exc = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_assignJoysticksToPlayingPlayersOnly_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -307,7 +307,7 @@ namespace Rewired
                     IntPtr* exc = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_reassignJoystickToPreviousOwnerOnReconnect_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -324,7 +324,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // LogLevelFlags is read as a whole value, so combined bits come back intact.
                     // Test individual levels with bitwise checks, not equality.
-                    return *(LogLevelFlags*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(LogLevelFlags*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
         }

@@ -125,13 +125,13 @@ namespace Rewired
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_ConflictInfo);
 							// A raw read of the bytes at that address, so the managed struct
 							// layout must match the native one byte for byte.
-							return *(ElementAssignmentConflictInfo*)(void*)intPtr;
+							return *(ElementAssignmentConflictInfo*)intPtr;
 						}
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_ConflictInfo);
-							*(ElementAssignmentConflictInfo*)(void*)intPtr = value;
+							*(ElementAssignmentConflictInfo*)intPtr = value;
 						}
 					}
 
@@ -145,13 +145,13 @@ namespace Rewired
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_ConflictIndex);
-							return *(int*)(void*)intPtr;
+							return *(int*)intPtr;
 						}
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_ConflictIndex);
-							*(int*)(void*)intPtr = value;
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -161,13 +161,13 @@ namespace Rewired
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_ElementCount);
-							return *(int*)(void*)intPtr;
+							return *(int*)intPtr;
 						}
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_ElementCount);
-							*(int*)(void*)intPtr = value;
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -181,13 +181,13 @@ namespace Rewired
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_PrimaryCheck);
-							return *(ElementAssignmentConflictCheck*)(void*)intPtr;
+							return *(ElementAssignmentConflictCheck*)intPtr;
 						}
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_PrimaryCheck);
-							*(ElementAssignmentConflictCheck*)(void*)intPtr = value;
+							*(ElementAssignmentConflictCheck*)intPtr = value;
 						}
 					}
 
@@ -197,13 +197,13 @@ namespace Rewired
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_SecondaryCheck);
-							return *(ElementAssignmentConflictCheck*)(void*)intPtr;
+							return *(ElementAssignmentConflictCheck*)intPtr;
 						}
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_SecondaryCheck);
-							*(ElementAssignmentConflictCheck*)(void*)intPtr = value;
+							*(ElementAssignmentConflictCheck*)intPtr = value;
 						}
 					}
 
@@ -219,13 +219,13 @@ namespace Rewired
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_IsResolved);
 							// Reads the byte as signed and compares it with zero, so every nonzero
 							// pattern, including negative values, counts as true.
-							return *(sbyte*)(void*)intPtr != 0;
+							return *(sbyte*)intPtr != 0;
 						}
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_IsResolved);
-							*(bool*)(void*)intPtr = value;
+							*(bool*)intPtr = value;
 						}
 					}
 
@@ -235,13 +235,13 @@ namespace Rewired
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_IsPending);
-							return *(sbyte*)(void*)intPtr != 0;
+							return *(sbyte*)intPtr != 0;
 						}
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_IsPending);
-							*(bool*)(void*)intPtr = value;
+							*(bool*)intPtr = value;
 						}
 					}
 
@@ -251,13 +251,13 @@ namespace Rewired
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_IsSwapped);
-							return *(sbyte*)(void*)intPtr != 0;
+							return *(sbyte*)intPtr != 0;
 						}
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_IsSwapped);
-							*(bool*)(void*)intPtr = value;
+							*(bool*)intPtr = value;
 						}
 					}
 
@@ -267,13 +267,13 @@ namespace Rewired
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_IsLocked);
-							return *(sbyte*)(void*)intPtr != 0;
+							return *(sbyte*)intPtr != 0;
 						}
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_IsLocked);
-							*(bool*)(void*)intPtr = value;
+							*(bool*)intPtr = value;
 						}
 					}
 
@@ -283,13 +283,13 @@ namespace Rewired
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_IsValid);
-							return *(sbyte*)(void*)intPtr != 0;
+							return *(sbyte*)intPtr != 0;
 						}
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_IsValid);
-							*(bool*)(void*)intPtr = value;
+							*(bool*)intPtr = value;
 						}
 					}
 
@@ -299,13 +299,13 @@ namespace Rewired
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_IsEnabled);
-							return *(sbyte*)(void*)intPtr != 0;
+							return *(sbyte*)intPtr != 0;
 						}
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_IsEnabled);
-							*(bool*)(void*)intPtr = value;
+							*(bool*)intPtr = value;
 						}
 					}
 
@@ -321,7 +321,7 @@ namespace Rewired
 							intPtr = (IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2.NativeFieldInfoPtr_Players6);
 							// Loads the object pointer stored in the field, one extra step beyond
 							// the value-type fields above.
-							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							// A zero pointer yields null instead of a wrapper around address zero.
 							if (intPtr2 != IntPtr.Zero)
 							{
@@ -338,7 +338,7 @@ namespace Rewired
 							// Turns the managed wrapper into its native pointer. The pointer is
 							// then stored raw into the field.
 							IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-							*(IntPtr*)(void*)intPtr = intPtr2;
+							*(IntPtr*)intPtr = intPtr2;
 						}
 					}
 				}

@@ -24,13 +24,13 @@ namespace Rewired
 							// place, so every read sees the current native value and nothing is
 							// cached on the managed side.
 							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_IsInputConflicting);
-							return *(bool*)(void*)fieldPtr;
+							return *(bool*)fieldPtr;
 						}
 						// Writes go straight into native memory, and the native code sees the new
 						// value on its next read of this field.
 						set
 						{
-							*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_IsInputConflicting)) = value;
+							*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_IsInputConflicting)) = value;
 						}
 					}
 
@@ -39,11 +39,11 @@ namespace Rewired
 						get
 						{
 							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.enumeratorFieldPtr13);
-							return *(bool*)(void*)fieldPtr;
+							return *(bool*)fieldPtr;
 						}
 						set
 						{
-							*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.enumeratorFieldPtr13)) = value;
+							*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.enumeratorFieldPtr13)) = value;
 						}
 					}
 
@@ -52,11 +52,11 @@ namespace Rewired
 						get
 						{
 							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_IsButtonConflicting);
-							return *(bool*)(void*)fieldPtr;
+							return *(bool*)fieldPtr;
 						}
 						set
 						{
-							*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_IsButtonConflicting)) = value;
+							*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_IsButtonConflicting)) = value;
 						}
 					}
 
@@ -65,11 +65,11 @@ namespace Rewired
 						get
 						{
 							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_IsMapConflicting);
-							return *(bool*)(void*)fieldPtr;
+							return *(bool*)fieldPtr;
 						}
 						set
 						{
-							*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_IsMapConflicting)) = value;
+							*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_IsMapConflicting)) = value;
 						}
 					}
 
@@ -82,7 +82,7 @@ namespace Rewired
 						get
 						{
 							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_Players4);
-							IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
+							IntPtr valuePtr = *(IntPtr*)fieldPtr;
 							// A zero pointer maps to null. Any other pointer gets a new wrapper on
 							// each read, so two reads can return different managed objects for the
 							// same native list. Compare the underlying pointers, not the wrapper
@@ -93,7 +93,7 @@ namespace Rewired
 						// null stores zero, which clears the field.
 						set
 						{
-							*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_Players4)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_Players4)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -106,11 +106,11 @@ namespace Rewired
 						get
 						{
 							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_ConflictCount);
-							return *(int*)(void*)fieldPtr;
+							return *(int*)fieldPtr;
 						}
 						set
 						{
-							*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_ConflictCount)) = value;
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_ConflictCount)) = value;
 						}
 					}
 
@@ -127,11 +127,11 @@ namespace Rewired
 							// The returned value is a copy, so changing its members does not
 							// change the stored struct. Assign the whole value back through the
 							// setter to do that.
-							return *(ElementAssignmentConflictInfo*)(void*)fieldPtr;
+							return *(ElementAssignmentConflictInfo*)fieldPtr;
 						}
 						set
 						{
-							*(ElementAssignmentConflictInfo*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.enumeratorFieldPtr18)) = value;
+							*(ElementAssignmentConflictInfo*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.enumeratorFieldPtr18)) = value;
 						}
 					}
 
@@ -144,12 +144,12 @@ namespace Rewired
 						get
 						{
 							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_Helper);
-							IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
+							IntPtr valuePtr = *(IntPtr*)fieldPtr;
 							return (valuePtr == IntPtr.Zero) ? null : new ReInput.ControllerHelper.ConflictCheckingHelper(valuePtr);
 						}
 						set
 						{
-							*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_Helper)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_Helper)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -163,12 +163,12 @@ namespace Rewired
 						get
 						{
 							IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_ConflictEnumerator);
-							IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
+							IntPtr valuePtr = *(IntPtr*)fieldPtr;
 							return (valuePtr == IntPtr.Zero) ? null : new IEnumerator<ElementAssignmentConflictInfo>(valuePtr);
 						}
 						set
 						{
-							*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_ConflictEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckingData2.NativeFieldInfoPtr_ConflictEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 				}
@@ -218,7 +218,7 @@ namespace Rewired
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// A bool return comes back boxed. Unboxing gives a pointer to its single
 						// byte, and any nonzero byte counts as true.
-						return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
+						return *(sbyte*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 					}
 
 					/// <summary>
@@ -237,7 +237,7 @@ namespace Rewired
 							// Unboxing points into the boxed struct, and dereferencing it copies
 							// the whole struct out. That copy is unaffected by later calls to
 							// MoveNext.
-							return *(ElementAssignmentConflictInfo*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+							return *(ElementAssignmentConflictInfo*)IL2CPP.il2cpp_object_unbox(intPtr2);
 						}
 					}
 

@@ -152,7 +152,7 @@ namespace Rewired
 						Il2CppException.RaiseExceptionIfNecessary(ex);
 						// The native call returns a boxed bool; it is unboxed and read only after
 						// the exception check, since a failed call leaves no value to read.
-						return *(bool*)(void*)(IL2CPP.il2cpp_object_unbox(intPtr));
+						return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
 					}
 
 					public unsafe ElementAssignmentConflictInfo Current
@@ -166,7 +166,7 @@ namespace Rewired
 							Il2CppException.RaiseExceptionIfNecessary(ex);
 							// The struct is copied out of the boxed result, so the copy returned
 							// does not change when MoveNext advances.
-							return *(ElementAssignmentConflictInfo*)(void*)(IL2CPP.il2cpp_object_unbox(intPtr));
+							return *(ElementAssignmentConflictInfo*)(IL2CPP.il2cpp_object_unbox(intPtr));
 						}
 					}
 

@@ -139,7 +139,7 @@ public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper 
 					// An int result is returned boxed; reading it through the unboxed pointer
 					// copies the value out, so later changes in the native count are not reflected
 					// in this number.
-					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 			}
 
@@ -217,7 +217,7 @@ public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper 
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// Reports the native enabled state as read at the moment of the call; the
 					// value is not cached on the wrapper.
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 			}
 
@@ -233,7 +233,7 @@ public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper 
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// Reads the count from the native side on every call, so a loop bound taken
 					// from it may differ from the length of a list fetched at another time.
-					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 			}
 
@@ -292,7 +292,7 @@ public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper 
 				// The boolean result comes back boxed and is read through the unboxed pointer;
 				// this assumes the native call returned a non-null box, which holds whenever no
 				// exception was raised for a value-typed return.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			[CallerCount(0)]
@@ -306,7 +306,7 @@ public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper 
 				// The returned id is whatever the native method reports for the current frame's
 				// button state; this wrapper adds no check or mapping, so any sentinel meaning for
 				// "no press" is decided natively.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			public unsafe int customControllerCount
@@ -321,7 +321,7 @@ public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper 
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// Like the other counts, the boxed int is copied out right away, so the number
 					// describes the moment of the call only.
-					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 			}
 

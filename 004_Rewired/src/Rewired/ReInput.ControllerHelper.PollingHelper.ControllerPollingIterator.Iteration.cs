@@ -109,7 +109,7 @@ public sealed partial class ReInput
 					Il2CppException.RaiseExceptionIfNecessary(num);
 					// The native bool comes back boxed, and unboxing reads through the pointer, so
 					// the result must be non-zero here.
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 				}
 
 				public unsafe ControllerPollingInfo Current

@@ -110,7 +110,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The result comes back boxed, so the bool is unboxed and read from the box's
 					// data.
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 				}
 
 				/// <summary>
@@ -240,7 +240,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 						// Value-type fields are read by adding the field offset to the object's
 						// address; boxing copies the struct, so changes made through the returned
 						// wrapper do not reach this field.
-						IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_PollingInfo));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_PollingInfo));
 						// There is no setter because the struct is exposed only as a boxed copy.
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, value));
 					}
@@ -250,14 +250,14 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_ButtonCount));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_ButtonCount));
 						// Reads the int in place at the field offset; the setter writes there
 						// directly, with no range check.
-						return *(int*)(void*)value;
+						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_ButtonCount)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_ButtonCount)) = value;
 					}
 				}
 
@@ -265,12 +265,12 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_AxisCount));
-						return *(int*)(void*)value;
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_AxisCount));
+						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_AxisCount)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_AxisCount)) = value;
 					}
 				}
 
@@ -278,10 +278,10 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Controllers5));
+						IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Controllers5));
 						// Reference fields hold a raw object pointer; a zero pointer is returned
 						// as null rather than wrapped.
-						IntPtr intPtr = *(IntPtr*)(void*)ptr;
+						IntPtr intPtr = *(IntPtr*)ptr;
 						Il2CppSystem.Collections.Generic.IList<CustomController> result;
 						if (!(intPtr == IntPtr.Zero))
 						{
@@ -297,7 +297,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					// pointer.
 					set
 					{
-						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Controllers5)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Controllers5)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -307,12 +307,12 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					{
 						// Read and written in place with no bounds check against the length of the
 						// controller list.
-						IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Index));
-						return *(int*)(void*)value;
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Index));
+						return *(int*)value;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Index)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Index)) = value;
 					}
 				}
 
@@ -320,7 +320,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_LastPollingInfo));
+						IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_LastPollingInfo));
 						// Same boxed-copy rule as PollingInfo: the caller gets a snapshot, not a
 						// live view of the field.
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, value));
@@ -334,8 +334,8 @@ public sealed partial class ReInput : Il2CppSystem.Object
 						// Null when the native field is empty; otherwise a new wrapper is made on
 						// every read, so two reads give distinct managed objects for the same
 						// native object.
-						IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Helper));
-						IntPtr intPtr = *(IntPtr*)(void*)ptr;
+						IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Helper));
+						IntPtr intPtr = *(IntPtr*)ptr;
 						Rewired.ReInput.ControllerHelper.PollingHelper result;
 						if (!(intPtr == IntPtr.Zero))
 						{
@@ -349,7 +349,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Helper)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_Helper)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -359,8 +359,8 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					{
 						// The enumerator is wrapped on each read; advancing it through the wrapper
 						// moves the native enumerator shared with this object.
-						IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_InfoEnumerator));
-						IntPtr intPtr = *(IntPtr*)(void*)ptr;
+						IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_InfoEnumerator));
+						IntPtr intPtr = *(IntPtr*)ptr;
 						Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 						if (!(intPtr == IntPtr.Zero))
 						{
@@ -374,7 +374,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_InfoEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingData2.NativeFieldInfoPtr_InfoEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 			}

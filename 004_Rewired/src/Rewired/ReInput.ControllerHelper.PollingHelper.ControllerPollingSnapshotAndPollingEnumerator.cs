@@ -124,7 +124,7 @@ namespace Rewired {
                                 // The field address is the object base plus an offset queried at
                                 // run time, so the layout is never hardcoded here; a stale field
                                 // handle would point the read at the wrong memory.
-                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_PollingInfo));
+                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_PollingInfo));
                                 return new ControllerPollingInfo(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, fieldPtr));
                             }
                         }
@@ -136,17 +136,17 @@ namespace Rewired {
                         {
                             unsafe
                             {
-                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
+                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH));
                                 // This reads the raw 32-bit value in place, with no range check.
                                 // Any int written through the setter is stored unchanged.
-                                return *(int*)(void*)fieldPtr;
+                                return *(int*)fieldPtr;
                             }
                         }
                         set
                         {
                             unsafe
                             {
-                                *(int*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)) = value;
+                                *(int*)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_UXtnBrzoXacacjxPQmqkhJwukwH)) = value;
                             }
                         }
                     }
@@ -157,15 +157,15 @@ namespace Rewired {
                         {
                             unsafe
                             {
-                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Priority));
-                                return *(int*)(void*)fieldPtr;
+                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Priority));
+                                return *(int*)fieldPtr;
                             }
                         }
                         set
                         {
                             unsafe
                             {
-                                *(int*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Priority)) = value;
+                                *(int*)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Priority)) = value;
                             }
                         }
                     }
@@ -180,7 +180,7 @@ namespace Rewired {
                         {
                             unsafe
                             {
-                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Controllers4));
+                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Controllers4));
                                 global::System.IntPtr pointer = *(global::System.IntPtr*)(void*)fieldPtr;
                                 return (pointer == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.IList<CustomController>(pointer);
                             }
@@ -191,7 +191,7 @@ namespace Rewired {
                         {
                             unsafe
                             {
-                                *(global::System.IntPtr*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Controllers4)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                                *(global::System.IntPtr*)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Controllers4)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                             }
                         }
                     }
@@ -206,15 +206,15 @@ namespace Rewired {
                         {
                             unsafe
                             {
-                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Mode));
-                                return *(int*)(void*)fieldPtr;
+                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Mode));
+                                return *(int*)fieldPtr;
                             }
                         }
                         set
                         {
                             unsafe
                             {
-                                *(int*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Mode)) = value;
+                                *(int*)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Mode)) = value;
                             }
                         }
                     }
@@ -230,7 +230,7 @@ namespace Rewired {
                         {
                             unsafe
                             {
-                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_LastPollingInfo));
+                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_LastPollingInfo));
                                 return new ControllerPollingInfo(global::UnhollowerBaseLib.IL2CPP.il2cpp_value_box(global::UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, fieldPtr));
                             }
                         }
@@ -246,7 +246,7 @@ namespace Rewired {
                         {
                             unsafe
                             {
-                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
+                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
                                 global::System.IntPtr pointer = *(global::System.IntPtr*)(void*)fieldPtr;
                                 return (pointer == global::System.IntPtr.Zero) ? null : new PollingHelper(pointer);
                             }
@@ -255,7 +255,7 @@ namespace Rewired {
                         {
                             unsafe
                             {
-                                *(global::System.IntPtr*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                                *(global::System.IntPtr*)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                             }
                         }
                     }
@@ -270,7 +270,7 @@ namespace Rewired {
                         {
                             unsafe
                             {
-                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Results));
+                                global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Results));
                                 global::System.IntPtr pointer = *(global::System.IntPtr*)(void*)fieldPtr;
                                 return (pointer == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(pointer);
                             }
@@ -279,7 +279,7 @@ namespace Rewired {
                         {
                             unsafe
                             {
-                                *(global::System.IntPtr*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Results)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                                *(global::System.IntPtr*)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Results)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                             }
                         }
                     }
@@ -358,7 +358,7 @@ namespace Rewired {
                             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
                             // If the runtime raised an exception, the line above has already
                             // thrown, so the unbox only ever runs on a valid boxed result.
-                            return *(bool*)(void*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+                            return *(bool*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
                         }
                     }
 

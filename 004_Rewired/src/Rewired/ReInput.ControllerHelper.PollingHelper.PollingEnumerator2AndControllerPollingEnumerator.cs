@@ -169,13 +169,13 @@ namespace Rewired
 							// Reads the 32-bit integer stored inline at the field address; the
 							// getter has no bounds or null checks beyond the object pointer
 							// itself.
-							return *(int*)(void*)intPtr;
+							return *(int*)intPtr;
 						}
 						set
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = (IntPtr)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_PollCount));
-							*(int*)(void*)intPtr = value;
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -185,13 +185,13 @@ namespace Rewired
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = (IntPtr)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldCursor));
-							return *(int*)(void*)intPtr;
+							return *(int*)intPtr;
 						}
 						set
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = (IntPtr)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldCursor));
-							*(int*)(void*)intPtr = value;
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -202,7 +202,7 @@ namespace Rewired
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// Reference fields hold a pointer at the offset, so it is dereferenced
 							// once to get the list object.
-							IntPtr intPtr = *(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks3));
+							IntPtr intPtr = *(IntPtr*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks3));
 							// A null native reference yields null rather than a wrapper around a
 							// zero pointer.
 							if (intPtr == IntPtr.Zero)
@@ -216,7 +216,7 @@ namespace Rewired
 							// Stores the raw pointer of the new value; passing null writes zero,
 							// which the getter then reports as null.
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							*(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks3)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks3)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -226,13 +226,13 @@ namespace Rewired
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = (IntPtr)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldSlotB));
-							return *(int*)(void*)intPtr;
+							return *(int*)intPtr;
 						}
 						set
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = (IntPtr)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldSlotB));
-							*(int*)(void*)intPtr = value;
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -257,7 +257,7 @@ namespace Rewired
 						get
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = *(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_OwnerHelper));
+							IntPtr intPtr = *(IntPtr*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_OwnerHelper));
 							if (intPtr == IntPtr.Zero)
 							{
 								return null;
@@ -267,7 +267,7 @@ namespace Rewired
 						set
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							*(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_OwnerHelper)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_OwnerHelper)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -281,7 +281,7 @@ namespace Rewired
 						get
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr intPtr = *(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldHelperRef));
+							IntPtr intPtr = *(IntPtr*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldHelperRef));
 							if (intPtr == IntPtr.Zero)
 							{
 								return null;
@@ -291,7 +291,7 @@ namespace Rewired
 						set
 						{
 							IntPtr il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							*(IntPtr*)(void*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldHelperRef)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)(il2CppObjectBaseToPtrNotNull + (int)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.nativeFieldHelperRef)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 				}

@@ -75,7 +75,7 @@ namespace Rewired
                         IntPtr intPtr = default(IntPtr);
                         // None of these methods take arguments, so a null argument array is
                         // passed.
-                        IntPtr* ptr = (IntPtr*)(void*)null;
+                        IntPtr* ptr = (IntPtr*)null;
                         // The virtual lookup and the call both need this object's native pointer.
                         // The NotNull form throws instead of invoking the method on a zero
                         // instance.
@@ -101,7 +101,7 @@ namespace Rewired
                     public unsafe Il2CppSystem.Collections.IEnumerator Method_Private_Virtual_Final_New_IEnumerator_0()
                     {
                         IntPtr intPtr = default(IntPtr);
-                        IntPtr* ptr = (IntPtr*)(void*)null;
+                        IntPtr* ptr = (IntPtr*)null;
                         // This is the non-generic counterpart of the call above, with the same
                         // null mapping and exception order.
                         IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -123,7 +123,7 @@ namespace Rewired
                     public unsafe bool MoveNext()
                     {
                         IntPtr intPtr = default(IntPtr);
-                        IntPtr* ptr = (IntPtr*)(void*)null;
+                        IntPtr* ptr = (IntPtr*)null;
                         // The method is looked up against the runtime type of the native object,
                         // so an override there is the one that runs. A failed lookup or call
                         // surfaces through the exception check below, before any result is read.
@@ -132,7 +132,7 @@ namespace Rewired
                         // A bool comes back from the runtime as a boxed object, so it is unboxed
                         // and read in place. This line is reached only after the exception check
                         // has passed.
-                        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                     }
 
                     public unsafe ControllerPollingInfo CurrentPollingInfo
@@ -141,7 +141,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = default(IntPtr);
-                            IntPtr* ptr = (IntPtr*)(void*)null;
+                            IntPtr* ptr = (IntPtr*)null;
                             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ControllerPollingInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                             Il2CppException.RaiseExceptionIfNecessary(intPtr);
                             // The wrapper is built straight from the returned pointer. Unlike
@@ -156,7 +156,7 @@ namespace Rewired
                     public unsafe void Method_Private_Virtual_Final_New_Void_0()
                     {
                         IntPtr intPtr = default(IntPtr);
-                        IntPtr* ptr = (IntPtr*)(void*)null;
+                        IntPtr* ptr = (IntPtr*)null;
                         // There is no return value, so the only observable effects are on the
                         // native object's state or a thrown exception.
                         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -168,7 +168,7 @@ namespace Rewired
                     public unsafe void Method_Private_Virtual_Final_New_Void_1()
                     {
                         IntPtr intPtr = default(IntPtr);
-                        IntPtr* ptr = (IntPtr*)(void*)null;
+                        IntPtr* ptr = (IntPtr*)null;
                         // This follows the same call and exception order as the void method above,
                         // but through its own method handle.
                         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -182,7 +182,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = default(IntPtr);
-                            IntPtr* ptr = (IntPtr*)(void*)null;
+                            IntPtr* ptr = (IntPtr*)null;
                             // The result is wrapped as the base object type, whatever its native
                             // type is, so callers get no typed ControllerPollingInfo from this
                             // path.
@@ -206,7 +206,7 @@ namespace Rewired
                     public unsafe void ResetNative()
                     {
                         IntPtr intPtr = default(IntPtr);
-                        IntPtr* ptr = (IntPtr*)(void*)null;
+                        IntPtr* ptr = (IntPtr*)null;
                         // Unlike the calls above, this passes the stored method handle straight to
                         // the runtime with no virtual lookup, so the exact method behind that
                         // handle always runs, whatever the object's runtime type.
@@ -219,7 +219,7 @@ namespace Rewired
                     public unsafe void DisposeNative()
                     {
                         IntPtr intPtr = default(IntPtr);
-                        IntPtr* ptr = (IntPtr*)(void*)null;
+                        IntPtr* ptr = (IntPtr*)null;
                         // This is a direct, non-virtual call like ResetNative. Any native
                         // exception is rethrown here as a managed one.
                         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeNative_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -231,7 +231,7 @@ namespace Rewired
                     public unsafe void InitializeNative()
                     {
                         IntPtr intPtr = default(IntPtr);
-                        IntPtr* ptr = (IntPtr*)(void*)null;
+                        IntPtr* ptr = (IntPtr*)null;
                         // This is a direct, non-virtual call. The native method receives only the
                         // instance pointer.
                         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeNative_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -243,7 +243,7 @@ namespace Rewired
                     public unsafe void FinalizeNative()
                     {
                         IntPtr intPtr = default(IntPtr);
-                        IntPtr* ptr = (IntPtr*)(void*)null;
+                        IntPtr* ptr = (IntPtr*)null;
                         // This is a direct, non-virtual call. A native exception still propagates
                         // as a managed throw, so callers in cleanup paths must expect one.
                         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinalizeNative_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);

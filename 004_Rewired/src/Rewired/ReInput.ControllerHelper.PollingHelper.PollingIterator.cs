@@ -86,7 +86,7 @@ namespace Rewired {
                       // The field address is the object pointer plus the field offset. This throws
                       // if this wrapper holds no native object, because it uses the NotNull
                       // pointer conversion.
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(FirstPollingInfoFieldPtr));
+                      IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(FirstPollingInfoFieldPtr));
                       return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
                    }
                 }
@@ -96,13 +96,13 @@ namespace Rewired {
                 /// </summary>
                 public unsafe int State {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
+                      IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
                       // The value is read directly from native memory on every access, so two
                       // reads can differ if native code runs in between.
-                      return *(int*)(void*)intPtr;
+                      return *(int*)intPtr;
                    }
                    // The write goes straight into the native object, with no range check.
-                   set => *(int*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
+                   set => *(int*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
                 }
                 /// <summary>
                 /// This uses the same raw int access as State, on the field found through
@@ -110,10 +110,10 @@ namespace Rewired {
                 /// </summary>
                 public unsafe int InitialThreadId {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(SecondIntFieldPtr));
-                      return *(int*)(void*)intPtr;
+                      IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(SecondIntFieldPtr));
+                      return *(int*)intPtr;
                    }
-                   set => *(int*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(SecondIntFieldPtr)) = value;
+                   set => *(int*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(SecondIntFieldPtr)) = value;
                 }
                 /// <summary>
                 /// This field holds an object reference. A zero pointer comes back as null instead
@@ -121,15 +121,15 @@ namespace Rewired {
                 /// </summary>
                 public unsafe PollingHelper Owner {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
-                      IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                      IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
+                      IntPtr intPtr2 = *(IntPtr*)intPtr;
                       // Each read builds a new managed wrapper, so two reads return different
                       // wrapper instances for the same native object.
                       return (intPtr2 == IntPtr.Zero) ? null : new PollingHelper(intPtr2);
                    }
                    // Assigning null stores a zero pointer. Otherwise the native address behind the
                    // wrapper is stored, and the wrapper itself is not kept.
-                   set => *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                   set => *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
                 /// <summary>
                 /// This is the same boxed-copy pattern as CurrentPollingInfo, so it is read-only
@@ -137,7 +137,7 @@ namespace Rewired {
                 /// </summary>
                 public unsafe ControllerPollingInfo FirstPollingInfo {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstPollingInfo));
+                      IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstPollingInfo));
                       return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
                    }
                 }
@@ -147,7 +147,7 @@ namespace Rewired {
                 /// </summary>
                 public unsafe ControllerPollingInfo SecondPollingInfo {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondPollingInfo));
+                      IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondPollingInfo));
                       return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
                    }
                 }
@@ -157,7 +157,7 @@ namespace Rewired {
                 /// </summary>
                 public unsafe ControllerPollingInfo ThirdPollingInfo {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThirdPollingInfo));
+                      IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThirdPollingInfo));
                       return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
                    }
                 }
@@ -167,7 +167,7 @@ namespace Rewired {
                 /// </summary>
                 public unsafe ControllerPollingInfo FourthPollingInfo {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FourthPollingInfo));
+                      IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FourthPollingInfo));
                       return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
                    }
                 }
@@ -177,15 +177,15 @@ namespace Rewired {
                 /// </summary>
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> FirstEnumerator {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstEnumerator));
-                      IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                      IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstEnumerator));
+                      IntPtr intPtr2 = *(IntPtr*)intPtr;
                       // The pointer is wrapped as the interface type with no check that the native
                       // object implements it.
                       return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr2);
                    }
                    // Setting null clears the native reference. Otherwise the wrapped object's
                    // native pointer is stored.
-                   set => *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstEnumerator)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                   set => *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstEnumerator)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
                 /// <summary>
                 /// This uses the same null-to-zero mapping and fresh wrapper per read as
@@ -193,11 +193,11 @@ namespace Rewired {
                 /// </summary>
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> SecondEnumerator {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondEnumerator));
-                      IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                      IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondEnumerator));
+                      IntPtr intPtr2 = *(IntPtr*)intPtr;
                       return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr2);
                    }
-                   set => *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondEnumerator)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                   set => *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondEnumerator)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
                 /// <summary>
                 /// The field handle comes from ThirdEnumeratorFieldPtr. The null handling matches
@@ -205,11 +205,11 @@ namespace Rewired {
                 /// </summary>
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> ThirdEnumerator {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ThirdEnumeratorFieldPtr));
-                      IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                      IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ThirdEnumeratorFieldPtr));
+                      IntPtr intPtr2 = *(IntPtr*)intPtr;
                       return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr2);
                    }
-                   set => *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ThirdEnumeratorFieldPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                   set => *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ThirdEnumeratorFieldPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
                 /// <summary>
                 /// This uses the same reference-field pattern as the other enumerator properties;
@@ -217,11 +217,11 @@ namespace Rewired {
                 /// </summary>
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> FourthEnumerator {
                    get {
-                      IntPtr intPtr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FourthEnumerator));
-                      IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                      IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FourthEnumerator));
+                      IntPtr intPtr2 = *(IntPtr*)intPtr;
                       return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr2);
                    }
-                   set => *(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FourthEnumerator)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                   set => *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FourthEnumerator)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
              }
           }

@@ -140,7 +140,7 @@ namespace Rewired
                 // il2cpp_runtime_invoke hands back an int result as a boxed object, so the value
                 // is read from its unboxed data. Unlike the reference-returning members, there is
                 // no zero-pointer branch mapping to null here.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
 
             /// <summary>
@@ -306,7 +306,7 @@ namespace Rewired
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetInputBehaviorId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Same boxed-int handling as GetActionId: the id is read from the unboxed result.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
 
             /// <summary>

@@ -74,7 +74,7 @@ namespace Rewired
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Value-type results come back boxed; unboxing yields a pointer into the boxed
 				// native object, which is dereferenced at once so the caller gets a copy.
-				return *(Rewired.Platforms.Platform*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(Rewired.Platforms.Platform*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace Rewired
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Same unbox-and-copy pattern as currentPlatform; the enum layout must match the
 				// native enum exactly for this cast to read the right bytes.
-				return *(Rewired.Platforms.WebplayerPlatform*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(Rewired.Platforms.WebplayerPlatform*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_editorPlatform_Internal_Static_get_EditorPlatform_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(Rewired.Platforms.EditorPlatform*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(Rewired.Platforms.EditorPlatform*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace Rewired
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native bool is read as one byte from the unboxed payload; casting to a wider
 				// type here would read past the value.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -130,7 +130,7 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isEditor_Internal_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace Rewired
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_defaultHardwareJoystickMapGuid_Internal_Static_get_Guid_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A Guid is a 16-byte struct, copied whole out of the boxed result.
-				return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -157,7 +157,7 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isRunningInEditMode_Internal_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -170,7 +170,7 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isEditorPaused_Internal_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -183,7 +183,7 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_unityUnscaledDeltaTime_Internal_Static_get_Single_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -196,7 +196,7 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_unityUnscaledDeltaTimePrev_Internal_Static_get_Single_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -211,7 +211,7 @@ namespace Rewired
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Returned as double; narrowing to float in callers loses precision once the value
 				// grows large.
-				return *(double*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(double*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -226,7 +226,7 @@ namespace Rewired
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Frame counter as a 32-bit int; comparisons across frames assume it does not wrap
 				// during a session.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -241,7 +241,7 @@ namespace Rewired
 				// through its method info pointer.
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isEditorGameViewFocused_Private_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -254,7 +254,7 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isAllowedEditorWindowFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -267,7 +267,7 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isUnityEditorFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -280,7 +280,7 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_isWindowsStandaloneWebplayerOrEditorPlatform_Internal_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -295,7 +295,7 @@ namespace Rewired
 				// ones.
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_inputAllowed_Private_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -308,7 +308,7 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_applicationIsFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -321,7 +321,7 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_applicationIsFullScreen_Internal_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -334,7 +334,7 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_applicationRunInBackground_Internal_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -347,7 +347,7 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_timeScaleIsPaused_Internal_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 
@@ -461,7 +461,7 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_timeScalePauseChangedCount_Internal_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
 

@@ -147,7 +147,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					// The native call returns the int boxed as an object, so the value is read
 					// through the unboxed pointer; a null result here would be dereferenced, so
 					// the native getter is expected to always return a box.
-					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 			}
 		}
@@ -164,7 +164,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 					IntPtr exc = default(IntPtr);
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allPlayerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 			}
 		}
@@ -303,7 +303,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The id comes back boxed; what it holds for an unknown name is decided by the native
 			// method.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		static PlayerHelper()
@@ -427,7 +427,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unscaledDeltaTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -445,7 +445,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unscaledTime_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -463,7 +463,7 @@ public sealed partial class ReInput : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentFrame_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 

@@ -307,7 +307,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touchCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -352,7 +352,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_simulateMouseWithTouches_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -370,7 +370,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_multiTouchEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -457,7 +457,7 @@ namespace Rewired
                     IntPtr exc = default(IntPtr);
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentFrame_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 

@@ -153,7 +153,7 @@ namespace Rewired
 					{
 						IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						IntPtr* ptr = (IntPtr*)(void*)null;
+						IntPtr* ptr = (IntPtr*)null;
 						// The method is resolved through the object's virtual table at call time,
 						// so an override in the runtime type is the one that runs. No arguments
 						// are passed, hence the null argument array.
@@ -179,7 +179,7 @@ namespace Rewired
 					{
 						IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						IntPtr* ptr = (IntPtr*)(void*)null;
+						IntPtr* ptr = (IntPtr*)null;
 						// Same dispatch as the generic variant but returns the non-generic
 						// enumerator view of this object.
 						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -202,7 +202,7 @@ namespace Rewired
 					{
 						IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						IntPtr* ptr = (IntPtr*)(void*)null;
+						IntPtr* ptr = (IntPtr*)null;
 						// MoveNext advances the native enumerator; its state lives on the native
 						// side, so the wrapper holds no position of its own.
 						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -210,7 +210,7 @@ namespace Rewired
 						// The bool comes back boxed, so it is unboxed and read directly. The
 						// exception check above must run first because the box is not valid when
 						// the call threw.
-						return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+						return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 					}
 					
 					/// <summary>
@@ -224,7 +224,7 @@ namespace Rewired
 						{
 							IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = default(IntPtr);
-							IntPtr* ptr = (IntPtr*)(void*)null;
+							IntPtr* ptr = (IntPtr*)null;
 							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							// The struct is returned boxed and copied out by value, so later
@@ -239,7 +239,7 @@ namespace Rewired
 					{
 						IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						IntPtr* ptr = (IntPtr*)(void*)null;
+						IntPtr* ptr = (IntPtr*)null;
 						// No value is returned; the only observable outcome from managed code is a
 						// rethrown exception.
 						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -252,7 +252,7 @@ namespace Rewired
 					{
 						IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						IntPtr* ptr = (IntPtr*)(void*)null;
+						IntPtr* ptr = (IntPtr*)null;
 						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
@@ -265,7 +265,7 @@ namespace Rewired
 						{
 							IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = default(IntPtr);
-							IntPtr* ptr = (IntPtr*)(void*)null;
+							IntPtr* ptr = (IntPtr*)null;
 							// This is the object-typed view of the current element, so a struct
 							// element comes back boxed as an Il2CppSystem.Object.
 							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData2.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
@@ -291,7 +291,7 @@ namespace Rewired
 						// object is gone throws here instead of invoking with a null instance.
 						IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
-						IntPtr* ptr = (IntPtr*)(void*)null;
+						IntPtr* ptr = (IntPtr*)null;
 						// Unlike the other calls this invokes the stored method directly without a
 						// virtual lookup, so it always runs this class's own Initialize, even on a
 						// subtype.

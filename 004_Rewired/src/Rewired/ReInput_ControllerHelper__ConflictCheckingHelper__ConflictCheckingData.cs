@@ -23,7 +23,7 @@ namespace Rewired
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_FirstElementMap);
                             // The slot holds a raw native object pointer; a zero pointer means the
                             // native field is null and must not be wrapped.
-                            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             ActionElementMap result;
                             if (intPtr2 == IntPtr.Zero)
                             {
@@ -43,7 +43,7 @@ namespace Rewired
                         // null to zero, unlike the NotNull variant used for this.
                         set
                         {
-                            *(IntPtr*)(void*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_FirstElementMap)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_FirstElementMap)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
 
@@ -54,7 +54,7 @@ namespace Rewired
                             // Same pattern as FirstElementMap, reading a different native field; a
                             // zero pointer yields null.
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_SecondElementMap);
-                            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             ActionElementMap result;
                             if (intPtr2 == IntPtr.Zero)
                             {
@@ -69,7 +69,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)(void*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_SecondElementMap)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_SecondElementMap)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
 
@@ -80,11 +80,11 @@ namespace Rewired
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsReplaceable);
                             // Native booleans are stored as one byte; any nonzero byte reads as
                             // true, and the setter always writes exactly 1 or 0.
-                            return *(sbyte*)(void*)intPtr != 0;
+                            return *(sbyte*)intPtr != 0;
                         }
                         set
                         {
-                            *(sbyte*)(void*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsReplaceable)) = value ? (sbyte)1 : (sbyte)0;
+                            *(sbyte*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsReplaceable)) = value ? (sbyte)1 : (sbyte)0;
                         }
                     }
 
@@ -93,11 +93,11 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsRemovable);
-                            return *(sbyte*)(void*)intPtr != 0;
+                            return *(sbyte*)intPtr != 0;
                         }
                         set
                         {
-                            *(sbyte*)(void*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsRemovable)) = value ? (sbyte)1 : (sbyte)0;
+                            *(sbyte*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsRemovable)) = value ? (sbyte)1 : (sbyte)0;
                         }
                     }
 
@@ -106,11 +106,11 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsAssignable);
-                            return *(sbyte*)(void*)intPtr != 0;
+                            return *(sbyte*)intPtr != 0;
                         }
                         set
                         {
-                            *(sbyte*)(void*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsAssignable)) = value ? (sbyte)1 : (sbyte)0;
+                            *(sbyte*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsAssignable)) = value ? (sbyte)1 : (sbyte)0;
                         }
                     }
 
@@ -119,11 +119,11 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsConflicting);
-                            return *(sbyte*)(void*)intPtr != 0;
+                            return *(sbyte*)intPtr != 0;
                         }
                         set
                         {
-                            *(sbyte*)(void*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsConflicting)) = value ? (sbyte)1 : (sbyte)0;
+                            *(sbyte*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsConflicting)) = value ? (sbyte)1 : (sbyte)0;
                         }
                     }
 
@@ -132,11 +132,11 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsDefault);
-                            return *(sbyte*)(void*)intPtr != 0;
+                            return *(sbyte*)intPtr != 0;
                         }
                         set
                         {
-                            *(sbyte*)(void*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsDefault)) = value ? (sbyte)1 : (sbyte)0;
+                            *(sbyte*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsDefault)) = value ? (sbyte)1 : (sbyte)0;
                         }
                     }
 
@@ -145,11 +145,11 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsModified);
-                            return *(sbyte*)(void*)intPtr != 0;
+                            return *(sbyte*)intPtr != 0;
                         }
                         set
                         {
-                            *(sbyte*)(void*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsModified)) = value ? (sbyte)1 : (sbyte)0;
+                            *(sbyte*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsModified)) = value ? (sbyte)1 : (sbyte)0;
                         }
                     }
 
@@ -162,7 +162,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_Players2);
-                            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             Il2CppSystem.Collections.Generic.IList<Player> result;
                             // A zero pointer means no list has been set, and the getter returns
                             // null rather than an empty list.
@@ -179,7 +179,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)(void*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_Players2)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_Players2)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
 
@@ -190,11 +190,11 @@ namespace Rewired
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictCount);
                             // Read and written as a raw 32-bit integer at the field offset, with
                             // no range check; negative values pass through unchanged.
-                            return *(int*)(void*)intPtr;
+                            return *(int*)intPtr;
                         }
                         set
                         {
-                            *(int*)(void*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictCount)) = value;
+                            *(int*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictCount)) = value;
                         }
                     }
 
@@ -209,11 +209,11 @@ namespace Rewired
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictInfoSource);
                             // The pointer is cast straight to the struct type, so the managed
                             // struct layout must match the native one byte for byte.
-                            return *(ElementAssignmentConflictInfo*)(void*)intPtr;
+                            return *(ElementAssignmentConflictInfo*)intPtr;
                         }
                         set
                         {
-                            *(ElementAssignmentConflictInfo*)(void*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictInfoSource)) = value;
+                            *(ElementAssignmentConflictInfo*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictInfoSource)) = value;
                         }
                     }
 
@@ -225,7 +225,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_HelperReference);
-                            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             ReInput.ControllerHelper.ConflictCheckingHelper result;
                             if (intPtr2 == IntPtr.Zero)
                             {
@@ -240,7 +240,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)(void*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_HelperReference)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_HelperReference)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
 
@@ -254,7 +254,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictInfoCursor);
-                            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
                             if (intPtr2 == IntPtr.Zero)
                             {
@@ -269,7 +269,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)(void*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictInfoCursor)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictInfoCursor)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                 }
@@ -378,7 +378,7 @@ namespace Rewired
                         global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
                         // The boolean comes back boxed, so it is unboxed and its single byte
                         // tested against zero.
-                        return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(value) != 0;
+                        return *(sbyte*)IL2CPP.il2cpp_object_unbox(value) != 0;
                     }
 
                     /// <summary>
@@ -396,7 +396,7 @@ namespace Rewired
                             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
                             // Unboxing yields a pointer into the native box, and dereferencing it
                             // copies the struct into managed memory at once.
-                            return *(ElementAssignmentConflictInfo*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                            return *(ElementAssignmentConflictInfo*)IL2CPP.il2cpp_object_unbox(value);
                         }
                     }
 
