@@ -62,7 +62,7 @@ public partial class Controller : Il2CppSystem.Object
 				// The native runtime returns value types boxed, so the result is unboxed and
 				// copied out. If a native exception was raised, the line above has already thrown
 				// and this read never runs.
-				return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(source);
+				return *(Vector2*)IL2CPP.il2cpp_object_unbox(source);
 			}
 		}
 
@@ -80,7 +80,7 @@ public partial class Controller : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valuePrev_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(source);
+				return *(Vector2*)IL2CPP.il2cpp_object_unbox(source);
 			}
 		}
 
@@ -97,7 +97,7 @@ public partial class Controller : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valueRaw_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(source);
+				return *(Vector2*)IL2CPP.il2cpp_object_unbox(source);
 			}
 		}
 
@@ -114,7 +114,7 @@ public partial class Controller : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valueRawPrev_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(source);
+				return *(Vector2*)IL2CPP.il2cpp_object_unbox(source);
 			}
 		}
 
@@ -144,7 +144,7 @@ public partial class Controller : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDelta_Private_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(source);
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(source);
 		}
 
 		/// <summary>
@@ -159,7 +159,7 @@ public partial class Controller : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCalibratedValue_Private_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(source);
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(source);
 		}
 
 		/// <summary>
@@ -224,8 +224,8 @@ public partial class Controller : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_calibrationMap));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_calibrationMap));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				CalibrationMap result;
 				// A null field yields null rather than a wrapper around address zero.
 				if (intPtr2 == IntPtr.Zero)
@@ -242,7 +242,7 @@ public partial class Controller : Il2CppSystem.Object
 			// written straight into the field.
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_calibrationMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_calibrationMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}

@@ -100,7 +100,7 @@ public partial class Controller : Il2CppSystem.Object
 				// native class first. Calling the base handle directly would skip any override.
 				IntPtr source = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_elementCapacity_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(source);
+				return *(int*)IL2CPP.il2cpp_object_unbox(source);
 			}
 		}
 
@@ -118,7 +118,7 @@ public partial class Controller : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_force4Way_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(source);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(source);
 			}
 		}
 
@@ -135,7 +135,7 @@ public partial class Controller : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_directionCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(source);
+				return *(int*)IL2CPP.il2cpp_object_unbox(source);
 			}
 		}
 

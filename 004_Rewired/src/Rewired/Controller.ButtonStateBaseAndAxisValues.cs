@@ -19,7 +19,7 @@ namespace Rewired
 						// example, an object at 0x1000 with an offset of 0x18 reads the int at
 						// 0x1018.
 						IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeIndexFieldPtr));
-						return *(int*)(void*)ptr;
+						return *(int*)ptr;
 					}
 					set
 					{
@@ -32,7 +32,7 @@ namespace Rewired
                     get
                     {
                         IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeIndicesFieldPtr));
-						IntPtr intPtr = *(IntPtr*)(void*)ptr;
+						IntPtr intPtr = *(IntPtr*)ptr;
                         Il2CppStructArray<int> result;
 						// A native null field maps to a managed null instead of a wrapper around
 						// address zero. Callers must therefore check for null before using the
@@ -59,7 +59,7 @@ namespace Rewired
                     get
 					{
                         IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeEntriesFieldPtr));
-						IntPtr intPtr = *(IntPtr*)(void*)ptr;
+						IntPtr intPtr = *(IntPtr*)ptr;
 						Il2CppReferenceArray<ElementBase.ButtonStateBase> result;
 						// Same rule as Indices: an empty native slot yields null, not an empty
 						// array.
@@ -88,7 +88,7 @@ namespace Rewired
                     get
                     {
                         IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeCurrentItemFieldPtr));
-						IntPtr intPtr = *(IntPtr*)(void*)ptr;
+						IntPtr intPtr = *(IntPtr*)ptr;
                         ElementBase.ButtonStateBase result;
 						if (intPtr == IntPtr.Zero)
 						{
@@ -118,7 +118,7 @@ namespace Rewired
 					get
 					{
 						IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeStartIndexFieldPtr));
-						return *(int*)(void*)ptr;
+						return *(int*)ptr;
 					}
 					set
 					{
@@ -131,7 +131,7 @@ namespace Rewired
 					get
 					{
 						IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeEndIndexFieldPtr));
-						return *(int*)(void*)ptr;
+						return *(int*)ptr;
 					}
 					set
 					{
@@ -144,7 +144,7 @@ namespace Rewired
                     get
 					{
 						IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeChildrenFieldPtr));
-						IntPtr intPtr = *(IntPtr*)(void*)ptr;
+						IntPtr intPtr = *(IntPtr*)ptr;
                         Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<ElementBase.ButtonStateBase> result;
 						if (intPtr == IntPtr.Zero)
 						{

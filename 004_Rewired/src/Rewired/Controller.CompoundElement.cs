@@ -50,7 +50,7 @@ namespace Rewired
 						// Field access adds the native field offset to the object's base address;
 						// a wrapper whose pointer is zero throws in Il2CppObjectBaseToPtrNotNull
 						// before any memory is read.
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElementSlot.nativeTargetFieldPtr));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElementSlot.nativeTargetFieldPtr));
 						IntPtr intPtr2 = *(IntPtr*)intPtr;
 						// A null native reference comes back as a managed null, not as a wrapper
 						// around a zero pointer.
@@ -58,7 +58,7 @@ namespace Rewired
 					}
 					set
 					{
-						*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElementSlot.nativeTargetFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+						*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElementSlot.nativeTargetFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 					}
 				}
 
@@ -66,14 +66,14 @@ namespace Rewired
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElementSlot.nativeWeightFieldPtr));
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElementSlot.nativeWeightFieldPtr));
 						// Weight is read as a raw 32-bit integer at the field offset; the native
 						// field must really be a 4-byte int or this reads the wrong bytes.
 						return *(int*)intPtr;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElementSlot.nativeWeightFieldPtr)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ElementSlot.nativeWeightFieldPtr)) = value;
 					}
 				}
 
@@ -141,12 +141,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementIndex));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementIndex));
 					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementIndex)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementIndex)) = value;
 				}
 			}
 
@@ -154,14 +154,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementName));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementName));
 					// The native string is copied into a new managed string on each read, so
 					// changes made to the returned string never reach native memory.
 					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementName)) = IL2CPP.ManagedStringToIl2Cpp(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementName)) = IL2CPP.ManagedStringToIl2Cpp(value);
 				}
 			}
 
@@ -169,14 +169,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementType));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementType));
 					// The enum is read straight from memory, so CompoundControllerElementType must
 					// have the same underlying size as the native enum.
 					return *(CompoundControllerElementType*)intPtr;
 				}
 				set
 				{
-					*(CompoundControllerElementType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementType)) = value;
+					*(CompoundControllerElementType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_ElementType)) = value;
 				}
 			}
 
@@ -184,12 +184,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Capacity));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Capacity));
 					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Capacity)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Capacity)) = value;
 				}
 			}
 
@@ -197,7 +197,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Slots));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Slots));
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					// Each read wraps the same native array in a new managed wrapper; compare
 					// elements by their native pointers, not by wrapper identity.
@@ -205,7 +205,7 @@ namespace Rewired
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Slots)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Slots)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -213,7 +213,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Owner));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Owner));
 					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					// Each read builds a new Controller wrapper over the owner's native pointer,
 					// and a null owner yields null.
@@ -221,7 +221,7 @@ namespace Rewired
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Owner)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Owner)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -229,12 +229,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Order));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Order));
 					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Order)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_Order)) = value;
 				}
 			}
 

@@ -76,13 +76,13 @@ namespace Rewired
                     // field offset reported by the runtime. Il2CppObjectBaseToPtrNotNull throws if
                     // this wrapper no longer points at a native object.
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id));
-                    return *(int*)(void*)ptr;
+                    return *(int*)ptr;
                 }
                 set
                 {
                    
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id));
-                    *(int*)(void*)ptr = value;
+                    *(int*)ptr = value;
                 }
             }
            
@@ -94,13 +94,13 @@ namespace Rewired
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name));
                     // The native field holds a string pointer, which is turned into a new managed
                     // string on every read.
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
                 }
                 set
                 {
                    
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name));
-                    *(IntPtr*)(void*)ptr = IL2CPP.ManagedStringToIl2Cpp(value);
+                    *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
            
@@ -112,13 +112,13 @@ namespace Rewired
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
                     // The enum is read as raw memory, so ControllerElementType must keep the same
                     // size and values as the native enum.
-                    return *(ControllerElementType*)(void*)ptr;
+                    return *(ControllerElementType*)ptr;
                 }
                 set
                 {
                    
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
-                    *(ControllerElementType*)(void*)ptr = value;
+                    *(ControllerElementType*)ptr = value;
                 }
             }
            
@@ -176,7 +176,7 @@ namespace Rewired
                     // A zero pointer in the field maps to null; otherwise a new wrapper is created
                     // on each read, so two reads give different managed objects around the same
                     // native object.
-                    IntPtr intPtr = *(IntPtr*)(void*)ptr;
+                    IntPtr intPtr = *(IntPtr*)ptr;
                     Controller.Element.ElementBase result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -192,7 +192,7 @@ namespace Rewired
                 {
                    
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeUpdateLoopFieldPtr));
-                    *(IntPtr*)(void*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
            
@@ -202,13 +202,13 @@ namespace Rewired
                 {
                    
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeSequenceFieldPtr));
-                    return *(int*)(void*)ptr;
+                    return *(int*)ptr;
                 }
                 set
                 {
                    
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeSequenceFieldPtr));
-                    *(int*)(void*)ptr = value;
+                    *(int*)ptr = value;
                 }
             }
            
@@ -218,7 +218,7 @@ namespace Rewired
                 {
                    
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeOwnerFieldPtr));
-                    IntPtr intPtr = *(IntPtr*)(void*)ptr;
+                    IntPtr intPtr = *(IntPtr*)ptr;
                     Controller result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -234,7 +234,7 @@ namespace Rewired
                 {
                    
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeOwnerFieldPtr));
-                    *(IntPtr*)(void*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
            
@@ -244,13 +244,13 @@ namespace Rewired
                 {
                    
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeOrderFieldPtr));
-                    return *(int*)(void*)ptr;
+                    return *(int*)ptr;
                 }
                 set
                 {
                    
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeOrderFieldPtr));
-                    *(int*)(void*)ptr = value;
+                    *(int*)ptr = value;
                 }
             }
            

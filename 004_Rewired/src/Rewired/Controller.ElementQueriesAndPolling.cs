@@ -61,7 +61,7 @@ namespace Rewired
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// il2cpp_runtime_invoke hands back value types boxed. Unboxing gives a pointer to
 				// the raw int, and that pointer is read straight away.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -75,7 +75,7 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.NativeMethodInfoPtr_get_buttonCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -169,7 +169,7 @@ namespace Rewired
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Controller.NativeMethodInfoPtr_GetAnyButton_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The unboxed pointer is read at once. It is not kept past this return.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -180,7 +180,7 @@ namespace Rewired
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Controller.NativeMethodInfoPtr_GetAnyButtonDown_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -191,7 +191,7 @@ namespace Rewired
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Controller.NativeMethodInfoPtr_GetAnyButtonUp_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>
@@ -206,7 +206,7 @@ namespace Rewired
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Controller.NativeMethodInfoPtr_GetAnyButtonPrev_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>
@@ -221,7 +221,7 @@ namespace Rewired
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Controller.NativeMethodInfoPtr_GetAnyButtonChanged_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		public unsafe Il2CppSystem.Collections.Generic.IList<ControllerElementIdentifier> ElementIdentifiers

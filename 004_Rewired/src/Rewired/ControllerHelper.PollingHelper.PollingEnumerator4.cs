@@ -94,14 +94,14 @@ namespace Rewired
                             System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr2));
                             // The int is read directly from the native field, so the value is
                             // whatever the native code last stored there. No range is checked.
-                            return *(int*)(void*)ptr;
+                            return *(int*)ptr;
                         }
                         set
                         {
                             // The write goes straight into native memory. Nothing here checks that
                             // the index is valid for the native enumerator's current state.
                             System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr2));
-                            *(int*)(void*)ptr = value;
+                            *(int*)ptr = value;
                         }
                     }
                     
@@ -110,12 +110,12 @@ namespace Rewired
                         get
                         {
                             System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr3));
-                            return *(int*)(void*)ptr;
+                            return *(int*)ptr;
                         }
                         set
                         {
                             System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr3));
-                            *(int*)(void*)ptr = value;
+                            *(int*)ptr = value;
                         }
                     }
                     
@@ -127,7 +127,7 @@ namespace Rewired
                             // wrapped again on every access, so two reads give two separate
                             // wrapper instances.
                             System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr4));
-                            System.IntPtr ptr2 = *(System.IntPtr*)(void*)ptr;
+                            System.IntPtr ptr2 = *(System.IntPtr*)ptr;
                             // A zero pointer in the native field is returned as null rather than
                             // as a wrapper around address zero.
                             return ptr2 == System.IntPtr.Zero ? null : new Rewired.Player.ControllerHelper.PollingHelper(ptr2);
@@ -137,7 +137,7 @@ namespace Rewired
                             // Null is stored as a zero pointer. Otherwise the native pointer
                             // behind the managed wrapper is stored.
                             System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr4));
-                            *(System.IntPtr*)(void*)ptr = ((value == null) ? System.IntPtr.Zero : UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            *(System.IntPtr*)ptr = ((value == null) ? System.IntPtr.Zero : UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     
@@ -149,7 +149,7 @@ namespace Rewired
                             // copied, so changes made through the returned wrapper act on the
                             // native list.
                             System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr5));
-                            System.IntPtr ptr2 = *(System.IntPtr*)(void*)ptr;
+                            System.IntPtr ptr2 = *(System.IntPtr*)ptr;
                             // A zero reference means no list is assigned, and it maps to null.
                             return ptr2 == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IList<Joystick>(ptr2);
                         }
@@ -158,7 +158,7 @@ namespace Rewired
                             // Assigning null clears the native reference. Assigning a list makes
                             // the enumerator share that same native list.
                             System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr5));
-                            *(System.IntPtr*)(void*)ptr = ((value == null) ? System.IntPtr.Zero : UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            *(System.IntPtr*)ptr = ((value == null) ? System.IntPtr.Zero : UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     
@@ -169,12 +169,12 @@ namespace Rewired
                             // This is a plain int field at its resolved offset, with the same
                             // direct-memory access as the other int fields.
                             System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr6));
-                            return *(int*)(void*)ptr;
+                            return *(int*)ptr;
                         }
                         set
                         {
                             System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr6));
-                            *(int*)(void*)ptr = value;
+                            *(int*)ptr = value;
                         }
                     }
                     
@@ -185,14 +185,14 @@ namespace Rewired
                             // The value is read as stored. Nothing stops it from being negative or
                             // from being out of step with the joystick list.
                             System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr7));
-                            return *(int*)(void*)ptr;
+                            return *(int*)ptr;
                         }
                         set
                         {
                             // Writing here changes the native state directly and bypasses any
                             // bookkeeping in the native methods.
                             System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr7));
-                            *(int*)(void*)ptr = value;
+                            *(int*)ptr = value;
                         }
                     }
                     
@@ -226,7 +226,7 @@ namespace Rewired
                             // This is the inner enumerator reference. A zero pointer means none
                             // has been created yet, or it has been cleared.
                             System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr10));
-                            System.IntPtr ptr2 = *(System.IntPtr*)(void*)ptr;
+                            System.IntPtr ptr2 = *(System.IntPtr*)ptr;
                             // The wrapper shares the native enumerator, so advancing it also
                             // advances the state this object reads.
                             return ptr2 == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(ptr2);
@@ -236,7 +236,7 @@ namespace Rewired
                             // Null clears the inner enumerator reference. Any other value is
                             // stored as its native pointer.
                             System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Rewired.Player.ControllerHelper.PollingHelper.PollingEnumerator4.stateFieldPtr10));
-                            *(System.IntPtr*)(void*)ptr = ((value == null) ? System.IntPtr.Zero : UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            *(System.IntPtr*)ptr = ((value == null) ? System.IntPtr.Zero : UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }
@@ -361,7 +361,7 @@ namespace Rewired
                         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                         // The runtime invoke returns the bool boxed. It is unboxed and read as a
                         // single byte.
-                        return *(bool*)(void*)(UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result));
+                        return *(bool*)(UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result));
                     }
                     
                     public unsafe ControllerPollingInfo Current

@@ -55,11 +55,11 @@ namespace Rewired
 					// Field offsets are looked up at each access rather than cached, so every read
 					// pays a runtime query; the address is the object base plus that offset.
 					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_FirstInt);
-					return *(int*)(void*)num;
+					return *(int*)num;
 				}
 				set
 				{
-					*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_FirstInt)) = value;
+					*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_FirstInt)) = value;
 				}
 			}
 
@@ -68,11 +68,11 @@ namespace Rewired
 				get
 				{
 					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.nativeSecondIntFieldInfo);
-					return *(int*)(void*)num;
+					return *(int*)num;
 				}
 				set
 				{
-					*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.nativeSecondIntFieldInfo)) = value;
+					*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.nativeSecondIntFieldInfo)) = value;
 				}
 			}
 
@@ -81,7 +81,7 @@ namespace Rewired
 				get
 				{
 					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_OwnerMap);
-					IntPtr intPtr = *(IntPtr*)(void*)num;
+					IntPtr intPtr = *(IntPtr*)num;
 					// A zero field reads as null; any other value gets a new wrapper on each read,
 					// so two reads of the same field give distinct managed objects over one native
 					// object.
@@ -89,7 +89,7 @@ namespace Rewired
 				}
 				set
 				{
-					*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_OwnerMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_OwnerMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -98,12 +98,12 @@ namespace Rewired
 				get
 				{
 					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.nativeCurrentMapPtr);
-					IntPtr intPtr = *(IntPtr*)(void*)num;
+					IntPtr intPtr = *(IntPtr*)num;
 					return (intPtr == IntPtr.Zero) ? null : new ActionElementMap(intPtr);
 				}
 				set
 				{
-					*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.nativeCurrentMapPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.nativeCurrentMapPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -112,12 +112,12 @@ namespace Rewired
 				get
 				{
 					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_PreviousMap);
-					IntPtr intPtr = *(IntPtr*)(void*)num;
+					IntPtr intPtr = *(IntPtr*)num;
 					return (intPtr == IntPtr.Zero) ? null : new ActionElementMap(intPtr);
 				}
 				set
 				{
-					*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_PreviousMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_PreviousMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -127,11 +127,11 @@ namespace Rewired
 				{
 					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.nativeIsConflictingPtr);
 					// The flag is read as one byte, matching the native bool field size.
-					return *(bool*)(void*)num;
+					return *(bool*)num;
 				}
 				set
 				{
-					*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.nativeIsConflictingPtr)) = value;
+					*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.nativeIsConflictingPtr)) = value;
 				}
 			}
 
@@ -140,11 +140,11 @@ namespace Rewired
 				get
 				{
 					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_IsComplete);
-					return *(bool*)(void*)num;
+					return *(bool*)num;
 				}
 				set
 				{
-					*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_IsComplete)) = value;
+					*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_IsComplete)) = value;
 				}
 			}
 
@@ -155,11 +155,11 @@ namespace Rewired
 					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_ConflictInfo2);
 					// The struct is read by raw copy, which relies on the managed
 					// ElementAssignmentConflictInfo having the same layout as the native one.
-					return *(ElementAssignmentConflictInfo*)(void*)num;
+					return *(ElementAssignmentConflictInfo*)num;
 				}
 				set
 				{
-					*(ElementAssignmentConflictInfo*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_ConflictInfo2)) = value;
+					*(ElementAssignmentConflictInfo*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_ConflictInfo2)) = value;
 				}
 			}
 
@@ -168,11 +168,11 @@ namespace Rewired
 				get
 				{
 					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_ConflictIndex);
-					return *(int*)(void*)num;
+					return *(int*)num;
 				}
 				set
 				{
-					*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_ConflictIndex)) = value;
+					*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_ConflictIndex)) = value;
 				}
 			}
 
@@ -181,12 +181,12 @@ namespace Rewired
 				get
 				{
 					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_ReplacementMap);
-					IntPtr intPtr = *(IntPtr*)(void*)num;
+					IntPtr intPtr = *(IntPtr*)num;
 					return (intPtr == IntPtr.Zero) ? null : new ActionElementMap(intPtr);
 				}
 				set
 				{
-					*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_ReplacementMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_ReplacementMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -199,12 +199,12 @@ namespace Rewired
 				get
 				{
 					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_InnerEnumerator);
-					IntPtr intPtr = *(IntPtr*)(void*)num;
+					IntPtr intPtr = *(IntPtr*)num;
 					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(intPtr);
 				}
 				set
 				{
-					*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_InnerEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.ConflictInfoEnumerator.NativeFieldInfoPtr_InnerEnumerator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 		}
@@ -249,7 +249,7 @@ namespace Rewired
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				// MoveNext unboxes the result without a zero check, so the native call must always
 				// return a boxed bool; a null result would be dereferenced here.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 
 			public unsafe ElementAssignmentConflictInfo Current
@@ -263,7 +263,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 					// Current copies the struct out of the boxed value, so later changes to the
 					// returned copy never reach the native enumerator.
-					return *(ElementAssignmentConflictInfo*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+					return *(ElementAssignmentConflictInfo*)IL2CPP.il2cpp_object_unbox(ptr);
 				}
 			}
 

@@ -29,7 +29,7 @@ namespace Rewired
                 // The native call returns the count as a boxed Int32. It must be unboxed and read
                 // as a 4-byte int, and only after the exception check, because a failed call
                 // leaves no valid box to read.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
+                return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
             }
         }
 
@@ -187,7 +187,7 @@ namespace Rewired
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The returned Int32 is unboxed after the exception check, the same way as in
             // axisMapCount.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
+            return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
 
         [CallerCount(0)]

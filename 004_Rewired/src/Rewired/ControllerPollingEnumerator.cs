@@ -76,7 +76,7 @@ namespace Rewired
 							// address to il2cpp_value_box copies the struct into a new boxed
 							// object, so the returned wrapper is a snapshot and later native
 							// changes to the field are not seen through it.
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.currentPollingInfoPtr));
+							IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.currentPollingInfoPtr));
 							// No setter exists for this struct field; writing it would need the
 							// struct's bytes copied back to fieldAddress rather than a pointer
 							// store.
@@ -88,15 +88,15 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_State));
+							IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_State));
 							// The field is read straight from native memory at its runtime offset;
 							// nothing is cached, so each read sees the current native value.
-							return *(int*)(void*)fieldAddress;
+							return *(int*)fieldAddress;
 						}
 						set
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_State));
-							*(int*)(void*)fieldAddress = value;
+							IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_State));
+							*(int*)fieldAddress = value;
 						}
 					}
 
@@ -104,13 +104,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.pollIndexPtr));
-							return *(int*)(void*)fieldAddress;
+							IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.pollIndexPtr));
+							return *(int*)fieldAddress;
 						}
 						set
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.pollIndexPtr));
-							*(int*)(void*)fieldAddress = value;
+							IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.pollIndexPtr));
+							*(int*)fieldAddress = value;
 						}
 					}
 
@@ -118,10 +118,10 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_Joysticks));
+							IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_Joysticks));
 							// Reference fields hold a native object pointer; a zero pointer is
 							// returned as null so callers never get a wrapper over address zero.
-							IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
+							IntPtr objectPointer = *(IntPtr*)fieldAddress;
 							Il2CppSystem.Collections.Generic.IList<Joystick> result;
 							if (objectPointer == IntPtr.Zero)
 							{
@@ -135,8 +135,8 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_Joysticks));
-							*(IntPtr*)(void*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
+							IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_Joysticks));
+							*(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -144,13 +144,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_JoystickIndex));
-							return *(int*)(void*)fieldAddress;
+							IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_JoystickIndex));
+							return *(int*)fieldAddress;
 						}
 						set
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_JoystickIndex));
-							*(int*)(void*)fieldAddress = value;
+							IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_JoystickIndex));
+							*(int*)fieldAddress = value;
 						}
 					}
 
@@ -158,7 +158,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_PollingInfo));
+							IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_PollingInfo));
 							// Same boxing pattern as CurrentPollingInfo: the inline struct is
 							// copied into a fresh box on every read, so two reads give two
 							// independent objects rather than one shared view of the field.
@@ -170,8 +170,8 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_Owner));
-							IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
+							IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_Owner));
+							IntPtr objectPointer = *(IntPtr*)fieldAddress;
 							ReInput.ControllerHelper.PollingHelper result;
 							if (objectPointer == IntPtr.Zero)
 							{
@@ -185,8 +185,8 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_Owner));
-							*(IntPtr*)(void*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
+							IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_Owner));
+							*(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -194,8 +194,8 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_InnerEnumerator));
-							IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
+							IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_InnerEnumerator));
+							IntPtr objectPointer = *(IntPtr*)fieldAddress;
 							Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 							if (objectPointer == IntPtr.Zero)
 							{
@@ -209,8 +209,8 @@ namespace Rewired
 						}
 						set
 						{
-							IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_InnerEnumerator));
-							*(IntPtr*)(void*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
+							IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingEnumerator.NativeFieldInfoPtr_InnerEnumerator));
+							*(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -232,7 +232,7 @@ namespace Rewired
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						// MoveNext returns a boxed bool, which has to be unboxed and dereferenced;
 						// true means Current now holds the next polling result.
-						return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returned);
+						return *(bool*)IL2CPP.il2cpp_object_unbox(returned);
 					}
 
 					public unsafe ControllerPollingInfo Current

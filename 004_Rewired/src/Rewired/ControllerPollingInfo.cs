@@ -26,7 +26,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfo.NativeFieldInfoPtr_success));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfo.NativeFieldInfoPtr_success));
                 return *(bool*)((void*)intPtr);
             }
         }
@@ -35,7 +35,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfo.NativeFieldInfoPtr_controllerId));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfo.NativeFieldInfoPtr_controllerId));
                 return *(int*)((void*)intPtr);
             }
         }
@@ -44,7 +44,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfo.NativeFieldInfoPtr_elementIndex));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfo.NativeFieldInfoPtr_elementIndex));
                 return *(int*)((void*)intPtr);
             }
         }

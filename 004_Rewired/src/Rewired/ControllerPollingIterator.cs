@@ -74,9 +74,9 @@ namespace Rewired
                     /// Reads and writes the int directly in native memory at the field offset, with
                     /// no bounds or range check on the stored value.
                     /// </summary>
-                    public unsafe int PollIndex { get => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex)); set => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex)) = value; }
+                    public unsafe int PollIndex { get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex)); set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex)) = value; }
 
-                    public unsafe int RetryCount { get => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(retryCountFieldInfoPtr)); set => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(retryCountFieldInfoPtr)) = value; }
+                    public unsafe int RetryCount { get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(retryCountFieldInfoPtr)); set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(retryCountFieldInfoPtr)) = value; }
 
                     /// <summary>
                     /// Boxed result from the native getter; any exception raised natively is
@@ -89,18 +89,18 @@ namespace Rewired
                     /// written without a write barrier, so the native collector is not told about
                     /// the new reference.
                     /// </summary>
-                    public unsafe Player.ControllerHelper.PollingHelper NextHelper { get { var r = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextHelper)); return r == IntPtr.Zero ? null : new Player.ControllerHelper.PollingHelper(r); } set => *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextHelper)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                    public unsafe Player.ControllerHelper.PollingHelper NextHelper { get { var r = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextHelper)); return r == IntPtr.Zero ? null : new Player.ControllerHelper.PollingHelper(r); } set => *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextHelper)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
 
-                    public unsafe int Priority { get => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(priorityFieldInfoPtr)); set => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(priorityFieldInfoPtr)) = value; }
+                    public unsafe int Priority { get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(priorityFieldInfoPtr)); set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(priorityFieldInfoPtr)) = value; }
 
-                    public unsafe int Interval { get => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Interval)); set => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Interval)) = value; }
+                    public unsafe int Interval { get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Interval)); set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Interval)) = value; }
 
                     /// <summary>
                     /// Same null mapping and raw pointer store as NextHelper; a new Joystick
                     /// wrapper is created on every read, so two reads are never the same managed
                     /// instance.
                     /// </summary>
-                    public unsafe Joystick ActiveJoystick { get { var r = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveJoystick)); return r == IntPtr.Zero ? null : new Joystick(r); } set => *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveJoystick)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                    public unsafe Joystick ActiveJoystick { get { var r = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveJoystick)); return r == IntPtr.Zero ? null : new Joystick(r); } set => *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveJoystick)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
 
                     /// <summary>
                     /// Like PollingInfoValue, this returns a boxed copy, not a live view of the
@@ -118,7 +118,7 @@ namespace Rewired
                     /// The enumerator is held natively; a zero pointer means no result sequence is
                     /// attached and null is returned.
                     /// </summary>
-                    public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> PollingResults { get { var r = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingResults)); return r == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(r); } set => *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingResults)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+                    public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> PollingResults { get { var r = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingResults)); return r == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(r); } set => *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingResults)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
 
                     /// <summary>
                     /// Calls the non-generic current-item getter through virtual dispatch; a zero

@@ -23,7 +23,7 @@ namespace Rewired
                     // This stays zero unless the native call throws. In that case it holds the
                     // native exception object.
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = (IntPtr*)(void*)null;
+                    IntPtr* intPtr = (IntPtr*)null;
                     // The native getter takes no arguments, so a null argument array is passed.
                     // The instance pointer is fetched with the not-null check, so a wrapper whose
                     // native object is gone throws before the invoke.
@@ -51,7 +51,7 @@ namespace Rewired
                 {
                     (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = (IntPtr*)(void*)null;
+                    IntPtr* intPtr = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     global::Rewired.IControllerTemplateAxis result;
@@ -82,7 +82,7 @@ namespace Rewired
                 {
                     (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = (IntPtr*)(void*)null;
+                    IntPtr* intPtr = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     global::Rewired.IControllerTemplateAxis result;
@@ -110,7 +110,7 @@ namespace Rewired
                 {
                     (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = (IntPtr*)(void*)null;
+                    IntPtr* intPtr = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_depth_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     global::Rewired.IControllerTemplateAxis result;
@@ -300,7 +300,7 @@ namespace Rewired
                 {
                     (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = (IntPtr*)(void*)null;
+                    IntPtr* intPtr = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_position_Public_Virtual_Final_New_get_Vector3_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Copies the unboxed struct. A null boxed result would fail here, because no
@@ -321,7 +321,7 @@ namespace Rewired
                 {
                     (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = (IntPtr*)(void*)null;
+                    IntPtr* intPtr = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionPrev_Public_Virtual_Final_New_get_Vector3_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(global::UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -339,7 +339,7 @@ namespace Rewired
                 {
                     (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = (IntPtr*)(void*)null;
+                    IntPtr* intPtr = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_Vector3_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(global::UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -357,7 +357,7 @@ namespace Rewired
                 {
                     (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = (IntPtr*)(void*)null;
+                    IntPtr* intPtr = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotationPrev_Public_Virtual_Final_New_get_Vector3_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(global::UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -376,7 +376,7 @@ namespace Rewired
                 {
                     (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = (IntPtr*)(void*)null;
+                    IntPtr* intPtr = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     global::Rewired.IControllerTemplateAxis result;
@@ -403,7 +403,7 @@ namespace Rewired
                 {
                     (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = (IntPtr*)(void*)null;
+                    IntPtr* intPtr = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     global::Rewired.IControllerTemplateAxis result;
@@ -430,7 +430,7 @@ namespace Rewired
                 {
                     (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = (IntPtr*)(void*)null;
+                    IntPtr* intPtr = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     global::Rewired.IControllerTemplateAxis result;
@@ -457,7 +457,7 @@ namespace Rewired
                 {
                     (this).Il2CppObjectBaseToPtrNotNull();
                     IntPtr exc = default(IntPtr);
-                    IntPtr* intPtr = (IntPtr*)(void*)null;
+                    IntPtr* intPtr = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotationX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     global::Rewired.IControllerTemplateAxis result;

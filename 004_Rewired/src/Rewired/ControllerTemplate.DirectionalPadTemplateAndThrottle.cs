@@ -61,7 +61,7 @@ namespace Rewired
                     // The boxed payload is copied out as a Vector2 by value. The returned struct
                     // does not track later input changes, and a fresh native call is made on every
                     // read.
-                    return *(UnityEngine.Vector2*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(UnityEngine.Vector2*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -78,7 +78,7 @@ namespace Rewired
                     // example, (0, 0) then (1, 0) means right was just pushed.
                     System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.DirectionalPadTemplate.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(UnityEngine.Vector2*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(UnityEngine.Vector2*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -333,7 +333,7 @@ namespace Rewired
                     System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.Throttle.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Single_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The float is copied out by value, and each read makes a new native call.
-                    return *(float*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(float*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -351,7 +351,7 @@ namespace Rewired
                     System.IntPtr intPtr = default(System.IntPtr);
                     System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.Throttle.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Single_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(float*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(float*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 

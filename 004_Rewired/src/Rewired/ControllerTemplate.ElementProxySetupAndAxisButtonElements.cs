@@ -33,7 +33,7 @@ namespace Rewired
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The native return is a boxed bool, so it is unboxed and read in place; a
                 // non-boxed return here would misread memory.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
 
             private static readonly IntPtr NativeFieldInfoPtr_ElementType3;
@@ -105,15 +105,15 @@ namespace Rewired
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType3));
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType3));
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
                     // A zero pointer in the field maps to null rather than to a wrapper around
                     // nothing.
                     return (!(intPtr2 == IntPtr.Zero)) ? new TemplateElementType(intPtr2) : null;
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType3)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType3)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -125,12 +125,12 @@ namespace Rewired
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name));
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name));
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)) = IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
 
@@ -138,12 +138,12 @@ namespace Rewired
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description));
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description));
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description)) = IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
         }

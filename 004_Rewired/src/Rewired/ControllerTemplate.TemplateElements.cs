@@ -32,11 +32,11 @@ namespace Rewired
                     // The field address is the object's base pointer plus the field's offset
                     // within the native layout.
                     IntPtr intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement
                                      .NativeFieldInfoPtr_Parent2));
                     // The field holds a pointer to the parent object, or zero when there is none.
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
                     IControllerTemplate result;
                     // Zero maps to null so no wrapper is built around an empty pointer.
                     if (intPtr2 == IntPtr.Zero)
@@ -49,7 +49,7 @@ namespace Rewired
                 // Writes the raw pointer of value into the field; passing null stores zero.
                 set
                 {
-                    *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                IL2CPP.il2cpp_field_get_offset(
                                    ControllerTemplate.TemplateElement
                                        .NativeFieldInfoPtr_Parent2)) =
@@ -62,16 +62,16 @@ namespace Rewired
                 get
                 {
                     IntPtr intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement
                                      .NativeFieldInfoPtr_Id));
                     // Reads the int straight out of native memory, so no native getter runs.
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
 
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             IL2CPP.il2cpp_field_get_offset(
                                 ControllerTemplate.TemplateElement
                                     .NativeFieldInfoPtr_Id)) = value;
@@ -83,19 +83,19 @@ namespace Rewired
                 get
                 {
                     IntPtr intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement
                                      .NativeFieldInfoPtr_DescriptiveName2));
                     // The native string pointer is converted to a new managed string on every
                     // read.
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
                 }
 
                 // The managed value is copied into a new native string before its pointer is
                 // stored in the field.
                 set
                 {
-                    *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                IL2CPP.il2cpp_field_get_offset(
                                    ControllerTemplate.TemplateElement
                                        .NativeFieldInfoPtr_DescriptiveName2)) =
@@ -108,18 +108,18 @@ namespace Rewired
                 get
                 {
                     IntPtr intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  IL2CPP.il2cpp_field_get_offset(
                                      ControllerTemplate.TemplateElement
                                          .NativeFieldInfoPtr_ElementType));
                     // Reading the field as the enum type assumes the managed enum has the same
                     // size as the native one.
-                    return *(ControllerTemplateElementType*)(void*)intPtr;
+                    return *(ControllerTemplateElementType*)intPtr;
                 }
 
                 set
                 {
-                    *(ControllerTemplateElementType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    *(ControllerTemplateElementType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                                       IL2CPP.il2cpp_field_get_offset(
                                                               ControllerTemplate.TemplateElement
                                                                   .NativeFieldInfoPtr_ElementType)) =
@@ -132,18 +132,18 @@ namespace Rewired
                 get
                 {
                     IntPtr intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  IL2CPP.il2cpp_field_get_offset(
                                      ControllerTemplate.TemplateElement
                                          .NativeFieldInfoPtr_ElementCount2));
                     // This reads the stored field directly, not the abstract get_elementCount
                     // method.
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
 
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             IL2CPP.il2cpp_field_get_offset(ControllerTemplate.TemplateElement
                                 .NativeFieldInfoPtr_ElementCount2)) = value;
                 }
@@ -196,7 +196,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The native getter returns its bool boxed, so the result must be unboxed
                     // before reading; a null return would fault here rather than yield false.
-                    return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -305,16 +305,16 @@ namespace Rewired
                 get
                 {
                     IntPtr intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  IL2CPP.il2cpp_field_get_offset(
                                      ControllerTemplate.ControllerTemplateElement
                                          .NativeFieldInfoPtr_Priority));
-                    return *(int*)(void*)intPtr;
+                    return *(int*)intPtr;
                 }
 
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                             IL2CPP.il2cpp_field_get_offset(
                                 ControllerTemplate.ControllerTemplateElement
                                     .NativeFieldInfoPtr_Priority)) = value;
@@ -327,12 +327,12 @@ namespace Rewired
                 get
                 {
                     IntPtr intPtr =
-                        (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                        (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                  IL2CPP.il2cpp_field_get_offset(
                                      ControllerTemplate.ControllerTemplateElement
                                          .NativeFieldInfoPtr_Elements));
                     // The field holds a pointer to a native array, or zero when none is set.
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Il2CppReferenceArray<ControllerTemplate.ControllerElementBinding> result;
                     // Returning null here keeps callers from indexing an array wrapper that has no
                     // native array behind it.
@@ -347,7 +347,7 @@ namespace Rewired
                 // array are visible through this field.
                 set
                 {
-                    *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                IL2CPP.il2cpp_field_get_offset(
                                    ControllerTemplate.ControllerTemplateElement
                                        .NativeFieldInfoPtr_Elements)) =
@@ -374,7 +374,7 @@ namespace Rewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // Like the base Exists, the boxed bool is unboxed before it is read.
-                    return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -508,7 +508,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The float comes back boxed as a managed object; unboxing gives a pointer to
                     // the raw value inside that object.
-                    return *(float*) (void*) IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(float*) IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
         }

@@ -86,7 +86,7 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// The getter returns a boxed int; unboxing gives a pointer to its value, which is read
 			// directly.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -101,7 +101,7 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// The enum comes back boxed and is read at its underlying size through the unboxed
 			// pointer.
-			return *(ControllerTemplateElementType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(ControllerTemplateElementType*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -115,7 +115,7 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// The boxed native bool is read through the unboxed pointer.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -128,7 +128,7 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 			IntPtr arg = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_actionId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -141,7 +141,7 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 			IntPtr arg = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_elementIdentifierId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -151,13 +151,13 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 		{
 			// The field offset is looked up on every access, so the address always follows the
 			// native class layout; the checked add throws on pointer overflow instead of wrapping.
-			IntPtr val = (IntPtr)(checked((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackingId)));
-			return *(int*)(void*)val;
+			IntPtr val = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackingId)));
+			return *(int*)val;
 		}
 		set
 		{
-			IntPtr val = (IntPtr)(checked((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackingId)));
-			*(int*)(void*)val = value;
+			IntPtr val = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackingId)));
+			*(int*)val = value;
 		}
 	}
 
@@ -165,13 +165,13 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr val = (IntPtr)(checked((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementKind)));
-			return *(ControllerTemplateElementType*)(void*)val;
+			IntPtr val = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementKind)));
+			return *(ControllerTemplateElementType*)val;
 		}
 		set
 		{
-			IntPtr val = (IntPtr)(checked((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementKind)));
-			*(ControllerTemplateElementType*)(void*)val = value;
+			IntPtr val = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementKind)));
+			*(ControllerTemplateElementType*)val = value;
 		}
 	}
 
@@ -179,13 +179,13 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr val = (IntPtr)(checked((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabledFlag)));
-			return *(bool*)(void*)val;
+			IntPtr val = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabledFlag)));
+			return *(bool*)val;
 		}
 		set
 		{
-			IntPtr val = (IntPtr)(checked((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabledFlag)));
-			*(bool*)(void*)val = value;
+			IntPtr val = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabledFlag)));
+			*(bool*)val = value;
 		}
 	}
 
@@ -193,13 +193,13 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr val = (IntPtr)(checked((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionIdValue)));
-			return *(int*)(void*)val;
+			IntPtr val = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionIdValue)));
+			return *(int*)val;
 		}
 		set
 		{
-			IntPtr val = (IntPtr)(checked((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionIdValue)));
-			*(int*)(void*)val = value;
+			IntPtr val = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionIdValue)));
+			*(int*)val = value;
 		}
 	}
 
@@ -207,13 +207,13 @@ public class ControllerTemplateActionElementMap : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr val = (IntPtr)(checked((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIdentifierValue)));
-			return *(int*)(void*)val;
+			IntPtr val = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIdentifierValue)));
+			return *(int*)val;
 		}
 		set
 		{
-			IntPtr val = (IntPtr)(checked((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIdentifierValue)));
-			*(int*)(void*)val = value;
+			IntPtr val = (IntPtr)(checked((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIdentifierValue)));
+			*(int*)val = value;
 		}
 	}
 

@@ -143,7 +143,7 @@ namespace Rewired
 					// Unboxing yields a pointer into the boxed object, and dereferencing it copies
 					// the two floats into a managed Vector2. There is no zero check here, so a
 					// null return from the native getter would be dereferenced.
-					return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(value);
+					return *(Vector2*)IL2CPP.il2cpp_object_unbox(value);
 				}
 			}
 
@@ -162,7 +162,7 @@ namespace Rewired
 					IntPtr exc = default(IntPtr);
 					IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(value);
+					return *(Vector2*)IL2CPP.il2cpp_object_unbox(value);
 				}
 			}
 

@@ -25,10 +25,10 @@ namespace Rewired.HID
 			{
 				// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object, so a
 				// stale wrapper fails here instead of reading from address zero.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.NativeFieldInfoPtr_dataSet));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.NativeFieldInfoPtr_dataSet));
 				// The field holds a native object pointer, read straight from the instance memory
 				// at the offset the runtime reports for this field.
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				HIDControllerElementWithDataSet.GyroscopeChannelBase result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -46,7 +46,7 @@ namespace Rewired.HID
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.NativeFieldInfoPtr_dataSet)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.NativeFieldInfoPtr_dataSet)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace Rewired.HID
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					// The native call returns a boxed Int32; unboxing gives a pointer to the value
 					// inside the box, which is read at once.
-					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+					return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 			}
 
@@ -131,14 +131,14 @@ namespace Rewired.HID
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_loopCount));
+					IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_loopCount));
 					// Value fields are read by copy, so a later native change is not seen in an
 					// int already read.
-					return *(int*)(void*)value;
+					return *(int*)value;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_loopCount)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_loopCount)) = value;
 				}
 			}
 
@@ -146,8 +146,8 @@ namespace Rewired.HID
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_loopIndices));
-					IntPtr intPtr = *(IntPtr*)(void*)value;
+					IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_loopIndices));
+					IntPtr intPtr = *(IntPtr*)value;
 					Il2CppStructArray<int> result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -161,7 +161,7 @@ namespace Rewired.HID
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_loopIndices)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_loopIndices)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -169,8 +169,8 @@ namespace Rewired.HID
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_dataSets));
-					IntPtr intPtr = *(IntPtr*)(void*)value;
+					IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_dataSets));
+					IntPtr intPtr = *(IntPtr*)value;
 					Il2CppReferenceArray<HIDControllerElementWithDataSet.GyroscopeDataSetBase> result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -186,7 +186,7 @@ namespace Rewired.HID
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_dataSets)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_dataSets)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -194,8 +194,8 @@ namespace Rewired.HID
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_activeDataSet));
-					IntPtr intPtr = *(IntPtr*)(void*)value;
+					IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_activeDataSet));
+					IntPtr intPtr = *(IntPtr*)value;
 					HIDControllerElementWithDataSet.GyroscopeDataSetBase result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -209,7 +209,7 @@ namespace Rewired.HID
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_activeDataSet)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_activeDataSet)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -217,12 +217,12 @@ namespace Rewired.HID
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_activeIndex));
-					return *(int*)(void*)value;
+					IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_activeIndex));
+					return *(int*)value;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_activeIndex)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_activeIndex)) = value;
 				}
 			}
 
@@ -230,12 +230,12 @@ namespace Rewired.HID
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_previousIndex));
-					return *(int*)(void*)value;
+					IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_previousIndex));
+					return *(int*)value;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_previousIndex)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_previousIndex)) = value;
 				}
 			}
 
@@ -243,14 +243,14 @@ namespace Rewired.HID
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_isInitialized));
+					IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_isInitialized));
 					// The byte at the field offset is read as a C# bool, so the native layout must
 					// keep this field one byte wide.
-					return *(bool*)(void*)value;
+					return *(bool*)value;
 				}
 				set
 				{
-					*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_isInitialized)) = value;
+					*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeChannelBase.NativeFieldInfoPtr_isInitialized)) = value;
 				}
 			}
 
@@ -358,14 +358,14 @@ namespace Rewired.HID
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeDataSetBase.NativeFieldInfoPtr_updateLoop));
+					IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeDataSetBase.NativeFieldInfoPtr_updateLoop));
 					// The enum is read with the managed UpdateLoopType size, which must match the
 					// native field width.
-					return *(UpdateLoopType*)(void*)value;
+					return *(UpdateLoopType*)value;
 				}
 				set
 				{
-					*(UpdateLoopType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeDataSetBase.NativeFieldInfoPtr_updateLoop)) = value;
+					*(UpdateLoopType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HIDControllerElementWithDataSet.GyroscopeDataSetBase.NativeFieldInfoPtr_updateLoop)) = value;
 				}
 			}
 

@@ -62,7 +62,7 @@ public sealed class DirectInputJoystickElementIdentifier : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed bool; unboxing gives a pointer to its value, which is
         // read directly.
-        return *(bool*)(void*)il2cpp_object_unbox(intPtr);
+        return *(bool*)il2cpp_object_unbox(intPtr);
     }
 
     [CallerCount(109)]
@@ -108,7 +108,7 @@ public sealed class DirectInputJoystickElementIdentifier : MonoBehaviour
         {
             // The field offset is read from the native runtime on every access rather than fixed,
             // so this stays correct if the native class layout changes.
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (nint)il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIdentifierTool));
+            IntPtr intPtr = *(IntPtr*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIdentifierTool));
             Rewired.Interfaces.IElementIdentifierTool result;
             // A zero pointer means the native field holds no tool, so null is returned instead of
             // a wrapper around nothing.
@@ -122,7 +122,7 @@ public sealed class DirectInputJoystickElementIdentifier : MonoBehaviour
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (nint)il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIdentifierTool)) = Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIdentifierTool)) = Il2CppObjectBaseToPtr(value);
         }
     }
 

@@ -57,7 +57,7 @@ public sealed class JoystickElementIdentifier : MonoBehaviour
         IntPtr intPtr = il2cpp_runtime_invoke(NativeMethodInfoPtr_IsToolAvailable_Private_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The boxed bool result is unboxed and read through the returned pointer.
-        return *(bool*)(void*)il2cpp_object_unbox(intPtr);
+        return *(bool*)il2cpp_object_unbox(intPtr);
     }
 
     [CallerCount(109)]
@@ -102,7 +102,7 @@ public sealed class JoystickElementIdentifier : MonoBehaviour
         {
             // The offset is queried at run time, so the read follows the native class layout
             // wherever the field lies.
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (nint)il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIdentifierTool));
+            IntPtr intPtr = *(IntPtr*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIdentifierTool));
             Rewired.Interfaces.IElementIdentifierTool result;
             // A zero native pointer is returned as null rather than wrapped.
             if (!(intPtr == IntPtr.Zero))
@@ -115,7 +115,7 @@ public sealed class JoystickElementIdentifier : MonoBehaviour
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (nint)il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIdentifierTool)) = Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (nint)il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIdentifierTool)) = Il2CppObjectBaseToPtr(value);
         }
     }
 
