@@ -45,7 +45,7 @@ namespace Rewired
                 get
                 {
                     // The delegate is read as a raw object pointer; zero is returned as null.
-                    IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_responseCallback));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_responseCallback));
                     Il2CppSystem.Action<ConflictResponse> obj;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -58,7 +58,7 @@ namespace Rewired
                     return obj;
                 }
                 // Stores the delegate's native pointer; a null value clears the callback field.
-                set => *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_responseCallback)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                set => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_responseCallback)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
     }

@@ -60,7 +60,7 @@ namespace Rewired
                 {
                     // A zero pointer in the field means null, so the getter returns null instead
                     // of wrapping an empty address.
-                    IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputMapper));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputMapper));
                     InputMapper obj;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -73,7 +73,7 @@ namespace Rewired
                     return obj;
                 }
                 // Stores only the native pointer; a null value writes zero.
-                set => *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputMapper)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                set => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputMapper)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
     }

@@ -55,7 +55,7 @@ namespace Rewired
                 get
                 {
                     // Reads the raw object pointer at the field offset; zero maps to null below.
-                    IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actionElementMap));
+                    IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actionElementMap));
                     ActionElementMap obj;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -68,7 +68,7 @@ namespace Rewired
                     return obj;
                 }
                 // Overwrites the native reference directly; a null value clears the field to zero.
-                set => *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actionElementMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                set => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actionElementMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
     }

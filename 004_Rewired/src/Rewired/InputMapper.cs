@@ -15,7 +15,7 @@ namespace Rewired
 				{
 					// The field offset is looked up at runtime, so the read follows the native
 					// layout. A zero pointer means the native field holds null.
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMapper.ConflictFoundEventData.NativeFieldInfoPtr_assignment));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMapper.ConflictFoundEventData.NativeFieldInfoPtr_assignment));
 					ElementAssignmentInfo result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -32,7 +32,7 @@ namespace Rewired
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMapper.ConflictFoundEventData.NativeFieldInfoPtr_assignment)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMapper.ConflictFoundEventData.NativeFieldInfoPtr_assignment)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -42,7 +42,7 @@ namespace Rewired
 				{
 					// This reads the raw native pointer of the conflicts list. Zero maps to null
 					// rather than to an empty list.
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMapper.ConflictFoundEventData.NativeFieldInfoPtr_conflicts));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMapper.ConflictFoundEventData.NativeFieldInfoPtr_conflicts));
 					Il2CppSystem.Collections.Generic.IList<ElementAssignmentConflictInfo> result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -58,7 +58,7 @@ namespace Rewired
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMapper.ConflictFoundEventData.NativeFieldInfoPtr_conflicts)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMapper.ConflictFoundEventData.NativeFieldInfoPtr_conflicts)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -68,11 +68,11 @@ namespace Rewired
 				{
 					// This reads the bool in place at the native field offset. It has no null
 					// case, because a value type is stored inline.
-					return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMapper.ConflictFoundEventData.NativeFieldInfoPtr_isProtected));
+					return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMapper.ConflictFoundEventData.NativeFieldInfoPtr_isProtected));
 				}
 				set
 				{
-					*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMapper.ConflictFoundEventData.NativeFieldInfoPtr_isProtected)) = value;
+					*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputMapper.ConflictFoundEventData.NativeFieldInfoPtr_isProtected)) = value;
 				}
 			}
 		}
@@ -95,7 +95,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// This reads the unboxed payload as InputMapper.Status. It is only correct
 					// while the managed enum has the same underlying size as the native one.
-					return *(InputMapper.Status*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+					return *(InputMapper.Status*)IL2CPP.il2cpp_object_unbox(ptr);
 				}
 			}
 
@@ -111,7 +111,7 @@ namespace Rewired
 					// the exception check.
 					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_get_timeRemaining_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+					return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 				}
 			}
 
@@ -150,7 +150,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_get_checkTimer_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 				}
 			}
 
@@ -248,7 +248,7 @@ namespace Rewired
 				// This is a static method, so a zero instance pointer is passed in place of this.
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_IsPollingAllowed_Private_Static_Boolean_ControllerPollingInfo_Options_0, IntPtr.Zero, (void**)arguments, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 
 			[CallerCount(0)]
@@ -267,7 +267,7 @@ namespace Rewired
 				// is unboxed below, and only after any native exception has been raised.
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputMapper.MappingSession.NativeMethodInfoPtr_ValidateAssignment_Private_Static_Boolean_pThxtuVqMaBEYvaVZSoCzBClUDb_ControllerPollingInfo_Options_0, IntPtr.Zero, (void**)arguments, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 
 			/// <summary>

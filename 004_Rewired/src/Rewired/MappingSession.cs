@@ -53,7 +53,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native call returns the struct boxed; unboxing and dereferencing copies it
 				// out, so the result does not alias the boxed object.
-				return *(ElementAssignment*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(ElementAssignment*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 765529, XrefRangeEnd = 765530, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -66,7 +66,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				*x = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementAssignment_Public_ElementAssignment_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)x, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(ElementAssignment*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+				return *(ElementAssignment*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 
 			private static readonly IntPtr NativeFieldInfoPtr_Player;
@@ -135,7 +135,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				{
 					// The field holds a reference, so the stored pointer is read; a zero pointer
 					// maps to null rather than a wrapper around nothing.
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Player));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Player));
 					Player result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -149,7 +149,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Player)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Player)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -159,11 +159,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				{
 					// The offset is looked up on each access; the value is read straight from
 					// native memory, so writes from native code show up at once.
-					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionId)) = value;
 				}
 			}
 
@@ -171,7 +171,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MappingContext));
+					IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MappingContext));
 					Context result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -185,7 +185,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MappingContext)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MappingContext)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -193,11 +193,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				get
 				{
-					return *(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceType));
+					return *(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceType));
 				}
 				set
 				{
-					*(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceType)) = value;
+					*(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceType)) = value;
 				}
 			}
 
@@ -205,11 +205,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				get
 				{
-					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId)) = value;
 				}
 			}
 
@@ -220,7 +220,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					// This takes the field's address, not its contents, because the polling info
 					// is stored inline as a struct; boxing copies it, so changes to the returned
 					// object do not reach the binding.
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfo));
+					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfo));
 					return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
 				}
 			}
@@ -229,11 +229,11 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				get
 				{
-					return *(ModifierKeyFlags*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Modifiers));
+					return *(ModifierKeyFlags*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Modifiers));
 				}
 				set
 				{
-					*(ModifierKeyFlags*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Modifiers)) = value;
+					*(ModifierKeyFlags*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Modifiers)) = value;
 				}
 			}
 		}

@@ -103,7 +103,7 @@ namespace Rewired
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The native method returns its int boxed, so the result pointer is unboxed and read
 			// as a 32-bit value; a null result would make this read fail rather than return zero.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		/// <summary>
@@ -185,7 +185,7 @@ namespace Rewired
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				// Status is a value type returned boxed; the pointer is unboxed and copied out, so
 				// the caller gets a snapshot and never a live view.
-				return *(InputMapper.Status*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(InputMapper.Status*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace Rewired
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				// Reads the unboxed value as a 32-bit float; the value is not cached, so two reads
 				// can differ.
-				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -220,7 +220,7 @@ namespace Rewired
 				IntPtr ex = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputMapper.NativeMethodInfoPtr_get_id_Internal_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 

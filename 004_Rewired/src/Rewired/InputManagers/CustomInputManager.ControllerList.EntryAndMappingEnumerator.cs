@@ -26,14 +26,14 @@ namespace Rewired.InputManagers
                     // The Records field holds a native object reference, so it is read as a
                     // pointer at the runtime-reported field offset. A zero pointer maps to null
                     // rather than to a wrapper around address zero.
-                    IntPtr intPtr = *(IntPtr*)(void*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Records));
+                    IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Records));
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<ControllerEntry>(intPtr);
                 }
                 // Only the reference is written, so after this the native object and the caller
                 // share the same list. Assigning null stores a zero pointer.
                 set
                 {
-                    *(IntPtr*)(void*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Records)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Records)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -106,12 +106,12 @@ namespace Rewired.InputManagers
                         // and written in place with no boxing. This same pattern applies to Flags,
                         // Level and Slot.
                         IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id));
-                        return *(int*)(void*)value;
+                        return *(int*)value;
                     }
                     set
                     {
                         IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id));
-                        *(int*)(void*)value2 = value;
+                        *(int*)value2 = value;
                     }
                 }
 
@@ -137,14 +137,14 @@ namespace Rewired.InputManagers
                         IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label));
                         // The field holds a native string reference, which is converted to a
                         // managed string on every read. A zero reference converts to null.
-                        return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+                        return IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
                     }
                     // The managed string is converted to a new native string before its pointer is
                     // stored. Assigning null stores a zero pointer.
                     set
                     {
                         IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label));
-                        *(IntPtr*)(void*)value2 = IL2CPP.ManagedStringToIl2Cpp(value);
+                        *(IntPtr*)value2 = IL2CPP.ManagedStringToIl2Cpp(value);
                     }
                 }
 
@@ -153,12 +153,12 @@ namespace Rewired.InputManagers
                     get
                     {
                         IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
-                        return *(int*)(void*)value;
+                        return *(int*)value;
                     }
                     set
                     {
                         IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
-                        *(int*)(void*)value2 = value;
+                        *(int*)value2 = value;
                     }
                 }
 
@@ -167,12 +167,12 @@ namespace Rewired.InputManagers
                     get
                     {
                         IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Level));
-                        return *(int*)(void*)value;
+                        return *(int*)value;
                     }
                     set
                     {
                         IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Level));
-                        *(int*)(void*)value2 = value;
+                        *(int*)value2 = value;
                     }
                 }
 
@@ -181,12 +181,12 @@ namespace Rewired.InputManagers
                     get
                     {
                         IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot));
-                        return *(int*)(void*)value;
+                        return *(int*)value;
                     }
                     set
                     {
                         IntPtr value2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot));
-                        *(int*)(void*)value2 = value;
+                        *(int*)value2 = value;
                     }
                 }
             }
@@ -273,7 +273,7 @@ namespace Rewired.InputManagers
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The native bool comes back boxed and is unboxed here. The result is true
                     // while another entry is available.
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
 
                 /// <summary>
