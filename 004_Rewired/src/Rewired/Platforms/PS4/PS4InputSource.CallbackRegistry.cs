@@ -11,7 +11,7 @@ public sealed partial class PS4InputSource {
 			get {
 				// Field offsets are read from the runtime on each access, not cached, so reads and
 				// writes always follow the native class layout.
-				IntPtr ptr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerInfos));
+				IntPtr ptr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerInfos));
 				IntPtr ptr2 = *(IntPtr*)ptr;
 				Il2CppSystem.Collections.Generic.List<ControllerConnectedArgs> result;
 				// A zero field value means the native list was never assigned; it is returned as
@@ -26,13 +26,13 @@ public sealed partial class PS4InputSource {
 				return result;
 			}
 			set {
-				*(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerInfos)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerInfos)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 		
 		public unsafe Il2CppSystem.Collections.Generic.List<CallbackRegistry.ControllerDisconnectedArgs> InputEvents {
 			get {
-				IntPtr ptr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputEvents));
+				IntPtr ptr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputEvents));
 				IntPtr ptr2 = *(IntPtr*)ptr;
 				Il2CppSystem.Collections.Generic.List<ControllerDisconnectedArgs> result;
 				if (ptr2 == IntPtr.Zero) {
@@ -43,13 +43,13 @@ public sealed partial class PS4InputSource {
 				return result;
 			}
 			set {
-				*(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputEvents)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputEvents)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 		
 		public unsafe Il2CppSystem.Action<CallbackRegistry.ControllerConnectedArgs> ControllerInfoAdded {
 			get {
-				IntPtr ptr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerInfoAdded));
+				IntPtr ptr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerInfoAdded));
 				IntPtr ptr2 = *(IntPtr*)ptr;
 				Il2CppSystem.Action<ControllerConnectedArgs> result;
 				if (ptr2 == IntPtr.Zero) {
@@ -60,7 +60,7 @@ public sealed partial class PS4InputSource {
 				return result;
 			}
 			set {
-				*(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerInfoAdded)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerInfoAdded)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 		
@@ -70,7 +70,7 @@ public sealed partial class PS4InputSource {
 		/// </summary>
 		public unsafe Il2CppSystem.Action<CallbackRegistry.ControllerDisconnectedArgs> InputEventRaised {
 			get {
-				IntPtr ptr = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(InputEventRaisedFieldInfo));
+				IntPtr ptr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(InputEventRaisedFieldInfo));
 				IntPtr ptr2 = *(IntPtr*)ptr;
 				Il2CppSystem.Action<ControllerDisconnectedArgs> result;
 				if (ptr2 == IntPtr.Zero) {
@@ -81,7 +81,7 @@ public sealed partial class PS4InputSource {
 				return result;
 			}
 			set {
-				*(IntPtr*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(InputEventRaisedFieldInfo)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(InputEventRaisedFieldInfo)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 		
@@ -234,24 +234,24 @@ public sealed partial class PS4InputSource {
 			
 			public unsafe PS4InputSource.PS4Joystick.BaseControllerType Kind {
 				get {
-					System.IntPtr ptr = (System.IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.ControllerState.KindFieldInfo));
+					System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.ControllerState.KindFieldInfo));
 					// The value is read at the field's offset as the enum's underlying type, so
 					// the managed enum must match the native field's size.
-					return *(PS4InputSource.PS4Joystick.BaseControllerType*)(void*)ptr;
+					return *(PS4InputSource.PS4Joystick.BaseControllerType*)ptr;
 				}
 				set {
-					*(PS4InputSource.PS4Joystick.BaseControllerType*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.ControllerState.KindFieldInfo)) = value;
+					*(PS4InputSource.PS4Joystick.BaseControllerType*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.ControllerState.KindFieldInfo)) = value;
 				}
 			}
 			
 			public unsafe System.Boolean IsActive {
 				get {
-					System.IntPtr ptr = (System.IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.ControllerState.IsActiveFieldInfo));
+					System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.ControllerState.IsActiveFieldInfo));
 					// A one-byte native boolean is read in place; any nonzero byte counts as true.
-					return *(System.Boolean*)(void*)ptr;
+					return *(System.Boolean*)ptr;
 				}
 				set {
-					*(System.Boolean*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.ControllerState.IsActiveFieldInfo)) = value;
+					*(System.Boolean*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.ControllerState.IsActiveFieldInfo)) = value;
 				}
 			}
 			
@@ -260,11 +260,11 @@ public sealed partial class PS4InputSource {
 			/// </summary>
 			public unsafe System.Int32 Index {
 				get {
-					System.IntPtr ptr = (System.IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.ControllerState.IndexFieldInfo));
-					return *(System.Int32*)(void*)ptr;
+					System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.ControllerState.IndexFieldInfo));
+					return *(System.Int32*)ptr;
 				}
 				set {
-					*(System.Int32*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.ControllerState.IndexFieldInfo)) = value;
+					*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.ControllerState.IndexFieldInfo)) = value;
 				}
 			}
 			
@@ -273,11 +273,11 @@ public sealed partial class PS4InputSource {
 			/// </summary>
 			public unsafe System.Int32 Priority {
 				get {
-					System.IntPtr ptr = (System.IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.ControllerState.PriorityFieldInfo));
-					return *(System.Int32*)(void*)ptr;
+					System.IntPtr ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.ControllerState.PriorityFieldInfo));
+					return *(System.Int32*)ptr;
 				}
 				set {
-					*(System.Int32*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.ControllerState.PriorityFieldInfo)) = value;
+					*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PS4InputSource.CallbackRegistry.ControllerState.PriorityFieldInfo)) = value;
 				}
 			}
 		}

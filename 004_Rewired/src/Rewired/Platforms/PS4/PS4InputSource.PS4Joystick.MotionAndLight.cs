@@ -34,7 +34,7 @@ namespace Rewired.Platforms.PS4
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The Vector3 comes back boxed. Unboxing gives a pointer to its fields, and
                 // dereferencing copies them into the returned value.
-                return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+                return *(Vector3*)IL2CPP.il2cpp_object_unbox(obj);
             }
 
             /// <summary>
@@ -48,7 +48,7 @@ namespace Rewired.Platforms.PS4
                 IntPtr num = IntPtr.Zero;
                 IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PS4Joystick.NativeMethodInfoPtr_GetLastGyro_Public_Virtual_Final_New_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+                return *(Vector3*)IL2CPP.il2cpp_object_unbox(obj);
             }
 
             [CallerCount(0)]
@@ -59,7 +59,7 @@ namespace Rewired.Platforms.PS4
                 IntPtr num = IntPtr.Zero;
                 IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PS4Joystick.NativeMethodInfoPtr_GetLastGyroRaw_Public_Virtual_Final_New_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+                return *(Vector3*)IL2CPP.il2cpp_object_unbox(obj);
             }
 
             [CallerCount(0)]
@@ -71,7 +71,7 @@ namespace Rewired.Platforms.PS4
                 IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PS4Joystick.NativeMethodInfoPtr_GetLastOrientation_Public_Virtual_Final_New_Quaternion_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The Quaternion is unboxed and copied the same way as the Vector3 readings.
-                return *(Quaternion*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+                return *(Quaternion*)IL2CPP.il2cpp_object_unbox(obj);
             }
 
             [CallerCount(0)]
@@ -82,7 +82,7 @@ namespace Rewired.Platforms.PS4
                 IntPtr num = IntPtr.Zero;
                 IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PS4Joystick.NativeMethodInfoPtr_GetLastOrientationRaw_Public_Virtual_Final_New_Quaternion_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                return *(Quaternion*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+                return *(Quaternion*)IL2CPP.il2cpp_object_unbox(obj);
             }
 
             [CallerCount(0)]

@@ -161,7 +161,7 @@ namespace Rewired.Platforms.PS4
                     // il2cpp_runtime_invoke returns value types boxed. The int is read straight
                     // out of the box, so the native return type must stay a 32-bit int or this
                     // read goes wrong.
-                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(value);
                 }
             }
 
@@ -212,7 +212,7 @@ namespace Rewired.Platforms.PS4
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The enum is read from the box at its native width. ControllerType must keep
                     // the same underlying type as the native enum.
-                    return *(ControllerType*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                    return *(ControllerType*)IL2CPP.il2cpp_object_unbox(value);
                 }
             }
 
@@ -225,7 +225,7 @@ namespace Rewired.Platforms.PS4
                     IntPtr intPtr = default(IntPtr);
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_playerId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(value);
                 }
             }
 
@@ -242,7 +242,7 @@ namespace Rewired.Platforms.PS4
                     IntPtr intPtr = default(IntPtr);
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_handle_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(value);
                 }
             }
 
@@ -257,7 +257,7 @@ namespace Rewired.Platforms.PS4
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // Same unboxing rule as above: BaseControllerType must match the native enum's
                     // underlying type.
-                    return *(BaseControllerType*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                    return *(BaseControllerType*)IL2CPP.il2cpp_object_unbox(value);
                 }
             }
 
@@ -277,7 +277,7 @@ namespace Rewired.Platforms.PS4
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The boxed native bool is read as a managed bool. Both are one byte here, so
                     // the read is a single byte.
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(value);
                 }
             }
 
@@ -313,7 +313,7 @@ namespace Rewired.Platforms.PS4
                 // runtime type of this instance.
                 IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUserId_Public_Virtual_Final_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                return *(int*)IL2CPP.il2cpp_object_unbox(value);
             }
 
             [CallerCount(0)]
@@ -324,7 +324,7 @@ namespace Rewired.Platforms.PS4
                 IntPtr intPtr = default(IntPtr);
                 IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUserStatus_Public_Virtual_Final_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                return *(int*)IL2CPP.il2cpp_object_unbox(value);
             }
 
             [CallerCount(0)]
@@ -335,7 +335,7 @@ namespace Rewired.Platforms.PS4
                 IntPtr intPtr = default(IntPtr);
                 IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUserIsPrimary_Public_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(value);
             }
 
             [CallerCount(0)]
@@ -348,7 +348,7 @@ namespace Rewired.Platforms.PS4
                 // box, which relies on the managed and native Color layouts being identical.
                 IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUserColor_Public_Virtual_Final_New_Color_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(Color*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                return *(Color*)IL2CPP.il2cpp_object_unbox(value);
             }
 
             [CallerCount(0)]
@@ -359,7 +359,7 @@ namespace Rewired.Platforms.PS4
                 IntPtr intPtr = default(IntPtr);
                 IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUserColorId_Public_Virtual_Final_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                return *(int*)IL2CPP.il2cpp_object_unbox(value);
             }
 
             [CallerCount(0)]
@@ -388,7 +388,7 @@ namespace Rewired.Platforms.PS4
                     // declared virtual in the native class.
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_vibrationMotorCount_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(value);
                 }
             }
 
@@ -433,7 +433,7 @@ namespace Rewired.Platforms.PS4
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Vector3 is copied out of the returned box. As with Color, this depends on the
                 // two Vector3 layouts matching field for field.
-                return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                return *(Vector3*)IL2CPP.il2cpp_object_unbox(value);
             }
         }
 

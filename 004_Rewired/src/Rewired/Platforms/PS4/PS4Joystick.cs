@@ -17,11 +17,11 @@ namespace Rewired.Platforms.PS4
 				{
 					// Value-type field: the enum is read in place at this object's base address
 					// plus the field offset, so its size must match the native field's size.
-					return *(BaseControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseKind));
+					return *(BaseControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseKind));
 				}
 				set
 				{
-					*(BaseControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseKind)) = value;
+					*(BaseControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BaseKind)) = value;
 				}
 			}
 
@@ -31,7 +31,7 @@ namespace Rewired.Platforms.PS4
 				{
 					// Throws if this wrapper's native pointer is zero, so no property here can be
 					// used on a released or unbound object.
-					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// The offset is asked of the runtime on every access rather than cached, so it
 					// stays right even if the field handle was resolved late.
 					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TouchState);
@@ -44,7 +44,7 @@ namespace Rewired.Platforms.PS4
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TouchState)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TouchState)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -54,11 +54,11 @@ namespace Rewired.Platforms.PS4
 				{
 					// Plain int read with no bounds check against the touch array; nothing here
 					// keeps this count in step with TouchState.
-					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(touchCountFieldPtr));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(touchCountFieldPtr));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(touchCountFieldPtr)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(touchCountFieldPtr)) = value;
 				}
 			}
 
@@ -66,7 +66,7 @@ namespace Rewired.Platforms.PS4
 			{
 				get
 				{
-					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisValues);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					// The returned array wraps the same native storage, so element writes through
@@ -75,7 +75,7 @@ namespace Rewired.Platforms.PS4
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisValues)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisValues)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -83,14 +83,14 @@ namespace Rewired.Platforms.PS4
 			{
 				get
 				{
-					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserSession);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					return (num2 != IntPtr.Zero) ? new LoggedInUser(num2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserSession)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserSession)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -98,11 +98,11 @@ namespace Rewired.Platforms.PS4
 			{
 				get
 				{
-					return *(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind));
+					return *(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind));
 				}
 				set
 				{
-					*(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind)) = value;
+					*(ControllerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind)) = value;
 				}
 			}
 
@@ -110,7 +110,7 @@ namespace Rewired.Platforms.PS4
 			{
 				get
 				{
-					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonFilter);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					// Each get builds a fresh managed wrapper around the same native delegate, so
@@ -119,7 +119,7 @@ namespace Rewired.Platforms.PS4
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonFilter)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonFilter)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -127,14 +127,14 @@ namespace Rewired.Platforms.PS4
 			{
 				get
 				{
-					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisChangedHandler);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					return (num2 != IntPtr.Zero) ? new Il2CppSystem.Action<int, int, int>(num2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisChangedHandler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisChangedHandler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -142,7 +142,7 @@ namespace Rewired.Platforms.PS4
 			{
 				get
 				{
-					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					int offset = (int)IL2CPP.il2cpp_field_get_offset(touchChangedFieldPtr);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					// Getter and setter share one field handle, so both must keep using the same
@@ -151,7 +151,7 @@ namespace Rewired.Platforms.PS4
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(touchChangedFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(touchChangedFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -159,14 +159,14 @@ namespace Rewired.Platforms.PS4
 			{
 				get
 				{
-					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonPressedHandler);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					return (num2 != IntPtr.Zero) ? new Il2CppSystem.Action<int>(num2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonPressedHandler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonPressedHandler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -174,14 +174,14 @@ namespace Rewired.Platforms.PS4
 			{
 				get
 				{
-					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStateHandler);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					return (num2 != IntPtr.Zero) ? new Il2CppSystem.Action<int, bool>(num2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStateHandler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStateHandler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -189,14 +189,14 @@ namespace Rewired.Platforms.PS4
 			{
 				get
 				{
-					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StickStateHandler);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					return (num2 != IntPtr.Zero) ? new Il2CppSystem.Action<int, bool>(num2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StickStateHandler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StickStateHandler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -204,14 +204,14 @@ namespace Rewired.Platforms.PS4
 			{
 				get
 				{
-					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TriggerStateHandler);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					return (num2 != IntPtr.Zero) ? new Il2CppSystem.Action<int, bool>(num2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TriggerStateHandler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TriggerStateHandler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -219,14 +219,14 @@ namespace Rewired.Platforms.PS4
 			{
 				get
 				{
-					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					int offset = (int)IL2CPP.il2cpp_field_get_offset(connectionFieldPtr);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					return (num2 != IntPtr.Zero) ? new Il2CppSystem.Action<int>(num2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(connectionFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(connectionFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -234,7 +234,7 @@ namespace Rewired.Platforms.PS4
 			{
 				get
 				{
-					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					int offset = (int)IL2CPP.il2cpp_field_get_offset(accelerometerFieldPtr);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					// Vector3 results are returned by value from the native delegate; a null
@@ -243,7 +243,7 @@ namespace Rewired.Platforms.PS4
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(accelerometerFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(accelerometerFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -251,14 +251,14 @@ namespace Rewired.Platforms.PS4
 			{
 				get
 				{
-					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GyroReader);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					return (num2 != IntPtr.Zero) ? new Il2CppSystem.Func<int, Vector3>(num2) : null;
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GyroReader)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GyroReader)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -266,7 +266,7 @@ namespace Rewired.Platforms.PS4
 			{
 				get
 				{
-					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OrientationReader);
 					IntPtr num2 = *(IntPtr*)(ptr + offset);
 					// Orientation comes back as a Vector4, unlike the Vector3 motion readers, so
@@ -275,7 +275,7 @@ namespace Rewired.Platforms.PS4
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OrientationReader)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OrientationReader)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 

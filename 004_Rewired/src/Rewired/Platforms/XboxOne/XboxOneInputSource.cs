@@ -22,7 +22,7 @@ namespace Rewired.Platforms.XboxOne
 				// The runtime returns a boxed bool; unboxing gives a pointer to its payload, which
 				// is read directly. If the native call threw, the exception check above stops
 				// execution before this dereference.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -365,7 +365,7 @@ namespace Rewired.Platforms.XboxOne
 					// out.
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_get_xboxControllerId_Public_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+					return *(ulong*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
