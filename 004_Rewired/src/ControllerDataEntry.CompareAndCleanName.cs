@@ -23,7 +23,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			// result.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The Int32 result comes back boxed.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
 		[CallerCount(0)]

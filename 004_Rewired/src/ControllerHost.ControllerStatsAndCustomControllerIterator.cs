@@ -32,7 +32,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 				// The field lives at the object's base address plus an offset the runtime reports
 				// for the cached field handle, so the read follows whatever layout the running
 				// game has.
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryIndex));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryIndex));
 				// The value is read straight from game memory each time; nothing is cached on the
 				// managed side, so concurrent writes by the game show up immediately.
 				return *(int*)fieldAddress;
@@ -41,7 +41,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 			{
 				// Writes go directly into the native object with no validation, so any int,
 				// negative or out of range, is stored as given.
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryIndex));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryIndex));
 				*(int*)fieldAddress = value;
 			}
 		}
@@ -50,12 +50,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrSecondaryIndex));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrSecondaryIndex));
 				return *(int*)fieldAddress;
 			}
 			set
 			{
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrSecondaryIndex));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrSecondaryIndex));
 				*(int*)fieldAddress = value;
 			}
 		}
@@ -66,12 +66,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 			{
 				// Flags is read as a raw 32-bit int; the meaning of individual bits is not
 				// interpreted here.
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
 				return *(int*)fieldAddress;
 			}
 			set
 			{
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
 				*(int*)fieldAddress = value;
 			}
 		}
@@ -287,7 +287,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrController));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrController));
 				// The field holds a reference, so the stored value is a pointer to another native
 				// object, not the object itself.
 				IntPtr valuePtr = *(IntPtr*)fieldAddress;
@@ -306,7 +306,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 			}
 			set
 			{
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrController));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrController));
 				*(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -315,12 +315,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrSequence));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrSequence));
 				return *(int*)fieldAddress;
 			}
 			set
 			{
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrSequence));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrSequence));
 				*(int*)fieldAddress = value;
 			}
 		}
@@ -329,12 +329,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrVersion));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrVersion));
 				return *(int*)fieldAddress;
 			}
 			set
 			{
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrVersion));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrVersion));
 				*(int*)fieldAddress = value;
 			}
 		}
@@ -345,7 +345,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 			{
 				// Owner is read from the iterator's own field, not from the nesting relationship
 				// of the types.
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrOwner));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrOwner));
 				IntPtr valuePtr = *(IntPtr*)fieldAddress;
 				ControllerHost result;
 				if (valuePtr == IntPtr.Zero)
@@ -360,7 +360,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
 			}
 			set
 			{
-				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrOwner));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPtrOwner));
 				*(IntPtr*)fieldAddress = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}

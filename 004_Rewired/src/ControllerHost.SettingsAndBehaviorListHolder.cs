@@ -19,7 +19,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             // The field offset is looked up from the runtime on every access rather than cached,
             // so the address is always taken relative to this object's current native pointer.
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomControllers));
-            var intPtr = *(IntPtr*) (void*) ptr;
+            var intPtr = *(IntPtr*) ptr;
             Il2CppSystem.Collections.Generic.IList<Rewired.CustomController> readOnlyCollection;
             // A zero pointer in the native field means the list is unset; the getter then returns
             // null instead of wrapping address zero, so callers must test for null.
@@ -35,7 +35,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             // Assigning null stores a zero pointer in the field, because Il2CppObjectBaseToPtr
             // yields zero for a null object; the native side then sees the list as unset.
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomControllers));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -50,12 +50,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerLimit));
             // The read width must match the native field type; reading an int field as any other
             // size would take bytes from neighbouring fields.
-            return *(int*) (void*) ptr;
+            return *(int*) ptr;
         }
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerLimit));
-            *(int*) (void*) ptr = value;
+            *(int*) ptr = value;
         }
     }
 
@@ -68,12 +68,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         get
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPollingEnabled));
-            return *(bool*) (void*) ptr;
+            return *(bool*) ptr;
         }
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPollingEnabled));
-            *(bool*) (void*) ptr = value;
+            *(bool*) ptr = value;
         }
     }
 
@@ -82,12 +82,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         get
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowDuplicateControllers));
-            return *(bool*) (void*) ptr;
+            return *(bool*) ptr;
         }
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowDuplicateControllers));
-            *(bool*) (void*) ptr = value;
+            *(bool*) ptr = value;
         }
     }
 
@@ -96,12 +96,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         get
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDebugLogging));
-            return *(bool*) (void*) ptr;
+            return *(bool*) ptr;
         }
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDebugLogging));
-            *(bool*) (void*) ptr = value;
+            *(bool*) ptr = value;
         }
     }
 
@@ -114,7 +114,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         get
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardSource));
-            var intPtr = *(IntPtr*) (void*) ptr;
+            var intPtr = *(IntPtr*) ptr;
             Rewired.Interfaces.IUnifiedKeyboardSource keyboardSource;
             // As with the other reference fields, a zero pointer is returned as null rather than
             // as a wrapper over zero.
@@ -129,7 +129,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             // The setter writes the raw object pointer with no type check on the native side, so
             // the value given must be an object that implements the native interface.
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardSource));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -138,7 +138,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         get
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MouseSource));
-            var intPtr = *(IntPtr*) (void*) ptr;
+            var intPtr = *(IntPtr*) ptr;
             Rewired.Interfaces.IUnifiedMouseSource unifiedMouseSource;
             if (intPtr != IntPtr.Zero)
                 unifiedMouseSource = new Rewired.Interfaces.IUnifiedMouseSource(intPtr);
@@ -149,7 +149,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MouseSource));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -158,12 +158,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         get
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxJoystickCount));
-            return *(int*) (void*) ptr;
+            return *(int*) ptr;
         }
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxJoystickCount));
-            *(int*) (void*) ptr = value;
+            *(int*) ptr = value;
         }
     }
 
@@ -176,7 +176,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         get
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveMap));
-            var intPtr = *(IntPtr*) (void*) ptr;
+            var intPtr = *(IntPtr*) ptr;
             InputActionCollection actionCollection;
             if (intPtr != IntPtr.Zero)
                 actionCollection = new InputActionCollection(intPtr);
@@ -187,7 +187,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveMap));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -200,7 +200,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         get
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareSource));
-            var intPtr = *(IntPtr*) (void*) ptr;
+            var intPtr = *(IntPtr*) ptr;
             PlayerRegistry playerRegistry;
             if (intPtr != IntPtr.Zero)
                 playerRegistry = new PlayerRegistry(intPtr);
@@ -211,7 +211,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareSource));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -220,12 +220,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         get
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingRate));
-            return *(int*) (void*) ptr;
+            return *(int*) ptr;
         }
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingRate));
-            *(int*) (void*) ptr = value;
+            *(int*) ptr = value;
         }
     }
 
@@ -234,12 +234,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         get
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetryCount));
-            return *(int*) (void*) ptr;
+            return *(int*) ptr;
         }
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetryCount));
-            *(int*) (void*) ptr = value;
+            *(int*) ptr = value;
         }
     }
 
@@ -253,7 +253,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         get
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDataUpdated));
-            var intPtr = *(IntPtr*) (void*) ptr;
+            var intPtr = *(IntPtr*) ptr;
             Il2CppSystem.Action<int, Rewired.ControllerDataUpdater> action;
             if (intPtr != IntPtr.Zero)
                 action = new Il2CppSystem.Action<int, Rewired.ControllerDataUpdater>(intPtr);
@@ -266,7 +266,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDataUpdated));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -275,7 +275,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         get
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChanged));
-            var intPtr = *(IntPtr*) (void*) ptr;
+            var intPtr = *(IntPtr*) ptr;
             Il2CppSystem.Action<bool, int, int> action;
             if (intPtr != IntPtr.Zero)
                 action = new Il2CppSystem.Action<bool, int, int>(intPtr);
@@ -286,7 +286,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChanged));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -300,7 +300,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         get
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerStatusChanged));
-            var intPtr = *(IntPtr*) (void*) ptr;
+            var intPtr = *(IntPtr*) ptr;
             Il2CppSystem.Action<Rewired.ControllerStatusChangedEventArgs> action;
             if (intPtr != IntPtr.Zero)
                 action = new Il2CppSystem.Action<Rewired.ControllerStatusChangedEventArgs>(intPtr);
@@ -311,7 +311,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerStatusChanged));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -320,7 +320,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         get
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerConnected));
-            var intPtr = *(IntPtr*) (void*) ptr;
+            var intPtr = *(IntPtr*) ptr;
             Il2CppSystem.Action<Rewired.ControllerType, int> action;
             if (intPtr != IntPtr.Zero)
                 action = new Il2CppSystem.Action<Rewired.ControllerType, int>(intPtr);
@@ -331,7 +331,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerConnected));
-            *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -344,12 +344,12 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
         get
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized));
-            return *(bool*) (void*) ptr;
+            return *(bool*) ptr;
         }
         set
         {
             var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized));
-            *(bool*) (void*) ptr = value;
+            *(bool*) ptr = value;
         }
     }
 
@@ -451,7 +451,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             get
             {
                 var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BehaviorsById));
-                var intPtr = *(IntPtr*) (void*) ptr;
+                var intPtr = *(IntPtr*) ptr;
                 Rewired.Utils.Classes.Data.ADictionary<int, Rewired.InputBehavior> aDictionary;
                 if (intPtr != IntPtr.Zero)
                     aDictionary = new Rewired.Utils.Classes.Data.ADictionary<int, Rewired.InputBehavior>(intPtr);
@@ -462,7 +462,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             set
             {
                 var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BehaviorsById));
-                *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -475,7 +475,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             get
             {
                 var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Behaviors2));
-                var intPtr = *(IntPtr*) (void*) ptr;
+                var intPtr = *(IntPtr*) ptr;
                 Il2CppSystem.Collections.Generic.List<Rewired.InputBehavior> readOnlyCollection;
                 if (intPtr != IntPtr.Zero)
                     readOnlyCollection =
@@ -487,7 +487,7 @@ public sealed partial class ControllerHost : Il2CppSystem.Object
             set
             {
                 var ptr = IntPtr.Add(this.Pointer, (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Behaviors2));
-                *(IntPtr*) (void*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
     }

@@ -65,8 +65,8 @@ public class ControllerMapSettings : Il2CppSystem.Object
         {
             // The field lives at this object's native address plus the field offset reported by
             // the runtime, so the layout is never assumed here.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSettings.NativeFieldInfoPtr_JoystickMapInfo));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSettings.NativeFieldInfoPtr_JoystickMapInfo));
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             Il2CppReferenceArray<CategoryLayout> result;
             // An unset native field reads as a zero pointer and is returned as null rather than as
             // an empty wrapper.
@@ -86,8 +86,8 @@ public class ControllerMapSettings : Il2CppSystem.Object
         {
             // The write stores the raw pointer directly into the field; assigning null stores a
             // zero pointer.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSettings.NativeFieldInfoPtr_JoystickMapInfo));
-            *(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSettings.NativeFieldInfoPtr_JoystickMapInfo));
+            *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -95,8 +95,8 @@ public class ControllerMapSettings : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSettings.NativeFieldInfoPtr_KeyboardMapInfo));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSettings.NativeFieldInfoPtr_KeyboardMapInfo));
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             Il2CppReferenceArray<CategoryLayout> result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -110,8 +110,8 @@ public class ControllerMapSettings : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSettings.NativeFieldInfoPtr_KeyboardMapInfo));
-            *(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSettings.NativeFieldInfoPtr_KeyboardMapInfo));
+            *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -119,8 +119,8 @@ public class ControllerMapSettings : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSettings.NativeFieldInfoPtr_MouseMapInfo));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSettings.NativeFieldInfoPtr_MouseMapInfo));
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             Il2CppReferenceArray<CategoryLayout> result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -134,8 +134,8 @@ public class ControllerMapSettings : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSettings.NativeFieldInfoPtr_MouseMapInfo));
-            *(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSettings.NativeFieldInfoPtr_MouseMapInfo));
+            *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -143,8 +143,8 @@ public class ControllerMapSettings : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSettings.NativeFieldInfoPtr_CustomControllerMapInfo));
-            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSettings.NativeFieldInfoPtr_CustomControllerMapInfo));
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             Il2CppReferenceArray<CategoryLayout> result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -158,8 +158,8 @@ public class ControllerMapSettings : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSettings.NativeFieldInfoPtr_CustomControllerMapInfo));
-            *(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSettings.NativeFieldInfoPtr_CustomControllerMapInfo));
+            *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 

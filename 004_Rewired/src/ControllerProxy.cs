@@ -40,7 +40,7 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge2.ControllerProxy.NativeMethodInfoPtr_CompareByRewiredId_Public_Static_Int32_ControllerProxy_ControllerProxy_0, IntPtr.Zero, args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the int boxed, so it is unboxed and read in place.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
         }
 
         [CallerCount(0)]
@@ -52,7 +52,7 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
             args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(b);
             IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge2.ControllerProxy.NativeMethodInfoPtr_CompareByUnityId_Public_Static_Int32_ControllerProxy_ControllerProxy_0, IntPtr.Zero, args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
         }
     }
 }

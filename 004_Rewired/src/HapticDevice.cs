@@ -32,7 +32,7 @@ public class HapticDevice : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The runtime returns the boolean boxed. Unboxing gives a pointer to the raw value,
             // which is read in place.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
 
@@ -132,7 +132,7 @@ public class HapticDevice : Il2CppSystem.Object
             IntPtr intPtr = default(IntPtr);
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_VendorId_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(int*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
 
@@ -145,7 +145,7 @@ public class HapticDevice : Il2CppSystem.Object
             IntPtr intPtr = default(IntPtr);
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_ProductId_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(int*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
 
@@ -160,7 +160,7 @@ public class HapticDevice : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // PidVid is a value type. The unboxed bytes are copied into the managed struct, so the
             // managed layout must match the native one exactly.
-            return *(Rewired.PidVid*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(Rewired.PidVid*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
 
@@ -175,7 +175,7 @@ public class HapticDevice : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Guid is copied by value from the boxed result, so later changes on the native side
             // are not reflected in the returned value.
-            return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
 
@@ -190,7 +190,7 @@ public class HapticDevice : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The enum is read straight from the unboxed memory, so DeviceKind must share the
             // native enum's underlying size.
-            return *(DeviceKind*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(DeviceKind*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
 
@@ -203,7 +203,7 @@ public class HapticDevice : Il2CppSystem.Object
             IntPtr intPtr = default(IntPtr);
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_IsBluetoothDevice_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
 
@@ -241,7 +241,7 @@ public class HapticDevice : Il2CppSystem.Object
             IntPtr intPtr = default(IntPtr);
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_SupportsVibration_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
 
@@ -254,7 +254,7 @@ public class HapticDevice : Il2CppSystem.Object
             IntPtr intPtr = default(IntPtr);
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_get_VibrationMotorCount_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(int*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
 
@@ -295,7 +295,7 @@ public class HapticDevice : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_IsAttached_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
     }
 
     [CallerCount(0)]
@@ -310,7 +310,7 @@ public class HapticDevice : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(device);
         IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HapticDevice.NativeMethodInfoPtr_Matches_Public_Virtual_Final_New_Boolean_InputDevice_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
     }
 
     [CallerCount(0)]

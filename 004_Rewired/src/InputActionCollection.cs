@@ -29,7 +29,7 @@ public class InputActionCollection : Il2CppSystem.Object
             // The runtime boxes value-type results, so the int is read out of the box; the
             // returned pointer is unboxed without a null check, so the native getter is assumed to
             // return a value.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -42,7 +42,7 @@ public class InputActionCollection : Il2CppSystem.Object
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(InputActionCollection.NativeMethodInfoPtr_get_maxActionId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Same unboxing as ActionCount: the boxed int from the native getter is read directly.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -137,12 +137,12 @@ public class InputActionCollection : Il2CppSystem.Object
         {
             // The field is read straight from object memory at its runtime offset, with no native
             // getter called, so any logic the native class runs on access is bypassed.
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_ActionArray));
+            IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_ActionArray));
             return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<Rewired.InputAction>(intPtr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_ActionArray)) = ((value != null) ? value.Pointer : IntPtr.Zero);
+            *(IntPtr*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_ActionArray)) = ((value != null) ? value.Pointer : IntPtr.Zero);
         }
     }
 
@@ -150,12 +150,12 @@ public class InputActionCollection : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_EntriesByName));
+            IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_EntriesByName));
             return (intPtr == IntPtr.Zero) ? null : new Rewired.Utils.Classes.Data.ADictionary<string, InputActionCollection.ActionEntry>(intPtr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_EntriesByName)) = ((value != null) ? value.Pointer : IntPtr.Zero);
+            *(IntPtr*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_EntriesByName)) = ((value != null) ? value.Pointer : IntPtr.Zero);
         }
     }
 
@@ -163,12 +163,12 @@ public class InputActionCollection : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_Entries));
+            IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_Entries));
             return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<InputActionCollection.ActionEntry>(intPtr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_Entries)) = ((value != null) ? value.Pointer : IntPtr.Zero);
+            *(IntPtr*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_Entries)) = ((value != null) ? value.Pointer : IntPtr.Zero);
         }
     }
 
@@ -176,12 +176,12 @@ public class InputActionCollection : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_ReadOnlyActions));
+            IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_ReadOnlyActions));
             return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Rewired.InputAction>(intPtr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_ReadOnlyActions)) = ((value != null) ? value.Pointer : IntPtr.Zero);
+            *(IntPtr*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_ReadOnlyActions)) = ((value != null) ? value.Pointer : IntPtr.Zero);
         }
     }
 
@@ -191,11 +191,11 @@ public class InputActionCollection : Il2CppSystem.Object
         {
             // Value-type fields are read in place as a 4-byte int at the field offset, with no
             // boxing.
-            return *(int*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_Version));
+            return *(int*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_Version));
         }
         set
         {
-            *(int*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_Version)) = value;
+            *(int*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_Version)) = value;
         }
     }
 
@@ -203,11 +203,11 @@ public class InputActionCollection : Il2CppSystem.Object
     {
         get
         {
-            return *(int*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_LastAssignedId));
+            return *(int*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_LastAssignedId));
         }
         set
         {
-            *(int*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_LastAssignedId)) = value;
+            *(int*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_LastAssignedId)) = value;
         }
     }
 
@@ -215,12 +215,12 @@ public class InputActionCollection : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_ActionNames));
+            IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_ActionNames));
             return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<string>(intPtr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_ActionNames)) = ((value != null) ? value.Pointer : IntPtr.Zero);
+            *(IntPtr*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_ActionNames)) = ((value != null) ? value.Pointer : IntPtr.Zero);
         }
     }
 
@@ -228,12 +228,12 @@ public class InputActionCollection : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_ActionIds));
+            IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_ActionIds));
             return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<int>(intPtr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_ActionIds)) = ((value != null) ? value.Pointer : IntPtr.Zero);
+            *(IntPtr*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.NativeFieldInfoPtr_ActionIds)) = ((value != null) ? value.Pointer : IntPtr.Zero);
         }
     }
 
@@ -270,14 +270,14 @@ public class InputActionCollection : Il2CppSystem.Object
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.ActionEntry.NativeFieldInfoPtr_Action));
+                IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.ActionEntry.NativeFieldInfoPtr_Action));
                 // A zero field yields null; otherwise each read makes a new wrapper around the
                 // same native object, so wrappers for one action are not reference-equal.
                 return (intPtr == IntPtr.Zero) ? null : new Rewired.InputAction(intPtr);
             }
             set
             {
-                *(IntPtr*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.ActionEntry.NativeFieldInfoPtr_Action)) = ((value != null) ? value.Pointer : IntPtr.Zero);
+                *(IntPtr*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.ActionEntry.NativeFieldInfoPtr_Action)) = ((value != null) ? value.Pointer : IntPtr.Zero);
             }
         }
 
@@ -287,11 +287,11 @@ public class InputActionCollection : Il2CppSystem.Object
             {
                 // Read in place from the entry's memory; writing Index or Position does not move
                 // the entry within the outer arrays.
-                return *(int*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.ActionEntry.NativeFieldInfoPtr_Index));
+                return *(int*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.ActionEntry.NativeFieldInfoPtr_Index));
             }
             set
             {
-                *(int*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.ActionEntry.NativeFieldInfoPtr_Index)) = value;
+                *(int*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.ActionEntry.NativeFieldInfoPtr_Index)) = value;
             }
         }
 
@@ -299,11 +299,11 @@ public class InputActionCollection : Il2CppSystem.Object
         {
             get
             {
-                return *(int*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.ActionEntry.NativeFieldInfoPtr_Position));
+                return *(int*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.ActionEntry.NativeFieldInfoPtr_Position));
             }
             set
             {
-                *(int*)((byte*)(void*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.ActionEntry.NativeFieldInfoPtr_Position)) = value;
+                *(int*)((byte*)base.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(InputActionCollection.ActionEntry.NativeFieldInfoPtr_Position)) = value;
             }
         }
 

@@ -15,12 +15,12 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 					// Reads the raw object pointer stored at the native field offset; a zero
 					// pointer means the native field is empty and maps to null instead of a
 					// wrapper.
-					IntPtr num = *(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_PrimaryTimer)));
+					IntPtr num = *(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_PrimaryTimer)));
 					return (num == IntPtr.Zero) ? null : new Rewired.Utils.Classes.Utility.TimerAbs(num);
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_PrimaryTimer))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_PrimaryTimer))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -28,12 +28,12 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr num = *(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_SecondaryTimer)));
+					IntPtr num = *(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_SecondaryTimer)));
 					return (num == IntPtr.Zero) ? null : new Rewired.Utils.Classes.Utility.TimerAbs(num);
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_SecondaryTimer))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_SecondaryTimer))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -43,12 +43,12 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 				{
 					// Despite the property name, the native field holds a ControllerBinding, not a
 					// timer.
-					IntPtr num = *(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.nativeTertiaryTimerFieldInfoPtr)));
+					IntPtr num = *(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.nativeTertiaryTimerFieldInfoPtr)));
 					return (num == IntPtr.Zero) ? null : new ControllerBinding(num);
 				}
 				set
 				{
-					*(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.nativeTertiaryTimerFieldInfoPtr))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.nativeTertiaryTimerFieldInfoPtr))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 		}
@@ -95,14 +95,14 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr num = *(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeSlotHolder.NativeFieldInfoPtr_Views)));
+				IntPtr num = *(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeSlotHolder.NativeFieldInfoPtr_Views)));
 				// The dictionary wrapper is keyed by int; a zero field pointer means no dictionary
 				// has been assigned and yields null.
 				return (num == IntPtr.Zero) ? null : new Rewired.Utils.Classes.Data.ADictionary<int, NativeVectorView>(num);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeSlotHolder.NativeFieldInfoPtr_Views))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeSlotHolder.NativeFieldInfoPtr_Views))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -110,12 +110,12 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr num = *(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeSlotHolder.NativeFieldInfoPtr_ActiveView)));
+				IntPtr num = *(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeSlotHolder.NativeFieldInfoPtr_ActiveView)));
 				return (num == IntPtr.Zero) ? null : new NativeVectorView(num);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeSlotHolder.NativeFieldInfoPtr_ActiveView))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeSlotHolder.NativeFieldInfoPtr_ActiveView))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -126,14 +126,14 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The loop type is a value field read in place at the field offset, so no null
 				// check applies; only the holder itself must be non-null.
-				return *(Rewired.UpdateLoopType*)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeSlotHolder.NativeFieldInfoPtr_CurrentLoopType));
+				return *(Rewired.UpdateLoopType*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeSlotHolder.NativeFieldInfoPtr_CurrentLoopType));
 			}
 			set
 			{
 				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writes the enum in place; no range check is made, so any value of the underlying
 				// integer type is stored as given.
-				byte* ptr = (byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeSlotHolder.NativeFieldInfoPtr_CurrentLoopType);
+				byte* ptr = (byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeSlotHolder.NativeFieldInfoPtr_CurrentLoopType);
 				*(Rewired.UpdateLoopType*)ptr = value;
 			}
 		}
@@ -198,12 +198,12 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Reads the Vector3 by value from native memory; changing the returned copy
 					// does not update the field, so assign through the setter.
-					return *(UnityEngine.Vector3*)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeVectorView.NativeFieldInfoPtr_Value));
+					return *(UnityEngine.Vector3*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeVectorView.NativeFieldInfoPtr_Value));
 				}
 				set
 				{
 					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					byte* ptr = (byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeVectorView.NativeFieldInfoPtr_Value);
+					byte* ptr = (byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeVectorView.NativeFieldInfoPtr_Value);
 					*(UnityEngine.Vector3*)ptr = value;
 				}
 			}

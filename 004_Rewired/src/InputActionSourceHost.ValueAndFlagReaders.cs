@@ -31,7 +31,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			// The dereference copies the enum out of the boxed payload, so the caller keeps no
 			// pointer into native memory. This relies on the native return type having the same
 			// size as AxisCoordinateMode.
-			return *(AxisCoordinateMode*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(AxisCoordinateMode*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		/// <summary>
@@ -48,7 +48,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Reading the payload as float matches a 4-byte native return. Reading it as double
 			// instead would run past the payload.
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		/// <summary>
@@ -63,7 +63,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_GetSingleSecond_Public_Single_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		/// <summary>
@@ -77,7 +77,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_GetSingleThird_Public_Single_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		/// <summary>
@@ -92,7 +92,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_GetDoubleFirst_Public_Double_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(double*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(double*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		/// <summary>
@@ -107,7 +107,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_GetDoubleSecond_Public_Double_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(double*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(double*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		/// <summary>
@@ -122,7 +122,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_GetAxisCoordinateModeSecond_Public_AxisCoordinateMode_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(AxisCoordinateMode*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(AxisCoordinateMode*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		/// <summary>
@@ -136,7 +136,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_GetAxisCoordinateModeThird_Public_AxisCoordinateMode_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(AxisCoordinateMode*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(AxisCoordinateMode*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		/// <summary>
@@ -152,7 +152,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagOne_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native boolean is read as one byte. Any nonzero byte comes back as true.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		/// <summary>
@@ -167,7 +167,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagTwo_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		[CachedScanResults(RefRangeStart = 754779, RefRangeEnd = 754786, XrefRangeStart = 754776, XrefRangeEnd = 754779, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -178,7 +178,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagThree_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		[CachedScanResults(RefRangeStart = 754788, RefRangeEnd = 754803, XrefRangeStart = 754786, XrefRangeEnd = 754788, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -189,7 +189,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagFour_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		[CachedScanResults(RefRangeStart = 754810, RefRangeEnd = 754824, XrefRangeStart = 754803, XrefRangeEnd = 754810, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -200,7 +200,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagFive_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		[CallerCount(16)]
@@ -211,7 +211,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagSix_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		/// <summary>
@@ -226,7 +226,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagSeven_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		[CachedScanResults(RefRangeStart = 754855, RefRangeEnd = 754870, XrefRangeStart = 754854, XrefRangeEnd = 754855, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -237,7 +237,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagEight_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		/// <summary>
@@ -252,7 +252,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagNine_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		[CachedScanResults(RefRangeStart = 754989, RefRangeEnd = 755001, XrefRangeStart = 754988, XrefRangeEnd = 754989, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -263,7 +263,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagTen_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		[CachedScanResults(RefRangeStart = 755002, RefRangeEnd = 755012, XrefRangeStart = 755001, XrefRangeEnd = 755002, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -274,7 +274,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagEleven_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		[CallerCount(10)]
@@ -285,7 +285,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagTwelve_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		[CallerCount(7)]
@@ -296,7 +296,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagThirteen_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		[CachedScanResults(RefRangeStart = 755032, RefRangeEnd = 755037, XrefRangeStart = 755031, XrefRangeEnd = 755032, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -307,7 +307,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagFourteen_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		[CachedScanResults(RefRangeStart = 755038, RefRangeEnd = 755044, XrefRangeStart = 755037, XrefRangeEnd = 755038, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -318,7 +318,7 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagFifteen_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		/// <summary>
@@ -333,6 +333,6 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InputActionSourceHost.NativeMethodInfoPtr_IsFlagSixteen_Public_Boolean_0, value, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}

@@ -39,7 +39,7 @@ public class InputStateProxy : Il2CppSystem.Object
             // return value is touched.
             Il2CppException.RaiseExceptionIfNecessary(obj);
             // The runtime returns the bool boxed, so it is unboxed and read through a pointer.
-            return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(ret);
+            return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
         }
     }
     
@@ -101,7 +101,7 @@ public class InputStateProxy : Il2CppSystem.Object
         {
             // Field address = object base + runtime field offset. For example, base 0x1000 with
             // offset 0x10 reads the float at 0x1010.
-            IntPtr num = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HorizontalValue));
+            IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HorizontalValue));
             return *(float*) num;
         }
 
@@ -109,7 +109,7 @@ public class InputStateProxy : Il2CppSystem.Object
         // setters would apply is bypassed.
         set
         {
-            *(float*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HorizontalValue)) = value;
+            *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HorizontalValue)) = value;
         }
     }
 
@@ -117,13 +117,13 @@ public class InputStateProxy : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VerticalValue));
+            IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VerticalValue));
             return *(float*) num;
         }
 
         set
         {
-            *(float*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VerticalValue)) = value;
+            *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VerticalValue)) = value;
         }
     }
 
@@ -131,13 +131,13 @@ public class InputStateProxy : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pressure));
+            IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pressure));
             return *(float*) num;
         }
 
         set
         {
-            *(float*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pressure)) = value;
+            *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pressure)) = value;
         }
     }
 
@@ -145,7 +145,7 @@ public class InputStateProxy : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPressed));
+            IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPressed));
             // A native bool is one byte. Any nonzero byte reads as true, not only 1.
             return *(byte*) num != 0;
         }
@@ -153,7 +153,7 @@ public class InputStateProxy : Il2CppSystem.Object
         // Always stores exactly 1 or 0 in the single byte, leaving neighbouring fields untouched.
         set
         {
-            *(sbyte*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPressed)) = (sbyte) (value ? 1 : 0);
+            *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPressed)) = (sbyte) (value ? 1 : 0);
         }
     }
 
@@ -165,13 +165,13 @@ public class InputStateProxy : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp));
+            IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp));
             return *(double*) num;
         }
 
         set
         {
-            *(double*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp)) = value;
+            *(double*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timestamp)) = value;
         }
     }
 
@@ -179,13 +179,13 @@ public class InputStateProxy : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Duration));
+            IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Duration));
             return *(double*) num;
         }
 
         set
         {
-            *(double*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Duration)) = value;
+            *(double*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Duration)) = value;
         }
     }
 
@@ -193,14 +193,14 @@ public class InputStateProxy : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled));
+            IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled));
             // Same one-byte bool layout as IsPressed. Any nonzero value counts as enabled.
             return *(byte*) num != 0;
         }
 
         set
         {
-            *(sbyte*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = (sbyte) (value ? 1 : 0);
+            *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = (sbyte) (value ? 1 : 0);
         }
     }
 
@@ -208,14 +208,14 @@ public class InputStateProxy : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked));
+            IntPtr num = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked));
             // Same one-byte bool layout as IsPressed. Any nonzero value counts as locked.
             return *(byte*) num != 0;
         }
 
         set
         {
-            *(sbyte*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked)) = (sbyte) (value ? 1 : 0);
+            *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked)) = (sbyte) (value ? 1 : 0);
         }
     }
 }

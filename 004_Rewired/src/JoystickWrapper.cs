@@ -53,7 +53,7 @@ public class JoystickWrapper : Il2CppObjectBase
             // Value-type results come back boxed; unboxing yields a pointer to the raw data, which
             // is read as the declared type. The same pattern repeats in the other value getters,
             // so a changed native return type breaks them silently rather than with an error.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -66,7 +66,7 @@ public class JoystickWrapper : Il2CppObjectBase
             IntPtr ptr = default(IntPtr);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_ButtonCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -79,7 +79,7 @@ public class JoystickWrapper : Il2CppObjectBase
             IntPtr ptr = default(IntPtr);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_AxisCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -92,7 +92,7 @@ public class JoystickWrapper : Il2CppObjectBase
             IntPtr ptr = default(IntPtr);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_HatCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -105,7 +105,7 @@ public class JoystickWrapper : Il2CppObjectBase
             IntPtr ptr = default(IntPtr);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_BallCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -119,7 +119,7 @@ public class JoystickWrapper : Il2CppObjectBase
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_HasElements_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The boxed bool is read as a single byte, the same layout the native side uses.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -134,7 +134,7 @@ public class JoystickWrapper : Il2CppObjectBase
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Read at the size of the managed enum, which must match the native enum's underlying
             // type for this cast to be valid.
-            return *(Rewired.InputSource*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(Rewired.InputSource*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -147,7 +147,7 @@ public class JoystickWrapper : Il2CppObjectBase
             IntPtr ptr = default(IntPtr);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), JoystickWrapper.NativeMethodInfoPtr_get_HasEverReceivedInput_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 

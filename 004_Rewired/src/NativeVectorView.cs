@@ -17,11 +17,11 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 				{
 					// The field offset is looked up each access; the pointer helper throws if this
 					// wrapper has no native object.
-					return *(Vector3*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputActionSourceHost.NativeSlotHolder.NativeVectorView.NativeFieldInfoPtr_Anchor));
+					return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputActionSourceHost.NativeSlotHolder.NativeVectorView.NativeFieldInfoPtr_Anchor));
 				}
 				set
 				{
-					*(Vector3*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputActionSourceHost.NativeSlotHolder.NativeVectorView.NativeFieldInfoPtr_Anchor)) = value;
+					*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputActionSourceHost.NativeSlotHolder.NativeVectorView.NativeFieldInfoPtr_Anchor)) = value;
 				}
 			}
 
@@ -32,11 +32,11 @@ public sealed partial class InputActionSourceHost : Il2CppSystem.Object
 			{
 				get
 				{
-					return *(Vector3*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputActionSourceHost.NativeSlotHolder.NativeVectorView.NativeFieldInfoPtr_Offset));
+					return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputActionSourceHost.NativeSlotHolder.NativeVectorView.NativeFieldInfoPtr_Offset));
 				}
 				set
 				{
-					*(Vector3*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputActionSourceHost.NativeSlotHolder.NativeVectorView.NativeFieldInfoPtr_Offset)) = value;
+					*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputActionSourceHost.NativeSlotHolder.NativeVectorView.NativeFieldInfoPtr_Offset)) = value;
 				}
 			}
 		}

@@ -96,11 +96,11 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
 				// Reads the raw 4-byte value in place. Setting it writes straight into the native
 				// record with no conversion or range check.
-				return *(int*)(void*)fieldAddress;
+				return *(int*)fieldAddress;
 			}
 			set
 			{
-				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
 			}
 		}
 
@@ -109,11 +109,11 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(unmappedFieldInfoPtr02);
-				return *(int*)(void*)fieldAddress;
+				return *(int*)fieldAddress;
 			}
 			set
 			{
-				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(unmappedFieldInfoPtr02)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(unmappedFieldInfoPtr02)) = value;
 			}
 		}
 
@@ -122,11 +122,11 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount);
-				return *(int*)(void*)fieldAddress;
+				return *(int*)fieldAddress;
 			}
 			set
 			{
-				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount)) = value;
 			}
 		}
 
@@ -137,11 +137,11 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceGuid);
 				// The Guid is copied by value. Changing the returned struct leaves the record
 				// unchanged until it is assigned back.
-				return *(Il2CppSystem.Guid*)(void*)fieldAddress;
+				return *(Il2CppSystem.Guid*)fieldAddress;
 			}
 			set
 			{
-				*(Il2CppSystem.Guid*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceGuid)) = value;
+				*(Il2CppSystem.Guid*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceGuid)) = value;
 			}
 		}
 
@@ -152,13 +152,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName);
 				// Returns a managed copy of the native string. Edits to the result never reach the
 				// record.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 			}
 			// A new native string is made from the value and its pointer is stored. Later changes
 			// to the managed string are not seen.
 			set
 			{
-				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName)) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName)) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -167,11 +167,11 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VendorId);
-				return *(int*)(void*)fieldAddress;
+				return *(int*)fieldAddress;
 			}
 			set
 			{
-				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VendorId)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VendorId)) = value;
 			}
 		}
 
@@ -180,11 +180,11 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductName);
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 			}
 			set
 			{
-				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductName)) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductName)) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -193,11 +193,11 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ManufacturerName);
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 			}
 			set
 			{
-				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ManufacturerName)) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ManufacturerName)) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -206,11 +206,11 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeoutMs);
-				return *(int*)(void*)fieldAddress;
+				return *(int*)fieldAddress;
 			}
 			set
 			{
-				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeoutMs)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeoutMs)) = value;
 			}
 		}
 
@@ -219,11 +219,11 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags);
-				return *(int*)(void*)fieldAddress;
+				return *(int*)fieldAddress;
 			}
 			set
 			{
-				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)) = value;
 			}
 		}
 
@@ -232,7 +232,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisScales);
-				IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+				IntPtr pointer = *(IntPtr*)fieldAddress;
 				Il2CppStructArray<float> result;
 				// A zero field pointer comes back as null rather than as a wrapper over address
 				// zero.
@@ -254,7 +254,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			// null.
 			set
 			{
-				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisScales)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisScales)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -263,7 +263,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonEnabled);
-				IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+				IntPtr pointer = *(IntPtr*)fieldAddress;
 				Il2CppStructArray<bool> result;
 				if (pointer == IntPtr.Zero)
 				{
@@ -277,7 +277,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			}
 			set
 			{
-				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonEnabled)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonEnabled)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -286,7 +286,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonInverted);
-				IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+				IntPtr pointer = *(IntPtr*)fieldAddress;
 				Il2CppStructArray<bool> result;
 				if (pointer == IntPtr.Zero)
 				{
@@ -300,7 +300,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			}
 			set
 			{
-				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonInverted)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonInverted)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -309,7 +309,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisDeadZones);
-				IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+				IntPtr pointer = *(IntPtr*)fieldAddress;
 				Il2CppStructArray<float> result;
 				if (pointer == IntPtr.Zero)
 				{
@@ -323,7 +323,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			}
 			set
 			{
-				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisDeadZones)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisDeadZones)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -332,7 +332,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(unmappedFieldInfoPtr15);
-				IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+				IntPtr pointer = *(IntPtr*)fieldAddress;
 				Il2CppStructArray<bool> result;
 				if (pointer == IntPtr.Zero)
 				{
@@ -346,7 +346,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			}
 			set
 			{
-				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(unmappedFieldInfoPtr15)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(unmappedFieldInfoPtr15)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -359,7 +359,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			get
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareMap);
-				IntPtr pointer = *(IntPtr*)(void*)fieldAddress;
+				IntPtr pointer = *(IntPtr*)fieldAddress;
 				Rewired.HardwareJoystickMap_InputManager result;
 				if (pointer == IntPtr.Zero)
 				{
@@ -373,7 +373,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			}
 			set
 			{
-				*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareMap)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -383,11 +383,11 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			{
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
 				// Read as a single byte at the field address.
-				return *(bool*)(void*)fieldAddress;
+				return *(bool*)fieldAddress;
 			}
 			set
 			{
-				*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value;
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value;
 			}
 		}
 	}
@@ -448,7 +448,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native getter returns the int boxed. Unboxing gives the address of the
 				// value, which is then read as 4 bytes.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
 			}
 		}
 

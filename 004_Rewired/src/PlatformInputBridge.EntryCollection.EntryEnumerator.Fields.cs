@@ -14,7 +14,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 {
                     // The field offset is looked up from its IL2CPP field info on every access,
                     // and the value is read straight from the object's native memory.
-                    IntPtr handle = *(IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(versionFieldInfoPtr)));
+                    IntPtr handle = *(IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(versionFieldInfoPtr)));
                     // A zero pointer gives null instead of a wrapper over address zero. Every
                     // non-null read builds a new wrapper, so two reads never return the same
                     // managed instance.
@@ -25,7 +25,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 [param: In]
                 set
                 {
-                    *(IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(versionFieldInfoPtr))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(versionFieldInfoPtr))) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -36,13 +36,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    IntPtr handle = *(IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(currentFieldInfoPtr)));
+                    IntPtr handle = *(IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(currentFieldInfoPtr)));
                     return handle == IntPtr.Zero ? null : new ControllerDataEntry(handle);
                 }
                 [param: In]
                 set
                 {
-                    *(IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(currentFieldInfoPtr))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(currentFieldInfoPtr))) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -59,7 +59,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 [param: In]
                 set
                 {
-                    *(NativeValue*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateBlock)))) = value;
+                    *(NativeValue*)((IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateBlock)))) = value;
                 }
             }
 
@@ -72,7 +72,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 [param: In]
                 set
                 {
-                    *(NativeValue*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackupStateBlock)))) = value;
+                    *(NativeValue*)((IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackupStateBlock)))) = value;
                 }
             }
 
@@ -88,7 +88,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 [param: In]
                 set
                 {
-                    *(int*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(lengthFieldInfoPtr)))) = value;
+                    *(int*)((IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(lengthFieldInfoPtr)))) = value;
                 }
             }
 
@@ -101,7 +101,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
                 [param: In]
                 set
                 {
-                    *(int*)((IntPtr*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)))) = value;
+                    *(int*)((IntPtr*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)))) = value;
                 }
             }
         }

@@ -58,7 +58,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 				// The native call returns a boxed bool; unboxing gives a pointer to the value,
 				// which is read directly. A zero return here would be dereferenced, since no null
 				// check is made.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(zero);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(zero);
 			}
 
 			public unsafe ItemHandle CurrentItem

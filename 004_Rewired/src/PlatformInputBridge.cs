@@ -59,7 +59,7 @@ public partial class PlatformInputBridge : global::Rewired.PlatformInputManager
 			// il2cpp_runtime_invoke returns value types boxed, so the int is read from the unboxed
 			// payload; a null result here would fault rather than throw.
 			IntPtr result = InvokeVirtual(NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -221,7 +221,7 @@ public partial class PlatformInputBridge : global::Rewired.PlatformInputManager
 		IntPtr result = InvokeDirect(NativeMethodInfoPtr_CountControllers_Private_Int32_List_1_ControllerDataEntry_0, ptr);
 		// The boxed Int32 result is unboxed here; the count is whatever the native side returns
 		// for the given list, including an empty one.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -241,7 +241,7 @@ public partial class PlatformInputBridge : global::Rewired.PlatformInputManager
 		IntPtr result = InvokeDirect(NativeMethodInfoPtr_ValidateDeviceNames_Private_Boolean_ArrayOf_0, ptr);
 		// The boolean is read from the unboxed result, so the native return must be a boxed
 		// Boolean.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]

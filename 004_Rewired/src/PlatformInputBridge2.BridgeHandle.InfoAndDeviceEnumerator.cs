@@ -23,14 +23,14 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 					// Reads the field straight out of the native object's memory: the object's
 					// base address plus the field offset the runtime reports. The offset is looked
 					// up on every access, so nothing goes stale.
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceId));
+					IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceId));
 					// The Guid is copied out by value, so changing the returned struct does not
 					// touch the native record. Assign to InstanceId to write back.
-					return *(Il2CppSystem.Guid*)(void*)value;
+					return *(Il2CppSystem.Guid*)value;
 				}
 				set
 				{
-					*(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceId)) = value;
+					*(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceId)) = value;
 				}
 			}
 
@@ -40,12 +40,12 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 				{
 					// Same pattern as InstanceId. The Guid comes back as a copy, and only the
 					// setter writes into the native record.
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId));
-					return *(Il2CppSystem.Guid*)(void*)value;
+					IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId));
+					return *(Il2CppSystem.Guid*)value;
 				}
 				set
 				{
-					*(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId)) = value;
+					*(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductId)) = value;
 				}
 			}
 
@@ -55,12 +55,12 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 				{
 					// A plain int read from the field's offset. The record does not check any
 					// range, so the value may be any int the native side stored.
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
-					return *(int*)(void*)value;
+					IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
+					return *(int*)value;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 				}
 			}
 
@@ -68,12 +68,12 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerIndex));
-					return *(int*)(void*)value;
+					IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerIndex));
+					return *(int*)value;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerIndex)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerIndex)) = value;
 				}
 			}
 
@@ -81,12 +81,12 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount));
-					return *(int*)(void*)value;
+					IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount));
+					return *(int*)value;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount)) = value;
 				}
 			}
 
@@ -94,12 +94,12 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonCount));
-					return *(int*)(void*)value;
+					IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonCount));
+					return *(int*)value;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonCount)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonCount)) = value;
 				}
 			}
 		}
@@ -212,7 +212,7 @@ public partial class PlatformInputBridge2 : Rewired.PlatformInputManager
 				// The runtime returns value types boxed, so the bool has to be unboxed before it
 				// can be read. A true result means CurrentDescriptor now refers to the next
 				// record.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 
 			/// <returns>A new PlatformInputBridge2.BridgeHandle.BridgedControllerInfo that has wrapped the underlying object.</returns>

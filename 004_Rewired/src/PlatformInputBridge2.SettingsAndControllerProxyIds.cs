@@ -11,7 +11,7 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
             // The field's offset is looked up from its field info on every access and added to
             // this object's native address. The pointer stored there is then read directly,
             // without any call into managed code.
-            IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_CurrentBridge));
+            IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_CurrentBridge));
             // A zero pointer comes back as null. Otherwise each read builds a new wrapper around
             // the same native object, so two reads are equal in content but are not the same
             // reference.
@@ -19,7 +19,7 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_CurrentBridge)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_CurrentBridge)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     
@@ -29,11 +29,11 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         {
             // The flag is read as a one-byte bool straight from the field. Nothing in the bridge
             // is notified when it changes.
-            return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.autoUpdateFieldPtr));
+            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.autoUpdateFieldPtr));
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.autoUpdateFieldPtr)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.autoUpdateFieldPtr)) = value;
         }
     }
     
@@ -41,14 +41,14 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_ControllerDataChanged));
+            IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_ControllerDataChanged));
             // A zero pointer means no callback is set and is returned as null. Callers must check
             // for null before invoking.
             return (ptr == IntPtr.Zero) ? null : new Il2CppSystem.Action<int, Rewired.ControllerDataUpdater>(ptr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_ControllerDataChanged)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_ControllerDataChanged)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     
@@ -56,14 +56,14 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.fallbackManagerFieldPtr));
+            IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.fallbackManagerFieldPtr));
             // The result is wrapped as the base manager type even when the native object is a
             // derived one.
             return (ptr == IntPtr.Zero) ? null : new Rewired.PlatformInputManager(ptr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.fallbackManagerFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.fallbackManagerFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     
@@ -73,11 +73,11 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         {
             // Read directly from the field, like the other flags, with no synchronisation with
             // whatever updates it.
-            return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_IsPolling));
+            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_IsPolling));
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_IsPolling)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_IsPolling)) = value;
         }
     }
     
@@ -87,11 +87,11 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         {
             // This flag only reflects the stored value. Setting it does not itself change what the
             // hardware can do.
-            return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_SupportsVibration));
+            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_SupportsVibration));
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_SupportsVibration)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_SupportsVibration)) = value;
         }
     }
     
@@ -101,11 +101,11 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
         {
             // Writing this flag by hand skips whatever work normally sets it. Readers that trust
             // it will then treat the bridge as ready.
-            return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_IsInitialized));
+            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_IsInitialized));
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_IsInitialized)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_IsInitialized)) = value;
         }
     }
     
@@ -113,14 +113,14 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.hardwareMapFactoryFieldPtr));
+            IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.hardwareMapFactoryFieldPtr));
             // Null when no factory is stored. A non-null result wraps the stored delegate object,
             // and invoking it runs the native delegate.
             return (ptr == IntPtr.Zero) ? null : new Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager>(ptr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.hardwareMapFactoryFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.hardwareMapFactoryFieldPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     
@@ -128,13 +128,13 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr ptr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_ControllerCountProvider));
+            IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_ControllerCountProvider));
             // Null when no source is set. Callers need a fallback count in that case.
             return (ptr == IntPtr.Zero) ? null : new Il2CppSystem.Func<int>(ptr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_ControllerCountProvider)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge2.NativeFieldInfoPtr_ControllerCountProvider)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     
@@ -359,7 +359,7 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
                 // exception.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Value-type results come back boxed, so the int is read out of the box's payload.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
         
@@ -374,7 +374,7 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
                 // check, then an unbox of the int.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge2.ControllerProxy.NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
         
@@ -420,7 +420,7 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
                 // independent of the other id getters.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge2.ControllerProxy.NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
         
@@ -435,7 +435,7 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // The Guid is copied out of the box by value, so later changes on the native side
                 // do not show through this copy.
-                return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
         
@@ -450,7 +450,7 @@ public unsafe partial class PlatformInputBridge2 : Rewired.PlatformInputManager
                 // by-value copy out of the box.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputBridge2.ControllerProxy.NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
-                return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
     }

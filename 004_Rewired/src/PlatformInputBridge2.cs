@@ -40,7 +40,7 @@ public partial class PlatformInputBridge2 : PlatformInputManager
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native bool comes back boxed. The unboxed pointer is read as a managed bool, which
 		// relies on both being one byte.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	[CallerCount(0)]

@@ -112,14 +112,14 @@ public class PlayerRegistry : Il2CppSystem.Object
 		{
 			// The field offset is looked up on every access, not cached. The NotNull conversion
 			// throws if this wrapper has no live native object, before any memory is touched.
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GamePlayerCountField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GamePlayerCountField));
 			// Reads four bytes at the object base plus the field offset. This holds only if the
 			// native field really is a 32-bit int.
 			return *(int*)intPtr;
 		}
 		set
 		{
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GamePlayerCountField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GamePlayerCountField));
 			*(int*)intPtr = value;
 		}
 	}
@@ -129,12 +129,12 @@ public class PlayerRegistry : Il2CppSystem.Object
 		get
 		{
 			// Same layout rule as the game player count: a raw 32-bit read at the native offset.
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllPlayerCountField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllPlayerCountField));
 			return *(int*)intPtr;
 		}
 		set
 		{
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllPlayerCountField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllPlayerCountField));
 			*(int*)intPtr = value;
 		}
 	}
@@ -144,7 +144,7 @@ public class PlayerRegistry : Il2CppSystem.Object
 		get
 		{
 			// The slot holds a native object reference, read here as a pointer-sized value.
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SystemPlayerField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SystemPlayerField));
 			var intPtr2 = *(nint*)intPtr;
 			// A zero slot comes back as null. Any other value gets a fresh wrapper on every read,
 			// so two reads can give wrappers that differ by reference but point at the same native
@@ -154,7 +154,7 @@ public class PlayerRegistry : Il2CppSystem.Object
 		set
 		{
 			// A null value is converted to a zero pointer, which clears the native reference.
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SystemPlayerField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SystemPlayerField));
 			*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
@@ -165,13 +165,13 @@ public class PlayerRegistry : Il2CppSystem.Object
 		{
 			// Array fields follow the same rule: zero becomes null, and each read builds a new
 			// wrapper over the same native array.
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllPlayersArrayField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllPlayersArrayField));
 			var intPtr2 = *(nint*)intPtr;
 			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Player>(intPtr2);
 		}
 		set
 		{
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllPlayersArrayField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllPlayersArrayField));
 			*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
@@ -180,13 +180,13 @@ public class PlayerRegistry : Il2CppSystem.Object
 	{
 		get
 		{
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayersArrayField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayersArrayField));
 			var intPtr2 = *(nint*)intPtr;
 			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Player>(intPtr2);
 		}
 		set
 		{
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayersArrayField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayersArrayField));
 			*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
@@ -197,13 +197,13 @@ public class PlayerRegistry : Il2CppSystem.Object
 		{
 			// List fields are wrapped through the interface type. Calls on the result go through
 			// the native list that this registry holds, not through a copy.
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllPlayersListField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllPlayersListField));
 			var intPtr2 = *(nint*)intPtr;
 			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<Player>(intPtr2);
 		}
 		set
 		{
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllPlayersListField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllPlayersListField));
 			*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
@@ -212,13 +212,13 @@ public class PlayerRegistry : Il2CppSystem.Object
 	{
 		get
 		{
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayersListField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayersListField));
 			var intPtr2 = *(nint*)intPtr;
 			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<Player>(intPtr2);
 		}
 		set
 		{
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayersListField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayersListField));
 			*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
@@ -229,13 +229,13 @@ public class PlayerRegistry : Il2CppSystem.Object
 		{
 			// The config reference is stored as a native pointer. A null value written through the
 			// setter clears it.
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConfigVarsField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConfigVarsField));
 			var intPtr2 = *(nint*)intPtr;
 			return (intPtr2 == IntPtr.Zero) ? null : new ConfigVars(intPtr2);
 		}
 		set
 		{
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConfigVarsField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConfigVarsField));
 			*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
@@ -244,14 +244,14 @@ public class PlayerRegistry : Il2CppSystem.Object
 	{
 		get
 		{
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FlagField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FlagField));
 			// Any nonzero byte reads as true.
 			return *(bool*)intPtr != false;
 		}
 		set
 		{
 			// Writes exactly one byte, 1 or 0, matching the one-byte native bool layout.
-			var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FlagField));
+			var intPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FlagField));
 			*(sbyte*)intPtr = (sbyte)(value ? 1 : 0);
 		}
 	}
@@ -302,7 +302,7 @@ public class PlayerRegistry : Il2CppSystem.Object
 			// carries no valid box.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Unboxes and reads the 32-bit value out of the box the native call returned.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -315,7 +315,7 @@ public class PlayerRegistry : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllPlayerCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -453,7 +453,7 @@ public class PlayerRegistry : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Unboxes the returned id. No sentinel value is checked here, so a not-found result is
 		// whatever int the native method returns.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
 
 	[CallerCount(1)]
@@ -467,7 +467,7 @@ public class PlayerRegistry : Il2CppSystem.Object
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasController, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The bool comes back boxed. Any nonzero byte counts as true.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3) != false;
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3) != false;
 	}
 
 	[CallerCount(1)]
@@ -482,7 +482,7 @@ public class PlayerRegistry : Il2CppSystem.Object
 		// by token.
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsJoystickAssigned, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3) != false;
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3) != false;
 	}
 
 	[CallerCount(1)]
@@ -497,7 +497,7 @@ public class PlayerRegistry : Il2CppSystem.Object
 		// one-byte bool.
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasCustomController, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3) != false;
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3) != false;
 	}
 
 	[CallerCount(0)]
@@ -512,7 +512,7 @@ public class PlayerRegistry : Il2CppSystem.Object
 		// state of its own.
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsJoystickExcluded, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3) != false;
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3) != false;
 	}
 
 	[CallerCount(0)]
@@ -527,7 +527,7 @@ public class PlayerRegistry : Il2CppSystem.Object
 		// assigned or excluded checks.
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsJoystickAvailable, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3) != false;
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3) != false;
 	}
 
 	[CallerCount(1)]
@@ -539,7 +539,7 @@ public class PlayerRegistry : Il2CppSystem.Object
 		// No arguments. The count is a boxed int, read after the exception check.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoystickCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	/// <summary>

@@ -42,7 +42,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
         // The runtime returns the int boxed, so the value is unboxed from the returned object. If
         // the native call throws, RaiseExceptionIfNecessary raises before the unbox, so a failed
         // call never reads a null box.
-        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
+        return *(int*)IL2CPP.il2cpp_object_unbox(value);
     }
 
     public unsafe bool IsActive
@@ -59,7 +59,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The boolean result arrives boxed and is read through the unbox pointer, the same as
             // CountPooled.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
@@ -245,11 +245,11 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
             // Instance fields are read straight from native memory at the object pointer plus the
             // field offset. No call into the runtime happens, so a width mismatch between this int
             // and the native field would silently read neighbouring bytes.
-            return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
+            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
         }
         set
         {
-            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
         }
     }
 
@@ -259,12 +259,12 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
         {
             // A zero pointer in the native field becomes null here instead of a wrapper around
             // address zero. Every reference-typed accessor in this class follows the same rule.
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoopData));
+            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoopData));
             return (intPtr == IntPtr.Zero) ? null : new UpdateLoopDataSet<UpdateHandler>(intPtr);
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoopData)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoopData)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -379,7 +379,7 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
                 IntPtr intPtr = IntPtr.Zero;
                 IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(value);
             }
         }
 
@@ -460,11 +460,11 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
             {
                 // LoopType is read as the nested enum type, so that enum's size must match the
                 // native field.
-                return *(PooledUpdateLoop.UpdateHandler.UpdateLoopType2*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopType));
+                return *(PooledUpdateLoop.UpdateHandler.UpdateLoopType2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopType));
             }
             set
             {
-                *(PooledUpdateLoop.UpdateHandler.UpdateLoopType2*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopType)) = value;
+                *(PooledUpdateLoop.UpdateHandler.UpdateLoopType2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoopType)) = value;
             }
         }
 
@@ -474,11 +474,11 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
             {
                 // SortIndex is unsigned and written straight into native memory. Writing it
                 // bypasses any native SetSortIndex logic.
-                return *(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortIndex));
+                return *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortIndex));
             }
             set
             {
-                *(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortIndex)) = value;
+                *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortIndex)) = value;
             }
         }
 
@@ -488,11 +488,11 @@ public partial class PooledUpdateLoop : Il2CppSystem.Object
             {
                 // Writing IsRegistered directly changes only the flag. It does not register or
                 // unregister anything on the native side.
-                return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsRegistered));
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsRegistered));
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsRegistered)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsRegistered)) = value;
             }
         }
 

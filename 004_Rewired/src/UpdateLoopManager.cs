@@ -119,11 +119,11 @@ public class UpdateLoopManager : Il2CppSystem.Object
 			// The address is the object base plus the runtime field offset. The offset is measured
 			// from the start of the native object, so the base must be the object pointer itself.
 			IntPtr intPtr = (IntPtr)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.NativeFieldInfoPtr_LoopType)));
-			return *(UpdateLoopType*)(void*)intPtr;
+			return *(UpdateLoopType*)intPtr;
 		}
 		set
 		{
-			*(UpdateLoopType*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.NativeFieldInfoPtr_LoopType))) = value;
+			*(UpdateLoopType*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.NativeFieldInfoPtr_LoopType))) = value;
 		}
 	}
 
@@ -136,7 +136,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 		{
 			IntPtr intPtr = (IntPtr)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.NativeFieldInfoPtr_Group)));
 			// The raw native reference stored in the field.
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			InputGroup result;
 			// An empty field yields null rather than a wrapper around address zero.
 			if (intPtr2 == IntPtr.Zero)
@@ -153,7 +153,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.NativeFieldInfoPtr_Group))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.NativeFieldInfoPtr_Group))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -166,7 +166,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.NativeFieldInfoPtr_Groups)));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			IndexedDictionary<int, InputGroup> result;
 			// An empty field gives null, so callers must check before indexing.
 			if (intPtr2 == IntPtr.Zero)
@@ -181,7 +181,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 		}
 		set
 		{
-			*(IntPtr*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.NativeFieldInfoPtr_Groups))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.NativeFieldInfoPtr_Groups))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -309,7 +309,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = (IntPtr)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.NativeFieldInfoPtr_Categories)));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppReferenceArray<ActionCategory> result;
 				// An empty field gives null rather than an empty array.
 				if (intPtr2 == IntPtr.Zero)
@@ -326,7 +326,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 			}
 			set
 			{
-				*(IntPtr*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.NativeFieldInfoPtr_Categories))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.NativeFieldInfoPtr_Categories))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -338,7 +338,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = (IntPtr)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.NativeFieldInfoPtr_Sets)));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				ButtonSet result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -353,7 +353,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 			}
 			set
 			{
-				*(IntPtr*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.NativeFieldInfoPtr_Sets))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.NativeFieldInfoPtr_Sets))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -456,11 +456,11 @@ public class UpdateLoopManager : Il2CppSystem.Object
 				get
 				{
 					IntPtr intPtr = (IntPtr)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ActionCategory.NativeFieldInfoPtr_Id)));
-					return *(int*)(void*)intPtr;
+					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ActionCategory.NativeFieldInfoPtr_Id))) = value;
+					*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ActionCategory.NativeFieldInfoPtr_Id))) = value;
 				}
 			}
 
@@ -473,7 +473,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 				get
 				{
 					IntPtr intPtr = (IntPtr)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ActionCategory.NativeFieldInfoPtr_Buttons)));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Il2CppReferenceArray<ButtonState> result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -487,7 +487,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 				}
 				set
 				{
-					*(IntPtr*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ActionCategory.NativeFieldInfoPtr_Buttons))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ActionCategory.NativeFieldInfoPtr_Buttons))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 
@@ -500,7 +500,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 				get
 				{
 					IntPtr intPtr = (IntPtr)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ActionCategory.NativeFieldInfoPtr_Axes)));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Il2CppReferenceArray<AxisState> result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -514,7 +514,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 				}
 				set
 				{
-					*(IntPtr*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ActionCategory.NativeFieldInfoPtr_Axes))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ActionCategory.NativeFieldInfoPtr_Axes))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 		}
@@ -606,7 +606,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 				get
 				{
 					IntPtr intPtr = (IntPtr)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ButtonSet.NativeFieldInfoPtr_Buttons)));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Il2CppReferenceArray<ButtonState> result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -620,7 +620,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 				}
 				set
 				{
-					*(IntPtr*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ButtonSet.NativeFieldInfoPtr_Buttons))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+					*(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ButtonSet.NativeFieldInfoPtr_Buttons))) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				}
 			}
 		}
@@ -655,7 +655,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// This reads the unboxed bool. It is valid only because the exception check
 					// above passed.
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -671,7 +671,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UpdateLoopManager.InputGroup.ButtonState.NativeMethodInfoPtr_get_justPressed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// This unboxes the result of the native getter.
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -687,7 +687,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UpdateLoopManager.InputGroup.ButtonState.NativeMethodInfoPtr_get_justReleased_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// This unboxes the result of the native getter.
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -750,11 +750,11 @@ public class UpdateLoopManager : Il2CppSystem.Object
 				get
 				{
 					IntPtr intPtr = (IntPtr)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ButtonState.NativeFieldInfoPtr_IsDown)));
-					return *(bool*)(void*)intPtr;
+					return *(bool*)intPtr;
 				}
 				set
 				{
-					*(bool*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ButtonState.NativeFieldInfoPtr_IsDown))) = value;
+					*(bool*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ButtonState.NativeFieldInfoPtr_IsDown))) = value;
 				}
 			}
 
@@ -766,11 +766,11 @@ public class UpdateLoopManager : Il2CppSystem.Object
 				get
 				{
 					IntPtr intPtr = (IntPtr)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ButtonState.NativeFieldInfoPtr_WasDown)));
-					return *(bool*)(void*)intPtr;
+					return *(bool*)intPtr;
 				}
 				set
 				{
-					*(bool*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ButtonState.NativeFieldInfoPtr_WasDown))) = value;
+					*(bool*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.ButtonState.NativeFieldInfoPtr_WasDown))) = value;
 				}
 			}
 		}
@@ -802,7 +802,7 @@ public class UpdateLoopManager : Il2CppSystem.Object
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UpdateLoopManager.InputGroup.AxisState.NativeMethodInfoPtr_get_value_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// This unboxes the float after the exception check has passed.
-					return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+					return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -856,11 +856,11 @@ public class UpdateLoopManager : Il2CppSystem.Object
 				get
 				{
 					IntPtr intPtr = (IntPtr)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.AxisState.NativeFieldInfoPtr_Index)));
-					return *(int*)(void*)intPtr;
+					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.AxisState.NativeFieldInfoPtr_Index))) = value;
+					*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.AxisState.NativeFieldInfoPtr_Index))) = value;
 				}
 			}
 
@@ -873,11 +873,11 @@ public class UpdateLoopManager : Il2CppSystem.Object
 				get
 				{
 					IntPtr intPtr = (IntPtr)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.AxisState.NativeFieldInfoPtr_RawValue)));
-					return *(float*)(void*)intPtr;
+					return *(float*)intPtr;
 				}
 				set
 				{
-					*(float*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.AxisState.NativeFieldInfoPtr_RawValue))) = value;
+					*(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.AxisState.NativeFieldInfoPtr_RawValue))) = value;
 				}
 			}
 
@@ -889,11 +889,11 @@ public class UpdateLoopManager : Il2CppSystem.Object
 				get
 				{
 					IntPtr intPtr = (IntPtr)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.AxisState.NativeFieldInfoPtr_Delta)));
-					return *(float*)(void*)intPtr;
+					return *(float*)intPtr;
 				}
 				set
 				{
-					*(float*)(void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.AxisState.NativeFieldInfoPtr_Delta))) = value;
+					*(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(UpdateLoopManager.InputGroup.AxisState.NativeFieldInfoPtr_Delta))) = value;
 				}
 			}
 		}
