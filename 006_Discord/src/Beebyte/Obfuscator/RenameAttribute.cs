@@ -24,12 +24,12 @@ namespace Beebyte.Obfuscator
             {
                 // Field address is the object base plus the offset the runtime reports, so no
                 // layout is hardcoded here.
-                IntPtr ptr = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RenameAttribute.NativeFieldInfoPtr_target));
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (void*) ptr);
+                IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RenameAttribute.NativeFieldInfoPtr_target));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
             }
             set
             {
-                *(IntPtr*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RenameAttribute.NativeFieldInfoPtr_target)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(RenameAttribute.NativeFieldInfoPtr_target)) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
         
