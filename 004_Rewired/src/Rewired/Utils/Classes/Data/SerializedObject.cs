@@ -102,7 +102,7 @@ namespace Rewired.Utils.Classes.Data
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Value-type results come back boxed, so the box is unboxed and the raw bool is
 				// read from it.
-				return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(value));
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace Rewired.Utils.Classes.Data
 				IntPtr intPtr = default(IntPtr);
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(SerializedObject.NativeMethodInfoPtr_get_objectType_Public_get_ObjectType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(SerializedObject.ObjectType*)((void*)IL2CPP.il2cpp_object_unbox(value));
+				return *(SerializedObject.ObjectType*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace Rewired.Utils.Classes.Data
 				IntPtr intPtr = default(IntPtr);
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(SerializedObject.NativeMethodInfoPtr_get_count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(int*)((void*)IL2CPP.il2cpp_object_unbox(value));
+				return *(int*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -196,7 +196,7 @@ namespace Rewired.Utils.Classes.Data
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(fieldName);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(SerializedObject.NativeMethodInfoPtr_Remove_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(value));
+			return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 		}
 
 		[CallerCount(0)]
@@ -209,7 +209,7 @@ namespace Rewired.Utils.Classes.Data
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(fieldName);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(SerializedObject.NativeMethodInfoPtr_Contains_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(value));
+			return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 		}
 
 		[CallerCount(0)]
@@ -322,7 +322,7 @@ namespace Rewired.Utils.Classes.Data
 				IntPtr intPtr = default(IntPtr);
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SerializedObject.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(value));
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 		}
 
@@ -432,7 +432,7 @@ namespace Rewired.Utils.Classes.Data
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(fieldInfo);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(SerializedObject.NativeMethodInfoPtr_IsSerializedField_Private_Static_Boolean_FieldInfo_0, IntPtr.Zero, (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(value));
+			return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 		}
 
 		[CallerCount(0)]
@@ -456,7 +456,7 @@ namespace Rewired.Utils.Classes.Data
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(propertyInfo);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(SerializedObject.NativeMethodInfoPtr_IsSerializedProperty_Private_Static_Boolean_PropertyInfo_0, IntPtr.Zero, (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(value));
+			return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 		}
 
 		[CallerCount(0)]
@@ -578,7 +578,7 @@ namespace Rewired.Utils.Classes.Data
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_Entries));
 				// The slot holds a native reference, and zero means the dictionary has not been
 				// created.
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new IndexedDictionary<string, SerializedObject.Entry>(intPtr2);
 			}
 			set
@@ -592,7 +592,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_XmlMetadata));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new SerializedObject.XmlInfo(intPtr2);
 			}
 			set
@@ -606,7 +606,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_ElementType));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Type(intPtr2);
 			}
 			set
@@ -622,7 +622,7 @@ namespace Rewired.Utils.Classes.Data
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.NativeFieldInfoPtr_ObjectKind));
 				// The enum is stored inline, so it is read in place with no unboxing. The stored
 				// value is returned even if it is not a named member of the enum.
-				return *(SerializedObject.ObjectType*)((void*)intPtr);
+				return *(SerializedObject.ObjectType*)intPtr;
 			}
 			set
 			{
@@ -780,7 +780,7 @@ namespace Rewired.Utils.Classes.Data
 					// The offset is applied to the boxed object's address, so reads and writes
 					// touch only this wrapper's copy.
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Entry.NativeFieldInfoPtr_type));
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Type(intPtr2);
 				}
 				set
@@ -794,7 +794,7 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Entry.NativeFieldInfoPtr_value));
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
 				}
 				set
@@ -808,7 +808,7 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Entry.NativeFieldInfoPtr_options));
-					return *(SerializedObject.FieldOptions*)((void*)intPtr);
+					return *(SerializedObject.FieldOptions*)intPtr;
 				}
 				set
 				{
@@ -877,7 +877,7 @@ namespace Rewired.Utils.Classes.Data
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_name));
 					// Reads the native string pointer and copies it into a managed string. A zero
 					// pointer gives null.
-					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 				}
 				set
 				{
@@ -890,7 +890,7 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_value));
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
 				}
 				set
@@ -904,7 +904,7 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_type));
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Type(intPtr2);
 				}
 				set
@@ -918,7 +918,7 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Field.NativeFieldInfoPtr_options));
-					return *(SerializedObject.FieldOptions*)((void*)intPtr);
+					return *(SerializedObject.FieldOptions*)intPtr;
 				}
 				set
 				{
@@ -1007,7 +1007,7 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.NativeFieldInfoPtr_AttributeList));
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<SerializedObject.XmlInfo.XmlAttribute>(intPtr2);
 				}
 				set
@@ -1115,7 +1115,7 @@ namespace Rewired.Utils.Classes.Data
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_prefix));
-						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 					}
 					set
 					{
@@ -1128,7 +1128,7 @@ namespace Rewired.Utils.Classes.Data
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_localName));
-						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 					}
 					set
 					{
@@ -1141,7 +1141,7 @@ namespace Rewired.Utils.Classes.Data
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_ns));
-						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 					}
 					set
 					{
@@ -1154,7 +1154,7 @@ namespace Rewired.Utils.Classes.Data
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlInfo.XmlStringAttribute.NativeFieldInfoPtr_value));
-						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 					}
 					set
 					{
@@ -1186,7 +1186,7 @@ namespace Rewired.Utils.Classes.Data
 				// would restart from a fresh copy.
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(SerializedObject.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(value));
+				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 
 			public unsafe SerializedObject.Field Current
@@ -1266,7 +1266,7 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Enumerator.NativeFieldInfoPtr_Entries));
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : new IndexedDictionary<string, SerializedObject.Entry>(intPtr2);
 				}
 				set
@@ -1292,7 +1292,7 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.Enumerator.NativeFieldInfoPtr_EntryEnumerator));
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Collections.Generic.KeyValuePair<string, SerializedObject.Entry>>(intPtr2);
 				}
 				set
@@ -1341,7 +1341,7 @@ namespace Rewired.Utils.Classes.Data
 					// it before trusting root.
 					IntPtr value = IL2CPP.il2cpp_runtime_invoke(SerializedObject.XmlDocument.NativeMethodInfoPtr_get_isValid_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(value));
+					return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 				}
 			}
 
@@ -1411,7 +1411,7 @@ namespace Rewired.Utils.Classes.Data
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.NativeFieldInfoPtr_RootElement));
-					IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : new SerializedObject.XmlDocument.Element(intPtr2);
 				}
 				set
@@ -1451,7 +1451,7 @@ namespace Rewired.Utils.Classes.Data
 						IntPtr intPtr = default(IntPtr);
 						IntPtr value = IL2CPP.il2cpp_runtime_invoke(SerializedObject.XmlDocument.Element.NativeMethodInfoPtr_get_childCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						return *(int*)((void*)IL2CPP.il2cpp_object_unbox(value));
+						return *(int*)IL2CPP.il2cpp_object_unbox(value);
 					}
 				}
 
@@ -1465,7 +1465,7 @@ namespace Rewired.Utils.Classes.Data
 						IntPtr intPtr = default(IntPtr);
 						IntPtr value = IL2CPP.il2cpp_runtime_invoke(SerializedObject.XmlDocument.Element.NativeMethodInfoPtr_get_attributeCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
-						return *(int*)((void*)IL2CPP.il2cpp_object_unbox(value));
+						return *(int*)IL2CPP.il2cpp_object_unbox(value);
 					}
 				}
 
@@ -1516,7 +1516,7 @@ namespace Rewired.Utils.Classes.Data
 					ptr[0] = IL2CPP.ManagedStringToIl2Cpp(name);
 					IntPtr value = IL2CPP.il2cpp_runtime_invoke(SerializedObject.XmlDocument.Element.NativeMethodInfoPtr_ContainsChild_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(value));
+					return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 				}
 
 				[CallerCount(1)]
@@ -1595,7 +1595,7 @@ namespace Rewired.Utils.Classes.Data
 						// Raw field access bypasses native logic. Writing parent or children here
 						// does not keep the two sides of the parent and child link in step.
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_name));
-						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 					}
 					set
 					{
@@ -1608,7 +1608,7 @@ namespace Rewired.Utils.Classes.Data
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_parent));
-						IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+						IntPtr intPtr2 = *(IntPtr*)intPtr;
 						return (intPtr2 == IntPtr.Zero) ? null : new SerializedObject.XmlDocument.Element(intPtr2);
 					}
 					set
@@ -1622,7 +1622,7 @@ namespace Rewired.Utils.Classes.Data
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_content));
-						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+						return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 					}
 					set
 					{
@@ -1635,7 +1635,7 @@ namespace Rewired.Utils.Classes.Data
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_attributes));
-						IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+						IntPtr intPtr2 = *(IntPtr*)intPtr;
 						return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, string>(intPtr2);
 					}
 					set
@@ -1649,7 +1649,7 @@ namespace Rewired.Utils.Classes.Data
 					get
 					{
 						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SerializedObject.XmlDocument.Element.NativeFieldInfoPtr_children));
-						IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+						IntPtr intPtr2 = *(IntPtr*)intPtr;
 						return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<SerializedObject.XmlDocument.Element>(intPtr2);
 					}
 					set
