@@ -27,12 +27,12 @@ namespace Rewired
                             // than cached, so a layout the runtime reports differently is still
                             // followed.
                             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr13);
-                            return *(int*)((void*)intPtr);
+                            return *(int*)intPtr;
                         }
                         set
                         {
                             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr13);
-                            *(int*)((void*)intPtr) = value;
+                            *(int*)intPtr = value;
                         }
                     }
                     /// <summary>
@@ -45,7 +45,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr14);
-                            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             MapLayout result;
                             // A zero pointer must become null here, since wrapping IntPtr.Zero
                             // would give a managed object that points at nothing.
@@ -65,7 +65,7 @@ namespace Rewired
                             // passed in is not kept; a null value is stored as a zero pointer
                             // through Il2CppObjectBaseToPtr.
                             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr14);
-                            *(IntPtr*)((void*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     /// <summary>
@@ -77,12 +77,12 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr15);
-                            return *(int*)((void*)intPtr);
+                            return *(int*)intPtr;
                         }
                         set
                         {
                             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr15);
-                            *(int*)((void*)intPtr) = value;
+                            *(int*)intPtr = value;
                         }
                     }
                     public unsafe int Capacity
@@ -90,12 +90,12 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr16);
-                            return *(int*)((void*)intPtr);
+                            return *(int*)intPtr;
                         }
                         set
                         {
                             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr16);
-                            *(int*)((void*)intPtr) = value;
+                            *(int*)intPtr = value;
                         }
                     }
                     /// <summary>
@@ -107,7 +107,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr17);
-                            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             ControllerMap result;
                             if (intPtr2 == IntPtr.Zero)
                             {
@@ -122,7 +122,7 @@ namespace Rewired
                         set
                         {
                             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr17);
-                            *(IntPtr*)((void*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     /// <summary>
@@ -134,7 +134,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr18);
-                            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             ActionElementMap result;
                             if (intPtr2 == IntPtr.Zero)
                             {
@@ -149,7 +149,7 @@ namespace Rewired
                         set
                         {
                             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr18);
-                            *(IntPtr*)((void*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                     /// <summary>
@@ -161,7 +161,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr19);
-                            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
                             if (intPtr2 == IntPtr.Zero)
                             {
@@ -176,7 +176,7 @@ namespace Rewired
                         set
                         {
                             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.FieldInfoPtr19);
-                            *(IntPtr*)((void*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                 }

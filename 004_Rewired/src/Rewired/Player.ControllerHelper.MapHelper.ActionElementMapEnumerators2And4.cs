@@ -26,7 +26,7 @@ namespace Rewired
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot14));
                             // Reads the raw 32-bit value straight from native memory; no bounds
                             // are checked, so any int, including negatives, comes back as stored.
-                            return *(int*)((void*)intPtr);
+                            return *(int*)intPtr;
                         }
                         set
                         {
@@ -38,7 +38,7 @@ namespace Rewired
                         get
                         {
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot15));
-                            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             Rewired.ActionElementMap result;
                             // A zero native reference maps to null rather than to a wrapper around
                             // a zero pointer, so callers can test the result with a plain null
@@ -71,7 +71,7 @@ namespace Rewired
                             // Same offset lookup as the other fields; this slot holds the inner
                             // enumerator that the native object steps through.
                             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot16));
-                            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                            IntPtr intPtr2 = *(IntPtr*)intPtr;
                             Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap> result;
                             if (intPtr2 == IntPtr.Zero)
                             {

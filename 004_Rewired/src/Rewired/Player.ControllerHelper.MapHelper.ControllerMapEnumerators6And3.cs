@@ -114,7 +114,7 @@ namespace Rewired
 							// The offset is queried on every access; it is fixed once the class is
 							// initialized.
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot1));
-							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							// Each read wraps the pointer in a new managed object, so two reads of
 							// the same field give distinct wrappers for one native object.
 							return (intPtr2 == IntPtr.Zero) ? null : new ControllerMap(intPtr2);
@@ -124,7 +124,7 @@ namespace Rewired
 							// Writes the raw pointer straight into the field; null is stored as a
 							// zero pointer.
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot1));
-							*(IntPtr*)((void*)intPtr) = ((value == null) ? IntPtr.Zero : value.Pointer);
+							*(IntPtr*)intPtr = ((value == null) ? IntPtr.Zero : value.Pointer);
 						}
 					}
 
@@ -138,12 +138,12 @@ namespace Rewired
 						get
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot2));
-							return *(int*)((void*)intPtr);
+							return *(int*)intPtr;
 						}
 						set
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot2));
-							*(int*)((void*)intPtr) = value;
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -152,12 +152,12 @@ namespace Rewired
 						get
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot3));
-							return *(int*)((void*)intPtr);
+							return *(int*)intPtr;
 						}
 						set
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot3));
-							*(int*)((void*)intPtr) = value;
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -166,13 +166,13 @@ namespace Rewired
 						get
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot4));
-							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							return (intPtr2 == IntPtr.Zero) ? null : new MapHelper(intPtr2);
 						}
 						set
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot4));
-							*(IntPtr*)((void*)intPtr) = ((value == null) ? IntPtr.Zero : value.Pointer);
+							*(IntPtr*)intPtr = ((value == null) ? IntPtr.Zero : value.Pointer);
 						}
 					}
 
@@ -183,12 +183,12 @@ namespace Rewired
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot5));
 							// Reads the enum by its managed underlying size, which has to match
 							// the native field's width.
-							return *(ControllerType*)((void*)intPtr);
+							return *(ControllerType*)intPtr;
 						}
 						set
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot5));
-							*(ControllerType*)((void*)intPtr) = value;
+							*(ControllerType*)intPtr = value;
 						}
 					}
 
@@ -197,12 +197,12 @@ namespace Rewired
 						get
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot6));
-							return *(ControllerType*)((void*)intPtr);
+							return *(ControllerType*)intPtr;
 						}
 						set
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot6));
-							*(ControllerType*)((void*)intPtr) = value;
+							*(ControllerType*)intPtr = value;
 						}
 					}
 
@@ -211,13 +211,13 @@ namespace Rewired
 						get
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot7));
-							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							return (intPtr2 == IntPtr.Zero) ? null : new ControllerMapHandle(intPtr2);
 						}
 						set
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot7));
-							*(IntPtr*)((void*)intPtr) = ((value == null) ? IntPtr.Zero : value.Pointer);
+							*(IntPtr*)intPtr = ((value == null) ? IntPtr.Zero : value.Pointer);
 						}
 					}
 
@@ -230,12 +230,12 @@ namespace Rewired
 						get
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot8));
-							return *(int*)((void*)intPtr);
+							return *(int*)intPtr;
 						}
 						set
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot8));
-							*(int*)((void*)intPtr) = value;
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -247,12 +247,12 @@ namespace Rewired
 						get
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot9));
-							return *(int*)((void*)intPtr);
+							return *(int*)intPtr;
 						}
 						set
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot9));
-							*(int*)((void*)intPtr) = value;
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -261,13 +261,13 @@ namespace Rewired
 						get
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot10));
-							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							return (intPtr2 == IntPtr.Zero) ? null : new MapLayout(intPtr2);
 						}
 						set
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot10));
-							*(IntPtr*)((void*)intPtr) = ((value == null) ? IntPtr.Zero : value.Pointer);
+							*(IntPtr*)intPtr = ((value == null) ? IntPtr.Zero : value.Pointer);
 						}
 					}
 
@@ -279,12 +279,12 @@ namespace Rewired
 						get
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot11));
-							return *(int*)((void*)intPtr);
+							return *(int*)intPtr;
 						}
 						set
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot11));
-							*(int*)((void*)intPtr) = value;
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -293,12 +293,12 @@ namespace Rewired
 						get
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot12));
-							return *(int*)((void*)intPtr);
+							return *(int*)intPtr;
 						}
 						set
 						{
 							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot12));
-							*(int*)((void*)intPtr) = value;
+							*(int*)intPtr = value;
 						}
 					}
 				}
