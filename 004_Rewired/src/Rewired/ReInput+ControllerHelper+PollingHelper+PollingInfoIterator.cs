@@ -110,12 +110,12 @@ namespace Rewired
 						get
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoIterator.NativeFieldInfoPtr_State);
-							return *(int*)((void*)ptr);
+							return *(int*)ptr;
 						}
 						set
 						{
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoIterator.NativeFieldInfoPtr_State);
-							*(int*)((void*)value2) = value;
+							*(int*)value2 = value;
 						}
 					}
 
@@ -124,12 +124,12 @@ namespace Rewired
 						get
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoIterator.NativeFieldInfoPtr_ThreadId);
-							return *(int*)((void*)ptr);
+							return *(int*)ptr;
 						}
 						set
 						{
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoIterator.NativeFieldInfoPtr_ThreadId);
-							*(int*)((void*)value2) = value;
+							*(int*)value2 = value;
 						}
 					}
 
@@ -143,7 +143,7 @@ namespace Rewired
 						get
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoIterator.NativeFieldInfoPtr_Owner);
-							IntPtr value = *(IntPtr*)((void*)ptr);
+							IntPtr value = *(IntPtr*)ptr;
 							PollingHelper result;
 							if (value == IntPtr.Zero)
 							{
@@ -161,7 +161,7 @@ namespace Rewired
 							// allowed here and writes a zero pointer, while the instance itself
 							// must not be null.
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoIterator.NativeFieldInfoPtr_Owner);
-							*(IntPtr*)((void*)value2) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -214,7 +214,7 @@ namespace Rewired
 						get
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoIterator.NativeFieldInfoPtr_Enumerator);
-							IntPtr value = *(IntPtr*)((void*)ptr);
+							IntPtr value = *(IntPtr*)ptr;
 							Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 							if (value == IntPtr.Zero)
 							{
@@ -231,7 +231,7 @@ namespace Rewired
 							// Overwrites the native reference directly. The old enumerator is not
 							// disposed by this setter.
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoIterator.NativeFieldInfoPtr_Enumerator);
-							*(IntPtr*)((void*)value2) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -240,7 +240,7 @@ namespace Rewired
 						get
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoIterator.NativeFieldInfoPtr_InfoEnumerator);
-							IntPtr value = *(IntPtr*)((void*)ptr);
+							IntPtr value = *(IntPtr*)ptr;
 							Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 							if (value == IntPtr.Zero)
 							{
@@ -255,7 +255,7 @@ namespace Rewired
 						set
 						{
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoIterator.NativeFieldInfoPtr_InfoEnumerator);
-							*(IntPtr*)((void*)value2) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -264,7 +264,7 @@ namespace Rewired
 						get
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoIterator.NativeFieldInfoPtr_SourceEnumerator);
-							IntPtr value = *(IntPtr*)((void*)ptr);
+							IntPtr value = *(IntPtr*)ptr;
 							Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 							if (value == IntPtr.Zero)
 							{
@@ -279,7 +279,7 @@ namespace Rewired
 						set
 						{
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoIterator.NativeFieldInfoPtr_SourceEnumerator);
-							*(IntPtr*)((void*)value2) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 
@@ -288,7 +288,7 @@ namespace Rewired
 						get
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoIterator.NativeFieldInfoPtr_ResultEnumerator);
-							IntPtr value = *(IntPtr*)((void*)ptr);
+							IntPtr value = *(IntPtr*)ptr;
 							Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
 							if (value == IntPtr.Zero)
 							{
@@ -303,7 +303,7 @@ namespace Rewired
 						set
 						{
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoIterator.NativeFieldInfoPtr_ResultEnumerator);
-							*(IntPtr*)((void*)value2) = IL2CPP.Il2CppObjectBaseToPtr(value);
+							*(IntPtr*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 						}
 					}
 				}

@@ -181,7 +181,7 @@ namespace Rewired {
                             unsafe
                             {
                                 global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Controllers4));
-                                global::System.IntPtr pointer = *(global::System.IntPtr*)(void*)fieldPtr;
+                                global::System.IntPtr pointer = *(global::System.IntPtr*)fieldPtr;
                                 return (pointer == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.IList<CustomController>(pointer);
                             }
                         }
@@ -247,7 +247,7 @@ namespace Rewired {
                             unsafe
                             {
                                 global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_SRPGvkjxQBowromjdOoCyEYDgko));
-                                global::System.IntPtr pointer = *(global::System.IntPtr*)(void*)fieldPtr;
+                                global::System.IntPtr pointer = *(global::System.IntPtr*)fieldPtr;
                                 return (pointer == global::System.IntPtr.Zero) ? null : new PollingHelper(pointer);
                             }
                         }
@@ -271,7 +271,7 @@ namespace Rewired {
                             unsafe
                             {
                                 global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerPollingSnapshot.NativeFieldInfoPtr_Results));
-                                global::System.IntPtr pointer = *(global::System.IntPtr*)(void*)fieldPtr;
+                                global::System.IntPtr pointer = *(global::System.IntPtr*)fieldPtr;
                                 return (pointer == global::System.IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(pointer);
                             }
                         }

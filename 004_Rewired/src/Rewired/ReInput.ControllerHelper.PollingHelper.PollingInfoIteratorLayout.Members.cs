@@ -102,7 +102,7 @@ namespace Rewired
                             // Il2CppObjectBaseToPtrNotNull throws on a collected or null wrapper,
                             // so a dead object is never dereferenced.
                             IntPtr result = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(stateFieldPtr));
-                            return *(int*)((void*) result);
+                            return *(int*)result;
                         }
                         set
                         {
@@ -120,7 +120,7 @@ namespace Rewired
                         get
                         {
                             IntPtr result = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(threadIdFieldPtr));
-                            return *(int*)((void*) result);
+                            return *(int*)result;
                         }
                         
                         set
@@ -196,7 +196,7 @@ namespace Rewired
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // MoveNext returns a boxed bool from il2cpp_runtime_invoke, so the result
                         // must be unboxed and read through a pointer rather than wrapped.
-                        return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+                        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                     }
                     
                     public unsafe ControllerPollingInfo Current

@@ -41,7 +41,7 @@ namespace Rewired
                 // The invoke hands value-type results back boxed, so the int is read through the
                 // unboxed payload. There is no null check, so this relies on a boxed int coming
                 // back whenever no exception was raised.
-                return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
 
             /// <summary>
@@ -171,7 +171,7 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(name);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_GetActionCategoryId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
 
             /// <summary>
@@ -321,7 +321,7 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(name);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_GetJoystickLayoutId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
 
             /// <summary>
@@ -364,7 +364,7 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(name);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_GetKeyboardLayoutId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
 
             /// <summary>
@@ -405,7 +405,7 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(name);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_GetMouseLayoutId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
 
             /// <summary>
@@ -446,7 +446,7 @@ namespace Rewired
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(name);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.MappingHelper.NativeMethodInfoPtr_GetCustomControllerLayoutId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
 
             /// <summary>

@@ -229,7 +229,7 @@ namespace Rewired
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							// The struct is returned boxed and copied out by value, so later
 							// MoveNext calls do not change a value already read.
-							return *(global::Rewired.ElementAssignmentConflictInfo*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+							return *(global::Rewired.ElementAssignmentConflictInfo*)IL2CPP.il2cpp_object_unbox(intPtr2);
 						}
 					}
 					

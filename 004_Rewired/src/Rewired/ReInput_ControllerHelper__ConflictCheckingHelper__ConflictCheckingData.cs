@@ -20,7 +20,7 @@ namespace Rewired
                             // Native field offsets are looked up at runtime, so each access adds
                             // the field's current offset to the unmanaged address of this object;
                             // nothing here assumes a fixed layout.
-                            IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_FirstElementMap);
+                            IntPtr intPtr = (IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_FirstElementMap);
                             // The slot holds a raw native object pointer; a zero pointer means the
                             // native field is null and must not be wrapped.
                             IntPtr intPtr2 = *(IntPtr*)intPtr;
@@ -43,7 +43,7 @@ namespace Rewired
                         // null to zero, unlike the NotNull variant used for this.
                         set
                         {
-                            *(IntPtr*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_FirstElementMap)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_FirstElementMap)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
 
@@ -53,7 +53,7 @@ namespace Rewired
                         {
                             // Same pattern as FirstElementMap, reading a different native field; a
                             // zero pointer yields null.
-                            IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_SecondElementMap);
+                            IntPtr intPtr = (IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_SecondElementMap);
                             IntPtr intPtr2 = *(IntPtr*)intPtr;
                             ActionElementMap result;
                             if (intPtr2 == IntPtr.Zero)
@@ -69,7 +69,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_SecondElementMap)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_SecondElementMap)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
 
@@ -77,14 +77,14 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsReplaceable);
+                            IntPtr intPtr = (IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsReplaceable);
                             // Native booleans are stored as one byte; any nonzero byte reads as
                             // true, and the setter always writes exactly 1 or 0.
                             return *(sbyte*)intPtr != 0;
                         }
                         set
                         {
-                            *(sbyte*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsReplaceable)) = value ? (sbyte)1 : (sbyte)0;
+                            *(sbyte*)((IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsReplaceable)) = value ? (sbyte)1 : (sbyte)0;
                         }
                     }
 
@@ -92,12 +92,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsRemovable);
+                            IntPtr intPtr = (IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsRemovable);
                             return *(sbyte*)intPtr != 0;
                         }
                         set
                         {
-                            *(sbyte*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsRemovable)) = value ? (sbyte)1 : (sbyte)0;
+                            *(sbyte*)((IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsRemovable)) = value ? (sbyte)1 : (sbyte)0;
                         }
                     }
 
@@ -105,12 +105,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsAssignable);
+                            IntPtr intPtr = (IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsAssignable);
                             return *(sbyte*)intPtr != 0;
                         }
                         set
                         {
-                            *(sbyte*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsAssignable)) = value ? (sbyte)1 : (sbyte)0;
+                            *(sbyte*)((IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsAssignable)) = value ? (sbyte)1 : (sbyte)0;
                         }
                     }
 
@@ -118,12 +118,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsConflicting);
+                            IntPtr intPtr = (IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsConflicting);
                             return *(sbyte*)intPtr != 0;
                         }
                         set
                         {
-                            *(sbyte*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsConflicting)) = value ? (sbyte)1 : (sbyte)0;
+                            *(sbyte*)((IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsConflicting)) = value ? (sbyte)1 : (sbyte)0;
                         }
                     }
 
@@ -131,12 +131,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsDefault);
+                            IntPtr intPtr = (IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsDefault);
                             return *(sbyte*)intPtr != 0;
                         }
                         set
                         {
-                            *(sbyte*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsDefault)) = value ? (sbyte)1 : (sbyte)0;
+                            *(sbyte*)((IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsDefault)) = value ? (sbyte)1 : (sbyte)0;
                         }
                     }
 
@@ -144,12 +144,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsModified);
+                            IntPtr intPtr = (IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsModified);
                             return *(sbyte*)intPtr != 0;
                         }
                         set
                         {
-                            *(sbyte*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsModified)) = value ? (sbyte)1 : (sbyte)0;
+                            *(sbyte*)((IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_IsModified)) = value ? (sbyte)1 : (sbyte)0;
                         }
                     }
 
@@ -161,7 +161,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_Players2);
+                            IntPtr intPtr = (IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_Players2);
                             IntPtr intPtr2 = *(IntPtr*)intPtr;
                             Il2CppSystem.Collections.Generic.IList<Player> result;
                             // A zero pointer means no list has been set, and the getter returns
@@ -179,7 +179,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_Players2)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_Players2)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
 
@@ -187,14 +187,14 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictCount);
+                            IntPtr intPtr = (IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictCount);
                             // Read and written as a raw 32-bit integer at the field offset, with
                             // no range check; negative values pass through unchanged.
                             return *(int*)intPtr;
                         }
                         set
                         {
-                            *(int*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictCount)) = value;
+                            *(int*)((IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictCount)) = value;
                         }
                     }
 
@@ -206,14 +206,14 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictInfoSource);
+                            IntPtr intPtr = (IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictInfoSource);
                             // The pointer is cast straight to the struct type, so the managed
                             // struct layout must match the native one byte for byte.
                             return *(ElementAssignmentConflictInfo*)intPtr;
                         }
                         set
                         {
-                            *(ElementAssignmentConflictInfo*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictInfoSource)) = value;
+                            *(ElementAssignmentConflictInfo*)((IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictInfoSource)) = value;
                         }
                     }
 
@@ -224,7 +224,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_HelperReference);
+                            IntPtr intPtr = (IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_HelperReference);
                             IntPtr intPtr2 = *(IntPtr*)intPtr;
                             ReInput.ControllerHelper.ConflictCheckingHelper result;
                             if (intPtr2 == IntPtr.Zero)
@@ -240,7 +240,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_HelperReference)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_HelperReference)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
 
@@ -253,7 +253,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictInfoCursor);
+                            IntPtr intPtr = (IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictInfoCursor);
                             IntPtr intPtr2 = *(IntPtr*)intPtr;
                             Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
                             if (intPtr2 == IntPtr.Zero)
@@ -269,7 +269,7 @@ namespace Rewired
                         }
                         set
                         {
-                            *(IntPtr*)((IntPtr)(global::System.Byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictInfoCursor)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                            *(IntPtr*)((IntPtr)(global::System.Byte*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ConflictCheckingData.NativeFieldInfoPtr_ConflictInfoCursor)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                         }
                     }
                 }
