@@ -330,7 +330,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The native call returns a boxed float. Unboxing yields a pointer to its
 					// payload, which is read as four bytes.
-					return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -346,7 +346,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// This is the value from before the most recent update, as kept by the native
 					// getter.
-					return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -362,7 +362,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// This is the unprocessed reading. It can differ from value, which is what the
 					// native getter for value returns.
-					return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -376,7 +376,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_valueRawPrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -391,7 +391,7 @@ namespace Rewired
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_valueDelta_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The delta is computed natively, so no subtraction is done on this side.
-					return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -405,7 +405,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_valueDeltaRaw_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -421,7 +421,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// Time getters unbox a double, eight bytes, not a float. Using the wrong width
 					// here would read garbage.
-					return *(double*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -437,7 +437,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The raw variant tracks activity of the unprocessed value, so it may disagree
 					// with lastTimeActive.
-					return *(double*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -453,7 +453,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// This is the native time at which the axis was last inactive, unboxed as a
 					// double in the same way as lastTimeActive.
-					return *(double*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 		}

@@ -27,7 +27,7 @@ namespace Rewired
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfo.NativeFieldInfoPtr_success));
-                return *(bool*)((void*)intPtr);
+                return *(bool*)intPtr;
             }
         }
 
@@ -36,7 +36,7 @@ namespace Rewired
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfo.NativeFieldInfoPtr_controllerId));
-                return *(int*)((void*)intPtr);
+                return *(int*)intPtr;
             }
         }
 
@@ -45,7 +45,7 @@ namespace Rewired
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfo.NativeFieldInfoPtr_elementIndex));
-                return *(int*)((void*)intPtr);
+                return *(int*)intPtr;
             }
         }
     }

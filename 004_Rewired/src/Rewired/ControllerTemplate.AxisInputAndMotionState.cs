@@ -35,7 +35,7 @@ namespace Rewired
                     // The runtime hands back a Vector3 boxed as a native object. Unboxing gives a
                     // pointer to its fields, and dereferencing copies the three floats into a
                     // managed struct, so later native changes do not reach the returned value.
-                    return *(global::UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(global::UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -305,7 +305,7 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Copies the unboxed struct. A null boxed result would fail here, because no
                     // zero check is made on the Vector3 paths.
-                    return *(global::UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(global::UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -324,7 +324,7 @@ namespace Rewired
                     IntPtr* intPtr = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_positionPrev_Public_Virtual_Final_New_get_Vector3_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(global::UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(global::UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -342,7 +342,7 @@ namespace Rewired
                     IntPtr* intPtr = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_Vector3_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(global::UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(global::UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
@@ -360,7 +360,7 @@ namespace Rewired
                     IntPtr* intPtr = (IntPtr*)null;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Il2CppObjectBaseToPtr(), NativeMethodInfoPtr_get_rotationPrev_Public_Virtual_Final_New_get_Vector3_0), (this).Il2CppObjectBaseToPtrNotNull(), (void**)intPtr, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(global::UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(global::UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
 
