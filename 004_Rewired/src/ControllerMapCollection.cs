@@ -154,7 +154,7 @@ using UnhollowerBaseLib.Attributes;
                 // The runtime returns the Int32 boxed. Unboxing gives a pointer to the raw value,
                 // which is read as int. A null box is not checked here.
                 return
-                    *(int*)((void*)IL2CPP.il2cpp_object_unbox(il2Cpp_Method_));
+                    *(int*)IL2CPP.il2cpp_object_unbox(il2Cpp_Method_);
             }
         }
 
@@ -377,7 +377,7 @@ using UnhollowerBaseLib.Attributes;
                 IntPtr arg_1F_0 = this.Pointer;
                 int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.NativeFieldInfoPtr_ActiveMaps);
                 IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                IntPtr intPtr = *(IntPtr*)((void*)expr_1F);
+                IntPtr intPtr = *(IntPtr*)expr_1F;
                 Il2CppSystem.Collections.Generic.List<Rewired.ControllerMap> result;
                 if (intPtr == System.IntPtr.Zero)
                 {
@@ -396,7 +396,7 @@ using UnhollowerBaseLib.Attributes;
                 IntPtr arg_1C_0 = this.Pointer;
                 int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.NativeFieldInfoPtr_ActiveMaps);
                 IntPtr intPtr = arg_1C_0 + fieldOffset;
-                *(IntPtr*)((void*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -410,7 +410,7 @@ using UnhollowerBaseLib.Attributes;
                 IntPtr arg_1F_0 = this.Pointer;
                 int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.NativeFieldInfoPtr_PendingMaps);
                 IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                IntPtr intPtr = *(IntPtr*)((void*)expr_1F);
+                IntPtr intPtr = *(IntPtr*)expr_1F;
                 Il2CppSystem.Collections.Generic.IList<Rewired.ControllerMap> result;
                 if (intPtr == System.IntPtr.Zero)
                 {
@@ -428,7 +428,7 @@ using UnhollowerBaseLib.Attributes;
                 IntPtr arg_1C_0 = this.Pointer;
                 int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.NativeFieldInfoPtr_PendingMaps);
                 IntPtr intPtr = arg_1C_0 + fieldOffset;
-                *(IntPtr*)((void*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -444,14 +444,14 @@ using UnhollowerBaseLib.Attributes;
                 IntPtr expr_1F = arg_1F_0 + fieldOffset;
                 // ControllerType is read as an unmanaged value at the field address, so its
                 // managed size must match the native field.
-                return *(Rewired.ControllerType*)((void*)expr_1F);
+                return *(Rewired.ControllerType*)expr_1F;
             }
             set
             {
                 IntPtr arg_1F_0 = this.Pointer;
                 int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.NativeFieldInfoPtr_ControllerKind);
                 IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                *(Rewired.ControllerType*)((void*)expr_1F) = value;
+                *(Rewired.ControllerType*)expr_1F = value;
             }
         }
 
@@ -466,14 +466,14 @@ using UnhollowerBaseLib.Attributes;
                 int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.NativeFieldInfoPtr_Revision);
                 IntPtr expr_1F = arg_1F_0 + fieldOffset;
                 // The revision is a plain Int32 field read without any synchronization.
-                return *(int*)((void*)expr_1F);
+                return *(int*)expr_1F;
             }
             set
             {
                 IntPtr arg_1F_0 = this.Pointer;
                 int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.NativeFieldInfoPtr_Revision);
                 IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                *(int*)((void*)expr_1F) = value;
+                *(int*)expr_1F = value;
             }
         }
 
@@ -487,7 +487,7 @@ using UnhollowerBaseLib.Attributes;
                 IntPtr arg_1F_0 = this.Pointer;
                 int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.NativeFieldInfoPtr_TypedMaps);
                 IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                IntPtr intPtr = *(IntPtr*)((void*)expr_1F);
+                IntPtr intPtr = *(IntPtr*)expr_1F;
                 Il2CppSystem.Collections.Generic.List<T> result;
                 if (intPtr == System.IntPtr.Zero)
                 {
@@ -505,7 +505,7 @@ using UnhollowerBaseLib.Attributes;
                 IntPtr arg_1C_0 = this.Pointer;
                 int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.NativeFieldInfoPtr_TypedMaps);
                 IntPtr intPtr = arg_1C_0 + fieldOffset;
-                *(IntPtr*)((void*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -519,7 +519,7 @@ using UnhollowerBaseLib.Attributes;
                 IntPtr arg_1F_0 = this.Pointer;
                 int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.NativeFieldInfoPtr_MapItems);
                 IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                IntPtr intPtr = *(IntPtr*)((void*)expr_1F);
+                IntPtr intPtr = *(IntPtr*)expr_1F;
                 Il2CppSystem.Collections.Generic.IList<T> result;
                 if (intPtr == System.IntPtr.Zero)
                 {
@@ -538,7 +538,7 @@ using UnhollowerBaseLib.Attributes;
                 IntPtr arg_1C_0 = this.Pointer;
                 int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.NativeFieldInfoPtr_MapItems);
                 IntPtr intPtr = arg_1C_0 + fieldOffset;
-                *(IntPtr*)((void*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -629,7 +629,7 @@ using UnhollowerBaseLib.Attributes;
                 // The boxed Boolean result is read through its unboxed pointer. As with the
                 // standard enumerator pattern, false means no current element.
                 return
-                    *(bool*)((void*)IL2CPP.il2cpp_object_unbox(il2Cpp_Method_));
+                    *(bool*)IL2CPP.il2cpp_object_unbox(il2Cpp_Method_);
             }
 
             /// <summary>
@@ -753,7 +753,7 @@ using UnhollowerBaseLib.Attributes;
                     IntPtr arg_1F_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.MapEnumerator.NativeFieldInfoPtr_CurrentMap);
                     IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                    IntPtr intPtr = *(IntPtr*)((void*)expr_1F);
+                    IntPtr intPtr = *(IntPtr*)expr_1F;
                     Rewired.ControllerMap result;
                     if (intPtr == System.IntPtr.Zero)
                     {
@@ -770,7 +770,7 @@ using UnhollowerBaseLib.Attributes;
                     IntPtr arg_1C_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.MapEnumerator.NativeFieldInfoPtr_CurrentMap);
                     IntPtr intPtr = arg_1C_0 + fieldOffset;
-                    *(IntPtr*)((void*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -782,14 +782,14 @@ using UnhollowerBaseLib.Attributes;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.MapEnumerator.NativeFieldInfoPtr_StartIndex);
                     IntPtr expr_1F = arg_1F_0 + fieldOffset;
                     // A raw Int32 read of the enumerator's start field.
-                    return *(int*)((void*)expr_1F);
+                    return *(int*)expr_1F;
                 }
                 set
                 {
                     IntPtr arg_1F_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.MapEnumerator.NativeFieldInfoPtr_StartIndex);
                     IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                    *(int*)((void*)expr_1F) = value;
+                    *(int*)expr_1F = value;
                 }
             }
 
@@ -800,14 +800,14 @@ using UnhollowerBaseLib.Attributes;
                     IntPtr arg_1F_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.MapEnumerator.NativeFieldInfoPtr_Index);
                     IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                    return *(int*)((void*)expr_1F);
+                    return *(int*)expr_1F;
                 }
                 set
                 {
                     IntPtr arg_1F_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.MapEnumerator.NativeFieldInfoPtr_Index);
                     IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                    *(int*)((void*)expr_1F) = value;
+                    *(int*)expr_1F = value;
                 }
             }
 
@@ -818,7 +818,7 @@ using UnhollowerBaseLib.Attributes;
                     IntPtr arg_1F_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.MapEnumerator.NativeFieldInfoPtr_Owner);
                     IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                    IntPtr intPtr = *(IntPtr*)((void*)expr_1F);
+                    IntPtr intPtr = *(IntPtr*)expr_1F;
                     ControllerMapCollection<T> result;
                     if (intPtr == System.IntPtr.Zero)
                     {
@@ -837,7 +837,7 @@ using UnhollowerBaseLib.Attributes;
                     IntPtr arg_1C_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.MapEnumerator.NativeFieldInfoPtr_Owner);
                     IntPtr intPtr = arg_1C_0 + fieldOffset;
-                    *(IntPtr*)((void*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -848,14 +848,14 @@ using UnhollowerBaseLib.Attributes;
                     IntPtr arg_1F_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.MapEnumerator.NativeFieldInfoPtr_Position);
                     IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                    return *(int*)((void*)expr_1F);
+                    return *(int*)expr_1F;
                 }
                 set
                 {
                     IntPtr arg_1F_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.MapEnumerator.NativeFieldInfoPtr_Position);
                     IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                    *(int*)((void*)expr_1F) = value;
+                    *(int*)expr_1F = value;
                 }
             }
 
@@ -866,14 +866,14 @@ using UnhollowerBaseLib.Attributes;
                     IntPtr arg_1F_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.MapEnumerator.NativeFieldInfoPtr_Limit);
                     IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                    return *(int*)((void*)expr_1F);
+                    return *(int*)expr_1F;
                 }
                 set
                 {
                     IntPtr arg_1F_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.MapEnumerator.NativeFieldInfoPtr_Limit);
                     IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                    *(int*)((void*)expr_1F) = value;
+                    *(int*)expr_1F = value;
                 }
             }
 
@@ -884,14 +884,14 @@ using UnhollowerBaseLib.Attributes;
                     IntPtr arg_1F_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.MapEnumerator.NativeFieldInfoPtr_Mode);
                     IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                    return *(int*)((void*)expr_1F);
+                    return *(int*)expr_1F;
                 }
                 set
                 {
                     IntPtr arg_1F_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.MapEnumerator.NativeFieldInfoPtr_Mode);
                     IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                    *(int*)((void*)expr_1F) = value;
+                    *(int*)expr_1F = value;
                 }
             }
         }
@@ -931,7 +931,7 @@ using UnhollowerBaseLib.Attributes;
                 System.IntPtr il2Cpp_Method_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return
-                    *(bool*)((void*)IL2CPP.il2cpp_object_unbox(il2Cpp_Method_));
+                    *(bool*)IL2CPP.il2cpp_object_unbox(il2Cpp_Method_);
             }
 
             /// <summary>
@@ -1052,14 +1052,14 @@ using UnhollowerBaseLib.Attributes;
                     IntPtr arg_1F_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.ItemEnumerator.NativeFieldInfoPtr_Index);
                     IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                    return *(int*)((void*)expr_1F);
+                    return *(int*)expr_1F;
                 }
                 set
                 {
                     IntPtr arg_1F_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.ItemEnumerator.NativeFieldInfoPtr_Index);
                     IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                    *(int*)((void*)expr_1F) = value;
+                    *(int*)expr_1F = value;
                 }
             }
 
@@ -1070,7 +1070,7 @@ using UnhollowerBaseLib.Attributes;
                     IntPtr arg_1F_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.ItemEnumerator.NativeFieldInfoPtr_Owner);
                     IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                    IntPtr intPtr = *(IntPtr*)((void*)expr_1F);
+                    IntPtr intPtr = *(IntPtr*)expr_1F;
                     ControllerMapCollection<T> result;
                     if (intPtr == System.IntPtr.Zero)
                     {
@@ -1087,7 +1087,7 @@ using UnhollowerBaseLib.Attributes;
                     IntPtr arg_1C_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.ItemEnumerator.NativeFieldInfoPtr_Owner);
                     IntPtr intPtr = arg_1C_0 + fieldOffset;
-                    *(IntPtr*)((void*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -1101,14 +1101,14 @@ using UnhollowerBaseLib.Attributes;
                     IntPtr arg_1F_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.ItemEnumerator.NativeFieldInfoPtr_Version);
                     IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                    return *(int*)((void*)expr_1F);
+                    return *(int*)expr_1F;
                 }
                 set
                 {
                     IntPtr arg_1F_0 = this.Pointer;
                     int fieldOffset = (int)IL2CPP.il2cpp_field_get_offset(ControllerMapCollection<T>.ItemEnumerator.NativeFieldInfoPtr_Version);
                     IntPtr expr_1F = arg_1F_0 + fieldOffset;
-                    *(int*)((void*)expr_1F) = value;
+                    *(int*)expr_1F = value;
                 }
             }
         }

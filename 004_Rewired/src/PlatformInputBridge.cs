@@ -93,7 +93,7 @@ public partial class PlatformInputBridge : global::Rewired.PlatformInputManager
 			IntPtr result = InvokeVirtual(NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0);
 			// The enum is unboxed and read as the managed InputSource; this relies on both sides
 			// sharing the same underlying layout.
-			return *(global::Rewired.InputSource*)(void*)IL2CPP.il2cpp_object_unbox(result);
+			return *(global::Rewired.InputSource*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

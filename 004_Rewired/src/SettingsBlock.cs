@@ -26,7 +26,7 @@ public class SettingsBlock : Il2CppSystem.Object
             // The field offset is added to the raw object address and the slot is read as a
             // pointer, so a zero slot means the native field holds no array.
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SettingsBlock.NativeFieldInfoPtr_Trackers));
-            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             // A null native reference becomes a managed null rather than a wrapper around a zero
             // pointer, which callers must check for.
             bool flag = intPtr2 == IntPtr.Zero;
@@ -129,7 +129,7 @@ public class SettingsBlock : Il2CppSystem.Object
             // Same pattern as the other reference fields: the slot is read at the resolved offset
             // and a zero slot gives null.
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SettingsBlock.NativeFieldInfoPtr_CurrentTracker));
-            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             bool flag = intPtr2 == IntPtr.Zero;
             SettingsBlock.KeyboardTracker result;
             if (flag)
@@ -155,7 +155,7 @@ public class SettingsBlock : Il2CppSystem.Object
             // Value-type fields are read and written directly at the offset with no wrapper or
             // null check, so the managed enum must match the native field's size.
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SettingsBlock.NativeFieldInfoPtr_UpdateLoop));
-            return *(Rewired.UpdateLoopType*)((void*)intPtr);
+            return *(Rewired.UpdateLoopType*)intPtr;
         }
         set
         {
@@ -168,7 +168,7 @@ public class SettingsBlock : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SettingsBlock.NativeFieldInfoPtr_Keyboard));
-            IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+            IntPtr intPtr2 = *(IntPtr*)intPtr;
             bool flag = intPtr2 == IntPtr.Zero;
             Rewired.Keyboard result;
             if (flag)
@@ -213,7 +213,7 @@ public class SettingsBlock : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SettingsBlock.KeyboardTracker.NativeFieldInfoPtr_Modifiers));
-                return *(Rewired.ModifierKeyFlags*)((void*)intPtr);
+                return *(Rewired.ModifierKeyFlags*)intPtr;
             }
             set
             {
@@ -230,7 +230,7 @@ public class SettingsBlock : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SettingsBlock.KeyboardTracker.NativeFieldInfoPtr_CurrentKeys));
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 bool flag = intPtr2 == IntPtr.Zero;
                 Rewired.Utils.Classes.Data.ExpandableArray_DataContainer<SettingsBlock.KeyboardTracker.KeyEntry> result;
                 if (flag)
@@ -254,7 +254,7 @@ public class SettingsBlock : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SettingsBlock.KeyboardTracker.NativeFieldInfoPtr_PreviousKeys));
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 bool flag = intPtr2 == IntPtr.Zero;
                 Rewired.Utils.Classes.Data.ExpandableArray_DataContainer<SettingsBlock.KeyboardTracker.KeyEntry> result;
                 if (flag)
@@ -278,7 +278,7 @@ public class SettingsBlock : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SettingsBlock.KeyboardTracker.NativeFieldInfoPtr_Keyboard));
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 bool flag = intPtr2 == IntPtr.Zero;
                 Rewired.Keyboard result;
                 if (flag)
@@ -396,7 +396,7 @@ public class SettingsBlock : Il2CppSystem.Object
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SettingsBlock.KeyboardTracker.KeyEntry.NativeFieldInfoPtr_KeyCode));
-                    return *(Rewired.KeyboardKeyCode*)((void*)intPtr);
+                    return *(Rewired.KeyboardKeyCode*)intPtr;
                 }
                 set
                 {
@@ -409,7 +409,7 @@ public class SettingsBlock : Il2CppSystem.Object
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SettingsBlock.KeyboardTracker.KeyEntry.NativeFieldInfoPtr_Modifiers));
-                    return *(Rewired.ModifierKeyFlags*)((void*)intPtr);
+                    return *(Rewired.ModifierKeyFlags*)intPtr;
                 }
                 set
                 {
