@@ -19,7 +19,7 @@ namespace Rewired
 						// example, an object at 0x1000 with an offset of 0x18 reads the int at
 						// 0x1018.
 						IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeIndexFieldPtr));
-						return *(int*)(void*)ptr;
+						return *(int*)ptr;
 					}
 					set
 					{
@@ -32,7 +32,7 @@ namespace Rewired
                     get
                     {
                         IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeIndicesFieldPtr));
-						IntPtr intPtr = *(IntPtr*)(void*)ptr;
+						IntPtr intPtr = *(IntPtr*)ptr;
                         Il2CppStructArray<int> result;
 						// A native null field maps to a managed null instead of a wrapper around
 						// address zero. Callers must therefore check for null before using the
@@ -59,7 +59,7 @@ namespace Rewired
                     get
 					{
                         IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeEntriesFieldPtr));
-						IntPtr intPtr = *(IntPtr*)(void*)ptr;
+						IntPtr intPtr = *(IntPtr*)ptr;
 						Il2CppReferenceArray<ElementBase.ButtonStateBase> result;
 						// Same rule as Indices: an empty native slot yields null, not an empty
 						// array.
@@ -88,7 +88,7 @@ namespace Rewired
                     get
                     {
                         IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeCurrentItemFieldPtr));
-						IntPtr intPtr = *(IntPtr*)(void*)ptr;
+						IntPtr intPtr = *(IntPtr*)ptr;
                         ElementBase.ButtonStateBase result;
 						if (intPtr == IntPtr.Zero)
 						{
@@ -118,7 +118,7 @@ namespace Rewired
 					get
 					{
 						IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeStartIndexFieldPtr));
-						return *(int*)(void*)ptr;
+						return *(int*)ptr;
 					}
 					set
 					{
@@ -131,7 +131,7 @@ namespace Rewired
 					get
 					{
 						IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeEndIndexFieldPtr));
-						return *(int*)(void*)ptr;
+						return *(int*)ptr;
 					}
 					set
 					{
@@ -144,7 +144,7 @@ namespace Rewired
                     get
 					{
 						IntPtr ptr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ElementBase.NativeChildrenFieldPtr));
-						IntPtr intPtr = *(IntPtr*)(void*)ptr;
+						IntPtr intPtr = *(IntPtr*)ptr;
                         Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<ElementBase.ButtonStateBase> result;
 						if (intPtr == IntPtr.Zero)
 						{
@@ -330,7 +330,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The native call returns a boxed float. Unboxing yields a pointer to its
 					// payload, which is read as four bytes.
-					return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -346,7 +346,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// This is the value from before the most recent update, as kept by the native
 					// getter.
-					return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -362,7 +362,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// This is the unprocessed reading. It can differ from value, which is what the
 					// native getter for value returns.
-					return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -376,7 +376,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_valueRawPrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -391,7 +391,7 @@ namespace Rewired
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_valueDelta_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The delta is computed natively, so no subtraction is done on this side.
-					return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -405,7 +405,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_valueDeltaRaw_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -421,7 +421,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// Time getters unbox a double, eight bytes, not a float. Using the wrong width
 					// here would read garbage.
-					return *(double*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -437,7 +437,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The raw variant tracks activity of the unprocessed value, so it may disagree
 					// with lastTimeActive.
-					return *(double*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -453,7 +453,7 @@ namespace Rewired
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// This is the native time at which the axis was last inactive, unboxed as a
 					// double in the same way as lastTimeActive.
-					return *(double*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(double*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 		}

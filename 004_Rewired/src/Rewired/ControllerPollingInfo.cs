@@ -26,8 +26,8 @@ namespace Rewired
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfo.NativeFieldInfoPtr_success));
-                return *(bool*)((void*)intPtr);
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfo.NativeFieldInfoPtr_success));
+                return *(bool*)intPtr;
             }
         }
 
@@ -35,8 +35,8 @@ namespace Rewired
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfo.NativeFieldInfoPtr_controllerId));
-                return *(int*)((void*)intPtr);
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfo.NativeFieldInfoPtr_controllerId));
+                return *(int*)intPtr;
             }
         }
 
@@ -44,8 +44,8 @@ namespace Rewired
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfo.NativeFieldInfoPtr_elementIndex));
-                return *(int*)((void*)intPtr);
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfo.NativeFieldInfoPtr_elementIndex));
+                return *(int*)intPtr;
             }
         }
     }

@@ -113,8 +113,8 @@ namespace Rewired
 						{
 							// The offset is queried on every access; it is fixed once the class is
 							// initialized.
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot1));
-							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot1));
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							// Each read wraps the pointer in a new managed object, so two reads of
 							// the same field give distinct wrappers for one native object.
 							return (intPtr2 == IntPtr.Zero) ? null : new ControllerMap(intPtr2);
@@ -123,8 +123,8 @@ namespace Rewired
 						{
 							// Writes the raw pointer straight into the field; null is stored as a
 							// zero pointer.
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot1));
-							*(IntPtr*)((void*)intPtr) = ((value == null) ? IntPtr.Zero : value.Pointer);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot1));
+							*(IntPtr*)intPtr = ((value == null) ? IntPtr.Zero : value.Pointer);
 						}
 					}
 
@@ -137,13 +137,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot2));
-							return *(int*)((void*)intPtr);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot2));
+							return *(int*)intPtr;
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot2));
-							*(int*)((void*)intPtr) = value;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot2));
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -151,13 +151,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot3));
-							return *(int*)((void*)intPtr);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot3));
+							return *(int*)intPtr;
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot3));
-							*(int*)((void*)intPtr) = value;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot3));
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -165,14 +165,14 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot4));
-							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot4));
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							return (intPtr2 == IntPtr.Zero) ? null : new MapHelper(intPtr2);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot4));
-							*(IntPtr*)((void*)intPtr) = ((value == null) ? IntPtr.Zero : value.Pointer);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot4));
+							*(IntPtr*)intPtr = ((value == null) ? IntPtr.Zero : value.Pointer);
 						}
 					}
 
@@ -180,15 +180,15 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot5));
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot5));
 							// Reads the enum by its managed underlying size, which has to match
 							// the native field's width.
-							return *(ControllerType*)((void*)intPtr);
+							return *(ControllerType*)intPtr;
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot5));
-							*(ControllerType*)((void*)intPtr) = value;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot5));
+							*(ControllerType*)intPtr = value;
 						}
 					}
 
@@ -196,13 +196,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot6));
-							return *(ControllerType*)((void*)intPtr);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot6));
+							return *(ControllerType*)intPtr;
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot6));
-							*(ControllerType*)((void*)intPtr) = value;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot6));
+							*(ControllerType*)intPtr = value;
 						}
 					}
 
@@ -210,14 +210,14 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot7));
-							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot7));
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							return (intPtr2 == IntPtr.Zero) ? null : new ControllerMapHandle(intPtr2);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot7));
-							*(IntPtr*)((void*)intPtr) = ((value == null) ? IntPtr.Zero : value.Pointer);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot7));
+							*(IntPtr*)intPtr = ((value == null) ? IntPtr.Zero : value.Pointer);
 						}
 					}
 
@@ -229,13 +229,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot8));
-							return *(int*)((void*)intPtr);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot8));
+							return *(int*)intPtr;
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot8));
-							*(int*)((void*)intPtr) = value;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot8));
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -246,13 +246,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot9));
-							return *(int*)((void*)intPtr);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot9));
+							return *(int*)intPtr;
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot9));
-							*(int*)((void*)intPtr) = value;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot9));
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -260,14 +260,14 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot10));
-							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot10));
+							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							return (intPtr2 == IntPtr.Zero) ? null : new MapLayout(intPtr2);
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot10));
-							*(IntPtr*)((void*)intPtr) = ((value == null) ? IntPtr.Zero : value.Pointer);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot10));
+							*(IntPtr*)intPtr = ((value == null) ? IntPtr.Zero : value.Pointer);
 						}
 					}
 
@@ -278,13 +278,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot11));
-							return *(int*)((void*)intPtr);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot11));
+							return *(int*)intPtr;
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot11));
-							*(int*)((void*)intPtr) = value;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot11));
+							*(int*)intPtr = value;
 						}
 					}
 
@@ -292,13 +292,13 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot12));
-							return *(int*)((void*)intPtr);
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot12));
+							return *(int*)intPtr;
 						}
 						set
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot12));
-							*(int*)((void*)intPtr) = value;
+							IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator6.FieldPtrSlot12));
+							*(int*)intPtr = value;
 						}
 					}
 				}
