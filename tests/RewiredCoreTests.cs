@@ -5,6 +5,9 @@ using Rewired;
 using UnhollowerBaseLib;
 using Xunit;
 
+// The tests share one host and one game state, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     public class RewiredCoreTests
