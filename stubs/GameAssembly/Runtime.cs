@@ -356,8 +356,7 @@ namespace GameAssembly
         internal static void Override(IntPtr klass, IntPtr method, NativeMethod body)
         {
             var owner = ClassOf(klass, "class");
-            var m = NewMethod(new MethodInfo { Owner = owner, Name = MethodOf(method).Name, Token = MethodOf(method).Token, Implementation = body });
-            lock (Gate) owner.Overrides[method] = m;
+            lock (Gate) owner.Overrides[method] = NewMethod(new MethodInfo { Owner = owner, Name = MethodOf(method).Name, Token = MethodOf(method).Token, Implementation = body });
         }
 
         private static NativeMethod ImplementationOf(MethodInfo m)
