@@ -184,8 +184,8 @@ public partial class LobbyManager : Il2CppSystem.Object
             }
 
             /// <summary>
-            /// The ref lobby is passed by its object pointer, and the returned Result is read the
-            /// same way as in the other EndInvoke methods.
+            /// The ref lobby is passed by the address of its unboxed value, and the returned Result
+            /// is read the same way as in the other EndInvoke methods.
             /// </summary>
             [CallerCount(0)]
             public unsafe Result EndInvoke(ref Lobby lobby, Il2CppSystem.IAsyncResult result)
