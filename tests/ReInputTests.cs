@@ -209,6 +209,8 @@ namespace Tests
             created.Import(serialized);
             Assert.Equal((exported.id, 4), (created.id, created.actionId));
             Assert.Equal((32, 4, 12), (LowLevelInputEvent.buttonsPerPage, LowLevelInputEvent.bytesPerButtonPage, LowLevelInputEvent.byteIndex_elementsStart));
+            var lowLevel = new LowLevelInputEvent { _buffer = (IntPtr)0x2A4, Field4 = 3 };
+            Assert.Equal(((IntPtr)0x2A4, 3), (lowLevel._buffer, lowLevel.Field4));
         }
 
         [Fact]

@@ -148,6 +148,10 @@ namespace Tests
             Assert.False(reader.Validate(new byte[] { 2 }));
             reader.ClearCache();
             Assert.False(reader.IsReady());
+            // The device records keep their pointer-sized handle apart from the length and flag beside it.
+            var record = new Windows::HidHandleInfo { Handle = (IntPtr)0x2A4, Length = 3 };
+            var info = new Windows::DeviceSetupConstants.NativeDeviceInfo { Length = 3, Handle = (IntPtr)0x2A4, IsValid = true };
+            Assert.Equal(((IntPtr)0x2A4, 3, (IntPtr)0x2A4, 3, true), (record.Handle, record.Length, info.Handle, info.Length, info.IsValid));
         }
 
         [Fact]
@@ -192,16 +196,17 @@ namespace Tests
             SessionHost.Initialize();
             Assert.NotNull(SessionHost.CurrentSession);
             int keys = 0, rawBytes = 0;
+            IntPtr rawData = IntPtr.Zero;
             var keyboard = UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<RewiredNativeRecordSeven>>((Action<RewiredNativeRecordSeven>)(record => keys++));
-            var raw = UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<RawDataBuffer>>((Action<RawDataBuffer>)(buffer => rawBytes += buffer.DataSize));
+            var raw = UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<RawDataBuffer>>((Action<RawDataBuffer>)(buffer => { rawBytes += buffer.DataSize; rawData = buffer.DataPtr; }));
             InputEventBridge.add_KeyboardInput(keyboard);
             InputEventBridge.add_RawInput(raw);
             Assert.Equal(keyboard.Pointer, InputEventBridge.KeyboardInputCallback.Pointer);
             WindowsGame.Raise(WindowsGame.KeyboardSubscribers, GameAssembly.Host.New(Il2CppClassPointerStore<RewiredNativeRecordSeven>.NativeClassPtr));
-            WindowsGame.Raise(WindowsGame.RawSubscribers, GameAssembly.Host.Value(new RawDataBuffer { DataSize = 24 }));
+            WindowsGame.Raise(WindowsGame.RawSubscribers, GameAssembly.Host.Value(new RawDataBuffer { DataPtr = (IntPtr)0x2A4, BufferSize = 32, DataSize = 24 }));
             InputEventBridge.remove_KeyboardInput(keyboard);
             WindowsGame.Raise(WindowsGame.KeyboardSubscribers, GameAssembly.Host.New(Il2CppClassPointerStore<RewiredNativeRecordSeven>.NativeClassPtr));
-            Assert.Equal((1, 24), (keys, rawBytes));
+            Assert.Equal((1, 24, (IntPtr)0x2A4), (keys, rawBytes, rawData));
             var mouse = new ControllerInputAdapter(WindowsGame.DirectInputManager().GetUnifiedMouseSource().Pointer);
             mouse.ProcessUpdate(WindowsGame.MouseMove(5, -3));
             mouse.ProcessUpdate(WindowsGame.MouseMove(2, 1));

@@ -114,9 +114,9 @@ public sealed partial class DeviceSetupConstants : global::Il2CppSystem.Object
         }
     }
     /// <summary>
-    /// The explicit offsets put Handle at 4 and IsValid at 8, which matches a 4-byte pointer; with
-    /// 8-byte IntPtr, Handle spans bytes 4 to 11 and IsValid at 8 overlaps it, so writing one
-    /// changes the other. Read the real record size from NativeSize rather than from this layout.
+    /// The explicit offsets put Handle at 8 and IsValid at 16, as in the native record of a 64-bit
+    /// process, where the 8-byte IntPtr is aligned after the 4-byte Length. Read the real record
+    /// size from NativeSize rather than from this layout.
     /// </summary>
     [StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
     public struct NativeDeviceInfo
@@ -131,9 +131,9 @@ public sealed partial class DeviceSetupConstants : global::Il2CppSystem.Object
         private static readonly global::System.IntPtr NativeMethodInfoPtr_get_NativeSize_Public_Static_get_Int32_0;
         [global::System.Runtime.InteropServices.FieldOffset(0)]
         public System.Int32 Length;
-        [global::System.Runtime.InteropServices.FieldOffset(4)]
-        public System.IntPtr Handle;
         [global::System.Runtime.InteropServices.FieldOffset(8)]
+        public System.IntPtr Handle;
+        [global::System.Runtime.InteropServices.FieldOffset(16)]
         public bool IsValid;
         /// <summary>
         /// Size of the native record in bytes as the native side reports it. Each read makes a

@@ -15,7 +15,7 @@ public struct HidHandleInfo
     private static readonly IntPtr NativeFieldInfoPtr_Length;
     [FieldOffset(0)]
     public IntPtr Handle;
-    [FieldOffset(4)]
+    [FieldOffset(8)]
     public Int32 Length;
     static HidHandleInfo()
     {

@@ -13,16 +13,16 @@ public struct RawDataBuffer
 	[FieldOffset(0)]
 	public IntPtr BufferPtr;
 
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr DataPtr;
 
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public int BufferSize;
 
-	[FieldOffset(12)]
+	[FieldOffset(20)]
 	public int DataSize;
 
-	[FieldOffset(16)]
+	[FieldOffset(24)]
 	public int Offset;
 
 	/// <summary>

@@ -64,25 +64,24 @@ namespace Rewired
         public IntPtr _buffer;
 
         /// <summary>
-        /// Offset 4 assumes a 4-byte pointer before it; on a 64-bit process an IntPtr at offset 0
-        /// spans bytes 0 to 7 and overlaps this field and Field4 through Field8's start.
+        /// The six Int32 fields start at 8, after the 8-byte pointer of a 64-bit process.
         /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public int Field4;
 
-        [FieldOffset(8)]
+        [FieldOffset(12)]
         public int Field8;
 
-        [FieldOffset(12)]
+        [FieldOffset(16)]
         public int Field12;
 
-        [FieldOffset(16)]
+        [FieldOffset(20)]
         public int Field16;
 
-        [FieldOffset(20)]
+        [FieldOffset(24)]
         public int Field20;
 
-        [FieldOffset(24)]
+        [FieldOffset(28)]
         public int Field24;
 
         /// <summary>
